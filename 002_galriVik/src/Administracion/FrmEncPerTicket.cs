@@ -1,0 +1,763 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using ControlFormulario;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using galriVik.Genericas;
+
+namespace galriVik.Administracion
+{
+    /// <summary>
+    /// Screen for the staff survey codes. Colours are held as signed ARGB integers, and yellow is
+    /// reserved.
+    /// </summary>
+    public class FrmEncPerTicket : FormBase
+    {
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit repositoryItemRichTextEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit2;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private DevExpress.XtraEditors.TextEdit editnombre;
+        private DevExpress.XtraEditors.TextEdit editcod;
+        private System.Windows.Forms.BindingNavigator eRP_VISTA_PRODUCTOBindingNavigator;
+        private System.Windows.Forms.ToolStripButton btnentrada;
+        private System.Windows.Forms.ToolStripButton btnmodifica;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripButton btneliminar;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton bSalir;
+        private System.Windows.Forms.ToolStripButton btnacepta;
+        private System.Windows.Forms.ToolStripButton btncancela;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ColorDialog colorDialog1;
+        private BusinessObjects.ErpProductoColorCollection erpProductoColorCollection1;
+        private System.Windows.Forms.Button btncolor;
+        private DevExpress.XtraEditors.TextEdit editcolor;
+        private DevExpress.XtraGrid.Columns.GridColumn colId;
+        private DevExpress.XtraGrid.Columns.GridColumn colCodigo;
+        private DevExpress.XtraGrid.Columns.GridColumn colNombre;
+        private DevExpress.XtraGrid.Columns.GridColumn colColor;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox chfuente;
+        private BusinessObjects.ErpTicketEncPerCollection erpTicketEncPerCollection1;
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmEncPerTicket()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Reloads every row from the database, which drops any unsaved added or edited row. It
+        /// then selects the first row and locks the edit fields, so the screen is back in browse
+        /// mode.
+        /// </summary>
+        void recarga()
+        {
+            erpTicketEncPerCollection1.LoadAll();
+            bindingSource1.ResetBindings(false);
+            bindingSource1.MoveFirst();
+            Funciones_Estandar.Habilita_Controles_Contenedor(groupBox1.Controls, false, "255");
+        }
+
+        private void FrmEncPerTicket_Load(object sender, System.EventArgs e)
+        {
+            recarga();
+        }
+
+        /// <summary>
+        /// The two button sets are exclusive. Passing true shows only Accept and Cancel, and false
+        /// shows only New, Edit, Delete and Exit.
+        /// </summary>
+        void Habilita_Botonera_Aceptar_Cancelar(bool hab)
+        {
+            btnentrada.Visible = !hab;
+            btnmodifica.Visible = !hab;
+            btneliminar.Visible = !hab;
+            bSalir.Visible = !hab;
+            btnacepta.Visible = hab;
+            btncancela.Visible = hab;
+        }
+
+        /// <summary>
+        /// New rows start with Defecto off and Fuente on, so the text is black.
+        /// </summary>
+        private void btnentrada_Click(object sender, System.EventArgs e)
+        {
+            ErpTicketEncPer lo = erpTicketEncPerCollection1.AddNew();
+            lo.Defecto = false;
+            lo.Fuente = true;
+            bindingSource1.MoveLast();
+            // The grid stays disabled while editing so the current row cannot change before Accept
+            // or Cancel.
+            gridControl1.Enabled = false;
+            bindingSource1.ResetBindings(false);
+            Funciones_Estandar.Habilita_Controles_Contenedor(groupBox1.Controls, true, "255");
+            Habilita_Botonera_Aceptar_Cancelar(true);
+            editcod.Focus();
+            // An ARGB value of -1 is 0xFFFFFFFF, which is opaque white. That is the same value
+            // saved when no colour is chosen.
+            label2.BackColor = Color.FromArgb(-1);
+        }
+
+        private void btnmodifica_Click(object sender, System.EventArgs e)
+        {
+            // On an empty collection there is no current row to edit.
+            if (erpTicketEncPerCollection1.Count > 0)
+            {
+                gridControl1.Enabled = false;
+                Funciones_Estandar.Habilita_Controles_Contenedor(groupBox1.Controls, true, "255");
+                Habilita_Botonera_Aceptar_Cancelar(true);
+            }
+            else
+            {
+                MessageBox.Show("Imposible realizar la operación");
+            }
+        }
+
+        private void btneliminar_Click(object sender, System.EventArgs e)
+        {
+            if (erpTicketEncPerCollection1.Count > 0)
+            {
+                if (MessageBox.Show("¿Desea eliminar la encuesta seleccionada?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    try
+                    {
+                        // Deletes whichever row the binding source has selected, then saves the
+                        // whole collection.
+                        ErpTicketEncPer lo = (ErpTicketEncPer)bindingSource1.Current;
+                        lo.MarkAsDeleted();
+                        erpTicketEncPerCollection1.Save();
+                        MessageBox.Show("Se ha eliminado la encuesta correctamente");
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Error al eliminar la encuesta.");
+                    }
+                }
+            }
+            else
+            {
+                MessageBox.Show("Imposible realizar la operación");
+            }
+        }
+
+        private void bSalir_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btncancela_Click(object sender, System.EventArgs e)
+        {
+            // Cancel only clears pending edits. The call to recarga further down reloads from the
+            // database and throws away a row that New added.
+            bindingSource1.CancelEdit();
+            bindingSource1.ResetBindings(false);
+            Habilita_Botonera_Aceptar_Cancelar(false);
+            gridControl1.RefreshDataSource();
+            gridControl1.Enabled = true;
+            recarga();
+        }
+
+        private void btnacepta_Click(object sender, System.EventArgs e)
+        {
+            // Validate pushes the value of the focused editor into its binding before the checks
+            // below read it.
+            if (!this.Validate()) return;
+            if (editcod.Text.Trim() == "")
+            {
+                MessageBox.Show("El campo Código  no puede estar vacío");
+                editcod.Focus();
+            }
+            else
+            {
+                ErpTicketEncPer lo = (ErpTicketEncPer)bindingSource1.Current;
+                if (editnombre.Text.Trim() == "")
+                {
+                    MessageBox.Show("El campo Nombre no puede estar vacío.");
+                    editnombre.Focus();
+                }
+                else
+                {
+                    // Empty colour text is stored as -1 (white). Otherwise the text must be an
+                    // ARGB integer, as produced by btncolor_Click.
+                    if (editcolor.Text.Trim() != "")
+                        lo.Color = Convert.ToInt32(editcolor.Text);
+                    else
+                        lo.Color = -1;
+
+                    // Checks the database for the code before saving. Only saved rows count, so
+                    // other unsaved rows in the collection are not compared.
+                    ErpTicketEncPer lc = new ErpTicketEncPer();
+                    // A row that already has an Id is excluded from the search so it does not
+                    // clash with its own code. A new row has no Id, so any match refuses it.
+                    if (lo.Id != null)
+                        lc.Query.Where(lc.Query.Codigo.Equal(editcod.Text) && lc.Query.Id.NotEqual(lo.Id));
+                    else
+                        lc.Query.Where(lc.Query.Codigo.Equal(editcod.Text));
+
+                    if (lc.Query.Load())
+                    {
+                        MessageBox.Show("Error: El Código de la encuesta ya existe.");
+                        editcod.Focus();
+                    }
+                    else
+                    {
+                        // EndEdit commits the bound row before Save writes the collection.
+                        bindingSource1.EndEdit();
+                        erpTicketEncPerCollection1.Save();
+                        bindingSource1.ResetBindings(false);
+                        Funciones_Estandar.Habilita_Controles_Contenedor(groupBox1.Controls, false, "255");
+                        Habilita_Botonera_Aceptar_Cancelar(false);
+                        gridControl1.Enabled = true;
+                    }
+                }
+            }
+        }
+
+        private void label2_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void btncolor_Click(object sender, System.EventArgs e)
+        {
+            if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                // Colours are compared as ARGB integers, so any opaque yellow (0xFFFFFF00) is
+                // refused, whether it was picked by name or as a custom colour.
+                if (colorDialog1.Color.ToArgb() != Color.Yellow.ToArgb())
+                {
+                    label2.BackColor = colorDialog1.Color;
+                    // Stores the colour as a signed decimal. For example, pure red 0xFFFF0000
+                    // becomes -65536.
+                    editcolor.Text = Convert.ToString(colorDialog1.Color.ToArgb());
+                }
+                else
+                {
+                    MessageBox.Show("Color reservado para Servicios Vencidos");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Paints the Color column with the stored colour and shows the description in place of the
+        /// number.
+        /// </summary>
+        private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
+        {
+            if (e.Column == this.colColor)
+            {
+                try
+                {
+                    // Rows are found through the hidden Id column. An added row has no Id yet, so
+                    // it is drawn without colour.
+                    string lvalue = gridView1.GetRowCellDisplayText(e.RowHandle, colId);
+                    if (lvalue != "")
+                    {
+                        ErpTicketEncPer lt = new ErpTicketEncPer();
+                        // Every time a cell is painted, the row is loaded again from the database
+                        // by its key.
+                        lt.LoadByPrimaryKey(int.Parse(lvalue));
+                        e.Appearance.BackColor = Color.FromArgb((int)lt.Color);
+                        // Fuente true means black text and false means white, as the check box
+                        // label says.
+                        if (lt.Fuente == true)
+                            e.Appearance.ForeColor = Color.Black;
+                        else e.Appearance.ForeColor = Color.White;
+                        
+                        e.DisplayText = lt.Descripcion;
+                        lt = null;
+                    }
+                }
+                catch { }
+            }
+        }
+
+        private void editcolor_EditValueChanged(object sender, System.EventArgs e)
+        {
+            // Keeps the colour swatch in step with the bound value. Empty text shows white (-1).
+            if (editcolor.Text.Trim() != "")
+                label2.BackColor = Color.FromArgb(int.Parse(editcolor.Text));
+            else label2.BackColor = Color.FromArgb(-1);
+        }
+
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+        }
+
+        private void checkBoxinactivo_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void checkBoxbaja_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void checkBoxActivo_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void checkBoxMan_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void FrmEncPerTicket_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Return and Down both move forward one control, and Up moves back one.
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.Handled = true;
+                mcontrol(1);
+            }
+            if (e.KeyCode == Keys.Up)
+            {
+                e.Handled = true;
+                mcontrol(-1);
+            }
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Label label1;
+            System.Windows.Forms.Label caja_codigoLabel;
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmEncPerTicket));
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.erpTicketEncPerCollection1 = new BusinessObjects.ErpTicketEncPerCollection();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCodigo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNombre = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colColor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemMemoEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.repositoryItemRichTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit();
+            this.repositoryItemPictureEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.chfuente = new System.Windows.Forms.CheckBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.btncolor = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.editnombre = new DevExpress.XtraEditors.TextEdit();
+            this.editcod = new DevExpress.XtraEditors.TextEdit();
+            this.eRP_VISTA_PRODUCTOBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.btnentrada = new System.Windows.Forms.ToolStripButton();
+            this.btnmodifica = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.btneliminar = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.bSalir = new System.Windows.Forms.ToolStripButton();
+            this.btnacepta = new System.Windows.Forms.ToolStripButton();
+            this.btncancela = new System.Windows.Forms.ToolStripButton();
+            this.colorDialog1 = new System.Windows.Forms.ColorDialog();
+            this.erpProductoColorCollection1 = new BusinessObjects.ErpProductoColorCollection();
+            this.editcolor = new DevExpress.XtraEditors.TextEdit();
+            label1 = new System.Windows.Forms.Label();
+            caja_codigoLabel = new System.Windows.Forms.Label();
+            this.gradientPanel1.SuspendLayout();
+            this.pannel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemPictureEdit2)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.editnombre.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.editcod.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eRP_VISTA_PRODUCTOBindingNavigator)).BeginInit();
+            this.eRP_VISTA_PRODUCTOBindingNavigator.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.editcolor.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gradientPanel1
+            // 
+            this.gradientPanel1.Controls.Add(this.gridControl1);
+            this.gradientPanel1.Controls.Add(this.eRP_VISTA_PRODUCTOBindingNavigator);
+            this.gradientPanel1.Controls.Add(this.groupBox1);
+            this.gradientPanel1.Controls.Add(this.editcolor);
+            this.gradientPanel1.Size = new System.Drawing.Size(637, 436);
+            this.gradientPanel1.Controls.SetChildIndex(this.editcolor, 0);
+            this.gradientPanel1.Controls.SetChildIndex(this.groupBox1, 0);
+            this.gradientPanel1.Controls.SetChildIndex(this.eRP_VISTA_PRODUCTOBindingNavigator, 0);
+            this.gradientPanel1.Controls.SetChildIndex(this.gridControl1, 0);
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(87)))), ((int)(((byte)(169)))), ((int)(((byte)(191)))));
+            this.lblTitulo.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(58)))), ((int)(((byte)(158)))), ((int)(((byte)(184)))));
+            this.lblTitulo.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblTitulo.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.lblTitulo.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("lblTitulo.Appearance.Image")));
+            this.lblTitulo.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblTitulo.Size = new System.Drawing.Size(637, 33);
+            this.lblTitulo.Text = "Encuesta de Personal";
+            // 
+            // pannel3
+            // 
+            this.pannel3.Size = new System.Drawing.Size(637, 436);
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label1.ForeColor = System.Drawing.SystemColors.ControlText;
+            label1.Location = new System.Drawing.Point(121, 40);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(66, 13);
+            label1.TabIndex = 43;
+            label1.Text = "Descripción:";
+            // 
+            // caja_codigoLabel
+            // 
+            caja_codigoLabel.AutoSize = true;
+            caja_codigoLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            caja_codigoLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            caja_codigoLabel.Location = new System.Drawing.Point(12, 40);
+            caja_codigoLabel.Name = "caja_codigoLabel";
+            caja_codigoLabel.Size = new System.Drawing.Size(43, 13);
+            caja_codigoLabel.TabIndex = 2;
+            caja_codigoLabel.Text = "Código:";
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.DataSource = this.bindingSource1;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gridControl1.Location = new System.Drawing.Point(0, 33);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemMemoEdit1,
+            this.repositoryItemRichTextEdit1,
+            this.repositoryItemPictureEdit2});
+            this.gridControl1.Size = new System.Drawing.Size(637, 245);
+            this.gridControl1.TabIndex = 42;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // bindingSource1
+            // 
+            this.bindingSource1.DataSource = this.erpTicketEncPerCollection1;
+            // 
+            // erpTicketEncPerCollection1
+            // 
+            this.erpTicketEncPerCollection1.AllowDelete = true;
+            this.erpTicketEncPerCollection1.AllowEdit = true;
+            this.erpTicketEncPerCollection1.AllowNew = true;
+            this.erpTicketEncPerCollection1.EnableHierarchicalBinding = true;
+            this.erpTicketEncPerCollection1.Filter = "";
+            this.erpTicketEncPerCollection1.RowStateFilter = System.Data.DataViewRowState.None;
+            this.erpTicketEncPerCollection1.Sort = "";
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colId,
+            this.colCodigo,
+            this.colNombre,
+            this.colColor});
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsCustomization.AllowRowSizing = true;
+            this.gridView1.OptionsFilter.UseNewCustomFilterDialog = true;
+            this.gridView1.OptionsView.RowAutoHeight = true;
+            this.gridView1.OptionsView.ShowDetailButtons = false;
+            this.gridView1.OptionsView.ShowFooter = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+            this.gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
+            // 
+            // colId
+            // 
+            this.colId.FieldName = "Id";
+            this.colId.Name = "colId";
+            // 
+            // colCodigo
+            // 
+            this.colCodigo.Caption = "Código";
+            this.colCodigo.FieldName = "Codigo";
+            this.colCodigo.Name = "colCodigo";
+            this.colCodigo.Visible = true;
+            this.colCodigo.VisibleIndex = 0;
+            // 
+            // colNombre
+            // 
+            this.colNombre.Caption = "Descripción";
+            this.colNombre.FieldName = "Descripcion";
+            this.colNombre.Name = "colNombre";
+            this.colNombre.Visible = true;
+            this.colNombre.VisibleIndex = 1;
+            this.colNombre.Width = 222;
+            // 
+            // colColor
+            // 
+            this.colColor.AppearanceCell.Options.UseTextOptions = true;
+            this.colColor.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colColor.Caption = "Color";
+            this.colColor.FieldName = "Color";
+            this.colColor.Name = "colColor";
+            this.colColor.Visible = true;
+            this.colColor.VisibleIndex = 2;
+            this.colColor.Width = 130;
+            // 
+            // repositoryItemMemoEdit1
+            // 
+            this.repositoryItemMemoEdit1.Name = "repositoryItemMemoEdit1";
+            // 
+            // repositoryItemRichTextEdit1
+            // 
+            this.repositoryItemRichTextEdit1.Name = "repositoryItemRichTextEdit1";
+            this.repositoryItemRichTextEdit1.ReadOnly = true;
+            this.repositoryItemRichTextEdit1.ShowCaretInReadOnly = false;
+            // 
+            // repositoryItemPictureEdit2
+            // 
+            this.repositoryItemPictureEdit2.Name = "repositoryItemPictureEdit2";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox1.Controls.Add(this.chfuente);
+            this.groupBox1.Controls.Add(this.checkBox1);
+            this.groupBox1.Controls.Add(this.btncolor);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.editnombre);
+            this.groupBox1.Controls.Add(label1);
+            this.groupBox1.Controls.Add(this.editcod);
+            this.groupBox1.Controls.Add(caja_codigoLabel);
+            this.groupBox1.Location = new System.Drawing.Point(12, 284);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(613, 96);
+            this.groupBox1.TabIndex = 43;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Datos Prioridad";
+            // 
+            // chfuente
+            // 
+            this.chfuente.AutoSize = true;
+            this.chfuente.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource1, "Fuente", true));
+            this.chfuente.Location = new System.Drawing.Point(397, 68);
+            this.chfuente.Name = "chfuente";
+            this.chfuente.Size = new System.Drawing.Size(205, 17);
+            this.chfuente.TabIndex = 71;
+            this.chfuente.Text = "( ) Fuente Blanca / (x) Fuente Negra.";
+            this.chfuente.UseVisualStyleBackColor = true;
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.AutoSize = true;
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource1, "Defecto", true));
+            this.checkBox1.Location = new System.Drawing.Point(61, 68);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Size = new System.Drawing.Size(174, 17);
+            this.checkBox1.TabIndex = 67;
+            this.checkBox1.Text = "Control de Calidad Por Defecto";
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // btncolor
+            // 
+            this.btncolor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btncolor.Image = global::galriVik.Properties.Resources._1434719903_color_wheel;
+            this.btncolor.Location = new System.Drawing.Point(570, 33);
+            this.btncolor.Name = "btncolor";
+            this.btncolor.Size = new System.Drawing.Size(24, 24);
+            this.btncolor.TabIndex = 66;
+            this.btncolor.UseVisualStyleBackColor = true;
+            this.btncolor.Click += new System.EventHandler(this.btncolor_Click);
+            // 
+            // label2
+            // 
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label2.Location = new System.Drawing.Point(540, 34);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(24, 24);
+            this.label2.TabIndex = 65;
+            this.label2.Click += new System.EventHandler(this.label2_Click);
+            // 
+            // editnombre
+            // 
+            this.editnombre.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "Descripcion", true));
+            this.editnombre.Location = new System.Drawing.Point(193, 38);
+            this.editnombre.Name = "editnombre";
+            this.editnombre.Properties.MaxLength = 50;
+            this.editnombre.Size = new System.Drawing.Size(336, 20);
+            this.editnombre.TabIndex = 44;
+            // 
+            // editcod
+            // 
+            this.editcod.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "Codigo", true));
+            this.editcod.Location = new System.Drawing.Point(61, 37);
+            this.editcod.Name = "editcod";
+            this.editcod.Properties.MaxLength = 4;
+            this.editcod.Size = new System.Drawing.Size(54, 20);
+            this.editcod.TabIndex = 42;
+            // 
+            // eRP_VISTA_PRODUCTOBindingNavigator
+            // 
+            this.eRP_VISTA_PRODUCTOBindingNavigator.AddNewItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.BindingSource = this.bindingSource1;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.CountItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.DeleteItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnentrada,
+            this.btnmodifica,
+            this.toolStripSeparator4,
+            this.btneliminar,
+            this.toolStripSeparator1,
+            this.bSalir,
+            this.btnacepta,
+            this.btncancela});
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Location = new System.Drawing.Point(0, 407);
+            this.eRP_VISTA_PRODUCTOBindingNavigator.MoveFirstItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.MoveLastItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.MoveNextItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.MovePreviousItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Name = "eRP_VISTA_PRODUCTOBindingNavigator";
+            this.eRP_VISTA_PRODUCTOBindingNavigator.PositionItem = null;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Size = new System.Drawing.Size(637, 29);
+            this.eRP_VISTA_PRODUCTOBindingNavigator.TabIndex = 44;
+            this.eRP_VISTA_PRODUCTOBindingNavigator.Text = "bindingNavigator1";
+            // 
+            // btnentrada
+            // 
+            this.btnentrada.Image = Resource22._1272922049_document_file_g14973_green_icon_2_22;
+            this.btnentrada.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnentrada.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnentrada.Name = "btnentrada";
+            this.btnentrada.Size = new System.Drawing.Size(110, 26);
+            this.btnentrada.Text = "Nueva Entrada";
+            this.btnentrada.Click += new System.EventHandler(this.btnentrada_Click);
+            // 
+            // btnmodifica
+            // 
+            this.btnmodifica.Image = Resource22._1272916389_edit_list_icon22;
+            this.btnmodifica.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnmodifica.Name = "btnmodifica";
+            this.btnmodifica.Size = new System.Drawing.Size(111, 26);
+            this.btnmodifica.Text = "Modificar Datos";
+            this.btnmodifica.Click += new System.EventHandler(this.btnmodifica_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 29);
+            this.toolStripSeparator4.Visible = false;
+            // 
+            // btneliminar
+            // 
+            this.btneliminar.Image = Resource22.edit_cut;
+            this.btneliminar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btneliminar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btneliminar.Name = "btneliminar";
+            this.btneliminar.Size = new System.Drawing.Size(109, 26);
+            this.btneliminar.Text = "Eliminar Datos";
+            this.btneliminar.Click += new System.EventHandler(this.btneliminar_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 29);
+            // 
+            // bSalir
+            // 
+            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.bSalir.Name = "bSalir";
+            this.bSalir.Size = new System.Drawing.Size(78, 26);
+            this.bSalir.Text = "ESC Salir";
+            this.bSalir.Click += new System.EventHandler(this.bSalir_Click);
+            // 
+            // btnacepta
+            // 
+            this.btnacepta.Image = Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnacepta.Name = "btnacepta";
+            this.btnacepta.Size = new System.Drawing.Size(68, 26);
+            this.btnacepta.Text = "Aceptar";
+            this.btnacepta.Visible = false;
+            this.btnacepta.Click += new System.EventHandler(this.btnacepta_Click);
+            // 
+            // btncancela
+            // 
+            this.btncancela.Image = Resource22.process_stop;
+            this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btncancela.Name = "btncancela";
+            this.btncancela.Size = new System.Drawing.Size(73, 26);
+            this.btncancela.Text = "Cancelar";
+            this.btncancela.Visible = false;
+            this.btncancela.Click += new System.EventHandler(this.btncancela_Click);
+            // 
+            // erpProductoColorCollection1
+            // 
+            this.erpProductoColorCollection1.AllowDelete = true;
+            this.erpProductoColorCollection1.AllowEdit = true;
+            this.erpProductoColorCollection1.AllowNew = true;
+            this.erpProductoColorCollection1.EnableHierarchicalBinding = true;
+            this.erpProductoColorCollection1.Filter = "";
+            this.erpProductoColorCollection1.RowStateFilter = System.Data.DataViewRowState.None;
+            this.erpProductoColorCollection1.Sort = "";
+            // 
+            // editcolor
+            // 
+            this.editcolor.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "Color", true));
+            this.editcolor.Location = new System.Drawing.Point(12, 244);
+            this.editcolor.Name = "editcolor";
+            this.editcolor.Size = new System.Drawing.Size(57, 20);
+            this.editcolor.TabIndex = 67;
+            this.editcolor.EditValueChanged += new System.EventHandler(this.editcolor_EditValueChanged);
+            // 
+            // FrmEncPerTicket
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(637, 436);
+            this.Name = "FrmEncPerTicket";
+            this.Text = "Encuesta de Personal";
+            this.Titulo = "Encuesta de Personal";
+            this.Load += new System.EventHandler(this.FrmEncPerTicket_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmEncPerTicket_KeyUp);
+            this.gradientPanel1.ResumeLayout(false);
+            this.gradientPanel1.PerformLayout();
+            this.pannel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemPictureEdit2)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.editnombre.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.editcod.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eRP_VISTA_PRODUCTOBindingNavigator)).EndInit();
+            this.eRP_VISTA_PRODUCTOBindingNavigator.ResumeLayout(false);
+            this.eRP_VISTA_PRODUCTOBindingNavigator.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.editcolor.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+    }
+}

@@ -1,0 +1,161 @@
+using DevExpress.Data.Filtering;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TiendaDatos;
+using TiendaComun;
+using BusinessObjects;
+using TiendaNegocio;
+
+namespace galriVik.Informes2
+{
+    /// <summary>
+    /// Report function that returns the equivalence surcharge amount for one VAT band of a customer
+    /// order, picked by its position among the order's bands.
+    /// </summary>
+    public class Devuelve_ImporteRec_Pedido : ICustomFunctionOperatorFormattable
+    {
+        string dev = @"Descripción de la funcionalidad";
+
+        #region ICustomFunctionOperatorFormattable Members
+
+        string DevExpress.Data.Filtering.ICustomFunctionOperatorFormattable.Format(Type providerType, params string[] operands)
+        {
+            return string.Format(operands[0]);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Sorts ascending and pads with -1 to six entries so positions 1 to 6 can be indexed; -1
+        /// marks an empty band.
+        /// </summary>
+        public static void reagruparIva(ref List<decimal> lista)
+        {
+            lista.Sort();
+            while (lista.Count < 6)
+            {
+                lista.Add(Convert.ToDecimal(-1));
+            }
+        }
+
+        #region Miembros de ICustomFunctionOperator
+
+        object DevExpress.Data.Filtering.ICustomFunctionOperator.Evaluate(params object[] operands)
+        {
+            decimal resultado = 0;
+            //operands[0] será el pedido
+            //operands[1] será el numerador donde hacer el sumatorio
+            if (operands.Length == 2)
+            {
+                // Keyed by VAT percentage, so lines sharing a rate fold into a single band.
+                Dictionary<decimal, decimal> basesAcumuladas = new Dictionary<decimal, decimal>();
+                Dictionary<decimal, decimal> cuotasAcumuladas = new Dictionary<decimal, decimal>();
+                List<decimal> listaIvas = new List<decimal>();
+
+                int idLineaPedido = int.Parse(operands[0].ToString());
+                ErpPedidoCliente Pedido = new ErpPedidoCliente();
+                Pedido.LoadByPrimaryKey(idLineaPedido);
+                ErpPedidoClienteLineasCollection pLineas = new ErpPedidoClienteLineasCollection();
+                pLineas.Query.Where(pLineas.Query.PedCliLineaPedidoFk == idLineaPedido);
+                pLineas.Query.Load();
+
+                foreach (ErpPedidoClienteLineas lineaPedido in pLineas)
+                {
+                    // Chapter lines are headings and stay out of every band.
+                    if (lineaPedido.PedCliLineaCodArticulo != EmpresaData.CODIGOCAPITULO)
+                    {
+                        if (!basesAcumuladas.ContainsKey(lineaPedido.PedCliLineaPorcIVA.Value))
+                        {
+                            // PorcIVA and Total are read with .Value and throw when null.
+                            basesAcumuladas.Add(lineaPedido.PedCliLineaPorcIVA.Value, Math.Round(lineaPedido.PedCliLineaTotal.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero));
+                            cuotasAcumuladas.Add(lineaPedido.PedCliLineaPorcIVA.Value, lineaPedido.PedCliLineaTotalIva.GetValueOrDefault() - Math.Round(lineaPedido.PedCliLineaTotal.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero));
+                            listaIvas.Add(lineaPedido.PedCliLineaPorcIVA.Value);
+                        }
+                        else
+                        {
+                            basesAcumuladas[lineaPedido.PedCliLineaPorcIVA.Value] += Math.Round(lineaPedido.PedCliLineaTotal.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                            cuotasAcumuladas[lineaPedido.PedCliLineaPorcIVA.Value] += lineaPedido.PedCliLineaTotalIva.GetValueOrDefault() - Math.Round(lineaPedido.PedCliLineaTotal.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                        }
+                    }
+                }
+
+                // Quotas are recomputed from each band's base rounded to 2 decimals; the
+                // accumulated per-line quotas are dropped.
+                cuotasAcumuladas.Clear();
+                foreach (KeyValuePair<decimal, decimal> valor in basesAcumuladas)
+                {
+                    cuotasAcumuladas.Add(valor.Key, Math.Round(Math.Round(valor.Value, 2, MidpointRounding.AwayFromZero) * (valor.Key / 100), 2, MidpointRounding.AwayFromZero));
+                }
+
+                reagruparIva(ref listaIvas);
+                // Position counted from 1 over the sorted rates; 0 or above 6 is out of range.
+                int numerador = int.Parse(operands[1].ToString());
+
+                decimal porcRE;
+                porcRE = 0;
+                decimal impRE;
+                impRE = 0;
+
+                //cargo el cliente del pedido para comprobar si tiene RE
+                ErpCliente CabCliente = new ErpCliente();
+                CabCliente.Query.Where(CabCliente.Query.ClienteCodigo.Equal(Pedido.PedidoClienteCodCliente));
+                // The surcharge flag comes from the customer record; with no customer found the
+                // result is 0.
+                if (CabCliente.Query.Load())
+                {
+                    if (CabCliente.ClienteAplicaRe.GetValueOrDefault())
+                    {
+                        //hay que forzar que salga el prorrateo
+                        if (listaIvas[numerador - 1] != -1)
+                        {
+                            porcRE = TipoIvaCN.ObtenerPorcentajeRE(listaIvas[numerador - 1]);
+                            // Surcharge = band base * rate / 100 rounded to 2, e.g. 200.00 at 1.4
+                            // gives 2.80.
+                            impRE = Math.Round(basesAcumuladas[listaIvas[numerador - 1]] * (porcRE / 100), 2, MidpointRounding.AwayFromZero);
+
+                            resultado = impRE;
+                        }
+                        else
+                            resultado = 0;
+                    }
+                    //no es recargo de equivalencia
+                    else
+                    {
+                        // Customers without surcharge always get 0.
+                        if (listaIvas[numerador - 1] == -1)
+                        {
+                            resultado = 0;
+                        }
+                    }
+                }
+            }
+            return resultado;
+        }
+
+        string DevExpress.Data.Filtering.ICustomFunctionOperator.Name
+        {
+            get { return "Devuelve_ImporteRec_Pedido"; }
+        }
+
+        Type DevExpress.Data.Filtering.ICustomFunctionOperator.ResultType(params Type[] operands)
+        {
+            return typeof(System.Decimal);
+        }
+
+        #endregion
+
+        #region ICustomFunctionOperatorFormattable Members
+
+
+        public string Description
+        {
+            get
+            {
+                return dev;
+            }
+        }
+
+        #endregion
+    }
+}

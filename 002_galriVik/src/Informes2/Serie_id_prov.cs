@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+
+using BusinessObjects;
+
+
+
+namespace galriVik.Informes2 {
+	/// <summary>
+	/// Supplier delivery-note version of Devuelve_Serie_Id. It takes a line id and returns a
+	/// product serial id, or 0 when the line or serial is not found.
+	/// </summary>
+	public class Serie_id_prov : DevExpress.Data.Filtering.ICustomFunctionOperatorFormattable {
+		#region ICustomFunctionOperatorFormattable Members
+
+		public string Format(Type providerType, params string[] operands) {
+			return String.Format(operands[0]);
+		}
+		#endregion
+
+		#region ICustomFunctionOperator Members
+
+		public object Evaluate(params object[] operands) {
+			int retorno = 0;
+
+
+			// Check for the amount of arguments
+			if (operands.Length < 1)
+				return "Nº de parámetros erroneo";
+
+			// Convert the first argument into integer 
+			if (operands[0] == null) return "";
+
+			// The operand must be a boxed int, or this cast throws.
+			int serie_id = (int)operands[0];
+
+			ErpAlbProvLineas linea = new ErpAlbProvLineas();
+
+			// Obtenemos el Serie_id
+			if (linea.LoadByPrimaryKey(serie_id)) {
+				if (linea.ErpAlbProvLineaSeriesCollectionByLineaPSerieLineaFk.Count > 0) { 
+					// Each match overwrites retorno, so with several serials on the line the last
+					// one loaded wins.
+					foreach(ErpAlbProvLineaSeries serie in linea.ErpAlbProvLineaSeriesCollectionByLineaPSerieLineaFk){
+						ErpProductoSerie productoSerie = new ErpProductoSerie();
+
+						// The serial is matched by the line's warehouse, product and serial
+						// number.
+						productoSerie.Query.Where(
+						                          productoSerie.Query.ProdSerieCodAlmacen.Equal(linea.APLineaCodAlmacen) &
+						                          productoSerie.Query.ProdSerieCodProducto.Equal(linea.APLineaCodArticulo) &
+						                          productoSerie.Query.ProdSerieNumSerie.Equal(serie.LineaPSerieNumSerie)
+						         );
+
+						if (productoSerie.Query.Load()) {
+							retorno = productoSerie.ProdSerieId.GetValueOrDefault();
+						}
+					}
+				}
+			}
+
+			// Return the result
+			return retorno;
+		}
+
+		public string Name {
+			get { return "Devuelve_Serie_Id_prov"; }
+		}
+
+		public Type ResultType(params Type[] operands) {
+			return typeof(int);
+		}
+		#endregion
+		string dev = "Descripción de la funcionalidad";
+		public string Description {
+			get { return dev; }
+		}
+	}
+}

@@ -1,0 +1,448 @@
+namespace galriVik.Nominas
+{
+    partial class frmImportarExcelNominas
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gridControl2 = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.seleccionarTodosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.cargaColumnasExcel = new DevExpress.XtraEditors.SimpleButton();
+            this.txtrutaExcel = new DevExpress.XtraEditors.ButtonEdit();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.listBoxControl1 = new DevExpress.XtraEditors.ListBoxControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
+            this.listBoxControl2 = new DevExpress.XtraEditors.ListBoxControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.listBoxControl3 = new DevExpress.XtraEditors.ListBoxControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton4 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton5 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButton7 = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.cachedpruebasCrystal1 = new galriVik.Informes.CachedpruebasCrystal();
+            this.cachedpruebasCrystal2 = new galriVik.Informes.CachedpruebasCrystal();
+            this.cachedpruebasCrystal3 = new galriVik.Informes.CachedpruebasCrystal();
+            this.cachedpruebasCrystal4 = new galriVik.Informes.CachedpruebasCrystal();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.lblfacturas = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.lblcuenta = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbhoja = new System.Windows.Forms.ComboBox();
+            this.rbsimputacargo = new System.Windows.Forms.CheckBox();
+            this.checkBoxrecalculo = new System.Windows.Forms.CheckBox();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtrutaExcel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).BeginInit();
+            this.groupControl2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gridControl2
+            // 
+            this.gridControl2.AllowDrop = true;
+            this.gridControl2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gridControl2.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControl2.Location = new System.Drawing.Point(12, 339);
+            this.gridControl2.MainView = this.gridView2;
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.Size = new System.Drawing.Size(1098, 287);
+            this.gridControl2.TabIndex = 1;
+            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView2});
+            this.gridControl2.Click += new System.EventHandler(this.gridControl2_Click);
+            this.gridControl2.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridControl2_DragDrop);
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.seleccionarTodosToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(168, 26);
+            // 
+            // seleccionarTodosToolStripMenuItem
+            // 
+            this.seleccionarTodosToolStripMenuItem.Name = "seleccionarTodosToolStripMenuItem";
+            this.seleccionarTodosToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.seleccionarTodosToolStripMenuItem.Text = "Seleccionar todos";
+            this.seleccionarTodosToolStripMenuItem.Click += new System.EventHandler(this.seleccionarTodosToolStripMenuItem_Click);
+            // 
+            // gridView2
+            // 
+            this.gridView2.GridControl = this.gridControl2;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridView2.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridView2.OptionsBehavior.Editable = false;
+            this.gridView2.OptionsBehavior.ReadOnly = true;
+            this.gridView2.OptionsSelection.MultiSelect = true;
+            this.gridView2.OptionsView.ColumnAutoWidth = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView2_CustomDrawCell);
+            this.gridView2.Click += new System.EventHandler(this.gridView2_Click);
+            // 
+            // cargaColumnasExcel
+            // 
+            this.cargaColumnasExcel.Location = new System.Drawing.Point(568, 10);
+            this.cargaColumnasExcel.Name = "cargaColumnasExcel";
+            this.cargaColumnasExcel.Size = new System.Drawing.Size(98, 22);
+            this.cargaColumnasExcel.TabIndex = 22;
+            this.cargaColumnasExcel.TabStop = false;
+            this.cargaColumnasExcel.Text = "Abrir excel";
+            this.cargaColumnasExcel.Click += new System.EventHandler(this.cargaColumnasExcel_Click);
+            // 
+            // txtrutaExcel
+            // 
+            this.txtrutaExcel.Location = new System.Drawing.Point(196, 12);
+            this.txtrutaExcel.Name = "txtrutaExcel";
+            this.txtrutaExcel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.txtrutaExcel.Size = new System.Drawing.Size(366, 20);
+            this.txtrutaExcel.TabIndex = 21;
+            this.txtrutaExcel.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtrutaExcel_ButtonClick);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "Archivos Excell (*.xls)|*.xls|Archivos Excell (*.xlsx)|*.xlsx";
+            // 
+            // listBoxControl1
+            // 
+            this.listBoxControl1.Location = new System.Drawing.Point(12, 96);
+            this.listBoxControl1.Name = "listBoxControl1";
+            this.listBoxControl1.Size = new System.Drawing.Size(290, 203);
+            this.listBoxControl1.TabIndex = 23;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl1.Location = new System.Drawing.Point(12, 68);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(149, 23);
+            this.labelControl1.TabIndex = 24;
+            this.labelControl1.Text = "Campos a asignar";
+            // 
+            // simpleButton2
+            // 
+            this.simpleButton2.Appearance.Options.UseTextOptions = true;
+            this.simpleButton2.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.simpleButton2.Location = new System.Drawing.Point(308, 96);
+            this.simpleButton2.Name = "simpleButton2";
+            this.simpleButton2.Size = new System.Drawing.Size(64, 57);
+            this.simpleButton2.TabIndex = 26;
+            this.simpleButton2.TabStop = false;
+            this.simpleButton2.Text = "Asociar campos seleccionados";
+            this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
+            // 
+            // listBoxControl2
+            // 
+            this.listBoxControl2.Location = new System.Drawing.Point(378, 96);
+            this.listBoxControl2.Name = "listBoxControl2";
+            this.listBoxControl2.Size = new System.Drawing.Size(236, 203);
+            this.listBoxControl2.TabIndex = 27;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Appearance.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl3.Location = new System.Drawing.Point(378, 68);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(162, 23);
+            this.labelControl3.TabIndex = 28;
+            this.labelControl3.Text = "Campos en el Excel";
+            // 
+            // listBoxControl3
+            // 
+            this.listBoxControl3.Location = new System.Drawing.Point(672, 96);
+            this.listBoxControl3.Name = "listBoxControl3";
+            this.listBoxControl3.Size = new System.Drawing.Size(438, 203);
+            this.listBoxControl3.TabIndex = 29;
+            this.listBoxControl3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.listBoxControl3_KeyPress);
+            this.listBoxControl3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listBoxControl3_KeyUp);
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Appearance.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl4.Location = new System.Drawing.Point(672, 68);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(107, 23);
+            this.labelControl4.TabIndex = 30;
+            this.labelControl4.Text = "Asignaciones";
+            // 
+            // simpleButton3
+            // 
+            this.simpleButton3.Appearance.Options.UseTextOptions = true;
+            this.simpleButton3.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.simpleButton3.Location = new System.Drawing.Point(308, 169);
+            this.simpleButton3.Name = "simpleButton3";
+            this.simpleButton3.Size = new System.Drawing.Size(64, 57);
+            this.simpleButton3.TabIndex = 31;
+            this.simpleButton3.TabStop = false;
+            this.simpleButton3.Text = "Asignar valor constante";
+            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
+            // 
+            // simpleButton4
+            // 
+            this.simpleButton4.Location = new System.Drawing.Point(1009, 59);
+            this.simpleButton4.Name = "simpleButton4";
+            this.simpleButton4.Size = new System.Drawing.Size(101, 31);
+            this.simpleButton4.TabIndex = 32;
+            this.simpleButton4.TabStop = false;
+            this.simpleButton4.Text = "Guardar Asignacion";
+            this.simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
+            // 
+            // simpleButton5
+            // 
+            this.simpleButton5.Location = new System.Drawing.Point(902, 59);
+            this.simpleButton5.Name = "simpleButton5";
+            this.simpleButton5.Size = new System.Drawing.Size(101, 31);
+            this.simpleButton5.TabIndex = 33;
+            this.simpleButton5.TabStop = false;
+            this.simpleButton5.Text = "Cargar Asignacion";
+            this.simpleButton5.Click += new System.EventHandler(this.simpleButton5_Click);
+            // 
+            // simpleButton1
+            // 
+            this.simpleButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.simpleButton1.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.simpleButton1.Appearance.Options.UseFont = true;
+            this.simpleButton1.Appearance.Options.UseTextOptions = true;
+            this.simpleButton1.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.simpleButton1.Location = new System.Drawing.Point(826, 632);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Size = new System.Drawing.Size(284, 35);
+            this.simpleButton1.TabIndex = 34;
+            this.simpleButton1.TabStop = false;
+            this.simpleButton1.Text = "Procesar filas seleccionadas  >>";
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click_1);
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Appearance.Font = new System.Drawing.Font("Tahoma", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl5.Location = new System.Drawing.Point(620, 169);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(46, 39);
+            this.labelControl5.TabIndex = 36;
+            this.labelControl5.Text = ">>";
+            // 
+            // simpleButton7
+            // 
+            this.simpleButton7.Location = new System.Drawing.Point(785, 59);
+            this.simpleButton7.Name = "simpleButton7";
+            this.simpleButton7.Size = new System.Drawing.Size(111, 31);
+            this.simpleButton7.TabIndex = 37;
+            this.simpleButton7.TabStop = false;
+            this.simpleButton7.Text = "Eliminar seleccionado";
+            this.simpleButton7.Click += new System.EventHandler(this.simpleButton7_Click);
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Appearance.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl2.Location = new System.Drawing.Point(12, 10);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(181, 23);
+            this.labelControl2.TabIndex = 3;
+            this.labelControl2.Text = "Importar Desde Excel";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupControl2.Controls.Add(this.lblfacturas);
+            this.groupControl2.Controls.Add(this.labelControl7);
+            this.groupControl2.Controls.Add(this.lblcuenta);
+            this.groupControl2.Controls.Add(this.labelControl8);
+            this.groupControl2.Location = new System.Drawing.Point(12, 626);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(451, 53);
+            this.groupControl2.TabIndex = 70;
+            this.groupControl2.Text = "Leyenda Procesados";
+            // 
+            // lblfacturas
+            // 
+            this.lblfacturas.Appearance.BackColor = System.Drawing.Color.Green;
+            this.lblfacturas.Appearance.Font = new System.Drawing.Font("Tahoma", 14F);
+            this.lblfacturas.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+            this.lblfacturas.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblfacturas.AutoEllipsis = true;
+            this.lblfacturas.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblfacturas.Location = new System.Drawing.Point(85, 25);
+            this.lblfacturas.Name = "lblfacturas";
+            this.lblfacturas.Size = new System.Drawing.Size(45, 23);
+            this.lblfacturas.TabIndex = 7;
+            this.lblfacturas.Text = "       ";
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl7.Location = new System.Drawing.Point(5, 32);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(74, 14);
+            this.labelControl7.TabIndex = 6;
+            this.labelControl7.Text = "Insertados :";
+            // 
+            // lblcuenta
+            // 
+            this.lblcuenta.Appearance.BackColor = System.Drawing.Color.Red;
+            this.lblcuenta.Appearance.Font = new System.Drawing.Font("Tahoma", 14F);
+            this.lblcuenta.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+            this.lblcuenta.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblcuenta.AutoEllipsis = true;
+            this.lblcuenta.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblcuenta.Location = new System.Drawing.Point(225, 26);
+            this.lblcuenta.Name = "lblcuenta";
+            this.lblcuenta.Size = new System.Drawing.Size(56, 22);
+            this.lblcuenta.TabIndex = 5;
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl8.Location = new System.Drawing.Point(136, 32);
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Size = new System.Drawing.Size(83, 14);
+            this.labelControl8.TabIndex = 2;
+            this.labelControl8.Text = "Descartados :";
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl9.Location = new System.Drawing.Point(12, 43);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(125, 19);
+            this.labelControl9.TabIndex = 71;
+            this.labelControl9.Text = "Hoja a Importar :";
+            // 
+            // cmbhoja
+            // 
+            this.cmbhoja.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbhoja.FormattingEnabled = true;
+            this.cmbhoja.Location = new System.Drawing.Point(143, 43);
+            this.cmbhoja.Name = "cmbhoja";
+            this.cmbhoja.Size = new System.Drawing.Size(229, 21);
+            this.cmbhoja.TabIndex = 72;
+            this.cmbhoja.SelectedIndexChanged += new System.EventHandler(this.cmbhoja_SelectedIndexChanged);
+            // 
+            // rbsimputacargo
+            // 
+            this.rbsimputacargo.AutoSize = true;
+            this.rbsimputacargo.Location = new System.Drawing.Point(12, 316);
+            this.rbsimputacargo.Name = "rbsimputacargo";
+            this.rbsimputacargo.Size = new System.Drawing.Size(345, 17);
+            this.rbsimputacargo.TabIndex = 74;
+            this.rbsimputacargo.Text = "No Imputar Cargos Automáticos en la Obra Asiganada al Empleado";
+            this.rbsimputacargo.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxrecalculo
+            // 
+            this.checkBoxrecalculo.AutoSize = true;
+            this.checkBoxrecalculo.Location = new System.Drawing.Point(363, 316);
+            this.checkBoxrecalculo.Name = "checkBoxrecalculo";
+            this.checkBoxrecalculo.Size = new System.Drawing.Size(338, 17);
+            this.checkBoxrecalculo.TabIndex = 75;
+            this.checkBoxrecalculo.Text = "Recalcular Coste de la/s Obra/s en Función al Coste de la Nómina";
+            this.checkBoxrecalculo.UseVisualStyleBackColor = true;
+            // 
+            // frmImportarExcelNominas
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1122, 679);
+            this.Controls.Add(this.checkBoxrecalculo);
+            this.Controls.Add(this.rbsimputacargo);
+            this.Controls.Add(this.cmbhoja);
+            this.Controls.Add(this.labelControl9);
+            this.Controls.Add(this.groupControl2);
+            this.Controls.Add(this.simpleButton7);
+            this.Controls.Add(this.labelControl5);
+            this.Controls.Add(this.simpleButton1);
+            this.Controls.Add(this.simpleButton5);
+            this.Controls.Add(this.simpleButton4);
+            this.Controls.Add(this.simpleButton3);
+            this.Controls.Add(this.labelControl4);
+            this.Controls.Add(this.listBoxControl3);
+            this.Controls.Add(this.labelControl3);
+            this.Controls.Add(this.listBoxControl2);
+            this.Controls.Add(this.simpleButton2);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.listBoxControl1);
+            this.Controls.Add(this.cargaColumnasExcel);
+            this.Controls.Add(this.txtrutaExcel);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.gridControl2);
+            this.Name = "frmImportarExcelNominas";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Importación de Nóminas";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmImportarExcelNominas_FormClosed);
+            this.Load += new System.EventHandler(this.frmImportarExcelNominas_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtrutaExcel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).EndInit();
+            this.groupControl2.ResumeLayout(false);
+            this.groupControl2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private DevExpress.XtraGrid.GridControl gridControl2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraEditors.SimpleButton cargaColumnasExcel;
+        private DevExpress.XtraEditors.ButtonEdit txtrutaExcel;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private DevExpress.XtraEditors.ListBoxControl listBoxControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraEditors.ListBoxControl listBoxControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.ListBoxControl listBoxControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton5;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.SimpleButton simpleButton7;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private galriVik.Informes.CachedpruebasCrystal cachedpruebasCrystal1;
+        private galriVik.Informes.CachedpruebasCrystal cachedpruebasCrystal2;
+        private galriVik.Informes.CachedpruebasCrystal cachedpruebasCrystal3;
+        private galriVik.Informes.CachedpruebasCrystal cachedpruebasCrystal4;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem seleccionarTodosToolStripMenuItem;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.LabelControl lblfacturas;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.LabelControl lblcuenta;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private System.Windows.Forms.ComboBox cmbhoja;
+        private System.Windows.Forms.CheckBox rbsimputacargo;
+        private System.Windows.Forms.CheckBox checkBoxrecalculo;
+    }
+}

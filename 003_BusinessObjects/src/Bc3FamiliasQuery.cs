@@ -1,0 +1,22 @@
+using System;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class Bc3FamiliasQuery : esBc3FamiliasQuery
+	{
+		public Bc3FamiliasQuery()
+		{
+
+		}		
+		
+		public Bc3FamiliasQuery(string joinAlias)
+		{
+			// The alias names this query when it is joined into another query, so two joins on the
+			// same table can be told apart.
+			this.es.JoinAlias = joinAlias;
+		}	
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Data.SqlClient;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class ErpCertificacionLineasQuery : esErpCertificacionLineasQuery
+	{
+		public ErpCertificacionLineasQuery()
+		{
+			
+		}
+
+		public ErpCertificacionLineasQuery(string joinAlias)
+		{
+			// The alias names this query's table when it is joined into another query.
+			this.es.JoinAlias = joinAlias;	
+		}				
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Data.SqlTypes;
+using System.Data.Common;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class ErpChatBandejaSalidaQuery : esErpChatBandejaSalidaQuery
+	{
+		public ErpChatBandejaSalidaQuery() : base()
+		{
+
+		}
+	
+		/// <summary>
+		/// The alias names this query when it is joined with others.
+		/// </summary>
+		public ErpChatBandejaSalidaQuery(string joinAlias) : base()
+		{
+			this.es.JoinAlias = joinAlias;
+		}	
+	}
+}

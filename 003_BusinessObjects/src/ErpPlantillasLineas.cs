@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Xml.Serialization;
+
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class ErpPlantillasLineas : esErpPlantillasLineas
+	{
+		private ErpPlantillasLineasQuery query;
+
+		#region GetHierarchicalProperties
+	
+		/// <summary>
+		/// No child collections are exposed, so the list is always empty.
+		/// </summary>
+		protected override List<esPropertyDescriptor> GetHierarchicalProperties()
+		{
+			List<esPropertyDescriptor> props = new List<esPropertyDescriptor>();
+			
+			return props;
+		}
+		#endregion
+
+		/// <summary>
+		/// No related entities are held, so there are no keys to copy before or after saving.
+		/// </summary>
+		protected override void ApplyPreSaveKeys()
+		{
+		}
+	
+		protected override void ApplyPostSaveKeys()
+		{
+		}
+
+		protected override void ApplyPostOneSaveKeys()
+		{
+		}
+
+		public ErpPlantillasLineas()
+		{
+		}	
+		
+		public ErpPlantillasLineas(DataRow row) : base(row)
+		{
+		}
+
+
+		protected override IMetadata Meta
+		{
+			get { return ErpPlantillasLineasMetadata.Meta(); }
+		}
+
+		protected override esErpPlantillasLineasQuery GetDynamicQuery()
+		{
+			return this.Query;
+		}
+
+		#region Query Logic
+		[BrowsableAttribute(false)]
+		public ErpPlantillasLineasQuery Query
+		{
+			get
+			{
+				if (this.query == null)
+				{
+					this.query = new ErpPlantillasLineasQuery();
+					base.InitQuery(query);
+				}
+
+				return this.query;
+			}
+		}
+
+		public void QueryReset()
+		{
+			this.query = null;
+		}
+
+		/// <summary>
+		/// The passed query replaces the stored one and is initialised before loading; filters on
+		/// the earlier Query are dropped.
+		/// </summary>
+		public bool Load(ErpPlantillasLineasQuery query)
+		{
+			this.query = query;
+			base.InitQuery(query);
+			return this.Query.Load();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Data.Common;
+
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class ErpPlantillasLineasQuery : esErpPlantillasLineasQuery
+	{
+		public ErpPlantillasLineasQuery() : base()
+		{
+
+		}
+		
+		
+
+		/// <summary>
+		/// The alias names this query when it is joined into another query.
+		/// </summary>
+		public ErpPlantillasLineasQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+	}
+}

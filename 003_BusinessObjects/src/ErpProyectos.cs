@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Xml.Serialization;
+
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+
+namespace BusinessObjects
+{
+	/// <summary>
+	/// Project entity. It has no related entities, so the key hooks are empty.
+	/// </summary>
+	[Serializable]
+	public class ErpProyectos : esErpProyectos
+	{
+	
+		/// <summary>
+		/// No child collections to expose.
+		/// </summary>
+		protected override List<esPropertyDescriptor> GetHierarchicalProperties()
+		{
+			List<esPropertyDescriptor> props = new List<esPropertyDescriptor>();
+			return props;
+		}
+		
+		/// <summary>
+		/// Nothing to propagate before or after saving.
+		/// </summary>
+		override protected void ApplyPreSaveKeys()
+		{
+		}
+
+		override protected void ApplyPostSaveKeys()
+		{
+		}
+
+		override protected void ApplyPostOneSaveKeys()
+		{
+		}
+
+		public ErpProyectos(DataRow row) : base(row) { }
+	
+		public ErpProyectos() {}
+		
+		protected override IMetadata Meta
+		{
+			get
+			{
+				return ErpProyectosMetadata.Meta();
+			}
+		}
+		
+		protected override esErpProyectosQuery GetDynamicQuery()
+		{
+			return this.Query;
+		}		
+		
+		#region Dynamic Query
+		[System.ComponentModel.Browsable(false)]
+		public ErpProyectosQuery Query
+		{
+			get
+			{
+				if(this.query == null)
+				{
+					query = new ErpProyectosQuery();
+					this.InitQuery(query);
+				}			
+		
+				return query;			
+			}
+		}
+		
+		
+		public void QueryReset()
+		{
+			query = null;
+		}
+
+		public bool Load(ErpProyectosQuery query)
+		{
+			// The caller's query replaces the cached one and is bound to this entity.
+			this.query = query;
+			this.InitQuery(this.query);
+			return this.Query.Load();
+		}		
+		#endregion
+				
+		private ErpProyectosQuery query = null;		
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	/// <summary>
+	/// Concrete query; the alias overload is for use of this view inside a join.
+	/// </summary>
+	[Serializable]
+	public class ErpVistaDetalleConsumoQuery : esErpVistaDetalleConsumoQuery
+	{
+		public ErpVistaDetalleConsumoQuery()
+		{
+
+		}		
+		
+		public ErpVistaDetalleConsumoQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+	}
+}

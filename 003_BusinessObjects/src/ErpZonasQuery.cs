@@ -1,0 +1,26 @@
+using System;
+using System.Data.Common;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+using EntitySpaces.DynamicQuery;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class ErpZonasQuery : esErpZonasQuery
+	{
+		public ErpZonasQuery()
+		{
+
+		}
+		
+		/// <summary>
+		/// The alias names this query when it takes part in a join.
+		/// </summary>
+		public ErpZonasQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+	}
+
+}

@@ -1,0 +1,3 @@
+using System.Data.SqlClient;
+using BusinessObjects;
+using EntitySpaces.Core;

@@ -1,0 +1,21 @@
+using System;
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+using BusinessObjects;
+using BusinessObjects.DynamicQuery;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class VencimientoRecibidasQuery : esVencimientoRecibidasQuery
+	{
+		public VencimientoRecibidasQuery()
+		{
+		}
+
+		public VencimientoRecibidasQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+using BusinessObjects;
+using BusinessObjects.DynamicQuery;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class VistaFamiliasParaWebQuery : esVistaFamiliasParaWebQuery
+	{
+		public VistaFamiliasParaWebQuery()
+		{
+		}
+
+		public VistaFamiliasParaWebQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+using BusinessObjects;
+using BusinessObjects.DynamicQuery;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	public class VistaGenerapedidosQuery : esVistaGenerapedidosQuery
+	{
+		public VistaGenerapedidosQuery()
+		{
+		}
+
+		public VistaGenerapedidosQuery(string joinAlias)
+		{
+			this.es.JoinAlias = joinAlias;
+		}
+
+	}
+}

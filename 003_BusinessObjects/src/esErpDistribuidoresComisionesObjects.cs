@@ -1,0 +1,11 @@
+using System.Data.SqlTypes;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using System.Data.Common;
+using EntitySpaces.Interfaces;
+using BusinessObjects;
+using BusinessObjects.Data;
+
+namespace BusinessObjects
+{	
+}

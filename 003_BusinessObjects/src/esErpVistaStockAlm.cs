@@ -1,0 +1,8 @@
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+
+
+namespace BusinessObjects
+{
+}

@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+
+using BusinessObjects;

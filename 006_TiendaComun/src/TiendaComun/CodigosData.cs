@@ -1,0 +1,8 @@
+using System.Configuration;
+
+namespace TiendaComun
+{
+    public class CodigosData : ConfigurationSection
+    {
+    }
+}

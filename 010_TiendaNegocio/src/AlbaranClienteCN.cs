@@ -1,0 +1,1133 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using DataBase.DataModel;
+using TiendaComun;
+using System.Data.Common;
+using BusinessObjects;
+using Configuracion;
+using TiendaNegocioAlmacen;
+using TiendaAlmacen;
+
+using EntitySpaces.Interfaces;
+using System.Security.Cryptography;
+
+#endregion
+
+namespace TiendaNegocio
+{
+    public partial class AlbaranClienteCN
+    {
+
+        /// <returns>idlinea albaran cliente</returns>
+        public static int GenerarLineasAlbaranServicio(int idvencimiento, int alb, int orden)
+        {
+            // Builds one or more priced delivery-note lines on note alb from service due date
+            // idvencimiento, starting at display position orden. Returns the id of the last line
+            // saved, or -1 when no line was produced. Departments are set only on that returned
+            // line.
+            decimal Descuento = 0;
+            bool caduca = false;
+            bool revisa = false;
+            int idAlbaranCliente;
+
+            int linea = -1;
+            BusinessObjects.ErpVencimientosServicios vtoServicio = new BusinessObjects.ErpVencimientosServicios();
+            vtoServicio.LoadByPrimaryKey(idvencimiento);
+            BusinessObjects.ErpServicios oServicio = new BusinessObjects.ErpServicios();
+            // The (int) casts on nullable keys throw InvalidOperationException when the key is
+            // null. The due date, service, master service and service type must all carry their
+            // links.
+            oServicio.LoadByPrimaryKey((int)vtoServicio.ServicioCltFk);
+            BusinessObjects.ErpMaestroServicios oMaestroServicio = new BusinessObjects.ErpMaestroServicios();
+            oMaestroServicio.LoadByPrimaryKey((int)oServicio.ServicioFk);
+            BusinessObjects.ErpTipoServicios tMaestroServicio = new BusinessObjects.ErpTipoServicios();
+            tMaestroServicio.LoadByPrimaryKey((int)oMaestroServicio.TipoServicioFk);
+            BusinessObjects.ErpAlbaranCliente alb2 = new BusinessObjects.ErpAlbaranCliente();
+            if (alb2.LoadByPrimaryKey(alb))
+                Descuento = alb2.AlbaranClientePorcDto.GetValueOrDefault();
+            // The list holds the discount percentages, formatted with "n2", that
+            // calcula_descuento_final and obtener_descuentos_anidados combine. The note header
+            // discount always goes first, even when it is zero.
+            ListBox lista_aux = new ListBox();
+            lista_aux.Items.Clear();
+            lista_aux.Items.Add(Descuento.ToString("n2"));
+
+            // Extinguisher services of type 1 take the multi-line branch below (revision,
+            // recharge, re-stamping, new unit). Every other case builds exactly one line here.
+            if (!(KeyData.Soy_Extintor && ((int)tMaestroServicio.Tipo == 1)))
+            {
+
+                BusinessObjects.ErpProducto oProducto = new BusinessObjects.ErpProducto();
+
+                // For extinguisher types 2 and 4 the product is chosen by priority: new, then
+                // re-stamping, then recharge. Only when none of these flags is set is it a
+                // revision, and only that case sets revisa.
+                if (KeyData.Soy_Extintor && (((int)tMaestroServicio.Tipo == 2) ||
+                    ((int)tMaestroServicio.Tipo == 4)))
+                {
+                    if (vtoServicio.Nuevo.GetValueOrDefault())
+                        oProducto.LoadByPrimaryKey(oMaestroServicio.ProductoFk.GetValueOrDefault());
+                    else if (vtoServicio.Retimbrado.GetValueOrDefault())
+                            oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRetimbradoFk);
+                            else if (vtoServicio.Recarga.GetValueOrDefault())
+                                    oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRecargaFk);
+                                    else
+                                    {
+                                        oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRevisionFk);
+                                        revisa = true;
+                                    }
+                }
+                else
+                {
+                    // Type 0 always bills the master product as a revision. Any other type bills
+                    // the master product only when the due date is marked new, and otherwise bills
+                    // the revision product.
+                    if (tMaestroServicio.Tipo == 0)
+                    {
+                        oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoFk);
+                        revisa = true;
+                    }
+                    else
+                        if (vtoServicio.Nuevo.GetValueOrDefault())
+                            oProducto.LoadByPrimaryKey(oMaestroServicio.ProductoFk.GetValueOrDefault());
+                        else
+                        {
+                            oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRevisionFk);
+                            revisa = true;
+                        }
+
+                }
+
+
+                BusinessObjects.ErpAlbaranClienteLineas albCliLin2 = new BusinessObjects.ErpAlbaranClienteLineas();
+                albCliLin2.AddNew();
+                albCliLin2.AlbCliLineaAlbaranFk = alb;
+
+                BusinessObjects.ErpAlmacen oAlmacen = new BusinessObjects.ErpAlmacen();
+
+                oAlmacen.Query.Where(oAlmacen.Query.AlmacenPredeterminado == true);
+                oAlmacen.Query.Load();
+                albCliLin2.AlbCliLineaAlmacenNombre = AlmacenCN.AlmacenToString(UsuarioData.Almacen);
+                albCliLin2.AlbCliLineaPrecioCosto = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.PCO, "");
+
+                // Products of type "Z" take the cost price as their average cost, so no
+                // average-cost lookup is made for them.
+                if (oProducto.ProductoCodTipo.ToUpper() != "Z")
+                    albCliLin2.AlbCliLineaCostoMedio = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.CMP, "");
+                else
+                    albCliLin2.AlbCliLineaCostoMedio = albCliLin2.AlbCliLineaPrecioCosto;
+
+                albCliLin2.AlbCliLineaTipoProducto = oProducto.ProductoCodTipo;
+
+                albCliLin2.AlbCliLineaOrden = orden;
+                albCliLin2.AlbcliLineaOrdenCapitulo = orden;
+                albCliLin2.AlbcliLineaEsCapitulo = false;
+                albCliLin2.Seleccionado = false;
+
+                albCliLin2.AlbCliLineaDescLarga = oProducto.ProductoDescLarga;
+                albCliLin2.AlbCliLineaRefProveedor = oProducto.ProductoRefproveedor;
+                albCliLin2.ALbCliLineaReferenciaWeb = oProducto.ProductoReferenciaweb;
+                albCliLin2.AlbCliLineaProdtallaColor = false;
+                albCliLin2.AlbCliLineaCodAlmacen = UsuarioData.Almacen;
+                albCliLin2.AlbCliLineaCodArticulo = oProducto.ProductoCodigo;
+
+                String anio = "";
+                String mes = "";
+                String serie = "";
+                String referencia = "ERP_ALBARAN_CLIENTE";
+                String titulo = "";
+                String numero = "";
+                String observacion = "";
+                DateTime fecha = DateTime.Now;
+
+                BusinessObjects.ErpAlbaranCliente alb3 = new BusinessObjects.ErpAlbaranCliente();
+                alb3.LoadByPrimaryKey(alb);
+                serie = alb3.AlbaranClienteSerie;
+                titulo += "CLIENTE: " + alb3.AlbaranClienteClirazonSocial;
+                numero = (alb3.AlbaranClienteNum).ToString() + "/" + alb3.AlbaranClienteSerie;
+                if (alb3.AlbaranClienteNotaInterna != null)
+                    observacion = alb3.AlbaranClienteNotaInterna;
+                fecha = DateTime.Now;
+                mes = fecha.Month.ToString();
+                anio = fecha.Year.ToString();
+                #region calcular descuento
+
+                // The due-date discount is added only when it is non-zero, so a zero discount
+                // leaves the header discount as the only entry.
+                if (vtoServicio.Descuento.GetValueOrDefault() != 0)
+                    lista_aux.Items.Add(vtoServicio.Descuento.GetValueOrDefault().ToString("n2"));
+                albCliLin2.AlbCliLineaPorcDto = calcula_descuento_final(lista_aux);
+                albCliLin2.AlbCliLineaDescAnidados = obtener_descuentos_anidados(lista_aux);
+
+                #endregion
+                decimal precio_calculado_a_aplicar;
+                if (KeyData.Soy_Extintor)
+                {
+                    // Extinguisher pricing ignores the stored due-date price and takes the
+                    // product's first sale price net of VAT, less the combined discount. For
+                    // example, 100.00 with 10 % gives 90.00. That list price is also written back
+                    // into vtoServicio.Precio, which the line price below uses.
+                    precio_calculado_a_aplicar = oProducto.ProductoPrecioVenta1SinIva.GetValueOrDefault() -
+                        oProducto.ProductoPrecioVenta1SinIva.GetValueOrDefault() * (albCliLin2.AlbCliLineaPorcDto.Value / 100);
+                    vtoServicio.Precio = oProducto.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+
+
+                    BusinessObjects.ErpObras obra = new BusinessObjects.ErpObras();
+
+
+                    // On a work site whose contract type is set (> 0), revision lines are free.
+                    // Both the applied price and the due-date price become 0, so the line, its VAT
+                    // and its stock-exit value are all zero.
+                    if (obra.LoadByPrimaryKey(vtoServicio.ObraFk.GetValueOrDefault()))
+                    {
+                        if (obra.ObraTipoContratoFk.GetValueOrDefault() > 0)
+                        {
+                            if (revisa)
+                            {
+                                precio_calculado_a_aplicar = 0;
+                                vtoServicio.Precio = 0;
+                            }
+                        }
+                    }
+                }
+                else
+                    precio_calculado_a_aplicar = (decimal)vtoServicio.Precio -
+                        (decimal)vtoServicio.Precio * (albCliLin2.AlbCliLineaPorcDto.Value / 100);
+
+
+                //INSERTO LA LINEA DE PRODUCTO
+                string var_lote = "";
+                string var_precio = Convert.ToString(precio_calculado_a_aplicar);
+                string var_fecha_caducidad = Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin2.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                            TiendaComun.Enumerados.TiposPrecioMvto.FCA, ""));
+                string var_partida = "";
+                string var_localizacion = "";
+                string var_embalaje = "";
+                string[] var_numero_serie = new string[1];
+                // A serial number is passed to the stock exit and later stored only when the
+                // product tracks serials and the contract reference is non-blank after trimming.
+                // caduca records that this happened.
+                if (oProducto.ProductoControlaSerie.GetValueOrDefault() && ((string)vtoServicio.RefContrato != null) && (((string)vtoServicio.RefContrato).Trim() != ""))
+                {
+                    var_numero_serie[0] = ((string)vtoServicio.RefContrato).Trim();
+                    caduca = true;
+                }
+                else
+                    var_numero_serie = new string[1];
+                string var_cantidad_elementos = Convert.ToString(Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin2.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                TiendaComun.Enumerados.TiposPrecioMvto.LOT, "")));
+                TiendaComun.Enumerados.TiposPrecioMvto var_rdb_precio = TiendaComun.Enumerados.TiposPrecioMvto.CMP;
+
+                // The stock exit must run before the line is saved. Its out parameter is the
+                // movement id stored in AlbCliLineaMovimientoFk, and that id later decides whether
+                // an expense department is assigned.
+                AlmacenCN.GenerarSalidaAlmacen(albCliLin2.AlbCliLineaCodArticulo, UsuarioData.Almacen, var_lote, var_precio, var_fecha_caducidad, var_partida, var_localizacion, var_embalaje, vtoServicio.Cantidad.Value, var_numero_serie, var_rdb_precio, DateTime.MinValue, DateTime.Now, out idAlbaranCliente, AlmacenClass.enuOrigenMovimiento.VENTA, titulo, referencia, numero, serie, precio_calculado_a_aplicar);
+
+                albCliLin2.AlbCliLineaProdDescripcion = oProducto.ProductoDescripcion;
+                albCliLin2.AlbCliLineaProdcaduca = false;
+                albCliLin2.AlbCliLineaProdlote = false;
+                BusinessObjects.ErpAlbaranCliente alb4 = new BusinessObjects.ErpAlbaranCliente();
+                alb4.LoadByPrimaryKey(alb);
+
+                BusinessObjects.ErpSeries ser = new BusinessObjects.ErpSeries();
+                ser.LoadByPrimaryKey(alb4.AlbaranClienteSerie);
+
+
+                BusinessObjects.ErpCliente cliente = new BusinessObjects.ErpCliente();
+                cliente.Query.Where(cliente.Query.ClienteCodigo == alb4.AlbaranClienteCodCliente);
+                cliente.Query.Load();
+                bool esClienteSinIva = ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliente.ClienteId.GetValueOrDefault(), alb4.AlbaranClienteIdDelegacion.GetValueOrDefault());
+
+                // Full VAT applies only on a visible series ("S") for a customer or branch that is
+                // not VAT-exempt. Any other combination zeroes VAT.
+                if (ser.SerieVisible == "S" && !esClienteSinIva)
+                {
+                    albCliLin2.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                    albCliLin2.AlbCliLineaPorcIVA = (decimal)oProducto.ProductoPorcIvaVenta;
+                    // AlbCliLineaPrecio and PrecioIva hold the undiscounted unit price. The VAT
+                    // amount, total and withholding are all worked from the discounted price.
+                    albCliLin2.AlbCliLineaPrecio = (decimal)vtoServicio.Precio;
+                    albCliLin2.AlbCliLineaPrecioIva = Math.Round(Convert.ToDecimal(albCliLin2.AlbCliLineaPrecio.GetValueOrDefault() + (albCliLin2.AlbCliLineaPrecio.GetValueOrDefault() * ((decimal)oProducto.ProductoPorcIvaVenta / 100))), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                    // Worked numbers: a discounted price of 90.00 at 21 % VAT gives a VAT amount
+                    // of 18.90. With a quantity of 2 that is a VAT total of 37.80 and a line total
+                    // of 180.00. Each step is rounded to EmpresaData.DECIMALES, half away from
+                    // zero.
+                    albCliLin2.AlbCliLineaCuotaIva = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)oProducto.ProductoPorcIvaVenta / 100)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                    albCliLin2.AlbCliLineaCuotaIvaTotal = Math.Round(Convert.ToDecimal(((decimal)albCliLin2.AlbCliLineaCuotaIva) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                    albCliLin2.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                    #region retenciones
+                    BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+
+                    Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                    BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                    cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                    // Withholding applies only when both the company flag empresa_sjtoRet and the
+                    // customer's ClienteSujetoRetencion are true.
+                    Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                    bool aplica_empresa;
+                    // When the stored flag is null or not a boolean, the cast throws and
+                    // withholding is treated as off for the company.
+                    try
+                    {
+                        aplica_empresa = (System.Boolean)objeto;
+                    }
+                    catch
+                    {
+                        aplica_empresa = false;
+                    }
+                    if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                    {
+                        albCliLin2.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                        // Withholding is taken on the discounted price times quantity. Using the
+                        // numbers above at 15 %, 90.00 × 0.15 × 2 = 27.00, so TotalIva = 180.00 +
+                        // 37.80 − 27.00 = 210.80.
+                        albCliLin2.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                        // TotalIva is always rounded to 2 places, whatever EmpresaData.DECIMALES
+                        // is.
+                        albCliLin2.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin2.AlbCliLineaTotal + (decimal)albCliLin2.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin2.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                    }
+                    else
+                    {
+                        albCliLin2.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                        albCliLin2.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                        albCliLin2.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin2.AlbCliLineaTotal) + (albCliLin2.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                    }
+                    #endregion
+
+                }
+                else
+                {
+                    albCliLin2.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                    albCliLin2.AlbCliLineaPorcIVA = Convert.ToDecimal(0);
+                    albCliLin2.AlbCliLineaPrecio = (decimal?)vtoServicio.Precio;
+                    // Without VAT, the VAT-inclusive unit price equals the plain unit price.
+                    albCliLin2.AlbCliLineaPrecioIva = (decimal?)albCliLin2.AlbCliLineaPrecio.GetValueOrDefault();
+                    albCliLin2.AlbCliLineaCuotaIva = Convert.ToDecimal(0);
+                    albCliLin2.AlbCliLineaCuotaIvaTotal = Convert.ToDecimal(0);
+                    albCliLin2.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                    // A hidden series ("N") never carries withholding. A visible series with a
+                    // VAT-exempt customer can still carry it.
+                    if (ser.SerieVisible == "N")
+                    {
+                        albCliLin2.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                        albCliLin2.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                        albCliLin2.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin2.AlbCliLineaTotal) + (albCliLin2.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                    }
+                    else
+                    {
+
+                        #region retenciones
+                        BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                        Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                        BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                        cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                        Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                        bool aplica_empresa;
+                        try
+                        {
+                            aplica_empresa = (System.Boolean)objeto;
+                        }
+                        catch
+                        {
+                            aplica_empresa = false;
+                        }
+                        if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                        {
+                            albCliLin2.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                            albCliLin2.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                            albCliLin2.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin2.AlbCliLineaTotal + (decimal)albCliLin2.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin2.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                        }
+                        else
+                        {
+                            albCliLin2.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                            albCliLin2.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                            albCliLin2.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin2.AlbCliLineaTotal) + (albCliLin2.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                        }
+                        #endregion
+
+                    }
+
+                }
+                albCliLin2.AlbCliLineaMargen = 0;
+                albCliLin2.AlbCliLineaProdcodFamilia = oProducto.ProductoFamiliaFk;
+                BusinessObjects.ErpFamilia Familia = new BusinessObjects.ErpFamilia();
+                // The family description is looked up only when the product has a family code. Top
+                // 1 takes the first match if codes repeat.
+                if (oProducto.ProductoFamiliaFk != null)
+                {
+                    Familia.Query.es.Top = 1;
+                    Familia.Query.Where(Familia.Query.FamiliaCodigo == oProducto.ProductoFamiliaFk);
+                    Familia.Query.Load();
+                    albCliLin2.AlbCliLineaProdFamiliaDescripcion = Familia.FamiliaNombre;
+                }
+
+                albCliLin2.AlbCliLineaProdNumSerie = oProducto.ProductoControlaSerie.GetValueOrDefault();
+                albCliLin2.AlbCliLineaMovimientoFk = idAlbaranCliente;
+
+                // The line must be saved first so that its generated id exists for the
+                // serial-number record below.
+                albCliLin2.Save();
+                if (caduca)
+                {
+                    BusinessObjects.ErpAlbCliLineaSeries serie2 = new BusinessObjects.ErpAlbCliLineaSeries();
+                    serie2.AddNew();
+                    serie2.LineaSerieLineaFk = (int?)albCliLin2.AlbCliLineaId;
+                    serie2.LineaSerieNumSerie = ((string)vtoServicio.RefContrato).Trim();
+                    serie2.Save();
+                }
+                linea = (int)albCliLin2.AlbCliLineaId;
+        }
+            else
+            {
+
+
+                #region lineas de servicios
+
+
+
+                BusinessObjects.ErpProducto oProducto = new BusinessObjects.ErpProducto();
+
+                // Cases run in fixed order: 1 revision, 2 recharge, 3 re-stamping, 4 new unit in
+                // good condition. Each case whose flag is set adds its own line at the next
+                // position. linea ends as the id of the last line added.
+                for (int x = 1; x < 5; x++)
+                {
+                    switch (x)
+                    {
+                        case 1:
+                            // REVISION
+                            if (vtoServicio.Revision.GetValueOrDefault())
+                            {
+                                // The product object is reused across cases, so it is reset before
+                                // each new load.
+                                oProducto.QueryReset();
+                                oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRevisionFk);
+
+                                BusinessObjects.ErpAlbaranClienteLineas albCliLin = new BusinessObjects.ErpAlbaranClienteLineas();
+                                albCliLin.AddNew();
+                                albCliLin.AlbCliLineaAlbaranFk = alb;
+
+                                BusinessObjects.ErpAlmacen oAlmacen = new BusinessObjects.ErpAlmacen();
+
+                                oAlmacen.Query.Where(oAlmacen.Query.AlmacenPredeterminado == true);
+                                oAlmacen.Query.Load();
+                                albCliLin.AlbCliLineaAlmacenNombre = AlmacenCN.AlmacenToString(UsuarioData.Almacen);
+                                albCliLin.AlbCliLineaPrecioCosto = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.PCO, "");
+
+                                if (oProducto.ProductoCodTipo.ToUpper() != "Z")
+                                    albCliLin.AlbCliLineaCostoMedio = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.CMP, "");
+                                else
+                                    albCliLin.AlbCliLineaCostoMedio = albCliLin.AlbCliLineaPrecioCosto;
+
+                                albCliLin.AlbCliLineaTipoProducto = oProducto.ProductoCodTipo;
+
+                                albCliLin.AlbCliLineaDescLarga = oProducto.ProductoDescLarga;
+                                albCliLin.AlbCliLineaRefProveedor = oProducto.ProductoRefproveedor;
+                                albCliLin.ALbCliLineaReferenciaWeb = oProducto.ProductoReferenciaweb;
+                                albCliLin.AlbCliLineaOrden = orden;
+                                albCliLin.AlbcliLineaOrdenCapitulo = orden;
+                                albCliLin.AlbcliLineaEsCapitulo = false;
+                                albCliLin.Seleccionado = false;
+                                // The position advances only when a line is actually added, which
+                                // keeps the lines in this loop consecutive.
+                                orden++;
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaCodAlmacen = UsuarioData.Almacen;
+                                albCliLin.AlbCliLineaCodArticulo = oProducto.ProductoCodigo;
+
+                                String anio = "";
+                                String mes = "";
+                                String serie = "";
+                                String referencia = "ERP_ALBARAN_CLIENTE";
+                                String titulo = "";
+                                String numero = "";
+                                String observacion = "";
+                                DateTime fecha = DateTime.Now;
+
+                                BusinessObjects.ErpAlbaranCliente alb3 = new BusinessObjects.ErpAlbaranCliente();
+                                alb3.LoadByPrimaryKey(alb);
+                                serie = alb3.AlbaranClienteSerie;
+                                titulo += "CLIENTE: " + alb3.AlbaranClienteClirazonSocial;
+                                numero = (alb3.AlbaranClienteNum).ToString() + "/" + alb3.AlbaranClienteSerie;
+                                if (alb3.AlbaranClienteNotaInterna != null)
+                                    observacion = alb3.AlbaranClienteNotaInterna;
+                                fecha = DateTime.Now;
+                                mes = fecha.Month.ToString();
+                                anio = fecha.Year.ToString();
+                                #region calcular descuento
+
+                                // lista_aux is shared across the cases, so every entry added by
+                                // earlier cases is still in the list when this line's combined
+                                // discount is computed.
+                                if (vtoServicio.Descuento.GetValueOrDefault() != 0)
+                                    lista_aux.Items.Add(vtoServicio.Descuento.GetValueOrDefault().ToString("n2"));
+                                albCliLin.AlbCliLineaPorcDto = calcula_descuento_final(lista_aux);
+                                albCliLin.AlbCliLineaDescAnidados = obtener_descuentos_anidados(lista_aux);
+
+                                #endregion
+
+                                // ProductoPrecioVenta1SinIva.Value throws when the product has no
+                                // sale price.
+                                decimal precio_calculado_a_aplicar = oProducto.ProductoPrecioVenta1SinIva.Value -
+                                    oProducto.ProductoPrecioVenta1SinIva.Value * (albCliLin.AlbCliLineaPorcDto.Value / 100);
+
+                                BusinessObjects.ErpObras obra = new BusinessObjects.ErpObras();
+                                // Under a work-site contract the revision line is free.
+                                // precio_calculadoKey is the undiscounted unit price shown on the
+                                // line, and it is zeroed together with the applied price.
+                                decimal precio_calculadoKey = oProducto.ProductoPrecioVenta1SinIva.Value;
+                                if (obra.LoadByPrimaryKey(vtoServicio.ObraFk.GetValueOrDefault()))
+                                {
+                                    if (obra.ObraTipoContratoFk.GetValueOrDefault() > 0)
+                                    {
+                                        precio_calculadoKey = 0;
+                                        precio_calculado_a_aplicar = 0;
+                                    }
+                                }
+
+
+                                //INSERTO LA LINEA DE PRODUCTO
+                                string var_lote = "";
+                                string var_precio = Convert.ToString(precio_calculado_a_aplicar);
+                                string var_fecha_caducidad = Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                             TiendaComun.Enumerados.TiposPrecioMvto.FCA, ""));
+                                string var_partida = "";
+                                string var_localizacion = "";
+                                string var_embalaje = "";
+                                string[] var_numero_serie = new string[1];
+                                string var_cantidad_elementos = Convert.ToString(Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                                TiendaComun.Enumerados.TiposPrecioMvto.LOT, "")));
+                                TiendaComun.Enumerados.TiposPrecioMvto var_rdb_precio = TiendaComun.Enumerados.TiposPrecioMvto.CMP;
+
+                                AlmacenCN.GenerarSalidaAlmacen(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen, var_lote, var_precio, var_fecha_caducidad, var_partida, var_localizacion, var_embalaje, vtoServicio.Cantidad.Value, var_numero_serie, var_rdb_precio, DateTime.MinValue, DateTime.Now, out idAlbaranCliente, AlmacenClass.enuOrigenMovimiento.VENTA, titulo, referencia, numero, serie, precio_calculado_a_aplicar);
+
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaProdDescripcion = oProducto.ProductoDescripcion;
+                                albCliLin.AlbCliLineaProdcaduca = false;
+                                albCliLin.AlbCliLineaProdlote = false;
+                                BusinessObjects.ErpAlbaranCliente alb4 = new BusinessObjects.ErpAlbaranCliente();
+                                alb4.LoadByPrimaryKey(alb);
+                                BusinessObjects.ErpSeries ser = new BusinessObjects.ErpSeries();
+                                ser.LoadByPrimaryKey(alb4.AlbaranClienteSerie);
+                                BusinessObjects.ErpCliente cliente = new BusinessObjects.ErpCliente();
+                                cliente.Query.Where(cliente.Query.ClienteCodigo == alb4.AlbaranClienteCodCliente);
+                                cliente.Query.Load();
+                                bool esClienteSinIva = ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliente.ClienteId.GetValueOrDefault(), alb4.AlbaranClienteIdDelegacion.GetValueOrDefault());
+                                if (ser.SerieVisible == "S" && !esClienteSinIva)
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = (decimal)oProducto.ProductoPorcIvaVenta;
+                                    // The shown unit price here comes from precio_calculadoKey, so
+                                    // it is also 0 under a contract.
+                                    albCliLin.AlbCliLineaPrecio = precio_calculadoKey;
+                                    albCliLin.AlbCliLineaPrecioIva = Math.Round(Convert.ToDecimal(albCliLin.AlbCliLineaPrecio.GetValueOrDefault() + (albCliLin.AlbCliLineaPrecio.GetValueOrDefault() * ((decimal)oProducto.ProductoPorcIvaVenta / 100))), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIva = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)oProducto.ProductoPorcIvaVenta / 100)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaCuotaIva) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    #region retenciones
+                                    BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                    Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                    BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                    cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                    Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                    bool aplica_empresa;
+                                    try
+                                    {
+                                        aplica_empresa = (System.Boolean)objeto;
+                                    }
+                                    catch
+                                    {
+                                        aplica_empresa = false;
+                                    }
+                                    if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                        albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    #endregion
+                                }
+                                else
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaPrecio = (decimal?)precio_calculadoKey;
+                                    albCliLin.AlbCliLineaPrecioIva = (decimal?)albCliLin.AlbCliLineaPrecio.GetValueOrDefault();
+                                    albCliLin.AlbCliLineaCuotaIva = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    if (ser.SerieVisible == "N")
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+
+                                        #region retenciones
+                                        BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                        Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                        BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                        cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                        Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                        bool aplica_empresa;
+                                        try
+                                        {
+                                            aplica_empresa = (System.Boolean)objeto;
+                                        }
+                                        catch
+                                        {
+                                            aplica_empresa = false;
+                                        }
+                                        if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                            albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        else
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        #endregion
+
+                                    }
+
+                                }
+                                albCliLin.AlbCliLineaMargen = 0;
+                                albCliLin.AlbCliLineaProdcodFamilia = oProducto.ProductoFamiliaFk;
+                                BusinessObjects.ErpFamilia Familia = new BusinessObjects.ErpFamilia();
+                                if (oProducto.ProductoFamiliaFk != null)
+                                {
+                                    Familia.Query.es.Top = 1;
+                                    Familia.Query.Where(Familia.Query.FamiliaCodigo == oProducto.ProductoFamiliaFk);
+                                    Familia.Query.Load();
+                                    albCliLin.AlbCliLineaProdFamiliaDescripcion = Familia.FamiliaNombre;
+                                }
+                                // Lines in this loop never store a serial number, and the flag is
+                                // false even for serial-tracked products.
+                                albCliLin.AlbCliLineaProdNumSerie = false;
+                                albCliLin.AlbCliLineaMovimientoFk = idAlbaranCliente;
+
+                                albCliLin.Save();
+                                linea = (int)albCliLin.AlbCliLineaId;
+                            }
+                            break;
+                        case 2:
+                            // RECARGA
+                            if (vtoServicio.Recarga.GetValueOrDefault())
+                            {
+                                oProducto.QueryReset();
+                                oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRecargaFk);
+
+                                BusinessObjects.ErpAlbaranClienteLineas albCliLin = new BusinessObjects.ErpAlbaranClienteLineas();
+                                albCliLin.AddNew();
+                                albCliLin.AlbCliLineaAlbaranFk = alb;
+
+                                BusinessObjects.ErpAlmacen oAlmacen = new BusinessObjects.ErpAlmacen();
+
+                                oAlmacen.Query.Where(oAlmacen.Query.AlmacenPredeterminado == true);
+                                oAlmacen.Query.Load();
+                                albCliLin.AlbCliLineaAlmacenNombre = AlmacenCN.AlmacenToString(UsuarioData.Almacen);
+                                albCliLin.AlbCliLineaPrecioCosto = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.PCO, "");
+
+                                if (oProducto.ProductoCodTipo.ToUpper() != "Z")
+                                    albCliLin.AlbCliLineaCostoMedio = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.CMP, "");
+                                else
+                                    albCliLin.AlbCliLineaCostoMedio = albCliLin.AlbCliLineaPrecioCosto;
+
+                                albCliLin.AlbCliLineaTipoProducto = oProducto.ProductoCodTipo;
+
+                                albCliLin.AlbCliLineaDescLarga = oProducto.ProductoDescLarga;
+                                albCliLin.AlbCliLineaRefProveedor = oProducto.ProductoRefproveedor;
+                                albCliLin.ALbCliLineaReferenciaWeb = oProducto.ProductoReferenciaweb;
+                                albCliLin.AlbCliLineaOrden = orden;
+                                albCliLin.AlbcliLineaOrdenCapitulo = orden;
+                                albCliLin.AlbcliLineaEsCapitulo = false;
+                                albCliLin.Seleccionado = false;
+                                orden++;
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaCodAlmacen = UsuarioData.Almacen;
+                                albCliLin.AlbCliLineaCodArticulo = oProducto.ProductoCodigo;
+
+                                String anio = "";
+                                String mes = "";
+                                String serie = "";
+                                String referencia = "ERP_ALBARAN_CLIENTE";
+                                String titulo = "";
+                                String numero = "";
+                                String observacion = "";
+                                DateTime fecha = DateTime.Now;
+
+                                BusinessObjects.ErpAlbaranCliente alb3 = new BusinessObjects.ErpAlbaranCliente();
+                                alb3.LoadByPrimaryKey(alb);
+                                serie = alb3.AlbaranClienteSerie;
+                                titulo += "CLIENTE: " + alb3.AlbaranClienteClirazonSocial;
+                                numero = (alb3.AlbaranClienteNum).ToString() + "/" + alb3.AlbaranClienteSerie;
+                                if (alb3.AlbaranClienteNotaInterna != null)
+                                    observacion = alb3.AlbaranClienteNotaInterna;
+                                fecha = DateTime.Now;
+                                mes = fecha.Month.ToString();
+                                anio = fecha.Year.ToString();
+                                #region calcular descuento
+
+                                if (vtoServicio.Descuento.GetValueOrDefault() != 0)
+                                    lista_aux.Items.Add(vtoServicio.Descuento.GetValueOrDefault().ToString("n2"));
+                                albCliLin.AlbCliLineaPorcDto = calcula_descuento_final(lista_aux);
+                                albCliLin.AlbCliLineaDescAnidados = obtener_descuentos_anidados(lista_aux);
+
+                                #endregion
+
+                                // Recharge and re-stamping lines have no work-site contract
+                                // exemption. They always bill the product's list price less the
+                                // discount.
+                                decimal precio_calculado_a_aplicar = oProducto.ProductoPrecioVenta1SinIva.Value -
+                                    oProducto.ProductoPrecioVenta1SinIva.Value * (albCliLin.AlbCliLineaPorcDto.Value / 100);
+
+
+                                //INSERTO LA LINEA DE PRODUCTO
+                                string var_lote = "";
+                                string var_precio = Convert.ToString(precio_calculado_a_aplicar);
+                                string var_fecha_caducidad = Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                             TiendaComun.Enumerados.TiposPrecioMvto.FCA, ""));
+                                string var_partida = "";
+                                string var_localizacion = "";
+                                string var_embalaje = "";
+                                string[] var_numero_serie = new string[1];
+                                string var_cantidad_elementos = Convert.ToString(Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                                TiendaComun.Enumerados.TiposPrecioMvto.LOT, "")));
+                                TiendaComun.Enumerados.TiposPrecioMvto var_rdb_precio = TiendaComun.Enumerados.TiposPrecioMvto.CMP;
+
+                                AlmacenCN.GenerarSalidaAlmacen(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen, var_lote, var_precio, var_fecha_caducidad, var_partida, var_localizacion, var_embalaje, vtoServicio.Cantidad.Value, var_numero_serie, var_rdb_precio, DateTime.MinValue, DateTime.Now, out idAlbaranCliente, AlmacenClass.enuOrigenMovimiento.VENTA, titulo, referencia, numero, serie, precio_calculado_a_aplicar);
+
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaProdDescripcion = oProducto.ProductoDescripcion;
+                                albCliLin.AlbCliLineaProdcaduca = false;
+                                albCliLin.AlbCliLineaProdlote = false;
+                                BusinessObjects.ErpAlbaranCliente alb4 = new BusinessObjects.ErpAlbaranCliente();
+                                alb4.LoadByPrimaryKey(alb);
+                                BusinessObjects.ErpSeries ser = new BusinessObjects.ErpSeries();
+                                ser.LoadByPrimaryKey(alb4.AlbaranClienteSerie);
+                                BusinessObjects.ErpCliente cliente = new BusinessObjects.ErpCliente();
+                                cliente.Query.Where(cliente.Query.ClienteCodigo == alb4.AlbaranClienteCodCliente);
+                                cliente.Query.Load();
+                                bool esClienteSinIva = ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliente.ClienteId.GetValueOrDefault(), alb4.AlbaranClienteIdDelegacion.GetValueOrDefault());
+                                if (ser.SerieVisible == "S" && !esClienteSinIva)
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = (decimal)oProducto.ProductoPorcIvaVenta;
+                                    albCliLin.AlbCliLineaPrecio = oProducto.ProductoPrecioVenta1SinIva;
+                                    albCliLin.AlbCliLineaPrecioIva = Math.Round(Convert.ToDecimal(albCliLin.AlbCliLineaPrecio.GetValueOrDefault() + (albCliLin.AlbCliLineaPrecio.GetValueOrDefault() * ((decimal)oProducto.ProductoPorcIvaVenta / 100))), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIva = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)oProducto.ProductoPorcIvaVenta / 100)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaCuotaIva) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    #region retenciones
+                                    BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                    Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                    BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                    cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                    Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                    bool aplica_empresa;
+                                    try
+                                    {
+                                        aplica_empresa = (System.Boolean)objeto;
+                                    }
+                                    catch
+                                    {
+                                        aplica_empresa = false;
+                                    }
+                                    if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                        albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    #endregion
+                                }
+                                else
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaPrecio = oProducto.ProductoPrecioVenta1SinIva;
+                                    albCliLin.AlbCliLineaPrecioIva = (decimal?)albCliLin.AlbCliLineaPrecio.GetValueOrDefault();
+                                    albCliLin.AlbCliLineaCuotaIva = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    if (ser.SerieVisible == "N")
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+
+                                        #region retenciones
+                                        BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                        Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                        BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                        cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                        Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                        bool aplica_empresa;
+                                        try
+                                        {
+                                            aplica_empresa = (System.Boolean)objeto;
+                                        }
+                                        catch
+                                        {
+                                            aplica_empresa = false;
+                                        }
+                                        if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                            albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        else
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        #endregion
+
+                                    }
+
+                                }
+                                albCliLin.AlbCliLineaMargen = 0;
+                                albCliLin.AlbCliLineaProdcodFamilia = oProducto.ProductoFamiliaFk;
+                                BusinessObjects.ErpFamilia Familia = new BusinessObjects.ErpFamilia();
+                                if (oProducto.ProductoFamiliaFk != null)
+                                {
+                                    Familia.Query.es.Top = 1;
+                                    Familia.Query.Where(Familia.Query.FamiliaCodigo == oProducto.ProductoFamiliaFk);
+                                    Familia.Query.Load();
+                                    albCliLin.AlbCliLineaProdFamiliaDescripcion = Familia.FamiliaNombre;
+                                }
+                                albCliLin.AlbCliLineaProdNumSerie = false;
+                                albCliLin.AlbCliLineaMovimientoFk = idAlbaranCliente;
+
+                                albCliLin.Save();
+                                linea = (int)albCliLin.AlbCliLineaId;
+                            }
+                            break;
+                        case 3:
+                            if (vtoServicio.Retimbrado.GetValueOrDefault())
+                            {
+                                oProducto.QueryReset();
+                                oProducto.LoadByPrimaryKey((int)oMaestroServicio.ProductoRetimbradoFk);
+
+                                BusinessObjects.ErpAlbaranClienteLineas albCliLin = new BusinessObjects.ErpAlbaranClienteLineas();
+                                albCliLin.AddNew();
+                                albCliLin.AlbCliLineaAlbaranFk = alb;
+
+                                BusinessObjects.ErpAlmacen oAlmacen = new BusinessObjects.ErpAlmacen();
+
+                                oAlmacen.Query.Where(oAlmacen.Query.AlmacenPredeterminado == true);
+                                oAlmacen.Query.Load();
+                                albCliLin.AlbCliLineaAlmacenNombre = AlmacenCN.AlmacenToString(UsuarioData.Almacen);
+                                albCliLin.AlbCliLineaPrecioCosto = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.PCO, "");
+
+                                if (oProducto.ProductoCodTipo.ToUpper() != "Z")
+                                    albCliLin.AlbCliLineaCostoMedio = (decimal?)ProductoCN.Devuelve_Tipo_Precio(oProducto.ProductoCodigo, UsuarioData.Almacen, TiendaComun.Enumerados.TiposPrecioMvto.CMP, "");
+                                else
+                                    albCliLin.AlbCliLineaCostoMedio = albCliLin.AlbCliLineaPrecioCosto;
+
+                                albCliLin.AlbCliLineaTipoProducto = oProducto.ProductoCodTipo;
+
+                                albCliLin.AlbCliLineaDescLarga = oProducto.ProductoDescLarga;
+                                albCliLin.AlbCliLineaRefProveedor = oProducto.ProductoRefproveedor;
+                                albCliLin.ALbCliLineaReferenciaWeb = oProducto.ProductoReferenciaweb;
+                                albCliLin.AlbCliLineaOrden = orden;
+                                albCliLin.AlbcliLineaOrdenCapitulo = orden;
+                                albCliLin.AlbcliLineaEsCapitulo = false;
+                                albCliLin.Seleccionado = false;
+                                orden++;
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaCodAlmacen = UsuarioData.Almacen;
+                                albCliLin.AlbCliLineaCodArticulo = oProducto.ProductoCodigo;
+
+                                String anio = "";
+                                String mes = "";
+                                String serie = "";
+                                String referencia = "ERP_ALBARAN_CLIENTE";
+                                String titulo = "";
+                                String numero = "";
+                                String observacion = "";
+                                DateTime fecha = DateTime.Now;
+
+                                BusinessObjects.ErpAlbaranCliente alb3 = new BusinessObjects.ErpAlbaranCliente();
+                                alb3.LoadByPrimaryKey(alb);
+                                serie = alb3.AlbaranClienteSerie;
+                                titulo += "CLIENTE: " + alb3.AlbaranClienteClirazonSocial;
+                                numero = (alb3.AlbaranClienteNum).ToString() + "/" + alb3.AlbaranClienteSerie;
+                                if (alb3.AlbaranClienteNotaInterna != null)
+                                    observacion = alb3.AlbaranClienteNotaInterna;
+                                fecha = DateTime.Now;
+                                mes = fecha.Month.ToString();
+                                anio = fecha.Year.ToString();
+                                #region calcular descuento
+
+                                if (vtoServicio.Descuento.GetValueOrDefault() != 0)
+                                    lista_aux.Items.Add(vtoServicio.Descuento.GetValueOrDefault().ToString("n2"));
+                                albCliLin.AlbCliLineaPorcDto = calcula_descuento_final(lista_aux);
+                                albCliLin.AlbCliLineaDescAnidados = obtener_descuentos_anidados(lista_aux);
+
+                                #endregion
+
+                                decimal precio_calculado_a_aplicar = oProducto.ProductoPrecioVenta1SinIva.Value -
+                                    oProducto.ProductoPrecioVenta1SinIva.Value * (albCliLin.AlbCliLineaPorcDto.Value / 100);
+
+
+                                //INSERTO LA LINEA DE PRODUCTO
+                                string var_lote = "";
+                                string var_precio = Convert.ToString(precio_calculado_a_aplicar);
+                                string var_fecha_caducidad = Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                             TiendaComun.Enumerados.TiposPrecioMvto.FCA, ""));
+                                string var_partida = "";
+                                string var_localizacion = "";
+                                string var_embalaje = "";
+                                string[] var_numero_serie = new string[1];
+                                string var_cantidad_elementos = Convert.ToString(Convert.ToString(ProductoCN.Devuelve_Tipo_Precio(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen,
+                                                                TiendaComun.Enumerados.TiposPrecioMvto.LOT, "")));
+                                TiendaComun.Enumerados.TiposPrecioMvto var_rdb_precio = TiendaComun.Enumerados.TiposPrecioMvto.CMP;
+
+                                AlmacenCN.GenerarSalidaAlmacen(albCliLin.AlbCliLineaCodArticulo, UsuarioData.Almacen, var_lote, var_precio, var_fecha_caducidad, var_partida, var_localizacion, var_embalaje, vtoServicio.Cantidad.Value, var_numero_serie, var_rdb_precio, DateTime.MinValue, DateTime.Now, out idAlbaranCliente, AlmacenClass.enuOrigenMovimiento.VENTA, titulo, referencia, numero, serie, precio_calculado_a_aplicar);
+
+                                albCliLin.AlbCliLineaProdtallaColor = false;
+                                albCliLin.AlbCliLineaProdDescripcion = oProducto.ProductoDescripcion;
+                                albCliLin.AlbCliLineaProdcaduca = false;
+                                albCliLin.AlbCliLineaProdlote = false;
+                                BusinessObjects.ErpAlbaranCliente alb4 = new BusinessObjects.ErpAlbaranCliente();
+                                alb4.LoadByPrimaryKey(alb);
+                                BusinessObjects.ErpSeries ser = new BusinessObjects.ErpSeries();
+                                ser.LoadByPrimaryKey(alb4.AlbaranClienteSerie);
+                                BusinessObjects.ErpCliente cliente = new BusinessObjects.ErpCliente();
+                                cliente.Query.Where(cliente.Query.ClienteCodigo == alb4.AlbaranClienteCodCliente);
+                                cliente.Query.Load();
+                                bool esClienteSinIva = ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliente.ClienteId.GetValueOrDefault(), alb4.AlbaranClienteIdDelegacion.GetValueOrDefault());
+                                if (ser.SerieVisible == "S" && !esClienteSinIva)
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = (decimal)oProducto.ProductoPorcIvaVenta;
+                                    albCliLin.AlbCliLineaPrecio = oProducto.ProductoPrecioVenta1SinIva;
+                                    albCliLin.AlbCliLineaPrecioIva = Math.Round(Convert.ToDecimal(albCliLin.AlbCliLineaPrecio.GetValueOrDefault() + (albCliLin.AlbCliLineaPrecio.GetValueOrDefault() * ((decimal)oProducto.ProductoPorcIvaVenta / 100))), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIva = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)oProducto.ProductoPorcIvaVenta / 100)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaCuotaIva) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    #region retenciones
+                                    BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                    Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                    BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                    cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                    Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                    bool aplica_empresa;
+                                    try
+                                    {
+                                        aplica_empresa = (System.Boolean)objeto;
+                                    }
+                                    catch
+                                    {
+                                        aplica_empresa = false;
+                                    }
+                                    if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                        albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    #endregion
+                                }
+                                else
+                                {
+                                    albCliLin.AlbCliLineaCantidad = (decimal?)vtoServicio.Cantidad;
+                                    albCliLin.AlbCliLineaPorcIVA = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaPrecio = oProducto.ProductoPrecioVenta1SinIva;
+                                    albCliLin.AlbCliLineaPrecioIva = (decimal?)albCliLin.AlbCliLineaPrecio.GetValueOrDefault();
+                                    albCliLin.AlbCliLineaCuotaIva = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaCuotaIvaTotal = Convert.ToDecimal(0);
+                                    albCliLin.AlbCliLineaTotal = Math.Round(Convert.ToDecimal(precio_calculado_a_aplicar * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                                    if (ser.SerieVisible == "N")
+                                    {
+                                        albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                        albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                    }
+                                    else
+                                    {
+
+                                        #region retenciones
+                                        BusinessObjects.ErpRetencion Retencion = new BusinessObjects.ErpRetencion();
+                                        Retencion.LoadByPrimaryKey((int)oMaestroServicio.RetencionFk);
+                                        BusinessObjects.ErpCliente cliente2 = new BusinessObjects.ErpCliente();
+                                        cliente2.LoadByPrimaryKey((int)oServicio.ClienteFk);
+                                        Object objeto = BusinessObjects.DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_sjtoRet", "empresa_id=" + Convert.ToString(EmpresaData.Empresa));
+                                        bool aplica_empresa;
+                                        try
+                                        {
+                                            aplica_empresa = (System.Boolean)objeto;
+                                        }
+                                        catch
+                                        {
+                                            aplica_empresa = false;
+                                        }
+                                        if (cliente2.ClienteSujetoRetencion.HasValue && cliente2.ClienteSujetoRetencion.Value && aplica_empresa)
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = (decimal)Retencion.Tipo;
+                                            albCliLin.AlbCliLineaImpRetencion = Math.Round(Convert.ToDecimal((precio_calculado_a_aplicar * ((decimal)Retencion.Tipo / 100)) * ((decimal)vtoServicio.Cantidad)), TiendaComun.EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal(((decimal)albCliLin.AlbCliLineaTotal + (decimal)albCliLin.AlbCliLineaCuotaIvaTotal) - ((decimal)albCliLin.AlbCliLineaImpRetencion)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        else
+                                        {
+                                            albCliLin.AlbCliLineaPorcentRet = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaImpRetencion = Convert.ToDecimal(0);
+                                            albCliLin.AlbCliLineaTotalIva = Math.Round(Convert.ToDecimal((albCliLin.AlbCliLineaTotal) + (albCliLin.AlbCliLineaCuotaIvaTotal)), 2, MidpointRounding.AwayFromZero);
+                                        }
+                                        #endregion
+
+                                    }
+
+                                }
+                                albCliLin.AlbCliLineaMargen = 0;
+                                albCliLin.AlbCliLineaProdcodFamilia = oProducto.ProductoFamiliaFk;
+                                BusinessObjects.ErpFamilia Familia = new BusinessObjects.ErpFamilia();
+                                if (oProducto.ProductoFamiliaFk != null)
+                                {
+                                    Familia.Query.es.Top = 1;
+                                    Familia.Query.Where(Familia.Query.FamiliaCodigo == oProducto.ProductoFamiliaFk);
+                                    Familia.Query.Load();
+                                    albCliLin.AlbCliLineaProdFamiliaDescripcion = Familia.FamiliaNombre;
+                                }
+                                albCliLin.AlbCliLineaProdNumSerie = false;
+                                albCliLin.AlbCliLineaMovimientoFk = idAlbaranCliente;
+
+                                albCliLin.Save();
+                                linea = (int)albCliLin.AlbCliLineaId;
+                            }
+                            break;
+                        case 4:
+                            // A new unit is billed only when it is also marked good. Its line is
+                            // built by GenerarLineaAlbaranServicioContrato from the due date's own
+                            // price and discount, together with the shared discount list.
+                            if (vtoServicio.Nuevo.GetValueOrDefault() && vtoServicio.Bueno.GetValueOrDefault())
+                            {
+                                BusinessObjects.ErpServicios oServicioClienteEVRIRIX = new BusinessObjects.ErpServicios();
+                                oServicioClienteEVRIRIX.LoadByPrimaryKey((int)vtoServicio.ServicioCltFk);
+                                BusinessObjects.ErpMaestroServicios oTipoServicio = new BusinessObjects.ErpMaestroServicios();
+                                oTipoServicio.LoadByPrimaryKey((int)oServicioClienteEVRIRIX.ServicioFk);
+                                BusinessObjects.ErpProducto oProductoServicio = new BusinessObjects.ErpProducto();
+                                oProductoServicio.LoadByPrimaryKey((int)oTipoServicio.ProductoFk);
+                                linea = GenerarLineaAlbaranServicioContrato((int)vtoServicio.ServicioCltFk,
+                                                            alb, orden, (decimal)vtoServicio.Precio, (decimal)vtoServicio.Descuento, lista_aux);
+                                orden++;
+
+                            }
+                            break;
+
+                    }
+
+                }
+                #endregion
+
+
+            }
+            // Departments are resolved only after the lines exist, because they depend on the
+            // saved article code and VAT rate.
+            if (linea != -1)
+            {
+                BusinessObjects.ErpAlbaranClienteLineas albCliLin = new BusinessObjects.ErpAlbaranClienteLineas();
+                albCliLin.LoadByPrimaryKey(linea);
+                if (alb2.AlbaranclienteIdDepartamento != null)
+                {
+                    // The income department is built from the note's department (or -1 when none
+                    // is set), the article and the VAT rate. A result of -1 clears the field.
+                    int deptoOk = Departamentos.devuelve_departamento_compuesto_de_ingreso
+                        ((int)alb2.AlbaranclienteIdDepartamento,
+                        albCliLin.AlbCliLineaCodArticulo,
+                        albCliLin.AlbCliLineaPorcIVA.GetValueOrDefault());
+                    if (deptoOk != -1)
+                        albCliLin.AlbclilineaDepartamentoFk = (int?)deptoOk;
+                    else
+                        albCliLin.AlbclilineaDepartamentoFk = null;
+                    // An expense department is looked up only when the line is tied to a real
+                    // stock movement, meaning one that is neither null nor -1.
+                    if (albCliLin.AlbCliLineaMovimientoFk != null && albCliLin.AlbCliLineaMovimientoFk != -1)
+                    {
+                        int deptoOkGasto = Departamentos.devuelve_departamento_compuesto_de_gasto
+                                                    ((int)alb2.AlbaranclienteIdDepartamento,
+                                                    albCliLin.AlbCliLineaCodArticulo,
+                                                    false,
+                                                    albCliLin.AlbCliLineaPorcIVA.GetValueOrDefault());
+
+                        if (deptoOkGasto != -1)
+                            albCliLin.AlbclilineaDepartamentoGastoFk = (int?)deptoOkGasto;
+                        else
+                            albCliLin.AlbclilineaDepartamentoGastoFk = null;
+                    }
+                }
+                else
+                {
+                    int deptoOk = Departamentos.devuelve_departamento_compuesto_de_ingreso
+                        (-1,
+                        albCliLin.AlbCliLineaCodArticulo,
+                        albCliLin.AlbCliLineaPorcIVA.GetValueOrDefault());
+                    if (deptoOk != -1)
+                        albCliLin.AlbclilineaDepartamentoFk = (int?)deptoOk;
+                    else
+                        albCliLin.AlbclilineaDepartamentoFk = null;
+                    if (albCliLin.AlbCliLineaMovimientoFk != null && albCliLin.AlbCliLineaMovimientoFk != -1)
+                    {
+                        int deptoOkGasto = Departamentos.devuelve_departamento_compuesto_de_gasto
+                                                   (-1,
+                                                   albCliLin.AlbCliLineaCodArticulo,
+                                                   false,
+                                                   albCliLin.AlbCliLineaPorcIVA.GetValueOrDefault());
+
+                        if (deptoOkGasto != -1)
+                            albCliLin.AlbclilineaDepartamentoGastoFk = (int?)deptoOkGasto;
+                        else
+                            albCliLin.AlbclilineaDepartamentoGastoFk = null;
+                    }
+                }
+                albCliLin.Save();
+            }
+
+            return linea;
+        }
+
+    }
+}

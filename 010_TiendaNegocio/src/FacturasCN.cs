@@ -1,0 +1,501 @@
+using System;
+using System.Collections.Generic;
+
+using BusinessObjects;
+using TiendaAlmacen;
+using TiendaComun;
+
+
+
+namespace TiendaNegocio
+{
+    public partial class FacturasCN
+    {
+        /// <summary>
+        /// Rebuilds the lines and totals of invoice id from the delivery notes billed on it, found
+        /// by the invoice's series, number and fiscal year. The five lists below are kept parallel:
+        /// index i in each one describes the same tax-rate group.
+        /// </summary>
+        public static void RecalcularFactura(int id)
+        {
+            List<decimal> lBaseImponibleArray = new List<decimal>();
+            List<decimal> lImporteIvaArray = new List<decimal>();
+            List<decimal> lImporteRecargoArray = new List<decimal>();
+            List<decimal> lImporteTotalIvaImporteIva = new List<decimal>();
+            List<decimal> lImporteRecargo = new List<decimal>();
+            List<RegistroAlbaranes> lstAlbaranes = new List<RegistroAlbaranes>();
+
+            ErpFacturasEmitidas oCabecera = new ErpFacturasEmitidas();
+            oCabecera.LoadByPrimaryKey(id);
+
+
+
+            ErpAlbaranClienteCollection coll = new ErpAlbaranClienteCollection();
+            coll.Query.Where(coll.Query.AlbaranClienteSerieFactura.Equal(oCabecera.SerieFactura) &
+                                      coll.Query.AlbaranClienteNumeroFactura.Equal(oCabecera.NumeroFactura.GetValueOrDefault()) &
+                                      coll.Query.AlbaranClienteFacturaEjercicio.Equal(oCabecera.EjercicioFactura.GetValueOrDefault()));
+            coll.Query.OrderBy(coll.Query.AlbaranClienteFecha.Ascending);
+
+            ErpAlbaranClienteLineasCollection collLineasAlbaranes = new ErpAlbaranClienteLineasCollection();
+
+            // If no delivery note is billed on the invoice, nothing below runs and the header is
+            // left as loaded.
+            if (coll.Query.Load())
+            {
+                // totalFactura is the sum of the notes' amounts to collect, and it is only used as
+                // the target for Funcion_de_Cuadre.
+                decimal totalFactura = 0;
+                int orden = 0;
+                //inicializamos variables
+                bool b_exenta_usada = false;
+                decimal baseRetencion = 0;
+                decimal porcRetencion = 0;
+                decimal impRetencion = 0;
+          
+            ErpFacturasEmitidasLineas oFacturasEmitidasLineas;
+                foreach (ErpAlbaranCliente detalle in coll)
+   
+                {
+                    add_datos_Albaran(detalle, ref lstAlbaranes, b_exenta_usada);
+                    totalFactura = totalFactura + detalle.AlbaranClienteTotalCobrar.GetValueOrDefault();
+                    //creamos la cabecera del albaran original
+
+                    oFacturasEmitidasLineas = oCabecera.ErpFacturasEmitidasLineasCollectionByIdCabeceraFk.AddNew();
+
+                    // Each note first gets a heading line with zero amounts, so it never changes
+                    // any total. The shared orden counter keeps each heading just before that
+                    // note's lines.
+                    oFacturasEmitidasLineas.CodArticulo = "-";
+                    // The note date is read with .Value, so a note without a date throws here.
+                    oFacturasEmitidasLineas.Descripcion = ("ALBARAN " + detalle.AlbaranClienteSerie + "-" + detalle.AlbaranClienteNum.ToString() + "/" + detalle.AlbaranClienteEjercicio + "  " + detalle.AlbaranClienteFecha.Value.ToShortDateString());
+                    oFacturasEmitidasLineas.LoteProducto = "";
+                    oFacturasEmitidasLineas.Precio = 0;
+                    oFacturasEmitidasLineas.PrecioCosto = 0;
+                    oFacturasEmitidasLineas.Cantidad = 0;
+                    oFacturasEmitidasLineas.PorcIva = 0;
+                    oFacturasEmitidasLineas.PorcDto = 0;
+                    oFacturasEmitidasLineas.DtoCantidad = 0;
+                    oFacturasEmitidasLineas.CodFamilia = "";
+                    oFacturasEmitidasLineas.DescFamilia = "";
+                    oFacturasEmitidasLineas.Almacen = "";
+                    oFacturasEmitidasLineas.AlmacenNombre = "";
+                    oFacturasEmitidasLineas.Orden = orden;
+                    oFacturasEmitidasLineas.CodBarras = "";
+                    oFacturasEmitidasLineas.PrecioIva = 0;
+                    oFacturasEmitidasLineas.CuotaIva = 0;
+                    oFacturasEmitidasLineas.CuotaIvaTotal = 0;
+                    oFacturasEmitidasLineas.Total = 0;
+                    oFacturasEmitidasLineas.TotalLinea = 0;
+
+                    orden = orden + 1;
+
+                   // The same collection is reused for every note, so the previous note's filter
+                   // is cleared before the new one is set.
+                   collLineasAlbaranes.QueryReset();
+                    collLineasAlbaranes.Query.Where(collLineasAlbaranes.Query.AlbCliLineaAlbaranFk.Equal(detalle.AlbaranClienteId));
+                    collLineasAlbaranes.Query.OrderBy(collLineasAlbaranes.Query.AlbCliLineaOrden.Ascending);
+                    collLineasAlbaranes.Query.Load();
+
+                    foreach (ErpAlbaranClienteLineas detalle_linea in collLineasAlbaranes)
+                    {
+                        //creamos las lineas de la factura
+
+
+                       oFacturasEmitidasLineas = oCabecera.ErpFacturasEmitidasLineasCollectionByIdCabeceraFk.AddNew();
+
+                        oFacturasEmitidasLineas.CodArticulo = detalle_linea.AlbCliLineaCodArticulo;
+                        oFacturasEmitidasLineas.Descripcion = detalle_linea.AlbCliLineaProdDescripcion;
+                        oFacturasEmitidasLineas.DescripcionLarga = detalle_linea.AlbCliLineaDescLarga;
+                        // A product with a serial number has its lot value stored as a serial
+                        // number, and any other product as a lot. The flag is read with .Value, so
+                        // a null flag throws.
+                        if (detalle_linea.AlbCliLineaProdNumSerie.Value)
+                            oFacturasEmitidasLineas.NumSeria = detalle_linea.AlbCliLineaLoteProducto;
+                        else
+                            oFacturasEmitidasLineas.LoteProducto = detalle_linea.AlbCliLineaLoteProducto;
+                        // Cost uses the purchase decimal places, while quantity and discount use
+                        // the general decimal places.
+                        oFacturasEmitidasLineas.PrecioCosto = Math.Round(detalle_linea.AlbCliLineaPrecioCosto.Value, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                        oFacturasEmitidasLineas.Cantidad = Math.Round(detalle_linea.AlbCliLineaCantidad.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+
+                        oFacturasEmitidasLineas.PorcDto = detalle_linea.AlbCliLineaPorcDto;
+                        oFacturasEmitidasLineas.DtoCantidad = Math.Round(detalle_linea.AlbCliLineaDctoLineal.Value, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                        //registramos el código de la familia (puede n variar de un albarán a otro)
+                        oFacturasEmitidasLineas.CodFamilia = detalle_linea.AlbCliLineaProdcodFamilia;
+                        oFacturasEmitidasLineas.DescFamilia = detalle_linea.AlbCliLineaProdFamiliaDescripcion;
+                        oFacturasEmitidasLineas.Almacen = detalle_linea.AlbCliLineaCodAlmacen;
+                        oFacturasEmitidasLineas.AlmacenNombre = detalle_linea.AlbCliLineaAlmacenNombre;
+                        oFacturasEmitidasLineas.Orden = orden;
+                        oFacturasEmitidasLineas.CodBarras = detalle_linea.AlbCliLineaProdCodBarras;
+                        oFacturasEmitidasLineas.Precio = detalle_linea.AlbCliLineaPrecio;
+
+                        oFacturasEmitidasLineas.PorcIva = detalle_linea.AlbCliLineaPorcIVA;
+                        oFacturasEmitidasLineas.PrecioIva = detalle_linea.AlbCliLineaPrecioIva;
+                        oFacturasEmitidasLineas.CuotaIva = detalle_linea.AlbCliLineaCuotaIva;
+                        oFacturasEmitidasLineas.CuotaIvaTotal = detalle_linea.AlbCliLineaCuotaIvaTotal;
+                        oFacturasEmitidasLineas.Total = detalle_linea.AlbCliLineaTotal;
+                        oFacturasEmitidasLineas.TotalLinea = detalle_linea.AlbCliLineaTotalIva;
+                        orden = orden + 1;
+
+
+                        //Retención
+                        if (detalle_linea.AlbCliLineaPorcentRet != null)
+                            oFacturasEmitidasLineas.PorcentRet = detalle_linea.AlbCliLineaPorcentRet.GetValueOrDefault();
+                        else
+                            oFacturasEmitidasLineas.PorcentRet = 0;
+
+                        if (detalle_linea.AlbCliLineaImpRetencion != null)
+                            oFacturasEmitidasLineas.ImporteRet = detalle_linea.AlbCliLineaImpRetencion.GetValueOrDefault();
+                        else
+                            oFacturasEmitidasLineas.ImporteRet = 0;
+
+                        // Only the first non-zero withholding percentage found is kept for the
+                        // header. Later lines with another percentage still add to the base and
+                        // amount, but do not change it.
+                        if ((porcRetencion == 0) & (oFacturasEmitidasLineas.PorcentRet != 0))
+                            porcRetencion = oFacturasEmitidasLineas.PorcentRet.Value;
+
+                        // Only lines with a withholding percentage add to the withholding base,
+                        // which is their net Total.
+                        if (oFacturasEmitidasLineas.PorcentRet != 0)
+                        {
+                            if (oFacturasEmitidasLineas.Total != null)
+                                baseRetencion = baseRetencion + oFacturasEmitidasLineas.Total.Value;
+
+                            if (oFacturasEmitidasLineas.ImporteRet != null)
+                                impRetencion = impRetencion + oFacturasEmitidasLineas.ImporteRet.Value;
+                        }
+
+
+
+
+                        // The tax rate is the key for grouping. A new rate appends one entry to
+                        // all five lists, so they keep the same length and stay index-aligned.
+                        int indice = lImporteIvaArray.IndexOf(oFacturasEmitidasLineas.PorcIva.Value);
+                        if (indice == -1) //si no está el porcentaje,
+                        {
+                            //introducimos los datos de la base imponible y demás...
+                            lBaseImponibleArray.Add(oFacturasEmitidasLineas.Total.Value);
+                            lImporteIvaArray.Add(oFacturasEmitidasLineas.PorcIva.Value);
+                            // The tax amount is taken as TotalLinea - Total + ImporteRet. For
+                            // example, with Total 100, TotalLinea 106 and ImporteRet 15, the tax
+                            // amount is 106 - 100 + 15 = 21. Adding the withholding back keeps it
+                            // from reducing the tax.
+                            lImporteTotalIvaImporteIva.Add(oFacturasEmitidasLineas.TotalLinea.GetValueOrDefault() - oFacturasEmitidasLineas.Total.GetValueOrDefault()+ oFacturasEmitidasLineas.ImporteRet.GetValueOrDefault());
+
+                            // The surcharge depends on the note's customer flag and is read with
+                            // .Value, so a null flag throws.
+                            if (detalle.AlbaranClienteCliaplicaRE.Value)
+                            {
+
+                                lImporteRecargoArray.Add(TipoIvaCN.ObtenerPorcentajeRE(oFacturasEmitidasLineas.PorcIva.Value));
+                                // The surcharge is rounded to 2 decimals on each line and then
+                                // summed. It is not worked out once on the group base. For
+                                // example, 33.33 at a 5.2 rate gives 1.73 for that line.
+                                lImporteRecargo.Add(Math.Round((oFacturasEmitidasLineas.Total.Value * (TipoIvaCN.ObtenerPorcentajeRE(oFacturasEmitidasLineas.PorcIva.Value) / 100)), 2, MidpointRounding.AwayFromZero));
+
+                            }
+                            else
+                            {
+                                lImporteRecargoArray.Add(0M);
+                                lImporteRecargo.Add(0M);
+                            }
+                        }
+                        else
+                        {
+                            //incrementamos los valores existentes, si ya están...pues el array siempre tienen la misma longitud
+                            lBaseImponibleArray[indice] = lBaseImponibleArray[indice] + oFacturasEmitidasLineas.Total.Value;
+
+                            lImporteTotalIvaImporteIva[indice] = lImporteTotalIvaImporteIva[indice] + oFacturasEmitidasLineas.TotalLinea.GetValueOrDefault() - oFacturasEmitidasLineas.Total.GetValueOrDefault()+ oFacturasEmitidasLineas.ImporteRet.GetValueOrDefault();
+
+
+                            if (detalle.AlbaranClienteCliaplicaRE.Value)
+                            {
+                                // A group can be created by a note whose customer does not apply
+                                // the surcharge, which stores a 0 rate. The rate is filled in the
+                                // first time a note from a surcharge customer reaches the group.
+                                if (lImporteRecargoArray[indice] == 0)
+                                    lImporteRecargoArray[indice] = TipoIvaCN.ObtenerPorcentajeRE(oFacturasEmitidasLineas.PorcIva.Value);
+
+                                lImporteRecargo[indice] = lImporteRecargo[indice] + Math.Round((oFacturasEmitidasLineas.Total.Value * (TipoIvaCN.ObtenerPorcentajeRE(oFacturasEmitidasLineas.PorcIva.Value) / 100)), 2, MidpointRounding.AwayFromZero);
+
+                            }
+
+
+
+                        }
+
+
+
+                        // The header is saved here so the new invoice line gets its IdLinea. The
+                        // note line and its lots are linked using that id just below, so the save
+                        // has to come first.
+                        oCabecera.Save();
+
+                        detalle_linea.AlbCliLineaLineafacFk = oFacturasEmitidasLineas.IdLinea;
+                        // The lots of the note line are pointed at the same invoice line as the
+                        // note line itself.
+                        foreach (ErpAlbCliLineaLotes oLote in detalle_linea.ErpAlbCliLineaLotesCollectionByLineaLoteIdLinea)
+                        {
+                            oLote.LineaLoteIdLineaFac = oFacturasEmitidasLineas.IdLinea;
+                        }
+                        detalle_linea.ErpAlbCliLineaLotesCollectionByLineaLoteIdLinea.Save();
+                    }
+                    // This saves the note lines' new invoice-line links for the current note
+                    // before the collection is reset for the next note.
+                    collLineasAlbaranes.Save();
+                }
+                decimal auxFactura = 0;
+
+
+
+                // The Base/Iva slots below are filled in the order these lists have after this
+                // call. Anything that changes the order changes which slot gets which rate.
+                Ordena_Arrays_Iva(ref lBaseImponibleArray, ref lImporteIvaArray, ref lImporteTotalIvaImporteIva, ref lImporteRecargoArray, ref lImporteRecargo);
+
+                for (int ivas = 0; ivas < lBaseImponibleArray.Count; ivas++)
+                {
+                    // Group amounts are rounded to 2 decimals only after all lines have been
+                    // summed.
+                    lBaseImponibleArray[ivas] = Math.Round(lBaseImponibleArray[ivas], 2, MidpointRounding.AwayFromZero);
+                    lImporteTotalIvaImporteIva[ivas] = Math.Round(lImporteTotalIvaImporteIva[ivas], 2, MidpointRounding.AwayFromZero);
+
+                    lImporteRecargo[ivas] = Math.Round(lImporteRecargo[ivas], 2, MidpointRounding.AwayFromZero);
+                }
+
+                // This call gets the sum of the notes' amounts to collect and may adjust the
+                // rounded group amounts passed by ref. That is why the rounding above has to come
+                // first.
+                Funcion_de_Cuadre(ref lBaseImponibleArray, lImporteIvaArray, ref lImporteTotalIvaImporteIva, lImporteRecargoArray, ref lImporteRecargo, totalFactura);
+
+                bool entrar = false;
+
+
+                for (int ivas = 0; ivas < lBaseImponibleArray.Count; ivas++)
+                {
+
+
+
+                    // A zero-rate group does not take a numbered slot. Its base goes to
+                    // BaseExenta, and entrar records that so no later zero-rate group overwrites
+                    // it.
+                    if (ivas == 0)//primer iva
+                    {
+                        if (lImporteIvaArray[0] != 0)
+                        {
+                            oCabecera.Base1 = lBaseImponibleArray[0];
+                            oCabecera.Iva1 = lImporteIvaArray[0];
+                            oCabecera.ImpIva1 = lImporteTotalIvaImporteIva[0];
+                            oCabecera.Rec1 = lImporteRecargoArray[0];
+                            oCabecera.ImpRec1 = lImporteRecargo[0];
+                            // The invoice total is rebuilt from the rounded group figures: base +
+                            // tax + surcharge. It is not the running sum of the notes' amounts.
+                            auxFactura = auxFactura + lBaseImponibleArray[0] + lImporteTotalIvaImporteIva[0] + lImporteRecargo[0];
+
+
+                        }
+
+                        else
+                        {
+                            oCabecera.Base1 = 0;
+                            oCabecera.Iva1 = 0;
+                            oCabecera.ImpIva1 = 0;
+                            oCabecera.Rec1 = 0;
+                            oCabecera.ImpRec1 = 0;
+                            oCabecera.BaseExenta = lBaseImponibleArray[0];
+                            auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+                            entrar = true;
+
+                        }
+                    }
+                    if (ivas == 1)//segundo iva
+                    {
+                        if (lImporteIvaArray[1] != 0)
+                        {
+                            oCabecera.Base2 = lBaseImponibleArray[1];
+                            oCabecera.Iva2 = lImporteIvaArray[1];
+                            oCabecera.ImpIva2 = lImporteTotalIvaImporteIva[1];
+                            oCabecera.Rec2 = lImporteRecargoArray[1];
+                            oCabecera.ImpRec2 = lImporteRecargo[1];
+                            auxFactura = auxFactura + lBaseImponibleArray[1] + lImporteTotalIvaImporteIva[1] + lImporteRecargo[1];
+                        }
+                        else
+                        {
+                            // Only the first zero-rate group reaches BaseExenta and the total.
+                            // Once entrar is set, a second zero-rate group is left out of both.
+                            if (entrar == false)
+                            {
+                                oCabecera.Base2 = 0;
+                                oCabecera.Iva2 = 0;
+                                oCabecera.ImpIva2 = 0;
+                                oCabecera.Rec2 = 0;
+                                oCabecera.ImpRec2 = 0;
+                                oCabecera.BaseExenta = lBaseImponibleArray[1];
+                                entrar = true;
+                                auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+
+                            }
+
+                        }
+                    }
+                    if (ivas == 2)//tercer iva
+                    {
+                        if (lImporteIvaArray[2] != 0)
+                        {
+                            oCabecera.Base3 = lBaseImponibleArray[2];
+                            oCabecera.Iva3 = lImporteIvaArray[2];
+                            oCabecera.ImpIva3 = lImporteTotalIvaImporteIva[2];
+                            oCabecera.Rec3 = lImporteRecargoArray[2];
+                            oCabecera.ImpRec3 = lImporteRecargo[2];
+                            auxFactura = auxFactura + lBaseImponibleArray[2] + lImporteTotalIvaImporteIva[2] + lImporteRecargo[2];
+                        }
+                        else
+                        {
+                            if (entrar == false)
+                            {
+                                oCabecera.Base3 = 0;
+                                oCabecera.Iva3 = 0;
+                                oCabecera.ImpIva3 = 0;
+                                oCabecera.Rec3 = 0;
+                                oCabecera.ImpRec3 = 0;
+                                oCabecera.BaseExenta = lBaseImponibleArray[2];
+                                entrar = true;
+                                auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+
+                            }
+
+                        }
+                    }
+                    if (ivas == 3)//cuarto iva
+                    {
+                        if (lImporteIvaArray[3] != 0)
+                        {
+                            oCabecera.Base4 = lBaseImponibleArray[3];
+                            oCabecera.Iva4 = lImporteIvaArray[3];
+                            oCabecera.ImpIva4 = lImporteTotalIvaImporteIva[3];
+                            oCabecera.Rec4 = lImporteRecargoArray[3];
+                            oCabecera.ImpRec4 = lImporteRecargo[3];
+                            auxFactura = auxFactura + lBaseImponibleArray[3] + lImporteTotalIvaImporteIva[3] + lImporteRecargo[3];
+                        }
+                        else
+                        {
+                            if (entrar == false)
+                            {
+                                oCabecera.Base4 = 0;
+                                oCabecera.Iva4 = 0;
+                                oCabecera.ImpIva4 = 0;
+                                oCabecera.Rec4 = 0;
+                                oCabecera.ImpRec4 = 0;
+                                oCabecera.BaseExenta = lBaseImponibleArray[3];
+                                entrar = true;
+                                auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+
+                            }
+
+                        }
+                    }
+                    if (ivas == 4)//quinto iva
+                    {
+                        if (lImporteIvaArray[4] != 0)
+                        {
+                            oCabecera.Base5 = lBaseImponibleArray[4];
+                            oCabecera.Iva5 = lImporteIvaArray[4];
+                            oCabecera.ImpIva5 = lImporteTotalIvaImporteIva[4];
+                            oCabecera.Rec5 = lImporteRecargoArray[4];
+                            oCabecera.ImpRec5 = lImporteRecargo[4];
+                            auxFactura = auxFactura + lBaseImponibleArray[4] + lImporteTotalIvaImporteIva[4] + lImporteRecargo[4];
+                        }
+                        else
+                        {
+                            if (entrar == false)
+                            {
+                                oCabecera.Base5 = 0;
+                                oCabecera.Iva5 = 0;
+                                oCabecera.ImpIva5 = 0;
+                                oCabecera.Rec5 = 0;
+                                oCabecera.ImpRec5 = 0;
+                                oCabecera.BaseExenta = lBaseImponibleArray[4];
+                                auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+                                entrar = true;
+                            }
+
+                        }
+                    }
+
+                    // Slot five has no numbered fields. Its base only counts as exempt, and only
+                    // when no exempt base has been set yet. Groups after the sixth are never
+                    // copied to the header or added to the total.
+                    if (ivas == 5)//sexto iva (exento)
+                    {
+                        if (lBaseImponibleArray[5] != 0)
+                        {
+                            if (entrar == false)
+                            {
+                                oCabecera.BaseExenta = lBaseImponibleArray[5];
+                                auxFactura = auxFactura + oCabecera.BaseExenta.GetValueOrDefault();
+                            }
+                        }
+                    }
+                    //aqui no va el grabado !!!
+                }
+
+                // Withholding is not part of Total. It is taken off only when TotalCobrar is
+                // worked out.
+                auxFactura = Math.Round(auxFactura, 2, MidpointRounding.AwayFromZero);
+
+                // The withholding base and amount are rounded on their own and do not go through
+                // Funcion_de_Cuadre.
+                oCabecera.BaseRetencion = Math.Round(baseRetencion, 2, MidpointRounding.AwayFromZero);
+                oCabecera.PorcentRetencion = porcRetencion;
+                oCabecera.ImporteRetencion = Math.Round(impRetencion, 2, MidpointRounding.AwayFromZero);
+
+                oCabecera.Total = auxFactura;
+
+                //totalcobrar
+                //si tiene retencion h.totalcobrar = Total - h.importeRet
+                //si no tiene retencion h.totalcobrar = total
+                oCabecera.TotalCobrar = auxFactura - oCabecera.ImporteRetencion;
+
+                //si tiene garantía total h.TotalLiquido = h.TotalCobrar - h.TotalCobrar*(h.PorcGarantia/100)
+                //si no tiene garantía total h.TotalLiquido = h.TotalCobrar -( (h.Base1+h.Base2+h.Base3+h.Base4+h.Base5+h.BaseExenta)*(h.PorcGarantia/100))
+
+                oCabecera.TotalLiquido = oCabecera.TotalCobrar;
+
+
+
+                // The customer is looked up by code only to choose what the guarantee is applied
+                // to. If no customer row loads, TotalLiquido stays equal to TotalCobrar.
+                if (oCabecera.PorcGarantia.GetValueOrDefault() != 0)
+                {
+                    ErpCliente oCliente = new ErpCliente();
+                    oCliente.Query.Where(oCliente.Query.ClienteCodigo.Equal(oCabecera.CodCliente));
+                    if (oCliente.Query.Load())
+                    {
+                        if (oCliente.ClienteAplicaGarantiaTotal.GetValueOrDefault())
+                        {
+                            // The guarantee is applied to the whole amount to collect. For
+                            // example, TotalCobrar 1000 at 5% gives 1000 - 50.00 = 950.
+                            oCabecera.TotalLiquido = oCabecera.TotalCobrar.GetValueOrDefault() - (Math.Round((oCabecera.TotalCobrar.GetValueOrDefault() * (oCabecera.PorcGarantia.GetValueOrDefault() / 100)), 2, MidpointRounding.AwayFromZero));
+                        }
+                        else
+                        {
+                            // The guarantee is applied to the sum of the bases only, with no tax
+                            // or surcharge. For example, bases of 800 at 5% against TotalCobrar
+                            // 1000 give 1000 - 40.00 = 960.
+                            oCabecera.TotalLiquido = oCabecera.TotalCobrar.GetValueOrDefault() - (Math.Round(((oCabecera.Base1.GetValueOrDefault() + oCabecera.Base2.GetValueOrDefault() + oCabecera.Base3.GetValueOrDefault() + oCabecera.Base4.GetValueOrDefault() + oCabecera.Base5.GetValueOrDefault() + oCabecera.BaseExenta.GetValueOrDefault()) * (oCabecera.PorcGarantia.GetValueOrDefault() / 100)), 2, MidpointRounding.AwayFromZero));
+                        
+                        
+                        }
+                    }
+                }
+
+                // All header totals are written in this single save.
+                oCabecera.Save();
+             
+            }
+
+        }
+
+        
+    }
+}

@@ -1,0 +1,11 @@
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// Empty internal class with no members.
+    /// </summary>
+    class LogisticaCN
+    {
+    }
+}
