@@ -8,7 +8,7 @@ using BusinessObjects;
 
 namespace TiendaNegocio
 {
-    public class AlbaranClienteCN
+    public partial class AlbaranClienteCN
     {
         /// <summary>
         /// Builds and saves one quote line for quote pre from a delivery note line, with position

@@ -7,7 +7,7 @@ using BusinessObjects;
 
 namespace TiendaNegocio
 {
-    public class CargoObraCN
+    public partial class CargoObraCN
     {
         /// <summary>
         /// Creates and saves the delivery note header for the given work order and returns the new

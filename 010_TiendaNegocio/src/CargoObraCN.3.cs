@@ -11,7 +11,7 @@ using EntitySpaces.DynamicQuery;
 
 namespace TiendaNegocio
 {
-    public class CargoObraCN
+    public partial class CargoObraCN
     {
         /// <summary>
         /// Requires datosAlbaran to hold the keys ManoObra, Materiales, Maquinaria, Gastos, Tercero

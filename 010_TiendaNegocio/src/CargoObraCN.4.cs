@@ -18,7 +18,7 @@ namespace TiendaNegocio
     /// filtered. Every key except TodasFechas is read with the indexer, so a missing key throws
     /// KeyNotFoundException.
     /// </summary>
-    public class CargoObraCN
+    public partial class CargoObraCN
     {
         /// <summary>
         /// Albaranea una obra permitiendo que se pueda excluir algun apartado y volvies a facturar cargos ya facturados

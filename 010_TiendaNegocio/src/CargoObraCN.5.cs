@@ -13,7 +13,7 @@ using TiendaAlmacen;
 
 namespace TiendaNegocio
 {
-    public class CargoObraCN
+    public partial class CargoObraCN
     {
         /// <summary>
         /// Turns one work report into a customer delivery note and returns its id. volverFacturar

@@ -14,7 +14,7 @@ using TiendaNegocioAlmacen;
 
 namespace TiendaNegocio
 {
-    public class CargoObraCN
+    public partial class CargoObraCN
     {
 
         /// <summary>

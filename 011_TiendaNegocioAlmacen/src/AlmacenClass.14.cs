@@ -38,7 +38,8 @@ namespace TiendaNegocioAlmacen
 
         public enum enuEstado {
             enuReal = 0,
-            enuVirtual = 1
+            enuVirtual = 1,
+            enuAfectoStock = enuReal
         }
 
         public enum enuTipoMovimiento

@@ -16,6 +16,11 @@ namespace TiendaNegocioAlmacen
         private SqlTransaction xTranTienda;
         private SqlTransaction xTranComun;
 
+        // Backing fields of the converted Visual Basic static locals: aa guards the first run of
+        // CrearSalidaReal; z, k, m, p, e, g and i count the concurrency retries.
+        private Microsoft.VisualBasic.CompilerServices.StaticLocalInitFlag aa;
+        private int z, k, m, p, e, g, i;
+
         public AlmacenClass()
         {
 
