@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// The chapter tree of a document's lines. Kind 0 is a quote (ERP_PRESUPUESTO_LINEAS), kind 1
+    /// a customer delivery note (ERP_ALBARAN_CLIENTE_LINEAS). Each line hangs from a parent
+    /// line (none, 0 or -1 at the root), has its position among its brothers (orden capítulo),
+    /// and a global order that lists the tree depth first; a chapter line's total is the sum of
+    /// the totals below it.
+    /// </summary>
+    public static class CapitulosCN
+    {
+        private class Linea
+        {
+            public int Id, Padre;
+            public bool EsCapitulo;
+            public decimal Orden, OrdenCapitulo, Total;
+        }
+
+        // table, id, document, parent, is-chapter, order, chapter order, total
+        private static string[] Columnas(int tipo)
+        {
+            if (tipo == 0)
+                return new string[] { "ERP_PRESUPUESTO_LINEAS", "PresLinea_Id", "PresLinea_presupuesto_fk", "Preslinea_id_padre", "Preslinea_es_capitulo", "PresLinea_orden", "PresLinea_Orden_Capitulo", "PresLinea_Total" };
+            return new string[] { "ERP_ALBARAN_CLIENTE_LINEAS", "AlbCliLinea_Id", "AlbCliLinea_albaran_fk", "AlbcliLinea_id_padre", "AlbcliLinea_es_capitulo", "AlbCliLinea_orden", "AlbcliLinea_Orden_Capitulo", "AlbCliLinea_Total" };
+        }
+
+        private static decimal Dec(object o) { return o == DBNull.Value || o == null ? 0 : Convert.ToDecimal(o); }
+
+        private static List<Linea> Lineas(int tipo, int idDocumento)
+        {
+            string[] c = Columnas(tipo);
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT " + c[1] + "," + c[3] + "," + c[4] + "," + c[5] + "," + c[6] + "," + c[7] + " FROM " + c[0] + " WHERE " + c[2] + " = @p0", idDocumento);
+            List<Linea> res = new List<Linea>();
+            foreach (DataRow r in t.Rows)
+            {
+                Linea l = new Linea();
+                l.Id = Convert.ToInt32(r[0]);
+                l.Padre = r[1] == DBNull.Value ? 0 : Math.Max(0, Convert.ToInt32(r[1]));
+                l.EsCapitulo = r[2] != DBNull.Value && Convert.ToBoolean(r[2]);
+                l.Orden = Dec(r[3]);
+                l.OrdenCapitulo = Dec(r[4]);
+                l.Total = Dec(r[5]);
+                res.Add(l);
+            }
+            return res;
+        }
+
+        private static List<Linea> Hijos(List<Linea> lineas, int padre)
+        {
+            padre = Math.Max(0, padre);
+            List<Linea> h = lineas.FindAll(l => l.Padre == padre);
+            h.Sort((a, b) => a.OrdenCapitulo != b.OrdenCapitulo ? a.OrdenCapitulo.CompareTo(b.OrdenCapitulo) : a.Orden.CompareTo(b.Orden));
+            return h;
+        }
+
+        /// <summary>Position a new line would take under that parent: one past the last.</summary>
+        public static decimal Obtener_Siguiente_Orden(int tipo, int padre, int idDocumento)
+        {
+            decimal max = 0;
+            foreach (Linea l in Hijos(Lineas(tipo, idDocumento), padre))
+                max = Math.Max(max, l.OrdenCapitulo);
+            return max + 1;
+        }
+
+        /// <summary>Highest position a line may be given under that parent (one past the last).</summary>
+        public static decimal Obtener_Maximo(int tipo, int padre, int idDocumento)
+        {
+            return Obtener_Siguiente_Orden(tipo, padre, idDocumento);
+        }
+
+        /// <summary>Highest position at the root of the document (0 when it has no lines).</summary>
+        public static decimal Obtener_Orden_Nivel_Cero(int tipo, int idDocumento)
+        {
+            return Obtener_Siguiente_Orden(tipo, 0, idDocumento) - 1;
+        }
+
+        /// <summary>The line just before this one among its brothers, else its parent; -1 when none.</summary>
+        public static int Obtener_id_anterior(int tipo, int idLinea, int idDocumento)
+        {
+            List<Linea> lineas = Lineas(tipo, idDocumento);
+            Linea esta = lineas.Find(l => l.Id == idLinea);
+            if (esta == null) return -1;
+            Linea anterior = null;
+            foreach (Linea l in Hijos(lineas, esta.Padre))
+            {
+                if (l.Id == idLinea) break;
+                anterior = l;
+            }
+            if (anterior != null) return anterior.Id;
+            return esta.Padre > 0 ? esta.Padre : -1;
+        }
+
+        /// <summary>Ids of every line below the given one.</summary>
+        public static List<int> devuelve_hijos(int tipo, int idLinea)
+        {
+            string[] c = Columnas(tipo);
+            object doc = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT " + c[2] + " FROM " + c[0] + " WHERE " + c[1] + " = @p0", idLinea);
+            List<int> res = new List<int>();
+            if (doc == null) return res;
+            List<Linea> lineas = Lineas(tipo, Convert.ToInt32(doc));
+            Queue<int> pendientes = new Queue<int>();
+            pendientes.Enqueue(idLinea);
+            while (pendientes.Count > 0)
+                foreach (Linea h in Hijos(lineas, pendientes.Dequeue()))
+                {
+                    res.Add(h.Id);
+                    pendientes.Enqueue(h.Id);
+                }
+            return res;
+        }
+
+        /// <summary>
+        /// Renumbers the document: brothers get positions 1, 2, 3 … in their present order, and
+        /// the global order follows the tree depth first. True when anything changed.
+        /// </summary>
+        public static bool Recalcula_Capitulos_Orden(int tipo, int idDocumento)
+        {
+            string[] c = Columnas(tipo);
+            List<Linea> lineas = Lineas(tipo, idDocumento);
+            bool cambios = false;
+            decimal orden = 0;
+            Action<int> recorre = null;
+            recorre = padre =>
+            {
+                decimal pos = 0;
+                foreach (Linea l in Hijos(lineas, padre))
+                {
+                    pos++; orden++;
+                    if (l.OrdenCapitulo != pos || l.Orden != orden)
+                    {
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + c[0] + " SET " + c[6] + " = @p0, " + c[5] + " = @p1 WHERE " + c[1] + " = @p2", pos, orden, l.Id);
+                        cambios = true;
+                    }
+                    recorre(l.Id);
+                }
+            };
+            recorre(0);
+            return cambios;
+        }
+
+        /// <summary>
+        /// Sets each chapter's total to the sum of the lines below it, deepest chapters first.
+        /// The whole document is recomputed, which also covers the branch of idLinea (or, after a
+        /// deletion, of its former parent).
+        /// </summary>
+        public static void Recalcula_Capitulos(int tipo, int idDocumento, int idLinea, bool eliminada)
+        {
+            string[] c = Columnas(tipo);
+            List<Linea> lineas = Lineas(tipo, idDocumento);
+            Func<Linea, decimal> total = null;
+            total = l =>
+            {
+                if (!l.EsCapitulo) return l.Total;
+                decimal suma = 0;
+                foreach (Linea h in Hijos(lineas, l.Id)) suma += total(h);
+                if (suma != l.Total)
+                {
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + c[0] + " SET " + c[7] + " = @p0 WHERE " + c[1] + " = @p1", suma, l.Id);
+                    l.Total = suma;
+                }
+                return suma;
+            };
+            foreach (Linea l in Hijos(lineas, 0)) total(l);
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using BusinessObjects;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// Work orders of the cutting shop: the sub-orders (ERP_SUB_ORDEN_TRABAJO) tied to a
+    /// document line and the pieces they consume (ERP_CONSUMO_SUB_ORDEN).
+    /// </summary>
+    public static partial class OrdenCN
+    {
+        /// <summary>Sub-order document kind of a customer delivery-note line.</summary>
+        private const int TipoDocAlbaran = 1;
+
+        /// <summary>
+        /// Units of sale per metre of piece for the article: its unit relation
+        /// (producto_relacionunidad), 1 when it has none.
+        /// </summary>
+        public static decimal establece_Multiplicador(string sCodArticulo)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            if (p.Query.Load() && p.ProductoRelacionunidad.GetValueOrDefault() > 0)
+                return p.ProductoRelacionunidad.Value;
+            return 1;
+        }
+
+        /// <summary>
+        /// Unlinks a deleted delivery-note line from the cutting shop: its sub-orders, their
+        /// consumption and the work orders made for them are removed.
+        /// </summary>
+        public static void Elimina_Linea_Albaran(int idLinea)
+        {
+            ErpSubOrdenTrabajoCollection subordenes = new ErpSubOrdenTrabajoCollection();
+            subordenes.Query.Where(subordenes.Query.LineaDocFk == idLinea & subordenes.Query.TipoDoc == TipoDocAlbaran);
+            if (!subordenes.Query.Load()) return;
+            foreach (ErpSubOrdenTrabajo s in subordenes)
+            {
+                int id = s.IdSuborden.GetValueOrDefault();
+                ErpConsumoSubOrdenCollection consumos = new ErpConsumoSubOrdenCollection();
+                consumos.Query.Where(consumos.Query.SubOrdenFk == id);
+                if (consumos.Query.Load()) { consumos.MarkAllAsDeleted(); consumos.Save(); }
+                ErpOrdenTrabajoCollection ordenes = new ErpOrdenTrabajoCollection();
+                ordenes.Query.Where(ordenes.Query.SubOrdenFk == id);
+                if (ordenes.Query.Load()) { ordenes.MarkAllAsDeleted(); ordenes.Save(); }
+            }
+            subordenes.MarkAllAsDeleted();
+            subordenes.Save();
+        }
+    }
+}
