@@ -515,6 +515,23 @@ namespace galriVik
 
         }
 
+        /// <summary>
+        /// Opens, as an MDI child, the form whose type name a menu item carries in its Description;
+        /// the items with a handler of their own are left to it.
+        /// </summary>
+        private void barManager1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (e.Item == bclientes || e.Item == balbaranes || e.Item == bfacturas || e.Item == btpv || String.IsNullOrEmpty(e.Item.Description))
+                return;
+            Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
+            if (tipo == null || tipo.GetConstructor(Type.EmptyTypes) == null)
+            {
+                System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
+                return;
+            }
+            posicionForm(Activator.CreateInstance(tipo), false);
+        }
+
         private void bclientes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             galriVik.Clientes.frmListadoClientes formulario = new galriVik.Clientes.frmListadoClientes();

@@ -772,6 +772,7 @@ namespace galriVik
             this.Name = "MainNuevoSGI";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += MainNuevoSGI_Load;
+            this.barManager1.ItemClick += barManager1_ItemClick;
 
             ((ISupportInitialize)(this.dockManager1)).EndInit();
             ((ISupportInitialize)(this.barAndDockingController1)).EndInit();

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace galriVik
+{
+    static class Program
+    {
+        /// <summary>
+        /// The program's start: the main window does the rest (configuration, login, company, licence, menus).
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            EntitySpaces.Interfaces.esProviderFactory.Factory = new EntitySpaces.Loader.esDataProviderFactory();
+            Application.Run(new MainNuevoSGI(args));
+        }
+    }
+}
