@@ -1,0 +1,281 @@
+// SQL Server stand-in: writes a parsed T-SQL statement back as SQLite text, changing only what SQLite does otherwise.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServer
+{
+    /// <summary>What the rewriting needs from the session: the current database and the attached ones.</summary>
+    interface IRewriteContext
+    {
+        string Database { get; }
+        bool InTransaction { get; }
+        /// <summary>The name under which another database is reachable (attached on demand).</summary>
+        string Attach(string database);
+    }
+
+    class Rewriter
+    {
+        readonly IList<TSqlParserToken> tokens;
+        readonly IRewriteContext ctx;
+        readonly Dictionary<int, List<TSqlFragment>> starts = new Dictionary<int, List<TSqlFragment>>();
+        readonly HashSet<TSqlFragment> active = new HashSet<TSqlFragment>();
+        readonly HashSet<TSqlFragment> bareColumns = new HashSet<TSqlFragment>();
+        /// <summary>Variables assigned by `SELECT @v = …` while rendering, in select-list order.</summary>
+        public List<string> Assigned = new List<string>();
+
+        static readonly HashSet<string> Renamed = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "isnull", "scope_identity", "datepart", "dateadd", "datediff", "datename", "left", "right", "ident_current", "count_big", "substring" };
+        static readonly HashSet<string> StringFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "substring", "left", "right", "ltrim", "rtrim", "upper", "lower", "replace", "stuff", "replicate", "space", "str", "char", "nchar", "html2texto", "datename" };
+
+        public Rewriter(TSqlFragment root, IRewriteContext ctx)
+        {
+            tokens = root.ScriptTokenStream;
+            this.ctx = ctx;
+            root.Accept(new Collector(this));
+        }
+
+        void Add(TSqlFragment f)
+        {
+            if (f == null || f.FirstTokenIndex < 0) return;
+            if (!starts.TryGetValue(f.FirstTokenIndex, out var l)) starts[f.FirstTokenIndex] = l = new List<TSqlFragment>();
+            l.Add(f);
+        }
+
+        class Collector : TSqlFragmentVisitor
+        {
+            readonly Rewriter r;
+            public Collector(Rewriter r) { this.r = r; }
+            public override void Visit(SchemaObjectName n) { if (n.SchemaIdentifier != null || n.DatabaseIdentifier != null) r.Add(n); }
+            public override void Visit(ColumnReferenceExpression n) { if (n.MultiPartIdentifier != null && n.MultiPartIdentifier.Count >= 3) r.Add(n); }
+            public override void Visit(QuerySpecification n) { if (n.TopRowFilter != null || n.ForClause is XmlForClause) r.Add(n); }
+            public override void Visit(FunctionCall n) { if (Renamed.Contains(n.FunctionName.Value) || n.CallTarget != null) r.Add(n); }
+            public override void Visit(ConvertCall n) => r.Add(n);
+            public override void Visit(CastCall n) => r.Add(n);
+            public override void Visit(TryConvertCall n) => r.Add(n);
+            public override void Visit(TryCastCall n) => r.Add(n);
+            public override void Visit(BinaryExpression n) { if (n.BinaryExpressionType == BinaryExpressionType.Add) r.Add(n); }
+            public override void Visit(GlobalVariableExpression n) => r.Add(n);
+            public override void Visit(InsertSpecification n) { if (n.OutputClause != null) r.Add(n); }
+            public override void Visit(UpdateSpecification n) { if (n.OutputClause != null) r.Add(n); }
+            public override void Visit(DeleteSpecification n) { if (n.OutputClause != null) r.Add(n); }
+            public override void Visit(SelectSetVariable n) => r.Add(n);
+            public override void Visit(AssignmentSetClause n)
+            {
+                if (n.Column != null && n.Column.MultiPartIdentifier != null && n.Column.MultiPartIdentifier.Count >= 2) { r.bareColumns.Add(n.Column); r.Add(n.Column); }
+            }
+        }
+
+        public string Render(TSqlFragment f)
+        {
+            if (f == null) return "";
+            if (starts.TryGetValue(f.FirstTokenIndex, out var l) && l.Contains(f) && !active.Contains(f)) return Apply(f);
+            return RenderRange(f.FirstTokenIndex, f.LastTokenIndex);
+        }
+
+        public string RenderRange(int a, int b)
+        {
+            var sb = new StringBuilder();
+            for (int i = a; i <= b; i++)
+            {
+                if (starts.TryGetValue(i, out var l))
+                {
+                    TSqlFragment best = null;
+                    foreach (var n in l)
+                        if (!active.Contains(n) && n.LastTokenIndex <= b && (best == null || n.LastTokenIndex > best.LastTokenIndex)) best = n;
+                    if (best != null) { sb.Append(Apply(best)); i = best.LastTokenIndex; continue; }
+                }
+                sb.Append(Token(i));
+            }
+            return sb.ToString();
+        }
+
+        string Token(int i)
+        {
+            var t = tokens[i];
+            switch (t.TokenType)
+            {
+                case TSqlTokenType.UnicodeStringLiteral:
+                case TSqlTokenType.AsciiStringLiteral:
+                    {
+                        string text = t.TokenType == TSqlTokenType.UnicodeStringLiteral ? t.Text.Substring(1) : t.Text;
+                        var date = Values.DateLiteral(text.Substring(1, text.Length - 2));
+                        return date != null ? "'" + date + "'" : text;
+                    }
+                case TSqlTokenType.Identifier:
+                case TSqlTokenType.QuotedIdentifier:
+                    {
+                        int p = i - 1;
+                        while (p >= 0 && (tokens[p].TokenType == TSqlTokenType.WhiteSpace)) p--;
+                        if (p >= 0 && tokens[p].TokenType == TSqlTokenType.Collate)
+                            return t.Text.IndexOf("_CS", StringComparison.OrdinalIgnoreCase) >= 0 || t.Text.IndexOf("_BIN", StringComparison.OrdinalIgnoreCase) >= 0 ? "BINARY" : "NOCASE";
+                        return t.Text;
+                    }
+            }
+            return t.Text;
+        }
+
+        string Apply(TSqlFragment n)
+        {
+            active.Add(n);
+            try { return Rule(n); }
+            finally { active.Remove(n); }
+        }
+
+        string Default(TSqlFragment n) => RenderRange(n.FirstTokenIndex, n.LastTokenIndex);
+        static string Q(Identifier id) => "[" + id.Value + "]";
+
+        string Rule(TSqlFragment n)
+        {
+            switch (n)
+            {
+                case SchemaObjectName s: return TableName(s);
+                case ColumnReferenceExpression c when bareColumns.Contains(c):
+                    return Q(c.MultiPartIdentifier.Identifiers.Last());
+                case ColumnReferenceExpression c:
+                    {
+                        var ids = c.MultiPartIdentifier.Identifiers;
+                        string col = Q(ids[ids.Count - 1]), table = Q(ids[ids.Count - 2]);
+                        if (ids.Count >= 4 && !ids[ids.Count - 4].Value.Equals(ctx.Database, StringComparison.OrdinalIgnoreCase))
+                            return "[" + ctx.Attach(ids[ids.Count - 4].Value) + "]." + table + "." + col;
+                        return table + "." + col;
+                    }
+                case QuerySpecification q: return Query(q);
+                case FunctionCall f: return Function(f);
+                case ConvertCall cv: return "tsql_convert('" + TypeText(cv.DataType) + "', " + Render(cv.Parameter) + ", " + (cv.Style != null ? Render(cv.Style) : "NULL") + ")";
+                case TryConvertCall tc: return "tsql_convert('" + TypeText(tc.DataType) + "', " + Render(tc.Parameter) + ", " + (tc.Style != null ? Render(tc.Style) : "NULL") + ")";
+                case CastCall cc: return "tsql_convert('" + TypeText(cc.DataType) + "', " + Render(cc.Parameter) + ", NULL)";
+                case TryCastCall tcc: return "tsql_convert('" + TypeText(tcc.DataType) + "', " + Render(tcc.Parameter) + ", NULL)";
+                case BinaryExpression b:
+                    if (IsString(b.FirstExpression) || IsString(b.SecondExpression))
+                        return "(" + Render(b.FirstExpression) + " || " + Render(b.SecondExpression) + ")";
+                    return "tsql_add(" + Render(b.FirstExpression) + ", " + Render(b.SecondExpression) + ")";
+                case GlobalVariableExpression g:
+                    switch (g.Name.ToUpperInvariant())
+                    {
+                        case "@@IDENTITY": return "last_insert_rowid()";
+                        case "@@ROWCOUNT": return "changes()";
+                        case "@@TRANCOUNT": return ctx.InTransaction ? "1" : "0";
+                        case "@@ERROR": return "0";
+                        case "@@SPID": return "51";
+                        case "@@VERSION": return "'Microsoft SQL Server (galriVik stand-in on SQLite)'";
+                        case "@@SERVERNAME": return "'localhost'";
+                    }
+                    return Default(n);
+                case InsertSpecification ins: return WithOutput(ins, ins.OutputClause);
+                case UpdateSpecification upd: return WithOutput(upd, upd.OutputClause);
+                case DeleteSpecification del: return WithOutput(del, del.OutputClause);
+                case SelectSetVariable sv:
+                    Assigned.Add(sv.Variable.Name);
+                    return Render(sv.Expression);
+            }
+            return Default(n);
+        }
+
+        string TableName(SchemaObjectName s)
+        {
+            string schema = s.SchemaIdentifier?.Value, db = s.DatabaseIdentifier?.Value, name = s.BaseIdentifier.Value;
+            if (schema != null && schema.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)) return "[INFORMATION_SCHEMA_" + name.ToUpperInvariant() + "]";
+            if (schema != null && schema.Equals("sys", StringComparison.OrdinalIgnoreCase)) return "[sys_" + name.ToLowerInvariant() + "]";
+            if (db != null && !db.Equals(ctx.Database, StringComparison.OrdinalIgnoreCase)) return "[" + ctx.Attach(db) + "]." + Q(s.BaseIdentifier);
+            return Q(s.BaseIdentifier);
+        }
+
+        string Query(QuerySpecification q)
+        {
+            if (q.ForClause is XmlForClause)
+            {
+                // STUFF((SELECT ',' + x FROM … FOR XML PATH('')), 1, 1, ''): the rows' text joined.
+                int forTok = q.ForClause.FirstTokenIndex;
+                while (forTok > q.FirstTokenIndex && tokens[forTok].TokenType != TSqlTokenType.For) forTok--;
+                var el = q.SelectElements.Count == 1 ? q.SelectElements[0] as SelectScalarExpression : null;
+                string expr = el != null ? Render(el.Expression) : "NULL";
+                if (q.FromClause == null) return "SELECT " + expr;
+                return "SELECT group_concat(v, '') FROM (SELECT " + expr + " AS v " + RenderRange(q.FromClause.FirstTokenIndex, forTok - 1) + ")";
+            }
+            var top = q.TopRowFilter;
+            string text = RenderRange(q.FirstTokenIndex, top.FirstTokenIndex - 1) + RenderRange(top.LastTokenIndex + 1, q.LastTokenIndex);
+            if (top.Percent) return text;
+            return text + " LIMIT " + Render(top.Expression);
+        }
+
+        string Function(FunctionCall f)
+        {
+            string name = f.FunctionName.Value.ToLowerInvariant();
+            var args = f.Parameters.Select(Render).ToList();
+            switch (name)
+            {
+                case "isnull": return "ifnull(" + string.Join(", ", args) + ")";
+                case "scope_identity": return "last_insert_rowid()";
+                case "count_big": return Default(f).Replace(f.FunctionName.Value, "count");
+                case "substring": return "substr(" + string.Join(", ", args) + ")";
+                case "left": return "substr(" + args[0] + ", 1, " + args[1] + ")";
+                case "right": return "tsql_right(" + args[0] + ", " + args[1] + ")";
+                case "ident_current": return "(SELECT seq FROM sqlite_sequence WHERE name = " + args[0] + ")";
+                case "datepart": case "dateadd": case "datediff": case "datename":
+                    {
+                        string part = f.Parameters[0] is ColumnReferenceExpression c ? "'" + c.MultiPartIdentifier.Identifiers.Last().Value + "'" : args[0];
+                        return name + "(" + part + (args.Count > 1 ? ", " + string.Join(", ", args.Skip(1)) : "") + ")";
+                    }
+            }
+            // dbo.f(x): a user function, registered under its own name.
+            return f.FunctionName.Value + "(" + string.Join(", ", args) + ")";
+        }
+
+        string WithOutput(TSqlFragment spec, OutputClause oc)
+        {
+            // INSERT … OUTPUT INSERTED.x VALUES …  →  INSERT … VALUES … RETURNING x
+            var cols = oc.SelectColumns.Select(e =>
+            {
+                if (e is SelectStarExpression) return "*";
+                if (e is SelectScalarExpression se && se.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier != null)
+                    return Q(cr.MultiPartIdentifier.Identifiers.Last()) + (se.ColumnName != null ? " AS [" + se.ColumnName.Value + "]" : "");
+                return Render(e);
+            });
+            return RenderRange(spec.FirstTokenIndex, oc.FirstTokenIndex - 1) + RenderRange(oc.LastTokenIndex + 1, spec.LastTokenIndex)
+                + " RETURNING " + string.Join(", ", cols);
+        }
+
+        /// <summary>The T-SQL type name, lower case, with its length or precision: nvarchar(50), decimal(18,2).</summary>
+        public static string TypeText(DataTypeReference t)
+        {
+            if (t is SqlDataTypeReference s)
+            {
+                string name = s.SqlDataTypeOption.ToString().ToLowerInvariant();
+                if (s.Parameters.Count == 0) return name;
+                return name + "(" + string.Join(",", s.Parameters.Select(p => p is MaxLiteral ? "max" : p.Value)) + ")";
+            }
+            return t.Name.BaseIdentifier.Value.ToLowerInvariant();
+        }
+
+        static bool IsCharType(DataTypeReference t)
+        {
+            string n = TypeText(t);
+            return n.Contains("char") || n.Contains("text") || n == "sysname";
+        }
+
+        bool IsString(ScalarExpression e)
+        {
+            switch (e)
+            {
+                case StringLiteral _: return true;
+                case CastCall c: return IsCharType(c.DataType);
+                case ConvertCall c: return IsCharType(c.DataType);
+                case ParenthesisExpression p: return IsString(p.Expression);
+                case BinaryExpression b: return b.BinaryExpressionType == BinaryExpressionType.Add && (IsString(b.FirstExpression) || IsString(b.SecondExpression));
+                case FunctionCall f:
+                    if (StringFunctions.Contains(f.FunctionName.Value)) return true;
+                    if (f.FunctionName.Value.Equals("isnull", StringComparison.OrdinalIgnoreCase) || f.FunctionName.Value.Equals("coalesce", StringComparison.OrdinalIgnoreCase))
+                        return f.Parameters.Any(IsString);
+                    return false;
+                case CoalesceExpression co: return co.Expressions.Any(IsString);
+                case SearchedCaseExpression sc: return sc.WhenClauses.Any(w => IsString(w.ThenExpression)) || (sc.ElseExpression != null && IsString(sc.ElseExpression));
+                case SimpleCaseExpression sc: return sc.WhenClauses.Any(w => IsString(w.ThenExpression)) || (sc.ElseExpression != null && IsString(sc.ElseExpression));
+            }
+            return false;
+        }
+    }
+}
