@@ -236,6 +236,7 @@ namespace SqlServer
             var body = script.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
             var rw = new Rewriter(script, this);
             var ctx = new ExecContext { InProc = true, Vars = Vars() };
+            bool savedNocount = nocount;
             var bound = new List<(Var Arg, string Local)>();
             int pos = 0;
             foreach (var p in body.Parameters)
@@ -254,6 +255,7 @@ namespace SqlServer
                 Exec(st, rw, ctx);
             }
             foreach (var b in bound) b.Arg.Value = ctx.Vars[b.Local].Value;
+            nocount = savedNocount; // SET NOCOUNT inside a procedure ends with it
             return ctx.ReturnStatus;
         }
 

@@ -54,6 +54,8 @@ namespace SqlServer
             public override void Visit(QuerySpecification n) { if (n.TopRowFilter != null || n.ForClause is XmlForClause) r.Add(n); }
             public override void Visit(FunctionCall n) { if (Renamed.Contains(n.FunctionName.Value) || n.CallTarget != null) r.Add(n); }
             public override void Visit(ConvertCall n) => r.Add(n);
+            public override void Visit(LeftFunctionCall n) => r.Add(n);
+            public override void Visit(RightFunctionCall n) => r.Add(n);
             public override void Visit(CastCall n) => r.Add(n);
             public override void Visit(TryConvertCall n) => r.Add(n);
             public override void Visit(TryCastCall n) => r.Add(n);
@@ -145,6 +147,8 @@ namespace SqlServer
                     }
                 case QuerySpecification q: return Query(q);
                 case FunctionCall f: return Function(f);
+                case LeftFunctionCall lf: return "substr(" + Render(lf.Parameters[0]) + ", 1, " + Render(lf.Parameters[1]) + ")";
+                case RightFunctionCall rf: return "tsql_right(" + Render(rf.Parameters[0]) + ", " + Render(rf.Parameters[1]) + ")";
                 case ConvertCall cv: return "tsql_convert('" + TypeText(cv.DataType) + "', " + Render(cv.Parameter) + ", " + (cv.Style != null ? Render(cv.Style) : "NULL") + ")";
                 case TryConvertCall tc: return "tsql_convert('" + TypeText(tc.DataType) + "', " + Render(tc.Parameter) + ", " + (tc.Style != null ? Render(tc.Style) : "NULL") + ")";
                 case CastCall cc: return "tsql_convert('" + TypeText(cc.DataType) + "', " + Render(cc.Parameter) + ", NULL)";
@@ -217,7 +221,7 @@ namespace SqlServer
                 case "ident_current": return "(SELECT seq FROM sqlite_sequence WHERE name = " + args[0] + ")";
                 case "datepart": case "dateadd": case "datediff": case "datename":
                     {
-                        string part = f.Parameters[0] is ColumnReferenceExpression c ? "'" + c.MultiPartIdentifier.Identifiers.Last().Value + "'" : args[0];
+                        string part = f.Parameters[0] is StringLiteral ? args[0] : "'" + RenderRange(f.Parameters[0].FirstTokenIndex, f.Parameters[0].LastTokenIndex).Trim('[', ']', ' ') + "'";
                         return name + "(" + part + (args.Count > 1 ? ", " + string.Join(", ", args.Skip(1)) : "") + ")";
                     }
             }
@@ -261,7 +265,7 @@ namespace SqlServer
         {
             switch (e)
             {
-                case StringLiteral _: return true;
+                case StringLiteral _: case LeftFunctionCall _: case RightFunctionCall _: return true;
                 case CastCall c: return IsCharType(c.DataType);
                 case ConvertCall c: return IsCharType(c.DataType);
                 case ParenthesisExpression p: return IsString(p.Expression);

@@ -30,6 +30,7 @@ namespace SqlServer
         public Session(TcpClient c)
         {
             client = c;
+            if (c == null) { Database = "X"; return; }
             var s = c.GetStream();
             reader = new TdsReader(s);
             w = new TdsWriter(s);
@@ -318,5 +319,12 @@ namespace SqlServer
         }
 
         public void Close() => conn?.Dispose();
+
+        public static void Debug(string sql)
+        {
+            var script = Parse(sql);
+            var rw = new Rewriter(script, new Session((TcpClient)null));
+            foreach (var b in script.Batches) foreach (var st in b.Statements) { Console.WriteLine(st.GetType().Name + ": " + rw.Render(st)); }
+        }
     }
 }
