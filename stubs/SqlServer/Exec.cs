@@ -99,7 +99,7 @@ namespace SqlServer
                     SaveObject(p.ProcedureReference.Name.BaseIdentifier.Value, "P", Text(p));
                     return;
                 case ViewStatementBody v: CreateView(v, rw); return;
-                case CreateTableStatement ct: Store.Exec(conn, CreateTable(ct, rw)); Done(ctx, 0, 0, false); return;
+                case CreateTableStatement ct: Store.Exec(conn, CreateTable(ct, rw)); dateColumns = null; Done(ctx, 0, 0, false); return;
                 case DropDatabaseStatement dd:
                     foreach (var db in dd.Databases) DropDatabase(db.Value);
                     return;
@@ -199,7 +199,18 @@ namespace SqlServer
                 if (identity != null && cols.Count == 1 && cols[0].Equals(identity.ColumnIdentifier.Value, StringComparison.OrdinalIgnoreCase)) continue;
                 parts.Add((u.IsPrimaryKey && identity == null ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", cols.Select(c => "[" + c + "]")) + ")");
             }
-            return "CREATE TABLE [" + ct.SchemaObjectName.BaseIdentifier.Value + "] (" + string.Join(", ", parts) + ")";
+            string table = ct.SchemaObjectName.BaseIdentifier.Value;
+            var sql = new StringBuilder("CREATE TABLE [" + table + "] (" + string.Join(", ", parts) + ");");
+            // Dates are kept as sortable text: one written as the code writes them (dd/MM/yyyy) is turned into that form.
+            foreach (var c in def.ColumnDefinitions.Where(c => c.DataType != null && c.ComputedColumnExpression == null && Rewriter.TypeText(c.DataType).Contains("date")))
+            {
+                string col = c.ColumnIdentifier.Value;
+                string when = " WHEN typeof(NEW.[" + col + "]) = 'text' AND NEW.[" + col + "] NOT GLOB '[0-9][0-9][0-9][0-9]-[0-9][0-9]-[0-9][0-9] [0-9][0-9]:[0-9][0-9]:[0-9][0-9].[0-9][0-9][0-9]'"
+                    + " BEGIN UPDATE [" + table + "] SET [" + col + "] = tsql_convert('datetime', NEW.[" + col + "], NULL) WHERE rowid = NEW.rowid; END;";
+                sql.Append("CREATE TRIGGER [" + table + "__" + col + "_i] AFTER INSERT ON [" + table + "]" + when);
+                sql.Append("CREATE TRIGGER [" + table + "__" + col + "_u] AFTER UPDATE OF [" + col + "] ON [" + table + "]" + when);
+            }
+            return sql.ToString();
         }
 
         // ---------------- results ----------------

@@ -14,6 +14,8 @@ namespace SqlServer
         bool InTransaction { get; }
         /// <summary>The name under which another database is reachable (attached on demand).</summary>
         string Attach(string database);
+        /// <summary>Whether a column of that name is declared date or datetime in the current or an attached database.</summary>
+        bool IsDateColumn(string column);
     }
 
     class Rewriter
@@ -23,6 +25,7 @@ namespace SqlServer
         readonly Dictionary<int, List<TSqlFragment>> starts = new Dictionary<int, List<TSqlFragment>>();
         readonly HashSet<TSqlFragment> active = new HashSet<TSqlFragment>();
         readonly HashSet<TSqlFragment> bareColumns = new HashSet<TSqlFragment>();
+        readonly HashSet<TSqlFragment> dateLiterals = new HashSet<TSqlFragment>();
         /// <summary>Variables assigned by `SELECT @v = …` while rendering, in select-list order.</summary>
         public List<string> Assigned = new List<string>();
 
@@ -65,10 +68,31 @@ namespace SqlServer
             public override void Visit(UpdateSpecification n) { if (n.OutputClause != null) r.Add(n); }
             public override void Visit(DeleteSpecification n) { if (n.OutputClause != null) r.Add(n); }
             public override void Visit(SelectSetVariable n) => r.Add(n);
+            // a dd/MM/yyyy literal compared with a date column is a date, as SQL Server converts it
+            public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); }
+            public override void Visit(BooleanTernaryExpression n) { r.DateOperand(n.SecondExpression, n.FirstExpression); r.DateOperand(n.ThirdExpression, n.FirstExpression); }
             public override void Visit(AssignmentSetClause n)
             {
                 if (n.Column != null && n.Column.MultiPartIdentifier != null && n.Column.MultiPartIdentifier.Count >= 2) { r.bareColumns.Add(n.Column); r.Add(n.Column); }
             }
+        }
+
+        void DateOperand(ScalarExpression literal, ScalarExpression other)
+        {
+            if (literal is StringLiteral && IsDate(other)) { dateLiterals.Add(literal); Add(literal); }
+        }
+
+        bool IsDate(ScalarExpression e)
+        {
+            switch (e)
+            {
+                case ColumnReferenceExpression c: return c.MultiPartIdentifier != null && ctx.IsDateColumn(c.MultiPartIdentifier.Identifiers.Last().Value);
+                case ConvertCall cv: return TypeText(cv.DataType).Contains("date");
+                case CastCall cc: return TypeText(cc.DataType).Contains("date");
+                case ParenthesisExpression p: return IsDate(p.Expression);
+                case FunctionCall f: return f.FunctionName.Value.Equals("getdate", StringComparison.OrdinalIgnoreCase) || f.FunctionName.Value.Equals("dateadd", StringComparison.OrdinalIgnoreCase);
+            }
+            return false;
         }
 
         public string Render(TSqlFragment f)
@@ -103,9 +127,7 @@ namespace SqlServer
                 case TSqlTokenType.UnicodeStringLiteral:
                 case TSqlTokenType.AsciiStringLiteral:
                     {
-                        string text = t.TokenType == TSqlTokenType.UnicodeStringLiteral ? t.Text.Substring(1) : t.Text;
-                        var date = Values.DateLiteral(text.Substring(1, text.Length - 2));
-                        return date != null ? "'" + date + "'" : text;
+                        return t.TokenType == TSqlTokenType.UnicodeStringLiteral ? t.Text.Substring(1) : t.Text;
                     }
                 case TSqlTokenType.Identifier:
                 case TSqlTokenType.QuotedIdentifier:
@@ -135,6 +157,11 @@ namespace SqlServer
             switch (n)
             {
                 case SchemaObjectName s: return TableName(s);
+                case StringLiteral lit:
+                    {
+                        var date = Values.DateLiteral(lit.Value);
+                        return date != null ? "'" + date + "'" : Default(n);
+                    }
                 case ColumnReferenceExpression c when bareColumns.Contains(c):
                     return Q(c.MultiPartIdentifier.Identifiers.Last());
                 case ColumnReferenceExpression c:

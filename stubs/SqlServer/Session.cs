@@ -132,6 +132,7 @@ namespace SqlServer
         {
             conn?.Dispose();
             attached.Clear();
+            dateColumns = null;
             string file = Store.FileOf(db) ?? Path.Combine(Store.DataDir, db + Store.Ext);
             conn = Store.Open(file);
             Database = Store.NameOf(file);
@@ -150,6 +151,7 @@ namespace SqlServer
             var v = Vars(); v["@f"] = new Var { Value = Store.FileOf(db) };
             Store.Run(conn, "ATTACH DATABASE @f AS [" + db + "]", v);
             attached.Add(db);
+            dateColumns = null;
         }
 
         public string Attach(string db)
@@ -161,6 +163,21 @@ namespace SqlServer
             if (InTransaction) throw new SqlError("Database '" + db + "' cannot be reached inside a transaction of the stand-in.", 50000);
             AttachFile(Store.NameOf(file));
             return Store.NameOf(file);
+        }
+
+        HashSet<string> dateColumns;
+
+        public bool IsDateColumn(string column)
+        {
+            if (dateColumns == null)
+            {
+                dateColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                foreach (var schema in new[] { "main" }.Concat(attached))
+                    foreach (var row in Store.Run(conn, "SELECT p.name FROM [" + schema + "].sqlite_master m JOIN pragma_table_info(m.name, '" + schema + "') p"
+                        + " WHERE m.type = 'table' AND lower(p.type) LIKE '%date%'", Vars()).Rows)
+                        dateColumns.Add((string)row[0]);
+            }
+            return dateColumns.Contains(column);
         }
 
         static Dictionary<string, Var> Vars() => new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);

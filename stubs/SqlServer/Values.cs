@@ -28,7 +28,7 @@ namespace SqlServer
             if ((m = Ymd.Match(s)).Success) { y = int.Parse(m.Groups[1].Value); mo = int.Parse(m.Groups[2].Value); da = int.Parse(m.Groups[3].Value); }
             else if ((m = Dmy.Match(s)).Success) { da = int.Parse(m.Groups[1].Value); mo = int.Parse(m.Groups[2].Value); y = int.Parse(m.Groups[3].Value); }
             else if (allowCompact && (m = Ymd8.Match(s)).Success) { y = int.Parse(m.Groups[1].Value); mo = int.Parse(m.Groups[2].Value); da = int.Parse(m.Groups[3].Value); }
-            else return DateTime.TryParse(s, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out d) && allowCompact;
+            else return allowCompact && DateTime.TryParse(s, Inv, DateTimeStyles.None, out d);
             if (mo < 1 || mo > 12 || da < 1 || da > DateTime.DaysInMonth(y, mo)) return false;
             d = new DateTime(y, mo, da);
             if (m.Groups[4].Success)
