@@ -180,7 +180,7 @@ namespace SqlServer
                 string col = "[" + c.ColumnIdentifier.Value + "] ";
                 if (c.ComputedColumnExpression != null) { parts.Add(col + "GENERATED ALWAYS AS (" + rw.Render(c.ComputedColumnExpression) + ") VIRTUAL"); continue; }
                 if (c == identity) { parts.Add(col + "INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
-                string type = Rewriter.TypeText(c.DataType);
+                string type = Rewriter.TypeText(c.DataType, true);
                 col += type;
                 foreach (var k in c.Constraints)
                 {

@@ -171,7 +171,7 @@ namespace SqlServer
                 case 0: return name;
                 case 1:
                     if (!name.Contains("char") && !name.Contains("binary")) return null;
-                    return m.Groups[2].Value.Equals("max", StringComparison.OrdinalIgnoreCase) ? -1L : m.Groups[2].Success ? long.Parse(m.Groups[2].Value) : 1L;
+                    return m.Groups[2].Value.Equals("max", StringComparison.OrdinalIgnoreCase) || m.Groups[2].Value == Rewriter.MaxLength ? -1L : m.Groups[2].Success ? long.Parse(m.Groups[2].Value) : 1L;
                 case 2:
                     if (name == "decimal" || name == "numeric") return m.Groups[2].Success ? long.Parse(m.Groups[2].Value) : 18L;
                     return name == "int" ? 10L : name == "bigint" ? 19L : name == "smallint" ? 5L : name == "tinyint" ? 3L : name == "money" ? 19L : name == "float" ? 53L : null;

@@ -271,13 +271,13 @@ namespace SqlServer
         }
 
         /// <summary>The T-SQL type name, lower case, with its length or precision: nvarchar(50), decimal(18,2).</summary>
-        public static string TypeText(DataTypeReference t)
+        public static string TypeText(DataTypeReference t, bool forSqlite = false)
         {
             if (t is SqlDataTypeReference s)
             {
                 string name = s.SqlDataTypeOption.ToString().ToLowerInvariant();
                 if (s.Parameters.Count == 0) return name;
-                return name + "(" + string.Join(",", s.Parameters.Select(p => p is MaxLiteral ? "max" : p.Value)) + ")";
+                return name + "(" + string.Join(",", s.Parameters.Select(p => p is MaxLiteral ? (forSqlite ? MaxLength : "max") : p.Value)) + ")";
             }
             return t.Name.BaseIdentifier.Value.ToLowerInvariant();
         }
@@ -287,6 +287,9 @@ namespace SqlServer
             string n = TypeText(t);
             return n.Contains("char") || n.Contains("text") || n == "sysname";
         }
+
+        /// <summary>How (max) is declared in SQLite, which takes only numbers there.</summary>
+        public const string MaxLength = "2147483647";
 
         bool IsString(ScalarExpression e)
         {

@@ -16,6 +16,7 @@ namespace SqlServer
                 var m = Decl.Match(decl);
                 string name = m.Groups[1].Value.ToLowerInvariant();
                 string len = m.Groups[2].Value.ToLowerInvariant();
+                if (len == Rewriter.MaxLength) len = "max";
                 switch (name)
                 {
                     case "int": case "integer": return Fits(rows, col, int.MinValue, int.MaxValue) ? TdsType.Int(4) : TdsType.Int(8);
