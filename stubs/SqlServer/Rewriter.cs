@@ -65,7 +65,8 @@ namespace SqlServer
             public override void Visit(BinaryExpression n) { if (n.BinaryExpressionType == BinaryExpressionType.Add) r.Add(n); }
             public override void Visit(GlobalVariableExpression n) => r.Add(n);
             public override void Visit(InsertSpecification n) { if (n.OutputClause != null) r.Add(n); }
-            public override void Visit(UpdateSpecification n) { if (n.OutputClause != null) r.Add(n); }
+            public override void Visit(UpdateSpecification n) { if (n.OutputClause != null || n.FromClause != null) r.Add(n); }
+            public override void Visit(SelectStarExpression n) { if (n.Qualifier != null && n.Qualifier.Count >= 2) r.Add(n); }
             public override void Visit(DeleteSpecification n) { if (n.OutputClause != null) r.Add(n); }
             public override void Visit(SelectSetVariable n) => r.Add(n);
             // a dd/MM/yyyy literal compared with a date column is a date, as SQL Server converts it
@@ -197,7 +198,9 @@ namespace SqlServer
                     }
                     return Default(n);
                 case InsertSpecification ins: return WithOutput(ins, ins.OutputClause);
+                case UpdateSpecification upd when upd.FromClause != null: return UpdateFrom(upd);
                 case UpdateSpecification upd: return WithOutput(upd, upd.OutputClause);
+                case SelectStarExpression star: return Q(star.Qualifier.Identifiers.Last()) + ".*";
                 case DeleteSpecification del: return WithOutput(del, del.OutputClause);
                 case SelectSetVariable sv:
                     Assigned.Add(sv.Variable.Name);
@@ -254,6 +257,34 @@ namespace SqlServer
             }
             // dbo.f(x): a user function, registered under its own name.
             return f.FunctionName.Value + "(" + string.Join(", ", args) + ")";
+        }
+
+        /// <summary>
+        /// UPDATE t SET … FROM t JOIN … WHERE c: SQLite will not have the target in its FROM, so the target gets
+        /// its own name and is tied to the FROM's row by rowid.
+        /// </summary>
+        string UpdateFrom(UpdateSpecification u)
+        {
+            if (!(u.Target is NamedTableReference target)) return Default(u);
+            string name = target.SchemaObject.BaseIdentifier.Value;
+            NamedTableReference found = null;
+            u.FromClause.Accept(new TableFinder(t =>
+            {
+                if (found == null && (t.Alias != null ? t.Alias.Value : t.SchemaObject.BaseIdentifier.Value).Equals(name, StringComparison.OrdinalIgnoreCase)) found = t;
+            }));
+            if (found == null) return Default(u);
+            string reference = found.Alias != null ? found.Alias.Value : found.SchemaObject.BaseIdentifier.Value;
+            var first = u.SetClauses[0]; var last = u.SetClauses[u.SetClauses.Count - 1];
+            return "UPDATE " + Render(found.SchemaObject) + " AS [__upd] SET " + RenderRange(first.FirstTokenIndex, last.LastTokenIndex)
+                + " " + Render(u.FromClause) + " WHERE [__upd].rowid = [" + reference + "].rowid"
+                + (u.WhereClause != null ? " AND (" + Render(u.WhereClause.SearchCondition) + ")" : "");
+        }
+
+        class TableFinder : TSqlFragmentVisitor
+        {
+            readonly Action<NamedTableReference> found;
+            public TableFinder(Action<NamedTableReference> found) { this.found = found; }
+            public override void Visit(NamedTableReference n) => found(n);
         }
 
         string WithOutput(TSqlFragment spec, OutputClause oc)
