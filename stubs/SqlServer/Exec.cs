@@ -125,7 +125,16 @@ namespace SqlServer
             }
             if (fmtonly && !(s is SelectStatement)) return;
             var result = Store.Run(conn, sql, ctx.Vars);
-            if (result.IsQuery) SendResult(result, ctx);
+            if (result.IsQuery)
+            {
+                // SQL Server gives no name to an expression without an alias (SQLite names it after its text)
+                var spec = (s as SelectStatement)?.QueryExpression;
+                while (spec is BinaryQueryExpression bq) spec = bq.FirstQueryExpression;
+                if (spec is QuerySpecification qs)
+                    for (int k = 0; k < qs.SelectElements.Count && k < result.Names.Count && !(qs.SelectElements[k] is SelectStarExpression); k++)
+                        if (qs.SelectElements[k] is SelectScalarExpression se && se.ColumnName == null && !(se.Expression is ColumnReferenceExpression)) result.Names[k] = "";
+                SendResult(result, ctx);
+            }
             else if (result.Changes >= 0)
                 Done(ctx, (ushort)(s is InsertStatement ? 0xC3 : s is DeleteStatement ? 0xC4 : s is UpdateStatement ? 0xC5 : 0), result.Changes, s is InsertStatement || s is UpdateStatement || s is DeleteStatement);
         }

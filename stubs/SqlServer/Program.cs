@@ -18,7 +18,6 @@ namespace SqlServer
         static int Main(string[] args)
         {
             string data = null, init = null; int port = 1433;
-            if (args[0] == "--rewrite") { Session.Debug(args[1]); return 0; }
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])

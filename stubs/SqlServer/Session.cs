@@ -30,7 +30,6 @@ namespace SqlServer
         public Session(TcpClient c)
         {
             client = c;
-            if (c == null) { Database = "X"; return; }
             var s = c.GetStream();
             reader = new TdsReader(s);
             w = new TdsWriter(s);
@@ -313,13 +312,7 @@ namespace SqlServer
             OpenDatabase(file != null ? Store.NameOf(file) : db);
             w.EnvChange(1, Database, old);
         }
-    }
-}
 
-namespace SqlServer
-{
-    partial class Session
-    {
         /// <summary>A session without a client, for running the init scripts.</summary>
         public Session(string db)
         {
@@ -336,12 +329,5 @@ namespace SqlServer
         }
 
         public void Close() => conn?.Dispose();
-
-        public static void Debug(string sql)
-        {
-            var script = Parse(sql);
-            var rw = new Rewriter(script, new Session((TcpClient)null));
-            foreach (var b in script.Batches) foreach (var st in b.Statements) { Console.WriteLine(st.GetType().Name + ": " + rw.Render(st)); }
-        }
     }
 }
