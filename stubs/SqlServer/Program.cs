@@ -31,7 +31,7 @@ namespace SqlServer
             if (data == null) { Console.Error.WriteLine("usage: SqlServer --data <dir> [--init <dir>] [--port 1433]"); return 2; }
             Directory.CreateDirectory(data);
             Store.DataDir = Path.GetFullPath(data);
-            if (init != null && !Init(init)) return 1;
+            if (init != null) Init(init); // a failing batch is reported on stderr; the rest still loads
 
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();

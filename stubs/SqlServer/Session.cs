@@ -201,8 +201,8 @@ namespace SqlServer
         void Error(Exception e, byte doneToken)
         {
             var se = e as SqlError ?? (e.InnerException as SqlError);
-            string msg = e is SqliteException sq ? sq.Message.Replace("SQLite Error " + sq.SqliteErrorCode + ": ", "") : e.Message;
-            w.Message(true, se?.Number ?? 50000, 16, msg.Trim('\'', ' ', '.') + ".");
+            string msg = e is SqliteException sq ? sq.Message.Replace("SQLite Error " + sq.SqliteErrorCode + ": ", "").Trim('\'', ' ', '.') + "." : e.Message;
+            w.Message(true, se?.Number ?? 50000, 16, msg);
             w.Done(doneToken, TdsWriter.DONE_ERROR, 0, 0);
         }
 
@@ -210,6 +210,13 @@ namespace SqlServer
         {
             var r = new BodyReader(body);
             r.SkipAllHeaders();
+            try { RpcCalls(r); }
+            catch (Exception e) { Error(e, 0xFE); } // a request the stand-in cannot read
+            w.Flush();
+        }
+
+        void RpcCalls(BodyReader r)
+        {
             while (r.More)
             {
                 int nameLen = r.U16();
@@ -256,7 +263,6 @@ namespace SqlServer
                     break;
                 }
             }
-            w.Flush();
         }
 
         void TransactionManager(byte[] body)

@@ -125,7 +125,7 @@ namespace SqlServer
 
         static SqlError Error(sqlite3 db)
         {
-            string msg = raw.sqlite3_errmsg(db).utf8_to_string();
+            string msg = raw.sqlite3_errmsg(db).utf8_to_string().TrimEnd('.') + ".";
             int number = msg.StartsWith("no such table") ? 208 : msg.StartsWith("no such column") ? 207
                 : msg.StartsWith("UNIQUE constraint failed") ? 2627 : msg.StartsWith("NOT NULL constraint failed") ? 515 : 50000;
             return new SqlError(msg, number);
