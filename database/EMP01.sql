@@ -11976,3 +11976,52 @@ LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
 GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Seed rows: a warehouse, a till, the series, a family and section, one customer (also the cash
+-- customer), one supplier, one product, the cashier linked to user 1 and the ticket counters.
+-- Numeric and bit columns of these rows are 0 rather than NULL.
+-- ---------------------------------------------------------------------------------------------
+INSERT INTO [dbo].[ERP_ALMACEN] ([almacen_codigo], [almacen_nombre], [almacen_direccion], [almacen_localidad], [almacen_provincia], [almacen_pais], [almacen_predeterminado], [almacen_tarifa], [almacen_pra], [almacen_tipo_regularizacion_fk], [almacen_es_virtual], [almacen_virt_busca], [almacen_unidad_negocio])
+VALUES (N'01', N'Almacén central', N'Calle Mayor 1', N'28079', N'28', N'1', 1, 1, 0, 0, 0, 0, 0)
+
+GO
+
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa], [serie_contado])
+VALUES (N'A', N'Serie general', N'S', N'A', N'01', 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'T', N'Tickets', N'S', N'T', N'01', 1, 0, 0, 0, 0, 0)
+
+GO
+
+INSERT INTO [dbo].[ERP_CAJA] ([caja_codigo], [caja_descripcion], [caja_almacen], [caja_fcreacion], [caja_userAlta], [caja_serie], [caja_codclientecontado], [caja_serie_cliente], [caja_serie_rectificativa], [caja_descuadre_permitido], [caja_clave_cobro_tarjerta], [caja_clave_cobro_bizum])
+VALUES (N'1', N'Caja 1', N'01', GETDATE(), N'admin', N'T', N'1', N'A', N'A', 0, 0, 0)
+
+GO
+
+INSERT INTO [dbo].[ERP_FAMILIA] ([familia_codigo], [familia_nombre], [familia_alta], [familia_margen], [familia_margen2], [familia_margen3], [familia_principal_fk], [familia_tactil], [familia_orden_tactil])
+VALUES (N'01', N'General', GETDATE(), 30, 30, 30, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_CONTASEC] ([seccion_codigo], [seccion_desc])
+VALUES (N'01', N'General')
+
+GO
+
+INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_grupo_fk], [cliente_tipoIdentificacion_fk], [cliente_identificacionFiscal], [cliente_tipoCalleFact], [cliente_calleFact], [cliente_localidadFact], [cliente_provinciaFact], [cliente_paisFact], [cliente_codPostalFact], [cliente_tipoCalleEnv], [cliente_calleEnv], [cliente_localidadEnv], [cliente_provEnvio], [cliente_paisEnvio], [cliente_codPostalEnvio], [cliente_grupoIva], [cliente_condicionPago_fk], [cliente_email], [cliente_telefono1], [cliente_bloqueoAlbaran], [cliente_bloqueoPedido], [cliente_diapago], [cliente_aplicaRe], [cliente_credito], [cliente_Zona_fk], [cliente_agente1_fk], [cliente_agente2_fk], [cliente_agente3_fk], [cliente_coms1], [cliente_coms2], [cliente_coms3], [cliente_esempresa], [cliente_albaranSinValorar], [cliente_envioPorAgencia], [cliente_saldoinicial], [Cliente_Sin_Iva], [cliente_SujetoRetencion], [cliente_yo_mismo], [cliente_almacen_entrada], [cliente_almacen_salida], [cliente_almacen_clientes], [cliente_almacen_desposito], [cliente_tipoIndentificacion_Representante], [cliente_distribuidor], [cliente_descuento], [cliente_aviso], [cliente_codigo_cnae_fk], [cliente_periodo_fk], [cliente_periodo_fac], [cliente_estado_fk], [cliente_adjuntar_zip], [cliente_idceges], [cliente_aplica_garantia_total], [cliente_permiso_proteccion_datos], [cliente_autorizacion_sepa], [cliente_tipo_envio], [cliente_web_B2B], [cliente_autorizado], [cliente_sin_detalle], [cliente_gasto_financiero], [cliente_garantia_base], [cliente_contado], [cliente_alumno])
+VALUES (N'1', N'Clientes contado', N'Clientes contado', GETDATE(), N'admin', N'1', 1, N'00000000T', 1, N'Calle Mayor 1', N'28079', N'28', 1, N'28001', 1, N'Calle Mayor 1', N'28079', N'28', 1, N'28001', N'General', 1, N'cliente@example.com', N'910000001', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_PROVEEDOR] ([proveedor_codigo], [proveedor_nombre], [proveedor_razonSocial], [proveedor_Activo], [proveedor_userAlta], [proveedor_fechaAlta], [proveedor_identificacionFiscal], [proveedor_calle], [proveedor_localidad], [proveedor_provincia], [proveedor_pais], [proveedor_codPostal], [proveedor_email], [proveedor_telefono1], [proveedor_descuento], [proveedor_tipoIdentificacion], [proveedor_tipoCalle], [proveedor_bloqueoAlbaran], [proveedor_bloqueoPedido], [proveedor_condPago_fk], [proveedor_GastosGestion], [proveedorBancoEmpresaFk], [proveedor_tipoIndentificacion_Representante], [proveedor_tipo_iva], [proveedor_recargo_equival], [proveedor_adjuntar_zip], [proveedor_idcges], [proveedor_depar_fk], [proveedor_tercero], [proveedor_retencion])
+VALUES (N'1', N'Proveedor general', N'Proveedor general S.A.', 1, N'admin', GETDATE(), N'A00000000', N'Calle Mayor 2', N'28079', N'28', N'1', N'28001', N'proveedor@example.com', N'910000002', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+
+GO
+
+INSERT INTO [dbo].[ERP_PRODUCTO] ([producto_codigo], [producto_descripcion], [producto_desc_corta], [producto_fCreacion], [producto_porcIvaVenta], [producto_porcIvaCompra], [producto_codIvaVenta], [producto_codIvaCompra], [producto_precioVenta1], [producto_precioVenta1SinIva], [producto_PrecioCompra], [producto_PrecioCompraSinIva], [producto_margenVenta1], [producto_marca_fk], [producto_familia_fk], [producto_codTipo], [producto_codproveedor], [producto_codseccion], [producto_codigoBarras], [producto_userAlta], [producto_caduca], [producto_lote], [producto_tallaColor], [producto_stockMinimo], [producto_stockMaximo], [producto_valoracionStock], [producto_bloqueadoVenta], [producto_bloqueadoCompra], [producto_precioVenta2], [producto_precioVenta3], [producto_identificaCliente], [producto_lotepedido], [producto_seccion], [producto_zona], [producto_agente1_fk], [producto_agente2_fk], [producto_agente3_fk], [producto_coms1], [producto_coms2], [producto_coms3], [producto_precioVenta4], [producto_precioVenta5], [producto_precioVenta6], [producto_precioVenta4SinIva], [producto_precioVenta5SinIva], [producto_precioVenta6SinIva], [producto_margenVenta4], [producto_margenVenta5], [producto_margenVenta6], [producto_color_codigo], [producto_dimension_ancho], [producto_dimension_largo], [producto_dimension_alto], [producto_peso], [producto_esFabricado], [producto_formatoCompraEquivalenciaUnidades], [producto_orden], [producto_fijar_precio_venta], [producto_stock_disponible_para_venta], [producto_pvpr], [producto_en_liquidacion], [producto_aprovisionamiento], [producto_publicarEnWeb], [producto_visibleIndividualmente], [producto_cantidadDeUnidadDeMedida], [producto_precioOfertaSinIva], [producto_precioOfertaConIva], [producto_padreId], [producto_ordenHijo], [producto_desactivado], [producto_publicarEnWebSinStock], [producto_conDesglose], [producto_mostraprecioenweb], [producto_unidadesminimasweb], [producto_marcaaguaoferta], [producto_disponibleVentaWeb], [producto_undsporcaja], [producto_retencion_fk], [producto_regla_actprecio], [producto_PrecioCompraFijo], [producto_estado], [producto_visibilidad], [producto_alquiler], [producto_no_tocar_margen], [producto_idceges], [producto_pacto_defecto_fk], [producto_clas_alm], [producto_cantidad_entera], [producto_tipo], [producto_operacion], [producto_pedir], [producto_no_alerta], [producto_gastos_envio], [producto_preferencia_disponibilidad], [producto_unidad_medida], [producto_dimension], [producto_retal], [producto_es_despiece], [producto_min_1], [producto_min_2], [producto_min_3], [producto_mult_1], [producto_mult_2], [producto_mult_3], [producto_gestion_paquete], [producto_mecanizado], [producto_graduacion], [producto_no_tpv], [producto_imagen_tpv], [producto_favoritos_tpv], [producto_num_piezas], [producto_permite_orden], [producto_equivalencia_m], [producto_equivalencia_p], [producto_multixcaja], [producto_mostrar_nota_interna], [producto_undsporenvase], [producto_marcado_para_etiquetas], [producto_orden_etiqueta], [producto_orden_favorito], [producto_orden_familia], [producto_tipo_energetico], [producto_horas_curso], [producto_curso_activo], [producto_plantilla_curso_fk])
+VALUES (N'0001', N'Producto de ejemplo', N'Producto ejemplo', GETDATE(), 21, 21, N'G', N'G', 12.1, 10, 6.05, 5, 100, N'GEN', N'01', N'P', N'1', N'01', N'8400000000017', N'admin', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+
+GO
+
+INSERT INTO [dbo].[ERP_DEPENDIENTES] ([Codigo], [Nombre], [Id_Usuario], [Es_cajero], [cod_serie], [Comision_Venta], [Comision_Supervisor], [Cod_Supervisor], [unidad_negocio_venta], [unidad_negocio_compra], [Mod_tarifa_tactil])
+VALUES (1, N'Administrador', 1, 1, N'T', 0, 0, 0, 0, 0, 0)
+
+GO

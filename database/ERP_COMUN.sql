@@ -516,3 +516,122 @@ CREATE TABLE [dbo].[ERP_VENTANA_MAXIMIZACION] (
 	CONSTRAINT [PK_ERP_VENTANA_MAXIMIZACION] PRIMARY KEY ([id_max_ven])
 )
 GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Seed rows: one company (EMP01), one user (login admin, password admin), its settings row,
+-- the current fiscal year and its periods, and the lookup rows the forms' combos read.
+-- ---------------------------------------------------------------------------------------------
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'España', N'es')
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Portugal', N'pt')
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Francia', N'fr')
+GO
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'28', N'Madrid', 1)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'08', N'Barcelona', 1)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'46', N'Valencia', 1)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'41', N'Sevilla', 1)
+GO
+INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'28079', N'Madrid', N'28')
+INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'28005', N'Alcalá de Henares', N'28')
+INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'08019', N'Barcelona', N'08')
+INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'46250', N'Valencia', N'46')
+INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'41091', N'Sevilla', N'41')
+GO
+INSERT INTO [dbo].[ERP_CODIGO_POSTAL] ([cod_postal], [cod_poblacion], [nombre_poblacion], [localidad_fk]) VALUES (N'28001', N'28079', N'Madrid', N'28079')
+INSERT INTO [dbo].[ERP_CODIGO_POSTAL] ([cod_postal], [cod_poblacion], [nombre_poblacion], [localidad_fk]) VALUES (N'08001', N'08019', N'Barcelona', N'08019')
+GO
+INSERT INTO [dbo].[ERP_TIPO_CALLE] ([calle_nombre]) VALUES (N'Calle')
+INSERT INTO [dbo].[ERP_TIPO_CALLE] ([calle_nombre]) VALUES (N'Avenida')
+INSERT INTO [dbo].[ERP_TIPO_CALLE] ([calle_nombre]) VALUES (N'Plaza')
+INSERT INTO [dbo].[ERP_TIPO_CALLE] ([calle_nombre]) VALUES (N'Paseo')
+INSERT INTO [dbo].[ERP_TIPO_CALLE] ([calle_nombre]) VALUES (N'Carretera')
+GO
+INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'NIF')
+INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'CIF')
+INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'NIE')
+INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'Pasaporte')
+GO
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'G', N'General', 21, 5.2)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'R', N'Reducido', 10, 1.4)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'S', N'Superreducido', 4, 0.5)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'E', N'Exento', 0, 0)
+GO
+INSERT INTO [dbo].[ERP_GRUPOIVA] ([grupoiva_nombre], [grupoiva_valor]) VALUES (N'General', 0)
+INSERT INTO [dbo].[ERP_GRUPOIVA] ([grupoiva_nombre], [grupoiva_valor]) VALUES (N'Recargo de equivalencia', 1)
+INSERT INTO [dbo].[ERP_GRUPOIVA] ([grupoiva_nombre], [grupoiva_valor]) VALUES (N'Exento', 2)
+GO
+INSERT INTO [dbo].[ERP_FORMA_PAGO] ([fpago_descripcion], [recibo], [Efectivo], [Vale], [Tranferencia], [aplica_caja], [id_fpago_doc_caja], [Cod_FPago], [Nom_FPago], [Clave], [devolucion], [bizum], [pagare], [empresa_fk], [id_clave_cobro], [fpago_web])
+	VALUES (N'Contado', 0, 1, 0, 0, 1, 0, N'CON', N'Contado', 0, 0, 0, 0, 1, 0, 0)
+INSERT INTO [dbo].[ERP_FORMA_PAGO] ([fpago_descripcion], [recibo], [Efectivo], [Vale], [Tranferencia], [aplica_caja], [id_fpago_doc_caja], [Cod_FPago], [Nom_FPago], [Clave], [devolucion], [bizum], [pagare], [empresa_fk], [id_clave_cobro], [fpago_web])
+	VALUES (N'Tarjeta', 0, 0, 0, 0, 1, 0, N'TAR', N'Tarjeta', 0, 0, 0, 0, 1, 0, 0)
+INSERT INTO [dbo].[ERP_FORMA_PAGO] ([fpago_descripcion], [recibo], [Efectivo], [Vale], [Tranferencia], [aplica_caja], [id_fpago_doc_caja], [Cod_FPago], [Nom_FPago], [Clave], [devolucion], [bizum], [pagare], [empresa_fk], [id_clave_cobro], [fpago_web])
+	VALUES (N'Transferencia', 1, 0, 0, 1, 0, 0, N'TRF', N'Transferencia', 0, 0, 0, 0, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_CONDICION_PLAZO] ([condicion_nombre], [condicion_numeroplazos], [condicion_diasPrimerPlazo], [condicion_diasEntrePlazo], [condicion_formaPago], [condicion_codigo], [condicion_necesitabanco], [condicion_diafijo], [condicion_servicio], [condicion_a_fecha_registro_prov], [codicion_tipo_mov_fk], [condicion_dita], [codicion_empresa_fk], [Desactivada])
+	VALUES (N'Contado', 1, 0, 0, N'1', N'CON', 0, 0, 0, 0, 1, 0, 1, 0)
+INSERT INTO [dbo].[ERP_CONDICION_PLAZO] ([condicion_nombre], [condicion_numeroplazos], [condicion_diasPrimerPlazo], [condicion_diasEntrePlazo], [condicion_formaPago], [condicion_codigo], [condicion_necesitabanco], [condicion_diafijo], [condicion_servicio], [condicion_a_fecha_registro_prov], [codicion_tipo_mov_fk], [condicion_dita], [codicion_empresa_fk], [Desactivada])
+	VALUES (N'Transferencia 30 días', 1, 30, 0, N'3', N'T30', 0, 0, 0, 0, 3, 0, 1, 0)
+GO
+INSERT INTO [dbo].[ERP_GRUPO_CLIENTE] ([grupoCliente_codigo], [grupoCliente_Nombre], [grupoCliente_Observacion], [grupocliente_descuento], [grupocliente_defecto], [grupocliente_mostrarimpuestos]) VALUES (N'1', N'General', N'', 0, 1, 1)
+GO
+INSERT INTO [dbo].[ERP_ESTADO_PARTESAVISO] ([estado_descripcion], [estado_finalizado], [estado_creacion], [estado_no_iso], [estado_color], [estado_fin_tecnico], [nombre]) VALUES (N'Abierto', 0, 1, 0, 0, 0, N'Abierto')
+INSERT INTO [dbo].[ERP_ESTADO_PARTESAVISO] ([estado_descripcion], [estado_finalizado], [estado_creacion], [estado_no_iso], [estado_color], [estado_fin_tecnico], [nombre]) VALUES (N'Finalizado', 1, 0, 0, 0, 1, N'Finalizado')
+GO
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Pendiente', 1, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Servido', 0, 1, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Pendiente', 0, 1, 0, 0, 0, N'')
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Recibido', 1, 0, 0, 0, 0, N'')
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, N'')
+GO
+INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nombre], [tipoProducto_Observacion], [tipoProducto_controlaStock]) VALUES (N'P', N'Producto', N'', 1)
+INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nombre], [tipoProducto_Observacion], [tipoProducto_controlaStock]) VALUES (N'S', N'Servicio', N'', 0)
+GO
+INSERT INTO [dbo].[ERP_BANCO] ([banco_codigo], [banco_nombre], [banco_bic]) VALUES (N'0049', N'Banco Santander', N'BSCHESMMXXX')
+INSERT INTO [dbo].[ERP_BANCO] ([banco_codigo], [banco_nombre], [banco_bic]) VALUES (N'0182', N'BBVA', N'BBVAESMMXXX')
+INSERT INTO [dbo].[ERP_BANCO] ([banco_codigo], [banco_nombre], [banco_bic]) VALUES (N'2100', N'CaixaBank', N'CAIXESBBXXX')
+GO
+INSERT INTO [dbo].[ERP_MARCAS] ([marca_codigo], [marca_nombre], [marca_dto], [marca_Observacion]) VALUES (N'GEN', N'Genérica', 0, N'')
+GO
+INSERT INTO [dbo].[ERP_EMPRESAS] ([empresa_nombre], [empresa_directorio], [empresa_razonSocial], [empresa_cif], [empresa_codigo], [empresa_calle], [empresa_localidad], [empresa_provincia], [empresa_pais], [empresa_cp],
+	[empresa_telefono1], [empresa_email], [empresa_clienteContado], [empresa_fCreacion], [empresa_inicio], [empresa_serieTicket], [empresa_cli_grupoiva], [empresa_cli_creditoinicial], [empresa_cli_grupo], [empresa_cli_formapago],
+	[empresa_prov_grupoiva], [empresa_prov_creditoinicial], [empresa_prov_formapago], [empresa_cajaactual], [empresa_almacen], [empresa_cli_serieFactura], [empresa_cli_serieAlbaran], [empresa_cli_seriePresupuesto], [empresa_cli_seriePedido], [empresa_prov_seriePedido],
+	[empresa_prov_serieAlbaran], [empresa_decimales], [empresa_estadorecibos], [empresa_codigoentidades_alfanum], [empresa_ganancia_seguncompra], [empresa_ganancia], [empresa_actualizapreciocompra], [empresa_codcapitulo], [empresa_cli_serieObra], [empresa_porcRetObra],
+	[empresa_codvarios], [empresa_cli_seriealbcredito], [empresa_longCodContable], [empresa_codtarifaalbaran], [empresa_webbot], [empresa_decimalescompras], [empresa_actualizaprecioventa], [empresa_productoslongitudcodigo], [empresa_tarjeta_fidelidad], [empresa_muestra_cambio],
+	[empresa_dtomarcas], [empresa_sjtoRet], [empresa_porcentRet], [empresa_tipoCostoMedio], [empresa_factura_copia], [empresa_pedido_copia], [empresa_albaran_copia], [empresa_saldo_devolucion],
+	[empresa_venta_rapida], [empresa_pregunta_cajero], [empresa_modifica_ticket], [empresa_precio_iva_ticket], [empresa_debajo_stock], [empresa_venta_rapida_tactil], [empresa_digitos_balanza], [empresa_ivainc], [empresa_ticket_num_caracteres], [empresa_modo_historial])
+VALUES (N'galriVik Demo', N'EMP01', N'galriVik Demo S.L.', N'B00000000', N'EMP01', N'Calle Mayor 1', N'28079', N'28', N'1', N'28001',
+	N'910000000', N'info@example.com', N'1', GETDATE(), 0, N'T', N'General', 0, N'1', 1,
+	N'General', 0, 1, N'1', N'01', N'A', N'A', N'A', N'A', N'A',
+	N'A', 2, 1, 0, 1, 30, 0, N'CAP', N'A', 0,
+	N'VARIOS', N'A', 10, N'1', 0, 2, 0, 0, 0, 1,
+	0, 0, 0, 0, 0, 0, 0, 0,
+	0, 0, 1, 1, 1, 0, N'', 1, 40, 0)
+GO
+INSERT INTO [dbo].[ERP_USUARIO] ([usuario_nombre], [usuario_login], [usuario_password], [usuario_rol], [usuario_codCajero], [usuario_alias], [usuario_almacen], [usuario_empresa_fk], [usuario_caja_fk],
+	[usuario_veo], [usuario_vendedor], [usuario_filtro_fecha], [usuario_acceso], [usuario_no_change_ejercicio], [usuario_regula], [usuario_seguridad])
+-- password "admin" in the form TiendaNegocio.HashHelper compares: Base64(salt) + '$' + Base64(SHA-256(salt + UTF-8 password))
+VALUES (N'Administrador', N'admin', N'AQ==$RA7DRDXrIdYQSBUdeEOmz/EH7T13tzOa1NI9QLOtim0=', 2, N'1', N'Admin', N'01', 1, 1,
+	1, 1, 0, 1, 0, 1, 1)
+GO
+INSERT INTO [dbo].[ERP_USUARIO_EMPRESA] ([usuarioEmpresa_usuario_fk], [usuarioEmpresa_empresa_fk]) VALUES (1, 1)
+GO
+INSERT INTO [dbo].[ERP_CONF_XML] ([id_usuario_fk], [Empresa], [Almacen], [ImpresoraTicket], [ImpresoraInformes], [ImpresoraTermica], [Ejercicio], [Caja], [MargenPersonalizado],
+	[Puerto], [Puerto_Remoto], [BStop], [BDatos], [Paridad], [Velocidad], [TipoBusqueda], [CampoBusqueda], [CampoBusquedaParte], [CampoBusquedaPeticion], [CampoBusquedaObra])
+VALUES (1, N'EMP01', N'01', N'', N'', N'', N'2026', N'1', N'False',
+	N'', N'', N'1', N'8', N'Par', N'9600', N'0', N'0', N'0', N'0', N'0')
+GO
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'01', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'02', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'03', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'04', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'05', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'06', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'07', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'08', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'09', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'10', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'11', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'12', N'2026', 1, 1)
+INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'99', N'2026', 1, 1)
+GO
