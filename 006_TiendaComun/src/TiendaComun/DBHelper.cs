@@ -1,5 +1,4 @@
 using System.Data;
-using Conexion;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Data.SqlClient;

@@ -10,7 +10,6 @@ using Microsoft.Win32;
 
 using System.Security.Cryptography;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 
 namespace TiendaComun 

@@ -1,5 +1,4 @@
 using System;
-using ComPos;
 namespace TiendaComun.Ticket
 {
     public class App
