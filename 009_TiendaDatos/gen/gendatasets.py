@@ -39,8 +39,11 @@ def parse(path):
         elif line.startswith('A '):
             names = [x for x in w[2:] if x != 'cmds']
             ad = dict(table=w[1], name=names[0] if names else w[1] + 'TableAdapter', cmds='cmds' in w[2:], meths=[]); ds['adapters'].append(ad); tab = None
+        elif line.startswith('E '):
+            tc, expr = line[2:].split(' = ', 1)
+            ds.setdefault('exprs', []).append((tc.split('.')[0], tc.split('.')[1], expr.strip()))
         elif line.startswith('W '):
-            ds['wrappers'].append(dict(name=w[1], adapter=w[2], tx='tx' in w[3:]))
+            ds['wrappers'].append(dict(name=w[1], adapter=w[2], tx='tx' in w[3:], conn=([x for x in w[3:] if x in ('Comun', 'Empresa')] or [ds['conn']])[0]))
         elif ad is not None:
             m = re.match(r'\s+(\w+)\(([^)]*)\)\s*([\w:?<>.\[\]]*)\s*=\s*(.*)$', line)
             if not m:
@@ -70,7 +73,7 @@ def gen_ds(ds):
     if not ds['nods']:
         for t in ds['tables']:
             L.append(f'        private {t["name"]}DataTable table{t["name"]};')
-        L.append(f'        public {n}() {{ this.BeginInit(); this.InitClass(); this.EndInit(); }}')
+        L.append(f'        public {n}() {{ this.BeginInit(); this.InitClass(); this.EndInit();{" this.InitExpressions();" if ds.get("exprs") else ""} }}')
         for t in ds['tables']:
             L.append(f'        [global::System.ComponentModel.Browsable(false)]')
             L.append(f'        public {t["name"]}DataTable {t["name"]} {{ get {{ return this.table{t["name"]}; }} }}')
@@ -88,7 +91,13 @@ def gen_ds(ds):
         else:
             L.append(f'            this.Relations.Add({rel});')
     L.append('        }')
+    if ds.get('exprs'):
+        L.append('        private void InitExpressions() {')
+        for tn, cn, ex in ds['exprs']:
+            L.append(f'            this.table{tn}.Columns["{cn}"].Expression = {q(ex)};')
+        L.append('        }')
     if ds['nods']:
+        L.append('        internal void InitVars(bool initTable) { this.InitVars(); }')
         L.append('        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {')
         L.append('            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); }')
         L.append('        }')
@@ -106,6 +115,7 @@ def gen_ds(ds):
             L.append('')
             L.append(f'        public partial class {tn}DataTable : TablaTipada<{R}> {{')
             L.append(f'            public {tn}DataTable() : base("{tn}", {q(spec)}) {{ }}')
+            L.append(f'            internal {tn}DataTable(global::System.Data.DataTable table) : this() {{ }}')
             for c in t['cols']:
                 if 'c' in c['flags']:
                     L.append(f'            public global::System.Data.DataColumn {c["name"]}Column {{ get {{ return this.Columns["{c["name"]}"]; }} }}')
@@ -207,6 +217,9 @@ def complemento(t, R):
         L.append(f'            public override global::System.Data.DataTable Clone() {{ {tn}DataTable cln = (({tn}DataTable)(base.Clone())); cln.InitVars(); return cln; }}')
     if 'CreateInstance()' not in txt:
         L.append(f'            protected override global::System.Data.DataTable CreateInstance() {{ return new {tn}DataTable(); }}')
+    for c in re.findall(r'\(\(object\)\((column\w+_defaultValue)\)\)', txt):
+        if re.search(r'DateTime\s+' + c, txt) is None:
+            L.append(f'            private static readonly global::System.DateTime {c} = new global::System.DateTime(1900, 1, 1);')
     if 'void InitVars()' not in txt:
         L.append('            internal void InitVars() {')
         for c in cols:
@@ -274,7 +287,7 @@ def gen_ad(ds):
         L.append('')
         L.append(f'    public class {w["name"]} : {w["adapter"]} {{')
         L.append(f'        public {w["name"]}() {{')
-        L.append(f'            this.Connection.ConnectionString = {conn};')
+        L.append(f'            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.{w["conn"]};')
         L.append('        }')
         L.append('    }')
     L.append('}')

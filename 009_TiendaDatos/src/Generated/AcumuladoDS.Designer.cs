@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ACUMULADODataTable : TablaTipada<ERP_ACUMULADORow> {
             public ERP_ACUMULADODataTable() : base("ERP_ACUMULADO", "acumulado_id:Int32*,acumulado_CodProducto:String!,acumulado_ejercicio:String!,acumulado_periodo:String!,acumulado_codAlmacen:String!,acumulado_atributo1:String,acumulado_atributo2:String,acumulado_caracteristica1:String,acumulado_caracteristica2:String,acumulado_lote:String,acumulado_totalEntrada:Decimal,acumulado_importeEntrada:Decimal,acumulado_totalSalida:Decimal,acumulado_importeSalida:Decimal,acumulado_fechaUltEntrada:DateTime,acumulado_fechaUltSalida:DateTime,acumulado_precioMedioEntrada:Decimal,acumulado_precioUltimaEntrada:Decimal,acumulado_precioUltimaSalida:Decimal,acumulado_fechaCaducidad:DateTime,acumulado_statusRecalculo:Boolean,acumulado_stockReal:Decimal,acumulado_CodProveedor:String,acumulado_RowVersion:Byte[],acumulado_StockVirtual:Decimal,acumulado_totalCompras:Decimal,acumulado_importeCompras:Decimal,acumulado_pmcp:Decimal,acumulado_totalVentas:Decimal,acumulado_importeVentas:Decimal,acumulado_pmvp:Decimal,acumulado_pmcstkdisp:Decimal") { }
+            internal ERP_ACUMULADODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ACUMULADORow NewERP_ACUMULADORow() { return this.NewTypedRow(); }
             public void AddERP_ACUMULADORow(ERP_ACUMULADORow row) { this.Add(row); }
             public void RemoveERP_ACUMULADORow(ERP_ACUMULADORow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_AGENDADataTable : TablaTipada<ERP_AGENDARow> {
             public ERP_AGENDADataTable() : base("ERP_AGENDA", "id:Int32*") { }
+            internal ERP_AGENDADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENDARow NewERP_AGENDARow() { return this.NewTypedRow(); }
             public void AddERP_AGENDARow(ERP_AGENDARow row) { this.Add(row); }
             public void RemoveERP_AGENDARow(ERP_AGENDARow row) { this.Remove(row); }

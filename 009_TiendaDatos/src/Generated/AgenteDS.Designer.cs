@@ -37,6 +37,7 @@ namespace TiendaDatos {
 
         public partial class ERP_AGENTESDataTable : TablaTipada<ERP_AGENTESRow> {
             public ERP_AGENTESDataTable() : base("ERP_AGENTES", "agente_id:Int32*,agente_localidad:String,agente_provincia:String") { }
+            internal ERP_AGENTESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENTESRow NewERP_AGENTESRow() { return this.NewTypedRow(); }
             public void AddERP_AGENTESRow(ERP_AGENTESRow row) { this.Add(row); }
             public void RemoveERP_AGENTESRow(ERP_AGENTESRow row) { this.Remove(row); }
@@ -56,6 +57,7 @@ namespace TiendaDatos {
 
         public partial class ERP_AGENTE_FAMILIADataTable : TablaTipada<ERP_AGENTE_FAMILIARow> {
             public ERP_AGENTE_FAMILIADataTable() : base("ERP_AGENTE_FAMILIA", "id:Int32*") { }
+            internal ERP_AGENTE_FAMILIADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENTE_FAMILIARow NewERP_AGENTE_FAMILIARow() { return this.NewTypedRow(); }
             public void AddERP_AGENTE_FAMILIARow(ERP_AGENTE_FAMILIARow row) { this.Add(row); }
             public void RemoveERP_AGENTE_FAMILIARow(ERP_AGENTE_FAMILIARow row) { this.Remove(row); }
@@ -70,6 +72,7 @@ namespace TiendaDatos {
 
         public partial class ERP_AGENTE_PRODUCTODataTable : TablaTipada<ERP_AGENTE_PRODUCTORow> {
             public ERP_AGENTE_PRODUCTODataTable() : base("ERP_AGENTE_PRODUCTO", "id:Int32*") { }
+            internal ERP_AGENTE_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENTE_PRODUCTORow NewERP_AGENTE_PRODUCTORow() { return this.NewTypedRow(); }
             public void AddERP_AGENTE_PRODUCTORow(ERP_AGENTE_PRODUCTORow row) { this.Add(row); }
             public void RemoveERP_AGENTE_PRODUCTORow(ERP_AGENTE_PRODUCTORow row) { this.Remove(row); }
@@ -84,6 +87,7 @@ namespace TiendaDatos {
 
         public partial class ERP_AGENTE_CLIENTeDataTable : TablaTipada<ERP_AGENTE_CLIENTeRow> {
             public ERP_AGENTE_CLIENTeDataTable() : base("ERP_AGENTE_CLIENTe", "id:Int32*") { }
+            internal ERP_AGENTE_CLIENTeDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENTE_CLIENTeRow NewERP_AGENTE_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_AGENTE_CLIENTeRow(ERP_AGENTE_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_AGENTE_CLIENTeRow(ERP_AGENTE_CLIENTeRow row) { this.Remove(row); }

@@ -438,6 +438,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ALBARAN_CLIENTE_LINEASDataTable : TablaTipada<ERP_ALBARAN_CLIENTE_LINEASRow> {
             public ERP_ALBARAN_CLIENTE_LINEASDataTable() : base("ERP_ALBARAN_CLIENTE_LINEAS", "AlbCliLinea_Id:Int32*,AlbCliLinea_albaran_fk:Int32,AlbCliLinea_CodArticulo:String,AlbCliLinea_Atributo1:Int32,AlbCliLinea_Atributo2:Int32,AlbCliLinea_movimiento_fk:Int32,AlbCliLinea_Caracteristica1:Int32,AlbCliLinea_Caracteristica2:Int32,AlbCliLinea_LoteProducto:String,AlbCliLinea_Precio:Decimal,AlbCliLinea_Cantidad:Decimal,AlbCliLinea_PorcDto:Decimal,AlbCliLinea_PorcIVA:Decimal,AlbCliLinea_Total:Decimal,AlbCliLinea_FechaCaducidad:DateTime,AlbCliLinea_DctoLineal:Decimal,AlbCliLinea_Prodatributo1Nombre:String,AlbCliLinea_Prodatributo2Nombre:String,AlbCliLinea_ProdCaracteristica1Nombre:String,AlbCliLinea_ProdCaracteristica2Nombre:String,AlbCliLinea_ProdcodFamilia:String,AlbCliLinea_ProdFamiliaDescripcion:String,AlbCliLinea_CodAlmacen:String,AlbCliLinea_AlmacenNombre:String,AlbCliLinea_Prodcaduca:Boolean,AlbCliLinea_Prodlote:Boolean,AlbCliLinea_ProdtallaColor:Boolean,AlbCliLinea_orden:Decimal,AlbCliLinea_prodDescripcion:String,AlbCliLinea_prodCodBarras:String,AlbCliLinea_PrecioIva:Decimal,AlbCliLinea_prodNumSerie:Boolean,AlbCliLinea_precioCosto:Decimal,AlbCliLinea_tipoProducto:String,AlbCliLinea_oferta:Boolean,AlbCliLinea_idLineaOferta:Int32,AlbCliLinea_codseccion:String,AlbCliLinea_CodTarifa:String,AlbCliLinea_capitulo:String,AlbCliLinea_margen:Decimal,AlbCliLinea_CuotaIva:Decimal,AlbCliLinea_CuotaIvaTotal:Decimal,AlbCliLinea_TotalIva:Decimal,AlbCliLinea_PedidoLinea_Id:Int32,AlbCliLinea_Desc_Larga:String,AlbCliLinea_RefProveedor:String,ALbCliLinea_ReferenciaWeb:String,AlbCliLinea_PorcentRet:Decimal,AlbCliLinea_ImpRetencion:Decimal,AlbCliLinea_CostoMedio:Decimal,AlbCliLinea_lineafac_fk:Int32,AlbCliLinea_Desglose_Padre:Boolean,AlbCliLinea_Desglose_Id_Padre:Int32,AlbCliLinea_Desglose_Precio:Decimal,AlbCliLinea_Desglose_PrecioIVA:Decimal,AlbCliLinea_DescAnidados:String,AlbcliLinea_Undes_Alquiler:Decimal,AlbcliLinea_Orden_Capitulo:Decimal,AlbcliLinea_id_padre:Int32,AlbcliLinea_es_capitulo:Boolean,seleccionado:Boolean,AlbcliLinea_tasa:Int32,AlbcliLinea_id_padre_tasa:Int32,AlbcliLinea_Rowversion:Byte[],AlbcliLinea_orden_cap_pre:Decimal,AlbcliLinea_parte_id:Int32,Albclilinea_acuenta_id:Int32,Albclilinea_mov_retal:Int32,Albclilinea_departamento_fk:Int32,Albclilinea_departamento_gasto_fk:Int32,Albclilinea_num_percha:Int32,Albclilinea_anticipo_ped:Int32,albclilinea_bulto:Int32,Albclilinea_padre_manu_fk:Int32,Albclilinea_unidades_piezas:Decimal,Albclilinea_medida1:Decimal,Albclilinea_medida2:Decimal,Albclilinea_medida3:Decimal,Albclilinea_libre:Decimal,Albclilinea_alqlinea_fk:Int32") { }
+            internal ERP_ALBARAN_CLIENTE_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ALBARAN_CLIENTE_LINEASRow NewERP_ALBARAN_CLIENTE_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_ALBARAN_CLIENTE_LINEASRow(ERP_ALBARAN_CLIENTE_LINEASRow row) { this.Add(row); }
             public void RemoveERP_ALBARAN_CLIENTE_LINEASRow(ERP_ALBARAN_CLIENTE_LINEASRow row) { this.Remove(row); }
@@ -521,6 +522,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ALB_CLIENTE_MOV_CAJADataTable : TablaTipada<ERP_ALB_CLIENTE_MOV_CAJARow> {
             public ERP_ALB_CLIENTE_MOV_CAJADataTable() : base("ERP_ALB_CLIENTE_MOV_CAJA", "albaranCliente_fk:Int32!,albCliCaja_movimiento_fk:Int32!,fPago_fk:Int32,albCliCaja_cantidad:Decimal,albCliCaja_fecha:DateTime") { }
+            internal ERP_ALB_CLIENTE_MOV_CAJADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ALB_CLIENTE_MOV_CAJARow NewERP_ALB_CLIENTE_MOV_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Add(row); }
             public void RemoveERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Remove(row); }
@@ -540,6 +542,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ALB_CLI_LINEA_SERIESDataTable : TablaTipada<ERP_ALB_CLI_LINEA_SERIESRow> {
             public ERP_ALB_CLI_LINEA_SERIESDataTable() : base("ERP_ALB_CLI_LINEA_SERIES", "lineaSerie_id:Int32*,lineaSerie_linea_fk:Int32,lineaSerie_numSerie:String,lineaSerie_seleccionada:String-") { }
+            internal ERP_ALB_CLI_LINEA_SERIESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ALB_CLI_LINEA_SERIESRow NewERP_ALB_CLI_LINEA_SERIESRow() { return this.NewTypedRow(); }
             public void AddERP_ALB_CLI_LINEA_SERIESRow(ERP_ALB_CLI_LINEA_SERIESRow row) { this.Add(row); }
             public void RemoveERP_ALB_CLI_LINEA_SERIESRow(ERP_ALB_CLI_LINEA_SERIESRow row) { this.Remove(row); }
@@ -558,6 +561,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRESUP_ALBARAN_CLIENTEDataTable : TablaTipada<ERP_PRESUP_ALBARAN_CLIENTERow> {
             public ERP_PRESUP_ALBARAN_CLIENTEDataTable() : base("ERP_PRESUP_ALBARAN_CLIENTE", "albaranCliente_fk:Int32!,presupCliente_fk:Int32!") { }
+            internal ERP_PRESUP_ALBARAN_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUP_ALBARAN_CLIENTERow NewERP_PRESUP_ALBARAN_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Remove(row); }
@@ -572,6 +576,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PEDIDO_ALBARAN_CLIENTeDataTable : TablaTipada<ERP_PEDIDO_ALBARAN_CLIENTeRow> {
             public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "id:Int32*") { }
+            internal ERP_PEDIDO_ALBARAN_CLIENTeDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }

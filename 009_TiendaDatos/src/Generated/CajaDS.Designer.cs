@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CAJADataTable : TablaTipada<ERP_CAJARow> {
             public ERP_CAJADataTable() : base("ERP_CAJA", "caja_id:Int32*,caja_codigo:String,caja_descripcion:String,caja_almacen:String,caja_fcreacion:DateTime,caja_fModificacion:DateTime,caja_userAlta:String,caja_userMod:String,caja_serie:String,caja_codclientecontado:String,caja_descuadre_permitido:Decimal,caja_codigo_contable:String,caja_serie_cliente:String,caja_serie_rectificativa:String,caja_clave_cobro_tarjerta:Int32,caja_clave_cobro_bizum:Int32,caja_texto_proteccion:String") { }
+            internal ERP_CAJADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CAJARow NewERP_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_CAJARow(ERP_CAJARow row) { this.Add(row); }
             public void RemoveERP_CAJARow(ERP_CAJARow row) { this.Remove(row); }
@@ -53,6 +54,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CAJA_DETALLEDataTable : TablaTipada<ERP_CAJA_DETALLERow> {
             public ERP_CAJA_DETALLEDataTable() : base("ERP_CAJA_DETALLE", "detalleCaja_id:Int32*,detalleCaja_caja_fk:Int32,detalleCaja_fApertura:DateTime,detalleCaja_arqueada:Int32,detalleCaja_CambioInical:Decimal,detallaCaja_CajeroApertura:String,detalleCaja_CajeroCierra:String,detallaCaja_arqueadaModifica:String,detalleCaja_fModifica:DateTime,detalleCaja_fCierra:DateTime,detallaCaja_totalContado:Decimal,detallaCaja_totalCredito:Decimal,detalleCaja_totalReal:Decimal,detalleCaja_descuadreTotalReal:Decimal,detallaCaja_observacion:String,detalleCaja_totalPagadoCaja:Decimal,detalleCaja_ejercicio:String,detalleCaja_numVentasContado:Int32,detalleCaja_numVentasCredito:Int32,detalleCaja_numVentasTotal:Int32,detalleCaja_totalPagadoCajaReal:Decimal,detalleCaja_entregaCredito:Decimal,detalleCaja_CobrosPagos:Decimal,detalleCaja_devoluciones:Decimal,detalleCaja_numDevoluciones:Int32,detalleCaja_numCobroPago:Int32,detalleCaja_Factura_Simplificada:Decimal,detalleCaja_Factura_Ordinaria:Decimal,detalleCaja_Albaranes:Decimal,detalleCaja_Cobrado_Albaranes:Decimal,detalleCaja_supervisada:Boolean,detalleCaja_Supervisor:Int32") { }
+            internal ERP_CAJA_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CAJA_DETALLERow NewERP_CAJA_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_CAJA_DETALLERow(ERP_CAJA_DETALLERow row) { this.Add(row); }
             public void RemoveERP_CAJA_DETALLERow(ERP_CAJA_DETALLERow row) { this.Remove(row); }
@@ -72,6 +74,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CJ_DETALLE_CONTADODataTable : TablaTipada<ERP_CJ_DETALLE_CONTADORow> {
             public ERP_CJ_DETALLE_CONTADODataTable() : base("ERP_CJ_DETALLE_CONTADO", "detalleContado_id:Int32*,detalleContado_detCaja_fk:Int32,detalleContado_fPago_fk:Int32,detalleContado_Cantidad:Decimal,detalleContado_numVentas:Int32,detalleContado_tipo:Int32") { }
+            internal ERP_CJ_DETALLE_CONTADODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CJ_DETALLE_CONTADORow NewERP_CJ_DETALLE_CONTADORow() { return this.NewTypedRow(); }
             public void AddERP_CJ_DETALLE_CONTADORow(ERP_CJ_DETALLE_CONTADORow row) { this.Add(row); }
             public void RemoveERP_CJ_DETALLE_CONTADORow(ERP_CJ_DETALLE_CONTADORow row) { this.Remove(row); }

@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CERTIFICACIONDataTable : TablaTipada<ERP_CERTIFICACIONRow> {
             public ERP_CERTIFICACIONDataTable() : base("ERP_CERTIFICACION", "cert_id:Int32*,cert_num:Int32,cert_serie:String,cert_ejercicio:String,cert_fecha:DateTime,cert_numerocert:Int32,cert_codcliente:Int32,cert_razonsocial:String,cert_domicilio:String,cert_localidad:String,cert_cp:String,cert_provincia:String,cert_pais:String,cert_total:Decimal,cert_usuariocrea:String,cert_usuariomodifica:String,cert_fechacreacion:DateTime,cert_fechamodificacion:DateTime,cert_codObra:Int32,cert_pcosto_fk:Int32,cert_peridodo:String,cert_baseimp:Decimal,cert_iva:Decimal,cert_telefono:String,cert_pagada:Boolean,cert_obs:String,cert_factura:String") { }
+            internal ERP_CERTIFICACIONDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CERTIFICACIONRow NewERP_CERTIFICACIONRow() { return this.NewTypedRow(); }
             public void AddERP_CERTIFICACIONRow(ERP_CERTIFICACIONRow row) { this.Add(row); }
             public void RemoveERP_CERTIFICACIONRow(ERP_CERTIFICACIONRow row) { this.Remove(row); }
@@ -53,6 +54,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CERTIFICACION_LINEASDataTable : TablaTipada<ERP_CERTIFICACION_LINEASRow> {
             public ERP_CERTIFICACION_LINEASDataTable() : base("ERP_CERTIFICACION_LINEAS", "certLinea_id:Int32*,certLinea_orden:Decimal,certLinea_ofer:Decimal,certLinea_mont:Decimal,certLinea_porc:Decimal,certLinea_desc:String,certLinea_unidad:Decimal,certLinea_total:Decimal,certLinea_cert_fk:Int32,certLinea_capitulo:String,certLinea_cert:Decimal") { }
+            internal ERP_CERTIFICACION_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CERTIFICACION_LINEASRow NewERP_CERTIFICACION_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_CERTIFICACION_LINEASRow(ERP_CERTIFICACION_LINEASRow row) { this.Add(row); }
             public void RemoveERP_CERTIFICACION_LINEASRow(ERP_CERTIFICACION_LINEASRow row) { this.Remove(row); }
@@ -67,6 +69,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CERTIFICACION_DETALLEDataTable : TablaTipada<ERP_CERTIFICACION_DETALLERow> {
             public ERP_CERTIFICACION_DETALLEDataTable() : base("ERP_CERTIFICACION_DETALLE", "cert_detalle_id:Int32*,cert_detalle_linea_fk:Int32,cert_detalle_porc:Decimal,cert_detalle_unidad:Decimal,cert_detalle_total:Decimal,cert_detalle_desc:String,cert_detalle_certid:Int32") { }
+            internal ERP_CERTIFICACION_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CERTIFICACION_DETALLERow NewERP_CERTIFICACION_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_CERTIFICACION_DETALLERow(ERP_CERTIFICACION_DETALLERow row) { this.Add(row); }
             public void RemoveERP_CERTIFICACION_DETALLERow(ERP_CERTIFICACION_DETALLERow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CONDICION_PLAZODataTable : TablaTipada<ERP_CONDICION_PLAZORow> {
             public ERP_CONDICION_PLAZODataTable() : base("ERP_CONDICION_PLAZO", "condicion_cuentasbanco:String,condicion_diasEntrePlazo:Int32,condicion_diasPrimerPlazo:Int32,condicion_id:Int32*,condicion_necesitabanco:Boolean,condicion_nombre:String,condicion_numeroplazos:Int32") { }
+            internal ERP_CONDICION_PLAZODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONDICION_PLAZORow NewERP_CONDICION_PLAZORow() { return this.NewTypedRow(); }
             public void AddERP_CONDICION_PLAZORow(ERP_CONDICION_PLAZORow row) { this.Add(row); }
             public void RemoveERP_CONDICION_PLAZORow(ERP_CONDICION_PLAZORow row) { this.Remove(row); }

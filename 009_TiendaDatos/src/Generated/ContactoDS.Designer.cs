@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CONTACTODataTable : TablaTipada<ERP_CONTACTORow> {
             public ERP_CONTACTODataTable() : base("ERP_CONTACTO", "contacto_id:Int32*,contacto_nombre:String,contacto_tlfno:String,contacto_tfnoPart:String,contacto_Mvl:String,contacto_Fax:String,contacto_email:String,contacto_titulo:String,contacto_dpto:String,contacto_aydte_nombre:String,contacto_aydteTfno:String,contacto_descripcion:String,contacto_tipoCalle1_fk:Int32,contacto_tipoCalle2_fk:Int32,contacto_calle1:String,contacto_calle2:String,contacto_pais1:Int32,contacto_pais2:Int32,contacto_prov1:String,contacto_prov2:String,contacto_loc1:String,contacto_loc2:String,contacto_oloc1:String,contacto_oloc2:String,contacto_cp1:String,contacto_cp2:String,contacto_userAlta:String,contacto_userMod:String,contacto_fechaAlta:DateTime,contacto_fechaMod:DateTime,contacto_cliente_fk:Int32,contacto_proveedor_fk:Int32") { }
+            internal ERP_CONTACTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONTACTORow NewERP_CONTACTORow() { return this.NewTypedRow(); }
             public void AddERP_CONTACTORow(ERP_CONTACTORow row) { this.Add(row); }
             public void RemoveERP_CONTACTORow(ERP_CONTACTORow row) { this.Remove(row); }

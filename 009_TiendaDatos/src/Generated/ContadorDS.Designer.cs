@@ -18,7 +18,8 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_CONTADORDataTable : TablaTipada<ERP_CONTADORRow> {
-            public ERP_CONTADORDataTable() : base("ERP_CONTADOR", "contdocum_id:Int32*,contdocum_tipo:Int32,contdocum_serie:String,contdocum_ejercicio:String,contdocum_numero:Int32,contdocum_empresa_fk:Int32-") { }
+            public ERP_CONTADORDataTable() : base("ERP_CONTADOR", "contdocum_id:Int32*,contdocum_tipo:Int32,contdocum_serie:String,contdocum_ejercicio:String,contdocum_numero:Int32,contdocum_empresa_fk:Int32") { }
+            internal ERP_CONTADORDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONTADORRow NewERP_CONTADORRow() { return this.NewTypedRow(); }
             public void AddERP_CONTADORRow(ERP_CONTADORRow row) { this.Add(row); }
             public void RemoveERP_CONTADORRow(ERP_CONTADORRow row) { this.Remove(row); }

@@ -5,18 +5,16 @@ namespace TiendaDatos.ContadorDSTableAdapters {
     public partial class ERP_CONTADORTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_CONTADOR WHERE TODO = @p1",
-            "SELECT * FROM ERP_CONTADOR WHERE contdocum_id = @contdocum_id",
-            "SELECT * FROM ERP_CONTADOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT * FROM ERP_CONTADOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3 AND TODO = @p4",
-            "SELECT COUNT(*) FROM ERP_CONTADOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3 AND TODO = @p4",
             "SELECT * FROM ERP_CONTADOR",
+            "SELECT * FROM ERP_CONTADOR WHERE contdocum_empresa_fk = @contdocum_empresa_fk",
+            "SELECT * FROM ERP_CONTADOR WHERE contdocum_id = @contdocum_id",
+            "SELECT * FROM ERP_CONTADOR WHERE contdocum_tipo = @contdocum_tipo AND contdocum_empresa_fk = @contdocum_empresa_fk AND contdocum_ejercicio = @contdocum_ejercicio",
+            "SELECT * FROM ERP_CONTADOR WHERE contdocum_tipo = @contdocum_tipo AND contdocum_empresa_fk = @contdocum_empresa_fk AND contdocum_serie = @contdocum_serie AND contdocum_ejercicio = @contdocum_ejercicio",
         }; } }
-        public virtual int FillByEmpresa(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
-        public virtual int FillById(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int contdocum_id) { return this.FillPor(1, dataTable, contdocum_id); }
-        public virtual int FillByTipoDocEjercicio(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int p1, int p2, string p3) { return this.FillPor(2, dataTable, p1, p2, p3); }
-        public virtual int FillByTipoDocumento(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int p1, int p2, string p3, string p4) { return this.FillPor(3, dataTable, p1, p2, p3, p4); }
-        public virtual object SiguienteNumero(BusinessObjects.Enumerados.TipoContador p1, string p2, string p3, int p4) { return this.Scalar(4, p1, p2, p3, p4); }
-        public virtual int Fill(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable) { return this.FillPor(5, dataTable); }
+        public virtual int Fill(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable) { return this.FillPor(0, dataTable); }
+        public virtual int FillByEmpresa(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int contdocum_empresa_fk) { return this.FillPor(1, dataTable, contdocum_empresa_fk); }
+        public virtual int FillById(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int contdocum_id) { return this.FillPor(2, dataTable, contdocum_id); }
+        public virtual int FillByTipoDocEjercicio(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int contdocum_tipo, int contdocum_empresa_fk, string contdocum_ejercicio) { return this.FillPor(3, dataTable, contdocum_tipo, contdocum_empresa_fk, contdocum_ejercicio); }
+        public virtual int FillByTipoDocumento(global::TiendaDatos.ContadorDS.ERP_CONTADORDataTable dataTable, int contdocum_tipo, int contdocum_empresa_fk, string contdocum_serie, string contdocum_ejercicio) { return this.FillPor(4, dataTable, contdocum_tipo, contdocum_empresa_fk, contdocum_serie, contdocum_ejercicio); }
     }
 }

@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CONTRATO_CLIENTEDataTable : TablaTipada<ERP_CONTRATO_CLIENTERow> {
             public ERP_CONTRATO_CLIENTEDataTable() : base("ERP_CONTRATO_CLIENTE", "contratoCliente_CodCliente:String,contratoCliente_Id:Int32*,contratoCliente_clinombre:String,contratoCliente_clirazonSocial:String,contratoCliente_condicionpago_fk:Int32,contratoCliente_formapago_fk:Int32,contratoCliente_statusFacturado:String") { }
+            internal ERP_CONTRATO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONTRATO_CLIENTERow NewERP_CONTRATO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_CONTRATO_CLIENTERow(ERP_CONTRATO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_CONTRATO_CLIENTERow(ERP_CONTRATO_CLIENTERow row) { this.Remove(row); }
@@ -56,6 +57,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CONTRATO_CLIENTE_LINEASDataTable : TablaTipada<ERP_CONTRATO_CLIENTE_LINEASRow> {
             public ERP_CONTRATO_CLIENTE_LINEASDataTable() : base("ERP_CONTRATO_CLIENTE_LINEAS", "ContCliLinea_Id:Int32*,ContCliLinea_albaran_fk:Int32,ContCliLinea_CodArticulo:String,ContCliLinea_Atributo1:Int32,ContCliLinea_Atributo2:Int32,ContCliLinea_movimiento_fk:Int32,ContCliLinea_Caracteristica1:Int32,ContCliLinea_Caracteristica2:Int32,ContCliLinea_LoteProducto:String,ContCliLinea_Precio:Decimal,ContCliLinea_Cantidad:Decimal,ContCliLinea_PorcDto:Decimal,ContCliLinea_PorcIVA:Decimal,ContCliLinea_Total:Decimal,ContCliLinea_FechaCaducidad:DateTime,ContCliLinea_DctoLineal:Decimal,ContCliLinea_Prodatributo1Nombre:String,ContCliLinea_Prodatributo2Nombre:String,ContCliLinea_ProdCaracteristica1Nombre:String,ContCliLinea_ProdCaracteristica2Nombre:String,ContCliLinea_ProdcodFamilia:String,ContCliLinea_ProdFamiliaDescripcion:String,ContCliLinea_CodAlmacen:String,ContCliLinea_AlmacenNombre:String,ContCliLinea_Prodcaduca:Boolean,ContCliLinea_Prodlote:Boolean,ContCliLinea_ProdtallaColor:Boolean,ContCliLinea_orden:Int32,ContCliLinea_prodDescripcion:String,ContCliLinea_prodCodBarras:String,ContCliLinea_PrecioIva:Decimal,ContCliLinea_prodNumSerie:Boolean,ContCliLinea_CuotaIva:Decimal,ContCliLinea_CuotaIvaTotal:Decimal,ContCliLinea_TotalIva:Decimal") { }
+            internal ERP_CONTRATO_CLIENTE_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONTRATO_CLIENTE_LINEASRow NewERP_CONTRATO_CLIENTE_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_CONTRATO_CLIENTE_LINEASRow(ERP_CONTRATO_CLIENTE_LINEASRow row) { this.Add(row); }
             public void RemoveERP_CONTRATO_CLIENTE_LINEASRow(ERP_CONTRATO_CLIENTE_LINEASRow row) { this.Remove(row); }
@@ -83,6 +85,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CONTRATO_PERIODOSDataTable : TablaTipada<ERP_CONTRATO_PERIODOSRow> {
             public ERP_CONTRATO_PERIODOSDataTable() : base("ERP_CONTRATO_PERIODOS", "contfact_id:Int32*,contfact_fecha:DateTime,contfact_albarannum:Int32,contfact_albaranserie:String,contfact_albaranejercicio:String,contfact_factnum:Int32,contfact_factserie:String,contfact_factejercicio:String,contfact_contrato_fk:Int32") { }
+            internal ERP_CONTRATO_PERIODOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_CONTRATO_PERIODOSRow NewERP_CONTRATO_PERIODOSRow() { return this.NewTypedRow(); }
             public void AddERP_CONTRATO_PERIODOSRow(ERP_CONTRATO_PERIODOSRow row) { this.Add(row); }
             public void RemoveERP_CONTRATO_PERIODOSRow(ERP_CONTRATO_PERIODOSRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_DOCUMENTOSDataTable : TablaTipada<ERP_DOCUMENTOSRow> {
             public ERP_DOCUMENTOSDataTable() : base("ERP_DOCUMENTOS", "documento_id:Int32*,documento_tipo:Int32,documento_num:Int32,documento_serie:String,documento_ejercicio:String,documento_ruta:String,documento_usuario:String,documento_fecha:DateTime,documento_desc:String") { }
+            internal ERP_DOCUMENTOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_DOCUMENTOSRow NewERP_DOCUMENTOSRow() { return this.NewTypedRow(); }
             public void AddERP_DOCUMENTOSRow(ERP_DOCUMENTOSRow row) { this.Add(row); }
             public void RemoveERP_DOCUMENTOSRow(ERP_DOCUMENTOSRow row) { this.Remove(row); }

@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_ESTADISTICAS_ALBARANESDataTable : TablaTipada<ERP_VISTA_ESTADISTICAS_ALBARANESRow> {
             public ERP_VISTA_ESTADISTICAS_ALBARANESDataTable() : base("ERP_VISTA_ESTADISTICAS_ALBARANES", "id:Int32*") { }
+            internal ERP_VISTA_ESTADISTICAS_ALBARANESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ESTADISTICAS_ALBARANESRow NewERP_VISTA_ESTADISTICAS_ALBARANESRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ESTADISTICAS_ALBARANESRow(ERP_VISTA_ESTADISTICAS_ALBARANESRow row) { this.Add(row); }
             public void RemoveERP_VISTA_ESTADISTICAS_ALBARANESRow(ERP_VISTA_ESTADISTICAS_ALBARANESRow row) { this.Remove(row); }
@@ -45,6 +46,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_ESTADISTICAS_CLIENTEDataTable : TablaTipada<ERP_VISTA_ESTADISTICAS_CLIENTERow> {
             public ERP_VISTA_ESTADISTICAS_CLIENTEDataTable() : base("ERP_VISTA_ESTADISTICAS_CLIENTE", "Total:Decimal,albaranCliente_Periodo:String") { }
+            internal ERP_VISTA_ESTADISTICAS_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ESTADISTICAS_CLIENTERow NewERP_VISTA_ESTADISTICAS_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ESTADISTICAS_CLIENTERow(ERP_VISTA_ESTADISTICAS_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_VISTA_ESTADISTICAS_CLIENTERow(ERP_VISTA_ESTADISTICAS_CLIENTERow row) { this.Remove(row); }
@@ -60,6 +62,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable : TablaTipada<ERP_VISTA_ESTADISTICAS_PROVEEDORRow> {
             public ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable() : base("ERP_VISTA_ESTADISTICAS_PROVEEDOR", "AlbProveedor_periodo:String,Total:Decimal") { }
+            internal ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ESTADISTICAS_PROVEEDORRow NewERP_VISTA_ESTADISTICAS_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ESTADISTICAS_PROVEEDORRow(ERP_VISTA_ESTADISTICAS_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_VISTA_ESTADISTICAS_PROVEEDORRow(ERP_VISTA_ESTADISTICAS_PROVEEDORRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ESTADO_OBRADataTable : TablaTipada<ERP_ESTADO_OBRARow> {
             public ERP_ESTADO_OBRADataTable() : base("ERP_ESTADO_OBRA", "estObra_descripcion:String") { }
+            internal ERP_ESTADO_OBRADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_OBRARow NewERP_ESTADO_OBRARow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Add(row); }
             public void RemoveERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ESTADO_PARTESAVISODataTable : TablaTipada<ERP_ESTADO_PARTESAVISORow> {
             public ERP_ESTADO_PARTESAVISODataTable() : base("ERP_ESTADO_PARTESAVISO", "estado_id:Int32*") { }
+            internal ERP_ESTADO_PARTESAVISODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PARTESAVISORow NewERP_ESTADO_PARTESAVISORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PARTESAVISORow(ERP_ESTADO_PARTESAVISORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PARTESAVISORow(ERP_ESTADO_PARTESAVISORow row) { this.Remove(row); }

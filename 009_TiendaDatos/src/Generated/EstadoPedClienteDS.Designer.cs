@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ESTADO_PEDIDOS_CLIENTEDataTable : TablaTipada<ERP_ESTADO_PEDIDOS_CLIENTERow> {
             public ERP_ESTADO_PEDIDOS_CLIENTEDataTable() : base("ERP_ESTADO_PEDIDOS_CLIENTE", "estcli_desc:String,estcli_id:Int32*") { }
+            internal ERP_ESTADO_PEDIDOS_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PEDIDOS_CLIENTERow NewERP_ESTADO_PEDIDOS_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PEDIDOS_CLIENTERow(ERP_ESTADO_PEDIDOS_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PEDIDOS_CLIENTERow(ERP_ESTADO_PEDIDOS_CLIENTERow row) { this.Remove(row); }

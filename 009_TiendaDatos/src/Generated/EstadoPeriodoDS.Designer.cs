@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ESTADO_PERIODODataTable : TablaTipada<ERP_ESTADO_PERIODORow> {
             public ERP_ESTADO_PERIODODataTable() : base("ERP_ESTADO_PERIODO", "EstadoPeriodo_Ejercicio:String,EstadoPeriodo_Estado:String,EstadoPeriodo_Periodo:String,EstadoPeriodo_empresa_fk:Int32") { }
+            internal ERP_ESTADO_PERIODODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PERIODORow NewERP_ESTADO_PERIODORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PERIODORow(ERP_ESTADO_PERIODORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PERIODORow(ERP_ESTADO_PERIODORow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ESTADO_PRESUPUESTODataTable : TablaTipada<ERP_ESTADO_PRESUPUESTORow> {
             public ERP_ESTADO_PRESUPUESTODataTable() : base("ERP_ESTADO_PRESUPUESTO", "estado_pres_aceptado:String") { }
+            internal ERP_ESTADO_PRESUPUESTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PRESUPUESTORow NewERP_ESTADO_PRESUPUESTORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ETIQUETASDataTable : TablaTipada<ERP_ETIQUETASRow> {
             public ERP_ETIQUETASDataTable() : base("ERP_ETIQUETAS", "etiquetas_id:Int32*,etiquetas_usuario:Int32,etiquetas_codproducto:String,etiquetas_descripcion:String,etiquetas_codbarra:String,etiquetas_precio:Decimal,etiquetas_cantidad:Int32,etiquetas_campo1:String,etiquetas_campo2:String,etiquetas_campo3:String,etiquetas_campo4:String,etiquetas_campo5:String,etiqueta_ventana:Int32,etiqueta_proveedor:Int32") { }
+            internal ERP_ETIQUETASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ETIQUETASRow NewERP_ETIQUETASRow() { return this.NewTypedRow(); }
             public void AddERP_ETIQUETASRow(ERP_ETIQUETASRow row) { this.Add(row); }
             public void RemoveERP_ETIQUETASRow(ERP_ETIQUETASRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_CLIENTEDataTable : TablaTipada<ERP_FACTURA_CLIENTERow> {
             public ERP_FACTURA_CLIENTEDataTable() : base("ERP_FACTURA_CLIENTE", "id:Int32*") { }
+            internal ERP_FACTURA_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_CLIENTERow NewERP_FACTURA_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Remove(row); }

@@ -49,6 +49,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_CLIENTEDataTable : TablaTipada<ERP_FACTURA_CLIENTERow> {
             public ERP_FACTURA_CLIENTEDataTable() : base("ERP_FACTURA_CLIENTE", "Ceconta_Contab:Boolean,albaranCliente_CodCliente:String,albaranCliente_Enviado:Boolean,albaranCliente_FechaFactura:DateTime,albaranCliente_Importe:Decimal,albaranCliente_Listado:Boolean,albaranCliente_cliaplicaRE:Boolean,albaranCliente_clibancoCodigo:String,albaranCliente_clicalleFact:String,albaranCliente_clicondicionPago_fk:String,albaranCliente_clilocalidadFact:String,albaranCliente_clinombre:String,albaranCliente_clioLocalidadFact:String,albaranCliente_clipaisFact:Int32,albaranCliente_cliprovinciaFact:String,albaranCliente_clirazonSocial:String,albaranCliente_clitipoCalleFact:Int32,albaranCliente_factCondPago_fk:String,albaranCliente_facturaEjercicio:String,albaranCliente_facturaPagada:Boolean,albaranCliente_importeRetencion:Decimal,albaranCliente_numeroFactura:Int32,albaranCliente_oConceptoImporte:Decimal,albaranCliente_serieFactura:String,albaranCliente_totalCobrar:Decimal") { }
+            internal ERP_FACTURA_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_CLIENTERow NewERP_FACTURA_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Remove(row); }
@@ -108,6 +109,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_CLIENTE_LINEASDataTable : TablaTipada<ERP_FACTURA_CLIENTE_LINEASRow> {
             public ERP_FACTURA_CLIENTE_LINEASDataTable() : base("ERP_FACTURA_CLIENTE_LINEAS", "AlbCliLinea_AlmacenNombre:String,AlbCliLinea_DctoLineal:Decimal,AlbCliLinea_Id:Int32*,AlbCliLinea_PorcDto:Decimal") { }
+            internal ERP_FACTURA_CLIENTE_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_CLIENTE_LINEASRow NewERP_FACTURA_CLIENTE_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_CLIENTE_LINEASRow(ERP_FACTURA_CLIENTE_LINEASRow row) { this.Add(row); }
             public void RemoveERP_FACTURA_CLIENTE_LINEASRow(ERP_FACTURA_CLIENTE_LINEASRow row) { this.Remove(row); }
@@ -128,6 +130,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACT_LINEA_SERIESDataTable : TablaTipada<ERP_FACT_LINEA_SERIESRow> {
             public ERP_FACT_LINEA_SERIESDataTable() : base("ERP_FACT_LINEA_SERIES", "lineaSerie_linea_fk:Int32,lineaSerie_numSerie:String") { }
+            internal ERP_FACT_LINEA_SERIESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACT_LINEA_SERIESRow NewERP_FACT_LINEA_SERIESRow() { return this.NewTypedRow(); }
             public void AddERP_FACT_LINEA_SERIESRow(ERP_FACT_LINEA_SERIESRow row) { this.Add(row); }
             public void RemoveERP_FACT_LINEA_SERIESRow(ERP_FACT_LINEA_SERIESRow row) { this.Remove(row); }
@@ -143,6 +146,7 @@ namespace TiendaDatos {
 
         public partial class ERP_RECIBODataTable : TablaTipada<ERP_RECIBORow> {
             public ERP_RECIBODataTable() : base("ERP_RECIBO", "id:Int32*") { }
+            internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
@@ -157,6 +161,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_FACTURASDataTable : TablaTipada<ERP_VISTA_FACTURASRow> {
             public ERP_VISTA_FACTURASDataTable() : base("ERP_VISTA_FACTURAS", "albaranCliente_serieFactura:String,albaranCliente_numeroFactura:Int32,albaranCliente_FechaFactura:DateTime,albaranCliente_clinombre:String,albaranCliente_clirazonSocial:String,albaranCliente_cliidentificacionFiscal:String,albaranCliente_factCondPago_fk:String,albaranCliente_porcRetencion:Int32,albaranCliente_importeRetencion:Decimal,albaranCliente_oConceptoDesc:String,albaranCliente_oConceptoImporte:Decimal,albaranCliente_nummovimiento:String,albaranCliente_facturaEjercicio:String,BASEIMP_IVA18:Decimal,BASEIMP_IVA16:Decimal,BASEIMP_IVA8:Decimal,BASEIMP_IVA7:Decimal,BASEIMP_IVA4:Decimal,BASEIMP_IVA0:Decimal,CUOTA_IVA18:Decimal,CUOTA_IVA16:Decimal,CUOTA_IVA8:Decimal,CUOTA_IVA7:Decimal,CUOTA_IVA4:Decimal,BASEIMP_TOTAL:Decimal,IMPORTE_FACTURA:Decimal,TOTAL_COBRAR:Decimal,albaranCliente_clicalleFact:String,albaranCliente_clilocalidadFact:String,albaranCliente_cliprovinciaFact:String,albaranCliente_clipaisFact:Int32,albaranCliente_clicodPostalFact:String,albaranCliente_clitipoCalleFact:Int32,albaranCliente_clioLocalidadFact:String,albaranCliente_facturaPagada:Int32,albaranCliente_CodCliente:String,albaranCliente_traspasado:Boolean,albaranCliente_Listado:Boolean,albaranCliente_Enviado:Boolean,albaranCliente_numObra:Int32,albaranCliente_RE:Decimal,BASEIMP_IVA21:Decimal,BASEIMP_IVA10:Decimal,CUOTA_IVA21:Decimal,CUOTA_IVA10:Decimal,PENDIENTE_COBRO_ALBARANES:Decimal,TOTALALBARANES:Decimal,Ceconta_Contab:Boolean-") { }
+            internal ERP_VISTA_FACTURASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_FACTURASRow NewERP_VISTA_FACTURASRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_FACTURASRow(ERP_VISTA_FACTURASRow row) { this.Add(row); }
             public void RemoveERP_VISTA_FACTURASRow(ERP_VISTA_FACTURASRow row) { this.Remove(row); }
@@ -177,6 +182,7 @@ namespace TiendaDatos {
 
         public partial class PREFACTURADataTable : TablaTipada<PREFACTURARow> {
             public PREFACTURADataTable() : base("PREFACTURA", "id:Int32*") { }
+            internal PREFACTURADataTable(global::System.Data.DataTable table) : this() { }
             public PREFACTURARow NewPREFACTURARow() { return this.NewTypedRow(); }
             public void AddPREFACTURARow(PREFACTURARow row) { this.Add(row); }
             public void RemovePREFACTURARow(PREFACTURARow row) { this.Remove(row); }

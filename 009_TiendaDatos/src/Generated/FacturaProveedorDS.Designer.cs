@@ -37,6 +37,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_PROVEEDORDataTable : TablaTipada<ERP_FACTURA_PROVEEDORRow> {
             public ERP_FACTURA_PROVEEDORDataTable() : base("ERP_FACTURA_PROVEEDOR", "AlbProveedor_CodProveedor:String,AlbProveedor_Ejercicio:String,AlbProveedor_FactProveedor:String,AlbProveedor_FechaFactura:DateTime,AlbProveedor_provcalle:String,AlbProveedor_provlocalidad:String,AlbProveedor_provpais:String,AlbProveedor_provprovincia:String,AlbProveedor_provtipoCalle:Int32") { }
+            internal ERP_FACTURA_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_PROVEEDORRow NewERP_FACTURA_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_PROVEEDORRow(ERP_FACTURA_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_FACTURA_PROVEEDORRow(ERP_FACTURA_PROVEEDORRow row) { this.Remove(row); }
@@ -62,6 +63,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_PROVEEDOR_MINIMALDataTable : TablaTipada<ERP_FACTURA_PROVEEDOR_MINIMALRow> {
             public ERP_FACTURA_PROVEEDOR_MINIMALDataTable() : base("ERP_FACTURA_PROVEEDOR_MINIMAL", "AlbProveedor_BaseIVA:String,AlbProveedor_ImporteIVA:String") { }
+            internal ERP_FACTURA_PROVEEDOR_MINIMALDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_PROVEEDOR_MINIMALRow NewERP_FACTURA_PROVEEDOR_MINIMALRow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_PROVEEDOR_MINIMALRow(ERP_FACTURA_PROVEEDOR_MINIMALRow row) { this.Add(row); }
             public void RemoveERP_FACTURA_PROVEEDOR_MINIMALRow(ERP_FACTURA_PROVEEDOR_MINIMALRow row) { this.Remove(row); }
@@ -77,6 +79,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACT_PROV_LINEASDataTable : TablaTipada<ERP_FACT_PROV_LINEASRow> {
             public ERP_FACT_PROV_LINEASDataTable() : base("ERP_FACT_PROV_LINEAS", "APLinea_AlmacenNombre:String,APLinea_BaseIva:String,APLinea_DctoLineal:Decimal,APLinea_Id:Int32*,APLinea_ImporteIva:String,APLinea_PorcDto:Decimal,APLinea_ProveedorFk:String") { }
+            internal ERP_FACT_PROV_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACT_PROV_LINEASRow NewERP_FACT_PROV_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_FACT_PROV_LINEASRow(ERP_FACT_PROV_LINEASRow row) { this.Add(row); }
             public void RemoveERP_FACT_PROV_LINEASRow(ERP_FACT_PROV_LINEASRow row) { this.Remove(row); }
@@ -100,6 +103,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACT_PROV_LINEA_SERIESDataTable : TablaTipada<ERP_FACT_PROV_LINEA_SERIESRow> {
             public ERP_FACT_PROV_LINEA_SERIESDataTable() : base("ERP_FACT_PROV_LINEA_SERIES", "lineaPSerie_linea_fk:Int32,lineaPSerie_numSerie:String") { }
+            internal ERP_FACT_PROV_LINEA_SERIESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACT_PROV_LINEA_SERIESRow NewERP_FACT_PROV_LINEA_SERIESRow() { return this.NewTypedRow(); }
             public void AddERP_FACT_PROV_LINEA_SERIESRow(ERP_FACT_PROV_LINEA_SERIESRow row) { this.Add(row); }
             public void RemoveERP_FACT_PROV_LINEA_SERIESRow(ERP_FACT_PROV_LINEA_SERIESRow row) { this.Remove(row); }

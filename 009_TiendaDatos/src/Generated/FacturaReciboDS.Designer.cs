@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_RECIBODataTable : TablaTipada<ERP_FACTURA_RECIBORow> {
             public ERP_FACTURA_RECIBODataTable() : base("ERP_FACTURA_RECIBO", "ERP_facturaRecibo_factura:String,ERP_facturaRecibo_observaciones:String,ERP_facturaRecibo_recibo:String") { }
+            internal ERP_FACTURA_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_RECIBORow NewERP_FACTURA_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_RECIBORow(ERP_FACTURA_RECIBORow row) { this.Add(row); }
             public void RemoveERP_FACTURA_RECIBORow(ERP_FACTURA_RECIBORow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FASES_OBRADataTable : TablaTipada<ERP_FASES_OBRARow> {
             public ERP_FASES_OBRADataTable() : base("ERP_FASES_OBRA", "id:Int32*") { }
+            internal ERP_FASES_OBRADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FASES_OBRARow NewERP_FASES_OBRARow() { return this.NewTypedRow(); }
             public void AddERP_FASES_OBRARow(ERP_FASES_OBRARow row) { this.Add(row); }
             public void RemoveERP_FASES_OBRARow(ERP_FASES_OBRARow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_FORMA_PAGODataTable : TablaTipada<ERP_FORMA_PAGORow> {
             public ERP_FORMA_PAGODataTable() : base("ERP_FORMA_PAGO", "id:Int32*") { }
+            internal ERP_FORMA_PAGODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FORMA_PAGORow NewERP_FORMA_PAGORow() { return this.NewTypedRow(); }
             public void AddERP_FORMA_PAGORow(ERP_FORMA_PAGORow row) { this.Add(row); }
             public void RemoveERP_FORMA_PAGORow(ERP_FORMA_PAGORow row) { this.Remove(row); }

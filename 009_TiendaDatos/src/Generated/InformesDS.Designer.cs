@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_INFORMESDataTable : TablaTipada<ERP_INFORMESRow> {
             public ERP_INFORMESDataTable() : base("ERP_INFORMES", "informes_defecto:String,informes_descripcion:String,informes_entidad:String,informes_fichero:String,informes_nombre:String,informes_parametros:String,informes_personalizado:String,informes_sql:String") { }
+            internal ERP_INFORMESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_INFORMESRow NewERP_INFORMESRow() { return this.NewTypedRow(); }
             public void AddERP_INFORMESRow(ERP_INFORMESRow row) { this.Add(row); }
             public void RemoveERP_INFORMESRow(ERP_INFORMESRow row) { this.Remove(row); }
@@ -49,6 +50,7 @@ namespace TiendaDatos {
 
         public partial class ERP_INFORMES_TIPOSDataTable : TablaTipada<ERP_INFORMES_TIPOSRow> {
             public ERP_INFORMES_TIPOSDataTable() : base("ERP_INFORMES_TIPOS", "tipoinforme_descripcion:String") { }
+            internal ERP_INFORMES_TIPOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_INFORMES_TIPOSRow NewERP_INFORMES_TIPOSRow() { return this.NewTypedRow(); }
             public void AddERP_INFORMES_TIPOSRow(ERP_INFORMES_TIPOSRow row) { this.Add(row); }
             public void RemoveERP_INFORMES_TIPOSRow(ERP_INFORMES_TIPOSRow row) { this.Remove(row); }

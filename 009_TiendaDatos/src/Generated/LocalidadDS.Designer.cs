@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_LOCALIDADDataTable : TablaTipada<ERP_LOCALIDADRow> {
             public ERP_LOCALIDADDataTable() : base("ERP_LOCALIDAD", "localidad_codigo:String,localidad_nombre:String,localidad_provincia_fk:Int32") { }
+            internal ERP_LOCALIDADDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_LOCALIDADRow NewERP_LOCALIDADRow() { return this.NewTypedRow(); }
             public void AddERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Add(row); }
             public void RemoveERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MARCASDataTable : TablaTipada<ERP_MARCASRow> {
             public ERP_MARCASDataTable() : base("ERP_MARCAS", "marca_codigo:String,marca_dto:String,marca_id:Int32*,marca_nombre:String") { }
+            internal ERP_MARCASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MARCASRow NewERP_MARCASRow() { return this.NewTypedRow(); }
             public void AddERP_MARCASRow(ERP_MARCASRow row) { this.Add(row); }
             public void RemoveERP_MARCASRow(ERP_MARCASRow row) { this.Remove(row); }

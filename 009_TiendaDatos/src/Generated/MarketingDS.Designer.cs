@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MARKETINGDataTable : TablaTipada<ERP_MARKETINGRow> {
             public ERP_MARKETINGDataTable() : base("ERP_MARKETING", "marketing_id:Int32*,marketing_nombre:String,marketing_medio:String,marketing_url:String,marketing_comentarios:String,marketing_activo:Boolean,marketing_fModificacion:DateTime,marketing_modUser_fk:Int32,marketing_fcreacion:DateTime,marketing_propietario_fk:Int32") { }
+            internal ERP_MARKETINGDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MARKETINGRow NewERP_MARKETINGRow() { return this.NewTypedRow(); }
             public void AddERP_MARKETINGRow(ERP_MARKETINGRow row) { this.Add(row); }
             public void RemoveERP_MARKETINGRow(ERP_MARKETINGRow row) { this.Remove(row); }

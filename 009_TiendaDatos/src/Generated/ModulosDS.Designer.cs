@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MODULODataTable : TablaTipada<ERP_MODULORow> {
             public ERP_MODULODataTable() : base("ERP_MODULO", "modulo_BaseImp:String,modulo_Codigo:String,modulo_IVA:String,modulo_Importe:String,modulo_PorcIVA:String,modulo_id:Int32*,modulo_margen:String,modulo_precio:String,modulo_titulo:String,modulo_total_inmaterial:String,modulo_total_material:String") { }
+            internal ERP_MODULODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MODULORow NewERP_MODULORow() { return this.NewTypedRow(); }
             public void AddERP_MODULORow(ERP_MODULORow row) { this.Add(row); }
             public void RemoveERP_MODULORow(ERP_MODULORow row) { this.Remove(row); }
@@ -52,6 +53,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MODULO_LINEASDataTable : TablaTipada<ERP_MODULO_LINEASRow> {
             public ERP_MODULO_LINEASDataTable() : base("ERP_MODULO_LINEAS", "modLinea_id:Int32*,modLinea_modulo_fk:Int32,modLinea_CodArt:String,modLinea_Descripcion:String,modLinea_Cantidad:Decimal,modLinea_CodAlmacen:String,modLinea_Precio:Decimal,modLinea_PorcIVA:Decimal,modLinea_Total:Decimal,modLinea_AlmacenNombre:String,modLinea_orden:Decimal,modLinea_ProdcodFamilia:String,modLinea_ProdFamiliaDescripcion:String,modLinea_TipoProducto:String,modLinea_Costo:Decimal,modLinea_CuotaIva:Decimal,modLinea_CuotaIvaTotal:Decimal,modLinea_PrecioIva:Decimal,modLinea_TotalIva:Decimal") { }
+            internal ERP_MODULO_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MODULO_LINEASRow NewERP_MODULO_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_MODULO_LINEASRow(ERP_MODULO_LINEASRow row) { this.Add(row); }
             public void RemoveERP_MODULO_LINEASRow(ERP_MODULO_LINEASRow row) { this.Remove(row); }

@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MOVIMIENTODataTable : TablaTipada<ERP_MOVIMIENTORow> {
             public ERP_MOVIMIENTODataTable() : base("ERP_MOVIMIENTO", "movimiento_id:Int32*,movimiento_codigoProducto:String,movimiento_atributo1:String,movimiento_atributo2:String,movimiento_caracteristica1:String,movimiento_caracteristica2:String,movimiento_loteProducto:String,movimiento_codProveedor:String,movimiento_codAlmacen:String,movimiento_periodo:String,movimiento_ejercicio:String,movimiento_unidadEntrada:Decimal,movimiento_precioCosteEntrada:Decimal,movimiento_importeEntrada:Decimal,movimiento_fechaEntrada:DateTime,movimiento_unidadSalida:Decimal,movimiento_precioVenta:Decimal,movimiento_precioCosteSalida:Decimal,movimiento_importeSalida:Decimal,movimiento_fechaSalida:DateTime,movimiento_tipo:Int32,movimiento_estado_fk:Int32,movimiento_documento:String,movimiento_serie:String,movimiento_destino:String,movimiento_origen:String,movimiento_comentario:String,movimiento_UnidadStock:Decimal,movimiento_RowVersion:Byte[],movimiento_merma:Boolean,movimiento_tipoMovimiento:String,movimiento_usuario:Int32,movimiento_peticion_fk:Int32,movimiento_cancela_entrada:Boolean") { }
+            internal ERP_MOVIMIENTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MOVIMIENTORow NewERP_MOVIMIENTORow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTORow(ERP_MOVIMIENTORow row) { this.Add(row); }
             public void RemoveERP_MOVIMIENTORow(ERP_MOVIMIENTORow row) { this.Remove(row); }
@@ -40,6 +41,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MOVIMIENTO_SERIEDataTable : TablaTipada<ERP_MOVIMIENTO_SERIERow> {
             public ERP_MOVIMIENTO_SERIEDataTable() : base("ERP_MOVIMIENTO_SERIE", "seriemovimiento_mov_fk:Int32,seriemovimiento_num:String,seriemovimiento_numser:String") { }
+            internal ERP_MOVIMIENTO_SERIEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MOVIMIENTO_SERIERow NewERP_MOVIMIENTO_SERIERow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTO_SERIERow(ERP_MOVIMIENTO_SERIERow row) { this.Add(row); }
             public void RemoveERP_MOVIMIENTO_SERIERow(ERP_MOVIMIENTO_SERIERow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_MOVIMIENTO_CAJADataTable : TablaTipada<ERP_MOVIMIENTO_CAJARow> {
             public ERP_MOVIMIENTO_CAJADataTable() : base("ERP_MOVIMIENTO_CAJA", "movCaja_CodCajero:String,movCaja_CodCliente:String,movCaja_Doc:String,movCaja_Fecha:DateTime,movCaja_TipoDoc:String,movCaja_arqueo:String,movCaja_caja_fk:Int32,movCaja_cantidad:String,movCaja_cantidadCambio:String,movCaja_cantidadEntregada:String,movCaja_detalleCaja_fk:Int32,movCaja_ejercicio:String,movCaja_fCreacion:String,movCaja_fpagoNombre:String,movCaja_fpago_fk:Int32,movCaja_hora:String,movCaja_id:Int32*,movCaja_observacion:String,movCaja_tipo:String") { }
+            internal ERP_MOVIMIENTO_CAJADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MOVIMIENTO_CAJARow NewERP_MOVIMIENTO_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTO_CAJARow(ERP_MOVIMIENTO_CAJARow row) { this.Add(row); }
             public void RemoveERP_MOVIMIENTO_CAJARow(ERP_MOVIMIENTO_CAJARow row) { this.Remove(row); }

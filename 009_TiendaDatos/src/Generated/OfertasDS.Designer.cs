@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_OFERTASDataTable : TablaTipada<ERP_OFERTASRow> {
             public ERP_OFERTASDataTable() : base("ERP_OFERTAS", "oferta_PVP:String,oferta_PorcDcto:String,oferta_Precio:String,oferta_almacen:String,oferta_cantRegalo:String,oferta_cantVenta:String,oferta_codRegalo:String,oferta_codVenta:String,oferta_descripcion:String,oferta_extra:String,oferta_ffin:String,oferta_finicio:String,oferta_id:Int32*,oferta_tipodctoprecio:String,oferta_tipooferta:String") { }
+            internal ERP_OFERTASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_OFERTASRow NewERP_OFERTASRow() { return this.NewTypedRow(); }
             public void AddERP_OFERTASRow(ERP_OFERTASRow row) { this.Add(row); }
             public void RemoveERP_OFERTASRow(ERP_OFERTASRow row) { this.Remove(row); }
@@ -67,6 +68,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_OFERTASDataTable : TablaTipada<ERP_VISTA_OFERTASRow> {
             public ERP_VISTA_OFERTASDataTable() : base("ERP_VISTA_OFERTAS", "id:Int32*") { }
+            internal ERP_VISTA_OFERTASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_OFERTASRow NewERP_VISTA_OFERTASRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_OFERTASRow(ERP_VISTA_OFERTASRow row) { this.Add(row); }
             public void RemoveERP_VISTA_OFERTASRow(ERP_VISTA_OFERTASRow row) { this.Remove(row); }

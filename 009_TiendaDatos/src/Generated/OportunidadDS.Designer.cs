@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_OPORTUNIDADDataTable : TablaTipada<ERP_OPORTUNIDADRow> {
             public ERP_OPORTUNIDADDataTable() : base("ERP_OPORTUNIDAD", "oportunidad_id:Int32*,oportunidad_nombre:String,Oportunidad_fecha:DateTime,Oportunidad_importe:String,Oportunidad_Probabilidad:String,Oportunidad_Origen:String,Oportunidad_Etapa_fk:Int32,Oportunidad_detalle:String,Oportunidad_fmodificacion:DateTime,Oportunidad_marketing_fk:Int32,Oportunidad_cliente_fk:String,Oportunidad_userAlta:String,Oportunidad_userMod:String") { }
+            internal ERP_OPORTUNIDADDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_OPORTUNIDADRow NewERP_OPORTUNIDADRow() { return this.NewTypedRow(); }
             public void AddERP_OPORTUNIDADRow(ERP_OPORTUNIDADRow row) { this.Add(row); }
             public void RemoveERP_OPORTUNIDADRow(ERP_OPORTUNIDADRow row) { this.Remove(row); }

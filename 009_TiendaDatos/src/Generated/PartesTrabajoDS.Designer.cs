@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PARTES_TRABAJODataTable : TablaTipada<ERP_PARTES_TRABAJORow> {
             public ERP_PARTES_TRABAJODataTable() : base("ERP_PARTES_TRABAJO", "ptrabajo_codobra:String") { }
+            internal ERP_PARTES_TRABAJODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PARTES_TRABAJORow NewERP_PARTES_TRABAJORow() { return this.NewTypedRow(); }
             public void AddERP_PARTES_TRABAJORow(ERP_PARTES_TRABAJORow row) { this.Add(row); }
             public void RemoveERP_PARTES_TRABAJORow(ERP_PARTES_TRABAJORow row) { this.Remove(row); }

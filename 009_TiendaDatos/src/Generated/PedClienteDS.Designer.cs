@@ -14,6 +14,7 @@ namespace TiendaDatos {
             this.tableERP_PRESUP_PEDIDO_CLIENTE = new ERP_PRESUP_PEDIDO_CLIENTEDataTable();
             base.Tables.Add(this.tableERP_PRESUP_PEDIDO_CLIENTE);
         }
+        internal void InitVars(bool initTable) { this.InitVars(); }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); }
         }
@@ -26,6 +27,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PEDIDO_CLIENTEDataTable : TablaTipada<ERP_PEDIDO_CLIENTERow> {
             public ERP_PEDIDO_CLIENTEDataTable() : base("ERP_PEDIDO_CLIENTE", "pedidoCliente_Id:Int32*,pedidoCliente_Num:Int32,pedidoCliente_Fecha:DateTime,pedidoCliente_Serie:String,pedidoCliente_FCreacion:DateTime,pedidoCliente_FMod:DateTime,pedidoCliente_Activo:Int16,pedidoCliente_BaseImp:Decimal,pedidoCliente_IVA:Decimal,pedidoCliente_Importe:Decimal,pedidoCliente_Ejercicio:String,pedidoCliente_Periodo:String,pedidoCliente_RowVersion:Byte[],pedidoCliente_CodCliente:String,pedidoCliente_cligrupo_fk:String,pedidoCliente_clinombre:String,pedidoCliente_clirazonSocial:String,pedidoCliente_clitipoIdentificacion_fk:Int32,pedidoCliente_cliidentificacionFiscal:String,pedidoCliente_clitipoCalleEnv:Int32,pedidoCliente_clicalleEnv:String,pedidoCliente_clilocalidadEnv:String,pedidoCliente_cliprovEnvio:String,pedidoCliente_clipaisEnvio:Int32,pedidoCliente_clicalleFact:String,pedidoCliente_clilocalidadFact:String,pedidoCliente_cliprovinciaFact:String,pedidoCliente_clipaisFact:Int32,pedidoCliente_clicodPostalEnvio:String,pedidoCliente_clicodPostalFact:String,pedidoCliente_clitelefono:String,pedidoCliente_clitipoCalleFact:Int32,pedidoCliente_clioLocalidadEnv:String,pedidoCliente_clioLocalidadFact:String,pedidoCliente_cligrupoIva:String,pedidoCliente_clicondicionPago_fk:Int32,pedidoCliente_clibancoCodigo:String,pedidoCliente_clibancoOficina:String,pedidoCliente_clibancoDC:String,pedidoCliente_clibancoCuenta:String,pedidoCliente_userAlta:String,pedidoCliente_userMod:String,pedidoCliente_observacion:String,pedidoCliente_notaInterna:String,pedidoCliente_presupuesto_fk:Int32,pedidoCliente_cliaplicaRE:Boolean,pedidoCliente_estado_fk:Int32,pedidoCliente_estado_desc:String,pedidoCliente_albaranSinValorar:Boolean,pedidoCliente_envioPorAgencia:Boolean,pedidoCliente_operador_fk:Int32,pedidoCliente_operador_nombre:String,pedidoCliente_prioridad:Int32,pedidoCliente_FormaPagoWeb:String,pedidoCliente_CodDep:Int32,pedidoCliente_NombreDep:String,pedidoCliente_IdDelegacion:Int32,pedidoCliente_Fllegada:DateTime,pedidoCliente_Fsalida:DateTime,pedidoCliente_PuertoCod:Int32,pedidoCliente_PuertoNombre:String,pedidoCliente_obra_fk:Int32,pedidoCliente_codTarifa:String,pedidoCliente_modoTarifa:Int32,pedidoCliente_desGlobal:Decimal,pedidoCliente_fprev_recogida:DateTime,pedidoCliente_fprev_entrega:DateTime,pedidoCliente_id_departamento:Int32,pedidocliente_transportista_fk:Int32,pedidocliente_camion_fk:Int32,pedidocliente_conductor_fk:Int32,pedidocliente_generaprov:Boolean,pedidocliente_seguimiento:String,pedidocliente_prefijo_env:String,pedidocliente_prefijo_fac:String,pedidocliente_impservir:Decimal,pedidocliente_idremolque:Int32,pedidocliente_preparado:Boolean,pedidocliente_alb_anticipo:Int32,pedidocliente_prioridad_fk:Int32,pedidocliente_trasporte:Boolean,pedidocliente_ruta_fk:Int32,pedidocliente_fecha_carga:DateTime,pedidocliente_freal_ent:DateTime,pedidocliente_fprv_inst:DateTime,pedidocliente_freal_inst:DateTime") { }
+            internal ERP_PEDIDO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_CLIENTERow NewERP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_CLIENTERow(ERP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_CLIENTERow(ERP_PEDIDO_CLIENTERow row) { this.Remove(row); }
@@ -69,6 +71,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PEDIDO_CLIENTE_LINEASDataTable : TablaTipada<ERP_PEDIDO_CLIENTE_LINEASRow> {
             public ERP_PEDIDO_CLIENTE_LINEASDataTable() : base("ERP_PEDIDO_CLIENTE_LINEAS", "PedCliLinea_AlmacenNombre:String,PedCliLinea_Atributo1:String,PedCliLinea_Atributo2:String,PedCliLinea_Cantidad:String,PedCliLinea_Caracteristica1:String,PedCliLinea_Caracteristica2:String,PedCliLinea_CodAlmacen:String,PedCliLinea_CodArticulo:String,PedCliLinea_Costo:String,PedCliLinea_DctoLineal:String,PedCliLinea_FechaCaducidad:DateTime,PedCliLinea_Id:Int32*,PedCliLinea_LoteProducto:String,PedCliLinea_PdteRecibir:String,PedCliLinea_PorcDto:String,PedCliLinea_PorcIVA:String,PedCliLinea_Precio:String,PedCliLinea_PrecioIva:String,PedCliLinea_Prodcaduca:String,PedCliLinea_Prodlote:String,PedCliLinea_ProdtallaColor:String,PedCliLinea_Recibido:String,PedCliLinea_Total:String,PedCliLinea_TotalIva:String,PedCliLinea_movimiento_fk:Int32,PedCliLinea_pedido_fk:Int32,PedCliLinea_prodDescripcion:String") { }
+            internal ERP_PEDIDO_CLIENTE_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_CLIENTE_LINEASRow NewERP_PEDIDO_CLIENTE_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_CLIENTE_LINEASRow(ERP_PEDIDO_CLIENTE_LINEASRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_CLIENTE_LINEASRow(ERP_PEDIDO_CLIENTE_LINEASRow row) { this.Remove(row); }
@@ -124,6 +127,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PEDIDO_ALBARAN_CLIENTeDataTable : TablaTipada<ERP_PEDIDO_ALBARAN_CLIENTeRow> {
             public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "id:Int32*") { }
+            internal ERP_PEDIDO_ALBARAN_CLIENTeDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
@@ -138,6 +142,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRESUP_PEDIDO_CLIENTEDataTable : TablaTipada<ERP_PRESUP_PEDIDO_CLIENTERow> {
             public ERP_PRESUP_PEDIDO_CLIENTEDataTable() : base("ERP_PRESUP_PEDIDO_CLIENTE", "presupuesto_fk:Int32!,pedido_fk:Int32!") { }
+            internal ERP_PRESUP_PEDIDO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUP_PEDIDO_CLIENTERow NewERP_PRESUP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PEDIDOS_INTERNOSDataTable : TablaTipada<ERP_PEDIDOS_INTERNOSRow> {
             public ERP_PEDIDOS_INTERNOSDataTable() : base("ERP_PEDIDOS_INTERNOS", "interno_id:Int32*,interno_alm_origen:String,interno_alm_destino:String,interno_usuario_origen:String,interno_codProducto:String,interno_descripcion:String,interno_cantidad_pedida:Decimal,interno_fecha:DateTime,interno_estado:Int32,interno_cantidad_enviada:Decimal,interno_recibido:Boolean,interno_comentario:String,interno_incidencia:String,interno_numserie:String,interno_solucionado:Boolean,interno_usuario_destino:String,interno_precio:Decimal,interno_fecha_envio:DateTime,interno_fecha_recepcion:DateTime,interno_fecha_incidencia:DateTime,interno_fecha_incidencia_solucionada:DateTime") { }
+            internal ERP_PEDIDOS_INTERNOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDOS_INTERNOSRow NewERP_PEDIDOS_INTERNOSRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDOS_INTERNOSRow(ERP_PEDIDOS_INTERNOSRow row) { this.Add(row); }
             public void RemoveERP_PEDIDOS_INTERNOSRow(ERP_PEDIDOS_INTERNOSRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PERIODOS_FACTURACIONDataTable : TablaTipada<ERP_PERIODOS_FACTURACIONRow> {
             public ERP_PERIODOS_FACTURACIONDataTable() : base("ERP_PERIODOS_FACTURACION", "id:Int32*") { }
+            internal ERP_PERIODOS_FACTURACIONDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERIODOS_FACTURACIONRow NewERP_PERIODOS_FACTURACIONRow() { return this.NewTypedRow(); }
             public void AddERP_PERIODOS_FACTURACIONRow(ERP_PERIODOS_FACTURACIONRow row) { this.Add(row); }
             public void RemoveERP_PERIODOS_FACTURACIONRow(ERP_PERIODOS_FACTURACIONRow row) { this.Remove(row); }

@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PERMISOS_FORMULARIOSDataTable : TablaTipada<ERP_PERMISOS_FORMULARIOSRow> {
             public ERP_PERMISOS_FORMULARIOSDataTable() : base("ERP_PERMISOS_FORMULARIOS", "permisos_accion:String,permisos_defecto_grupo:String,permisos_defecto_usuario:String,permisos_descripcion:String,permisos_elemento:String,permisos_id:Int32*,permisos_idPadre:String,permisos_padre:String") { }
+            internal ERP_PERMISOS_FORMULARIOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_FORMULARIOSRow NewERP_PERMISOS_FORMULARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Remove(row); }
@@ -54,6 +55,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PERMISOS_GRUPOSDataTable : TablaTipada<ERP_PERMISOS_GRUPOSRow> {
             public ERP_PERMISOS_GRUPOSDataTable() : base("ERP_PERMISOS_GRUPOS", "permisos_accion:String,permisos_idelto:String,permisos_idgrupo:String,permisos_permisos:String") { }
+            internal ERP_PERMISOS_GRUPOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_GRUPOSRow NewERP_PERMISOS_GRUPOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Remove(row); }
@@ -71,6 +73,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PERMISOS_USUARIOSDataTable : TablaTipada<ERP_PERMISOS_USUARIOSRow> {
             public ERP_PERMISOS_USUARIOSDataTable() : base("ERP_PERMISOS_USUARIOS", "permisos_accion:String,permisos_idelto:String,permisos_idusuario:String,permisos_permisos:String") { }
+            internal ERP_PERMISOS_USUARIOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_USUARIOSRow NewERP_PERMISOS_USUARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Remove(row); }

@@ -37,6 +37,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLA_COSTODataTable : TablaTipada<ERP_PLANTILLA_COSTORow> {
             public ERP_PLANTILLA_COSTODataTable() : base("ERP_PLANTILLA_COSTO", "pcosto_id:Int32*,pcosto_desc:String,pcosto_presup_fk:Int32,pcosto_fecha:DateTime,pcosto_totalgastos:Decimal,pcosto_totalmaterial:Decimal,pcosto_totalgastosbanco:Decimal,pcosto_unidades:Int32,pcosto_totalmanoobra:Decimal,pcosto_costo:Decimal,pcosto_preciomanoobra:Decimal,pcosto_negoc_cant:Decimal,pcosto_negoc_dias:Int32,pcosto_retenc_cant:Decimal,pcosto_retenc_dias:Int32,pcosto_fianza_cant:Decimal,pcosto_fianza_dias:Int32,pcosto_entre:String,pcosto_cert_actual:Decimal,pcosto_codcliente:String,pcosto_serie:String,pcosto_numero:Int32,pcosto_ejercicio:String,pcosto_tot_c1:Decimal,pcosto_tot_c2:Decimal,pcosto_tot_c3:Decimal,pcosto_tot_c4:Decimal,pcosto_tot_c5:Decimal,pcosto_tot_c6:Decimal,pcosto_tot_c7:Decimal,pcosto_tot_c8:Decimal,pcosto_tot_c9:Decimal,pcosto_tot_c10:Decimal,pcosto_tot_c11:Decimal,pcosto_tot_c12:Decimal,pcosto_tot_c13:Decimal,pcosto_tot_c14:Decimal,pcosto_tot_c15:Decimal,pcosto_tot_c16:Decimal,pcosto_tot_c17:Decimal,pcosto_tot_c18:Decimal,pcosto_tot_c19:Decimal,pcosto_tot_c20:Decimal,pcosto_tot_c21:Decimal,pcosto_tot_c22:Decimal,pcosto_tot_c23:Decimal,pcosto_tot_c24:Decimal,pcosto_tot_c25:Decimal,pcosto_obra_fk:Int32,pcosto_cerrada:Boolean") { }
+            internal ERP_PLANTILLA_COSTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLA_COSTORow NewERP_PLANTILLA_COSTORow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLA_COSTORow(ERP_PLANTILLA_COSTORow row) { this.Add(row); }
             public void RemoveERP_PLANTILLA_COSTORow(ERP_PLANTILLA_COSTORow row) { this.Remove(row); }
@@ -63,6 +64,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLA_COSTO_DETALLEDataTable : TablaTipada<ERP_PLANTILLA_COSTO_DETALLERow> {
             public ERP_PLANTILLA_COSTO_DETALLEDataTable() : base("ERP_PLANTILLA_COSTO_DETALLE", "pcosto_detalle_id:Int32*,pcosto_detalle_porc:Decimal,pcosto_detalle_unidad:Decimal,pcosto_detalle_descripcion:String,pcosto_detalle_idlinea_fk:Int32,pcosto_detalle_numcert:Int32,pcosto_detalle_total:Decimal") { }
+            internal ERP_PLANTILLA_COSTO_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLA_COSTO_DETALLERow NewERP_PLANTILLA_COSTO_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLA_COSTO_DETALLERow(ERP_PLANTILLA_COSTO_DETALLERow row) { this.Add(row); }
             public void RemoveERP_PLANTILLA_COSTO_DETALLERow(ERP_PLANTILLA_COSTO_DETALLERow row) { this.Remove(row); }
@@ -77,6 +79,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLA_COSTO_LINEASDataTable : TablaTipada<ERP_PLANTILLA_COSTO_LINEASRow> {
             public ERP_PLANTILLA_COSTO_LINEASDataTable() : base("ERP_PLANTILLA_COSTO_LINEAS", "pcosto_det_id:Int32*,pcosto_pcosto_fk:Int32,pcosto_det_codart:String,pcosto_det_descripcion:String,pcosto_det_cant:Decimal,pcosto_det_cantreal:Decimal,pcosto_det_tiempo:Decimal,pcosto_det_total:Decimal,pcosto_det_pcostoMO:Decimal,pcosto_det_pcostoMT:Decimal,pcosto_det_c1:Decimal,pcosto_det_c2:Decimal,pcosto_det_c3:Decimal,pcosto_det_c4:Decimal,pcosto_det_c5:Decimal,pcosto_det_c6:Decimal,pcosto_det_c7:Decimal,pcosto_det_c8:Decimal,pcosto_det_c9:Decimal,pcosto_det_c10:Decimal,pcosto_det_c11:Decimal,pcosto_det_c12:Decimal,pcosto_det_c13:Decimal,pcosto_det_c14:Decimal,pcosto_det_c15:Decimal,pcosto_det_c16:Decimal,pcosto_det_c17:Decimal,pcosto_det_c18:Decimal,pcosto_det_c19:Decimal,pcosto_det_c20:Decimal,pcosto_det_c21:Decimal,pcosto_det_c22:Decimal,pcosto_det_c23:Decimal,pcosto_det_c24:Decimal,pcosto_det_c25:Decimal,pcosto_gasto:Boolean,pcosto_total_cert:Decimal,pcosto_det_u1:Decimal,pcosto_det_u2:Decimal,pcosto_det_u3:Decimal,pcosto_det_u4:Decimal,pcosto_det_u5:Decimal,pcosto_det_u6:Decimal,pcosto_det_u7:Decimal,pcosto_det_u8:Decimal,pcosto_det_u9:Decimal,pcosto_det_u10:Decimal,pcosto_det_u11:Decimal,pcosto_det_u12:Decimal,pcosto_det_u13:Decimal,pcosto_det_u14:Decimal,pcosto_det_u15:Decimal,pcosto_det_u16:Decimal,pcosto_det_u17:Decimal,pcosto_det_u18:Decimal,pcosto_det_u19:Decimal,pcosto_det_u20:Decimal,pcosto_det_u21:Decimal,pcosto_det_u22:Decimal,pcosto_det_u23:Decimal,pcosto_det_u24:Decimal,pcosto_det_u25:Decimal,pcosto_det_UnidMont:Decimal,pcosto_det_UnidPorc:Decimal,pcosto_det_EjecPorc:Decimal,pcosto_orden:Decimal,pcosto_capitulo:String,pcosto_PVPModuloSinIVA:Decimal,pcosto_desplazamiento:Boolean") { }
+            internal ERP_PLANTILLA_COSTO_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLA_COSTO_LINEASRow NewERP_PLANTILLA_COSTO_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLA_COSTO_LINEASRow(ERP_PLANTILLA_COSTO_LINEASRow row) { this.Add(row); }
             public void RemoveERP_PLANTILLA_COSTO_LINEASRow(ERP_PLANTILLA_COSTO_LINEASRow row) { this.Remove(row); }
@@ -100,6 +103,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_PLANTILLAS_OBRASDataTable : TablaTipada<ERP_VISTA_PLANTILLAS_OBRASRow> {
             public ERP_VISTA_PLANTILLAS_OBRASDataTable() : base("ERP_VISTA_PLANTILLAS_OBRAS", "pcosto_id:Int32*") { }
+            internal ERP_VISTA_PLANTILLAS_OBRASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_PLANTILLAS_OBRASRow NewERP_VISTA_PLANTILLAS_OBRASRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_PLANTILLAS_OBRASRow(ERP_VISTA_PLANTILLAS_OBRASRow row) { this.Add(row); }
             public void RemoveERP_VISTA_PLANTILLAS_OBRASRow(ERP_VISTA_PLANTILLAS_OBRASRow row) { this.Remove(row); }

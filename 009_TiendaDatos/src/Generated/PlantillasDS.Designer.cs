@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLASDataTable : TablaTipada<ERP_PLANTILLASRow> {
             public ERP_PLANTILLASDataTable() : base("ERP_PLANTILLAS", "plantilla_descripcion:String,plantilla_id:Int32*") { }
+            internal ERP_PLANTILLASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLASRow NewERP_PLANTILLASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLASRow(ERP_PLANTILLASRow row) { this.Add(row); }
             public void RemoveERP_PLANTILLASRow(ERP_PLANTILLASRow row) { this.Remove(row); }
@@ -41,6 +42,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLAS_LINEASDataTable : TablaTipada<ERP_PLANTILLAS_LINEASRow> {
             public ERP_PLANTILLAS_LINEASDataTable() : base("ERP_PLANTILLAS_LINEAS", "plandet_cantProducto:String,plandet_descProducto:String,plandet_idProducto:String,plandet_idplantilla:String") { }
+            internal ERP_PLANTILLAS_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLAS_LINEASRow NewERP_PLANTILLAS_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLAS_LINEASRow(ERP_PLANTILLAS_LINEASRow row) { this.Add(row); }
             public void RemoveERP_PLANTILLAS_LINEASRow(ERP_PLANTILLAS_LINEASRow row) { this.Remove(row); }

@@ -14,6 +14,10 @@ namespace TiendaDatos {
             this.tableERP_PRESUP_PEDIDO_CLIENTE = new ERP_PRESUP_PEDIDO_CLIENTEDataTable();
             base.Tables.Add(this.tableERP_PRESUP_PEDIDO_CLIENTE);
         }
+        private void InitExpressions() {
+            this.tableERP_PRESUPUESTO.Columns["presupuesto_documento"].Expression = "presupuesto_Num + '/' + presupuesto_Serie";
+        }
+        internal void InitVars(bool initTable) { this.InitVars(); }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); }
         }
@@ -25,7 +29,8 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PRESUPUESTODataTable : TablaTipada<ERP_PRESUPUESTORow> {
-            public ERP_PRESUPUESTODataTable() : base("ERP_PRESUPUESTO", "presupuesto_BaseImp:Decimal,presupuesto_CodCliente:String,presupuesto_Ejercicio:String,presupuesto_Fecha:DateTime,presupuesto_IVA:Decimal,presupuesto_Id:Int32*,presupuesto_Importe:Decimal,presupuesto_Num:Int32,presupuesto_Serie:String,presupuesto_cliidentificacionFiscal:String,presupuesto_clilocalidadEnv:String,presupuesto_clilocalidadFact:String,presupuesto_clipaisEnvio:Int32,presupuesto_clipaisFact:Int32,presupuesto_cliprovEnvio:String,presupuesto_cliprovinciaFact:String,presupuesto_clirazonSocial:String,presupuesto_clitipoIdentificacion_fk:Int32,presupuesto_estado:Int32,presupuesto_numobra:Int32,presupuesto_obra:Boolean") { }
+            public ERP_PRESUPUESTODataTable() : base("ERP_PRESUPUESTO", "presupuesto_documento:String-,presupuesto_BaseImp:Decimal,presupuesto_CodCliente:String,presupuesto_Ejercicio:String,presupuesto_Fecha:DateTime,presupuesto_IVA:Decimal,presupuesto_Id:Int32*,presupuesto_Importe:Decimal,presupuesto_Num:Int32,presupuesto_Serie:String,presupuesto_cliidentificacionFiscal:String,presupuesto_clilocalidadEnv:String,presupuesto_clilocalidadFact:String,presupuesto_clipaisEnvio:Int32,presupuesto_clipaisFact:Int32,presupuesto_cliprovEnvio:String,presupuesto_cliprovinciaFact:String,presupuesto_clirazonSocial:String,presupuesto_clitipoIdentificacion_fk:Int32,presupuesto_estado:Int32,presupuesto_numobra:Int32,presupuesto_obra:Boolean") { }
+            internal ERP_PRESUPUESTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUPUESTORow NewERP_PRESUPUESTORow() { return this.NewTypedRow(); }
             public void AddERP_PRESUPUESTORow(ERP_PRESUPUESTORow row) { this.Add(row); }
             public void RemoveERP_PRESUPUESTORow(ERP_PRESUPUESTORow row) { this.Remove(row); }
@@ -67,6 +72,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRESUPUESTO_LINEASDataTable : TablaTipada<ERP_PRESUPUESTO_LINEASRow> {
             public ERP_PRESUPUESTO_LINEASDataTable() : base("ERP_PRESUPUESTO_LINEAS", "PresLinea_Id:Int32*,PresLinea_presupuesto_fk:Int32,PresLinea_CodArticulo:String,PresLinea_Atributo1:Int32,PresLinea_Atributo2:Int32,PresLinea_Caracteristica1:Int32,PresLinea_Caracteristica2:Int32,PresLinea_LoteProducto:String,PresLinea_Precio:Decimal,PresLinea_Cantidad:Decimal,PresLinea_PorcDto:Decimal,PresLinea_PorcIVA:Decimal,PresLinea_Total:Decimal,PresLinea_FechaCaducidad:DateTime,PresLinea_DctoLineal:Decimal,PresLinea_Prodatributo1Nombre:String,PresLinea_Prodatributo2Nombre:String,PresLinea_ProdCaracteristica1Nombre:String,PresLinea_ProdCaracteristica2Nombre:String,PresLinea_ProdcodFamilia:String,PresLinea_ProdFamiliaDescripcion:String,PresLinea_CodAlmacen:String,PresLinea_AlmacenNombre:String,PresLinea_Prodcaduca:Boolean,PresLinea_Prodlote:Boolean,PresLinea_ProdtallaColor:Boolean,PresLinea_orden:Decimal,preslinea_prodDescripcion:String,PresLinea_Modulo:Boolean,preslinea_capitulo:String,preslinea_costo:Decimal,presLinea_TipoProducto:String,preslinea_oferta:Boolean,PresLinea_idLineaOferta:Int32,PresLinea_CodTarifa:String,PresLinea_margen:Decimal,PresLinea_CuotaIva:Decimal,PresLinea_CuotaIvaTotal:Decimal,PresLinea_PrecioIva:Decimal,PresLinea_TotalIva:Decimal,PresLinea_Desc_Larga:String,PresLinea_RefProveedor:String,PresLinea_ReferenciaWeb:String,PresLinea_accesorio:Boolean,PresLinea_CostoMedio:Decimal,PresLinea_DescAnidados:String,PresLinea_Undes_Alquiler:Decimal,PresLinea_Orden_Capitulo:Decimal,Preslinea_id_padre:Int32,Preslinea_es_capitulo:Boolean,seleccionado:Boolean,Preslinea_ejecutado:Decimal,Preslinea_porc_seleccion:Decimal,Preslinea_ejecutado_seleccion:Decimal,Preslinea_tasa:Int32,Preslinea_id_padre_tasa:Int32,Preslinea_Rowversion:Byte[],Preslinea_cantidad_ejecutada:Decimal,Preslinea_cantidad_ejecutada_seleccion:Decimal,Preslinea_virtual_codProd:String,Preslinea_virtual_Crear:Boolean,Preslinea_ProdSerie:Int32,Preslinea_Cargo:Int32,Preslinea_referencia_presto:String,Preslinea_retal:Int32,Preslinea_horas_tarea:Decimal,Preslinea_fecha_inicio:DateTime,Preslinea_parte_id:Int32,Preslinea_unidades_piezas:Decimal,Preslinea_medida1:Decimal,Preslinea_medida2:Decimal,Preslinea_medida3:Decimal,Preslinea_libre:Decimal") { }
+            internal ERP_PRESUPUESTO_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUPUESTO_LINEASRow NewERP_PRESUPUESTO_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PRESUPUESTO_LINEASRow(ERP_PRESUPUESTO_LINEASRow row) { this.Add(row); }
             public void RemoveERP_PRESUPUESTO_LINEASRow(ERP_PRESUPUESTO_LINEASRow row) { this.Remove(row); }
@@ -123,6 +129,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRESUP_ALBARAN_CLIENTEDataTable : TablaTipada<ERP_PRESUP_ALBARAN_CLIENTERow> {
             public ERP_PRESUP_ALBARAN_CLIENTEDataTable() : base("ERP_PRESUP_ALBARAN_CLIENTE", "albaranCliente_fk:Int32!,presupCliente_fk:Int32!") { }
+            internal ERP_PRESUP_ALBARAN_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUP_ALBARAN_CLIENTERow NewERP_PRESUP_ALBARAN_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Remove(row); }
@@ -137,6 +144,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRESUP_PEDIDO_CLIENTEDataTable : TablaTipada<ERP_PRESUP_PEDIDO_CLIENTERow> {
             public ERP_PRESUP_PEDIDO_CLIENTEDataTable() : base("ERP_PRESUP_PEDIDO_CLIENTE", "presupuesto_fk:Int32!,pedido_fk:Int32!") { }
+            internal ERP_PRESUP_PEDIDO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRESUP_PEDIDO_CLIENTERow NewERP_PRESUP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Remove(row); }

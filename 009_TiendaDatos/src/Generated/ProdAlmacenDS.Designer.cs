@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_PRODC_ALMACENDataTable : TablaTipada<ERP_VISTA_PRODC_ALMACENRow> {
             public ERP_VISTA_PRODC_ALMACENDataTable() : base("ERP_VISTA_PRODC_ALMACEN", "acumulado_stockReal:Decimal") { }
+            internal ERP_VISTA_PRODC_ALMACENDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_PRODC_ALMACENRow NewERP_VISTA_PRODC_ALMACENRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_PRODC_ALMACENRow(ERP_VISTA_PRODC_ALMACENRow row) { this.Add(row); }
             public void RemoveERP_VISTA_PRODC_ALMACENRow(ERP_VISTA_PRODC_ALMACENRow row) { this.Remove(row); }

@@ -237,6 +237,8 @@ namespace TiendaDatos {
             public event ERP_PRODUCTORowChangeEventHandler ERP_PRODUCTORowDeleting;
             public event ERP_PRODUCTORowChangeEventHandler ERP_PRODUCTORowDeleted;
             public void AddERP_PRODUCTORow(ERP_PRODUCTORow row) { this.Rows.Add(row); }
+            private static readonly global::System.DateTime columnproducto_ultimacompra_defaultValue = new global::System.DateTime(1900, 1, 1);
+            private static readonly global::System.DateTime columnproducto_ultimaventa_defaultValue = new global::System.DateTime(1900, 1, 1);
         }
         public delegate void ERP_PRODUCTORowChangeEventHandler(object sender, ERP_PRODUCTORowChangeEvent e);
         public class ERP_PRODUCTORowChangeEvent : global::System.EventArgs {
@@ -385,6 +387,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRODUCTO_CODBARRASDataTable : TablaTipada<ERP_PRODUCTO_CODBARRASRow> {
             public ERP_PRODUCTO_CODBARRASDataTable() : base("ERP_PRODUCTO_CODBARRAS", "prod_codbarra_codproducto:String,prod_codbarra_codigo:String,prod_codbarra_id:Int32*") { }
+            internal ERP_PRODUCTO_CODBARRASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRODUCTO_CODBARRASRow NewERP_PRODUCTO_CODBARRASRow() { return this.NewTypedRow(); }
             public void AddERP_PRODUCTO_CODBARRASRow(ERP_PRODUCTO_CODBARRASRow row) { this.Add(row); }
             public void RemoveERP_PRODUCTO_CODBARRASRow(ERP_PRODUCTO_CODBARRASRow row) { this.Remove(row); }
@@ -401,6 +404,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PRODUCTO_SERIEDataTable : TablaTipada<ERP_PRODUCTO_SERIERow> {
             public ERP_PRODUCTO_SERIEDataTable() : base("ERP_PRODUCTO_SERIE", "prodSerie_id:Int32*,prodSerie_CodProducto:String,prodSerie_NumSerie:String,prodSerie_estado:Int32,prodSerie_codAlmacen:String,prodSerie_FechaEntrada:DateTime,prodSerie_FechaFabricacion:DateTime,ProdSerie_Agente:Int32,ProdSerie_Eficacia:Int32,ProdSerie_Fabricante:Int32,ProdSerie_Capacidad:Int32,prodSerie_Seleccionado:Boolean,prodSerie_bastidor:String,prodSerie_km:Decimal,prodSerie_Itv:DateTime,prodSerie_Fechamatricula:DateTime,prodSerie_color:String,prodSerie_Cilindrada:String,prodSerie_Precio:Decimal,prodSerie_iva:Decimal,prodSerie_cv:String,prodSerie_precioIva:Decimal,prodSerie_datoscompletos:Boolean,prodSerie_publicarweb:Boolean") { }
+            internal ERP_PRODUCTO_SERIEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PRODUCTO_SERIERow NewERP_PRODUCTO_SERIERow() { return this.NewTypedRow(); }
             public void AddERP_PRODUCTO_SERIERow(ERP_PRODUCTO_SERIERow row) { this.Add(row); }
             public void RemoveERP_PRODUCTO_SERIERow(ERP_PRODUCTO_SERIERow row) { this.Remove(row); }

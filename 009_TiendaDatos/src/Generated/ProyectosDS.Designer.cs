@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PROYECTOSDataTable : TablaTipada<ERP_PROYECTOSRow> {
             public ERP_PROYECTOSDataTable() : base("ERP_PROYECTOS", "proyecto_id:Int32*,proyecto_nombre:String,proyecto_codCliente:String,proyecto_fechaCreacion:DateTime,proyecto_codUsuario:String,proyecto_ejercicio:String,proyecto_periodo:String,proyecto_cliente:String") { }
+            internal ERP_PROYECTOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PROYECTOSRow NewERP_PROYECTOSRow() { return this.NewTypedRow(); }
             public void AddERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Add(row); }
             public void RemoveERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Remove(row); }
@@ -40,6 +41,7 @@ namespace TiendaDatos {
 
         public partial class ERP_PROYECTOS_DETALLEDataTable : TablaTipada<ERP_PROYECTOS_DETALLERow> {
             public ERP_PROYECTOS_DETALLEDataTable() : base("ERP_PROYECTOS_DETALLE", "proydet_id:Int32*,proydet_doc:String,proydet_fecha:DateTime,proydet_codProyecto:Int32,proydet_tipoDoc:String,proydet_idElto:Int32") { }
+            internal ERP_PROYECTOS_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PROYECTOS_DETALLERow NewERP_PROYECTOS_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_PROYECTOS_DETALLERow(ERP_PROYECTOS_DETALLERow row) { this.Add(row); }
             public void RemoveERP_PROYECTOS_DETALLERow(ERP_PROYECTOS_DETALLERow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_RECIBODataTable : TablaTipada<ERP_RECIBORow> {
             public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:String,recibo_cliente:String,recibo_contabilizado:String,recibo_estado:String,recibo_estado_nombre:String,recibo_fCreacion:String,recibo_fModificacion:String,recibo_facturaEjercicio:String,recibo_facturaNumero:String,recibo_facturaSerie:String,recibo_femision:String,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:String,recibo_notainterna:String,recibo_pagado:String,recibo_userCrea:String,recibo_userModifica:String") { }
+            internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_STOCK_ALMDataTable : TablaTipada<ERP_VISTA_STOCK_ALMRow> {
             public ERP_VISTA_STOCK_ALMDataTable() : base("ERP_VISTA_STOCK_ALM", "Almacen_Nombre:String,acumulado_codAlmacen:String,acumulado_stockReal:Decimal,acumulado_StockVirtual:Decimal,acumulado_precioMedioEntrada:Decimal,acumulado_CodProducto:String,acumulado_ejercicio:String,acumulado_periodo:String,acumulado_StockDisponible:Decimal") { }
+            internal ERP_VISTA_STOCK_ALMDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_STOCK_ALMRow NewERP_VISTA_STOCK_ALMRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_STOCK_ALMRow(ERP_VISTA_STOCK_ALMRow row) { this.Add(row); }
             public void RemoveERP_VISTA_STOCK_ALMRow(ERP_VISTA_STOCK_ALMRow row) { this.Remove(row); }

@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_COLUMNAS_TABLADataTable : TablaTipada<ERP_COLUMNAS_TABLARow> {
             public ERP_COLUMNAS_TABLADataTable() : base("ERP_COLUMNAS_TABLA", "columna_descripcion:String,columna_id:Int32*,columna_mostrar:String,columna_prevalencia:String,columna_tabla_fk:Int32,columna_tipo:String,columna_valor:String") { }
+            internal ERP_COLUMNAS_TABLADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_COLUMNAS_TABLARow NewERP_COLUMNAS_TABLARow() { return this.NewTypedRow(); }
             public void AddERP_COLUMNAS_TABLARow(ERP_COLUMNAS_TABLARow row) { this.Add(row); }
             public void RemoveERP_COLUMNAS_TABLARow(ERP_COLUMNAS_TABLARow row) { this.Remove(row); }
@@ -46,6 +47,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TABLASDataTable : TablaTipada<ERP_TABLASRow> {
             public ERP_TABLASDataTable() : base("ERP_TABLAS", "tabla_alias:String,tabla_id:Int32*,tabla_nombre:String,tabla_visible:String") { }
+            internal ERP_TABLASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TABLASRow NewERP_TABLASRow() { return this.NewTypedRow(); }
             public void AddERP_TABLASRow(ERP_TABLASRow row) { this.Add(row); }
             public void RemoveERP_TABLASRow(ERP_TABLASRow row) { this.Remove(row); }

@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TAREADataTable : TablaTipada<ERP_TAREARow> {
             public ERP_TAREADataTable() : base("ERP_TAREA", "tarea_id:Int32*,tarea_titulo:String,tarea_fecha_fin:DateTime,tarea_prioridad:String,tarea_descripcion:String,tarea_estado:String,tarea_porcRealizado:String,tarea_fmodificacion:DateTime,tarea_cliente_fk:String,tarea_userAlta:String,tarea_userMod:String,tarea_FechaAlta:DateTime") { }
+            internal ERP_TAREADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TAREARow NewERP_TAREARow() { return this.NewTypedRow(); }
             public void AddERP_TAREARow(ERP_TAREARow row) { this.Add(row); }
             public void RemoveERP_TAREARow(ERP_TAREARow row) { this.Remove(row); }
@@ -51,6 +52,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TAREA_USUARIODataTable : TablaTipada<ERP_TAREA_USUARIORow> {
             public ERP_TAREA_USUARIODataTable() : base("ERP_TAREA_USUARIO", "tarea_fk:Int32!,usuario_fk:Int32!") { }
+            internal ERP_TAREA_USUARIODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TAREA_USUARIORow NewERP_TAREA_USUARIORow() { return this.NewTypedRow(); }
             public void AddERP_TAREA_USUARIORow(ERP_TAREA_USUARIORow row) { this.Add(row); }
             public void RemoveERP_TAREA_USUARIORow(ERP_TAREA_USUARIORow row) { this.Remove(row); }

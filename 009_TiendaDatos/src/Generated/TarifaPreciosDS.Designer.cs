@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TARIFASDataTable : TablaTipada<ERP_TARIFASRow> {
             public ERP_TARIFASDataTable() : base("ERP_TARIFAS", "tarifa_id:Int32*,tarifa_codigo:String,tarifa_nombre:String,tarifa_anidada:Boolean") { }
+            internal ERP_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TARIFASRow NewERP_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFASRow(ERP_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_TARIFASRow(ERP_TARIFASRow row) { this.Remove(row); }
@@ -42,6 +43,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TARIFAS_DETALLEDataTable : TablaTipada<ERP_TARIFAS_DETALLERow> {
             public ERP_TARIFAS_DETALLEDataTable() : base("ERP_TARIFAS_DETALLE", "tarifadet_Id:Int32*,tarifadet_Tarifa_fk:Int32,tarifadet_CodProdIni:String,tarifadet_CodProdFin:String,tarifadet_CodFamIni:String,tarifadet_CodFamFin:String,tarifadet_Precio:String,tarifadet_Operacion:String,tarifadet_Valor:Decimal,tarifadet_Clase:String,tarifadet_DescFamIni:String,tarifadet_DescFamFin:String,tarifadet_tipo:Int32,tarifadet_provini:Int32,tarifadet_provfin:Int32,tarifadet_orden:Decimal,tarifadet_descprodIni:String,tarifadet_descprodFin:String") { }
+            internal ERP_TARIFAS_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TARIFAS_DETALLERow NewERP_TARIFAS_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_TARIFAS_DETALLERow(ERP_TARIFAS_DETALLERow row) { this.Add(row); }
             public void RemoveERP_TARIFAS_DETALLERow(ERP_TARIFAS_DETALLERow row) { this.Remove(row); }

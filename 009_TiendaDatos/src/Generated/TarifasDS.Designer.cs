@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_GRUPO_TARIFASDataTable : TablaTipada<ERP_GRUPO_TARIFASRow> {
             public ERP_GRUPO_TARIFASDataTable() : base("ERP_GRUPO_TARIFAS", "id:Int32*") { }
+            internal ERP_GRUPO_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_GRUPO_TARIFASRow NewERP_GRUPO_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_GRUPO_TARIFASRow(ERP_GRUPO_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_GRUPO_TARIFASRow(ERP_GRUPO_TARIFASRow row) { this.Remove(row); }
@@ -39,6 +40,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TARIFASDataTable : TablaTipada<ERP_TARIFASRow> {
             public ERP_TARIFASDataTable() : base("ERP_TARIFAS", "tarifa_id:Int32*,tarifa_codigo:String,tarifa_nombre:String,tarifa_anidada:Boolean") { }
+            internal ERP_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TARIFASRow NewERP_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFASRow(ERP_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_TARIFASRow(ERP_TARIFASRow row) { this.Remove(row); }

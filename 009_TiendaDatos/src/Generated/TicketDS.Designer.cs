@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TICKETDataTable : TablaTipada<ERP_TICKETRow> {
             public ERP_TICKETDataTable() : base("ERP_TICKET", "ticket_id:Int32*,ticket_numero:Int32,ticket_ejercicio:String,ticket_fecha:String,ticket_hora:String,ticket_cajero:String,ticket_caja:String,ticket_subTotal:Decimal,ticket_iva:Decimal,ticket_total:Decimal,ticket_recibido:Decimal,ticket_formaPago:Int32,ticket_fCrecion:DateTime,ticket_contabilizado:Boolean") { }
+            internal ERP_TICKETDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TICKETRow NewERP_TICKETRow() { return this.NewTypedRow(); }
             public void AddERP_TICKETRow(ERP_TICKETRow row) { this.Add(row); }
             public void RemoveERP_TICKETRow(ERP_TICKETRow row) { this.Remove(row); }
@@ -44,6 +45,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TICKET_DETALLEDataTable : TablaTipada<ERP_TICKET_DETALLERow> {
             public ERP_TICKET_DETALLEDataTable() : base("ERP_TICKET_DETALLE", "detalle_ticket_id:Int32*,detalle_tick_fk:Int32,detalleTicket_CodArticulo:String,detalleTicket_Atributo1:Int32,detalleTicket_Atributo2:Int32,detalleTicket_Caracteristica1:Int32,detalleTicket_Caracteristica2:Int32,detalleTicket_LoteProducto:String,detalleTicket_Precio:Decimal,detalleTicket_Cantidad:Decimal,detalleTicket_PorcDto:Decimal,detalleTicket_PorcIVA:Decimal,detalleTicket_Total:Decimal,detalleTicket_FechaCaducidad:DateTime,detalleTicket_DctoLineal:Decimal,detalleTicket_Prodatributo1Nombre:String,detalleTicket_Prodatributo2Nombre:String,detalleTicket_ProdCaracteristica1Nombre:String,detalleTicket_ProdCaracteristica2Nombre:String,detalleTicket_Prodcaduca:Boolean,detalleTicket_Prodlote:Boolean,detalleTicket_ProdtallaColor:Boolean,detalleTicket_orden:Int32,detalleTicket_prodDescripcion:String,detalleTicket_movimiento_fk:Int32") { }
+            internal ERP_TICKET_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TICKET_DETALLERow NewERP_TICKET_DETALLERow() { return this.NewTypedRow(); }
             public void AddERP_TICKET_DETALLERow(ERP_TICKET_DETALLERow row) { this.Add(row); }
             public void RemoveERP_TICKET_DETALLERow(ERP_TICKET_DETALLERow row) { this.Remove(row); }

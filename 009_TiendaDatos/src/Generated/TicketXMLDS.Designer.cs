@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class DetalleTicketXMLDataTable : TablaTipada<DetalleTicketXMLRow> {
             public DetalleTicketXMLDataTable() : base("DetalleTicketXML", "Cantidad:Decimal,Importe:Decimal,TicketXML_fk:Int32") { }
+            internal DetalleTicketXMLDataTable(global::System.Data.DataTable table) : this() { }
             public DetalleTicketXMLRow NewDetalleTicketXMLRow() { return this.NewTypedRow(); }
             public void AddDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Add(row); }
             public void RemoveDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Remove(row); }
@@ -41,6 +42,7 @@ namespace TiendaDatos {
 
         public partial class TicketXMLDataTable : TablaTipada<TicketXMLRow> {
             public TicketXMLDataTable() : base("TicketXML", "Caja_fk:Int32,DetalleCaja_fk:Int32,ID:Int32,Importe:Decimal") { }
+            internal TicketXMLDataTable(global::System.Data.DataTable table) : this() { }
             public TicketXMLRow NewTicketXMLRow() { return this.NewTypedRow(); }
             public void AddTicketXMLRow(TicketXMLRow row) { this.Add(row); }
             public void RemoveTicketXMLRow(TicketXMLRow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TIPO_CALLEDataTable : TablaTipada<ERP_TIPO_CALLERow> {
             public ERP_TIPO_CALLEDataTable() : base("ERP_TIPO_CALLE", "calle_nombre:String") { }
+            internal ERP_TIPO_CALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_CALLERow NewERP_TIPO_CALLERow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Add(row); }
             public void RemoveERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Remove(row); }

@@ -19,6 +19,7 @@ namespace TiendaDatos {
 
         public partial class ERP_TIPO_IDENTIFICACIONDataTable : TablaTipada<ERP_TIPO_IDENTIFICACIONRow> {
             public ERP_TIPO_IDENTIFICACIONDataTable() : base("ERP_TIPO_IDENTIFICACION", "id:Int32*") { }
+            internal ERP_TIPO_IDENTIFICACIONDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_IDENTIFICACIONRow NewERP_TIPO_IDENTIFICACIONRow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Add(row); }
             public void RemoveERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Remove(row); }

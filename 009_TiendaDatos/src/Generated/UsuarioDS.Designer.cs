@@ -18,7 +18,9 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_USUARIODataTable : TablaTipada<ERP_USUARIORow> {
-            public ERP_USUARIODataTable() : base("ERP_USUARIO", "usuario_alias:String,usuario_caja_fk:Int32,usuario_codCajero:String,usuario_empresa_fk:Int32,usuario_id:Int32*,usuario_login:String,usuario_nombre:String,usuario_password:String,usuario_rol:Int32") { }
+            public ERP_USUARIODataTable() : base("ERP_USUARIO", "usuario_id:Int32*,usuario_nombre:String,usuario_login:String,usuario_password:String,usuario_rol:Int32,usuario_codCajero:String,usuario_alias:String,usuario_almacen:String,usuario_empresa_fk:Int32,usuario_caja_fk:Int32,usuario_windows:String,usuario_maquina:String,usuario_veo:Boolean,usuario_vendedor:Boolean,usuario_filtro_fecha:Int32,usuario_escaner:String,usuario_carperta_personal:String,usuario_id_plantilla:Int32,usuario_ejerini:Int32,usuario_ejerfin:Int32,usuario_token_contabilidad:String,usuario_puerto_visor:String,usuario_carpeta_temporal:String") { }
+            internal ERP_USUARIODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn usuario_passwordColumn { get { return this.Columns["usuario_password"]; } }
             public ERP_USUARIORow NewERP_USUARIORow() { return this.NewTypedRow(); }
             public void AddERP_USUARIORow(ERP_USUARIORow row) { this.Add(row); }
             public void RemoveERP_USUARIORow(ERP_USUARIORow row) { this.Remove(row); }
@@ -29,18 +31,18 @@ namespace TiendaDatos {
 
         public partial class ERP_USUARIORow : global::System.Data.DataRow {
             internal ERP_USUARIORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string usuario_alias { get { return ((string)(this["usuario_alias"])); } set { this["usuario_alias"] = value; } }
-            public int usuario_caja_fk { get { return ((int)(this["usuario_caja_fk"])); } set { this["usuario_caja_fk"] = value; } }
-            public void Setusuario_caja_fkNull() { this["usuario_caja_fk"] = global::System.Convert.DBNull; }
-            public string usuario_codCajero { get { return ((string)(this["usuario_codCajero"])); } set { this["usuario_codCajero"] = value; } }
-            public int usuario_empresa_fk { get { return ((int)(this["usuario_empresa_fk"])); } set { this["usuario_empresa_fk"] = value; } }
-            public void Setusuario_empresa_fkNull() { this["usuario_empresa_fk"] = global::System.Convert.DBNull; }
             public int usuario_id { get { return ((int)(this["usuario_id"])); } set { this["usuario_id"] = value; } }
-            public string usuario_login { get { return ((string)(this["usuario_login"])); } set { this["usuario_login"] = value; } }
             public string usuario_nombre { get { return ((string)(this["usuario_nombre"])); } set { this["usuario_nombre"] = value; } }
+            public string usuario_login { get { return ((string)(this["usuario_login"])); } set { this["usuario_login"] = value; } }
             public string usuario_password { get { return ((string)(this["usuario_password"])); } set { this["usuario_password"] = value; } }
             public int usuario_rol { get { return ((int)(this["usuario_rol"])); } set { this["usuario_rol"] = value; } }
             public bool Isusuario_rolNull() { return this.IsNull("usuario_rol"); }
+            public string usuario_codCajero { get { return ((string)(this["usuario_codCajero"])); } set { this["usuario_codCajero"] = value; } }
+            public string usuario_alias { get { return ((string)(this["usuario_alias"])); } set { this["usuario_alias"] = value; } }
+            public int usuario_empresa_fk { get { return ((int)(this["usuario_empresa_fk"])); } set { this["usuario_empresa_fk"] = value; } }
+            public void Setusuario_empresa_fkNull() { this["usuario_empresa_fk"] = global::System.Convert.DBNull; }
+            public int usuario_caja_fk { get { return ((int)(this["usuario_caja_fk"])); } set { this["usuario_caja_fk"] = value; } }
+            public void Setusuario_caja_fkNull() { this["usuario_caja_fk"] = global::System.Convert.DBNull; }
         }
     }
 }

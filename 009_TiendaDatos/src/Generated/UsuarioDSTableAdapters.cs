@@ -5,30 +5,36 @@ namespace TiendaDatos.UsuarioDSTableAdapters {
     public partial class ERP_USUARIOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
+            "SELECT * FROM ERP_USUARIO",
             "SELECT * FROM ERP_USUARIO WHERE usuario_login = @usuario_login",
-            "SELECT * FROM ERP_USUARIO",
-            "SELECT * FROM ERP_USUARIO WHERE TODO = @p1",
-            "SELECT COUNT(*) FROM ERP_USUARIO WHERE TODO = @p1",
-            "SELECT * FROM ERP_USUARIO",
+            "SELECT * FROM ERP_USUARIO WHERE usuario_vendedor = 1",
+            "SELECT * FROM ERP_USUARIO WHERE usuario_vendedor = 1 AND usuario_almacen = @usuario_almacen",
+            "SELECT COUNT(*) FROM ERP_USUARIO WHERE usuario_id = @usuario_id",
             "SELECT * FROM ERP_USUARIO WHERE usuario_codCajero = @usuario_codCajero",
             "SELECT * FROM ERP_USUARIO WHERE usuario_id = @usuario_id",
-            "SELECT * FROM ERP_USUARIO WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT * FROM ERP_USUARIO WHERE TODO = @p1",
+            "SELECT * FROM ERP_USUARIO WHERE usuario_windows = @usuario_windows AND usuario_maquina = @usuario_maquina",
+            "SELECT * FROM ERP_USUARIO WHERE usuario_rol = @usuario_rol",
         }; } }
-        public virtual int FillByLogin(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string usuario_login) { return this.FillPor(0, dataTable, usuario_login); }
-        public virtual int CargaVendedores(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable) { return this.FillPor(1, dataTable); }
-        public virtual int CargaVendedoresPorAlmacen(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual int? ExisteUsuario(int p1) { object r = this.Scalar(3, p1); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
-        public virtual int Fill(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable) { return this.FillPor(4, dataTable); }
+        public virtual int Fill(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable) { return this.FillPor(0, dataTable); }
+        public virtual int FillByLogin(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string usuario_login) { return this.FillPor(1, dataTable, usuario_login); }
+        public virtual int CargaVendedores(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable) { return this.FillPor(2, dataTable); }
+        public virtual int CargaVendedoresPorAlmacen(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string usuario_almacen) { return this.FillPor(3, dataTable, usuario_almacen); }
+        public virtual object ExisteUsuario(int usuario_id) { return this.Scalar(4, usuario_id); }
         public virtual int FillByCodCajero(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string usuario_codCajero) { return this.FillPor(5, dataTable, usuario_codCajero); }
         public virtual int FillByID(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, int usuario_id) { return this.FillPor(6, dataTable, usuario_id); }
-        public virtual int FillByWinPC(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string p1, string p2) { return this.FillPor(7, dataTable, p1, p2); }
-        public virtual int ObtenerUsuariosRol(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, int p1) { return this.FillPor(8, dataTable, p1); }
+        public virtual int FillByWinPC(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, string usuario_windows, string usuario_maquina) { return this.FillPor(7, dataTable, usuario_windows, usuario_maquina); }
+        public virtual int ObtenerUsuariosRol(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, int usuario_rol) { return this.FillPor(8, dataTable, usuario_rol); }
     }
 
     public class UsuarioDA : ERP_USUARIOTableAdapter {
         public UsuarioDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
+        }
+    }
+
+    public class UsuarioEmpresaDA : ERP_USUARIOTableAdapter {
+        public UsuarioEmpresaDA() {
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 }

@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable : TablaTipada<ERP_VISTA_VENTA_AGENTES_CLIENTERow> {
             public ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable() : base("ERP_VISTA_VENTA_AGENTES_CLIENTE", "id:Int32*") { }
+            internal ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_VENTA_AGENTES_CLIENTERow NewERP_VISTA_VENTA_AGENTES_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_VENTA_AGENTES_CLIENTERow(ERP_VISTA_VENTA_AGENTES_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_VISTA_VENTA_AGENTES_CLIENTERow(ERP_VISTA_VENTA_AGENTES_CLIENTERow row) { this.Remove(row); }
@@ -39,6 +40,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable : TablaTipada<ERP_VISTA_VENTA_AGENTES_PRODUCTORow> {
             public ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable() : base("ERP_VISTA_VENTA_AGENTES_PRODUCTO", "id:Int32*") { }
+            internal ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_VENTA_AGENTES_PRODUCTORow NewERP_VISTA_VENTA_AGENTES_PRODUCTORow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_VENTA_AGENTES_PRODUCTORow(ERP_VISTA_VENTA_AGENTES_PRODUCTORow row) { this.Add(row); }
             public void RemoveERP_VISTA_VENTA_AGENTES_PRODUCTORow(ERP_VISTA_VENTA_AGENTES_PRODUCTORow row) { this.Remove(row); }

@@ -31,6 +31,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_ULTIMAS_COMPRASDataTable : TablaTipada<ERP_VISTA_ULTIMAS_COMPRASRow> {
             public ERP_VISTA_ULTIMAS_COMPRASDataTable() : base("ERP_VISTA_ULTIMAS_COMPRAS", "APLinea_CodArticulo:String,APLinea_Precio:Decimal,APLinea_ArticuloDescripcion:String,AlbProveedor_Num:Int32,AlbProveedor_Serie:String,AlbProveedor_Fecha:DateTime,AlbProveedor_provrazonSocial:String,APLinea_Cantidad:Decimal,AlbProveedor_CodProveedor:String,APLinea_PorcDto:Decimal") { }
+            internal ERP_VISTA_ULTIMAS_COMPRASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ULTIMAS_COMPRASRow NewERP_VISTA_ULTIMAS_COMPRASRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ULTIMAS_COMPRASRow(ERP_VISTA_ULTIMAS_COMPRASRow row) { this.Add(row); }
             public void RemoveERP_VISTA_ULTIMAS_COMPRASRow(ERP_VISTA_ULTIMAS_COMPRASRow row) { this.Remove(row); }
@@ -44,6 +45,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_ULTIMAS_VENTASDataTable : TablaTipada<ERP_VISTA_ULTIMAS_VENTASRow> {
             public ERP_VISTA_ULTIMAS_VENTASDataTable() : base("ERP_VISTA_ULTIMAS_VENTAS", "AlbCliLinea_Precio:Decimal") { }
+            internal ERP_VISTA_ULTIMAS_VENTASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ULTIMAS_VENTASRow NewERP_VISTA_ULTIMAS_VENTASRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ULTIMAS_VENTASRow(ERP_VISTA_ULTIMAS_VENTASRow row) { this.Add(row); }
             public void RemoveERP_VISTA_ULTIMAS_VENTASRow(ERP_VISTA_ULTIMAS_VENTASRow row) { this.Remove(row); }
@@ -58,6 +60,7 @@ namespace TiendaDatos {
 
         public partial class ERP_VISTA_VENTASMODULODataTable : TablaTipada<ERP_VISTA_VENTASMODULORow> {
             public ERP_VISTA_VENTASMODULODataTable() : base("ERP_VISTA_VENTASMODULO", "PresLinea_Precio:Decimal") { }
+            internal ERP_VISTA_VENTASMODULODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_VENTASMODULORow NewERP_VISTA_VENTASMODULORow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_VENTASMODULORow(ERP_VISTA_VENTASMODULORow row) { this.Add(row); }
             public void RemoveERP_VISTA_VENTASMODULORow(ERP_VISTA_VENTASMODULORow row) { this.Remove(row); }

@@ -25,6 +25,7 @@ namespace TiendaDatos {
 
         public partial class ERP_SECCIONESDataTable : TablaTipada<ERP_SECCIONESRow> {
             public ERP_SECCIONESDataTable() : base("ERP_SECCIONES", "seccion_id:Int32*,seccion_descripcion:String,seccion_idzona:Int32,seccion_codigo:String") { }
+            internal ERP_SECCIONESDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn seccion_idColumn { get { return this.Columns["seccion_id"]; } }
             public global::System.Data.DataColumn seccion_descripcionColumn { get { return this.Columns["seccion_descripcion"]; } }
             public ERP_SECCIONESRow NewERP_SECCIONESRow() { return this.NewTypedRow(); }
@@ -42,6 +43,7 @@ namespace TiendaDatos {
 
         public partial class ERP_ZONASDataTable : TablaTipada<ERP_ZONASRow> {
             public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String") { }
+            internal ERP_ZONASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ZONASRow NewERP_ZONASRow() { return this.NewTypedRow(); }
             public void AddERP_ZONASRow(ERP_ZONASRow row) { this.Add(row); }
             public void RemoveERP_ZONASRow(ERP_ZONASRow row) { this.Remove(row); }
