@@ -13,7 +13,7 @@ namespace TiendaDatos.FamiliaDSTableAdapters {
             "SELECT * FROM ERP_FAMILIA WHERE familia_id = @familia_id",
             "SELECT * FROM ERP_FAMILIA",
             "SELECT * FROM ERP_FAMILIA",
-            "SELECT * FROM ERP_FAMILIA WHERE TODO = @p1",
+            "SELECT * FROM ERP_FAMILIA WHERE familia_principal_fk = @familia_principal_fk",
         }; } }
         public virtual int? ExisteFamiliaPrincipal(string p1, string p2) { object r = this.Scalar(0, p1, p2); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
         public virtual int? ExisteSubfamilia(string p1, int? p2, string p3) { object r = this.Scalar(1, p1, p2, p3); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
@@ -23,7 +23,7 @@ namespace TiendaDatos.FamiliaDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, int familia_id) { return this.FillPor(5, dataTable, familia_id); }
         public virtual int FillByNombreFamilia(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable) { return this.FillPor(6, dataTable); }
         public virtual int FillFamiliasPrincipales(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable) { return this.FillPor(7, dataTable); }
-        public virtual int FillSubFamilias(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, int p1) { return this.FillPor(8, dataTable, p1); }
+        public virtual int FillSubFamilias(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, int familia_principal_fk) { return this.FillPor(8, dataTable, familia_principal_fk); }
     }
 
     public class FamiliaDA : ERP_FAMILIATableAdapter {
