@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 
 using TiendaComun;
-using TiendaComun.Busquedas;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 

@@ -6,11 +6,9 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DataBase.DataModel;
 using TiendaComun;
 using System.Data.Common;
 using BusinessObjects;
-using Configuracion;
 using TiendaNegocioAlmacen;
 using TiendaAlmacen;
 

@@ -3,20 +3,12 @@ using System;
 using System.Collections.Generic;
 using BusinessObjects;
 using System.Data;
-using TiendaNegocio.ArticuloCN;
-using TiendaNegocio.EmpleadoCN;
-using TiendaNegocio.MaquinariaCN;
-using TiendaNegocio.FormaPagoCN;
 using System.Windows.Forms;
-using TiendaNegocio.MovimientoCajaCN;
-using TiendaNegocio.PresupuestoCN;
-using TiendaNegocio.BancoCN;
-using TiendaNegocio.ProveedorCN;
-using TiendaNegocio.CuentaGastoCN;
-using TiendaNegocio.ImpuestoCN;
-using TiendaNegocio.DependienteCN;
-using TiendaNegocio.ComisionDependienteCN;
-using TiendaNegocio.AlbaranClienteCN;
+using static TiendaNegocio.MovimientoCajaCN;
+using static TiendaNegocio.PresupuestoCN;
+using static TiendaNegocio.BancoCN;
+using static TiendaNegocio.ProveedorCN;
+using static TiendaNegocio.AlbaranClienteCN;
 #endregion
 
 namespace TiendaNegocio
@@ -1243,7 +1235,7 @@ namespace TiendaNegocio
                     {
                         // Deposits collected on each matching budget are moved onto this note
                         // before it is invoiced, so the invoice takes them into account.
-                        TiendaNegocio.MovimientoCajaCN.MovimientoCajaCN.Crea_Cobros_de_Presupuesto_a_Albaran(pres.PresupuestoId.GetValueOrDefault(), id_albaran);
+                        TiendaNegocio.MovimientoCajaCN.Crea_Cobros_de_Presupuesto_a_Albaran(pres.PresupuestoId.GetValueOrDefault(), id_albaran);
                     }
                 }
 

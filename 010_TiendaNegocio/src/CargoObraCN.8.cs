@@ -7,13 +7,12 @@ using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 
-using TiendaComun.Clases;
 using TiendaComun;
 using System.Data.SqlClient;
 
 using TiendaAlmacen;
 using TiendaNegocioAlmacen;
-using TiendaNegocioAlmacen.AlmacenClass;
+using static TiendaNegocioAlmacen.AlmacenClass;
 
 using TiposPrecioMvto = TiendaComun.Enumerados.TiposPrecioMvto;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using TiendaDatos.Peticiones;
-using TiendaDatos.Respuestas;
 using TiendaComun;
 using BusinessObjects;
-using TiendaAlmacen.Respuestas;
-using TiendaAlmacen.Peticiones;
 
 
 

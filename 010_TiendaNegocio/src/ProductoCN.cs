@@ -5,9 +5,6 @@ using TiendaDatos;
 using TiendaDatos.ProductosDSTableAdapters;
 using TiendaComun;
 using TiendaNegocioAlmacen;
-using TiendaNegocio.Almacen;
-using TiendaNegocio.Documentos;
-using TiendaNegocio.Documentos.AlbaranC;
 using BusinessObjects;
 
 namespace TiendaNegocio

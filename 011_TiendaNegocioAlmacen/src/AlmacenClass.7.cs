@@ -24,9 +24,9 @@ namespace TiendaNegocioAlmacen
 		/// retries.
 		/// </summary>
 		public int CrearSalidaReal(int iEmpresaId, string sCodigoProducto, string sCodigoAlmacen, decimal dUnidadesSalida, decimal dPrecioVenta, string sEjercicio, string sPeriodo, DateTime dtFechaSalida, 
-			                string sOrigen, string sDestino, enuOrigenMovimiento eTipoMovimiento, DateTime dtFechaCaducidad = default(DateTime), string sDocumento = "", string sSerie = "", 
-			                string sLoteProducto = " ", string sAtributo1 = "", string sAtributo2 = "", string sCaracteristica1 = "", string sCaracteristica2 = "", string sComentarios = "", 
-			                [Optional, DefaultParameterValue(0)] ref int iMovimientoID) {
+			                string sOrigen, string sDestino, enuOrigenMovimiento eTipoMovimiento, DateTime dtFechaCaducidad, string sDocumento, string sSerie, 
+			                string sLoteProducto, string sAtributo1, string sAtributo2, string sCaracteristica1, string sCaracteristica2, string sComentarios, 
+			                ref int iMovimientoID) {
 			int functionReturnValue = default(int);
 			// The shared flag aa is created at most once across threads: CompareExchange only
 			// stores the new flag while the field is still null.
