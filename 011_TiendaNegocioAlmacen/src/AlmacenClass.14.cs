@@ -34,6 +34,25 @@ namespace TiendaNegocioAlmacen
             enuPedidoInternoEntrada = 6,
             enuPedidoInternoSalida = 7,
             enuCargo = 8,
+
+            // The other names the callers give the same origins.
+            Erp = enuOtro, SistemaStock = enuOtro, Model2000 = enuOtro, Inmovilizado = enuOtro, Despiece = enuOtro,
+            Fabricacion = enuOtro, OrdenFabricacion = enuOtro, OrdenProduccionMaterial = enuOtro, ORIGEN_MVTO_FABRICACION = enuOtro,
+            RegularizacionInventario = enuOtro, Regularización = enuOtro, Regularizacion_Material = enuOtro, RelacionadoAcumulado = enuOtro,
+            AlbaranEntrada = enuCompra,
+            VENTA = enuVenta, VENTAS = enuVenta, Venta = enuVenta, VentaCliente = enuVenta, VENTATPV = enuVenta, Albaran = enuVenta,
+            AlbaranCliente = enuVenta, AlbaranClienteFactura = enuVenta, Albaran_de_Cliente = enuVenta, Albaran_de_cliente = enuVenta,
+            albaran_cliente = enuVenta, albaran_cliente_retal = enuVenta, ALBARAN_CLIENTE_PRODUCTOS = enuVenta, AlbaranSalida = enuVenta,
+            ConftasAlmacen = enuVenta, Entrega_cliente = enuVenta,
+            Traspaso = enuTraspaso, TraspasoAlmacenes = enuTraspaso,
+            Entrada = enuEntrada, EntradaAlmacen = enuEntrada, EntradaInventario = enuEntrada, RegularizacionEntrada = enuEntrada,
+            MvtoEntrada = enuEntrada, serviciocontratadoentrada = enuEntrada,
+            Salida = enuSalida, SalidaInventario = enuSalida, SalidaFabricacion = enuSalida, RegularizacionSalida = enuSalida,
+            RegularizacionInventarioSalida = enuSalida, RelacionadoSalida = enuSalida, OrigenServicioSalida = enuSalida,
+            ServiciosSalida = enuSalida, Entrega_Material = enuSalida,
+            PETICIONES = enuPedidoInternoEntrada, Peticion = enuPedidoInternoSalida, PETICIONES_SALIDA = enuPedidoInternoSalida,
+            Obra = enuCargo, Obras = enuCargo, ObrasCargo = enuCargo, ObrasMateriales = enuCargo, ObrasCargoMateriales = enuCargo,
+            OrigenServicio = enuCargo, Servicios = enuCargo, serviciocontratado = enuCargo,
         }
 
         public enum enuEstado {
