@@ -86,6 +86,10 @@ namespace SqlServer
                 case BeginEndBlockStatement be:
                     foreach (var st in be.StatementList.Statements) { if (ctx.Returned) return; Exec(st, rw, ctx); }
                     return;
+                case RaiseErrorStatement re:
+                    throw new SqlError(Values.ToText(Scalar("SELECT " + rw.Render(re.FirstParameter), ctx)), 50000);
+                case ThrowStatement th when th.Message != null:
+                    throw new SqlError(Values.ToText(Scalar("SELECT " + rw.Render(th.Message), ctx)), 50000);
                 case ReturnStatement ret:
                     ctx.ReturnStatus = ret.Expression != null ? Convert.ToInt32(Scalar("SELECT " + rw.Render(ret.Expression), ctx)) : 0;
                     ctx.Returned = true;
