@@ -13,6 +13,8 @@ namespace SqlServer
 
         public static void Register(SqliteConnection c)
         {
+            // text compares without regard to case as on SQL Server, beyond ASCII too (ñ = Ñ)
+            c.CreateCollation("NOCASE", (a, b) => string.Compare(a, b, StringComparison.OrdinalIgnoreCase));
             c.CreateFunction("getdate", () => Values.FormatDate(DateTime.Now), false);
             c.CreateFunction("getutcdate", () => Values.FormatDate(DateTime.UtcNow), false);
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
