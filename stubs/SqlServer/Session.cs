@@ -171,9 +171,9 @@ namespace SqlServer
             if (dateColumns == null)
             {
                 dateColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                foreach (var schema in new[] { "main" }.Concat(attached))
+                foreach (var schema in new[] { "main", "temp" }.Concat(attached))
                     foreach (var row in Store.Run(conn, "SELECT p.name FROM [" + schema + "].sqlite_master m JOIN pragma_table_info(m.name, '" + schema + "') p"
-                        + " WHERE m.type = 'table' AND lower(p.type) LIKE '%date%'", Vars()).Rows)
+                        + " WHERE m.type IN ('table', 'view') AND lower(p.type) LIKE '%date%'", Vars()).Rows)
                         dateColumns.Add((string)row[0]);
             }
             return dateColumns.Contains(column);
