@@ -47,7 +47,7 @@ namespace SqlServer
             c.Open();
             Functions.Register(c);
             Exec(c, isNew ? "PRAGMA journal_mode=WAL; PRAGMA busy_timeout=60000;" : "PRAGMA busy_timeout=60000;");
-            if (isNew) Exec(c, "CREATE TABLE IF NOT EXISTS __tsql_objects (name TEXT COLLATE NOCASE PRIMARY KEY, type TEXT, definition TEXT)");
+            Exec(c, "CREATE TABLE IF NOT EXISTS __tsql_objects (name TEXT COLLATE NOCASE PRIMARY KEY, type TEXT, definition TEXT)");
             return c;
         }
 
