@@ -86,6 +86,10 @@ namespace SqlServer
                 case BeginEndBlockStatement be:
                     foreach (var st in be.StatementList.Statements) { if (ctx.Returned) return; Exec(st, rw, ctx); }
                     return;
+                case RaiseErrorStatement re:
+                    throw new SqlError(Values.ToText(Scalar("SELECT " + rw.Render(re.FirstParameter), ctx)), 50000);
+                case ThrowStatement th when th.Message != null:
+                    throw new SqlError(Values.ToText(Scalar("SELECT " + rw.Render(th.Message), ctx)), 50000);
                 case ReturnStatement ret:
                     ctx.ReturnStatus = ret.Expression != null ? Convert.ToInt32(Scalar("SELECT " + rw.Render(ret.Expression), ctx)) : 0;
                     ctx.Returned = true;
@@ -98,7 +102,7 @@ namespace SqlServer
                 case ProcedureStatementBody p:
                     SaveObject(p.ProcedureReference.Name.BaseIdentifier.Value, "P", Text(p));
                     return;
-                case ViewStatementBody v: CreateView(v, rw); return;
+                case ViewStatementBody v: CreateView(v, rw); dateColumns = null; return;
                 case CreateTableStatement ct: Store.Exec(conn, CreateTable(ct, rw)); dateColumns = null; Done(ctx, 0, 0, false); return;
                 case DropDatabaseStatement dd:
                     foreach (var db in dd.Databases) DropDatabase(db.Value);
