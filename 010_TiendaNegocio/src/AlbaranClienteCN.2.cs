@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 
 using BusinessObjects.Permisos;
+using static TiendaNegocio.CargoObraCN;
 
 namespace TiendaNegocio
 {

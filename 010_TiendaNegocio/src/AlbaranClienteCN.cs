@@ -14,6 +14,7 @@ using TiendaAlmacen;
 
 using EntitySpaces.Interfaces;
 using System.Security.Cryptography;
+using static TiendaNegocio.CargoObraCN;
 
 #endregion
 

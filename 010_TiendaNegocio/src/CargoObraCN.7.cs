@@ -26,7 +26,7 @@ namespace TiendaNegocio
             return aux;
         }
 
-        private static decimal calcula_descuento_final(ListBox listadto)
+        internal static decimal calcula_descuento_final(ListBox listadto)
         {
 
             decimal base_calc = 100;

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BusinessObjects;
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    public partial class AlbaranClienteCN
+    {
+        /// <summary>
+        /// The number the next customer delivery note of that series and fiscal year gets: the
+        /// counter of delivery notes moves on, skipping any number a note already has.
+        /// </summary>
+        public static int SiguienteNumAlbaran(string sEjercicio, string sSerie, int iEmpresaId, DateTime dtFecha)
+        {
+            int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, sEjercicio, sSerie);
+            while (ErpContadorCollection.ExisteNumeroDocumento(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, sSerie, sEjercicio, numero))
+                numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, sEjercicio, sSerie);
+            return numero;
+        }
+
+        /// <summary>The delegation the note is for, 0 when none (or no such note).</summary>
+        public static int Devuelve_delegacion_albaran(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranClienteIdDelegacion.GetValueOrDefault() : 0;
+        }
+
+        /// <summary>
+        /// True when the note's payment terms are paid in instalments (at least one), so its
+        /// invoice needs due dates; a payment method already given (other than "-1") means the
+        /// note is settled at once.
+        /// </summary>
+        public static bool Debe_Generar_Vencimientos(string sCondicionPago, string sFormaPagoCobro)
+        {
+            int id;
+            if (!int.TryParse((sCondicionPago ?? "").Trim(), out id)) return false;
+            if (!string.IsNullOrEmpty(sFormaPagoCobro) && sFormaPagoCobro.Trim() != "-1") return false;
+            ErpVistaCondicionPlazo c = new ErpVistaCondicionPlazo();
+            c.Query.Where(c.Query.CondicionId == id);
+            return c.Query.Load() && c.CondicionNumeroplazos.GetValueOrDefault() > 0;
+        }
+
+        /// <summary>Deletes the measurements recorded for a delivery-note line (kind 0).</summary>
+        public static void elimina_datos_medida(int iIdLinea)
+        {
+            ErpLineadocMedidaCollection col = new ErpLineadocMedidaCollection();
+            col.Query.Where(col.Query.LineamedidaLineadoc == iIdLinea & col.Query.LineamedidaTipo == 0);
+            if (!col.Query.Load()) return;
+            col.MarkAllAsDeleted();
+            col.Save();
+        }
+
+        /// <summary>Deletes the return links of a line, as returned line or as the return itself.</summary>
+        public static void elimina_devoluciones(int iIdLinea)
+        {
+            ErpAlbaranClienteLineasDevolucionCollection col = new ErpAlbaranClienteLineasDevolucionCollection();
+            col.Query.Where(col.Query.IdLineaDevolucion == iIdLinea | col.Query.IdLineaOrginal == iIdLinea);
+            if (!col.Query.Load()) return;
+            col.MarkAllAsDeleted();
+            col.Save();
+        }
+
+        /// <summary>
+        /// Applies a discount percentage (text; empty means none) to every line of the note that
+        /// is not a chapter, and works out again each line's VAT and total. Without VAT
+        /// (bSinIva) the lines carry 0 %.
+        /// </summary>
+        public static void recalcula_lineas_descuento(int iIdAlbaran, string sDescuento, bool bSinIva)
+        {
+            decimal dto;
+            if (!decimal.TryParse((sDescuento ?? "").Trim(), out dto)) dto = 0;
+            int dec = EmpresaData.DECIMALES;
+            ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == iIdAlbaran);
+            if (!lineas.Query.Load()) return;
+            foreach (ErpAlbaranClienteLineas l in lineas)
+            {
+                if (l.AlbcliLineaEsCapitulo.GetValueOrDefault()) continue;
+                if (bSinIva) l.AlbCliLineaPorcIVA = 0;
+                decimal iva = l.AlbCliLineaPorcIVA.GetValueOrDefault();
+                decimal precio = l.AlbCliLineaPrecio.GetValueOrDefault();
+                decimal cantidad = l.AlbCliLineaCantidad.GetValueOrDefault();
+                decimal neto = precio - precio * dto / 100;
+                l.AlbCliLineaPorcDto = dto;
+                l.AlbCliLineaDescAnidados = dto.ToString("n2");
+                l.AlbCliLineaPrecioIva = Math.Round(precio + precio * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.AlbCliLineaCuotaIva = Math.Round(neto * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.AlbCliLineaCuotaIvaTotal = Math.Round(l.AlbCliLineaCuotaIva.GetValueOrDefault() * cantidad, dec, MidpointRounding.AwayFromZero);
+                l.AlbCliLineaTotal = Math.Round(neto * cantidad, dec, MidpointRounding.AwayFromZero);
+            }
+            lineas.Save();
+        }
+
+        /// <summary>
+        /// Works out the note's totals from its lines (chapter lines left out, as they only add
+        /// up the lines below them): one base and VAT amount per VAT rate (up to five), the
+        /// equivalence surcharge when the customer pays it, the withholding, the total and what
+        /// is to be collected. The note is saved.
+        /// </summary>
+        public static void RecalcularAlbaranServicios(int iIdAlbaran, bool bAplicaRE)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            int dec = EmpresaData.DECIMALES;
+            SortedDictionary<decimal, decimal> bases = new SortedDictionary<decimal, decimal>();
+            SortedDictionary<decimal, decimal> cuotas = new SortedDictionary<decimal, decimal>();
+            decimal retencion = 0, baseRetencion = 0;
+            ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == iIdAlbaran);
+            if (lineas.Query.Load())
+                foreach (ErpAlbaranClienteLineas l in lineas)
+                {
+                    if (l.AlbcliLineaEsCapitulo.GetValueOrDefault()) continue;
+                    decimal iva = l.AlbCliLineaPorcIVA.GetValueOrDefault();
+                    if (!bases.ContainsKey(iva)) { bases[iva] = 0; cuotas[iva] = 0; }
+                    bases[iva] += l.AlbCliLineaTotal.GetValueOrDefault();
+                    cuotas[iva] += l.AlbCliLineaCuotaIvaTotal.GetValueOrDefault();
+                    if (l.AlbCliLineaImpRetencion.GetValueOrDefault() != 0)
+                    {
+                        retencion += l.AlbCliLineaImpRetencion.GetValueOrDefault();
+                        baseRetencion += l.AlbCliLineaTotal.GetValueOrDefault();
+                    }
+                }
+
+            decimal baseImp = 0, cuotaIva = 0, recargo = 0;
+            decimal?[] b = new decimal?[5], p = new decimal?[5], c = new decimal?[5];
+            int n = 0;
+            foreach (KeyValuePair<decimal, decimal> kv in bases)
+            {
+                decimal bi = Math.Round(kv.Value, dec, MidpointRounding.AwayFromZero);
+                decimal ci = Math.Round(cuotas[kv.Key], dec, MidpointRounding.AwayFromZero);
+                baseImp += bi;
+                cuotaIva += ci;
+                if (bAplicaRE)
+                    recargo += Math.Round(bi * TipoIvaCN.ObtenerPorcentajeRE(kv.Key) / 100, dec, MidpointRounding.AwayFromZero);
+                if (n < 5) { b[n] = bi; p[n] = kv.Key; c[n] = ci; }
+                n++;
+            }
+            a.AlbaranClienteBase1 = b[0]; a.AlbaranClientePorcIva1 = p[0]; a.AlbaranClienteImpIva1 = c[0];
+            a.AlbaranClienteBase2 = b[1]; a.AlbaranClientePorcIva2 = p[1]; a.AlbaranClienteImpIva2 = c[1];
+            a.AlbaranClienteBase3 = b[2]; a.AlbaranClientePorcIva3 = p[2]; a.AlbaranClienteImpIva3 = c[2];
+            a.AlbaranClienteBase4 = b[3]; a.AlbaranClientePorcIva4 = p[3]; a.AlbaranClienteImpIva4 = c[3];
+            a.AlbaranclienteBase5 = b[4]; a.AlbaranClientePorcIva5 = p[4]; a.AlbaranClienteImpIva5 = c[4];
+            a.AlbaranClienteBaseImp = baseImp;
+            a.AlbaranClienteIVA = cuotaIva;
+            a.AlbaranClienteBaseRetencion = baseRetencion;
+            a.AlbaranClienteImporteRetencion = Math.Round(retencion, dec, MidpointRounding.AwayFromZero);
+            a.AlbaranClienteImporte = baseImp + cuotaIva + recargo;
+            a.AlbaranClienteTotalCobrar = a.AlbaranClienteImporte - a.AlbaranClienteImporteRetencion;
+            a.AlbaranclienteTotalLiquido = a.AlbaranClienteTotalCobrar;
+            a.Save();
+        }
+    }
+}
