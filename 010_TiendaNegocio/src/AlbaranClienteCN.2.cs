@@ -14,7 +14,6 @@ using TiendaComun;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using BusinessObjects.Permisos;
 using static TiendaNegocio.CargoObraCN;
 
 namespace TiendaNegocio

@@ -5,14 +5,15 @@ using System.Text;
 namespace TiendaNegocio
 {
     /// <summary>
-    /// Hashes the users' passwords (ERP_USUARIO.usuario_password). The stored text is the
-    /// Base64 of a random 16-byte salt, a '$', and the Base64 of SHA-256(salt + UTF-8 password).
+    /// Hashes the users' passwords (ERP_USUARIO.usuario_password, nvarchar(50)). The stored text
+    /// is the Base64 of a random 3-byte salt, a '$', and the Base64 of SHA-256(salt + UTF-8
+    /// password): 49 characters, so it fits the column.
     /// </summary>
     public static class HashHelper
     {
         public static string CalcularHash(string clave)
         {
-            byte[] sal = new byte[16];
+            byte[] sal = new byte[3];
             using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
                 rng.GetBytes(sal);
             return Convert.ToBase64String(sal) + "$" + Convert.ToBase64String(Hash(sal, clave));

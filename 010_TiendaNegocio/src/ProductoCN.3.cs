@@ -79,7 +79,7 @@ namespace TiendaNegocio
         /// its name, so both enumerations of price kinds (TiendaComun and BusinessObjects) work:
         /// average cost (medio, CMP, pmcp), last entry (última, PrecioUltCompra, PCO), first entry
         /// (primera, FCA), the lot's average cost (LOT), average sale price (PrecioVentaAlmacen),
-        /// a sale price (PVP1…PVP6, PrecioVenta, without VAT), the fixed purchase price, no price,
+        /// a sale price (PVP1…PVP6 or Precio1…6, PrecioVenta and other sale kinds, without VAT), the fixed purchase price, no price,
         /// and otherwise the product's purchase (cost) price. Totals come from the current fiscal
         /// year's period 99; an average or entry price still at zero falls back to the cost price.
         /// </summary>
@@ -92,9 +92,10 @@ namespace TiendaNegocio
             if (coste == 0) coste = p.ProductoPrecioCompra.GetValueOrDefault();
 
             if (tipo == "SINPRECIO") return 0;
-            if (tipo.StartsWith("PVP") && tipo.Length == 4)
+            System.Text.RegularExpressions.Match pvp = System.Text.RegularExpressions.Regex.Match(tipo, "^(PVP|PRECIO|TARIFA)([1-6])$");
+            if (pvp.Success)
             {
-                switch (tipo[3])
+                switch (pvp.Groups[2].Value[0])
                 {
                     case '2': return p.ProductoPrecioVenta2SinIva.GetValueOrDefault();
                     case '3': return p.ProductoPrecioVenta3SinIva.GetValueOrDefault();
@@ -104,7 +105,7 @@ namespace TiendaNegocio
                     default: return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
                 }
             }
-            if (tipo == "PRECIOVENTA" || tipo == "MARGENBRUTO") return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            if ((tipo.Contains("VENTA") && !tipo.Contains("ALMACEN")) || tipo == "PVP" || tipo == "MARGENBRUTO") return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
             if (tipo == "PRECIOFIJOCOMPRA") return p.ProductoPrecioCompraFijo.GetValueOrDefault();
 
             string almacen = string.IsNullOrEmpty(sAlmacen) ? "-1" : sAlmacen.Trim();
