@@ -1241,7 +1241,7 @@ namespace TiendaNegocio
 
                 // numFac is passed by ref and comes back holding the number of the invoice just
                 // created. That number is used to find the invoice row below.
-                FacturasCN.FacturarAlbaranCliente(ref numFac, cabecera.AlbaranClienteFecha.Value, cabecera.AlbaranClienteSerie, out serFac, cabecera.AlbaranClienteClicondicionPagoFk, -1, id_albaranes);
+                FacturasCN.FacturarAlbaranCliente(ref numFac, cabecera.AlbaranClienteFecha.Value, cabecera.AlbaranClienteSerie, ref serFac, cabecera.AlbaranClienteClicondicionPagoFk, -1, id_albaranes);
                 //Vencimientos con agrupacion de facturas.        
 
                 ErpFacturasEmitidas _factura = new ErpFacturasEmitidas();

@@ -1023,7 +1023,7 @@ namespace TiendaNegocio
                 // numero_factura starts at 0 and is filled in by reference with the new invoice's
                 // number. The note's date is read with .Value, so a note without a date throws
                 // here.
-                FacturasCN.FacturarAlbaranCliente(ref numero_factura, albaran.AlbaranClienteFecha.Value, albaran.AlbaranClienteSerie, out cliente_a_facturar, albaran.AlbaranClienteClicondicionPagoFk, -1, albaranes);
+                FacturasCN.FacturarAlbaranCliente(ref numero_factura, albaran.AlbaranClienteFecha.Value, albaran.AlbaranClienteSerie, ref cliente_a_facturar, albaran.AlbaranClienteClicondicionPagoFk, -1, albaranes);
 
 
                   ErpFacturasEmitidas  fEmitida = new ErpFacturasEmitidas();

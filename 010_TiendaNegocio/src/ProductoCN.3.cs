@@ -79,7 +79,8 @@ namespace TiendaNegocio
         /// its name, so both enumerations of price kinds (TiendaComun and BusinessObjects) work:
         /// average cost (medio, CMP, pmcp), last entry (última, PrecioUltCompra, PCO), first entry
         /// (primera, FCA), the lot's average cost (LOT), average sale price (PrecioVentaAlmacen),
-        /// a sale price (PVP1…PVP6 or Precio1…6, PrecioVenta and other sale kinds, without VAT), the fixed purchase price, no price,
+        /// a sale price (PVP1…PVP6 or Precio1…6, PrecioVenta and other sale kinds, without VAT), the
+        /// customer's price-list price (Tarifa, TarifaCliente: sLote then carries the customer code), the fixed purchase price, no price,
         /// and otherwise the product's purchase (cost) price. Totals come from the current fiscal
         /// year's period 99; an average or entry price still at zero falls back to the cost price.
         /// </summary>
@@ -104,6 +105,13 @@ namespace TiendaNegocio
                     case '6': return p.ProductoPrecioVenta6SinIva.GetValueOrDefault();
                     default: return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
                 }
+            }
+            if (tipo == "TARIFA" || tipo == "TARIFACLIENTE" || tipo == "PRECIOCLIENTE")
+            {
+                // The fourth argument names the customer whose price list applies.
+                string tarifa = ""; decimal precio = 0, d1 = 0, d2 = 0, d3 = 0;
+                TarifaPreciosCN.DamePrecio(sLote, sCodProducto, ref tarifa, ref precio, ref d1, ref d2, ref d3, string.IsNullOrEmpty(sAlmacen) ? "-1" : sAlmacen);
+                return precio;
             }
             if ((tipo.Contains("VENTA") && !tipo.Contains("ALMACEN")) || tipo == "PVP" || tipo == "MARGENBRUTO") return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
             if (tipo == "PRECIOFIJOCOMPRA") return p.ProductoPrecioCompraFijo.GetValueOrDefault();
