@@ -9,6 +9,7 @@ using TiendaComun;
 
 
 using TiendaNegocioAlmacen;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace TiendaNegocio

@@ -5,6 +5,7 @@ using TiendaComun;
 using TiendaNegocioAlmacen;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace TiendaNegocio
 {

@@ -9,6 +9,7 @@ using TiendaAlmacen;
 using TiendaDatos;
 using System.Data.SqlClient;
 using TiendaNegocioAlmacen;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace TiendaNegocio
 {

@@ -5,6 +5,7 @@ using TiendaComun;
 using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace TiendaNegocio
 {

@@ -284,7 +284,7 @@ namespace TiendaNegocio
             // "9" is greater than "10".
             object resul = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelper.bd_comun,
                 "ERP_ESTADO_PERIODO", " max(estadoPeriodo_ejercicio) ", "estadoPeriodo_empresa_fk = " + 
-            TiendaComun.EmpresaData.Empresa, ref aviso);
+            TiendaComun.EmpresaData.Empresa, out aviso);
             if (resul is string ) valor = (string)resul; 
                         return valor;
         }
@@ -295,7 +295,7 @@ namespace TiendaNegocio
             string aviso = "";
             object resul = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelper.bd_comun, "ERP_ESTADO_PERIODO", 
                 " min(estadoPeriodo_ejercicio) ", "estadoPeriodo_empresa_fk = " + 
-                TiendaComun.EmpresaData.Empresa, ref aviso);
+                TiendaComun.EmpresaData.Empresa, out aviso);
             if (resul is string ) valor = (string)resul; 
             return valor;
         }

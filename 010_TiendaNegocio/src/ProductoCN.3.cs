@@ -75,6 +75,30 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// TiendaComun's price kinds carry several names on one value, so they are told apart by
+        /// value: each gets the name the rules of Devuelve_Tipo_Precio read.
+        /// </summary>
+        private static string NombreTipo(TiendaComun.Enumerados.TiposPrecioMvto t)
+        {
+            switch ((int)t)
+            {
+                case 1: return "PRECIOULTCOMPRA";
+                case 2: return "PRECIOCOMPRA";
+                case 3: return "PRECIOMEDIOCOMPRA";
+                case 4: return "PVP1";
+                case 5: return "PVP2";
+                case 6: return "PVP3";
+                case 7: return "SINPRECIO";
+                case 8: return "PVP4";
+                case 9: return "PVP5";
+                case 10: return "PVP6";
+                case 11: return "TARIFACLIENTE";
+                case 12: return "PRECIOFIJOCOMPRA";
+                default: return t.ToString().ToUpperInvariant();
+            }
+        }
+
+        /// <summary>
         /// The product's price of the kind asked for, in the warehouse given. The kind is read by
         /// its name, so both enumerations of price kinds (TiendaComun and BusinessObjects) work:
         /// average cost (medio, CMP, pmcp), last entry (última, PrecioUltCompra, PCO), first entry
@@ -88,7 +112,7 @@ namespace TiendaNegocio
         {
             ErpProducto p = PorCodigo(sCodProducto);
             if (p == null) return 0;
-            string tipo = tipoPrecio.ToString().ToUpperInvariant();
+            string tipo = tipoPrecio is TiendaComun.Enumerados.TiposPrecioMvto ? NombreTipo((TiendaComun.Enumerados.TiposPrecioMvto)tipoPrecio) : tipoPrecio.ToString().ToUpperInvariant();
             decimal coste = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
             if (coste == 0) coste = p.ProductoPrecioCompra.GetValueOrDefault();
 
@@ -281,7 +305,7 @@ namespace TiendaNegocio
         public static void EliminaDesglose(int iIdLinea, int iTipo)
         {
             ErpMovimientosComponentesCollection col = new ErpMovimientosComponentesCollection();
-            col.Query.Where(col.Query.MovimientosComponentesIdLinea == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
+            col.Query.Where(col.Query.MovimientosComponentesLineaAlb == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
             if (!col.Query.Load()) return;
             TiendaNegocioAlmacen.AlmacenClass almacen = new TiendaNegocioAlmacen.AlmacenClass();
             foreach (ErpMovimientosComponentes m in col)

@@ -9,6 +9,7 @@ using TiendaDatos.AlbaranProvDSTableAdapters;
 using TiendaDatos.PedProveedorDSTableAdapters;
 using System.Data;
 using BusinessObjects;
+using Enumerados = TiendaComun.Enumerados;
 namespace TiendaNegocio
 {
     /// <summary>
