@@ -333,12 +333,14 @@ namespace EntitySpaces.Core
         private List<esEntity> View()
         {
             if (view != null) return view;
-            if (table == null || (string.IsNullOrEmpty(filter) && string.IsNullOrEmpty(sort) && rowStateFilter == DataViewRowState.CurrentRows))
+            // None (what the designers set) means no row-state filter.
+            DataViewRowState states = rowStateFilter == DataViewRowState.None ? DataViewRowState.CurrentRows : rowStateFilter;
+            if (table == null || (string.IsNullOrEmpty(filter) && string.IsNullOrEmpty(sort) && states == DataViewRowState.CurrentRows))
                 return view = entities;
             Dictionary<DataRow, esEntity> byRow = new Dictionary<DataRow, esEntity>();
             foreach (esEntity e in entities) if (e.InternalRow != null) byRow[e.InternalRow] = e;
             foreach (esEntity e in deleted) if (e.InternalRow != null) byRow[e.InternalRow] = e;
-            DataView dv = new DataView(table, ToColumns(filter), ToColumns(sort), rowStateFilter);
+            DataView dv = new DataView(table, ToColumns(filter), ToColumns(sort), states);
             List<esEntity> list = new List<esEntity>();
             foreach (DataRowView r in dv)
             {

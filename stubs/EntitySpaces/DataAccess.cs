@@ -103,7 +103,8 @@ namespace EntitySpaces.Interfaces
                 {
                     int i = int.Parse(m.Groups[1].Value);
                     string name = "@p" + i;
-                    if (i < values.Length && !l.Exists(p => p.ParameterName == name)) l.Add(Parameter(name, values[i]));
+                    if (i >= values.Length) return m.Value;
+                    if (!l.Exists(p => p.ParameterName == name)) l.Add(Parameter(name, values[i]));
                     return name;
                 });
             }

@@ -181,11 +181,18 @@ namespace EntitySpaces.Core
             if (!row.Table.Columns.Contains(column))
                 row.Table.Columns.Add(column, value != null ? value.GetType() : typeof(object));
             object old = Read(column);
-            if (Equals(old, value)) return false;
+            if (Equals(old, value) || (old != null && value != null && old.GetType() != value.GetType() && Same(old, value))) return false;
             row[column] = value ?? DBNull.Value;
             modifiedColumns.Add(column);
             OnPropertyChanged(column);
             return true;
+        }
+
+        // A value read back in another type (decimal as double, int as long) is compared in the stored type.
+        private static bool Same(object old, object value)
+        {
+            try { return old is IConvertible && value is IConvertible && Equals(old, Convert.ChangeType(value, old.GetType())); }
+            catch (Exception) { return false; }
         }
 
         private void OnPropertyChanged(string column)
