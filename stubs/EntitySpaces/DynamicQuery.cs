@@ -370,6 +370,19 @@ namespace EntitySpaces.Interfaces
             return OnLoadDelegate != null ? OnLoadDelegate(table) : table.Rows.Count > 0;
         }
 
+        /// <summary>The SELECT this query runs.</summary>
+        public string Parse() { return BuildSelect(new esSqlBuilder()); }
+
+        /// <summary>The parameters of the SELECT, one "name = value" a line.</summary>
+        public string PrintParameters()
+        {
+            esSqlBuilder b = new esSqlBuilder();
+            BuildSelect(b);
+            StringBuilder text = new StringBuilder();
+            foreach (SqlParameter p in b.Parameters) text.AppendLine(p.ParameterName + " = " + p.Value);
+            return text.ToString();
+        }
+
         internal static string Source(IMetadata meta, esConnection connection)
         {
             esProviderSpecificMetadata map = meta.GetProviderMetadata(connection != null ? connection.ProviderMetadataKey : "esDefault");
