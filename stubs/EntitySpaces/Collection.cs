@@ -221,7 +221,7 @@ namespace EntitySpaces.Core
                 for (int i = 0; match && i < pk.Count; i++)
                 {
                     object v = e.GetColumn(pk[i].Name);
-                    match = v != null && keys[i] != null && Equals(v, Convert.ChangeType(keys[i], v.GetType()));
+                    match = v != null && !(v is DBNull) && keys[i] != null && Equals(v, Convert.ChangeType(keys[i], v.GetType()));
                 }
                 if (match) return e;
             }

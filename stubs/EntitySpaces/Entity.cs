@@ -241,8 +241,15 @@ namespace EntitySpaces.Core
             return Write(columnName, data);
         }
 
-        /// <summary>Any column of the row, also those not in the metadata (aliases, aggregates, joins); null when absent.</summary>
-        public object GetColumn(string columnName) { return Read(columnName); }
+        /// <summary>
+        /// Any column of the row, also those not in the metadata (aliases, aggregates, joins), as
+        /// stored (DBNull for a null value); null when the row or the column is absent.
+        /// </summary>
+        public object GetColumn(string columnName)
+        {
+            object v = Read(columnName);
+            return v == null && row != null && row.Table.Columns.Contains(columnName) ? DBNull.Value : v;
+        }
 
         public void SetColumn(string columnName, object value)
         {

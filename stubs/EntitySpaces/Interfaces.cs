@@ -49,7 +49,9 @@ namespace EntitySpaces.Interfaces
         public Type Type { get; private set; }
         public esSystemType esType { get; private set; }
         public string PropertyName { get; set; }
-        public string Alias { get; set; }
+        private string alias;
+        /// <summary>The name the column is read back under; its own name unless set.</summary>
+        public string Alias { get { return alias ?? Name; } set { alias = value; } }
         public string Description { get; set; }
         public bool IsInPrimaryKey { get; set; }
         public bool IsPrimaryKey { get { return IsInPrimaryKey; } set { IsInPrimaryKey = value; } }
