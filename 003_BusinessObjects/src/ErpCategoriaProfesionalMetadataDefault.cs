@@ -8,7 +8,6 @@ using EntitySpaces.Core;
 
 namespace BusinessObjects
 {
-	[Serializable]
 	public partial class ErpCategoriaProfesionalMetadata : esMetadata, IMetadata
 	{
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.Data;
 using EntitySpaces.Core;
 
 namespace BusinessObjects

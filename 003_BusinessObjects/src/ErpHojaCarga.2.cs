@@ -6,16 +6,6 @@ using System.Xml.Serialization;
 
 namespace BusinessObjects
 {	
-	[Serializable]
-	public class ErpHojaCargaQuery : esErpHojaCargaQuery
-	{
-		public ErpHojaCargaQuery() {}
-
-		public ErpHojaCargaQuery(string joinAlias)
-		{
-			this.es.JoinAlias = joinAlias;
-		}
-	}
 
 	[Serializable]
 	public class ErpHojaCargaMetadata : esMetadata, IMetadata

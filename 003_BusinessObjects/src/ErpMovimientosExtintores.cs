@@ -255,7 +255,7 @@ namespace BusinessObjects
 		/// Used internally by the framework.
 		/// </summary>
 		/// <returns>esDynamicQuery object.</returns>
-		protected override esDynamicQuery GetDynamicQuery()
+		protected override esErpMovimientosExtintoresQuery GetDynamicQuery()
 		{
 			// Builds and initialises the query lazily on first use, then reuses it.
 			if ( this.query == null )

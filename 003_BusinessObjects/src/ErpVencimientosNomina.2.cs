@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DataAccessLayer;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {

@@ -21,6 +21,54 @@ namespace BusinessObjects
         /// Static map of delegates, shared by every instance of this metadata class.
         /// </summary>
         protected static Dictionary<string, esMetadata.MapToMeta> mapDelegates;
+
+        static public ErpVistaImpresionParteMetadata Meta()
+        {
+            return meta;
+        }
+
+        public Guid DataID
+        {
+            get { return base._dataID; }
+        }
+
+        public bool MultiProviderMode
+        {
+            get { return false; }
+        }
+
+        public esColumnMetadataCollection Columns
+        {
+            get { return base._columns; }
+        }
+
+        public esProviderSpecificMetadata GetProviderMetadata(string mapName)
+        {
+            MapToMeta mapMethod = mapDelegates[mapName];
+            if (mapMethod != null)
+                return mapMethod(mapName);
+            else
+                return null;
+        }
+
+        static private int RegisterDelegateesDefault()
+        {
+            lock (typeof(ErpVistaImpresionParteMetadata))
+            {
+                if (ErpVistaImpresionParteMetadata.mapDelegates == null)
+                {
+                    ErpVistaImpresionParteMetadata.mapDelegates = new Dictionary<string, MapToMeta>();
+                }
+                if (ErpVistaImpresionParteMetadata.meta == null)
+                {
+                    ErpVistaImpresionParteMetadata.meta = new ErpVistaImpresionParteMetadata();
+                }
+                MapToMeta mapMethod = new MapToMeta(meta.esDefault);
+                mapDelegates.Add("esDefault", mapMethod);
+                mapMethod("esDefault");
+            }
+            return 0;
+        }
     }
 
 }

@@ -5,7 +5,7 @@ using EntitySpaces.Interfaces;
 namespace BusinessObjects
 {
 	[Serializable]
-	public class ErpVistaVidaSerie : esErpVistaVidaSerie
+	public partial class ErpVistaVidaSerie : esErpVistaVidaSerie
 	{
 		public ErpVistaVidaSerie()
 		{

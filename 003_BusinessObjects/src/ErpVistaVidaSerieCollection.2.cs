@@ -12,7 +12,7 @@ namespace BusinessObjects
 {
 	[Serializable]
 	[XmlType("ErpVistaVidaSerieCollection")]
-	public class ErpVistaVidaSerieCollection : esErpVistaVidaSerieCollection, IEnumerable<ErpVistaVidaSerie>
+	public partial class ErpVistaVidaSerieCollection : esErpVistaVidaSerieCollection, IEnumerable<ErpVistaVidaSerie>
 	{
 		public ErpVistaVidaSerieCollection()
 		{

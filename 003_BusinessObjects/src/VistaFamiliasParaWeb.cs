@@ -3,7 +3,6 @@ using System.Data;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.DynamicQuery;
 
 namespace BusinessObjects
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.DynamicQuery;
 
 namespace BusinessObjects
 {

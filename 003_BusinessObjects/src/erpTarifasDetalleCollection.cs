@@ -9,6 +9,7 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 
 using BusinessObjects;
+using System.ComponentModel;
 
 
 /// <summary>

@@ -12,7 +12,6 @@ using EntitySpaces.Interfaces;
 
 
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {	

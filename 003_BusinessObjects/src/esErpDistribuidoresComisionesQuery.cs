@@ -11,7 +11,6 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {

@@ -2,7 +2,6 @@ using System;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {

@@ -2561,6 +2561,1191 @@ namespace BusinessObjects
 				}
 			}
 			
+
+			public System.String ClienteProvEnvio
+			{
+				get
+				{
+					System.String data = entity.ClienteProvEnvio;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteProvEnvio = null;
+					else entity.ClienteProvEnvio = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClientePaisEnvio
+			{
+				get
+				{
+					System.Int32? data = entity.ClientePaisEnvio;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePaisEnvio = null;
+					else entity.ClientePaisEnvio = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteCalleFact
+			{
+				get
+				{
+					System.String data = entity.ClienteCalleFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCalleFact = null;
+					else entity.ClienteCalleFact = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteLocalidadFact
+			{
+				get
+				{
+					System.String data = entity.ClienteLocalidadFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteLocalidadFact = null;
+					else entity.ClienteLocalidadFact = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteProvinciaFact
+			{
+				get
+				{
+					System.String data = entity.ClienteProvinciaFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteProvinciaFact = null;
+					else entity.ClienteProvinciaFact = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClientePaisFact
+			{
+				get
+				{
+					System.Int32? data = entity.ClientePaisFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePaisFact = null;
+					else entity.ClientePaisFact = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteCodPostalEnvio
+			{
+				get
+				{
+					System.String data = entity.ClienteCodPostalEnvio;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCodPostalEnvio = null;
+					else entity.ClienteCodPostalEnvio = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteCodPostalFact
+			{
+				get
+				{
+					System.String data = entity.ClienteCodPostalFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCodPostalFact = null;
+					else entity.ClienteCodPostalFact = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteEmpresa
+			{
+				get
+				{
+					System.String data = entity.ClienteEmpresa;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteEmpresa = null;
+					else entity.ClienteEmpresa = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteDepartamento
+			{
+				get
+				{
+					System.String data = entity.ClienteDepartamento;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteDepartamento = null;
+					else entity.ClienteDepartamento = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteCargo
+			{
+				get
+				{
+					System.String data = entity.ClienteCargo;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCargo = null;
+					else entity.ClienteCargo = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteClienteSitioWeb
+			{
+				get
+				{
+					System.String data = entity.ClienteClienteSitioWeb;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteClienteSitioWeb = null;
+					else entity.ClienteClienteSitioWeb = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteEmail
+			{
+				get
+				{
+					System.String data = entity.ClienteEmail;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteEmail = null;
+					else entity.ClienteEmail = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteTelefono1
+			{
+				get
+				{
+					System.String data = entity.ClienteTelefono1;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTelefono1 = null;
+					else entity.ClienteTelefono1 = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteTelefono2
+			{
+				get
+				{
+					System.String data = entity.ClienteTelefono2;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTelefono2 = null;
+					else entity.ClienteTelefono2 = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteFax
+			{
+				get
+				{
+					System.String data = entity.ClienteFax;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteFax = null;
+					else entity.ClienteFax = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteMovil
+			{
+				get
+				{
+					System.String data = entity.ClienteMovil;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteMovil = null;
+					else entity.ClienteMovil = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteTipoCalleFact
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteTipoCalleFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTipoCalleFact = null;
+					else entity.ClienteTipoCalleFact = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteOLocalidadEnv
+			{
+				get
+				{
+					System.String data = entity.ClienteOLocalidadEnv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteOLocalidadEnv = null;
+					else entity.ClienteOLocalidadEnv = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteOLocalidadFact
+			{
+				get
+				{
+					System.String data = entity.ClienteOLocalidadFact;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteOLocalidadFact = null;
+					else entity.ClienteOLocalidadFact = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteGrupoIva
+			{
+				get
+				{
+					System.String data = entity.ClienteGrupoIva;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteGrupoIva = null;
+					else entity.ClienteGrupoIva = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteCondicionPagoFk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteCondicionPagoFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCondicionPagoFk = null;
+					else entity.ClienteCondicionPagoFk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteBloqueoAlbaran
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteBloqueoAlbaran;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteBloqueoAlbaran = null;
+					else entity.ClienteBloqueoAlbaran = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteBloqueoPedido
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteBloqueoPedido;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteBloqueoPedido = null;
+					else entity.ClienteBloqueoPedido = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteCodigoContable
+			{
+				get
+				{
+					System.String data = entity.ClienteCodigoContable;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCodigoContable = null;
+					else entity.ClienteCodigoContable = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteObservacion
+			{
+				get
+				{
+					System.String data = entity.ClienteObservacion;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteObservacion = null;
+					else entity.ClienteObservacion = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteDiapago
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteDiapago;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteDiapago = null;
+					else entity.ClienteDiapago = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAplicaRe
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteAplicaRe;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAplicaRe = null;
+					else entity.ClienteAplicaRe = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteCredito
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteCredito;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCredito = null;
+					else entity.ClienteCredito = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClientePersoContacto
+			{
+				get
+				{
+					System.String data = entity.ClientePersoContacto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePersoContacto = null;
+					else entity.ClientePersoContacto = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteCodAgente
+			{
+				get
+				{
+					System.String data = entity.ClienteCodAgente;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCodAgente = null;
+					else entity.ClienteCodAgente = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteActivo
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteActivo;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteActivo = null;
+					else entity.ClienteActivo = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteSaldo
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteSaldo;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSaldo = null;
+					else entity.ClienteSaldo = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClienteTarifaFk
+			{
+				get
+				{
+					System.String data = entity.ClienteTarifaFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTarifaFk = null;
+					else entity.ClienteTarifaFk = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteGrupoTarifaFk
+			{
+				get
+				{
+					System.String data = entity.ClienteGrupoTarifaFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteGrupoTarifaFk = null;
+					else entity.ClienteGrupoTarifaFk = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteZonaFk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteZonaFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteZonaFk = null;
+					else entity.ClienteZonaFk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAgente1Fk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAgente1Fk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAgente1Fk = null;
+					else entity.ClienteAgente1Fk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAgente2Fk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAgente2Fk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAgente2Fk = null;
+					else entity.ClienteAgente2Fk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAgente3Fk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAgente3Fk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAgente3Fk = null;
+					else entity.ClienteAgente3Fk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteComs1
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteComs1;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteComs1 = null;
+					else entity.ClienteComs1 = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClienteComs2
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteComs2;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteComs2 = null;
+					else entity.ClienteComs2 = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClienteComs3
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteComs3;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteComs3 = null;
+					else entity.ClienteComs3 = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClienteEsempresa
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteEsempresa;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteEsempresa = null;
+					else entity.ClienteEsempresa = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteFechafactura
+			{
+				get
+				{
+					System.String data = entity.ClienteFechafactura;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteFechafactura = null;
+					else entity.ClienteFechafactura = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteDiasaviso
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteDiasaviso;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteDiasaviso = null;
+					else entity.ClienteDiasaviso = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAlbaranSinValorar
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteAlbaranSinValorar;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAlbaranSinValorar = null;
+					else entity.ClienteAlbaranSinValorar = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteEnvioPorAgencia
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteEnvioPorAgencia;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteEnvioPorAgencia = null;
+					else entity.ClienteEnvioPorAgencia = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteSaldoinicialfecha
+			{
+				get
+				{
+					System.DateTime? data = entity.ClienteSaldoinicialfecha;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSaldoinicialfecha = null;
+					else entity.ClienteSaldoinicialfecha = Convert.ToDateTime(value);
+				}
+			}
+
+			public System.String ClienteSaldoinicial
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteSaldoinicial;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSaldoinicial = null;
+					else entity.ClienteSaldoinicial = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClientePersonacontacto
+			{
+				get
+				{
+					System.String data = entity.ClientePersonacontacto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePersonacontacto = null;
+					else entity.ClientePersonacontacto = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteSeriepordefecto
+			{
+				get
+				{
+					System.String data = entity.ClienteSeriepordefecto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSeriepordefecto = null;
+					else entity.ClienteSeriepordefecto = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClientePassword
+			{
+				get
+				{
+					System.String data = entity.ClientePassword;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePassword = null;
+					else entity.ClientePassword = Convert.ToString(value);
+				}
+			}
+
+			public System.String PermisoArmaLarga
+			{
+				get
+				{
+					System.String data = entity.PermisoArmaLarga;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.PermisoArmaLarga = null;
+					else entity.PermisoArmaLarga = Convert.ToString(value);
+				}
+			}
+
+			public System.String FechaArmaLarga
+			{
+				get
+				{
+					System.DateTime? data = entity.FechaArmaLarga;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.FechaArmaLarga = null;
+					else entity.FechaArmaLarga = Convert.ToDateTime(value);
+				}
+			}
+
+			public System.String LocalidadArmaLarga
+			{
+				get
+				{
+					System.String data = entity.LocalidadArmaLarga;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.LocalidadArmaLarga = null;
+					else entity.LocalidadArmaLarga = Convert.ToString(value);
+				}
+			}
+
+			public System.String PermisoArmaRayada
+			{
+				get
+				{
+					System.String data = entity.PermisoArmaRayada;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.PermisoArmaRayada = null;
+					else entity.PermisoArmaRayada = Convert.ToString(value);
+				}
+			}
+
+			public System.String FechaArmaRayada
+			{
+				get
+				{
+					System.DateTime? data = entity.FechaArmaRayada;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.FechaArmaRayada = null;
+					else entity.FechaArmaRayada = Convert.ToDateTime(value);
+				}
+			}
+
+			public System.String LocalidadArmaRayada
+			{
+				get
+				{
+					System.String data = entity.LocalidadArmaRayada;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.LocalidadArmaRayada = null;
+					else entity.LocalidadArmaRayada = Convert.ToString(value);
+				}
+			}
+
+			public System.String PermisoArmaOtra
+			{
+				get
+				{
+					System.String data = entity.PermisoArmaOtra;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.PermisoArmaOtra = null;
+					else entity.PermisoArmaOtra = Convert.ToString(value);
+				}
+			}
+
+			public System.String FechaArmaOtra
+			{
+				get
+				{
+					System.DateTime? data = entity.FechaArmaOtra;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.FechaArmaOtra = null;
+					else entity.FechaArmaOtra = Convert.ToDateTime(value);
+				}
+			}
+
+			public System.String LocalidadArmaOtra
+			{
+				get
+				{
+					System.String data = entity.LocalidadArmaOtra;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.LocalidadArmaOtra = null;
+					else entity.LocalidadArmaOtra = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteSinIva
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteSinIva;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSinIva = null;
+					else entity.ClienteSinIva = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteSujetoRetencion
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteSujetoRetencion;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteSujetoRetencion = null;
+					else entity.ClienteSujetoRetencion = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteYoMismo
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteYoMismo;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteYoMismo = null;
+					else entity.ClienteYoMismo = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteAlmacenEntrada
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAlmacenEntrada;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAlmacenEntrada = null;
+					else entity.ClienteAlmacenEntrada = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAlmacenSalida
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAlmacenSalida;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAlmacenSalida = null;
+					else entity.ClienteAlmacenSalida = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAlmacenClientes
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAlmacenClientes;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAlmacenClientes = null;
+					else entity.ClienteAlmacenClientes = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteAlmacenDesposito
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteAlmacenDesposito;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAlmacenDesposito = null;
+					else entity.ClienteAlmacenDesposito = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteRespresentante
+			{
+				get
+				{
+					System.String data = entity.ClienteRespresentante;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteRespresentante = null;
+					else entity.ClienteRespresentante = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteTipoIndentificacionRepresentante
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteTipoIndentificacionRepresentante;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTipoIndentificacionRepresentante = null;
+					else entity.ClienteTipoIndentificacionRepresentante = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteIdentificacionFiscalRepresentante
+			{
+				get
+				{
+					System.String data = entity.ClienteIdentificacionFiscalRepresentante;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteIdentificacionFiscalRepresentante = null;
+					else entity.ClienteIdentificacionFiscalRepresentante = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteTipoComision
+			{
+				get
+				{
+					System.String data = entity.ClienteTipoComision;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteTipoComision = null;
+					else entity.ClienteTipoComision = Convert.ToString(value);
+				}
+			}
+
+			public System.String ClienteDistribuidor
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteDistribuidor;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteDistribuidor = null;
+					else entity.ClienteDistribuidor = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteDescuento
+			{
+				get
+				{
+					System.Decimal? data = entity.ClienteDescuento;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteDescuento = null;
+					else entity.ClienteDescuento = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ClienteAviso
+			{
+				get
+				{
+					System.Boolean? data = entity.ClienteAviso;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteAviso = null;
+					else entity.ClienteAviso = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ClienteCodigoCnaeFk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteCodigoCnaeFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteCodigoCnaeFk = null;
+					else entity.ClienteCodigoCnaeFk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClientePeriodoFk
+			{
+				get
+				{
+					System.Int32? data = entity.ClientePeriodoFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePeriodoFk = null;
+					else entity.ClientePeriodoFk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClientePeriodoFac
+			{
+				get
+				{
+					System.Int32? data = entity.ClientePeriodoFac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClientePeriodoFac = null;
+					else entity.ClientePeriodoFac = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ClienteEstadoFk
+			{
+				get
+				{
+					System.Int32? data = entity.ClienteEstadoFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ClienteEstadoFk = null;
+					else entity.ClienteEstadoFk = Convert.ToInt32(value);
+				}
+			}
 	        			
 			/// <summary>
 			/// Set once in the constructor and never replaced, so a wrapper stays tied to the

@@ -8,6 +8,29 @@ namespace BusinessObjects
 {
 	abstract public partial class esErpVistaDependientesComisiones : esEntity
 	{
+		[CLSCompliant(false)]
+		virtual protected esErpVistaDependientesComisionesQuery GetDynamicQuery()
+		{
+			return null;
+		}
+
+		public esErpVistaDependientesComisiones()
+		{
+		}
+
+		public esErpVistaDependientesComisiones(System.Data.DataRow row)
+			: base(row)
+		{
+		}
+
+		public override void SetProperties(System.Collections.IDictionary values)
+		{
+			foreach (string propertyName in values.Keys)
+			{
+				this.SetProperty(propertyName, values[propertyName]);
+			}
+		}
+
 		/// <summary>
 		/// Sets one field by its property name. A null or text value goes through the
 		/// string-converting str accessors. A non-text value is assigned only when its runtime type

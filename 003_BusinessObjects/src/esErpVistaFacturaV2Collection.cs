@@ -6,7 +6,6 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 
 using BusinessObjects;
-using BusinessObjects.Data;
 
 namespace BusinessObjects
 {

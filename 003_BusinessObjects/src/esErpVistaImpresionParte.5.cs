@@ -1278,16 +1278,621 @@ namespace BusinessObjects
 					else entity.Pais = System.Convert.ToInt32(value);
 				}
 			}
-			#endregion
-			
-			#region Private Members
-			
-			/// <summary>
-			/// The wrapped row. Every getter reads from it and every setter writes into it at once,
-			/// so this class keeps no copy of its own and a change is visible through the typed
-			/// property straight away.
-			/// </summary>
-			private esErpVistaImpresionParte entity;
+
+			public System.String ObraFaseRealizada
+			{
+				get
+				{
+					bool? data = entity.ObraFaseRealizada;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseRealizada = null;
+					else entity.ObraFaseRealizada = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ObraFaseFecha
+			{
+				get
+				{
+					System.DateTime? data = entity.ObraFaseFecha;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseFecha = null;
+					else entity.ObraFaseFecha = Convert.ToDateTime(value);
+				}
+			}
+
+			public System.String ObraFaseCodigo
+			{
+				get
+				{
+					int? data = entity.ObraFaseCodigo;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseCodigo = null;
+					else entity.ObraFaseCodigo = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ObraFasRequiereadj
+			{
+				get
+				{
+					bool? data = entity.ObraFasRequiereadj;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFasRequiereadj = null;
+					else entity.ObraFasRequiereadj = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ObraFaseComentario
+			{
+				get
+				{
+					System.String data = entity.ObraFaseComentario;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseComentario = null;
+					else entity.ObraFaseComentario = Convert.ToString(value);
+				}
+			}
+
+			public System.String ObraFaseDependienteFk
+			{
+				get
+				{
+					int? data = entity.ObraFaseDependienteFk;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseDependienteFk = null;
+					else entity.ObraFaseDependienteFk = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ObraFaseTotalMaterialesPrevisto
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalMaterialesPrevisto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalMaterialesPrevisto = null;
+					else entity.ObraFaseTotalMaterialesPrevisto = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalMaterialesRealizado
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalMaterialesRealizado;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalMaterialesRealizado = null;
+					else entity.ObraFaseTotalMaterialesRealizado = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalManoObraPrevisto
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalManoObraPrevisto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalManoObraPrevisto = null;
+					else entity.ObraFaseTotalManoObraPrevisto = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalManoObraRealizado
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalManoObraRealizado;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalManoObraRealizado = null;
+					else entity.ObraFaseTotalManoObraRealizado = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalGastoPrevisto
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalGastoPrevisto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalGastoPrevisto = null;
+					else entity.ObraFaseTotalGastoPrevisto = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalGastoRealizado
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalGastoRealizado;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalGastoRealizado = null;
+					else entity.ObraFaseTotalGastoRealizado = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalMaquinariaPrevisto
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalMaquinariaPrevisto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalMaquinariaPrevisto = null;
+					else entity.ObraFaseTotalMaquinariaPrevisto = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalMaquinariaRealizado
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalMaquinariaRealizado;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalMaquinariaRealizado = null;
+					else entity.ObraFaseTotalMaquinariaRealizado = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalTerceroPrevisto
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalTerceroPrevisto;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalTerceroPrevisto = null;
+					else entity.ObraFaseTotalTerceroPrevisto = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseTotalTerceroRealizado
+			{
+				get
+				{
+					decimal? data = entity.ObraFaseTotalTerceroRealizado;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseTotalTerceroRealizado = null;
+					else entity.ObraFaseTotalTerceroRealizado = Convert.ToDecimal(value);
+				}
+			}
+
+			public System.String ObraFaseDepartamento
+			{
+				get
+				{
+					int? data = entity.ObraFaseDepartamento;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseDepartamento = null;
+					else entity.ObraFaseDepartamento = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ObrafasePrecioNoAplica
+			{
+				get
+				{
+					bool? data = entity.ObrafasePrecioNoAplica;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObrafasePrecioNoAplica = null;
+					else entity.ObrafasePrecioNoAplica = Convert.ToBoolean(value);
+				}
+			}
+
+			public System.String ObraFaseSeguimiento
+			{
+				get
+				{
+					System.String data = entity.ObraFaseSeguimiento;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ObraFaseSeguimiento = null;
+					else entity.ObraFaseSeguimiento = Convert.ToString(value);
+				}
+			}
+
+			public System.String IdParteAviso
+			{
+				get
+				{
+					int? data = entity.IdParteAviso;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.IdParteAviso = null;
+					else entity.IdParteAviso = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String ResourceIDs
+			{
+				get
+				{
+					System.String data = entity.ResourceIDs;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ResourceIDs = null;
+					else entity.ResourceIDs = Convert.ToString(value);
+				}
+			}
+
+			public System.String Codusuariocrea
+			{
+				get
+				{
+					int? data = entity.Codusuariocrea;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Codusuariocrea = null;
+					else entity.Codusuariocrea = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String Nombreusuariocrea
+			{
+				get
+				{
+					System.String data = entity.Nombreusuariocrea;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Nombreusuariocrea = null;
+					else entity.Nombreusuariocrea = Convert.ToString(value);
+				}
+			}
+
+			public System.String Codusuariorealiza
+			{
+				get
+				{
+					int? data = entity.Codusuariorealiza;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Codusuariorealiza = null;
+					else entity.Codusuariorealiza = Convert.ToInt32(value);
+				}
+			}
+
+			public System.String Nombreusuariorealiza
+			{
+				get
+				{
+					System.String data = entity.Nombreusuariorealiza;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Nombreusuariorealiza = null;
+					else entity.Nombreusuariorealiza = Convert.ToString(value);
+				}
+			}
+
+			public System.String ProvinciaClienteNombre
+			{
+				get
+				{
+					System.String data = entity.ProvinciaClienteNombre;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ProvinciaClienteNombre = null;
+					else entity.ProvinciaClienteNombre = Convert.ToString(value);
+				}
+			}
+
+			public System.String ProvinciaObraNombre
+			{
+				get
+				{
+					System.String data = entity.ProvinciaObraNombre;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.ProvinciaObraNombre = null;
+					else entity.ProvinciaObraNombre = Convert.ToString(value);
+				}
+			}
+
+			public System.String LocalidadClienteNombre
+			{
+				get
+				{
+					System.String data = entity.LocalidadClienteNombre;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.LocalidadClienteNombre = null;
+					else entity.LocalidadClienteNombre = Convert.ToString(value);
+				}
+			}
+
+			public System.String LocalidadObraNombre
+			{
+				get
+				{
+					System.String data = entity.LocalidadObraNombre;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.LocalidadObraNombre = null;
+					else entity.LocalidadObraNombre = Convert.ToString(value);
+				}
+			}
+
+			public System.String Provcltfac
+			{
+				get
+				{
+					System.String data = entity.Provcltfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Provcltfac = null;
+					else entity.Provcltfac = Convert.ToString(value);
+				}
+			}
+
+			public System.String Loccltfac
+			{
+				get
+				{
+					System.String data = entity.Loccltfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Loccltfac = null;
+					else entity.Loccltfac = Convert.ToString(value);
+				}
+			}
+
+			public System.String Cpcltfac
+			{
+				get
+				{
+					System.String data = entity.Cpcltfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Cpcltfac = null;
+					else entity.Cpcltfac = Convert.ToString(value);
+				}
+			}
+
+			public System.String Provcltenv
+			{
+				get
+				{
+					System.String data = entity.Provcltenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Provcltenv = null;
+					else entity.Provcltenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Loccltenv
+			{
+				get
+				{
+					System.String data = entity.Loccltenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Loccltenv = null;
+					else entity.Loccltenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Cpcltenv
+			{
+				get
+				{
+					System.String data = entity.Cpcltenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Cpcltenv = null;
+					else entity.Cpcltenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Provobrenv
+			{
+				get
+				{
+					System.String data = entity.Provobrenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Provobrenv = null;
+					else entity.Provobrenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Locobrenv
+			{
+				get
+				{
+					System.String data = entity.Locobrenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Locobrenv = null;
+					else entity.Locobrenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Cpobrenv
+			{
+				get
+				{
+					System.String data = entity.Cpobrenv;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Cpobrenv = null;
+					else entity.Cpobrenv = Convert.ToString(value);
+				}
+			}
+
+			public System.String Provobrfac
+			{
+				get
+				{
+					System.String data = entity.Provobrfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Provobrfac = null;
+					else entity.Provobrfac = Convert.ToString(value);
+				}
+			}
+
+			public System.String Locobrfac
+			{
+				get
+				{
+					System.String data = entity.Locobrfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Locobrfac = null;
+					else entity.Locobrfac = Convert.ToString(value);
+				}
+			}
+
+			public System.String Cpobrfac
+			{
+				get
+				{
+					System.String data = entity.Cpobrfac;
+					return (data == null) ? String.Empty : Convert.ToString(data);
+				}
+
+				set
+				{
+					if (value == null || value.Length == 0) entity.Cpobrfac = null;
+					else entity.Cpobrfac = Convert.ToString(value);
+				}
+			}
 			#endregion
 		}
 		

@@ -7,6 +7,29 @@ namespace BusinessObjects
 {	
 	public abstract partial class esErpVistaImpresionParte : EntitySpaces.Core.esEntity
 	{
+		[CLSCompliant(false)]
+		virtual protected esErpVistaImpresionParteQuery GetDynamicQuery()
+		{
+			return null;
+		}
+
+		public esErpVistaImpresionParte()
+		{
+		}
+
+		public esErpVistaImpresionParte(System.Data.DataRow row)
+			: base(row)
+		{
+		}
+
+		public override void SetProperties(System.Collections.IDictionary values)
+		{
+			foreach (string propertyName in values.Keys)
+			{
+				this.SetProperty(propertyName, values[propertyName]);
+			}
+		}
+
 		/// <summary>
 		/// Sets one column of the view by property name. A string or null is written through the
 		/// text form in `str`, and any other value goes to the typed property. A name with no

@@ -1,0 +1,103 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Collections.Generic;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+using System.Xml.Serialization;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	[XmlType("NecesidadesCollection")]
+	public class NecesidadesCollection : esNecesidadesCollection, IEnumerable<Necesidades>
+	{
+		NecesidadesQuery query;
+
+		public NecesidadesCollection()
+		{
+		}
+
+		protected override IMetadata Meta
+		{
+			get
+			{
+				return NecesidadesMetadata.Meta();
+			}
+		}
+
+		protected override esDynamicQuery GetDynamicQuery()
+		{
+			if (query == null)
+			{
+				query = new NecesidadesQuery();
+				InitQuery(query);
+			}
+			return query;
+		}
+
+		protected override esEntity CreateEntityForCollection(DataRow row)
+		{
+			return new Necesidades(row);
+		}
+
+		protected override esEntity CreateEntity()
+		{
+			return new Necesidades();
+		}
+
+		#region Query Logic
+		[BrowsableAttribute(false)]
+		public NecesidadesQuery Query
+		{
+			get
+			{
+				if (query == null)
+				{
+					query = new NecesidadesQuery();
+					InitQuery(query);
+				}
+				return query;
+			}
+		}
+
+		public void QueryReset()
+		{
+			query = null;
+		}
+
+		public bool Load(NecesidadesQuery query)
+		{
+			this.query = query;
+			InitQuery(this.query);
+			return Query.Load();
+		}
+		#endregion
+
+		#region Array Members
+		public Necesidades AddNew()
+		{
+			Necesidades entity = base.AddNewEntity() as Necesidades;
+			return entity;
+		}
+
+		public Necesidades FindByPrimaryKey(System.Int32 id)
+		{
+			return base.FindByPrimaryKey(id) as Necesidades;
+		}
+		#endregion
+
+		#region IEnumerable<Necesidades> Members
+		IEnumerator<Necesidades> IEnumerable<Necesidades>.GetEnumerator()
+		{
+			System.Collections.IEnumerable enumer = (System.Collections.IEnumerable) this;
+			System.Collections.IEnumerator iterator = enumer.GetEnumerator();
+
+			while (iterator.MoveNext())
+			{
+				yield return iterator.Current as Necesidades;
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections;
+using System.Data;
+using EntitySpaces.Interfaces;
+using EntitySpaces.Core;
+
+namespace BusinessObjects
+{
+	[Serializable]
+	abstract public class esErpHojasInstalacionAnotaciones : esEntity
+	{
+		virtual protected esErpHojasInstalacionAnotacionesQuery GetDynamicQuery()
+		{
+			return null;
+		}
+
+		public esErpHojasInstalacionAnotaciones()
+		{
+		}
+
+		public esErpHojasInstalacionAnotaciones(DataRow row)
+			: base(row)
+		{
+		}
+
+		#region LoadByPrimaryKey
+		public virtual bool LoadByPrimaryKey(System.Int32 id)
+		{
+			if (this.es.Connection.SqlAccessType == esSqlAccessType.DynamicSQL)
+				return this.LoadByPrimaryKeyDynamic(id);
+			else
+				return this.LoadByPrimaryKeyStoredProcedure(id);
+		}
+
+		public virtual bool LoadByPrimaryKey(esSqlAccessType sqlAccessType, System.Int32 id)
+		{
+			if (sqlAccessType == esSqlAccessType.DynamicSQL)
+				return this.LoadByPrimaryKeyDynamic(id);
+			else
+				return this.LoadByPrimaryKeyStoredProcedure(id);
+		}
+
+		private bool LoadByPrimaryKeyDynamic(System.Int32 id)
+		{
+			esErpHojasInstalacionAnotacionesQuery query = this.GetDynamicQuery();
+			query.Where(query.Id == id);
+			return query.Load();
+		}
+
+		private bool LoadByPrimaryKeyStoredProcedure(System.Int32 id)
+		{
+			esParameters parms = new esParameters();
+			parms.Add("Id", id);
+
+			return this.Load(esQueryType.StoredProcedure, this.es.spLoadByPrimaryKey, parms);
+		}
+		#endregion
+
+		#region Properties
+		public override void SetProperties(IDictionary values)
+		{
+			foreach (string propertyName in values.Keys)
+			{
+				this.SetProperty(propertyName, values[propertyName]);
+			}
+		}
+
+		public override void SetProperty(string name, object value)
+		{
+			if (this.Row == null) this.AddNew();
+
+			esColumnMetadata col = this.Meta.Columns.FindByPropertyName(name);
+			if (col != null)
+			{
+				switch (name)
+				{
+					case "Id":
+						if (value == null || value.GetType().ToString() == "System.Int32")
+							this.Id = (System.Int32?)value;
+						break;
+
+					case "HojaInstalacionFk":
+						if (value == null || value.GetType().ToString() == "System.Int32")
+							this.HojaInstalacionFk = (System.Int32?)value;
+						break;
+
+					case "Fecha":
+						if (value == null || value.GetType().ToString() == "System.DateTime")
+							this.Fecha = (System.DateTime?)value;
+						break;
+
+					case "Anotacion":
+						if (value == null || value.GetType().ToString() == "System.String")
+							this.Anotacion = (System.String)value;
+						break;
+
+					default:
+						break;
+				}
+			}
+			else if (this.Row.Table.Columns.Contains(name))
+			{
+				this.Row[name] = value;
+			}
+			else
+			{
+				throw new Exception("SetProperty Error: '" + name + "' not found");
+			}
+		}
+
+		virtual public System.Int32? Id
+		{
+			get
+			{
+				return base.GetSystemInt32(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Id);
+			}
+
+			set
+			{
+				base.SetSystemInt32(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Id, value);
+			}
+		}
+
+		virtual public System.Int32? HojaInstalacionFk
+		{
+			get
+			{
+				return base.GetSystemInt32(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.HojaInstalacionFk);
+			}
+
+			set
+			{
+				base.SetSystemInt32(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.HojaInstalacionFk, value);
+			}
+		}
+
+		virtual public System.DateTime? Fecha
+		{
+			get
+			{
+				return base.GetSystemDateTime(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Fecha);
+			}
+
+			set
+			{
+				base.SetSystemDateTime(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Fecha, value);
+			}
+		}
+
+		virtual public System.String Anotacion
+		{
+			get
+			{
+				return base.GetSystemString(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Anotacion);
+			}
+
+			set
+			{
+				base.SetSystemString(ErpHojasInstalacionAnotacionesMetadata.ColumnNames.Anotacion, value);
+			}
+		}
+
+		#endregion
+
+		#region Query Logic
+		protected void InitQuery(esErpHojasInstalacionAnotacionesQuery query)
+		{
+			query.OnLoadDelegate = this.OnQueryLoaded;
+			query.es.Connection = ((IEntity)this).Connection;
+		}
+
+		protected bool OnQueryLoaded(DataTable table)
+		{
+			bool dataFound = this.PopulateEntity(table);
+
+			if (this.RowCount > 1)
+			{
+				throw new Exception("esErpHojasInstalacionAnotaciones can only hold one record of data");
+			}
+
+			return dataFound;
+		}
+		#endregion
+	}
+}
