@@ -85,7 +85,15 @@ namespace BusinessObjects
 			EntradaAlmacenDOC,
 			SalidaAlmacenDOC,
 			Contratos,
-			Certificacion
+			Certificacion,
+			AlbaranesSalida = SalidaAlmacen,
+			TicketsTPV = Ticket
+		}
+
+		public enum TipoDocuSubOrden
+		{
+			PedidoCliente = 0,
+			Paquetes = 4
 		}
 	}
 }

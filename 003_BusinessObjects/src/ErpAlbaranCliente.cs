@@ -13,6 +13,16 @@ namespace BusinessObjects
 	[Serializable]
 	public class ErpAlbaranCliente : esErpAlbaranCliente
 	{
+		public enum AlbaranClienteStatusFacturadoEnum
+		{
+			Con_Factura = 1
+		}
+
+		public enum SALIDAS
+		{
+			CLIENTE = 2
+		}
+
 		public string albCliLocalidadEnvNombre()
         {
             return DBHelperBusiness.ObtenerLocalidad(this.AlbaranClienteClilocalidadEnv);

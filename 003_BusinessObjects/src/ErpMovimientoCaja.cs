@@ -8,6 +8,11 @@ namespace BusinessObjects
 	[Serializable]
 	public class ErpMovimientoCaja : esErpMovimientoCaja
 	{
+		public enum TIPO_DOC
+		{
+			Factura = 3
+		}
+
 		#region Custom_Function
 		private static string EscapeSql(string value)
 		{

@@ -13,6 +13,10 @@ namespace BusinessObjects
 	[Serializable]
 	public class ErpObrasFase : esErpObrasFase
 	{
+		public class ColumnNames : ErpObrasFaseMetadata.PropertyNames
+		{
+		}
+
 		/// <summary>
 		/// Child collections are null until first read; the getters create and load them on demand.
 		/// </summary>

@@ -19,6 +19,11 @@ namespace BusinessObjects
 	[Serializable]
 	public class ErpPeticionAlmacen : esErpPeticionAlmacen
 	{
+		public enum TipoPeticionAlmacen
+		{
+			NotaEntrada = 0
+		}
+
 		private ErpMovimientoCollection _ErpMovimientoCollectionByMovimientoPeticionFk;
 		[XmlIgnore]
 		public ErpMovimientoCollection ErpMovimientoCollectionByMovimientoPeticionFk

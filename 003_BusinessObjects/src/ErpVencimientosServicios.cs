@@ -15,6 +15,10 @@ namespace BusinessObjects
 	[Serializable]
 	public class ErpVencimientosServicios : esErpVencimientosServicios
 	{
+		public class ColumnNames : ErpVencimientosServiciosMetadata.PropertyNames
+		{
+		}
+
 		/// <summary>
 		/// Cached query object, built lazily by Query or GetDynamicQuery and dropped by QueryReset.
 		/// The same instance is reused across loads until it is reset.
