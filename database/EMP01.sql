@@ -11978,6 +11978,492 @@ LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedo
 GO
 
 -- ---------------------------------------------------------------------------------------------
+-- Procedures the jobs call.
+-- ---------------------------------------------------------------------------------------------
+-- CRUD of the dOOdads entities in TiendaAlmacen (_ERP_ACUMULADO, _ERP_MOVIMIENTO): key and row version come back as OUTPUT.
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOLoadAll]
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_ACUMULADO]
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOLoadByPrimaryKey]
+	@Acumulado_id int,
+	@Acumulado_CodProducto nvarchar(50),
+	@Acumulado_ejercicio nvarchar(50),
+	@Acumulado_periodo nvarchar(50),
+	@Acumulado_codAlmacen nvarchar(50)
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOInsert]
+	@Acumulado_id int = NULL OUTPUT,
+	@Acumulado_CodProducto nvarchar(50) = NULL,
+	@Acumulado_ejercicio nvarchar(50) = NULL,
+	@Acumulado_periodo nvarchar(50) = NULL,
+	@Acumulado_codAlmacen nvarchar(50) = NULL,
+	@Acumulado_atributo1 nvarchar(50) = NULL,
+	@Acumulado_atributo2 nvarchar(50) = NULL,
+	@Acumulado_caracteristica1 nvarchar(50) = NULL,
+	@Acumulado_caracteristica2 nvarchar(50) = NULL,
+	@Acumulado_lote nvarchar(50) = NULL,
+	@Acumulado_totalEntrada decimal(18, 6) = NULL,
+	@Acumulado_importeEntrada decimal(18, 6) = NULL,
+	@Acumulado_totalSalida decimal(18, 6) = NULL,
+	@Acumulado_importeSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaUltEntrada datetime = NULL,
+	@Acumulado_fechaUltSalida datetime = NULL,
+	@Acumulado_precioMedioEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaCaducidad datetime = NULL,
+	@Acumulado_statusRecalculo bit = NULL,
+	@Acumulado_stockReal decimal(18, 6) = NULL,
+	@Acumulado_CodProveedor nvarchar(50) = NULL,
+	@Acumulado_RowVersion timestamp = NULL OUTPUT,
+	@Acumulado_StockVirtual decimal(18, 6) = NULL,
+	@Acumulado_totalCompras decimal(18, 6) = NULL,
+	@Acumulado_importeCompras decimal(18, 6) = NULL,
+	@Acumulado_pmcp decimal(18, 6) = NULL,
+	@Acumulado_totalVentas decimal(18, 6) = NULL,
+	@Acumulado_importeVentas decimal(18, 6) = NULL,
+	@Acumulado_pmvp decimal(18, 6) = NULL
+AS
+BEGIN
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_atributo1], [acumulado_atributo2], [acumulado_caracteristica1], [acumulado_caracteristica2], [acumulado_lote], [acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_fechaUltEntrada], [acumulado_fechaUltSalida], [acumulado_precioMedioEntrada], [acumulado_precioUltimaEntrada], [acumulado_precioUltimaSalida], [acumulado_fechaCaducidad], [acumulado_statusRecalculo], [acumulado_stockReal], [acumulado_CodProveedor], [acumulado_StockVirtual], [acumulado_totalCompras], [acumulado_importeCompras], [acumulado_pmcp], [acumulado_totalVentas], [acumulado_importeVentas], [acumulado_pmvp])
+	VALUES (@Acumulado_CodProducto, @Acumulado_ejercicio, @Acumulado_periodo, @Acumulado_codAlmacen, @Acumulado_atributo1, @Acumulado_atributo2, @Acumulado_caracteristica1, @Acumulado_caracteristica2, @Acumulado_lote, @Acumulado_totalEntrada, @Acumulado_importeEntrada, @Acumulado_totalSalida, @Acumulado_importeSalida, @Acumulado_fechaUltEntrada, @Acumulado_fechaUltSalida, @Acumulado_precioMedioEntrada, @Acumulado_precioUltimaEntrada, @Acumulado_precioUltimaSalida, @Acumulado_fechaCaducidad, @Acumulado_statusRecalculo, @Acumulado_stockReal, @Acumulado_CodProveedor, @Acumulado_StockVirtual, @Acumulado_totalCompras, @Acumulado_importeCompras, @Acumulado_pmcp, @Acumulado_totalVentas, @Acumulado_importeVentas, @Acumulado_pmvp)
+	SET @Acumulado_id = SCOPE_IDENTITY()
+	SELECT @Acumulado_RowVersion = [acumulado_RowVersion] FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_id] = @Acumulado_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOUpdate]
+	@Acumulado_id int = NULL,
+	@Acumulado_CodProducto nvarchar(50) = NULL,
+	@Acumulado_ejercicio nvarchar(50) = NULL,
+	@Acumulado_periodo nvarchar(50) = NULL,
+	@Acumulado_codAlmacen nvarchar(50) = NULL,
+	@Acumulado_atributo1 nvarchar(50) = NULL,
+	@Acumulado_atributo2 nvarchar(50) = NULL,
+	@Acumulado_caracteristica1 nvarchar(50) = NULL,
+	@Acumulado_caracteristica2 nvarchar(50) = NULL,
+	@Acumulado_lote nvarchar(50) = NULL,
+	@Acumulado_totalEntrada decimal(18, 6) = NULL,
+	@Acumulado_importeEntrada decimal(18, 6) = NULL,
+	@Acumulado_totalSalida decimal(18, 6) = NULL,
+	@Acumulado_importeSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaUltEntrada datetime = NULL,
+	@Acumulado_fechaUltSalida datetime = NULL,
+	@Acumulado_precioMedioEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaCaducidad datetime = NULL,
+	@Acumulado_statusRecalculo bit = NULL,
+	@Acumulado_stockReal decimal(18, 6) = NULL,
+	@Acumulado_CodProveedor nvarchar(50) = NULL,
+	@Acumulado_RowVersion timestamp = NULL OUTPUT,
+	@Acumulado_StockVirtual decimal(18, 6) = NULL,
+	@Acumulado_totalCompras decimal(18, 6) = NULL,
+	@Acumulado_importeCompras decimal(18, 6) = NULL,
+	@Acumulado_pmcp decimal(18, 6) = NULL,
+	@Acumulado_totalVentas decimal(18, 6) = NULL,
+	@Acumulado_importeVentas decimal(18, 6) = NULL,
+	@Acumulado_pmvp decimal(18, 6) = NULL
+AS
+BEGIN
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_CodProducto] = @Acumulado_CodProducto,
+		[acumulado_ejercicio] = @Acumulado_ejercicio,
+		[acumulado_periodo] = @Acumulado_periodo,
+		[acumulado_codAlmacen] = @Acumulado_codAlmacen,
+		[acumulado_atributo1] = @Acumulado_atributo1,
+		[acumulado_atributo2] = @Acumulado_atributo2,
+		[acumulado_caracteristica1] = @Acumulado_caracteristica1,
+		[acumulado_caracteristica2] = @Acumulado_caracteristica2,
+		[acumulado_lote] = @Acumulado_lote,
+		[acumulado_totalEntrada] = @Acumulado_totalEntrada,
+		[acumulado_importeEntrada] = @Acumulado_importeEntrada,
+		[acumulado_totalSalida] = @Acumulado_totalSalida,
+		[acumulado_importeSalida] = @Acumulado_importeSalida,
+		[acumulado_fechaUltEntrada] = @Acumulado_fechaUltEntrada,
+		[acumulado_fechaUltSalida] = @Acumulado_fechaUltSalida,
+		[acumulado_precioMedioEntrada] = @Acumulado_precioMedioEntrada,
+		[acumulado_precioUltimaEntrada] = @Acumulado_precioUltimaEntrada,
+		[acumulado_precioUltimaSalida] = @Acumulado_precioUltimaSalida,
+		[acumulado_fechaCaducidad] = @Acumulado_fechaCaducidad,
+		[acumulado_statusRecalculo] = @Acumulado_statusRecalculo,
+		[acumulado_stockReal] = @Acumulado_stockReal,
+		[acumulado_CodProveedor] = @Acumulado_CodProveedor,
+		[acumulado_StockVirtual] = @Acumulado_StockVirtual,
+		[acumulado_totalCompras] = @Acumulado_totalCompras,
+		[acumulado_importeCompras] = @Acumulado_importeCompras,
+		[acumulado_pmcp] = @Acumulado_pmcp,
+		[acumulado_totalVentas] = @Acumulado_totalVentas,
+		[acumulado_importeVentas] = @Acumulado_importeVentas,
+		[acumulado_pmvp] = @Acumulado_pmvp
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen AND [acumulado_RowVersion] = @Acumulado_RowVersion
+	SELECT @Acumulado_RowVersion = [acumulado_RowVersion] FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_id] = @Acumulado_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADODelete]
+	@Acumulado_id int,
+	@Acumulado_CodProducto nvarchar(50),
+	@Acumulado_ejercicio nvarchar(50),
+	@Acumulado_periodo nvarchar(50),
+	@Acumulado_codAlmacen nvarchar(50)
+AS
+BEGIN
+	DELETE FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOLoadAll]
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_MOVIMIENTO]
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOLoadByPrimaryKey]
+	@Movimiento_id int
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOInsert]
+	@Movimiento_id int = NULL OUTPUT,
+	@Movimiento_codigoProducto nvarchar(50) = NULL,
+	@Movimiento_atributo1 nvarchar(50) = NULL,
+	@Movimiento_atributo2 nvarchar(50) = NULL,
+	@Movimiento_caracteristica1 nvarchar(50) = NULL,
+	@Movimiento_caracteristica2 nvarchar(50) = NULL,
+	@Movimiento_loteProducto nvarchar(50) = NULL,
+	@Movimiento_codProveedor nvarchar(50) = NULL,
+	@Movimiento_codAlmacen nvarchar(50) = NULL,
+	@Movimiento_periodo nvarchar(50) = NULL,
+	@Movimiento_ejercicio nvarchar(50) = NULL,
+	@Movimiento_unidadEntrada decimal(18, 6) = NULL,
+	@Movimiento_precioCosteEntrada decimal(18, 6) = NULL,
+	@Movimiento_importeEntrada decimal(18, 6) = NULL,
+	@Movimiento_fechaEntrada datetime = NULL,
+	@Movimiento_unidadSalida decimal(18, 6) = NULL,
+	@Movimiento_precioVenta decimal(18, 6) = NULL,
+	@Movimiento_precioCosteSalida decimal(18, 6) = NULL,
+	@Movimiento_importeSalida decimal(18, 6) = NULL,
+	@Movimiento_fechaSalida datetime = NULL,
+	@Movimiento_tipo int = NULL,
+	@Movimiento_estado_fk int = NULL,
+	@Movimiento_documento nvarchar(50) = NULL,
+	@Movimiento_serie nvarchar(50) = NULL,
+	@Movimiento_destino nvarchar(200) = NULL,
+	@Movimiento_origen nvarchar(50) = NULL,
+	@Movimiento_comentario ntext = NULL,
+	@Movimiento_UnidadStock decimal(18, 6) = NULL,
+	@Movimiento_RowVersion timestamp = NULL OUTPUT,
+	@Movimiento_merma bit = NULL,
+	@Movimiento_tipoMovimiento nchar(1) = NULL,
+	@Movimiento_usuario int = NULL,
+	@Movimiento_peticion_fk int = NULL,
+	@Movimiento_cancela_entrada bit = NULL
+AS
+BEGIN
+	INSERT INTO [dbo].[ERP_MOVIMIENTO] ([movimiento_codigoProducto], [movimiento_atributo1], [movimiento_atributo2], [movimiento_caracteristica1], [movimiento_caracteristica2], [movimiento_loteProducto], [movimiento_codProveedor], [movimiento_codAlmacen], [movimiento_periodo], [movimiento_ejercicio], [movimiento_unidadEntrada], [movimiento_precioCosteEntrada], [movimiento_importeEntrada], [movimiento_fechaEntrada], [movimiento_unidadSalida], [movimiento_precioVenta], [movimiento_precioCosteSalida], [movimiento_importeSalida], [movimiento_fechaSalida], [movimiento_tipo], [movimiento_estado_fk], [movimiento_documento], [movimiento_serie], [movimiento_destino], [movimiento_origen], [movimiento_comentario], [movimiento_UnidadStock], [movimiento_merma], [movimiento_tipoMovimiento], [movimiento_usuario], [movimiento_peticion_fk], [movimiento_cancela_entrada])
+	VALUES (@Movimiento_codigoProducto, @Movimiento_atributo1, @Movimiento_atributo2, @Movimiento_caracteristica1, @Movimiento_caracteristica2, @Movimiento_loteProducto, @Movimiento_codProveedor, @Movimiento_codAlmacen, @Movimiento_periodo, @Movimiento_ejercicio, @Movimiento_unidadEntrada, @Movimiento_precioCosteEntrada, @Movimiento_importeEntrada, @Movimiento_fechaEntrada, @Movimiento_unidadSalida, @Movimiento_precioVenta, @Movimiento_precioCosteSalida, @Movimiento_importeSalida, @Movimiento_fechaSalida, @Movimiento_tipo, @Movimiento_estado_fk, @Movimiento_documento, @Movimiento_serie, @Movimiento_destino, @Movimiento_origen, @Movimiento_comentario, @Movimiento_UnidadStock, @Movimiento_merma, @Movimiento_tipoMovimiento, @Movimiento_usuario, @Movimiento_peticion_fk, @Movimiento_cancela_entrada)
+	SET @Movimiento_id = SCOPE_IDENTITY()
+	SELECT @Movimiento_RowVersion = [movimiento_RowVersion] FROM [dbo].[ERP_MOVIMIENTO] WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOUpdate]
+	@Movimiento_id int = NULL,
+	@Movimiento_codigoProducto nvarchar(50) = NULL,
+	@Movimiento_atributo1 nvarchar(50) = NULL,
+	@Movimiento_atributo2 nvarchar(50) = NULL,
+	@Movimiento_caracteristica1 nvarchar(50) = NULL,
+	@Movimiento_caracteristica2 nvarchar(50) = NULL,
+	@Movimiento_loteProducto nvarchar(50) = NULL,
+	@Movimiento_codProveedor nvarchar(50) = NULL,
+	@Movimiento_codAlmacen nvarchar(50) = NULL,
+	@Movimiento_periodo nvarchar(50) = NULL,
+	@Movimiento_ejercicio nvarchar(50) = NULL,
+	@Movimiento_unidadEntrada decimal(18, 6) = NULL,
+	@Movimiento_precioCosteEntrada decimal(18, 6) = NULL,
+	@Movimiento_importeEntrada decimal(18, 6) = NULL,
+	@Movimiento_fechaEntrada datetime = NULL,
+	@Movimiento_unidadSalida decimal(18, 6) = NULL,
+	@Movimiento_precioVenta decimal(18, 6) = NULL,
+	@Movimiento_precioCosteSalida decimal(18, 6) = NULL,
+	@Movimiento_importeSalida decimal(18, 6) = NULL,
+	@Movimiento_fechaSalida datetime = NULL,
+	@Movimiento_tipo int = NULL,
+	@Movimiento_estado_fk int = NULL,
+	@Movimiento_documento nvarchar(50) = NULL,
+	@Movimiento_serie nvarchar(50) = NULL,
+	@Movimiento_destino nvarchar(200) = NULL,
+	@Movimiento_origen nvarchar(50) = NULL,
+	@Movimiento_comentario ntext = NULL,
+	@Movimiento_UnidadStock decimal(18, 6) = NULL,
+	@Movimiento_RowVersion timestamp = NULL OUTPUT,
+	@Movimiento_merma bit = NULL,
+	@Movimiento_tipoMovimiento nchar(1) = NULL,
+	@Movimiento_usuario int = NULL,
+	@Movimiento_peticion_fk int = NULL,
+	@Movimiento_cancela_entrada bit = NULL
+AS
+BEGIN
+	UPDATE [dbo].[ERP_MOVIMIENTO] SET
+		[movimiento_codigoProducto] = @Movimiento_codigoProducto,
+		[movimiento_atributo1] = @Movimiento_atributo1,
+		[movimiento_atributo2] = @Movimiento_atributo2,
+		[movimiento_caracteristica1] = @Movimiento_caracteristica1,
+		[movimiento_caracteristica2] = @Movimiento_caracteristica2,
+		[movimiento_loteProducto] = @Movimiento_loteProducto,
+		[movimiento_codProveedor] = @Movimiento_codProveedor,
+		[movimiento_codAlmacen] = @Movimiento_codAlmacen,
+		[movimiento_periodo] = @Movimiento_periodo,
+		[movimiento_ejercicio] = @Movimiento_ejercicio,
+		[movimiento_unidadEntrada] = @Movimiento_unidadEntrada,
+		[movimiento_precioCosteEntrada] = @Movimiento_precioCosteEntrada,
+		[movimiento_importeEntrada] = @Movimiento_importeEntrada,
+		[movimiento_fechaEntrada] = @Movimiento_fechaEntrada,
+		[movimiento_unidadSalida] = @Movimiento_unidadSalida,
+		[movimiento_precioVenta] = @Movimiento_precioVenta,
+		[movimiento_precioCosteSalida] = @Movimiento_precioCosteSalida,
+		[movimiento_importeSalida] = @Movimiento_importeSalida,
+		[movimiento_fechaSalida] = @Movimiento_fechaSalida,
+		[movimiento_tipo] = @Movimiento_tipo,
+		[movimiento_estado_fk] = @Movimiento_estado_fk,
+		[movimiento_documento] = @Movimiento_documento,
+		[movimiento_serie] = @Movimiento_serie,
+		[movimiento_destino] = @Movimiento_destino,
+		[movimiento_origen] = @Movimiento_origen,
+		[movimiento_comentario] = @Movimiento_comentario,
+		[movimiento_UnidadStock] = @Movimiento_UnidadStock,
+		[movimiento_merma] = @Movimiento_merma,
+		[movimiento_tipoMovimiento] = @Movimiento_tipoMovimiento,
+		[movimiento_usuario] = @Movimiento_usuario,
+		[movimiento_peticion_fk] = @Movimiento_peticion_fk,
+		[movimiento_cancela_entrada] = @Movimiento_cancela_entrada
+	WHERE [movimiento_id] = @Movimiento_id AND [movimiento_RowVersion] = @Movimiento_RowVersion
+	SELECT @Movimiento_RowVersion = [movimiento_RowVersion] FROM [dbo].[ERP_MOVIMIENTO] WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTODelete]
+	@Movimiento_id int
+AS
+BEGIN
+	DELETE FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+-- Products whose id is in the comma-separated list @Lista (ProductoCN.ObtenerProductosLista).
+CREATE PROCEDURE [dbo].[ProductosLista]
+	@Lista varchar(max)
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_PRODUCTO]
+	WHERE ',' + @Lista + ',' LIKE '%,' + CAST([producto_id] AS varchar(20)) + ',%'
+END
+GO
+
+-- Rebuilds ESTADISTICAS_VENTAS (the sales analysis of frmTablaDinamica) from the delivery note lines.
+CREATE PROCEDURE [dbo].[acumulaEstadisticas]
+AS
+BEGIN
+	SET NOCOUNT ON
+	DELETE FROM [dbo].[ESTADISTICAS_VENTAS]
+	INSERT INTO [dbo].[ESTADISTICAS_VENTAS] ([Id], [Cliente], [Producto], [Serie], [Numero], [Ejercicio], [Mes], [Uds], [Euros], [Uds_Aa], [Euros_Aa],
+		[Provincia], [Localidad], [Almacen], [Agente], [Costo], [Costo_Aa], [Proveedor], [Uds_2Aa], [Euros_2Aa], [Costo_2Aa],
+		[CostoPMC], [CostoPMC_Aa], [CostoPMC_2Aa], [CostoPUC], [CostoPUC_Aa], [CostoPUC_2Aa], [Producto_Codigo], [Familia],
+		[Tipo], [unidadDeMedida], [cantidadDeUnidadDeMedida], [codseccion], [esFabricado])
+	SELECT NEWID(), a.[albaranCliente_CodCliente] + ' ' + ISNULL(a.[albaranCliente_clinombre], ''), l.[AlbCliLinea_prodDescripcion], a.[albaranCliente_Serie], a.[albaranCliente_Num],
+		CAST(a.[albaranCliente_Ejercicio] AS int), a.[albaranCliente_Periodo], ISNULL(l.[AlbCliLinea_Cantidad], 0), ISNULL(l.[AlbCliLinea_Total], 0), 0, 0,
+		a.[albaranCliente_cliprovinciaFact], a.[albaranCliente_clilocalidadFact], l.[AlbCliLinea_CodAlmacen], CAST(a.[albaranCliente_Agente_fk] AS nvarchar(50)),
+		ISNULL(l.[AlbCliLinea_precioCosto], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, p.[producto_codproveedor], 0, 0, 0,
+		ISNULL(l.[AlbCliLinea_CostoMedio], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, 0,
+		ISNULL(l.[AlbCliLinea_precioCosto], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, 0, l.[AlbCliLinea_CodArticulo], f.[familia_nombre],
+		p.[producto_codTipo], p.[producto_unidadDeMedida], p.[producto_cantidadDeUnidadDeMedida], p.[producto_codseccion],
+		CASE WHEN p.[producto_esFabricado] = 1 THEN 'S' ELSE 'N' END
+	FROM [dbo].[ERP_ALBARAN_CLIENTE] a
+	JOIN [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l ON l.[AlbCliLinea_albaran_fk] = a.[albaranCliente_Id]
+	LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = l.[AlbCliLinea_CodArticulo]
+	LEFT JOIN [dbo].[ERP_FAMILIA] f ON f.[familia_codigo] = p.[producto_familia_fk]
+END
+GO
+
+CREATE PROCEDURE [dbo].[acumularEstadisticas]
+AS
+BEGIN
+	SET NOCOUNT ON
+	EXEC [dbo].[acumulaEstadisticas]
+END
+GO
+
+-- Rebuilds the stock totals (ERP_ACUMULADO) of year @ejercicio: the year's rows are deleted, the whole-year rows
+-- (period 99) open with the closing stock of @ejercicioAnterior, then the year's movements are added per period
+-- and to period 99.
+CREATE PROCEDURE [dbo].[RegeneraAcumulados]
+	@ejercicio nvarchar(50),
+	@ejercicioAnterior nvarchar(50)
+AS
+BEGIN
+	SET NOCOUNT ON
+	DELETE FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_ejercicio] = @ejercicio
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_precioMedioEntrada],
+		[acumulado_precioUltimaEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_CodProveedor], [acumulado_fechaCaducidad], [acumulado_statusRecalculo])
+	SELECT [acumulado_CodProducto], @ejercicio, '99', [acumulado_codAlmacen], [acumulado_lote],
+		0, 0, 0, 0, [acumulado_precioMedioEntrada],
+		[acumulado_precioUltimaEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_CodProveedor], [acumulado_fechaCaducidad], 0
+	FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_ejercicio] = @ejercicioAnterior AND [acumulado_periodo] = '99'
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_fechaUltEntrada],
+		[acumulado_fechaUltSalida], [acumulado_precioMedioEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_statusRecalculo])
+	SELECT [movimiento_codigoProducto], @ejercicio, [movimiento_periodo], [movimiento_codAlmacen], ISNULL([movimiento_loteProducto], ''),
+		SUM(ISNULL([movimiento_unidadEntrada], 0)), SUM(ISNULL([movimiento_importeEntrada], 0)), SUM(ISNULL([movimiento_unidadSalida], 0)), SUM(ISNULL([movimiento_importeSalida], 0)), MAX([movimiento_fechaEntrada]),
+		MAX([movimiento_fechaSalida]),
+		CASE WHEN SUM(ISNULL([movimiento_unidadEntrada], 0)) = 0 THEN 0 ELSE SUM(ISNULL([movimiento_importeEntrada], 0)) / SUM(ISNULL([movimiento_unidadEntrada], 0)) END,
+		SUM(ISNULL([movimiento_unidadEntrada], 0)) - SUM(ISNULL([movimiento_unidadSalida], 0)),
+		SUM(ISNULL([movimiento_unidadEntrada], 0)) - SUM(ISNULL([movimiento_unidadSalida], 0)), 0
+	FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_ejercicio] = @ejercicio AND [movimiento_periodo] <> '99'
+	GROUP BY [movimiento_codigoProducto], [movimiento_periodo], [movimiento_codAlmacen], ISNULL([movimiento_loteProducto], '')
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_precioMedioEntrada],
+		[acumulado_stockReal], [acumulado_StockVirtual], [acumulado_statusRecalculo])
+	SELECT DISTINCT m.[acumulado_CodProducto], @ejercicio, '99', m.[acumulado_codAlmacen], m.[acumulado_lote], 0, 0, 0, 0, 0, 0, 0, 0
+	FROM [dbo].[ERP_ACUMULADO] m
+	WHERE m.[acumulado_ejercicio] = @ejercicio AND m.[acumulado_periodo] <> '99'
+		AND NOT EXISTS (SELECT 1 FROM [dbo].[ERP_ACUMULADO] y WHERE y.[acumulado_ejercicio] = @ejercicio AND y.[acumulado_periodo] = '99'
+			AND y.[acumulado_CodProducto] = m.[acumulado_CodProducto] AND y.[acumulado_codAlmacen] = m.[acumulado_codAlmacen]
+			AND ISNULL(y.[acumulado_lote], '') = ISNULL(m.[acumulado_lote], ''))
+
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_totalEntrada] = (SELECT ISNULL(SUM(s.[acumulado_totalEntrada]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_importeEntrada] = (SELECT ISNULL(SUM(s.[acumulado_importeEntrada]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_totalSalida] = (SELECT ISNULL(SUM(s.[acumulado_totalSalida]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_importeSalida] = (SELECT ISNULL(SUM(s.[acumulado_importeSalida]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], ''))
+	WHERE [acumulado_ejercicio] = @ejercicio AND [acumulado_periodo] = '99'
+
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_stockReal] = ISNULL([acumulado_stockReal], 0) + [acumulado_totalEntrada] - [acumulado_totalSalida],
+		[acumulado_StockVirtual] = ISNULL([acumulado_StockVirtual], 0) + [acumulado_totalEntrada] - [acumulado_totalSalida],
+		[acumulado_precioMedioEntrada] = CASE WHEN [acumulado_totalEntrada] = 0 THEN [acumulado_precioMedioEntrada] ELSE [acumulado_importeEntrada] / [acumulado_totalEntrada] END
+	WHERE [acumulado_ejercicio] = @ejercicio AND [acumulado_periodo] = '99'
+END
+GO
+
+-- Replenishment (PRA) rows: one PRODUCTO_PRA row for every product in every warehouse that takes part in replenishment.
+CREATE PROCEDURE [dbo].[PRA_creaPraParaTodosLosProductos]
+AS
+BEGIN
+	SET NOCOUNT ON
+	INSERT INTO [dbo].[PRODUCTO_PRA] ([Codigo], [Almacen], [StockMinimo], [StockMaximo], [PuntoPedido], [PedirMultiplosDe], [PedidoDirectoEnTienda], [Activa], [FechaModificacion],
+		[v15], [v30], [v60], [v180], [v365], [Compras])
+	SELECT p.[producto_codigo], a.[almacen_codigo], ISNULL(p.[producto_stockMinimo], 0), ISNULL(p.[producto_stockMaximo], 0), 0, 1, 0, 1, GETDATE(), 0, 0, 0, 0, 0, 0
+	FROM [dbo].[ERP_PRODUCTO] p
+	CROSS JOIN [dbo].[ERP_ALMACEN] a
+	WHERE a.[almacen_pra] = 1
+		AND NOT EXISTS (SELECT 1 FROM [dbo].[PRODUCTO_PRA] x WHERE x.[Codigo] = p.[producto_codigo] AND x.[Almacen] = a.[almacen_codigo])
+END
+GO
+
+-- Units sold in the last 15, 30, 60, 180 and 365 days per product and warehouse, from the outgoing stock movements.
+CREATE PROCEDURE [dbo].[PRA_asignav15]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v15] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -15, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav30]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v30] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -30, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav60]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v60] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -60, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav180]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v180] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -180, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav365]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v365] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -365, GETDATE()))
+END
+GO
+
+-- Text of an HTML fragment: tags removed, &nbsp; as a space (used in the work-order lists' SQL).
+CREATE FUNCTION [dbo].[html2texto] (@html nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+	DECLARE @ini int
+	DECLARE @fin int
+	SET @ini = CHARINDEX('<', @html)
+	SET @fin = CHARINDEX('>', @html, @ini)
+	WHILE @ini > 0 AND @fin > @ini
+	BEGIN
+		SET @html = STUFF(@html, @ini, @fin - @ini + 1, '')
+		SET @ini = CHARINDEX('<', @html)
+		SET @fin = CHARINDEX('>', @html, @ini)
+	END
+	RETURN REPLACE(@html, '&nbsp;', ' ')
+END
+GO
+
+-- ---------------------------------------------------------------------------------------------
 -- Seed rows: a warehouse, a till, the series, a family and section, one customer (also the cash
 -- customer), one supplier, one product, the cashier linked to user 1 and the ticket counters.
 -- Numeric and bit columns of these rows are 0 rather than NULL.
