@@ -518,7 +518,7 @@ CREATE TABLE [dbo].[ERP_VENTANA_MAXIMIZACION] (
 GO
 
 -- ---------------------------------------------------------------------------------------------
--- Seed rows: one company (EMP01), one user (login admin, password admin), its settings row,
+-- Seed rows: one company (GALRIVIK), one user (login admin, password admin), its settings row,
 -- the current fiscal year and its periods, and the lookup rows the forms' combos read.
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'España', N'es')
@@ -600,7 +600,7 @@ INSERT INTO [dbo].[ERP_EMPRESAS] ([empresa_nombre], [empresa_directorio], [empre
 	[empresa_codvarios], [empresa_cli_seriealbcredito], [empresa_longCodContable], [empresa_codtarifaalbaran], [empresa_webbot], [empresa_decimalescompras], [empresa_actualizaprecioventa], [empresa_productoslongitudcodigo], [empresa_tarjeta_fidelidad], [empresa_muestra_cambio],
 	[empresa_dtomarcas], [empresa_sjtoRet], [empresa_porcentRet], [empresa_tipoCostoMedio], [empresa_factura_copia], [empresa_pedido_copia], [empresa_albaran_copia], [empresa_saldo_devolucion],
 	[empresa_venta_rapida], [empresa_pregunta_cajero], [empresa_modifica_ticket], [empresa_precio_iva_ticket], [empresa_debajo_stock], [empresa_venta_rapida_tactil], [empresa_digitos_balanza], [empresa_ivainc], [empresa_ticket_num_caracteres], [empresa_modo_historial])
-VALUES (N'galriVik Demo', N'EMP01', N'galriVik Demo S.L.', N'B00000000', N'EMP01', N'Calle Mayor 1', N'28079', N'28', N'1', N'28001',
+VALUES (N'galriVik Demo', N'GALRIVIK', N'galriVik Demo S.L.', N'B00000000', N'GALRIVIK', N'Calle Mayor 1', N'28079', N'28', N'1', N'28001',
 	N'910000000', N'info@example.com', N'1', GETDATE(), 0, N'T', N'General', 0, N'1', 1,
 	N'General', 0, 1, N'1', N'01', N'A', N'A', N'A', N'A', N'A',
 	N'A', 2, 1, 0, 1, 30, 0, N'CAP', N'A', 0,
@@ -618,7 +618,7 @@ INSERT INTO [dbo].[ERP_USUARIO_EMPRESA] ([usuarioEmpresa_usuario_fk], [usuarioEm
 GO
 INSERT INTO [dbo].[ERP_CONF_XML] ([id_usuario_fk], [Empresa], [Almacen], [ImpresoraTicket], [ImpresoraInformes], [ImpresoraTermica], [Ejercicio], [Caja], [MargenPersonalizado],
 	[Puerto], [Puerto_Remoto], [BStop], [BDatos], [Paridad], [Velocidad], [TipoBusqueda], [CampoBusqueda], [CampoBusquedaParte], [CampoBusquedaPeticion], [CampoBusquedaObra])
-VALUES (1, N'EMP01', N'01', N'', N'', N'', N'2026', N'1', N'False',
+VALUES (1, N'GALRIVIK', N'01', N'', N'', N'', N'2026', N'1', N'False',
 	N'', N'', N'1', N'8', N'Par', N'9600', N'0', N'0', N'0', N'0', N'0')
 GO
 INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'01', N'2026', 1, 1)

@@ -1,4 +1,4 @@
--- Company database "EMP01": the catalogue is named after the company code (ERP_EMPRESAS.empresa_codigo).
+-- Company database "GALRIVIK": the catalogue is named after the company code (ERP_EMPRESAS.empresa_codigo).
 -- Tables from the BusinessObjects (EntitySpaces) metadata; views the jobs read; procedures they call; seed rows.
 SET NOCOUNT ON
 GO
@@ -9441,6 +9441,94 @@ CREATE TABLE [dbo].[VENCIMIENTO_RECIBO] (
 )
 GO
 
+CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[area_descripcion] nvarchar(150) NULL,
+	[area_partefk] int NULL,
+	CONSTRAINT [PK_ERP_AREA_TRABAJO] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_AUX2] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[codigo] int NULL,
+	[descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_AUX2] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_AUX3] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[codigo] int NULL,
+	[descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_AUX3] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_COLUMNAS_TABLA] (
+	[columna_id] int IDENTITY(1,1) NOT NULL,
+	[columna_tabla_fk] int NULL,
+	[columna_descripcion] nvarchar(250) NULL,
+	[columna_tipo] nvarchar(50) NULL,
+	[columna_valor] nvarchar(250) NULL,
+	[columna_mostrar] bit NULL,
+	[columna_prevalencia] int NULL,
+	CONSTRAINT [PK_ERP_COLUMNAS_TABLA] PRIMARY KEY ([columna_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_INFORMES] (
+	[informes_id] int IDENTITY(1,1) NOT NULL,
+	[informes_nombre] nvarchar(150) NULL,
+	[informes_descripcion] nvarchar(500) NULL,
+	[informes_fichero] nvarchar(250) NULL,
+	[informes_entidad] nvarchar(150) NULL,
+	[informes_parametros] nvarchar(max) NULL,
+	[informes_sql] nvarchar(max) NULL,
+	[informes_defecto] bit NULL,
+	[informes_personalizado] bit NULL,
+	[informes_BBDD] nvarchar(50) NULL,
+	[informes_tipo_fk] int NULL,
+	CONSTRAINT [PK_ERP_INFORMES] PRIMARY KEY ([informes_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_INFORMES_TIPOS] (
+	[tipoinforme_id] int IDENTITY(1,1) NOT NULL,
+	[tipoinforme_descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_INFORMES_TIPOS] PRIMARY KEY ([tipoinforme_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_OPERARIO_HORARIOS] (
+	[ID] int IDENTITY(1,1) NOT NULL,
+	[FECHA] datetime NULL,
+	[HORARIO_FK] int NULL,
+	[HORAS] int NULL,
+	[MINUTOS] int NULL,
+	CONSTRAINT [PK_ERP_OPERARIO_HORARIOS] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_PLANTILLA_HORARIOS] (
+	[ID] int IDENTITY(1,1) NOT NULL,
+	[DEPARTAMENTO_FK] int NULL,
+	[EJERCICIO] nvarchar(50) NULL,
+	[ENTRADA] nvarchar(5) NULL,
+	[SALIDA] nvarchar(5) NULL,
+	CONSTRAINT [PK_ERP_PLANTILLA_HORARIOS] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_TABLAS] (
+	[tabla_id] int IDENTITY(1,1) NOT NULL,
+	[tabla_nombre] nvarchar(150) NULL,
+	[tabla_alias] nvarchar(150) NULL,
+	[tabla_visible] bit NULL,
+	CONSTRAINT [PK_ERP_TABLAS] PRIMARY KEY ([tabla_id])
+)
+GO
+
 CREATE VIEW [dbo].[CRM_VISTA_TARJETAS_CLIENTE]
 AS
 SELECT
@@ -11975,6 +12063,149 @@ LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+GO
+
+-- Views the code reads only through SQL text (no metadata class): collection state of the invoices from their
+-- receipts, cash movements with the account of their collection key, price-list names, yearly stock per product,
+-- the quick product view with its accessories' stock, and the family tree.
+CREATE VIEW [dbo].[ERP_VISTA_TOTALRECVEN]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_COBRADOSVENREC]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+WHERE [recibo_pagado] = 1
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_ESTADO_COBRO]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], MAX([recibo_estado_nombre]) AS [estado], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+WHERE [recibo_estado_nombre] IS NOT NULL AND [recibo_estado_nombre] <> ''
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_MOVIMIENTOS_CAJA]
+AS
+SELECT m.*, k.[Cuenta] AS [CuentaContable]
+FROM [dbo].[ERP_MOVIMIENTO_CAJA] m
+LEFT JOIN [dbo].[ERP_CLAVES_CUENTA_COBRO] k ON k.[clave] = m.[movCaja_ClaveCobro]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_NOMBRES_TARIFAS_EMP]
+AS
+SELECT [indice], [nombre]
+FROM [dbo].[ERP_TARIFAS_EMP_NOMBRE]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_ESTADISTICAS_ANUALES]
+AS
+SELECT p.*, a.[acumulado_ejercicio], a.[acumulado_codAlmacen], a.[acumulado_stockReal], a.[acumulado_StockVirtual], a.[acumulado_totalEntrada], a.[acumulado_importeEntrada],
+	a.[acumulado_totalSalida], a.[acumulado_importeSalida], a.[acumulado_totalCompras], a.[acumulado_importeCompras], a.[acumulado_totalVentas], a.[acumulado_importeVentas]
+FROM [dbo].[ERP_PRODUCTO] p
+JOIN [dbo].[ERP_ACUMULADO] a ON a.[acumulado_CodProducto] = p.[producto_codigo] AND a.[acumulado_periodo] = '99'
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PRODUCTO_RAPIDA_SUMA_ACCESORIO]
+AS
+SELECT 
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	CAST(NULL AS int) AS [Expr1],
+	CAST(NULL AS decimal(18, 6)) AS [V15],
+	CAST(NULL AS decimal(18, 6)) AS [V30],
+	CAST(NULL AS decimal(18, 6)) AS [V60],
+	CAST(NULL AS decimal(18, 6)) AS [V180],
+	CAST(NULL AS decimal(18, 6)) AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	CAST(NULL AS nvarchar(max)) AS [ubicacion],
+	m.[marca_nombre],
+	m.[marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcp],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	p.[producto_tipo],
+	CAST(NULL AS int) AS [Bventa],
+	CAST(NULL AS int) AS [Bcompra],
+	p.[producto_unidad_medida],
+	p.[producto_retal],
+	CAST(NULL AS decimal(18, 6)) AS [Dimension],
+	CAST(NULL AS nvarchar(50)) AS [Medidacodigo],
+	CAST(NULL AS nvarchar(250)) AS [Medidadescrip],
+	CAST(NULL AS decimal(37, 12)) AS [Stockpordimension],
+	CAST(NULL AS decimal(38, 6)) AS [reservado],
+	p.[producto_desactivado]
+FROM dbo.[ERP_PRODUCTO] p
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+GO
+
+CREATE VIEW [dbo].[VISTA_FAMILIAS_NIVEL012345]
+AS
+SELECT f.[familia_codigo], f.[familia_nombre] AS [Familia_nombre], f1.[familia_nombre] AS [nombre_nivel1], f2.[familia_nombre] AS [nombre_nivel2],
+	f3.[familia_nombre] AS [nombre_nivel3], f4.[familia_nombre] AS [nombre_nivel4], f5.[familia_nombre] AS [nombre_nivel5]
+FROM [dbo].[ERP_FAMILIA] f
+LEFT JOIN [dbo].[ERP_FAMILIA] f1 ON f1.[familia_id] = f.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f2 ON f2.[familia_id] = f1.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f3 ON f3.[familia_id] = f2.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f4 ON f4.[familia_id] = f3.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f5 ON f5.[familia_id] = f4.[familia_principal_fk]
 GO
 
 -- ---------------------------------------------------------------------------------------------
