@@ -12,6 +12,14 @@ CREATE TABLE [dbo].[ERP_BANCO] (
 )
 GO
 
+CREATE TABLE [dbo].[ERP_CNAE] (
+	[cnae_id] int IDENTITY(1,1) NOT NULL,
+	[cnae_codigo] nvarchar(50) NULL,
+	[cnae_descripcion] nvarchar(500) NULL,
+	CONSTRAINT [PK_ERP_CNAE] PRIMARY KEY ([cnae_id])
+)
+GO
+
 CREATE TABLE [dbo].[ERP_CODIGO_POSTAL] (
 	[Id] int IDENTITY(1,1) NOT NULL,
 	[cod_postal] nvarchar(10) NULL,
@@ -43,6 +51,7 @@ CREATE TABLE [dbo].[ERP_CONDICION_PLAZO] (
 	[condicion_dita] bit NOT NULL,
 	[codicion_empresa_fk] int NULL,
 	[Desactivada] bit NULL,
+	[condicion_id_ceges] int NULL,
 	CONSTRAINT [PK_ERP_CONDICION_PLAZO] PRIMARY KEY ([condicion_id])
 )
 GO
@@ -354,6 +363,7 @@ CREATE TABLE [dbo].[ERP_GRUPO_CLIENTE] (
 	[grupocliente_descuento] decimal(18, 2) NULL,
 	[grupocliente_defecto] bit NULL,
 	[grupocliente_mostrarimpuestos] bit NULL,
+	[grupocliente_cliente_id] int NULL,
 	CONSTRAINT [PK_ERP_GRUPO_CLIENTE] PRIMARY KEY ([grupoCliente_id])
 )
 GO
@@ -634,4 +644,7 @@ INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_
 INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'11', N'2026', 1, 1)
 INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'12', N'2026', 1, 1)
 INSERT INTO [dbo].[ERP_ESTADO_PERIODO] ([EstadoPeriodo_Periodo], [EstadoPeriodo_Ejercicio], [EstadoPeriodo_Estado], [EstadoPeriodo_empresa_fk]) VALUES (N'99', N'2026', 1, 1)
+GO
+INSERT INTO [dbo].[ERP_CNAE] ([cnae_codigo], [cnae_descripcion]) VALUES (N'4719', N'Otro comercio al por menor en establecimientos no especializados')
+INSERT INTO [dbo].[ERP_CNAE] ([cnae_codigo], [cnae_descripcion]) VALUES (N'4690', N'Comercio al por mayor no especializado')
 GO

@@ -12208,6 +12208,94 @@ LEFT JOIN [dbo].[ERP_FAMILIA] f4 ON f4.[familia_id] = f3.[familia_principal_fk]
 LEFT JOIN [dbo].[ERP_FAMILIA] f5 ON f5.[familia_id] = f4.[familia_principal_fk]
 GO
 
+-- Service vouchers (bonos): hours bought with each service contract (ERP_SERVICIOS x ERP_MAESTRO_SERVICIOS.bono)
+-- and hours used by the work orders (ERP_BONO_SERVICIOS), per contract and per customer.
+CREATE VIEW [dbo].[ERP_VISTA_BONO_SERVICIOS]
+AS
+SELECT s.[cliente_fk], CAST((SELECT COUNT(*) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]) AS numeric(18, 0)) AS [aplicado],
+	m.[codigo] AS [Referencia], m.[descripcion] AS [nombre], s.[id],
+	ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1) AS [bono],
+	ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]), 0) AS [bono_consumido],
+	ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1) - ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]), 0) AS [bonodisponible]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_TOTAL]
+AS
+SELECT s.[cliente_fk] AS [cliente_id], SUM(ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1)) AS [total_bono]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GROUP BY s.[cliente_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_CONSUMIDO]
+AS
+SELECT s.[cliente_fk], SUM(ISNULL(b.[bono_duracion], 0)) AS [bono_consumido]
+FROM [dbo].[ERP_BONO_SERVICIOS] b
+JOIN [dbo].[ERP_SERVICIOS] s ON s.[id] = b.[contrato_fk]
+GROUP BY s.[cliente_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_CLIENTE]
+AS
+SELECT s.[cliente_fk] AS [cliente_id],
+	SUM(ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1)) - ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b
+		JOIN [dbo].[ERP_SERVICIOS] s2 ON s2.[id] = b.[contrato_fk] WHERE s2.[cliente_fk] = s.[cliente_fk]), 0) AS [BONO_CLIENTE]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GROUP BY s.[cliente_fk]
+GO
+
+-- Supplier balances from the supplier delivery notes.
+CREATE VIEW [dbo].[ERP_VISTA_SALDOPROVEEDORES]
+AS
+SELECT p.[proveedor_codigo], p.[proveedor_razonSocial],
+	ISNULL(SUM(a.[AlbProveedor_Importe]), 0) AS [TotalCompras],
+	ISNULL(SUM(CASE WHEN a.[AlbProveedor_pagado] = 1 THEN 0 ELSE a.[AlbProveedor_Importe] END), 0) AS [SaldoPendiente],
+	ISNULL(SUM(CASE WHEN a.[AlbProveedor_pagado] = 1 THEN a.[AlbProveedor_Importe] ELSE 0 END), 0) AS [TotalPagos],
+	CAST(0 AS decimal(18, 2)) AS [VencimientosPendientes]
+FROM [dbo].[ERP_PROVEEDOR] p
+LEFT JOIN [dbo].[ERP_ALBARAN_PROVEEDOR] a ON a.[AlbProveedor_CodProveedor] = p.[proveedor_codigo]
+GROUP BY p.[proveedor_codigo], p.[proveedor_razonSocial]
+GO
+
+-- E-mail addresses of the customers by tax id.
+CREATE VIEW [dbo].[ERP_VISTA_CLIENTE_CORREOS]
+AS
+SELECT c.[cliente_identificacionFiscal] AS [CIF], e.[Email] AS [Correo], CASE WHEN e.[Defecto] = 1 THEN 1 ELSE 0 END AS [Defecto], e.[Id] AS [Orden], e.[Tipo]
+FROM [dbo].[ERP_CLIENTE_EMAILS] e
+JOIN [dbo].[ERP_CLIENTE] c ON c.[cliente_codigo] = e.[Cod_Cliente]
+GO
+
+-- Lines of the delivery documents with the article of the order line they serve.
+CREATE VIEW [dbo].[ERP_VISTA_DOCUMENTO_ENTREGA_LINEAS]
+AS
+SELECT l.[linea_salida_id], l.[linea_salida_pedlinea_fk], l.[linea_salida_doc_fk], l.[linea_salida_cantidad] AS [cantidad], l.[linea_salida_mov_fk],
+	pl.[PedCliLinea_CodArticulo] AS [codigo], pl.[PedCliLinea_CodAlmacen] AS [alm], pl.[PedCliLinea_prodDescripcion] AS [descripcion],
+	CAST(pl.[PedCliLinea_CodArticulo] + ' ' + ISNULL(pl.[PedCliLinea_prodDescripcion], '') AS varchar(250)) AS [Texto]
+FROM [dbo].[ERP_DOCUMENTO_ENTREGA_LINEAS] l
+LEFT JOIN [dbo].[ERP_PEDIDO_CLIENTE_LINEAS] pl ON pl.[PedCliLinea_Id] = l.[linea_salida_pedlinea_fk]
+GO
+
+-- Supplier orders and the delivery notes made from them.
+CREATE VIEW [dbo].[ERP_VISTA_PEDIDO_ALBARAN_PROV]
+AS
+SELECT pa.[pedproveedor_fk] AS [id_ped], a.[AlbProveedor_Serie] + '/' + CAST(a.[AlbProveedor_Num] AS nvarchar(20)) AS [documento], pa.[albproveedor_fk] AS [id_alb]
+FROM [dbo].[ERP_PEDIDO_ALBARAN_PROVEEDOR] pa
+LEFT JOIN [dbo].[ERP_ALBARAN_PROVEEDOR] a ON a.[AlbProveedor_Id] = pa.[albproveedor_fk]
+GO
+
+-- Activity codes (CNAE), kept in the common database.
+CREATE VIEW [dbo].[ERP_VISTA_CNAE]
+AS
+SELECT [cnae_codigo], [cnae_descripcion], [cnae_id]
+FROM ERP_COMUN.dbo.[ERP_CNAE]
+GO
+
 -- ---------------------------------------------------------------------------------------------
 -- Procedures the jobs call.
 -- ---------------------------------------------------------------------------------------------
