@@ -9870,6 +9870,88 @@ FROM dbo.[ERP_ALBARAN_CLIENTE] a
 LEFT JOIN ERP_COMUN.dbo.[ERP_GRUPO_CLIENTE] g ON g.grupoCliente_codigo = a.albaranCliente_cligrupo_fk
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA]
+AS
+SELECT 
+	p.[producto_descripcion],
+	CAST(NULL AS nvarchar(50)) AS [seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	CAST(NULL AS decimal(18, 6)) AS [V15],
+	CAST(NULL AS decimal(18, 6)) AS [V30],
+	CAST(NULL AS decimal(18, 6)) AS [V60],
+	CAST(NULL AS decimal(18, 6)) AS [V180],
+	CAST(NULL AS decimal(18, 6)) AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	CAST(NULL AS nvarchar(max)) AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcp],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	p.[producto_tipo],
+	CAST(NULL AS varchar(1)) AS [observacioncesta],
+	CAST(NULL AS varchar(1)) AS [observacionlineacesta],
+	p.[producto_clas_alm],
+	CAST(NULL AS nvarchar(5)) AS [Codclas]
+FROM dbo.[ERP_CESTA_COMPRA] cc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cc.cesta_compra_prod_fk
+LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = cc.cesta_compra_alm
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_CHAT]
 AS
 SELECT
@@ -10648,6 +10730,93 @@ SELECT
 	CAST(NULL AS decimal(38, 2)) AS [PENDIENTE_COBRO_ALBARANES],
 	CAST(NULL AS decimal(38, 2)) AS [TOTALALBARANES]
 FROM dbo.[ERP_ALBARAN_CLIENTE]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_FACTURA_V2]
+AS
+SELECT 
+	a.[albaranCliente_serieFactura],
+	a.[albaranCliente_numeroFactura],
+	a.[albaranCliente_facturaEjercicio],
+	a.[albaranCliente_FechaFactura],
+	a.[albaranCliente_factCondPago_fk],
+	a.[albaranCliente_Serie],
+	a.[albaranCliente_Num],
+	a.[albaranCliente_Ejercicio],
+	a.[albaranCliente_Fecha],
+	a.[albaranCliente_observacion],
+	a.[albaranCliente_Agente_fk],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_LoteProducto],
+	l.[AlbCliLinea_Precio],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_PorcDto],
+	l.[AlbCliLinea_PorcIVA],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_FechaCaducidad],
+	l.[AlbCliLinea_DctoLineal],
+	l.[AlbCliLinea_ProdcodFamilia],
+	l.[AlbCliLinea_ProdFamiliaDescripcion],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_AlmacenNombre],
+	l.[AlbCliLinea_orden],
+	l.[AlbCliLinea_prodDescripcion],
+	l.[AlbCliLinea_prodCodBarras],
+	l.[AlbCliLinea_PrecioIva],
+	l.[AlbCliLinea_prodNumSerie],
+	l.[AlbCliLinea_tipoProducto],
+	l.[AlbCliLinea_oferta],
+	l.[AlbCliLinea_idLineaOferta],
+	l.[AlbCliLinea_codseccion],
+	l.[AlbCliLinea_CuotaIvaTotal],
+	l.[AlbCliLinea_TotalIva],
+	l.[AlbCliLinea_Desc_Larga],
+	l.[AlbCliLinea_RefProveedor],
+	p.[producto_pvpr],
+	a.[albaranCliente_Id],
+	a.albaranCliente_serieFactura + '/' + CAST(a.albaranCliente_numeroFactura AS nvarchar(20)) AS [factura],
+	CAST(NULL AS nvarchar(150)) AS [formaPago],
+	a.[albaranCliente_CodCliente],
+	c.[cliente_nombre],
+	c.[cliente_razonSocial],
+	c.[cliente_identificacionFiscal],
+	c.[cliente_calleFact],
+	c.[cliente_codPostalFact],
+	pr.[provincia_nombre],
+	lo.[localidad_nombre],
+	pa.[pais_nombre],
+	l.AlbCliLinea_CuotaIvaTotal AS [cuota_iva],
+	a.albaranCliente_BaseImp AS [BASEIMP_TOTAL],
+	p.[producto_codproveedor],
+	a.albaranCliente_Importe AS [TOTALALBARANES],
+	a.[albaranCliente_porcRetencion],
+	a.[albaranCliente_importeRetencion],
+	CAST(NULL AS nvarchar(50)) AS [AlbCliLinea_Num_Serie],
+	CAST(NULL AS float) AS [CabIva1],
+	CAST(NULL AS float) AS [CabBase1],
+	CAST(NULL AS float) AS [CabCuotaIva1],
+	CAST(NULL AS float) AS [CabRec1],
+	CAST(NULL AS float) AS [CabCuotaRec1],
+	CAST(NULL AS float) AS [CabIva2],
+	CAST(NULL AS float) AS [CabBase2],
+	CAST(NULL AS float) AS [CabCuotaIva2],
+	CAST(NULL AS float) AS [CabRec2],
+	CAST(NULL AS float) AS [CabCuotaRec2],
+	CAST(NULL AS float) AS [CabIva3],
+	CAST(NULL AS float) AS [CabBase3],
+	CAST(NULL AS float) AS [CabCuotaIva3],
+	CAST(NULL AS float) AS [CabRec3],
+	CAST(NULL AS float) AS [CabCuotaRec3],
+	CAST(NULL AS float) AS [CabExenta],
+	a.[Ceconta_Contab],
+	l.[ALbCliLinea_ReferenciaWeb]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = a.albaranCliente_CodCliente
+LEFT JOIN ERP_COMUN.dbo.[ERP_PROVINCIA] pr ON pr.provincia_codigo = c.cliente_provinciaFact
+LEFT JOIN ERP_COMUN.dbo.[ERP_LOCALIDAD] lo ON lo.localidad_codigo = c.cliente_localidadFact
+LEFT JOIN ERP_COMUN.dbo.[ERP_PAIS] pa ON pa.pais_id = c.cliente_paisFact
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_FAMILIA_DESCRIPCIONCOMPLETA]
