@@ -23,6 +23,12 @@ namespace ControlFormulario
             set { lblTitulo.Text = value; Text = value; }
         }
 
+        /// <summary>The program's message box, reachable by its short name from every form built on FormBase.</summary>
+        public class mbox : ControlFormulario.mbox
+        {
+            public mbox(string mensaje) : base(mensaje) { }
+        }
+
         /// <summary>Moves the focus to the next control in tab order (direccion 1) or the previous one (-1).</summary>
         public void mcontrol(int direccion)
         {

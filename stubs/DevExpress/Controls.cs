@@ -579,7 +579,7 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
         public void Add(BaseLayoutItem item) { item.Parent = this as LayoutControlGroup; Items.Add(item); }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Add(i); return i; }

@@ -51,7 +51,7 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         internal event EventHandler Changed;
-        bool useFont, useBackColor, useForeColor, useTextOptions, useImage, useBorderColor;
+        bool useFont, useBackColor, useForeColor, useTextOptions, useImage, useBorderColor, useImageAlign;
         void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
         public bool UseFont { get => useFont; set { useFont = value; Raise(); } }
         public bool UseBackColor { get => useBackColor; set { useBackColor = value; Raise(); } }
@@ -59,6 +59,7 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get => useTextOptions; set { useTextOptions = value; Raise(); } }
         public bool UseImage { get => useImage; set { useImage = value; Raise(); } }
         public bool UseBorderColor { get => useBorderColor; set { useBorderColor = value; Raise(); } }
+        public bool UseImageAlign { get => useImageAlign; set { useImageAlign = value; Raise(); } }
     }
 
     /// <summary>Colours, font and text layout of one visual state; raises Changed so the owner repaints.</summary>
@@ -80,7 +81,7 @@ namespace DevExpress.Utils
         public Font Font { get => font; set { font = value; Options.UseFont = value != null; } }
         public Image Image { get => image; set { image = value; Options.UseImage = value != null; } }
         public LinearGradientMode GradientMode { get => gradientMode; set { gradientMode = value; Raise(); } }
-        public ContentAlignment ImageAlign { get => imageAlign; set { imageAlign = value; Raise(); } }
+        public ContentAlignment ImageAlign { get => imageAlign; set { imageAlign = value; Options.UseImageAlign = true; } }
         public TextOptions TextOptions { get; }
         public AppearanceOptions Options { get; }
 
