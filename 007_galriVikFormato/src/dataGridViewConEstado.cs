@@ -1,6 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using System.IO;
 
 namespace galriVik.Formato {
@@ -70,12 +70,12 @@ namespace galriVik.Formato {
 
                     // Other column types keep their existing format.
                     switch (tipo) {
-                        case TipoColumna.Numero:
+                        case TipoColumna.numero:
                             // With 2 decimals the format is "N2", so 1234.5 shows as 1,234.50 in
                             // the current culture; "C2" adds the culture's currency symbol.
                             this.Columns[columna].DefaultCellStyle.Format = "N" + decimales;
                             break;
-                        case TipoColumna.Moneda:
+                        case TipoColumna.moneda:
                             this.Columns[columna].DefaultCellStyle.Format = "C" + decimales;
                             break;
                     } // switch

@@ -197,7 +197,7 @@ namespace Ticket
 
 		public void AddTotal(string name, string price)
 		{
-			OrderTotal t = new OrderTotal((char)32);
+			OrderTotal t = new OrderTotal((char)63);
 			totales.Add(t.GenerateTotal(name,price));
 		}
 

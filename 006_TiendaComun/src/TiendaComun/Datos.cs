@@ -297,7 +297,10 @@ namespace TiendaComun
         {
             Todos,
             Cliente,
-            Ejercicio
+            Ejercicio,
+            General,
+            todos = Todos,
+            general = General
         }
 
         public enum CargaAlbaranesProveedor
@@ -323,7 +326,9 @@ namespace TiendaComun
         {
             Ninguno = 0,
             Proveedor = 1,
-            Cliente = 2
+            Cliente = 2,
+            USUARIO = 3,
+            GENERAL = Ninguno
         }
 
         public enum ProcedenciaAlbaran
@@ -336,7 +341,8 @@ namespace TiendaComun
         public enum ProcedenciaPedido
         {
             Manual = 0,
-            Presupuesto = 1
+            Presupuesto = 1,
+            Ninguno = 2
         }
 
         public enum TipoAviso
@@ -414,7 +420,10 @@ namespace TiendaComun
             EntradaAlmacenDOC = 10,
             SalidaAlmacenDOC = 11,
             Contratos=12,
-            Certificacion=13
+            Certificacion=13,
+            TicketsTPV = Ticket,
+            AlbaranesEntrada = EntradaAlmacenDOC,
+            AlbaranesSalida = SalidaAlmacenDOC
         }
 
         public enum TipoContacto
@@ -458,7 +467,10 @@ namespace TiendaComun
            Codigo=0,
            CodigoBarras=1,
            Ambos=2,
-           Ninguno=3
+           Ninguno=3,
+           Fabricante=Codigo,
+           Barras=CodigoBarras,
+           NoHayCoincidencias=Ninguno
         }
 
         /// <summary>
@@ -541,7 +553,23 @@ namespace TiendaComun
             PVP5 = 9,
             PVP6 = 10,
             TarifaCliente = 11,
-            PrecioFijoCompra=12
+            PrecioFijoCompra=12,
+            // Other names the callers use for the prices above
+            PCO = PrecioCompra, PRECIO_COMPRA = PrecioCompra, PrecioCosto = PrecioCompra, Pcoste = PrecioCompra, Coste = PrecioCompra,
+            CMP = PrecioMedioCompra, CosteMedio = PrecioMedioCompra, CostoMedio = PrecioMedioCompra, PrecioMedio = PrecioMedioCompra,
+            Medio = PrecioMedioCompra, Pcostemedio = PrecioMedioCompra, Pcostepromedio = PrecioMedioCompra, PrecioCostoMedio = PrecioMedioCompra,
+            PrecioUltimaEntrada = PrecioUltCompra, Pcosteultimo = PrecioUltCompra,
+            PVP = PVP1, PrecioVenta = PVP1,
+            PRECIO_COMPRA_FIJO = PrecioFijoCompra,
+            // Values the callers ask for beyond the prices above
+            PrecioPrimeraEntrada = 13,
+            PrecioVentaAlmacen = 14,
+            COSTE_GENERICO = 15,
+            MargenBruto = 16,
+            CambioMoneda = 17,
+            FCA = 18,
+            LOT = 19,
+            Salida = 20
         }
 
         public enum TipoCambioMvto
@@ -560,12 +588,16 @@ namespace TiendaComun
             Cancelado = 0,
             IntentosLimitados = 1,
             Ok = 2,
+            cerrar_ventana = Cancelado,
+            cerrar_aplicacion = IntentosLimitados
         }
 
         public enum EstadoPeriodo
         {
             EstadoAbierto = 1,
-            EstadoCerrado= 2
+            EstadoCerrado= 2,
+            Abierto = EstadoAbierto,
+            Cerrado = EstadoCerrado
         }
 
         /// <summary>
