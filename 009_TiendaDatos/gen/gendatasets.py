@@ -176,7 +176,7 @@ def frag_body(a, T, conn, fr, orden):
           f'        public virtual int Update(global::System.Data.DataSet dataSet) {{ return this.Adapter.Update(dataSet, "{a["table"]}"); }}',
           '        public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }',
           '        public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }',
-          f'        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) {{ {C}.Transaccion(this.Adapter, trans); }}',
+          f'        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) {{ {C}.Transaccion(this.Adapter, this.CommandCollection, trans); }}',
           f'        private int FillPor(int i, {T} t, params object[] v) {{ return {C}.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }}',
           f'        private {T} GetDataPor(int i, params object[] v) {{ {T} t = new {T}(); {C}.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }}',
           f'        private object Scalar(int i, params object[] v) {{ return {C}.Scalar(this.CommandCollection[i], v); }}',

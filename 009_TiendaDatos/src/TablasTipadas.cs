@@ -113,13 +113,14 @@ namespace TiendaDatos
             foreach (DataColumn c in tabla.Columns)
                 mapa.ColumnMappings.Add(c.ColumnName, c.ColumnName);
             a.TableMappings.Add(mapa);
-            var guardadas = tabla.Columns.Cast<DataColumn>().Where(c => !c.ExtendedProperties.ContainsKey("NoAlmacenada")).ToList();
+            var guardadas = tabla.Columns.Cast<DataColumn>().Where(c => !c.ExtendedProperties.ContainsKey("NoAlmacenada") && c.Expression == "").ToList();
             var clave = tabla.PrimaryKey;
             var identidad = clave.FirstOrDefault(c => c.AutoIncrement);
-            var valores = guardadas.Where(c => !c.AutoIncrement).ToList();
+            // the identity and the row version (timestamp) are written by the server
+            var valores = guardadas.Where(c => !c.AutoIncrement && !c.ColumnName.EndsWith("RowVersion", StringComparison.OrdinalIgnoreCase)).ToList();
             string t = "[" + tabla.TableName + "]";
 
-            var ins = (insertar ?? valores.Select(c => c.ColumnName).ToArray()).Select(n => tabla.Columns[n]).ToList();
+            var ins = (insertar ?? valores.Select(c => c.ColumnName).ToArray()).Select(n => tabla.Columns[n.TrimStart('@')]).ToList();
             string sql = "INSERT INTO " + t + " (" + Lista(ins.Select(c => c.ColumnName), "[{0}]", ", ") + ") VALUES (" + Lista(ins.Select(c => c.ColumnName), "@{0}", ", ") + ")";
             if (identidad != null)
                 sql += ";\r\nSELECT " + Lista(guardadas.Select(c => c.ColumnName), "[{0}]", ", ") + " FROM " + t + " WHERE ([" + identidad.ColumnName + "] = SCOPE_IDENTITY())";
@@ -199,10 +200,11 @@ namespace TiendaDatos
             }
         }
 
-        /// <summary>Puts the transaction (or none) on the adapter's own commands and connection.</summary>
-        public static void Transaccion(SqlDataAdapter a, SqlTransaction trans)
+        /// <summary>Puts the transaction (or none) on the adapter's own commands and on the queries of its
+        /// command collection, all on the transaction's connection.</summary>
+        public static void Transaccion(SqlDataAdapter a, SqlCommand[] consultas, SqlTransaction trans)
         {
-            foreach (var c in new[] { a.SelectCommand, a.InsertCommand, a.UpdateCommand, a.DeleteCommand })
+            foreach (var c in new[] { a.SelectCommand, a.InsertCommand, a.UpdateCommand, a.DeleteCommand }.Concat(consultas))
                 if (c != null)
                 {
                     c.Transaction = trans;
@@ -302,7 +304,7 @@ namespace TiendaDatos
         /// <summary>Runs the adapter's INSERT, UPDATE and DELETE (and its last SELECT) inside the transaction.</summary>
         public void _estableceTransaccionAdapter(SqlTransaction trans)
         {
-            TableAdapterComun.Transaccion(Adapter, trans);
+            TableAdapterComun.Transaccion(Adapter, CommandCollection, trans);
         }
     }
 }

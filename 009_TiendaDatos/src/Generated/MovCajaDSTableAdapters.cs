@@ -2,12 +2,29 @@
 #pragma warning disable 1591
 namespace TiendaDatos.MovCajaDSTableAdapters {
 
-    public partial class ERP_MOVIMIENTO_CAJATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
-        protected override string[] Consultas { get { return new string[] {
+    public partial class ERP_MOVIMIENTO_CAJATableAdapter : global::System.ComponentModel.Component {
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill = true;
+        public bool ClearBeforeFill { get { return this._clearBeforeFill; } set { this._clearBeforeFill = value; } }
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter { get { if ((this._adapter == null)) { this.InitAdapter(); } return this._adapter; } }
+        public global::System.Data.SqlClient.SqlConnection Connection { get { if ((this._connection == null)) { this._connection = new global::System.Data.SqlClient.SqlConnection(global::TiendaComun.ConfigSQL.Empresa); } return this._connection; } set { this._connection = value; this._adapter = null; this._commandCollection = null; } }
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection { get { if ((this._commandCollection == null)) { this.InitCommandCollection(); } return this._commandCollection; } }
+        private void InitAdapter() { this._adapter = global::TiendaDatos.TableAdapterComun.CrearAdapter(new global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable(), this.Connection, null, null); }
+        private void InitCommandCollection() { this._commandCollection = global::TiendaDatos.TableAdapterComun.Comandos(new string[] {
             "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = @movCaja_id",
             "SELECT * FROM ERP_MOVIMIENTO_CAJA",
-        }; } }
+        }, this.Connection); }
+        public virtual int Update(global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable dataTable) { return this.Adapter.Update(dataTable); }
+        public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_MOVIMIENTO_CAJA"); }
+        public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }
+        public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
+        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, this.CommandCollection, trans); }
+        private int FillPor(int i, global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable t, params object[] v) { return global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }
+        private global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable t = new global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
+        private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
+        private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
         public virtual int FillById(global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable dataTable, int movCaja_id) { return this.FillPor(0, dataTable, movCaja_id); }
         public virtual int Fill(global::TiendaDatos.MovCajaDS.ERP_MOVIMIENTO_CAJADataTable dataTable) { return this.FillPor(1, dataTable); }
     }

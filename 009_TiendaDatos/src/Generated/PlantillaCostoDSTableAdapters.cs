@@ -24,7 +24,7 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_PLANTILLA_COSTO"); }
         public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
-        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, trans); }
+        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, this.CommandCollection, trans); }
         private int FillPor(int i, global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable t, params object[] v) { return global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }
         private global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable t = new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
@@ -55,7 +55,7 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_PLANTILLA_COSTO_LINEAS"); }
         public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
-        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, trans); }
+        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, this.CommandCollection, trans); }
         private int FillPor(int i, global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable t, params object[] v) { return global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }
         private global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable t = new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }

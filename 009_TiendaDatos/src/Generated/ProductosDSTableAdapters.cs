@@ -16,7 +16,7 @@ namespace TiendaDatos.ProductosDSTableAdapters {
         public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_PRODUCTO"); }
         public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
-        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, trans); }
+        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, this.CommandCollection, trans); }
         private int FillPor(int i, global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable t, params object[] v) { return global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }
         private global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable t = new global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
