@@ -5,7 +5,9 @@ src/Generated/<DataSet>TableAdapters.cs (their TableAdapters and XxxDA wrappers)
 datasets.spec:  DS <Name> <Comun|Empresa> [nods]      nods: the DataSet class itself is written elsewhere
                 T <TABLE> [notable]                   notable: the DataTable class is written elsewhere
                   <column> <Type> [flags]             p typed property, n IsXNull, s SetXNull, c XColumn,
-                                                      k key, a identity key, x not stored in the table
+                                                      k key, a identity key, x not stored in the table, t type as written
+                                                      (not the one database/ ships); the SQL's {name}
+                                                      puts the string parameter name into the text
                 R <PARENT>.<col> <CHILD>.<col> [p] [c]  relation; p: parent getter on child, c: GetXRows on parent
                 A <TABLE> [Name]                      TableAdapter (default name <TABLE>TableAdapter)
                   <Method>(<params>) [kind] = <SQL>   kind: fill (default), get, scalar:<type>, exec
@@ -14,8 +16,9 @@ datasets.spec:  DS <Name> <Comun|Empresa> [nods]      nods: the DataSet class it
 """
 import os, re, sys
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-import fragmentos
+import fragmentos, esquema
 FRAG = fragmentos.leer()
+ESQ = esquema.leer()
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, '..', 'src', 'Generated')
 CS = {'String': 'string', 'Int32': 'int', 'Int16': 'short', 'Int64': 'long', 'Decimal': 'decimal', 'Double': 'double',
@@ -32,13 +35,15 @@ def parse(path):
         if line.startswith('DS '):
             ds = dict(name=w[1], conn=w[2], nods='nods' in w[3:], tables=[], rels=[], adapters=[], wrappers=[]); dss.append(ds); tab = ad = None
         elif line.startswith('T '):
-            tab = dict(name=w[1], notable='notable' in w[2:], cols=[]); ds['tables'].append(tab); ad = None
+            bd = [x[3:] for x in w[2:] if x.startswith('bd=')]
+            tab = dict(name=w[1], notable='notable' in w[2:], bd=bd[0] if bd else None, cols=[]); ds['tables'].append(tab); ad = None
         elif line.startswith('R '):
             p, c = w[1].split('.'), w[2].split('.')
             ds['rels'].append(dict(parent=p[0], pcol=p[1], child=c[0], ccol=c[1], getp='p' in w[3:], getc='c' in w[3:]))
         elif line.startswith('A '):
-            names = [x for x in w[2:] if x != 'cmds']
-            ad = dict(table=w[1], name=names[0] if names else w[1] + 'TableAdapter', cmds='cmds' in w[2:], meths=[]); ds['adapters'].append(ad); tab = None
+            names = [x for x in w[2:] if x != 'cmds' and not x.startswith('bd=')]
+            bd = ([t['bd'] for t in ds['tables'] if t['name'] == w[1] and t['bd']] or [None])[0]
+            ad = dict(table=w[1], name=names[0] if names else w[1] + 'TableAdapter', cmds='cmds' in w[2:], bd=bd, meths=[]); ds['adapters'].append(ad); tab = None
         elif line.startswith('E '):
             tc, expr = line[2:].split(' = ', 1)
             ds.setdefault('exprs', []).append((tc.split('.')[0], tc.split('.')[1], expr.strip()))
@@ -60,7 +65,41 @@ def parse(path):
             for cn, ty in fr['cols'].items():
                 if cn not in have:
                     t['cols'].append(dict(name=cn, type=ty, flags=''))
+    for ds in dss:
+        for t in ds['tables']:
+            if not t['notable']:
+                con_esquema(ds, t)
     return dss
+
+def con_esquema(ds, t):
+    """The stored columns of the table as database/ ships it: their types, the key and identity, and the
+    columns the spec does not name; a column the table does not store is marked x."""
+    nombre = (t['bd'] or t['name']).upper()
+    otra = 'Empresa' if ds['conn'] == 'Comun' else 'Comun'
+    e = ESQ.get(ds['conn'], {}).get(nombre) or ESQ.get(otra, {}).get(nombre)
+    if not e:
+        return
+    db = {c[0].lower(): c for c in e['cols']}
+    clave = {k.lower() for k in e['key']}
+    cols = [c for c in t['cols'] if not (c['name'] == 'id' and c['name'].lower() not in db)]
+    vistos = set()
+    for c in cols:
+        n = c['name'].lower()
+        f = c['flags'].replace('k', '').replace('a', '').replace('?', '')
+        if n in db:
+            c['name'] = db[n][0]
+            if 't' not in f:
+                c['type'] = db[n][1]
+            if n in clave:
+                f += 'a' if db[n][2] else 'k'
+            vistos.add(n)
+        elif 'x' not in f:
+            f += 'x'
+        c['flags'] = f
+    for n, ty, ident in e['cols']:
+        if n.lower() not in vistos:
+            cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else ''))
+    t['cols'] = cols
 
 def q(s):
     return '"' + s.replace('\\', '\\\\').replace('"', '\\"') + '"'
@@ -166,7 +205,7 @@ def frag_body(a, T, conn, fr, orden):
          '        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter { get { if ((this._adapter == null)) { this.InitAdapter(); } return this._adapter; } }',
          f'        public global::System.Data.SqlClient.SqlConnection Connection {{ get {{ if ((this._connection == null)) {{ this._connection = new global::System.Data.SqlClient.SqlConnection({conn}); }} return this._connection; }} set {{ this._connection = value; this._adapter = null; this._commandCollection = null; }} }}',
          '        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection { get { if ((this._commandCollection == null)) { this.InitCommandCollection(); } return this._commandCollection; } }',
-         f'        private void InitAdapter() {{ this._adapter = {C}.CrearAdapter(new {T}(), this.Connection, {orden(fr["insert"])}, {orden(fr["update"])}); }}']
+         f'        private void InitAdapter() {{ this._adapter = {C}.CrearAdapter(new {T}(), this.Connection, {orden(fr["insert"])}, {orden(fr["update"])}{", " + q(a["bd"]) if a.get("bd") else ""}); }}']
     if not a.get('cmds'):
         L.append(f'        private void InitCommandCollection() {{ this._commandCollection = {C}.Comandos(new string[] {{')
         for m in a['meths']:
@@ -256,6 +295,8 @@ def gen_ad(ds):
         else:
             L.append(f'    public partial class {a["name"]} : global::TiendaDatos.TableAdapterBase<{T}> {{')
             L.append(f'        protected override string CadenaConexion {{ get {{ return {conn}; }} }}')
+            if a.get('bd'):
+                L.append(f'        protected override string TablaBD {{ get {{ return {q(a["bd"])}; }} }}')
             L.append('        protected override string[] Consultas { get { return new string[] {')
             for m in a['meths']:
                 L.append('            ' + q(m['sql']) + ',')
@@ -265,10 +306,13 @@ def gen_ad(ds):
                 i = int(m['sql'][1:])
             ps = [ptype(p) for p in m['params']]
             args = ', '.join(f'{t} {nm}' for t, nm in ps)
-            vals = ''.join(', ' + nm for t, nm in ps)
+            # a parameter named in braces in the SQL is a piece of SQL that the caller builds, put into the text
+            texto = [nm for t, nm in ps if '{' + nm + '}' in m['sql']]
+            vals = ''.join(', ' + nm for t, nm in ps if nm not in texto)
+            pre = ''.join(f'this.CommandCollection[{i}].CommandText = {q(m["sql"])}' + ''.join(f'.Replace("{{{nm}}}", {nm})' for nm in texto) + '; ' for _ in [0] if texto)
             k = m['kind']
             if k == 'fill':
-                L.append(f'        public virtual int {m["name"]}({T} dataTable{", " + args if args else ""}) {{ return this.FillPor({i}, dataTable{vals}); }}')
+                L.append(f'        public virtual int {m["name"]}({T} dataTable{", " + args if args else ""}) {{ {pre}return this.FillPor({i}, dataTable{vals}); }}')
             elif k == 'get':
                 L.append(f'        public virtual {T} {m["name"]}({args}) {{ return this.GetDataPor({i}{vals}); }}')
             elif k == 'exec':

@@ -104,9 +104,10 @@ namespace TiendaDatos
         /// <summary>
         /// The adapter of a table: the INSERT of its stored columns (reading back the new identity),
         /// and the UPDATE and DELETE of a row by its key. 'insertar' and 'actualizar', where given,
-        /// fix the order of the parameters as the table's Insert and Update methods set them.
+        /// fix the order of the parameters as the table's Insert and Update methods set them; 'tablaBD' names
+        /// the stored table where it is not the DataTable's name.
         /// </summary>
-        public static SqlDataAdapter CrearAdapter(DataTable tabla, SqlConnection conexion, string[] insertar = null, string[] actualizar = null)
+        public static SqlDataAdapter CrearAdapter(DataTable tabla, SqlConnection conexion, string[] insertar = null, string[] actualizar = null, string tablaBD = null)
         {
             var a = new SqlDataAdapter();
             var mapa = new DataTableMapping("Table", tabla.TableName);
@@ -118,7 +119,7 @@ namespace TiendaDatos
             var identidad = clave.FirstOrDefault(c => c.AutoIncrement);
             // the identity and the row version (timestamp) are written by the server
             var valores = guardadas.Where(c => !c.AutoIncrement && !c.ColumnName.EndsWith("RowVersion", StringComparison.OrdinalIgnoreCase)).ToList();
-            string t = "[" + tabla.TableName + "]";
+            string t = "[" + (tablaBD ?? tabla.TableName) + "]";
 
             var ins = (insertar ?? valores.Select(c => c.ColumnName).ToArray()).Select(n => tabla.Columns[n.TrimStart('@')]).ToList();
             string sql = "INSERT INTO " + t + " (" + Lista(ins.Select(c => c.ColumnName), "[{0}]", ", ") + ") VALUES (" + Lista(ins.Select(c => c.ColumnName), "@{0}", ", ") + ")";
@@ -233,6 +234,9 @@ namespace TiendaDatos
 
         protected virtual string[] OrdenUpdate { get { return null; } }
 
+        /// <summary>The stored table the adapter writes, where it is not the DataTable's name.</summary>
+        protected virtual string TablaBD { get { return null; } }
+
         public bool ClearBeforeFill { get; set; } = true;
 
         protected internal SqlDataAdapter Adapter
@@ -240,7 +244,7 @@ namespace TiendaDatos
             get
             {
                 if (_adapter == null)
-                    _adapter = TableAdapterComun.CrearAdapter(new TTable(), Connection, OrdenInsert, OrdenUpdate);
+                    _adapter = TableAdapterComun.CrearAdapter(new TTable(), Connection, OrdenInsert, OrdenUpdate, TablaBD);
                 return _adapter;
             }
         }

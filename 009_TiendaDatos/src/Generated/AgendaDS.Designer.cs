@@ -18,12 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_AGENDADataTable : TablaTipada<ERP_AGENDARow> {
-            public ERP_AGENDADataTable() : base("ERP_AGENDA", "id:Int32*") { }
+            public ERP_AGENDADataTable() : base("ERP_AGENDA", "agendaID:Int32*,agenda_propiedades:Byte[],agenda_inicio:DateTime,agenda_fin:DateTime,agenda_asunto:String,agenda_todoslosdias:Boolean,agenda_idUsuario:Int32,agenda_idEmpresa:Int32,agenda_idGrupo:Int32,agenda_tipoaviso:Int32,agenda_usuario:String") { }
             internal ERP_AGENDADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENDARow NewERP_AGENDARow() { return this.NewTypedRow(); }
             public void AddERP_AGENDARow(ERP_AGENDARow row) { this.Add(row); }
             public void RemoveERP_AGENDARow(ERP_AGENDARow row) { this.Remove(row); }
-            public ERP_AGENDARow FindByid(int id) { return ((ERP_AGENDARow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_AGENDARow FindByagendaID(int agendaID) { return ((ERP_AGENDARow)(this.Rows.Find(new object[] { agendaID }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_AGENDADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_AGENDARow(builder); }
         }

@@ -575,12 +575,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PEDIDO_ALBARAN_CLIENTeDataTable : TablaTipada<ERP_PEDIDO_ALBARAN_CLIENTeRow> {
-            public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "id:Int32*") { }
+            public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "pedCliente_fk:Int32!,albCliente_fk:Int32!") { }
             internal ERP_PEDIDO_ALBARAN_CLIENTeDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
-            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindByid(int id) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fk_albCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PEDIDO_ALBARAN_CLIENTeDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PEDIDO_ALBARAN_CLIENTeRow(builder); }
         }

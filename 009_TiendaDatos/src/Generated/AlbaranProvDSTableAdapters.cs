@@ -6,18 +6,18 @@ namespace TiendaDatos.AlbaranProvDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Id = @AlbProveedor_Id",
-            "SELECT * FROM ERP_ALBARAN_PROVEEDOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Num = @AlbProveedor_Num AND AlbProveedor_Serie = @AlbProveedor_Serie AND AlbProveedor_Ejercicio = @AlbProveedor_Ejercicio",
         }; } }
         public virtual int FillById(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, string AlbProveedor_Id) { return this.FillPor(0, dataTable, AlbProveedor_Id); }
-        public virtual int FillNumAlbaranEjercicio(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, int p1, string p2, string p3) { return this.FillPor(1, dataTable, p1, p2, p3); }
+        public virtual int FillNumAlbaranEjercicio(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, int AlbProveedor_Num, string AlbProveedor_Serie, string AlbProveedor_Ejercicio) { return this.FillPor(1, dataTable, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio); }
     }
 
     public partial class ERP_ALB_PROV_LINEASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_ALB_PROV_LINEAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_ALB_PROV_LINEAS WHERE APLinea_Id = @APLinea_Id",
         }; } }
-        public virtual int FillByIDLinea(global::TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByIDLinea(global::TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable dataTable, int APLinea_Id) { return this.FillPor(0, dataTable, APLinea_Id); }
     }
 
     public class AlbaranProveedorDA : ERP_ALBARAN_PROVEEDORTableAdapter {

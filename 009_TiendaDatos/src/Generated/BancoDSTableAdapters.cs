@@ -3,22 +3,22 @@
 namespace TiendaDatos.BancoDSTableAdapters {
 
     public partial class ERP_BANCOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.BancoDS.ERP_BANCODataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_BANCO",
             "SELECT * FROM ERP_BANCO WHERE banco_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_BANCO WHERE TODO = @p1",
+            "SELECT * FROM ERP_BANCO WHERE banco_codigo = @banco_codigo",
             "SELECT * FROM ERP_BANCO WHERE banco_id = @banco_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillBusqRapida(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
-        public virtual int FillByCodigo(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByCodigo(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable, string banco_codigo) { return this.FillPor(2, dataTable, banco_codigo); }
         public virtual int FillById(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable, int banco_id) { return this.FillPor(3, dataTable, banco_id); }
     }
 
     public class BancoDA : ERP_BANCOTableAdapter {
         public BancoDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

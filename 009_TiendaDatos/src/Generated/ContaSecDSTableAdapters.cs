@@ -6,12 +6,12 @@ namespace TiendaDatos.ContaSecDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT COUNT(*) FROM ERP_CONTASEC WHERE seccion_codigo = @seccion_codigo",
-            "SELECT * FROM ERP_CONTASEC WHERE TODO = @p1",
+            "SELECT * FROM ERP_CONTASEC WHERE 1 = 1 {filtro}",
             "SELECT * FROM ERP_CONTASEC WHERE seccion_codigo = @seccion_codigo",
             "SELECT * FROM ERP_CONTASEC",
         }; } }
         public virtual int? ExisteCodigo(string seccion_codigo) { object r = this.Scalar(0, seccion_codigo); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
-        public virtual int Fill(global::TiendaDatos.ContaSecDS.ERP_CONTASECDataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int Fill(global::TiendaDatos.ContaSecDS.ERP_CONTASECDataTable dataTable, string filtro) { this.CommandCollection[1].CommandText = "SELECT * FROM ERP_CONTASEC WHERE 1 = 1 {filtro}".Replace("{filtro}", filtro); return this.FillPor(1, dataTable); }
         public virtual int FillByCodigo(global::TiendaDatos.ContaSecDS.ERP_CONTASECDataTable dataTable, string seccion_codigo) { return this.FillPor(2, dataTable, seccion_codigo); }
         public virtual int Fill(global::TiendaDatos.ContaSecDS.ERP_CONTASECDataTable dataTable) { return this.FillPor(3, dataTable); }
     }

@@ -30,12 +30,11 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_VISTA_ESTADISTICAS_ALBARANESDataTable : TablaTipada<ERP_VISTA_ESTADISTICAS_ALBARANESRow> {
-            public ERP_VISTA_ESTADISTICAS_ALBARANESDataTable() : base("ERP_VISTA_ESTADISTICAS_ALBARANES", "id:Int32*") { }
+            public ERP_VISTA_ESTADISTICAS_ALBARANESDataTable() : base("ERP_VISTA_ESTADISTICAS_ALBARANES", "albaranCliente_CodCliente:String,albaranCliente_Periodo:String,Total:Decimal") { }
             internal ERP_VISTA_ESTADISTICAS_ALBARANESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_VISTA_ESTADISTICAS_ALBARANESRow NewERP_VISTA_ESTADISTICAS_ALBARANESRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_ESTADISTICAS_ALBARANESRow(ERP_VISTA_ESTADISTICAS_ALBARANESRow row) { this.Add(row); }
             public void RemoveERP_VISTA_ESTADISTICAS_ALBARANESRow(ERP_VISTA_ESTADISTICAS_ALBARANESRow row) { this.Remove(row); }
-            public ERP_VISTA_ESTADISTICAS_ALBARANESRow FindByid(int id) { return ((ERP_VISTA_ESTADISTICAS_ALBARANESRow)(this.Rows.Find(new object[] { id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_ESTADISTICAS_ALBARANESDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_ESTADISTICAS_ALBARANESRow(builder); }
         }

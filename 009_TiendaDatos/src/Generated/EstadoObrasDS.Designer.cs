@@ -18,17 +18,19 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ESTADO_OBRADataTable : TablaTipada<ERP_ESTADO_OBRARow> {
-            public ERP_ESTADO_OBRADataTable() : base("ERP_ESTADO_OBRA", "estObra_descripcion:String") { }
+            public ERP_ESTADO_OBRADataTable() : base("ERP_ESTADO_OBRA", "estObra_id:Int32*,estObra_descripcion:String") { }
             internal ERP_ESTADO_OBRADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_OBRARow NewERP_ESTADO_OBRARow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Add(row); }
             public void RemoveERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Remove(row); }
+            public ERP_ESTADO_OBRARow FindByestObra_id(int estObra_id) { return ((ERP_ESTADO_OBRARow)(this.Rows.Find(new object[] { estObra_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ESTADO_OBRADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ESTADO_OBRARow(builder); }
         }
 
         public partial class ERP_ESTADO_OBRARow : global::System.Data.DataRow {
             internal ERP_ESTADO_OBRARow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public int estObra_id { get { return ((int)(this["estObra_id"])); } set { this["estObra_id"] = value; } }
             public string estObra_descripcion { get { return ((string)(this["estObra_descripcion"])); } set { this["estObra_descripcion"] = value; } }
         }
     }

@@ -5,13 +5,13 @@ namespace TiendaDatos.EstadoObrasDSTableAdapters {
     public partial class ERP_ESTADO_OBRATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.EstadoObrasDS.ERP_ESTADO_OBRADataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_ESTADO_OBRA",
+            "SELECT TOP 1 estObra_id FROM ERP_ESTADO_OBRA WHERE estObra_descripcion = 'CERRADA'",
             "SELECT * FROM ERP_ESTADO_OBRA",
-            "SELECT * FROM ERP_ESTADO_OBRA WHERE TODO = @p1",
+            "SELECT * FROM ERP_ESTADO_OBRA WHERE estObra_id = @estObra_id",
         }; } }
         public virtual object DameCerrada() { return this.Scalar(0); }
         public virtual int Fill(global::TiendaDatos.EstadoObrasDS.ERP_ESTADO_OBRADataTable dataTable) { return this.FillPor(1, dataTable); }
-        public virtual int FillByID(global::TiendaDatos.EstadoObrasDS.ERP_ESTADO_OBRADataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByID(global::TiendaDatos.EstadoObrasDS.ERP_ESTADO_OBRADataTable dataTable, int estObra_id) { return this.FillPor(2, dataTable, estObra_id); }
     }
 
     public class EstadoObrasDA : ERP_ESTADO_OBRATableAdapter {

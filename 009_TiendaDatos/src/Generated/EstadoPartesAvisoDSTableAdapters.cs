@@ -7,11 +7,11 @@ namespace TiendaDatos.EstadoPartesAvisoDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_ESTADO_PARTESAVISO",
             "SELECT * FROM ERP_ESTADO_PARTESAVISO WHERE estado_id = @estado_id",
-            "SELECT * FROM ERP_ESTADO_PARTESAVISO WHERE TODO = @p1",
+            "SELECT * FROM ERP_ESTADO_PARTESAVISO WHERE estado_descripcion = @estado_descripcion",
         }; } }
         public virtual int Fill(global::TiendaDatos.EstadoPartesAvisoDS.ERP_ESTADO_PARTESAVISODataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillByID(global::TiendaDatos.EstadoPartesAvisoDS.ERP_ESTADO_PARTESAVISODataTable dataTable, int estado_id) { return this.FillPor(1, dataTable, estado_id); }
-        public virtual int FillByNombre(global::TiendaDatos.EstadoPartesAvisoDS.ERP_ESTADO_PARTESAVISODataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByNombre(global::TiendaDatos.EstadoPartesAvisoDS.ERP_ESTADO_PARTESAVISODataTable dataTable, string estado_descripcion) { return this.FillPor(2, dataTable, estado_descripcion); }
     }
 
     public class EstadoPartesAvisoDA : ERP_ESTADO_PARTESAVISOTableAdapter {

@@ -3,22 +3,22 @@
 namespace TiendaDatos.EstadoPedClienteDSTableAdapters {
 
     public partial class ERP_ESTADO_PEDIDOS_CLIENTETableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_ESTADO_PEDIDOS_CLIENTE",
-            "SELECT * FROM ERP_ESTADO_PEDIDOS_CLIENTE WHERE TODO = @p1",
+            "SELECT * FROM ERP_ESTADO_PEDIDOS_CLIENTE WHERE estcli_desc = @estcli_desc",
             "SELECT * FROM ERP_ESTADO_PEDIDOS_CLIENTE",
             "SELECT * FROM ERP_ESTADO_PEDIDOS_CLIENTE WHERE estcli_id = @estcli_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable) { return this.FillPor(0, dataTable); }
-        public virtual int FillByDescripcionEstado(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int FillByDescripcionEstado(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable, string estcli_desc) { return this.FillPor(1, dataTable, estcli_desc); }
         public virtual int FillByEstadoFinal(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable) { return this.FillPor(2, dataTable); }
         public virtual int FillById(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable, int estcli_id) { return this.FillPor(3, dataTable, estcli_id); }
     }
 
     public class EstadoPedClienteDA : ERP_ESTADO_PEDIDOS_CLIENTETableAdapter {
         public EstadoPedClienteDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ESTADO_PERIODODataTable : TablaTipada<ERP_ESTADO_PERIODORow> {
-            public ERP_ESTADO_PERIODODataTable() : base("ERP_ESTADO_PERIODO", "EstadoPeriodo_Ejercicio:String,EstadoPeriodo_Estado:String,EstadoPeriodo_Periodo:String,EstadoPeriodo_empresa_fk:Int32") { }
+            public ERP_ESTADO_PERIODODataTable() : base("ERP_ESTADO_PERIODO", "EstadoPeriodo_Ejercicio:String,EstadoPeriodo_Estado:Int32,EstadoPeriodo_Periodo:String,EstadoPeriodo_empresa_fk:Int32,EstadoPeriodo_id:Int32*") { }
             internal ERP_ESTADO_PERIODODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PERIODORow NewERP_ESTADO_PERIODORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PERIODORow(ERP_ESTADO_PERIODORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PERIODORow(ERP_ESTADO_PERIODORow row) { this.Remove(row); }
+            public ERP_ESTADO_PERIODORow FindByEstadoPeriodo_id(int EstadoPeriodo_id) { return ((ERP_ESTADO_PERIODORow)(this.Rows.Find(new object[] { EstadoPeriodo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ESTADO_PERIODODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ESTADO_PERIODORow(builder); }
         }
@@ -30,7 +31,7 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_PERIODORow : global::System.Data.DataRow {
             internal ERP_ESTADO_PERIODORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string EstadoPeriodo_Ejercicio { get { return ((string)(this["EstadoPeriodo_Ejercicio"])); } set { this["EstadoPeriodo_Ejercicio"] = value; } }
-            public string EstadoPeriodo_Estado { get { return ((string)(this["EstadoPeriodo_Estado"])); } set { this["EstadoPeriodo_Estado"] = value; } }
+            public int EstadoPeriodo_Estado { get { return ((int)(this["EstadoPeriodo_Estado"])); } set { this["EstadoPeriodo_Estado"] = value; } }
             public string EstadoPeriodo_Periodo { get { return ((string)(this["EstadoPeriodo_Periodo"])); } set { this["EstadoPeriodo_Periodo"] = value; } }
             public int EstadoPeriodo_empresa_fk { get { return ((int)(this["EstadoPeriodo_empresa_fk"])); } set { this["EstadoPeriodo_empresa_fk"] = value; } }
         }

@@ -3,24 +3,24 @@
 namespace TiendaDatos.EstadoPeriodoDSTableAdapters {
 
     public partial class ERP_ESTADO_PERIODOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_ESTADO_PERIODO WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT * FROM ERP_ESTADO_PERIODO WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT * FROM ERP_ESTADO_PERIODO WHERE TODO = @p1",
-            "SELECT COUNT(*) FROM ERP_ESTADO_PERIODO WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3 AND TODO = @p4",
+            "SELECT * FROM ERP_ESTADO_PERIODO WHERE EstadoPeriodo_empresa_fk = @EstadoPeriodo_empresa_fk AND EstadoPeriodo_Ejercicio = @EstadoPeriodo_Ejercicio",
+            "SELECT * FROM ERP_ESTADO_PERIODO WHERE EstadoPeriodo_empresa_fk = @EstadoPeriodo_empresa_fk AND EstadoPeriodo_Periodo = @EstadoPeriodo_Periodo AND EstadoPeriodo_Ejercicio = @EstadoPeriodo_Ejercicio",
+            "SELECT * FROM ERP_ESTADO_PERIODO WHERE EstadoPeriodo_empresa_fk = @EstadoPeriodo_empresa_fk",
+            "INSERT INTO ERP_ESTADO_PERIODO (EstadoPeriodo_Periodo, EstadoPeriodo_Ejercicio, EstadoPeriodo_Estado, EstadoPeriodo_empresa_fk) VALUES (@EstadoPeriodo_Periodo, @EstadoPeriodo_Ejercicio, @EstadoPeriodo_Estado, @EstadoPeriodo_empresa_fk)",
             "SELECT * FROM ERP_ESTADO_PERIODO",
         }; } }
-        public virtual int FillByEjercicio(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int p1, string p2) { return this.FillPor(0, dataTable, p1, p2); }
-        public virtual int FillByEjercicioPeriodo(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int p1, string p2, string p3) { return this.FillPor(1, dataTable, p1, p2, p3); }
-        public virtual int FillByEmpresa(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual object Insert(string p1, string p2, int p3, int p4) { return this.Scalar(3, p1, p2, p3, p4); }
+        public virtual int FillByEjercicio(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int EstadoPeriodo_empresa_fk, string EstadoPeriodo_Ejercicio) { return this.FillPor(0, dataTable, EstadoPeriodo_empresa_fk, EstadoPeriodo_Ejercicio); }
+        public virtual int FillByEjercicioPeriodo(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int? EstadoPeriodo_empresa_fk, string EstadoPeriodo_Periodo, string EstadoPeriodo_Ejercicio) { return this.FillPor(1, dataTable, EstadoPeriodo_empresa_fk, EstadoPeriodo_Periodo, EstadoPeriodo_Ejercicio); }
+        public virtual int FillByEmpresa(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable, int EstadoPeriodo_empresa_fk) { return this.FillPor(2, dataTable, EstadoPeriodo_empresa_fk); }
+        public virtual int Insert(string EstadoPeriodo_Periodo, string EstadoPeriodo_Ejercicio, int EstadoPeriodo_Estado, int EstadoPeriodo_empresa_fk) { return this.NonQuery(3, EstadoPeriodo_Periodo, EstadoPeriodo_Ejercicio, EstadoPeriodo_Estado, EstadoPeriodo_empresa_fk); }
         public virtual int Fill(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 
     public class EstadoPeriodoDA : ERP_ESTADO_PERIODOTableAdapter {
         public EstadoPeriodoDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

@@ -18,18 +18,19 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ESTADO_PRESUPUESTODataTable : TablaTipada<ERP_ESTADO_PRESUPUESTORow> {
-            public ERP_ESTADO_PRESUPUESTODataTable() : base("ERP_ESTADO_PRESUPUESTO", "estado_pres_aceptado:String") { }
+            public ERP_ESTADO_PRESUPUESTODataTable() : base("ERP_ESTADO_PRESUPUESTO", "estado_pres_aceptado:Boolean,estado_pres_id:Int32*,estado_pres_descripcion:String,estado_pres_cancelado:Boolean,estado_pres_finalizado:Boolean,estado_pres_defecto:Boolean,estado_pres_revisado:Boolean,estado_pres_enviado:Boolean,estado_pres_rechazado:Boolean,estado_pres_probable:Boolean,estado_pres_mes_sig:Boolean") { }
             internal ERP_ESTADO_PRESUPUESTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ESTADO_PRESUPUESTORow NewERP_ESTADO_PRESUPUESTORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Remove(row); }
+            public ERP_ESTADO_PRESUPUESTORow FindByestado_pres_id(int estado_pres_id) { return ((ERP_ESTADO_PRESUPUESTORow)(this.Rows.Find(new object[] { estado_pres_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ESTADO_PRESUPUESTODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ESTADO_PRESUPUESTORow(builder); }
         }
 
         public partial class ERP_ESTADO_PRESUPUESTORow : global::System.Data.DataRow {
             internal ERP_ESTADO_PRESUPUESTORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string estado_pres_aceptado { get { return ((string)(this["estado_pres_aceptado"])); } set { this["estado_pres_aceptado"] = value; } }
+            public bool estado_pres_aceptado { get { return ((bool)(this["estado_pres_aceptado"])); } set { this["estado_pres_aceptado"] = value; } }
         }
     }
 }

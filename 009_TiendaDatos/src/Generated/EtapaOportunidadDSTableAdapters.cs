@@ -7,11 +7,11 @@ namespace TiendaDatos.EtapaOportunidadDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_OPORTUNIDAD_ETAPA",
             "SELECT * FROM ERP_OPORTUNIDAD_ETAPA WHERE oportEtapa_id = @oportEtapa_id",
-            "SELECT * FROM ERP_OPORTUNIDAD_ETAPA WHERE TODO = @p1",
+            "SELECT * FROM ERP_OPORTUNIDAD_ETAPA WHERE oportEtapa_Nombre = @oportEtapa_Nombre",
         }; } }
         public virtual int Fill(global::TiendaDatos.EtapaOportunidadDS.ERP_OPORTUNIDAD_ETAPADataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillByID(global::TiendaDatos.EtapaOportunidadDS.ERP_OPORTUNIDAD_ETAPADataTable dataTable, int oportEtapa_id) { return this.FillPor(1, dataTable, oportEtapa_id); }
-        public virtual int FillByNombre(global::TiendaDatos.EtapaOportunidadDS.ERP_OPORTUNIDAD_ETAPADataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByNombre(global::TiendaDatos.EtapaOportunidadDS.ERP_OPORTUNIDAD_ETAPADataTable dataTable, string oportEtapa_Nombre) { return this.FillPor(2, dataTable, oportEtapa_Nombre); }
     }
 
     public class EtapaOportunidadDA : ERP_OPORTUNIDAD_ETAPATableAdapter {

@@ -145,12 +145,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_RECIBODataTable : TablaTipada<ERP_RECIBORow> {
-            public ERP_RECIBODataTable() : base("ERP_RECIBO", "id:Int32*") { }
+            public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_id:Int32*,recibo_facturaNumero:Int32!,recibo_pagado:Boolean,recibo_cantidad:Decimal,recibo_femision:DateTime,recibo_facturaSerie:String!,recibo_facturaEjercicio:String!,recibo_userCrea:String,recibo_userModifica:String,recibo_fCreacion:DateTime,recibo_fModificacion:DateTime,recibo_marca:Byte[],recibo_banco_codigo:String,recibo_banco_oficina:String,recibo_banco_dc:String,recibo_banco_cuenta:String,recibo_fecha_impresion:DateTime,recibo_notainterna:String,recibo_estado:Int32,recibo_estado_nombre:String,recibo_formapago_fk:Int32,recibo_cliente:String,recibo_contabilizado:Boolean,Ceconta_Contab:Boolean,recibo_codcli:Int32,recibo_id_remesa:Int32,recibo_cod_remesa:Int32,recibo_id_movcaja_cobro:Int32,recibo_presup_fk:Int32,recibo_efecto:String,recibo_observaciones:String") { }
             internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
-            public ERP_RECIBORow FindByid(int id) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_RECIBORow FindByrecibo_id_recibo_facturaNumero_recibo_facturaSerie_recibo_facturaEjercicio(int recibo_id, int recibo_facturaNumero, string recibo_facturaSerie, string recibo_facturaEjercicio) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_id, recibo_facturaNumero, recibo_facturaSerie, recibo_facturaEjercicio }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_RECIBODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_RECIBORow(builder); }
         }

@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_FACTURA_RECIBODataTable : TablaTipada<ERP_FACTURA_RECIBORow> {
-            public ERP_FACTURA_RECIBODataTable() : base("ERP_FACTURA_RECIBO", "ERP_facturaRecibo_factura:String,ERP_facturaRecibo_observaciones:String,ERP_facturaRecibo_recibo:String") { }
+            public ERP_FACTURA_RECIBODataTable() : base("ERP_FACTURA_RECIBO", "ERP_facturaRecibo_factura:String,ERP_facturaRecibo_observaciones:String,ERP_facturaRecibo_recibo:Int32,ERP_facturaRecibo_id:Int32*") { }
             internal ERP_FACTURA_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_RECIBORow NewERP_FACTURA_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_RECIBORow(ERP_FACTURA_RECIBORow row) { this.Add(row); }
             public void RemoveERP_FACTURA_RECIBORow(ERP_FACTURA_RECIBORow row) { this.Remove(row); }
+            public ERP_FACTURA_RECIBORow FindByERP_facturaRecibo_id(int ERP_facturaRecibo_id) { return ((ERP_FACTURA_RECIBORow)(this.Rows.Find(new object[] { ERP_facturaRecibo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_FACTURA_RECIBODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_FACTURA_RECIBORow(builder); }
         }
@@ -31,7 +32,7 @@ namespace TiendaDatos {
             internal ERP_FACTURA_RECIBORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string ERP_facturaRecibo_factura { get { return ((string)(this["ERP_facturaRecibo_factura"])); } set { this["ERP_facturaRecibo_factura"] = value; } }
             public string ERP_facturaRecibo_observaciones { get { return ((string)(this["ERP_facturaRecibo_observaciones"])); } set { this["ERP_facturaRecibo_observaciones"] = value; } }
-            public string ERP_facturaRecibo_recibo { get { return ((string)(this["ERP_facturaRecibo_recibo"])); } set { this["ERP_facturaRecibo_recibo"] = value; } }
+            public int ERP_facturaRecibo_recibo { get { return ((int)(this["ERP_facturaRecibo_recibo"])); } set { this["ERP_facturaRecibo_recibo"] = value; } }
         }
     }
 }

@@ -5,18 +5,18 @@ namespace TiendaDatos.FamiliaDSTableAdapters {
     public partial class ERP_FAMILIATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_FAMILIA WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT COUNT(*) FROM ERP_FAMILIA WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_FAMILIA WHERE familia_codigo = @familia_codigo AND familia_principal_fk IS NULL",
+            "SELECT * FROM ERP_FAMILIA WHERE familia_principal_fk = @familia_principal_fk AND familia_codigo = @familia_codigo",
             "SELECT * FROM ERP_FAMILIA",
             "SELECT * FROM ERP_FAMILIA WHERE familia_nombre LIKE '%' + @filtro + '%' OR familia_codigo LIKE '%' + @filtro + '%'",
             "SELECT * FROM ERP_FAMILIA WHERE familia_codigo = @familia_codigo",
             "SELECT * FROM ERP_FAMILIA WHERE familia_id = @familia_id",
             "SELECT * FROM ERP_FAMILIA",
-            "SELECT * FROM ERP_FAMILIA",
+            "SELECT * FROM ERP_FAMILIA WHERE familia_principal_fk IS NULL",
             "SELECT * FROM ERP_FAMILIA WHERE familia_principal_fk = @familia_principal_fk",
         }; } }
-        public virtual int? ExisteFamiliaPrincipal(string p1, string p2) { object r = this.Scalar(0, p1, p2); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
-        public virtual int? ExisteSubfamilia(string p1, int? p2, string p3) { object r = this.Scalar(1, p1, p2, p3); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
+        public virtual int ExisteFamiliaPrincipal(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, string familia_codigo) { return this.FillPor(0, dataTable, familia_codigo); }
+        public virtual int ExisteSubfamilia(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, int? familia_principal_fk, string familia_codigo) { return this.FillPor(1, dataTable, familia_principal_fk, familia_codigo); }
         public virtual int Fill(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable) { return this.FillPor(2, dataTable); }
         public virtual int FillByBusqRapida(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, string filtro) { return this.FillPor(3, dataTable, filtro); }
         public virtual int FillByCodigo(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, string familia_codigo) { return this.FillPor(4, dataTable, familia_codigo); }

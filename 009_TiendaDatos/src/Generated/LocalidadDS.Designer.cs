@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_LOCALIDADDataTable : TablaTipada<ERP_LOCALIDADRow> {
-            public ERP_LOCALIDADDataTable() : base("ERP_LOCALIDAD", "localidad_codigo:String,localidad_nombre:String,localidad_provincia_fk:Int32") { }
+            public ERP_LOCALIDADDataTable() : base("ERP_LOCALIDAD", "localidad_codigo:String!,localidad_nombre:String,localidad_provincia_fk:String") { }
             internal ERP_LOCALIDADDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_LOCALIDADRow NewERP_LOCALIDADRow() { return this.NewTypedRow(); }
             public void AddERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Add(row); }
             public void RemoveERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Remove(row); }
+            public ERP_LOCALIDADRow FindBylocalidad_codigo(string localidad_codigo) { return ((ERP_LOCALIDADRow)(this.Rows.Find(new object[] { localidad_codigo }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_LOCALIDADDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_LOCALIDADRow(builder); }
         }
@@ -31,7 +32,7 @@ namespace TiendaDatos {
             internal ERP_LOCALIDADRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string localidad_codigo { get { return ((string)(this["localidad_codigo"])); } set { this["localidad_codigo"] = value; } }
             public string localidad_nombre { get { return ((string)(this["localidad_nombre"])); } set { this["localidad_nombre"] = value; } }
-            public int localidad_provincia_fk { get { return ((int)(this["localidad_provincia_fk"])); } set { this["localidad_provincia_fk"] = value; } }
+            public string localidad_provincia_fk { get { return ((string)(this["localidad_provincia_fk"])); } set { this["localidad_provincia_fk"] = value; } }
         }
     }
 }

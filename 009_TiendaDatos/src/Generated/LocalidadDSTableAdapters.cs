@@ -6,15 +6,15 @@ namespace TiendaDatos.LocalidadDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_LOCALIDAD WHERE localidad_codigo LIKE '%' + @filtro + '%' OR localidad_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_LOCALIDAD WHERE TODO = @p1",
-            "SELECT * FROM ERP_LOCALIDAD WHERE TODO = @p1",
-            "SELECT * FROM ERP_LOCALIDAD WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT * FROM ERP_LOCALIDAD WHERE localidad_codigo = @localidad_codigo",
+            "SELECT * FROM ERP_LOCALIDAD WHERE localidad_provincia_fk = @localidad_provincia_fk",
+            "SELECT * FROM ERP_LOCALIDAD WHERE localidad_provincia_fk = @localidad_provincia_fk AND localidad_nombre LIKE @filtro",
             "SELECT * FROM ERP_LOCALIDAD",
         }; } }
         public virtual int FillBusqRapida(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string filtro) { return this.FillPor(0, dataTable, filtro); }
-        public virtual int FillById(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
-        public virtual int FillByIdProvincia(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual int FillByIdProvinciaFiltro(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string p1, string p2) { return this.FillPor(3, dataTable, p1, p2); }
+        public virtual int FillById(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string localidad_codigo) { return this.FillPor(1, dataTable, localidad_codigo); }
+        public virtual int FillByIdProvincia(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string localidad_provincia_fk) { return this.FillPor(2, dataTable, localidad_provincia_fk); }
+        public virtual int FillByIdProvinciaFiltro(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable, string localidad_provincia_fk, string filtro) { return this.FillPor(3, dataTable, localidad_provincia_fk, filtro); }
         public virtual int Fill(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 

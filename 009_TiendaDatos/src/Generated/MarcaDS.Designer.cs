@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_MARCASDataTable : TablaTipada<ERP_MARCASRow> {
-            public ERP_MARCASDataTable() : base("ERP_MARCAS", "marca_codigo:String,marca_dto:String,marca_id:Int32*,marca_nombre:String") { }
+            public ERP_MARCASDataTable() : base("ERP_MARCAS", "marca_codigo:String,marca_dto:Decimal,marca_id:Int32*,marca_nombre:String,marca_Observacion:String") { }
             internal ERP_MARCASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MARCASRow NewERP_MARCASRow() { return this.NewTypedRow(); }
             public void AddERP_MARCASRow(ERP_MARCASRow row) { this.Add(row); }
@@ -32,7 +32,7 @@ namespace TiendaDatos {
             internal ERP_MARCASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string marca_codigo { get { return ((string)(this["marca_codigo"])); } set { this["marca_codigo"] = value; } }
             public bool Ismarca_codigoNull() { return this.IsNull("marca_codigo"); }
-            public string marca_dto { get { return ((string)(this["marca_dto"])); } set { this["marca_dto"] = value; } }
+            public decimal marca_dto { get { return ((decimal)(this["marca_dto"])); } set { this["marca_dto"] = value; } }
             public int marca_id { get { return ((int)(this["marca_id"])); } set { this["marca_id"] = value; } }
             public string marca_nombre { get { return ((string)(this["marca_nombre"])); } set { this["marca_nombre"] = value; } }
         }

@@ -3,7 +3,7 @@
 namespace TiendaDatos.MarcaDSTableAdapters {
 
     public partial class ERP_MARCASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.MarcaDS.ERP_MARCASDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_MARCAS",
             "SELECT * FROM ERP_MARCAS WHERE marca_codigo LIKE '%' + @filtro + '%' OR marca_nombre LIKE '%' + @filtro + '%'",
@@ -18,7 +18,7 @@ namespace TiendaDatos.MarcaDSTableAdapters {
 
     public class MarcaDA : ERP_MARCASTableAdapter {
         public MarcaDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

@@ -7,11 +7,11 @@ namespace TiendaDatos.MarketingDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_MARKETING",
             "SELECT * FROM ERP_MARKETING WHERE marketing_id = @marketing_id",
-            "SELECT * FROM ERP_MARKETING WHERE TODO = @p1",
+            "SELECT * FROM ERP_MARKETING WHERE marketing_propietario_fk = @marketing_propietario_fk",
         }; } }
         public virtual int Fill(global::TiendaDatos.MarketingDS.ERP_MARKETINGDataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillByID(global::TiendaDatos.MarketingDS.ERP_MARKETINGDataTable dataTable, int marketing_id) { return this.FillPor(1, dataTable, marketing_id); }
-        public virtual int FillByPropietario(global::TiendaDatos.MarketingDS.ERP_MARKETINGDataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByPropietario(global::TiendaDatos.MarketingDS.ERP_MARKETINGDataTable dataTable, int marketing_propietario_fk) { return this.FillPor(2, dataTable, marketing_propietario_fk); }
     }
 
     public class MarketingDA : ERP_MARKETINGTableAdapter {

@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_MODULODataTable : TablaTipada<ERP_MODULORow> {
-            public ERP_MODULODataTable() : base("ERP_MODULO", "modulo_BaseImp:String,modulo_Codigo:String,modulo_IVA:String,modulo_Importe:String,modulo_PorcIVA:String,modulo_id:Int32*,modulo_margen:String,modulo_precio:String,modulo_titulo:String,modulo_total_inmaterial:String,modulo_total_material:String") { }
+            public ERP_MODULODataTable() : base("ERP_MODULO", "modulo_BaseImp:Decimal,modulo_Codigo:String,modulo_IVA:Decimal,modulo_Importe:Decimal,modulo_PorcIVA:Int32,modulo_id:Int32!,modulo_margen:Decimal,modulo_precio:Decimal,modulo_titulo:String,modulo_total_inmaterial:Decimal,modulo_total_material:Decimal,modulo_desc:String,modulo_Observaciones:String") { }
             internal ERP_MODULODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MODULORow NewERP_MODULORow() { return this.NewTypedRow(); }
             public void AddERP_MODULORow(ERP_MODULORow row) { this.Add(row); }
@@ -36,19 +36,19 @@ namespace TiendaDatos {
 
         public partial class ERP_MODULORow : global::System.Data.DataRow {
             internal ERP_MODULORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string modulo_BaseImp { get { return ((string)(this["modulo_BaseImp"])); } set { this["modulo_BaseImp"] = value; } }
+            public decimal modulo_BaseImp { get { return ((decimal)(this["modulo_BaseImp"])); } set { this["modulo_BaseImp"] = value; } }
             public string modulo_Codigo { get { return ((string)(this["modulo_Codigo"])); } set { this["modulo_Codigo"] = value; } }
-            public string modulo_IVA { get { return ((string)(this["modulo_IVA"])); } set { this["modulo_IVA"] = value; } }
-            public string modulo_Importe { get { return ((string)(this["modulo_Importe"])); } set { this["modulo_Importe"] = value; } }
-            public string modulo_PorcIVA { get { return ((string)(this["modulo_PorcIVA"])); } set { this["modulo_PorcIVA"] = value; } }
+            public decimal modulo_IVA { get { return ((decimal)(this["modulo_IVA"])); } set { this["modulo_IVA"] = value; } }
+            public decimal modulo_Importe { get { return ((decimal)(this["modulo_Importe"])); } set { this["modulo_Importe"] = value; } }
+            public int modulo_PorcIVA { get { return ((int)(this["modulo_PorcIVA"])); } set { this["modulo_PorcIVA"] = value; } }
             public bool Ismodulo_PorcIVANull() { return this.IsNull("modulo_PorcIVA"); }
             public int modulo_id { get { return ((int)(this["modulo_id"])); } set { this["modulo_id"] = value; } }
-            public string modulo_margen { get { return ((string)(this["modulo_margen"])); } set { this["modulo_margen"] = value; } }
+            public decimal modulo_margen { get { return ((decimal)(this["modulo_margen"])); } set { this["modulo_margen"] = value; } }
             public bool Ismodulo_margenNull() { return this.IsNull("modulo_margen"); }
-            public string modulo_precio { get { return ((string)(this["modulo_precio"])); } set { this["modulo_precio"] = value; } }
+            public decimal modulo_precio { get { return ((decimal)(this["modulo_precio"])); } set { this["modulo_precio"] = value; } }
             public string modulo_titulo { get { return ((string)(this["modulo_titulo"])); } set { this["modulo_titulo"] = value; } }
-            public string modulo_total_inmaterial { get { return ((string)(this["modulo_total_inmaterial"])); } set { this["modulo_total_inmaterial"] = value; } }
-            public string modulo_total_material { get { return ((string)(this["modulo_total_material"])); } set { this["modulo_total_material"] = value; } }
+            public decimal modulo_total_inmaterial { get { return ((decimal)(this["modulo_total_inmaterial"])); } set { this["modulo_total_inmaterial"] = value; } }
+            public decimal modulo_total_material { get { return ((decimal)(this["modulo_total_material"])); } set { this["modulo_total_material"] = value; } }
         }
 
         public partial class ERP_MODULO_LINEASDataTable : TablaTipada<ERP_MODULO_LINEASRow> {

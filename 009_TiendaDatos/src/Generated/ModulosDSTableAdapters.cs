@@ -7,22 +7,22 @@ namespace TiendaDatos.ModulosDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_MODULO",
             "SELECT * FROM ERP_MODULO WHERE modulo_Codigo = @modulo_Codigo",
-            "SELECT * FROM ERP_MODULO WHERE TODO = @p1",
+            "SELECT * FROM ERP_MODULO WHERE modulo_Codigo LIKE @filtro OR modulo_desc LIKE @filtro",
             "SELECT * FROM ERP_MODULO WHERE modulo_id = @modulo_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.ModulosDS.ERP_MODULODataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillByCodigo(global::TiendaDatos.ModulosDS.ERP_MODULODataTable dataTable, string modulo_Codigo) { return this.FillPor(1, dataTable, modulo_Codigo); }
-        public virtual int FillByFiltro(global::TiendaDatos.ModulosDS.ERP_MODULODataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByFiltro(global::TiendaDatos.ModulosDS.ERP_MODULODataTable dataTable, string filtro) { return this.FillPor(2, dataTable, filtro); }
         public virtual int FillByID(global::TiendaDatos.ModulosDS.ERP_MODULODataTable dataTable, int modulo_id) { return this.FillPor(3, dataTable, modulo_id); }
     }
 
     public partial class ERP_MODULO_LINEASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ModulosDS.ERP_MODULO_LINEASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_MODULO_LINEAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_MODULO_LINEAS WHERE modLinea_modulo_fk = @modLinea_modulo_fk ORDER BY modLinea_orden",
             "SELECT * FROM ERP_MODULO_LINEAS",
         }; } }
-        public virtual int FillByModuloID(global::TiendaDatos.ModulosDS.ERP_MODULO_LINEASDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByModuloID(global::TiendaDatos.ModulosDS.ERP_MODULO_LINEASDataTable dataTable, int modLinea_modulo_fk) { return this.FillPor(0, dataTable, modLinea_modulo_fk); }
         public virtual int Fill(global::TiendaDatos.ModulosDS.ERP_MODULO_LINEASDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 }

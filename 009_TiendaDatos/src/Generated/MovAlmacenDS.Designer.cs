@@ -40,11 +40,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_MOVIMIENTO_SERIEDataTable : TablaTipada<ERP_MOVIMIENTO_SERIERow> {
-            public ERP_MOVIMIENTO_SERIEDataTable() : base("ERP_MOVIMIENTO_SERIE", "seriemovimiento_mov_fk:Int32,seriemovimiento_num:String,seriemovimiento_numser:String") { }
+            public ERP_MOVIMIENTO_SERIEDataTable() : base("ERP_MOVIMIENTO_SERIE", "seriemovimiento_mov_fk:Int32,seriemovimiento_num:String,seriemovimiento_numser:String,seriemovimiento_id:Int32*") { }
             internal ERP_MOVIMIENTO_SERIEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MOVIMIENTO_SERIERow NewERP_MOVIMIENTO_SERIERow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTO_SERIERow(ERP_MOVIMIENTO_SERIERow row) { this.Add(row); }
             public void RemoveERP_MOVIMIENTO_SERIERow(ERP_MOVIMIENTO_SERIERow row) { this.Remove(row); }
+            public ERP_MOVIMIENTO_SERIERow FindByseriemovimiento_id(int seriemovimiento_id) { return ((ERP_MOVIMIENTO_SERIERow)(this.Rows.Find(new object[] { seriemovimiento_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_MOVIMIENTO_SERIEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_MOVIMIENTO_SERIERow(builder); }
         }

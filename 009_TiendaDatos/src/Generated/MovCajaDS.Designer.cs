@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_MOVIMIENTO_CAJADataTable : TablaTipada<ERP_MOVIMIENTO_CAJARow> {
-            public ERP_MOVIMIENTO_CAJADataTable() : base("ERP_MOVIMIENTO_CAJA", "movCaja_CodCajero:String,movCaja_CodCliente:String,movCaja_Doc:String,movCaja_Fecha:DateTime,movCaja_TipoDoc:String,movCaja_arqueo:String,movCaja_caja_fk:Int32,movCaja_cantidad:String,movCaja_cantidadCambio:String,movCaja_cantidadEntregada:String,movCaja_detalleCaja_fk:Int32,movCaja_ejercicio:String,movCaja_fCreacion:String,movCaja_fpagoNombre:String,movCaja_fpago_fk:Int32,movCaja_hora:String,movCaja_id:Int32*,movCaja_observacion:String,movCaja_tipo:String") { }
+            public ERP_MOVIMIENTO_CAJADataTable() : base("ERP_MOVIMIENTO_CAJA", "movCaja_CodCajero:String,movCaja_CodCliente:String,movCaja_Doc:String,movCaja_Fecha:String,movCaja_TipoDoc:Int32,movCaja_arqueo:Boolean,movCaja_caja_fk:Int32,movCaja_cantidad:Decimal,movCaja_cantidadCambio:Decimal,movCaja_cantidadEntregada:Decimal,movCaja_detalleCaja_fk:Int32,movCaja_ejercicio:String,movCaja_fCreacion:DateTime,movCaja_fpagoNombre:String-,movCaja_fpago_fk:Int32,movCaja_hora:String,movCaja_id:Int32*,movCaja_observacion:String,movCaja_tipo:Int32,Ceconta_Contab:Boolean,movCaja_CodProveedor:String,movCaja_DocPresu:String,movCaja_ClaveCobro:String,movCaja_Empleado:Int32,movCaja_CajaOperacion:Int32,movCaja_Banco:Int32,movCaja_IdRecibo:Int32,movcaja_IdFacturaOtroClt:Int32,movcaja_idnomina:Int32,movcaja_es_anticipo:Boolean,movcaja_abonado:Boolean,movcaja_Banco_Orig:Int32,movcaja_id_impuesto:Int32,movCaja_idReciboPago:Int32,movCaja_idAgrupa:Int32,movCaja_vencimientofk:Int32,movCaja_id_ped:Int32,movcaja_id_pre:Int32,movcaja_rectifica_prov:Int32,movcaja_id_contrato:Int32,movcaja_acuenta_tactil:Boolean") { }
             internal ERP_MOVIMIENTO_CAJADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_MOVIMIENTO_CAJARow NewERP_MOVIMIENTO_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTO_CAJARow(ERP_MOVIMIENTO_CAJARow row) { this.Add(row); }
@@ -35,25 +35,25 @@ namespace TiendaDatos {
             public void SetmovCaja_CodClienteNull() { this["movCaja_CodCliente"] = global::System.Convert.DBNull; }
             public string movCaja_Doc { get { return ((string)(this["movCaja_Doc"])); } set { this["movCaja_Doc"] = value; } }
             public bool IsmovCaja_DocNull() { return this.IsNull("movCaja_Doc"); }
-            public global::System.DateTime movCaja_Fecha { get { return ((global::System.DateTime)(this["movCaja_Fecha"])); } set { this["movCaja_Fecha"] = value; } }
-            public string movCaja_TipoDoc { get { return ((string)(this["movCaja_TipoDoc"])); } set { this["movCaja_TipoDoc"] = value; } }
-            public string movCaja_arqueo { get { return ((string)(this["movCaja_arqueo"])); } set { this["movCaja_arqueo"] = value; } }
+            public string movCaja_Fecha { get { return ((string)(this["movCaja_Fecha"])); } set { this["movCaja_Fecha"] = value; } }
+            public int movCaja_TipoDoc { get { return ((int)(this["movCaja_TipoDoc"])); } set { this["movCaja_TipoDoc"] = value; } }
+            public bool movCaja_arqueo { get { return ((bool)(this["movCaja_arqueo"])); } set { this["movCaja_arqueo"] = value; } }
             public int movCaja_caja_fk { get { return ((int)(this["movCaja_caja_fk"])); } set { this["movCaja_caja_fk"] = value; } }
-            public string movCaja_cantidad { get { return ((string)(this["movCaja_cantidad"])); } set { this["movCaja_cantidad"] = value; } }
-            public string movCaja_cantidadCambio { get { return ((string)(this["movCaja_cantidadCambio"])); } set { this["movCaja_cantidadCambio"] = value; } }
+            public decimal movCaja_cantidad { get { return ((decimal)(this["movCaja_cantidad"])); } set { this["movCaja_cantidad"] = value; } }
+            public decimal movCaja_cantidadCambio { get { return ((decimal)(this["movCaja_cantidadCambio"])); } set { this["movCaja_cantidadCambio"] = value; } }
             public bool IsmovCaja_cantidadCambioNull() { return this.IsNull("movCaja_cantidadCambio"); }
-            public string movCaja_cantidadEntregada { get { return ((string)(this["movCaja_cantidadEntregada"])); } set { this["movCaja_cantidadEntregada"] = value; } }
+            public decimal movCaja_cantidadEntregada { get { return ((decimal)(this["movCaja_cantidadEntregada"])); } set { this["movCaja_cantidadEntregada"] = value; } }
             public bool IsmovCaja_cantidadEntregadaNull() { return this.IsNull("movCaja_cantidadEntregada"); }
             public int movCaja_detalleCaja_fk { get { return ((int)(this["movCaja_detalleCaja_fk"])); } set { this["movCaja_detalleCaja_fk"] = value; } }
             public string movCaja_ejercicio { get { return ((string)(this["movCaja_ejercicio"])); } set { this["movCaja_ejercicio"] = value; } }
-            public string movCaja_fCreacion { get { return ((string)(this["movCaja_fCreacion"])); } set { this["movCaja_fCreacion"] = value; } }
+            public global::System.DateTime movCaja_fCreacion { get { return ((global::System.DateTime)(this["movCaja_fCreacion"])); } set { this["movCaja_fCreacion"] = value; } }
             public string movCaja_fpagoNombre { get { return ((string)(this["movCaja_fpagoNombre"])); } set { this["movCaja_fpagoNombre"] = value; } }
             public int movCaja_fpago_fk { get { return ((int)(this["movCaja_fpago_fk"])); } set { this["movCaja_fpago_fk"] = value; } }
             public string movCaja_hora { get { return ((string)(this["movCaja_hora"])); } set { this["movCaja_hora"] = value; } }
             public int movCaja_id { get { return ((int)(this["movCaja_id"])); } set { this["movCaja_id"] = value; } }
             public string movCaja_observacion { get { return ((string)(this["movCaja_observacion"])); } set { this["movCaja_observacion"] = value; } }
             public bool IsmovCaja_observacionNull() { return this.IsNull("movCaja_observacion"); }
-            public string movCaja_tipo { get { return ((string)(this["movCaja_tipo"])); } set { this["movCaja_tipo"] = value; } }
+            public int movCaja_tipo { get { return ((int)(this["movCaja_tipo"])); } set { this["movCaja_tipo"] = value; } }
         }
     }
 }

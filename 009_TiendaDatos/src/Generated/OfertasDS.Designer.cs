@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_OFERTASDataTable : TablaTipada<ERP_OFERTASRow> {
-            public ERP_OFERTASDataTable() : base("ERP_OFERTAS", "oferta_PVP:String,oferta_PorcDcto:String,oferta_Precio:String,oferta_almacen:String,oferta_cantRegalo:String,oferta_cantVenta:String,oferta_codRegalo:String,oferta_codVenta:String,oferta_descripcion:String,oferta_extra:String,oferta_ffin:String,oferta_finicio:String,oferta_id:Int32*,oferta_tipodctoprecio:String,oferta_tipooferta:String") { }
+            public ERP_OFERTASDataTable() : base("ERP_OFERTAS", "oferta_PVP:Decimal,oferta_PorcDcto:Decimal,oferta_Precio:Decimal,oferta_almacen:String,oferta_cantRegalo:Decimal,oferta_cantVenta:Decimal,oferta_codRegalo:String,oferta_codVenta:String,oferta_descripcion:String,oferta_extra:String,oferta_ffin:DateTime,oferta_finicio:DateTime,oferta_id:Int32*,oferta_tipodctoprecio:Boolean,oferta_tipooferta:Boolean,oferta_activa_Apli:Boolean,oferta_activa_web:Boolean,oferta_marca_agua:Boolean,oferta_marca_agua_act_web:Int32,oferta_grupo_cliente:String,oferta_no_bloque:Boolean") { }
             internal ERP_OFERTASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_OFERTASRow NewERP_OFERTASRow() { return this.NewTypedRow(); }
             public void AddERP_OFERTASRow(ERP_OFERTASRow row) { this.Add(row); }
@@ -36,16 +36,16 @@ namespace TiendaDatos {
 
         public partial class ERP_OFERTASRow : global::System.Data.DataRow {
             internal ERP_OFERTASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string oferta_PVP { get { return ((string)(this["oferta_PVP"])); } set { this["oferta_PVP"] = value; } }
+            public decimal oferta_PVP { get { return ((decimal)(this["oferta_PVP"])); } set { this["oferta_PVP"] = value; } }
             public bool Isoferta_PVPNull() { return this.IsNull("oferta_PVP"); }
-            public string oferta_PorcDcto { get { return ((string)(this["oferta_PorcDcto"])); } set { this["oferta_PorcDcto"] = value; } }
-            public string oferta_Precio { get { return ((string)(this["oferta_Precio"])); } set { this["oferta_Precio"] = value; } }
+            public decimal oferta_PorcDcto { get { return ((decimal)(this["oferta_PorcDcto"])); } set { this["oferta_PorcDcto"] = value; } }
+            public decimal oferta_Precio { get { return ((decimal)(this["oferta_Precio"])); } set { this["oferta_Precio"] = value; } }
             public bool Isoferta_PrecioNull() { return this.IsNull("oferta_Precio"); }
             public string oferta_almacen { get { return ((string)(this["oferta_almacen"])); } set { this["oferta_almacen"] = value; } }
             public bool Isoferta_almacenNull() { return this.IsNull("oferta_almacen"); }
-            public string oferta_cantRegalo { get { return ((string)(this["oferta_cantRegalo"])); } set { this["oferta_cantRegalo"] = value; } }
+            public decimal oferta_cantRegalo { get { return ((decimal)(this["oferta_cantRegalo"])); } set { this["oferta_cantRegalo"] = value; } }
             public bool Isoferta_cantRegaloNull() { return this.IsNull("oferta_cantRegalo"); }
-            public string oferta_cantVenta { get { return ((string)(this["oferta_cantVenta"])); } set { this["oferta_cantVenta"] = value; } }
+            public decimal oferta_cantVenta { get { return ((decimal)(this["oferta_cantVenta"])); } set { this["oferta_cantVenta"] = value; } }
             public bool Isoferta_cantVentaNull() { return this.IsNull("oferta_cantVenta"); }
             public string oferta_codRegalo { get { return ((string)(this["oferta_codRegalo"])); } set { this["oferta_codRegalo"] = value; } }
             public bool Isoferta_codRegaloNull() { return this.IsNull("oferta_codRegalo"); }
@@ -55,14 +55,14 @@ namespace TiendaDatos {
             public bool Isoferta_descripcionNull() { return this.IsNull("oferta_descripcion"); }
             public string oferta_extra { get { return ((string)(this["oferta_extra"])); } set { this["oferta_extra"] = value; } }
             public bool Isoferta_extraNull() { return this.IsNull("oferta_extra"); }
-            public string oferta_ffin { get { return ((string)(this["oferta_ffin"])); } set { this["oferta_ffin"] = value; } }
+            public global::System.DateTime oferta_ffin { get { return ((global::System.DateTime)(this["oferta_ffin"])); } set { this["oferta_ffin"] = value; } }
             public bool Isoferta_ffinNull() { return this.IsNull("oferta_ffin"); }
-            public string oferta_finicio { get { return ((string)(this["oferta_finicio"])); } set { this["oferta_finicio"] = value; } }
+            public global::System.DateTime oferta_finicio { get { return ((global::System.DateTime)(this["oferta_finicio"])); } set { this["oferta_finicio"] = value; } }
             public bool Isoferta_finicioNull() { return this.IsNull("oferta_finicio"); }
             public int oferta_id { get { return ((int)(this["oferta_id"])); } set { this["oferta_id"] = value; } }
-            public string oferta_tipodctoprecio { get { return ((string)(this["oferta_tipodctoprecio"])); } set { this["oferta_tipodctoprecio"] = value; } }
+            public bool oferta_tipodctoprecio { get { return ((bool)(this["oferta_tipodctoprecio"])); } set { this["oferta_tipodctoprecio"] = value; } }
             public bool Isoferta_tipodctoprecioNull() { return this.IsNull("oferta_tipodctoprecio"); }
-            public string oferta_tipooferta { get { return ((string)(this["oferta_tipooferta"])); } set { this["oferta_tipooferta"] = value; } }
+            public bool oferta_tipooferta { get { return ((bool)(this["oferta_tipooferta"])); } set { this["oferta_tipooferta"] = value; } }
             public bool Isoferta_tipoofertaNull() { return this.IsNull("oferta_tipooferta"); }
         }
 

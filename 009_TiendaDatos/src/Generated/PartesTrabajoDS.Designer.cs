@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PARTES_TRABAJODataTable : TablaTipada<ERP_PARTES_TRABAJORow> {
-            public ERP_PARTES_TRABAJODataTable() : base("ERP_PARTES_TRABAJO", "ptrabajo_codobra:String") { }
+            public ERP_PARTES_TRABAJODataTable() : base("ERP_PARTES_TRABAJO", "ptrabajo_codobra:String,ptrabajo_id:Int32*,ptrabajo_fecha:DateTime,ptrabajo_codprod:String,ptrabajo_descripcion:String,ptrabajo_pcosto:Decimal,ptrabajo_horasn:Decimal,ptrabajo_horasextra:Decimal,ptrabajo_total:Decimal,ptrabajo_pcostoe:Decimal,ptrabajo_dieta:Decimal") { }
             internal ERP_PARTES_TRABAJODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PARTES_TRABAJORow NewERP_PARTES_TRABAJORow() { return this.NewTypedRow(); }
             public void AddERP_PARTES_TRABAJORow(ERP_PARTES_TRABAJORow row) { this.Add(row); }
             public void RemoveERP_PARTES_TRABAJORow(ERP_PARTES_TRABAJORow row) { this.Remove(row); }
+            public ERP_PARTES_TRABAJORow FindByptrabajo_id(int ptrabajo_id) { return ((ERP_PARTES_TRABAJORow)(this.Rows.Find(new object[] { ptrabajo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PARTES_TRABAJODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PARTES_TRABAJORow(builder); }
         }

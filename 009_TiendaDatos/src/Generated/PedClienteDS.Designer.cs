@@ -70,7 +70,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PEDIDO_CLIENTE_LINEASDataTable : TablaTipada<ERP_PEDIDO_CLIENTE_LINEASRow> {
-            public ERP_PEDIDO_CLIENTE_LINEASDataTable() : base("ERP_PEDIDO_CLIENTE_LINEAS", "PedCliLinea_AlmacenNombre:String,PedCliLinea_Atributo1:String,PedCliLinea_Atributo2:String,PedCliLinea_Cantidad:String,PedCliLinea_Caracteristica1:String,PedCliLinea_Caracteristica2:String,PedCliLinea_CodAlmacen:String,PedCliLinea_CodArticulo:String,PedCliLinea_Costo:String,PedCliLinea_DctoLineal:String,PedCliLinea_FechaCaducidad:DateTime,PedCliLinea_Id:Int32*,PedCliLinea_LoteProducto:String,PedCliLinea_PdteRecibir:String,PedCliLinea_PorcDto:String,PedCliLinea_PorcIVA:String,PedCliLinea_Precio:String,PedCliLinea_PrecioIva:String,PedCliLinea_Prodcaduca:String,PedCliLinea_Prodlote:String,PedCliLinea_ProdtallaColor:String,PedCliLinea_Recibido:String,PedCliLinea_Total:String,PedCliLinea_TotalIva:String,PedCliLinea_movimiento_fk:Int32,PedCliLinea_pedido_fk:Int32,PedCliLinea_prodDescripcion:String") { }
+            public ERP_PEDIDO_CLIENTE_LINEASDataTable() : base("ERP_PEDIDO_CLIENTE_LINEAS", "PedCliLinea_AlmacenNombre:String,PedCliLinea_Atributo1:String,PedCliLinea_Atributo2:String,PedCliLinea_Cantidad:Decimal,PedCliLinea_Caracteristica1:String,PedCliLinea_Caracteristica2:String,PedCliLinea_CodAlmacen:String,PedCliLinea_CodArticulo:String,PedCliLinea_Costo:Decimal,PedCliLinea_DctoLineal:Decimal,PedCliLinea_FechaCaducidad:DateTime,PedCliLinea_Id:Int32*,PedCliLinea_LoteProducto:String,PedCliLinea_PdteRecibir:Decimal,PedCliLinea_PorcDto:Decimal,PedCliLinea_PorcIVA:Decimal,PedCliLinea_Precio:Decimal,PedCliLinea_PrecioIva:Decimal,PedCliLinea_Prodcaduca:Boolean,PedCliLinea_Prodlote:Boolean,PedCliLinea_ProdtallaColor:Boolean,PedCliLinea_Recibido:Decimal,PedCliLinea_Total:Decimal,PedCliLinea_TotalIva:Decimal,PedCliLinea_movimiento_fk:Int32,PedCliLinea_pedido_fk:Int32,PedCliLinea_prodDescripcion:String,PedCliLinea_Prodatributo1Nombre:String,PedCliLinea_Prodatributo2Nombre:String,PedCliLinea_ProdCaracteristica1Nombre:String,PedCliLinea_ProdCaracteristica2Nombre:String,PedCliLinea_ProdcodFamilia:String,PedCliLinea_ProdFamiliaDescripcion:String,PedCliLinea_orden:Decimal,PedCliLinea_CuotaIva:Decimal,PedCliLinea_CuotaIvaTotal:Decimal,PedCliLinea_prodNumSerie:Boolean,PedCliLinea_RefProveedor:String,PedCliLinea_RowVersion:Byte[],PedCliLinea_Desc_Larga:String,PedCliLinea_ReferenciaWeb:String,PedCliLinea_MarcaHayStock:Boolean,PedCliLinea_CostoMedio:Decimal,PedCliLinea_DescAnidados:String,pedCliLinea_codTarifa:String,pedCliLinea_Undes_Alquiler:Decimal,pedCliLinea_servido:Decimal,pedCliLinea_retal:Int32,pedCliLinea_unidades_pieza:Decimal,pedCliLinea_medida1:Decimal,pedCliLinea_medida2:Decimal,pedCliLinea_medida3:Decimal,pedCliLinea_libre:Decimal,pedCliLinea_reservado_fijo:Boolean,pedClilinea_cantidad_reservada:Decimal,pedClilinea_idoferta:Int32") { }
             internal ERP_PEDIDO_CLIENTE_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_CLIENTE_LINEASRow NewERP_PEDIDO_CLIENTE_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_CLIENTE_LINEASRow(ERP_PEDIDO_CLIENTE_LINEASRow row) { this.Add(row); }
@@ -87,7 +87,7 @@ namespace TiendaDatos {
             public bool IsPedCliLinea_Atributo1Null() { return this.IsNull("PedCliLinea_Atributo1"); }
             public string PedCliLinea_Atributo2 { get { return ((string)(this["PedCliLinea_Atributo2"])); } set { this["PedCliLinea_Atributo2"] = value; } }
             public bool IsPedCliLinea_Atributo2Null() { return this.IsNull("PedCliLinea_Atributo2"); }
-            public string PedCliLinea_Cantidad { get { return ((string)(this["PedCliLinea_Cantidad"])); } set { this["PedCliLinea_Cantidad"] = value; } }
+            public decimal PedCliLinea_Cantidad { get { return ((decimal)(this["PedCliLinea_Cantidad"])); } set { this["PedCliLinea_Cantidad"] = value; } }
             public string PedCliLinea_Caracteristica1 { get { return ((string)(this["PedCliLinea_Caracteristica1"])); } set { this["PedCliLinea_Caracteristica1"] = value; } }
             public bool IsPedCliLinea_Caracteristica1Null() { return this.IsNull("PedCliLinea_Caracteristica1"); }
             public string PedCliLinea_Caracteristica2 { get { return ((string)(this["PedCliLinea_Caracteristica2"])); } set { this["PedCliLinea_Caracteristica2"] = value; } }
@@ -96,9 +96,9 @@ namespace TiendaDatos {
             public bool IsPedCliLinea_CodAlmacenNull() { return this.IsNull("PedCliLinea_CodAlmacen"); }
             public string PedCliLinea_CodArticulo { get { return ((string)(this["PedCliLinea_CodArticulo"])); } set { this["PedCliLinea_CodArticulo"] = value; } }
             public bool IsPedCliLinea_CodArticuloNull() { return this.IsNull("PedCliLinea_CodArticulo"); }
-            public string PedCliLinea_Costo { get { return ((string)(this["PedCliLinea_Costo"])); } set { this["PedCliLinea_Costo"] = value; } }
+            public decimal PedCliLinea_Costo { get { return ((decimal)(this["PedCliLinea_Costo"])); } set { this["PedCliLinea_Costo"] = value; } }
             public bool IsPedCliLinea_CostoNull() { return this.IsNull("PedCliLinea_Costo"); }
-            public string PedCliLinea_DctoLineal { get { return ((string)(this["PedCliLinea_DctoLineal"])); } set { this["PedCliLinea_DctoLineal"] = value; } }
+            public decimal PedCliLinea_DctoLineal { get { return ((decimal)(this["PedCliLinea_DctoLineal"])); } set { this["PedCliLinea_DctoLineal"] = value; } }
             public bool IsPedCliLinea_DctoLinealNull() { return this.IsNull("PedCliLinea_DctoLineal"); }
             public global::System.DateTime PedCliLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["PedCliLinea_FechaCaducidad"])); } set { this["PedCliLinea_FechaCaducidad"] = value; } }
             public bool IsPedCliLinea_FechaCaducidadNull() { return this.IsNull("PedCliLinea_FechaCaducidad"); }
@@ -106,32 +106,32 @@ namespace TiendaDatos {
             public int PedCliLinea_Id { get { return ((int)(this["PedCliLinea_Id"])); } set { this["PedCliLinea_Id"] = value; } }
             public string PedCliLinea_LoteProducto { get { return ((string)(this["PedCliLinea_LoteProducto"])); } set { this["PedCliLinea_LoteProducto"] = value; } }
             public bool IsPedCliLinea_LoteProductoNull() { return this.IsNull("PedCliLinea_LoteProducto"); }
-            public string PedCliLinea_PdteRecibir { get { return ((string)(this["PedCliLinea_PdteRecibir"])); } set { this["PedCliLinea_PdteRecibir"] = value; } }
+            public decimal PedCliLinea_PdteRecibir { get { return ((decimal)(this["PedCliLinea_PdteRecibir"])); } set { this["PedCliLinea_PdteRecibir"] = value; } }
             public bool IsPedCliLinea_PdteRecibirNull() { return this.IsNull("PedCliLinea_PdteRecibir"); }
-            public string PedCliLinea_PorcDto { get { return ((string)(this["PedCliLinea_PorcDto"])); } set { this["PedCliLinea_PorcDto"] = value; } }
+            public decimal PedCliLinea_PorcDto { get { return ((decimal)(this["PedCliLinea_PorcDto"])); } set { this["PedCliLinea_PorcDto"] = value; } }
             public bool IsPedCliLinea_PorcDtoNull() { return this.IsNull("PedCliLinea_PorcDto"); }
-            public string PedCliLinea_PorcIVA { get { return ((string)(this["PedCliLinea_PorcIVA"])); } set { this["PedCliLinea_PorcIVA"] = value; } }
+            public decimal PedCliLinea_PorcIVA { get { return ((decimal)(this["PedCliLinea_PorcIVA"])); } set { this["PedCliLinea_PorcIVA"] = value; } }
             public bool IsPedCliLinea_PorcIVANull() { return this.IsNull("PedCliLinea_PorcIVA"); }
-            public string PedCliLinea_Precio { get { return ((string)(this["PedCliLinea_Precio"])); } set { this["PedCliLinea_Precio"] = value; } }
-            public string PedCliLinea_PrecioIva { get { return ((string)(this["PedCliLinea_PrecioIva"])); } set { this["PedCliLinea_PrecioIva"] = value; } }
-            public string PedCliLinea_Prodcaduca { get { return ((string)(this["PedCliLinea_Prodcaduca"])); } set { this["PedCliLinea_Prodcaduca"] = value; } }
-            public string PedCliLinea_Prodlote { get { return ((string)(this["PedCliLinea_Prodlote"])); } set { this["PedCliLinea_Prodlote"] = value; } }
-            public string PedCliLinea_ProdtallaColor { get { return ((string)(this["PedCliLinea_ProdtallaColor"])); } set { this["PedCliLinea_ProdtallaColor"] = value; } }
-            public string PedCliLinea_Recibido { get { return ((string)(this["PedCliLinea_Recibido"])); } set { this["PedCliLinea_Recibido"] = value; } }
-            public string PedCliLinea_Total { get { return ((string)(this["PedCliLinea_Total"])); } set { this["PedCliLinea_Total"] = value; } }
-            public string PedCliLinea_TotalIva { get { return ((string)(this["PedCliLinea_TotalIva"])); } set { this["PedCliLinea_TotalIva"] = value; } }
+            public decimal PedCliLinea_Precio { get { return ((decimal)(this["PedCliLinea_Precio"])); } set { this["PedCliLinea_Precio"] = value; } }
+            public decimal PedCliLinea_PrecioIva { get { return ((decimal)(this["PedCliLinea_PrecioIva"])); } set { this["PedCliLinea_PrecioIva"] = value; } }
+            public bool PedCliLinea_Prodcaduca { get { return ((bool)(this["PedCliLinea_Prodcaduca"])); } set { this["PedCliLinea_Prodcaduca"] = value; } }
+            public bool PedCliLinea_Prodlote { get { return ((bool)(this["PedCliLinea_Prodlote"])); } set { this["PedCliLinea_Prodlote"] = value; } }
+            public bool PedCliLinea_ProdtallaColor { get { return ((bool)(this["PedCliLinea_ProdtallaColor"])); } set { this["PedCliLinea_ProdtallaColor"] = value; } }
+            public decimal PedCliLinea_Recibido { get { return ((decimal)(this["PedCliLinea_Recibido"])); } set { this["PedCliLinea_Recibido"] = value; } }
+            public decimal PedCliLinea_Total { get { return ((decimal)(this["PedCliLinea_Total"])); } set { this["PedCliLinea_Total"] = value; } }
+            public decimal PedCliLinea_TotalIva { get { return ((decimal)(this["PedCliLinea_TotalIva"])); } set { this["PedCliLinea_TotalIva"] = value; } }
             public int PedCliLinea_movimiento_fk { get { return ((int)(this["PedCliLinea_movimiento_fk"])); } set { this["PedCliLinea_movimiento_fk"] = value; } }
             public int PedCliLinea_pedido_fk { get { return ((int)(this["PedCliLinea_pedido_fk"])); } set { this["PedCliLinea_pedido_fk"] = value; } }
             public string PedCliLinea_prodDescripcion { get { return ((string)(this["PedCliLinea_prodDescripcion"])); } set { this["PedCliLinea_prodDescripcion"] = value; } }
         }
 
         public partial class ERP_PEDIDO_ALBARAN_CLIENTeDataTable : TablaTipada<ERP_PEDIDO_ALBARAN_CLIENTeRow> {
-            public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "id:Int32*") { }
+            public ERP_PEDIDO_ALBARAN_CLIENTeDataTable() : base("ERP_PEDIDO_ALBARAN_CLIENTe", "pedCliente_fk:Int32!,albCliente_fk:Int32!") { }
             internal ERP_PEDIDO_ALBARAN_CLIENTeDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
-            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindByid(int id) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fk_albCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PEDIDO_ALBARAN_CLIENTeDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PEDIDO_ALBARAN_CLIENTeRow(builder); }
         }

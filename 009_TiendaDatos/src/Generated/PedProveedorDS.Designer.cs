@@ -78,7 +78,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PED_PROV_LINEASDataTable : TablaTipada<ERP_PED_PROV_LINEASRow> {
-            public ERP_PED_PROV_LINEASDataTable() : base("ERP_PED_PROV_LINEAS", "PPLinea_AlmacenNombre:String,PPLinea_ArticuloDescripcion:String,PPLinea_Atributo1:String,PPLinea_Atributo2:String,PPLinea_Cantidad:String,PPLinea_Caracteristica1:String,PPLinea_Caracteristica2:String,PPLinea_CodAlmacen:String,PPLinea_CodArticulo:String,PPLinea_CuotaIva:String,PPLinea_CuotaIvaTotal:String,PPLinea_DctoLineal:String,PPLinea_FechaCaducidad:DateTime,PPLinea_Id:Int32*,PPLinea_LoteProducto:String,PPLinea_Movimiento_fk:Int32,PPLinea_PEDProveedor_fk:Int32,PPLinea_PdteRecibir:String,PPLinea_PorcDto:String,PPLinea_PorcIVA:String,PPLinea_Precio:String,PPLinea_PrecioIva:String,PPLinea_ProdCaracteristica2Nombre:String,PPLinea_Prodcaduca:String,PPLinea_Prodlote:String,PPLinea_ProdtallaColor:String,PPLinea_Recibido:String,PPLinea_RefProveedor:String,PPLinea_Total:String,PPLinea_TotalIva:String,PPLinea_orden:String,PPLinea_prodNumSerie:String") { }
+            public ERP_PED_PROV_LINEASDataTable() : base("ERP_PED_PROV_LINEAS", "PPLinea_AlmacenNombre:String,PPLinea_ArticuloDescripcion:String,PPLinea_Atributo1:String,PPLinea_Atributo2:String,PPLinea_Cantidad:Decimal,PPLinea_Caracteristica1:String,PPLinea_Caracteristica2:String,PPLinea_CodAlmacen:String,PPLinea_CodArticulo:String,PPLinea_CuotaIva:Decimal,PPLinea_CuotaIvaTotal:Decimal,PPLinea_DctoLineal:Decimal,PPLinea_FechaCaducidad:DateTime,PPLinea_Id:Int32*,PPLinea_LoteProducto:String,PPLinea_Movimiento_fk:Int32,PPLinea_PEDProveedor_fk:Int32,PPLinea_PdteRecibir:Decimal,PPLinea_PorcDto:Decimal,PPLinea_PorcIVA:Decimal,PPLinea_Precio:Decimal,PPLinea_PrecioIva:Decimal,PPLinea_ProdCaracteristica2Nombre:String,PPLinea_Prodcaduca:Boolean,PPLinea_Prodlote:Boolean,PPLinea_ProdtallaColor:Boolean,PPLinea_Recibido:Decimal,PPLinea_RefProveedor:String,PPLinea_Total:Decimal,PPLinea_TotalIva:Decimal,PPLinea_orden:Int32,PPLinea_prodNumSerie:Boolean,PPLinea_RowVersion:Byte[],PPLinea_Prodatributo1Nombre:String,PPLinea_Prodatributo2Nombre:String,PPLinea_ProdCaracteristica1Nombre:String,PPLinea_ProdcodFamilia:String,PPLinea_ProdFamiliaDescripcion:String,PPLinea_Desc_Anidados:String,PPLinea_ReferenciaWeb:String,PPLinea_RecepParcial:Decimal,PPLinea_DestinoArt:String,PPLinea_unidades_piezas:Decimal,PPLinea_medida1:Decimal,PPLinea_medida2:Decimal,PPLinea_medida3:Decimal,PPLinea_Desc_Larga:String") { }
             internal ERP_PED_PROV_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PED_PROV_LINEASRow NewERP_PED_PROV_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PED_PROV_LINEASRow(ERP_PED_PROV_LINEASRow row) { this.Add(row); }
@@ -96,7 +96,7 @@ namespace TiendaDatos {
             public bool IsPPLinea_Atributo1Null() { return this.IsNull("PPLinea_Atributo1"); }
             public string PPLinea_Atributo2 { get { return ((string)(this["PPLinea_Atributo2"])); } set { this["PPLinea_Atributo2"] = value; } }
             public bool IsPPLinea_Atributo2Null() { return this.IsNull("PPLinea_Atributo2"); }
-            public string PPLinea_Cantidad { get { return ((string)(this["PPLinea_Cantidad"])); } set { this["PPLinea_Cantidad"] = value; } }
+            public decimal PPLinea_Cantidad { get { return ((decimal)(this["PPLinea_Cantidad"])); } set { this["PPLinea_Cantidad"] = value; } }
             public bool IsPPLinea_CantidadNull() { return this.IsNull("PPLinea_Cantidad"); }
             public string PPLinea_Caracteristica1 { get { return ((string)(this["PPLinea_Caracteristica1"])); } set { this["PPLinea_Caracteristica1"] = value; } }
             public bool IsPPLinea_Caracteristica1Null() { return this.IsNull("PPLinea_Caracteristica1"); }
@@ -106,9 +106,9 @@ namespace TiendaDatos {
             public bool IsPPLinea_CodAlmacenNull() { return this.IsNull("PPLinea_CodAlmacen"); }
             public string PPLinea_CodArticulo { get { return ((string)(this["PPLinea_CodArticulo"])); } set { this["PPLinea_CodArticulo"] = value; } }
             public bool IsPPLinea_CodArticuloNull() { return this.IsNull("PPLinea_CodArticulo"); }
-            public string PPLinea_CuotaIva { get { return ((string)(this["PPLinea_CuotaIva"])); } set { this["PPLinea_CuotaIva"] = value; } }
-            public string PPLinea_CuotaIvaTotal { get { return ((string)(this["PPLinea_CuotaIvaTotal"])); } set { this["PPLinea_CuotaIvaTotal"] = value; } }
-            public string PPLinea_DctoLineal { get { return ((string)(this["PPLinea_DctoLineal"])); } set { this["PPLinea_DctoLineal"] = value; } }
+            public decimal PPLinea_CuotaIva { get { return ((decimal)(this["PPLinea_CuotaIva"])); } set { this["PPLinea_CuotaIva"] = value; } }
+            public decimal PPLinea_CuotaIvaTotal { get { return ((decimal)(this["PPLinea_CuotaIvaTotal"])); } set { this["PPLinea_CuotaIvaTotal"] = value; } }
+            public decimal PPLinea_DctoLineal { get { return ((decimal)(this["PPLinea_DctoLineal"])); } set { this["PPLinea_DctoLineal"] = value; } }
             public bool IsPPLinea_DctoLinealNull() { return this.IsNull("PPLinea_DctoLineal"); }
             public global::System.DateTime PPLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["PPLinea_FechaCaducidad"])); } set { this["PPLinea_FechaCaducidad"] = value; } }
             public bool IsPPLinea_FechaCaducidadNull() { return this.IsNull("PPLinea_FechaCaducidad"); }
@@ -118,26 +118,26 @@ namespace TiendaDatos {
             public bool IsPPLinea_LoteProductoNull() { return this.IsNull("PPLinea_LoteProducto"); }
             public int PPLinea_Movimiento_fk { get { return ((int)(this["PPLinea_Movimiento_fk"])); } set { this["PPLinea_Movimiento_fk"] = value; } }
             public int PPLinea_PEDProveedor_fk { get { return ((int)(this["PPLinea_PEDProveedor_fk"])); } set { this["PPLinea_PEDProveedor_fk"] = value; } }
-            public string PPLinea_PdteRecibir { get { return ((string)(this["PPLinea_PdteRecibir"])); } set { this["PPLinea_PdteRecibir"] = value; } }
+            public decimal PPLinea_PdteRecibir { get { return ((decimal)(this["PPLinea_PdteRecibir"])); } set { this["PPLinea_PdteRecibir"] = value; } }
             public bool IsPPLinea_PdteRecibirNull() { return this.IsNull("PPLinea_PdteRecibir"); }
-            public string PPLinea_PorcDto { get { return ((string)(this["PPLinea_PorcDto"])); } set { this["PPLinea_PorcDto"] = value; } }
+            public decimal PPLinea_PorcDto { get { return ((decimal)(this["PPLinea_PorcDto"])); } set { this["PPLinea_PorcDto"] = value; } }
             public bool IsPPLinea_PorcDtoNull() { return this.IsNull("PPLinea_PorcDto"); }
-            public string PPLinea_PorcIVA { get { return ((string)(this["PPLinea_PorcIVA"])); } set { this["PPLinea_PorcIVA"] = value; } }
-            public string PPLinea_Precio { get { return ((string)(this["PPLinea_Precio"])); } set { this["PPLinea_Precio"] = value; } }
+            public decimal PPLinea_PorcIVA { get { return ((decimal)(this["PPLinea_PorcIVA"])); } set { this["PPLinea_PorcIVA"] = value; } }
+            public decimal PPLinea_Precio { get { return ((decimal)(this["PPLinea_Precio"])); } set { this["PPLinea_Precio"] = value; } }
             public bool IsPPLinea_PrecioNull() { return this.IsNull("PPLinea_Precio"); }
-            public string PPLinea_PrecioIva { get { return ((string)(this["PPLinea_PrecioIva"])); } set { this["PPLinea_PrecioIva"] = value; } }
+            public decimal PPLinea_PrecioIva { get { return ((decimal)(this["PPLinea_PrecioIva"])); } set { this["PPLinea_PrecioIva"] = value; } }
             public string PPLinea_ProdCaracteristica2Nombre { get { return ((string)(this["PPLinea_ProdCaracteristica2Nombre"])); } set { this["PPLinea_ProdCaracteristica2Nombre"] = value; } }
             public bool IsPPLinea_ProdCaracteristica2NombreNull() { return this.IsNull("PPLinea_ProdCaracteristica2Nombre"); }
-            public string PPLinea_Prodcaduca { get { return ((string)(this["PPLinea_Prodcaduca"])); } set { this["PPLinea_Prodcaduca"] = value; } }
-            public string PPLinea_Prodlote { get { return ((string)(this["PPLinea_Prodlote"])); } set { this["PPLinea_Prodlote"] = value; } }
-            public string PPLinea_ProdtallaColor { get { return ((string)(this["PPLinea_ProdtallaColor"])); } set { this["PPLinea_ProdtallaColor"] = value; } }
-            public string PPLinea_Recibido { get { return ((string)(this["PPLinea_Recibido"])); } set { this["PPLinea_Recibido"] = value; } }
+            public bool PPLinea_Prodcaduca { get { return ((bool)(this["PPLinea_Prodcaduca"])); } set { this["PPLinea_Prodcaduca"] = value; } }
+            public bool PPLinea_Prodlote { get { return ((bool)(this["PPLinea_Prodlote"])); } set { this["PPLinea_Prodlote"] = value; } }
+            public bool PPLinea_ProdtallaColor { get { return ((bool)(this["PPLinea_ProdtallaColor"])); } set { this["PPLinea_ProdtallaColor"] = value; } }
+            public decimal PPLinea_Recibido { get { return ((decimal)(this["PPLinea_Recibido"])); } set { this["PPLinea_Recibido"] = value; } }
             public string PPLinea_RefProveedor { get { return ((string)(this["PPLinea_RefProveedor"])); } set { this["PPLinea_RefProveedor"] = value; } }
-            public string PPLinea_Total { get { return ((string)(this["PPLinea_Total"])); } set { this["PPLinea_Total"] = value; } }
-            public string PPLinea_TotalIva { get { return ((string)(this["PPLinea_TotalIva"])); } set { this["PPLinea_TotalIva"] = value; } }
-            public string PPLinea_orden { get { return ((string)(this["PPLinea_orden"])); } set { this["PPLinea_orden"] = value; } }
+            public decimal PPLinea_Total { get { return ((decimal)(this["PPLinea_Total"])); } set { this["PPLinea_Total"] = value; } }
+            public decimal PPLinea_TotalIva { get { return ((decimal)(this["PPLinea_TotalIva"])); } set { this["PPLinea_TotalIva"] = value; } }
+            public int PPLinea_orden { get { return ((int)(this["PPLinea_orden"])); } set { this["PPLinea_orden"] = value; } }
             public bool IsPPLinea_ordenNull() { return this.IsNull("PPLinea_orden"); }
-            public string PPLinea_prodNumSerie { get { return ((string)(this["PPLinea_prodNumSerie"])); } set { this["PPLinea_prodNumSerie"] = value; } }
+            public bool PPLinea_prodNumSerie { get { return ((bool)(this["PPLinea_prodNumSerie"])); } set { this["PPLinea_prodNumSerie"] = value; } }
         }
     }
 }

@@ -5,9 +5,9 @@ namespace TiendaDatos.PedProveedorDSTableAdapters {
     public partial class ERP_PED_PROV_LINEASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PedProveedorDS.ERP_PED_PROV_LINEASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PED_PROV_LINEAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @PPLinea_Id",
         }; } }
-        public virtual int FillByLineaId(global::TiendaDatos.PedProveedorDS.ERP_PED_PROV_LINEASDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByLineaId(global::TiendaDatos.PedProveedorDS.ERP_PED_PROV_LINEASDataTable dataTable, int PPLinea_Id) { return this.FillPor(0, dataTable, PPLinea_Id); }
     }
 
     public partial class ERP_PEDIDO_PROVEEDORTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PedProveedorDS.ERP_PEDIDO_PROVEEDORDataTable> {

@@ -30,7 +30,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PERMISOS_FORMULARIOSDataTable : TablaTipada<ERP_PERMISOS_FORMULARIOSRow> {
-            public ERP_PERMISOS_FORMULARIOSDataTable() : base("ERP_PERMISOS_FORMULARIOS", "permisos_accion:String,permisos_defecto_grupo:String,permisos_defecto_usuario:String,permisos_descripcion:String,permisos_elemento:String,permisos_id:Int32*,permisos_idPadre:String,permisos_padre:String") { }
+            public ERP_PERMISOS_FORMULARIOSDataTable() : base("ERP_PERMISOS_FORMULARIOS", "permisos_accion:String,permisos_defecto_grupo:Int32,permisos_defecto_usuario:Int32,permisos_descripcion:String,permisos_elemento:String,permisos_id:Int32*,permisos_idPadre:Int32,permisos_padre:String") { }
             internal ERP_PERMISOS_FORMULARIOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_FORMULARIOSRow NewERP_PERMISOS_FORMULARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Add(row); }
@@ -43,22 +43,23 @@ namespace TiendaDatos {
         public partial class ERP_PERMISOS_FORMULARIOSRow : global::System.Data.DataRow {
             internal ERP_PERMISOS_FORMULARIOSRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string permisos_accion { get { return ((string)(this["permisos_accion"])); } set { this["permisos_accion"] = value; } }
-            public string permisos_defecto_grupo { get { return ((string)(this["permisos_defecto_grupo"])); } set { this["permisos_defecto_grupo"] = value; } }
-            public string permisos_defecto_usuario { get { return ((string)(this["permisos_defecto_usuario"])); } set { this["permisos_defecto_usuario"] = value; } }
+            public int permisos_defecto_grupo { get { return ((int)(this["permisos_defecto_grupo"])); } set { this["permisos_defecto_grupo"] = value; } }
+            public int permisos_defecto_usuario { get { return ((int)(this["permisos_defecto_usuario"])); } set { this["permisos_defecto_usuario"] = value; } }
             public string permisos_descripcion { get { return ((string)(this["permisos_descripcion"])); } set { this["permisos_descripcion"] = value; } }
             public string permisos_elemento { get { return ((string)(this["permisos_elemento"])); } set { this["permisos_elemento"] = value; } }
             public int permisos_id { get { return ((int)(this["permisos_id"])); } set { this["permisos_id"] = value; } }
-            public string permisos_idPadre { get { return ((string)(this["permisos_idPadre"])); } set { this["permisos_idPadre"] = value; } }
+            public int permisos_idPadre { get { return ((int)(this["permisos_idPadre"])); } set { this["permisos_idPadre"] = value; } }
             public bool Ispermisos_idPadreNull() { return this.IsNull("permisos_idPadre"); }
             public string permisos_padre { get { return ((string)(this["permisos_padre"])); } set { this["permisos_padre"] = value; } }
         }
 
         public partial class ERP_PERMISOS_GRUPOSDataTable : TablaTipada<ERP_PERMISOS_GRUPOSRow> {
-            public ERP_PERMISOS_GRUPOSDataTable() : base("ERP_PERMISOS_GRUPOS", "permisos_accion:String,permisos_idelto:String,permisos_idgrupo:String,permisos_permisos:String") { }
+            public ERP_PERMISOS_GRUPOSDataTable() : base("ERP_PERMISOS_GRUPOS", "permisos_accion:String,permisos_idelto:Int32!,permisos_idgrupo:Int32!,permisos_permisos:Int32") { }
             internal ERP_PERMISOS_GRUPOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_GRUPOSRow NewERP_PERMISOS_GRUPOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Remove(row); }
+            public ERP_PERMISOS_GRUPOSRow FindBypermisos_idelto_permisos_idgrupo(int permisos_idelto, int permisos_idgrupo) { return ((ERP_PERMISOS_GRUPOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idgrupo }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PERMISOS_GRUPOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PERMISOS_GRUPOSRow(builder); }
         }
@@ -66,17 +67,18 @@ namespace TiendaDatos {
         public partial class ERP_PERMISOS_GRUPOSRow : global::System.Data.DataRow {
             internal ERP_PERMISOS_GRUPOSRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string permisos_accion { get { return ((string)(this["permisos_accion"])); } set { this["permisos_accion"] = value; } }
-            public string permisos_idelto { get { return ((string)(this["permisos_idelto"])); } set { this["permisos_idelto"] = value; } }
-            public string permisos_idgrupo { get { return ((string)(this["permisos_idgrupo"])); } set { this["permisos_idgrupo"] = value; } }
-            public string permisos_permisos { get { return ((string)(this["permisos_permisos"])); } set { this["permisos_permisos"] = value; } }
+            public int permisos_idelto { get { return ((int)(this["permisos_idelto"])); } set { this["permisos_idelto"] = value; } }
+            public int permisos_idgrupo { get { return ((int)(this["permisos_idgrupo"])); } set { this["permisos_idgrupo"] = value; } }
+            public int permisos_permisos { get { return ((int)(this["permisos_permisos"])); } set { this["permisos_permisos"] = value; } }
         }
 
         public partial class ERP_PERMISOS_USUARIOSDataTable : TablaTipada<ERP_PERMISOS_USUARIOSRow> {
-            public ERP_PERMISOS_USUARIOSDataTable() : base("ERP_PERMISOS_USUARIOS", "permisos_accion:String,permisos_idelto:String,permisos_idusuario:String,permisos_permisos:String") { }
+            public ERP_PERMISOS_USUARIOSDataTable() : base("ERP_PERMISOS_USUARIOS", "permisos_accion:String,permisos_idelto:Int32!,permisos_idusuario:Int32!,permisos_permisos:Int32") { }
             internal ERP_PERMISOS_USUARIOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PERMISOS_USUARIOSRow NewERP_PERMISOS_USUARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Remove(row); }
+            public ERP_PERMISOS_USUARIOSRow FindBypermisos_idelto_permisos_idusuario(int permisos_idelto, int permisos_idusuario) { return ((ERP_PERMISOS_USUARIOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idusuario }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PERMISOS_USUARIOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PERMISOS_USUARIOSRow(builder); }
         }
@@ -84,9 +86,9 @@ namespace TiendaDatos {
         public partial class ERP_PERMISOS_USUARIOSRow : global::System.Data.DataRow {
             internal ERP_PERMISOS_USUARIOSRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string permisos_accion { get { return ((string)(this["permisos_accion"])); } set { this["permisos_accion"] = value; } }
-            public string permisos_idelto { get { return ((string)(this["permisos_idelto"])); } set { this["permisos_idelto"] = value; } }
-            public string permisos_idusuario { get { return ((string)(this["permisos_idusuario"])); } set { this["permisos_idusuario"] = value; } }
-            public string permisos_permisos { get { return ((string)(this["permisos_permisos"])); } set { this["permisos_permisos"] = value; } }
+            public int permisos_idelto { get { return ((int)(this["permisos_idelto"])); } set { this["permisos_idelto"] = value; } }
+            public int permisos_idusuario { get { return ((int)(this["permisos_idusuario"])); } set { this["permisos_idusuario"] = value; } }
+            public int permisos_permisos { get { return ((int)(this["permisos_permisos"])); } set { this["permisos_permisos"] = value; } }
         }
     }
 }

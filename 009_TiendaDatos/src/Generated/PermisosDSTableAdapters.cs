@@ -3,66 +3,66 @@
 namespace TiendaDatos.PermisosDSTableAdapters {
 
     public partial class ERP_PERMISOS_FORMULARIOSTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_PERMISOS_FORMULARIOS",
-            "SELECT * FROM ERP_PERMISOS_FORMULARIOS WHERE TODO = @p1",
+            "DELETE FROM ERP_PERMISOS_FORMULARIOS WHERE permisos_idPadre IN (SELECT permisos_id FROM ERP_PERMISOS_FORMULARIOS WHERE permisos_elemento = 'Informes')",
+            "SELECT * FROM ERP_PERMISOS_FORMULARIOS WHERE permisos_idPadre = @permisos_idPadre",
             "SELECT * FROM ERP_PERMISOS_FORMULARIOS",
             "SELECT * FROM ERP_PERMISOS_FORMULARIOS WHERE permisos_elemento = @permisos_elemento",
-            "SELECT * FROM ERP_PERMISOS_FORMULARIOS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PERMISOS_FORMULARIOS WHERE permisos_id = @permisos_id",
             "SELECT * FROM ERP_PERMISOS_FORMULARIOS",
         }; } }
-        public virtual object BorraInformes() { return this.Scalar(0); }
-        public virtual int CargarHijos(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable, int p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int BorraInformes() { return this.NonQuery(0); }
+        public virtual int CargarHijos(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable, int permisos_idPadre) { return this.FillPor(1, dataTable, permisos_idPadre); }
         public virtual int Fill(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable) { return this.FillPor(2, dataTable); }
         public virtual int FillByElemento(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable, string permisos_elemento) { return this.FillPor(3, dataTable, permisos_elemento); }
-        public virtual int FillByElementoID(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable, int p1) { return this.FillPor(4, dataTable, p1); }
+        public virtual int FillByElementoID(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable, int permisos_id) { return this.FillPor(4, dataTable, permisos_id); }
         public virtual int FillPadres(global::TiendaDatos.PermisosDS.ERP_PERMISOS_FORMULARIOSDataTable dataTable) { return this.FillPor(5, dataTable); }
     }
 
     public partial class ERP_PERMISOS_GRUPOSTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PermisosDS.ERP_PERMISOS_GRUPOSDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_PERMISOS_GRUPOS WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_PERMISOS_GRUPOS WHERE permisos_idgrupo = @permisos_idgrupo AND permisos_idelto = @permisos_idelto",
             "SELECT * FROM ERP_PERMISOS_GRUPOS WHERE permisos_idgrupo = @permisos_idgrupo",
-            "SELECT COUNT(*) FROM ERP_PERMISOS_GRUPOS WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT permisos_permisos FROM ERP_PERMISOS_GRUPOS WHERE permisos_idgrupo = @permisos_idgrupo AND permisos_idelto = @permisos_idelto",
             "SELECT * FROM ERP_PERMISOS_GRUPOS",
         }; } }
-        public virtual object DamePermisosGrupoElto(string p1, int p2, int p3) { return this.Scalar(0, p1, p2, p3); }
+        public virtual int DamePermisosGrupoElto(global::TiendaDatos.PermisosDS.ERP_PERMISOS_GRUPOSDataTable dataTable, int permisos_idgrupo, int permisos_idelto) { return this.FillPor(0, dataTable, permisos_idgrupo, permisos_idelto); }
         public virtual int FillByIDGrupo(global::TiendaDatos.PermisosDS.ERP_PERMISOS_GRUPOSDataTable dataTable, int permisos_idgrupo) { return this.FillPor(1, dataTable, permisos_idgrupo); }
-        public virtual object PermisoGrupoElto(int p1, int p2) { return this.Scalar(2, p1, p2); }
+        public virtual object PermisoGrupoElto(int permisos_idgrupo, int permisos_idelto) { return this.Scalar(2, permisos_idgrupo, permisos_idelto); }
         public virtual int Fill(global::TiendaDatos.PermisosDS.ERP_PERMISOS_GRUPOSDataTable dataTable) { return this.FillPor(3, dataTable); }
     }
 
     public partial class ERP_PERMISOS_USUARIOSTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PermisosDS.ERP_PERMISOS_USUARIOSDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_PERMISOS_USUARIOS WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_PERMISOS_USUARIOS WHERE permisos_idusuario = @permisos_idusuario AND permisos_idelto = @permisos_idelto",
             "SELECT * FROM ERP_PERMISOS_USUARIOS WHERE permisos_idusuario = @permisos_idusuario",
-            "SELECT COUNT(*) FROM ERP_PERMISOS_USUARIOS WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT permisos_permisos FROM ERP_PERMISOS_USUARIOS WHERE permisos_idusuario = @permisos_idusuario AND permisos_idelto = @permisos_idelto",
             "SELECT * FROM ERP_PERMISOS_USUARIOS",
         }; } }
-        public virtual object DamePermisosUsuarioElto(string p1, int p2, int p3) { return this.Scalar(0, p1, p2, p3); }
+        public virtual int DamePermisosUsuarioElto(global::TiendaDatos.PermisosDS.ERP_PERMISOS_USUARIOSDataTable dataTable, int permisos_idusuario, int permisos_idelto) { return this.FillPor(0, dataTable, permisos_idusuario, permisos_idelto); }
         public virtual int FillByIDUsuario(global::TiendaDatos.PermisosDS.ERP_PERMISOS_USUARIOSDataTable dataTable, int permisos_idusuario) { return this.FillPor(1, dataTable, permisos_idusuario); }
-        public virtual object PermisoUsuarioElto(int p1, int p2) { return this.Scalar(2, p1, p2); }
+        public virtual object PermisoUsuarioElto(int permisos_idusuario, int permisos_idelto) { return this.Scalar(2, permisos_idusuario, permisos_idelto); }
         public virtual int Fill(global::TiendaDatos.PermisosDS.ERP_PERMISOS_USUARIOSDataTable dataTable) { return this.FillPor(3, dataTable); }
     }
 
     public class PermisosFormulariosDA : ERP_PERMISOS_FORMULARIOSTableAdapter {
         public PermisosFormulariosDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
     public class PermisosGruposDA : ERP_PERMISOS_GRUPOSTableAdapter {
         public PermisosGruposDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
     public class PermisosUsuariosDA : ERP_PERMISOS_USUARIOSTableAdapter {
         public PermisosUsuariosDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

@@ -13,12 +13,12 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection { get { if ((this._commandCollection == null)) { this.InitCommandCollection(); } return this._commandCollection; } }
         private void InitAdapter() { this._adapter = global::TiendaDatos.TableAdapterComun.CrearAdapter(new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable(), this.Connection, new string[] { "@pcosto_presup_fk", "@pcosto_fecha", "@pcosto_totalgastos", "@pcosto_totalmaterial", "@pcosto_totalgastosbanco", "@pcosto_unidades", "@pcosto_totalmanoobra", "@pcosto_costo", "@pcosto_preciomanoobra", "@pcosto_negoc_cant", "@pcosto_negoc_dias", "@pcosto_retenc_cant", "@pcosto_retenc_dias", "@pcosto_fianza_cant", "@pcosto_fianza_dias", "@pcosto_entre", "@pcosto_cert_actual", "@pcosto_desc", "@pcosto_codcliente", "@pcosto_serie", "@pcosto_numero", "@pcosto_ejercicio", "@pcosto_tot_c1", "@pcosto_tot_c2", "@pcosto_tot_c3", "@pcosto_tot_c4", "@pcosto_tot_c5", "@pcosto_tot_c6", "@pcosto_tot_c7", "@pcosto_tot_c8", "@pcosto_tot_c9", "@pcosto_tot_c10", "@pcosto_tot_c11", "@pcosto_tot_c12", "@pcosto_tot_c13", "@pcosto_tot_c14", "@pcosto_tot_c15", "@pcosto_tot_c16", "@pcosto_tot_c17", "@pcosto_tot_c18", "@pcosto_tot_c19", "@pcosto_tot_c20", "@pcosto_tot_c21", "@pcosto_tot_c22", "@pcosto_tot_c23", "@pcosto_tot_c24", "@pcosto_tot_c25", "@pcosto_obra_fk", "@pcosto_cerrada" }, new string[] { "@pcosto_presup_fk", "@pcosto_fecha", "@pcosto_totalgastos", "@pcosto_totalmaterial", "@pcosto_totalgastosbanco", "@pcosto_unidades", "@pcosto_totalmanoobra", "@pcosto_costo", "@pcosto_preciomanoobra", "@pcosto_negoc_cant", "@pcosto_negoc_dias", "@pcosto_retenc_cant", "@pcosto_retenc_dias", "@pcosto_fianza_cant", "@pcosto_fianza_dias", "@pcosto_entre", "@pcosto_cert_actual", "@pcosto_desc", "@pcosto_codcliente", "@pcosto_serie", "@pcosto_numero", "@pcosto_ejercicio", "@pcosto_tot_c1", "@pcosto_tot_c2", "@pcosto_tot_c3", "@pcosto_tot_c4", "@pcosto_tot_c5", "@pcosto_tot_c6", "@pcosto_tot_c7", "@pcosto_tot_c8", "@pcosto_tot_c9", "@pcosto_tot_c10", "@pcosto_tot_c11", "@pcosto_tot_c12", "@pcosto_tot_c13", "@pcosto_tot_c14", "@pcosto_tot_c15", "@pcosto_tot_c16", "@pcosto_tot_c17", "@pcosto_tot_c18", "@pcosto_tot_c19", "@pcosto_tot_c20", "@pcosto_tot_c21", "@pcosto_tot_c22", "@pcosto_tot_c23", "@pcosto_tot_c24", "@pcosto_tot_c25", "@pcosto_obra_fk", "@pcosto_cerrada", "@Original_pcosto_id", "@IsNull_pcosto_presup_fk", "@Original_pcosto_presup_fk", "@IsNull_pcosto_fecha", "@Original_pcosto_fecha", "@IsNull_pcosto_totalgastos", "@Original_pcosto_totalgastos", "@IsNull_pcosto_totalmaterial", "@Original_pcosto_totalmaterial", "@IsNull_pcosto_totalgastosbanco", "@Original_pcosto_totalgastosbanco", "@IsNull_pcosto_unidades", "@Original_pcosto_unidades", "@IsNull_pcosto_totalmanoobra", "@Original_pcosto_totalmanoobra", "@IsNull_pcosto_costo", "@Original_pcosto_costo", "@IsNull_pcosto_preciomanoobra", "@Original_pcosto_preciomanoobra", "@IsNull_pcosto_negoc_cant", "@Original_pcosto_negoc_cant", "@IsNull_pcosto_negoc_dias", "@Original_pcosto_negoc_dias", "@IsNull_pcosto_retenc_cant", "@Original_pcosto_retenc_cant", "@IsNull_pcosto_retenc_dias", "@Original_pcosto_retenc_dias", "@IsNull_pcosto_fianza_cant", "@Original_pcosto_fianza_cant", "@IsNull_pcosto_fianza_dias", "@Original_pcosto_fianza_dias", "@IsNull_pcosto_entre", "@Original_pcosto_entre", "@Original_pcosto_cert_actual", "@IsNull_pcosto_desc", "@Original_pcosto_desc", "@IsNull_pcosto_codcliente", "@Original_pcosto_codcliente", "@IsNull_pcosto_serie", "@Original_pcosto_serie", "@IsNull_pcosto_numero", "@Original_pcosto_numero", "@IsNull_pcosto_ejercicio", "@Original_pcosto_ejercicio", "@IsNull_pcosto_tot_c1", "@Original_pcosto_tot_c1", "@IsNull_pcosto_tot_c2", "@Original_pcosto_tot_c2", "@IsNull_pcosto_tot_c3", "@Original_pcosto_tot_c3", "@IsNull_pcosto_tot_c4", "@Original_pcosto_tot_c4", "@IsNull_pcosto_tot_c5", "@Original_pcosto_tot_c5", "@IsNull_pcosto_tot_c6", "@Original_pcosto_tot_c6", "@IsNull_pcosto_tot_c7", "@Original_pcosto_tot_c7", "@IsNull_pcosto_tot_c8", "@Original_pcosto_tot_c8", "@IsNull_pcosto_tot_c9", "@Original_pcosto_tot_c9", "@IsNull_pcosto_tot_c10", "@Original_pcosto_tot_c10", "@IsNull_pcosto_tot_c11", "@Original_pcosto_tot_c11", "@IsNull_pcosto_tot_c12", "@Original_pcosto_tot_c12", "@IsNull_pcosto_tot_c13", "@Original_pcosto_tot_c13", "@IsNull_pcosto_tot_c14", "@Original_pcosto_tot_c14", "@IsNull_pcosto_tot_c15", "@Original_pcosto_tot_c15", "@IsNull_pcosto_tot_c16", "@Original_pcosto_tot_c16", "@IsNull_pcosto_tot_c17", "@Original_pcosto_tot_c17", "@IsNull_pcosto_tot_c18", "@Original_pcosto_tot_c18", "@IsNull_pcosto_tot_c19", "@Original_pcosto_tot_c19", "@IsNull_pcosto_tot_c20", "@Original_pcosto_tot_c20", "@IsNull_pcosto_tot_c21", "@Original_pcosto_tot_c21", "@IsNull_pcosto_tot_c22", "@Original_pcosto_tot_c22", "@IsNull_pcosto_tot_c23", "@Original_pcosto_tot_c23", "@IsNull_pcosto_tot_c24", "@Original_pcosto_tot_c24", "@IsNull_pcosto_tot_c25", "@Original_pcosto_tot_c25", "@IsNull_pcosto_obra_fk", "@Original_pcosto_obra_fk", "@Original_pcosto_cerrada", "@pcosto_id" }); }
         private void InitCommandCollection() { this._commandCollection = global::TiendaDatos.TableAdapterComun.Comandos(new string[] {
-            "SELECT COUNT(*) FROM ERP_PLANTILLA_COSTO WHERE TODO = @p1",
+            "SELECT COUNT(*) FROM ERP_PLANTILLA_COSTO WHERE pcosto_presup_fk = @pcosto_presup_fk",
             "SELECT * FROM ERP_PLANTILLA_COSTO",
-            "SELECT * FROM ERP_PLANTILLA_COSTO WHERE TODO = @p1",
-            "SELECT * FROM ERP_PLANTILLA_COSTO WHERE TODO = @p1",
+            "SELECT * FROM ERP_PLANTILLA_COSTO WHERE pcosto_obra_fk = @pcosto_obra_fk",
+            "SELECT * FROM ERP_PLANTILLA_COSTO WHERE pcosto_desc LIKE @filtro",
             "SELECT * FROM ERP_PLANTILLA_COSTO WHERE pcosto_id = @pcosto_id",
-            "SELECT COUNT(*) FROM ERP_PLANTILLA_COSTO WHERE TODO = @p1",
+            "SELECT MAX(pcosto_id) FROM ERP_PLANTILLA_COSTO WHERE pcosto_obra_fk = @pcosto_obra_fk",
         }, this.Connection); }
         public virtual int Update(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable) { return this.Adapter.Update(dataTable); }
         public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_PLANTILLA_COSTO"); }
@@ -29,12 +29,12 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         private global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable t = new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
         private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
-        public virtual int? ExistePresupuesto(int p1) { object r = this.Scalar(0, p1); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
+        public virtual int? ExistePresupuesto(int pcosto_presup_fk) { object r = this.Scalar(0, pcosto_presup_fk); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
         public virtual int Fill(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable) { return this.FillPor(1, dataTable); }
-        public virtual int FillByCodObra(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual int FillByFiltro(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable, string p1) { return this.FillPor(3, dataTable, p1); }
+        public virtual int FillByCodObra(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable, int pcosto_obra_fk) { return this.FillPor(2, dataTable, pcosto_obra_fk); }
+        public virtual int FillByFiltro(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable, string filtro) { return this.FillPor(3, dataTable, filtro); }
         public virtual int FillByID(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTODataTable dataTable, int pcosto_id) { return this.FillPor(4, dataTable, pcosto_id); }
-        public virtual object UltimaPlantillaObra(int p1) { return this.Scalar(5, p1); }
+        public virtual object UltimaPlantillaObra(int pcosto_obra_fk) { return this.Scalar(5, pcosto_obra_fk); }
     }
 
     public partial class ERP_PLANTILLA_COSTO_LINEASTableAdapter : global::System.ComponentModel.Component {
@@ -48,7 +48,7 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection { get { if ((this._commandCollection == null)) { this.InitCommandCollection(); } return this._commandCollection; } }
         private void InitAdapter() { this._adapter = global::TiendaDatos.TableAdapterComun.CrearAdapter(new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable(), this.Connection, new string[] { "@pcosto_det_codart", "@pcosto_det_descripcion", "@pcosto_det_cant", "@pcosto_det_cantreal", "@pcosto_det_tiempo", "@pcosto_det_total", "@pcosto_det_pcostoMO", "@pcosto_det_pcostoMT", "@pcosto_det_c1", "@pcosto_det_c2", "@pcosto_det_c3", "@pcosto_det_c4", "@pcosto_det_c5", "@pcosto_det_c6", "@pcosto_det_c7", "@pcosto_det_c8", "@pcosto_det_c9", "@pcosto_det_c10", "@pcosto_det_c11", "@pcosto_det_c12", "@pcosto_det_c13", "@pcosto_det_c14", "@pcosto_det_c15", "@pcosto_det_c16", "@pcosto_det_c17", "@pcosto_det_c18", "@pcosto_det_c19", "@pcosto_det_c20", "@pcosto_det_c21", "@pcosto_det_c22", "@pcosto_det_c23", "@pcosto_det_c24", "@pcosto_det_c25", "@pcosto_pcosto_fk", "@pcosto_gasto", "@pcosto_total_cert", "@pcosto_det_u1", "@pcosto_det_u2", "@pcosto_det_u3", "@pcosto_det_u4", "@pcosto_det_u5", "@pcosto_det_u6", "@pcosto_det_u7", "@pcosto_det_u8", "@pcosto_det_u9", "@pcosto_det_u10", "@pcosto_det_u11", "@pcosto_det_u12", "@pcosto_det_u13", "@pcosto_det_u14", "@pcosto_det_u15", "@pcosto_det_u16", "@pcosto_det_u17", "@pcosto_det_u18", "@pcosto_det_u19", "@pcosto_det_u20", "@pcosto_det_u21", "@pcosto_det_u22", "@pcosto_det_u23", "@pcosto_det_u24", "@pcosto_det_u25", "@pcosto_det_UnidMont", "@pcosto_det_UnidPorc", "@pcosto_det_EjecPorc", "@pcosto_orden", "@pcosto_capitulo", "@pcosto_PVPModuloSinIVA", "@pcosto_desplazamiento" }, null); }
         private void InitCommandCollection() { this._commandCollection = global::TiendaDatos.TableAdapterComun.Comandos(new string[] {
-            "SELECT * FROM ERP_PLANTILLA_COSTO_LINEAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PLANTILLA_COSTO_LINEAS WHERE pcosto_pcosto_fk = @pcosto_pcosto_fk ORDER BY pcosto_orden",
             "SELECT * FROM ERP_PLANTILLA_COSTO_LINEAS",
         }, this.Connection); }
         public virtual int Update(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable dataTable) { return this.Adapter.Update(dataTable); }
@@ -60,19 +60,19 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         private global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable t = new global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
         private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
-        public virtual int FillByPlantillaID(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByPlantillaID(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable dataTable, int pcosto_pcosto_fk) { return this.FillPor(0, dataTable, pcosto_pcosto_fk); }
         public virtual int Fill(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_LINEASDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public partial class ERP_PLANTILLA_COSTO_DETALLETableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_DETALLEDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PLANTILLA_COSTO_DETALLE WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT COUNT(*) FROM ERP_PLANTILLA_COSTO_DETALLE WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT * FROM ERP_PLANTILLA_COSTO_DETALLE WHERE pcosto_detalle_idlinea_fk = @pcosto_detalle_idlinea_fk AND pcosto_detalle_numcert = @pcosto_detalle_numcert",
+            "SELECT COUNT(*) FROM ERP_PLANTILLA_COSTO_DETALLE WHERE pcosto_detalle_numcert = @pcosto_detalle_numcert AND pcosto_detalle_idlinea_fk = @pcosto_detalle_idlinea_fk",
             "SELECT * FROM ERP_PLANTILLA_COSTO_DETALLE",
         }; } }
-        public virtual int FillByLineaCert(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_DETALLEDataTable dataTable, int p1, int p2) { return this.FillPor(0, dataTable, p1, p2); }
-        public virtual object TieneDetalle(int p1, int p2) { return this.Scalar(1, p1, p2); }
+        public virtual int FillByLineaCert(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_DETALLEDataTable dataTable, int pcosto_detalle_idlinea_fk, int pcosto_detalle_numcert) { return this.FillPor(0, dataTable, pcosto_detalle_idlinea_fk, pcosto_detalle_numcert); }
+        public virtual object TieneDetalle(int pcosto_detalle_numcert, int pcosto_detalle_idlinea_fk) { return this.Scalar(1, pcosto_detalle_numcert, pcosto_detalle_idlinea_fk); }
         public virtual int Fill(global::TiendaDatos.PlantillaCostoDS.ERP_PLANTILLA_COSTO_DETALLEDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
@@ -80,10 +80,10 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_VISTA_PLANTILLAS_OBRAS",
-            "SELECT * FROM ERP_VISTA_PLANTILLAS_OBRAS WHERE TODO = @p1",
+            "SELECT c.*, o.obra_Codigo, o.obra_ejercicio, o.obra_nombre FROM ERP_PLANTILLA_COSTO c LEFT JOIN ERP_OBRAS o ON o.obra_id = c.pcosto_obra_fk WHERE c.pcosto_desc LIKE @filtro OR o.obra_nombre LIKE @filtro",
         }; } }
         public virtual int Fill(global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable dataTable) { return this.FillPor(0, dataTable); }
-        public virtual int FillByFiltro(global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int FillByFiltro(global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
     }
 
     public class PlantillaCostoDA : ERP_PLANTILLA_COSTOTableAdapter {

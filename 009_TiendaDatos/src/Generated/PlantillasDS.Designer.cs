@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PLANTILLASDataTable : TablaTipada<ERP_PLANTILLASRow> {
-            public ERP_PLANTILLASDataTable() : base("ERP_PLANTILLAS", "plantilla_descripcion:String,plantilla_id:Int32*") { }
+            public ERP_PLANTILLASDataTable() : base("ERP_PLANTILLAS", "plantilla_descripcion:String,plantilla_id:Int32*,plantilla_nombre:String") { }
             internal ERP_PLANTILLASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLASRow NewERP_PLANTILLASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLASRow(ERP_PLANTILLASRow row) { this.Add(row); }
@@ -41,21 +41,22 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PLANTILLAS_LINEASDataTable : TablaTipada<ERP_PLANTILLAS_LINEASRow> {
-            public ERP_PLANTILLAS_LINEASDataTable() : base("ERP_PLANTILLAS_LINEAS", "plandet_cantProducto:String,plandet_descProducto:String,plandet_idProducto:String,plandet_idplantilla:String") { }
+            public ERP_PLANTILLAS_LINEASDataTable() : base("ERP_PLANTILLAS_LINEAS", "plandet_cantProducto:Decimal,plandet_descProducto:String,plandet_idProducto:String,plandet_idplantilla:Int32,plandet_id:Int32*") { }
             internal ERP_PLANTILLAS_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PLANTILLAS_LINEASRow NewERP_PLANTILLAS_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLAS_LINEASRow(ERP_PLANTILLAS_LINEASRow row) { this.Add(row); }
             public void RemoveERP_PLANTILLAS_LINEASRow(ERP_PLANTILLAS_LINEASRow row) { this.Remove(row); }
+            public ERP_PLANTILLAS_LINEASRow FindByplandet_id(int plandet_id) { return ((ERP_PLANTILLAS_LINEASRow)(this.Rows.Find(new object[] { plandet_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PLANTILLAS_LINEASDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PLANTILLAS_LINEASRow(builder); }
         }
 
         public partial class ERP_PLANTILLAS_LINEASRow : global::System.Data.DataRow {
             internal ERP_PLANTILLAS_LINEASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string plandet_cantProducto { get { return ((string)(this["plandet_cantProducto"])); } set { this["plandet_cantProducto"] = value; } }
+            public decimal plandet_cantProducto { get { return ((decimal)(this["plandet_cantProducto"])); } set { this["plandet_cantProducto"] = value; } }
             public string plandet_descProducto { get { return ((string)(this["plandet_descProducto"])); } set { this["plandet_descProducto"] = value; } }
             public string plandet_idProducto { get { return ((string)(this["plandet_idProducto"])); } set { this["plandet_idProducto"] = value; } }
-            public string plandet_idplantilla { get { return ((string)(this["plandet_idplantilla"])); } set { this["plandet_idplantilla"] = value; } }
+            public int plandet_idplantilla { get { return ((int)(this["plandet_idplantilla"])); } set { this["plandet_idplantilla"] = value; } }
         }
     }
 }

@@ -6,11 +6,11 @@ namespace TiendaDatos.PlantillasDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_PLANTILLAS",
-            "SELECT * FROM ERP_PLANTILLAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PLANTILLAS WHERE plantilla_nombre LIKE @filtro OR plantilla_descripcion LIKE @filtro",
             "SELECT * FROM ERP_PLANTILLAS WHERE plantilla_id = @plantilla_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.PlantillasDS.ERP_PLANTILLASDataTable dataTable) { return this.FillPor(0, dataTable); }
-        public virtual int FillByFiltro(global::TiendaDatos.PlantillasDS.ERP_PLANTILLASDataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int FillByFiltro(global::TiendaDatos.PlantillasDS.ERP_PLANTILLASDataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
         public virtual int FillByID(global::TiendaDatos.PlantillasDS.ERP_PLANTILLASDataTable dataTable, int plantilla_id) { return this.FillPor(2, dataTable, plantilla_id); }
     }
 

@@ -30,9 +30,9 @@ namespace TiendaDatos.PresupuestoDSTableAdapters {
     public partial class ERP_PRESUPUESTOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PRESUPUESTO WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_PRESUPUESTO WHERE presupuesto_Num = @presupuesto_Num AND presupuesto_Serie = @presupuesto_Serie AND presupuesto_Ejercicio = @presupuesto_Ejercicio",
         }; } }
-        public virtual int FillNumPresupuestoEjercicio(global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable dataTable, int p1, string p2, string p3) { return this.FillPor(0, dataTable, p1, p2, p3); }
+        public virtual int FillNumPresupuestoEjercicio(global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable dataTable, int presupuesto_Num, string presupuesto_Serie, string presupuesto_Ejercicio) { return this.FillPor(0, dataTable, presupuesto_Num, presupuesto_Serie, presupuesto_Ejercicio); }
     }
 
     public class PresupuestosDA : ERP_PRESUPUESTOTableAdapter {

@@ -5,16 +5,16 @@ namespace TiendaDatos.ProdAlmacenDSTableAdapters {
     public partial class ERP_VISTA_PRODC_ALMACENTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_VISTA_PRODC_ALMACEN WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3 AND TODO = @p4",
-            "SELECT * FROM ERP_VISTA_PRODC_ALMACEN WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT * FROM ERP_VISTA_PRODC_ALMACEN WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT * FROM ERP_VISTA_PRODC_ALMACEN WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3 AND TODO = @p4",
+            "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND p.producto_codproveedor = @producto_codproveedor AND a.acumulado_codAlmacen = @acumulado_codAlmacen",
+            "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND p.producto_codproveedor = @producto_codproveedor",
+            "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND (p.producto_codigo LIKE @filtro OR p.producto_descripcion LIKE @filtro)",
+            "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND (p.producto_codigo LIKE @filtro OR p.producto_descripcion LIKE @filtro) AND a.acumulado_codAlmacen = @acumulado_codAlmacen",
             "SELECT * FROM ERP_VISTA_PRODC_ALMACEN",
         }; } }
-        public virtual int FillByAlmacenYProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string p1, string p2, string p3, string p4) { return this.FillPor(0, dataTable, p1, p2, p3, p4); }
-        public virtual int FillByCodProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string p1, string p2, string p3) { return this.FillPor(1, dataTable, p1, p2, p3); }
-        public virtual int FillTodosStock(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string p1, string p2, string p3) { return this.FillPor(2, dataTable, p1, p2, p3); }
-        public virtual int FillTodosStockAlmacen(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string p1, string p2, string p3, string p4) { return this.FillPor(3, dataTable, p1, p2, p3, p4); }
+        public virtual int FillByAlmacenYProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string producto_codproveedor, string acumulado_codAlmacen) { return this.FillPor(0, dataTable, ejercicio, periodo, producto_codproveedor, acumulado_codAlmacen); }
+        public virtual int FillByCodProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string producto_codproveedor) { return this.FillPor(1, dataTable, ejercicio, periodo, producto_codproveedor); }
+        public virtual int FillTodosStock(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string filtro) { return this.FillPor(2, dataTable, ejercicio, periodo, filtro); }
+        public virtual int FillTodosStockAlmacen(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string filtro, string acumulado_codAlmacen) { return this.FillPor(3, dataTable, ejercicio, periodo, filtro, acumulado_codAlmacen); }
         public virtual int Fill(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 

@@ -43,11 +43,11 @@ namespace TiendaDatos.ProductosDSTableAdapters {
     public partial class ERP_PRODUCTO_CODBARRASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PRODUCTO_CODBARRAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PRODUCTO_CODBARRAS WHERE prod_codbarra_codigo = @prod_codbarra_codigo",
             "SELECT * FROM ERP_PRODUCTO_CODBARRAS WHERE prod_codbarra_codproducto = @prod_codbarra_codproducto",
             "SELECT * FROM ERP_PRODUCTO_CODBARRAS",
         }; } }
-        public virtual int FillByCodBarras(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable dataTable, string p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByCodBarras(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable dataTable, string prod_codbarra_codigo) { return this.FillPor(0, dataTable, prod_codbarra_codigo); }
         public virtual int FillByCodProducto(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable dataTable, string prod_codbarra_codproducto) { return this.FillPor(1, dataTable, prod_codbarra_codproducto); }
         public virtual int Fill(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable dataTable) { return this.FillPor(2, dataTable); }
     }

@@ -65,7 +65,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PROVEEDOR_BANCODataTable : TablaTipada<ERP_PROVEEDOR_BANCORow> {
-            public ERP_PROVEEDOR_BANCODataTable() : base("ERP_PROVEEDOR_BANCO", "provBanco_Cuenta:String,provBanco_DC:String,provBanco_banco:String,provBanco_defecto:String,provBanco_id:Int32*,provBanco_oficina:String,provBanco_proveedor_fk:Int32") { }
+            public ERP_PROVEEDOR_BANCODataTable() : base("ERP_PROVEEDOR_BANCO", "provBanco_Cuenta:String,provBanco_DC:String,provBanco_banco:String,provBanco_defecto:Boolean,provBanco_id:Int32*,provBanco_oficina:String,provBanco_proveedor_fk:Int32,provBanco_Nota:String,provBanco_Desc:String,provBanco_iban:String") { }
             internal ERP_PROVEEDOR_BANCODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PROVEEDOR_BANCORow NewERP_PROVEEDOR_BANCORow() { return this.NewTypedRow(); }
             public void AddERP_PROVEEDOR_BANCORow(ERP_PROVEEDOR_BANCORow row) { this.Add(row); }
@@ -81,7 +81,7 @@ namespace TiendaDatos {
             public string provBanco_DC { get { return ((string)(this["provBanco_DC"])); } set { this["provBanco_DC"] = value; } }
             public string provBanco_banco { get { return ((string)(this["provBanco_banco"])); } set { this["provBanco_banco"] = value; } }
             public bool IsprovBanco_bancoNull() { return this.IsNull("provBanco_banco"); }
-            public string provBanco_defecto { get { return ((string)(this["provBanco_defecto"])); } set { this["provBanco_defecto"] = value; } }
+            public bool provBanco_defecto { get { return ((bool)(this["provBanco_defecto"])); } set { this["provBanco_defecto"] = value; } }
             public bool IsprovBanco_defectoNull() { return this.IsNull("provBanco_defecto"); }
             public int provBanco_id { get { return ((int)(this["provBanco_id"])); } set { this["provBanco_id"] = value; } }
             public string provBanco_oficina { get { return ((string)(this["provBanco_oficina"])); } set { this["provBanco_oficina"] = value; } }

@@ -5,22 +5,22 @@ namespace TiendaDatos.ProveedorDSTableAdapters {
     public partial class ERP_PROVEEDORTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_PROVEEDOR WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT COUNT(*) FROM ERP_PROVEEDOR WHERE proveedor_identificacionFiscal = @proveedor_identificacionFiscal AND proveedor_codigo <> @proveedor_codigo",
             "SELECT * FROM ERP_PROVEEDOR",
-            "SELECT * FROM ERP_PROVEEDOR WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT * FROM ERP_PROVEEDOR WHERE (proveedor_codigo LIKE @filtro OR proveedor_nombre LIKE @filtro OR proveedor_razonSocial LIKE @filtro) AND proveedor_Activo = @proveedor_Activo",
             "SELECT * FROM ERP_PROVEEDOR WHERE proveedor_codigo LIKE '%' + @filtro + '%' OR proveedor_nombre LIKE '%' + @filtro + '%'",
             "SELECT * FROM ERP_PROVEEDOR WHERE proveedor_codigo = @proveedor_codigo",
-            "SELECT * FROM ERP_PROVEEDOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT * FROM ERP_PROVEEDOR WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_PROVEEDOR WHERE (proveedor_codigo LIKE @filtro OR proveedor_nombre LIKE @filtro OR proveedor_razonSocial LIKE @filtro) AND proveedor_bloqueoAlbaran = @proveedor_bloqueoAlbaran AND proveedor_Activo = @proveedor_Activo",
+            "SELECT * FROM ERP_PROVEEDOR WHERE (proveedor_codigo LIKE @filtro OR proveedor_nombre LIKE @filtro OR proveedor_razonSocial LIKE @filtro) AND proveedor_bloqueoPedido = @proveedor_bloqueoPedido AND proveedor_Activo = @proveedor_Activo",
             "SELECT * FROM ERP_PROVEEDOR WHERE proveedor_id = @proveedor_id",
         }; } }
-        public virtual int? ExisteNIF(string p1, string p2) { object r = this.Scalar(0, p1, p2); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
+        public virtual int? ExisteNIF(string proveedor_identificacionFiscal, string proveedor_codigo) { object r = this.Scalar(0, proveedor_identificacionFiscal, proveedor_codigo); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
         public virtual int Fill(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable) { return this.FillPor(1, dataTable); }
-        public virtual int FillByActivoEstado(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string p1, bool p2) { return this.FillPor(2, dataTable, p1, p2); }
+        public virtual int FillByActivoEstado(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string filtro, bool proveedor_Activo) { return this.FillPor(2, dataTable, filtro, proveedor_Activo); }
         public virtual int FillByBusqRapidaTodos(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string filtro) { return this.FillPor(3, dataTable, filtro); }
         public virtual int FillByCodigo(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string proveedor_codigo) { return this.FillPor(4, dataTable, proveedor_codigo); }
-        public virtual int FillByEstadoAlbaran(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string p1, bool p2, bool p3) { return this.FillPor(5, dataTable, p1, p2, p3); }
-        public virtual int FillByEstadoPedido(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string p1, bool p2, bool p3) { return this.FillPor(6, dataTable, p1, p2, p3); }
+        public virtual int FillByEstadoAlbaran(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string filtro, bool proveedor_bloqueoAlbaran, bool proveedor_Activo) { return this.FillPor(5, dataTable, filtro, proveedor_bloqueoAlbaran, proveedor_Activo); }
+        public virtual int FillByEstadoPedido(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, string filtro, bool proveedor_bloqueoPedido, bool proveedor_Activo) { return this.FillPor(6, dataTable, filtro, proveedor_bloqueoPedido, proveedor_Activo); }
         public virtual int FillById(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, int proveedor_id) { return this.FillPor(7, dataTable, proveedor_id); }
     }
 

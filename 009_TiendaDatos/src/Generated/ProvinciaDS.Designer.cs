@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PROVINCIADataTable : TablaTipada<ERP_PROVINCIARow> {
-            public ERP_PROVINCIADataTable() : base("ERP_PROVINCIA", "provincia_codigo:String,provincia_nombre:String,provincia_pais_fk:Int32") { }
+            public ERP_PROVINCIADataTable() : base("ERP_PROVINCIA", "provincia_codigo:String!,provincia_nombre:String,provincia_pais_fk:Int32") { }
             internal ERP_PROVINCIADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_PROVINCIARow NewERP_PROVINCIARow() { return this.NewTypedRow(); }
             public void AddERP_PROVINCIARow(ERP_PROVINCIARow row) { this.Add(row); }
             public void RemoveERP_PROVINCIARow(ERP_PROVINCIARow row) { this.Remove(row); }
+            public ERP_PROVINCIARow FindByprovincia_codigo(string provincia_codigo) { return ((ERP_PROVINCIARow)(this.Rows.Find(new object[] { provincia_codigo }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PROVINCIADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PROVINCIARow(builder); }
         }

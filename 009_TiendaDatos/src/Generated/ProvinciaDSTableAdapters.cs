@@ -6,17 +6,17 @@ namespace TiendaDatos.ProvinciaDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_PROVINCIA WHERE provincia_codigo LIKE '%' + @filtro + '%' OR provincia_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_PROVINCIA WHERE TODO = @p1",
-            "SELECT * FROM ERP_PROVINCIA WHERE TODO = @p1",
-            "SELECT * FROM ERP_PROVINCIA WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT COUNT(*) FROM ERP_PROVINCIA",
+            "SELECT * FROM ERP_PROVINCIA WHERE provincia_codigo = @provincia_codigo",
+            "SELECT * FROM ERP_PROVINCIA WHERE provincia_pais_fk = @provincia_pais_fk",
+            "SELECT * FROM ERP_PROVINCIA WHERE provincia_nombre LIKE @filtro AND provincia_pais_fk = @provincia_pais_fk",
+            "SELECT ISNULL(MAX(CAST(provincia_codigo AS int)), 0) FROM ERP_PROVINCIA",
             "SELECT * FROM ERP_PROVINCIA",
         }; } }
         public virtual int FillBusqRapida(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, string filtro) { return this.FillPor(0, dataTable, filtro); }
-        public virtual int FillById(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, string p1) { return this.FillPor(1, dataTable, p1); }
-        public virtual int FillByIdPais(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual int FillByProvPais(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, string p1, int p2) { return this.FillPor(3, dataTable, p1, p2); }
-        public virtual object MaxProvincia() { return this.Scalar(4); }
+        public virtual int FillById(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, string provincia_codigo) { return this.FillPor(1, dataTable, provincia_codigo); }
+        public virtual int FillByIdPais(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, int provincia_pais_fk) { return this.FillPor(2, dataTable, provincia_pais_fk); }
+        public virtual int FillByProvPais(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable, string filtro, int provincia_pais_fk) { return this.FillPor(3, dataTable, filtro, provincia_pais_fk); }
+        public virtual string MaxProvincia() { object r = this.Scalar(4); return r == null ? default(string) : (string)global::System.Convert.ChangeType(r, typeof(string)); }
         public virtual int Fill(global::TiendaDatos.ProvinciaDS.ERP_PROVINCIADataTable dataTable) { return this.FillPor(5, dataTable); }
     }
 }

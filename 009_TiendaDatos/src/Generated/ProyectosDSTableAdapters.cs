@@ -6,21 +6,21 @@ namespace TiendaDatos.ProyectosDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_PROYECTOS",
-            "SELECT * FROM ERP_PROYECTOS WHERE TODO = @p1",
+            "SELECT * FROM ERP_PROYECTOS WHERE proyecto_id = @proyecto_id",
             "SELECT * FROM ERP_PROYECTOS WHERE proyecto_codCliente = @proyecto_codCliente",
         }; } }
         public virtual int Fill(global::TiendaDatos.ProyectosDS.ERP_PROYECTOSDataTable dataTable) { return this.FillPor(0, dataTable); }
-        public virtual int FillByProyectoID(global::TiendaDatos.ProyectosDS.ERP_PROYECTOSDataTable dataTable, int p1) { return this.FillPor(1, dataTable, p1); }
+        public virtual int FillByProyectoID(global::TiendaDatos.ProyectosDS.ERP_PROYECTOSDataTable dataTable, int proyecto_id) { return this.FillPor(1, dataTable, proyecto_id); }
         public virtual int FillCliente(global::TiendaDatos.ProyectosDS.ERP_PROYECTOSDataTable dataTable, string proyecto_codCliente) { return this.FillPor(2, dataTable, proyecto_codCliente); }
     }
 
     public partial class ERP_PROYECTOS_DETALLETableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProyectosDS.ERP_PROYECTOS_DETALLEDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PROYECTOS_DETALLE WHERE TODO = @p1",
+            "SELECT * FROM ERP_PROYECTOS_DETALLE WHERE proydet_codProyecto = @proydet_codProyecto",
             "SELECT * FROM ERP_PROYECTOS_DETALLE",
         }; } }
-        public virtual int FillByIdProyecto(global::TiendaDatos.ProyectosDS.ERP_PROYECTOS_DETALLEDataTable dataTable, int p1) { return this.FillPor(0, dataTable, p1); }
+        public virtual int FillByIdProyecto(global::TiendaDatos.ProyectosDS.ERP_PROYECTOS_DETALLEDataTable dataTable, int proydet_codProyecto) { return this.FillPor(0, dataTable, proydet_codProyecto); }
         public virtual int Fill(global::TiendaDatos.ProyectosDS.ERP_PROYECTOS_DETALLEDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 }

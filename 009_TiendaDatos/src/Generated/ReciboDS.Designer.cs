@@ -18,35 +18,35 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_RECIBODataTable : TablaTipada<ERP_RECIBORow> {
-            public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:String,recibo_cliente:String,recibo_contabilizado:String,recibo_estado:String,recibo_estado_nombre:String,recibo_fCreacion:String,recibo_fModificacion:String,recibo_facturaEjercicio:String,recibo_facturaNumero:String,recibo_facturaSerie:String,recibo_femision:String,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:String,recibo_notainterna:String,recibo_pagado:String,recibo_userCrea:String,recibo_userModifica:String") { }
+            public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:Decimal,recibo_cliente:String,recibo_contabilizado:Boolean,recibo_estado:Int32,recibo_estado_nombre:String,recibo_fCreacion:DateTime,recibo_fModificacion:DateTime,recibo_facturaEjercicio:String!,recibo_facturaNumero:Int32!,recibo_facturaSerie:String!,recibo_femision:DateTime,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:String-,recibo_notainterna:String,recibo_pagado:Boolean,recibo_userCrea:String,recibo_userModifica:String,recibo_marca:Byte[],recibo_banco_codigo:String,recibo_banco_oficina:String,recibo_banco_dc:String,recibo_banco_cuenta:String,recibo_fecha_impresion:DateTime,Ceconta_Contab:Boolean,recibo_codcli:Int32,recibo_id_remesa:Int32,recibo_cod_remesa:Int32,recibo_id_movcaja_cobro:Int32,recibo_presup_fk:Int32,recibo_efecto:String,recibo_observaciones:String") { }
             internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
-            public ERP_RECIBORow FindByrecibo_id(int recibo_id) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_id }))); }
+            public ERP_RECIBORow FindByrecibo_facturaEjercicio_recibo_facturaNumero_recibo_facturaSerie_recibo_id(string recibo_facturaEjercicio, int recibo_facturaNumero, string recibo_facturaSerie, int recibo_id) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_facturaEjercicio, recibo_facturaNumero, recibo_facturaSerie, recibo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_RECIBODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_RECIBORow(builder); }
         }
 
         public partial class ERP_RECIBORow : global::System.Data.DataRow {
             internal ERP_RECIBORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string recibo_cantidad { get { return ((string)(this["recibo_cantidad"])); } set { this["recibo_cantidad"] = value; } }
+            public decimal recibo_cantidad { get { return ((decimal)(this["recibo_cantidad"])); } set { this["recibo_cantidad"] = value; } }
             public string recibo_cliente { get { return ((string)(this["recibo_cliente"])); } set { this["recibo_cliente"] = value; } }
-            public string recibo_contabilizado { get { return ((string)(this["recibo_contabilizado"])); } set { this["recibo_contabilizado"] = value; } }
-            public string recibo_estado { get { return ((string)(this["recibo_estado"])); } set { this["recibo_estado"] = value; } }
+            public bool recibo_contabilizado { get { return ((bool)(this["recibo_contabilizado"])); } set { this["recibo_contabilizado"] = value; } }
+            public int recibo_estado { get { return ((int)(this["recibo_estado"])); } set { this["recibo_estado"] = value; } }
             public bool Isrecibo_estadoNull() { return this.IsNull("recibo_estado"); }
             public string recibo_estado_nombre { get { return ((string)(this["recibo_estado_nombre"])); } set { this["recibo_estado_nombre"] = value; } }
-            public string recibo_fCreacion { get { return ((string)(this["recibo_fCreacion"])); } set { this["recibo_fCreacion"] = value; } }
-            public string recibo_fModificacion { get { return ((string)(this["recibo_fModificacion"])); } set { this["recibo_fModificacion"] = value; } }
+            public global::System.DateTime recibo_fCreacion { get { return ((global::System.DateTime)(this["recibo_fCreacion"])); } set { this["recibo_fCreacion"] = value; } }
+            public global::System.DateTime recibo_fModificacion { get { return ((global::System.DateTime)(this["recibo_fModificacion"])); } set { this["recibo_fModificacion"] = value; } }
             public string recibo_facturaEjercicio { get { return ((string)(this["recibo_facturaEjercicio"])); } set { this["recibo_facturaEjercicio"] = value; } }
-            public string recibo_facturaNumero { get { return ((string)(this["recibo_facturaNumero"])); } set { this["recibo_facturaNumero"] = value; } }
+            public int recibo_facturaNumero { get { return ((int)(this["recibo_facturaNumero"])); } set { this["recibo_facturaNumero"] = value; } }
             public string recibo_facturaSerie { get { return ((string)(this["recibo_facturaSerie"])); } set { this["recibo_facturaSerie"] = value; } }
-            public string recibo_femision { get { return ((string)(this["recibo_femision"])); } set { this["recibo_femision"] = value; } }
+            public global::System.DateTime recibo_femision { get { return ((global::System.DateTime)(this["recibo_femision"])); } set { this["recibo_femision"] = value; } }
             public int recibo_formapago_fk { get { return ((int)(this["recibo_formapago_fk"])); } set { this["recibo_formapago_fk"] = value; } }
             public int recibo_id { get { return ((int)(this["recibo_id"])); } set { this["recibo_id"] = value; } }
             public string recibo_marca1 { get { return ((string)(this["recibo_marca1"])); } set { this["recibo_marca1"] = value; } }
             public string recibo_notainterna { get { return ((string)(this["recibo_notainterna"])); } set { this["recibo_notainterna"] = value; } }
-            public string recibo_pagado { get { return ((string)(this["recibo_pagado"])); } set { this["recibo_pagado"] = value; } }
+            public bool recibo_pagado { get { return ((bool)(this["recibo_pagado"])); } set { this["recibo_pagado"] = value; } }
             public string recibo_userCrea { get { return ((string)(this["recibo_userCrea"])); } set { this["recibo_userCrea"] = value; } }
             public string recibo_userModifica { get { return ((string)(this["recibo_userModifica"])); } set { this["recibo_userModifica"] = value; } }
         }

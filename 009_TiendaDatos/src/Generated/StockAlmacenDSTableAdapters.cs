@@ -5,10 +5,10 @@ namespace TiendaDatos.StockAlmacenDSTableAdapters {
     public partial class ERP_VISTA_STOCK_ALMTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.StockAlmacenDS.ERP_VISTA_STOCK_ALMDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_VISTA_STOCK_ALM WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT m.almacen_nombre AS Almacen_Nombre, a.*, a.acumulado_stockReal AS acumulado_StockDisponible FROM ERP_ACUMULADO a LEFT JOIN ERP_ALMACEN m ON m.almacen_codigo = a.acumulado_codAlmacen WHERE a.acumulado_ejercicio = @acumulado_ejercicio AND a.acumulado_periodo = @acumulado_periodo AND a.acumulado_CodProducto = @acumulado_CodProducto",
             "SELECT * FROM ERP_VISTA_STOCK_ALM",
         }; } }
-        public virtual int FillStockAlmacen(global::TiendaDatos.StockAlmacenDS.ERP_VISTA_STOCK_ALMDataTable dataTable, string p1, string p2, string p3) { return this.FillPor(0, dataTable, p1, p2, p3); }
+        public virtual int FillStockAlmacen(global::TiendaDatos.StockAlmacenDS.ERP_VISTA_STOCK_ALMDataTable dataTable, string acumulado_ejercicio, string acumulado_periodo, string acumulado_CodProducto) { return this.FillPor(0, dataTable, acumulado_ejercicio, acumulado_periodo, acumulado_CodProducto); }
         public virtual int Fill(global::TiendaDatos.StockAlmacenDS.ERP_VISTA_STOCK_ALMDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 

@@ -3,30 +3,30 @@
 namespace TiendaDatos.TablasDSTableAdapters {
 
     public partial class ERP_COLUMNAS_TABLATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_COLUMNAS_TABLA",
-            "SELECT COUNT(*) FROM ERP_COLUMNAS_TABLA WHERE TODO = @p1 AND TODO = @p2",
+            "DELETE FROM ERP_COLUMNAS_TABLA",
+            "SELECT * FROM ERP_COLUMNAS_TABLA WHERE columna_descripcion = @columna_descripcion",
             "SELECT * FROM ERP_COLUMNAS_TABLA",
-            "SELECT * FROM ERP_COLUMNAS_TABLA WHERE TODO = @p1",
-            "SELECT * FROM ERP_COLUMNAS_TABLA WHERE TODO = @p1",
+            "SELECT * FROM ERP_COLUMNAS_TABLA WHERE columna_tabla_fk = @columna_tabla_fk",
+            "SELECT * FROM ERP_COLUMNAS_TABLA WHERE columna_tabla_fk = @columna_tabla_fk",
         }; } }
-        public virtual object BorrarColumnas() { return this.Scalar(0); }
-        public virtual object DameColumna(string p1, string p2) { return this.Scalar(1, p1, p2); }
+        public virtual int BorrarColumnas() { return this.NonQuery(0); }
+        public virtual int DameColumna(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable, string columna_descripcion) { return this.FillPor(1, dataTable, columna_descripcion); }
         public virtual int Fill(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable) { return this.FillPor(2, dataTable); }
-        public virtual int FillByTabla(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable, int p1) { return this.FillPor(3, dataTable, p1); }
-        public virtual int FillByTablaInformes(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable, int p1) { return this.FillPor(4, dataTable, p1); }
+        public virtual int FillByTabla(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable, int columna_tabla_fk) { return this.FillPor(3, dataTable, columna_tabla_fk); }
+        public virtual int FillByTablaInformes(global::TiendaDatos.TablasDS.ERP_COLUMNAS_TABLADataTable dataTable, int columna_tabla_fk) { return this.FillPor(4, dataTable, columna_tabla_fk); }
     }
 
     public partial class ERP_TABLASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TablasDS.ERP_TABLASDataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_TABLAS",
+            "DELETE FROM ERP_TABLAS",
             "SELECT * FROM ERP_TABLAS",
             "SELECT * FROM ERP_TABLAS WHERE tabla_nombre = @tabla_nombre",
             "SELECT * FROM ERP_TABLAS",
         }; } }
-        public virtual object BorrarTablas() { return this.Scalar(0); }
+        public virtual int BorrarTablas() { return this.NonQuery(0); }
         public virtual int Fill(global::TiendaDatos.TablasDS.ERP_TABLASDataTable dataTable) { return this.FillPor(1, dataTable); }
         public virtual int FillByNombre(global::TiendaDatos.TablasDS.ERP_TABLASDataTable dataTable, string tabla_nombre) { return this.FillPor(2, dataTable, tabla_nombre); }
         public virtual int FillByVisibles(global::TiendaDatos.TablasDS.ERP_TABLASDataTable dataTable) { return this.FillPor(3, dataTable); }
@@ -34,13 +34,13 @@ namespace TiendaDatos.TablasDSTableAdapters {
 
     public class ColumnasTablaDA : ERP_COLUMNAS_TABLATableAdapter {
         public ColumnasTablaDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
     public class TablasDA : ERP_TABLASTableAdapter {
         public TablasDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

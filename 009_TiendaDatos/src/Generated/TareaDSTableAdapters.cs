@@ -5,9 +5,9 @@ namespace TiendaDatos.TareaDSTableAdapters {
     public partial class ERP_TAREA_USUARIOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TareaDS.ERP_TAREA_USUARIODataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_TAREA_USUARIO WHERE TODO = @p1 AND TODO = @p2",
+            "SELECT * FROM ERP_TAREA_USUARIO WHERE tarea_fk = @tarea_fk AND usuario_fk = @usuario_fk",
         }; } }
-        public virtual int FillByPrimaryKey(global::TiendaDatos.TareaDS.ERP_TAREA_USUARIODataTable dataTable, int p1, int p2) { return this.FillPor(0, dataTable, p1, p2); }
+        public virtual int FillByPrimaryKey(global::TiendaDatos.TareaDS.ERP_TAREA_USUARIODataTable dataTable, int tarea_fk, int usuario_fk) { return this.FillPor(0, dataTable, tarea_fk, usuario_fk); }
     }
 
     public partial class ERP_TAREATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TareaDS.ERP_TAREADataTable> {

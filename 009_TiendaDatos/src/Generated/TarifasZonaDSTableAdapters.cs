@@ -7,12 +7,12 @@ namespace TiendaDatos.TarifasZonaDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_TARIFAS_ZONAS",
             "SELECT * FROM ERP_TARIFAS_ZONAS WHERE tarifa_zona_codigo = @tarifa_zona_codigo",
-            "SELECT * FROM ERP_TARIFAS_ZONAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_TARIFAS_ZONAS WHERE tarifa_zona_codigo LIKE @filtro OR tarifa_zona_nombre LIKE @filtro",
             "SELECT * FROM ERP_TARIFAS_ZONAS WHERE tarifa_zona_id = @tarifa_zona_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillByCodigo(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable, string tarifa_zona_codigo) { return this.FillPor(1, dataTable, tarifa_zona_codigo); }
-        public virtual int FillByFiltro(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByFiltro(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable, string filtro) { return this.FillPor(2, dataTable, filtro); }
         public virtual int FillByID(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable, int tarifa_zona_id) { return this.FillPor(3, dataTable, tarifa_zona_id); }
     }
 

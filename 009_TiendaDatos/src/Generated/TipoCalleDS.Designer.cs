@@ -18,11 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_TIPO_CALLEDataTable : TablaTipada<ERP_TIPO_CALLERow> {
-            public ERP_TIPO_CALLEDataTable() : base("ERP_TIPO_CALLE", "calle_nombre:String") { }
+            public ERP_TIPO_CALLEDataTable() : base("ERP_TIPO_CALLE", "calle_nombre:String,calle_id:Int32*") { }
             internal ERP_TIPO_CALLEDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_CALLERow NewERP_TIPO_CALLERow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Add(row); }
             public void RemoveERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Remove(row); }
+            public ERP_TIPO_CALLERow FindBycalle_id(int calle_id) { return ((ERP_TIPO_CALLERow)(this.Rows.Find(new object[] { calle_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TIPO_CALLEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TIPO_CALLERow(builder); }
         }

@@ -7,11 +7,11 @@ namespace TiendaDatos.TipoCalleDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_TIPO_CALLE",
             "SELECT * FROM ERP_TIPO_CALLE WHERE calle_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_TIPO_CALLE WHERE TODO = @p1",
+            "SELECT * FROM ERP_TIPO_CALLE WHERE calle_id = @calle_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.TipoCalleDS.ERP_TIPO_CALLEDataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillBusqRapida(global::TiendaDatos.TipoCalleDS.ERP_TIPO_CALLEDataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
-        public virtual int FillById(global::TiendaDatos.TipoCalleDS.ERP_TIPO_CALLEDataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillById(global::TiendaDatos.TipoCalleDS.ERP_TIPO_CALLEDataTable dataTable, int calle_id) { return this.FillPor(2, dataTable, calle_id); }
     }
 
     public class TipoCalleDA : ERP_TIPO_CALLETableAdapter {

@@ -18,12 +18,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_TIPO_IDENTIFICACIONDataTable : TablaTipada<ERP_TIPO_IDENTIFICACIONRow> {
-            public ERP_TIPO_IDENTIFICACIONDataTable() : base("ERP_TIPO_IDENTIFICACION", "id:Int32*") { }
+            public ERP_TIPO_IDENTIFICACIONDataTable() : base("ERP_TIPO_IDENTIFICACION", "tipoIden_id:Int32*,tipoIden_nombre:String") { }
             internal ERP_TIPO_IDENTIFICACIONDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_IDENTIFICACIONRow NewERP_TIPO_IDENTIFICACIONRow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Add(row); }
             public void RemoveERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Remove(row); }
-            public ERP_TIPO_IDENTIFICACIONRow FindByid(int id) { return ((ERP_TIPO_IDENTIFICACIONRow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_TIPO_IDENTIFICACIONRow FindBytipoIden_id(int tipoIden_id) { return ((ERP_TIPO_IDENTIFICACIONRow)(this.Rows.Find(new object[] { tipoIden_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TIPO_IDENTIFICACIONDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TIPO_IDENTIFICACIONRow(builder); }
         }

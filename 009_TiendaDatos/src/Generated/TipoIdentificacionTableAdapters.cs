@@ -5,7 +5,7 @@ namespace TiendaDatos.TipoIdentificacionTableAdapters {
     public partial class ERP_TIPO_IDENTIFICACIONTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE TODO = @p1",
+            "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE tipoIden_nombre LIKE @filtro",
             "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE id = @id",
             "SELECT * FROM ERP_TIPO_IDENTIFICACION",
         }; } }

@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_TIPO_IVADataTable : TablaTipada<ERP_TIPO_IVARow> {
-            public ERP_TIPO_IVADataTable() : base("ERP_TIPO_IVA", "tipoIva_id:Int32*,tipoIva_nombre:String,tipoIva_porcIva:Decimal,tipoIva_porcRe:Decimal") { }
+            public ERP_TIPO_IVADataTable() : base("ERP_TIPO_IVA", "tipoIva_id:Int32*,tipoIva_nombre:String,tipoIva_porcIva:Decimal,tipoIva_porcRe:Decimal,tipoIva_codigo:String") { }
             internal ERP_TIPO_IVADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_IVARow NewERP_TIPO_IVARow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_IVARow(ERP_TIPO_IVARow row) { this.Add(row); }

@@ -3,24 +3,24 @@
 namespace TiendaDatos.TipoIvaDSTableAdapters {
 
     public partial class ERP_TIPO_IVATableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable> {
-        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_TIPO_IVA",
             "SELECT * FROM ERP_TIPO_IVA WHERE tipoIva_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_TIPO_IVA WHERE TODO = @p1",
-            "SELECT * FROM ERP_TIPO_IVA WHERE TODO = @p1",
+            "SELECT * FROM ERP_TIPO_IVA WHERE tipoIva_codigo = @tipoIva_codigo",
+            "SELECT * FROM ERP_TIPO_IVA WHERE tipoIva_porcIva = @tipoIva_porcIva",
             "SELECT * FROM ERP_TIPO_IVA WHERE tipoIva_id = @tipoIva_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillBusqRapida(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
-        public virtual int FillByCodigo(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
-        public virtual int FillByCodigoPorcentajeIVA(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, decimal p1) { return this.FillPor(3, dataTable, p1); }
+        public virtual int FillByCodigo(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, string tipoIva_codigo) { return this.FillPor(2, dataTable, tipoIva_codigo); }
+        public virtual int FillByCodigoPorcentajeIVA(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, decimal tipoIva_porcIva) { return this.FillPor(3, dataTable, tipoIva_porcIva); }
         public virtual int FillById(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, int tipoIva_id) { return this.FillPor(4, dataTable, tipoIva_id); }
     }
 
     public class TipoIvaDA : ERP_TIPO_IVATableAdapter {
         public TipoIvaDA() {
-            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 }

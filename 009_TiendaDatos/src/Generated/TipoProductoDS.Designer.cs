@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_TIPO_PRODUCTODataTable : TablaTipada<ERP_TIPO_PRODUCTORow> {
-            public ERP_TIPO_PRODUCTODataTable() : base("ERP_TIPO_PRODUCTO", "tipoProducto_id:Int32*,tipoProducto_nombre:String") { }
+            public ERP_TIPO_PRODUCTODataTable() : base("ERP_TIPO_PRODUCTO", "tipoProducto_id:Int32*,tipoProducto_nombre:String,tipoProducto_Codigo:String,tipoProducto_Observacion:String,tipoProducto_controlaStock:Boolean") { }
             internal ERP_TIPO_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TIPO_PRODUCTORow NewERP_TIPO_PRODUCTORow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_PRODUCTORow(ERP_TIPO_PRODUCTORow row) { this.Add(row); }

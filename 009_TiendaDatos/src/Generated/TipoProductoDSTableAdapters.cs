@@ -7,12 +7,12 @@ namespace TiendaDatos.TipoProductoDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_TIPO_PRODUCTO",
             "SELECT * FROM ERP_TIPO_PRODUCTO WHERE tipoProducto_nombre LIKE '%' + @filtro + '%'",
-            "SELECT * FROM ERP_TIPO_PRODUCTO WHERE TODO = @p1",
+            "SELECT * FROM ERP_TIPO_PRODUCTO WHERE tipoProducto_Codigo = @tipoProducto_Codigo",
             "SELECT * FROM ERP_TIPO_PRODUCTO WHERE tipoProducto_id = @tipoProducto_id",
         }; } }
         public virtual int Fill(global::TiendaDatos.TipoProductoDS.ERP_TIPO_PRODUCTODataTable dataTable) { return this.FillPor(0, dataTable); }
         public virtual int FillBusqRapida(global::TiendaDatos.TipoProductoDS.ERP_TIPO_PRODUCTODataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
-        public virtual int FillByCodigo(global::TiendaDatos.TipoProductoDS.ERP_TIPO_PRODUCTODataTable dataTable, string p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int FillByCodigo(global::TiendaDatos.TipoProductoDS.ERP_TIPO_PRODUCTODataTable dataTable, string tipoProducto_Codigo) { return this.FillPor(2, dataTable, tipoProducto_Codigo); }
         public virtual int FillById(global::TiendaDatos.TipoProductoDS.ERP_TIPO_PRODUCTODataTable dataTable, int tipoProducto_id) { return this.FillPor(3, dataTable, tipoProducto_id); }
     }
 }

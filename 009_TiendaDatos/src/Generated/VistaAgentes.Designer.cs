@@ -3,54 +3,52 @@
 namespace TiendaDatos {
 
     public partial class VistaAgentes : global::System.Data.DataSet {
-        private ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable tableERP_VISTA_VENTA_AGENTES_CLIENTE;
-        private ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable tableERP_VISTA_VENTA_AGENTES_PRODUCTO;
+        private ERP_VISTA_VENTASAGENTE_CLIENTEDataTable tableERP_VISTA_VENTASAGENTE_CLIENTE;
+        private ERP_VISTA_VENTASAGENTE_PRODUCTODataTable tableERP_VISTA_VENTASAGENTE_PRODUCTO;
         public VistaAgentes() { this.BeginInit(); this.InitClass(); this.EndInit(); }
         [global::System.ComponentModel.Browsable(false)]
-        public ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable ERP_VISTA_VENTA_AGENTES_CLIENTE { get { return this.tableERP_VISTA_VENTA_AGENTES_CLIENTE; } }
+        public ERP_VISTA_VENTASAGENTE_CLIENTEDataTable ERP_VISTA_VENTASAGENTE_CLIENTE { get { return this.tableERP_VISTA_VENTASAGENTE_CLIENTE; } }
         [global::System.ComponentModel.Browsable(false)]
-        public ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable ERP_VISTA_VENTA_AGENTES_PRODUCTO { get { return this.tableERP_VISTA_VENTA_AGENTES_PRODUCTO; } }
+        public ERP_VISTA_VENTASAGENTE_PRODUCTODataTable ERP_VISTA_VENTASAGENTE_PRODUCTO { get { return this.tableERP_VISTA_VENTASAGENTE_PRODUCTO; } }
         public override global::System.Data.DataSet Clone() { VistaAgentes cln = (VistaAgentes)base.Clone(); cln.InitVars(); return cln; }
         private void InitClass() {
             this.DataSetName = "VistaAgentes";
-            this.tableERP_VISTA_VENTA_AGENTES_CLIENTE = new ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable();
-            base.Tables.Add(this.tableERP_VISTA_VENTA_AGENTES_CLIENTE);
-            this.tableERP_VISTA_VENTA_AGENTES_PRODUCTO = new ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable();
-            base.Tables.Add(this.tableERP_VISTA_VENTA_AGENTES_PRODUCTO);
+            this.tableERP_VISTA_VENTASAGENTE_CLIENTE = new ERP_VISTA_VENTASAGENTE_CLIENTEDataTable();
+            base.Tables.Add(this.tableERP_VISTA_VENTASAGENTE_CLIENTE);
+            this.tableERP_VISTA_VENTASAGENTE_PRODUCTO = new ERP_VISTA_VENTASAGENTE_PRODUCTODataTable();
+            base.Tables.Add(this.tableERP_VISTA_VENTASAGENTE_PRODUCTO);
         }
         internal void InitVars() {
-            this.tableERP_VISTA_VENTA_AGENTES_CLIENTE = ((ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable)(base.Tables["ERP_VISTA_VENTA_AGENTES_CLIENTE"]));
-            this.tableERP_VISTA_VENTA_AGENTES_PRODUCTO = ((ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable)(base.Tables["ERP_VISTA_VENTA_AGENTES_PRODUCTO"]));
+            this.tableERP_VISTA_VENTASAGENTE_CLIENTE = ((ERP_VISTA_VENTASAGENTE_CLIENTEDataTable)(base.Tables["ERP_VISTA_VENTASAGENTE_CLIENTE"]));
+            this.tableERP_VISTA_VENTASAGENTE_PRODUCTO = ((ERP_VISTA_VENTASAGENTE_PRODUCTODataTable)(base.Tables["ERP_VISTA_VENTASAGENTE_PRODUCTO"]));
         }
 
-        public partial class ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable : TablaTipada<ERP_VISTA_VENTA_AGENTES_CLIENTERow> {
-            public ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable() : base("ERP_VISTA_VENTA_AGENTES_CLIENTE", "id:Int32*") { }
-            internal ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_VISTA_VENTA_AGENTES_CLIENTERow NewERP_VISTA_VENTA_AGENTES_CLIENTERow() { return this.NewTypedRow(); }
-            public void AddERP_VISTA_VENTA_AGENTES_CLIENTERow(ERP_VISTA_VENTA_AGENTES_CLIENTERow row) { this.Add(row); }
-            public void RemoveERP_VISTA_VENTA_AGENTES_CLIENTERow(ERP_VISTA_VENTA_AGENTES_CLIENTERow row) { this.Remove(row); }
-            public ERP_VISTA_VENTA_AGENTES_CLIENTERow FindByid(int id) { return ((ERP_VISTA_VENTA_AGENTES_CLIENTERow)(this.Rows.Find(new object[] { id }))); }
-            protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_VENTA_AGENTES_CLIENTEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_VENTA_AGENTES_CLIENTERow(builder); }
+        public partial class ERP_VISTA_VENTASAGENTE_CLIENTEDataTable : TablaTipada<ERP_VISTA_VENTASAGENTE_CLIENTERow> {
+            public ERP_VISTA_VENTASAGENTE_CLIENTEDataTable() : base("ERP_VISTA_VENTASAGENTE_CLIENTE", "albaranCliente_CodCliente:String,albaranCliente_clinombre:String,BaseImp:Decimal,Importe:Decimal") { }
+            internal ERP_VISTA_VENTASAGENTE_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public ERP_VISTA_VENTASAGENTE_CLIENTERow NewERP_VISTA_VENTASAGENTE_CLIENTERow() { return this.NewTypedRow(); }
+            public void AddERP_VISTA_VENTASAGENTE_CLIENTERow(ERP_VISTA_VENTASAGENTE_CLIENTERow row) { this.Add(row); }
+            public void RemoveERP_VISTA_VENTASAGENTE_CLIENTERow(ERP_VISTA_VENTASAGENTE_CLIENTERow row) { this.Remove(row); }
+            protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_VENTASAGENTE_CLIENTEDataTable(); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_VENTASAGENTE_CLIENTERow(builder); }
         }
 
-        public partial class ERP_VISTA_VENTA_AGENTES_CLIENTERow : global::System.Data.DataRow {
-            internal ERP_VISTA_VENTA_AGENTES_CLIENTERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_VISTA_VENTASAGENTE_CLIENTERow : global::System.Data.DataRow {
+            internal ERP_VISTA_VENTASAGENTE_CLIENTERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
 
-        public partial class ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable : TablaTipada<ERP_VISTA_VENTA_AGENTES_PRODUCTORow> {
-            public ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable() : base("ERP_VISTA_VENTA_AGENTES_PRODUCTO", "id:Int32*") { }
-            internal ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_VISTA_VENTA_AGENTES_PRODUCTORow NewERP_VISTA_VENTA_AGENTES_PRODUCTORow() { return this.NewTypedRow(); }
-            public void AddERP_VISTA_VENTA_AGENTES_PRODUCTORow(ERP_VISTA_VENTA_AGENTES_PRODUCTORow row) { this.Add(row); }
-            public void RemoveERP_VISTA_VENTA_AGENTES_PRODUCTORow(ERP_VISTA_VENTA_AGENTES_PRODUCTORow row) { this.Remove(row); }
-            public ERP_VISTA_VENTA_AGENTES_PRODUCTORow FindByid(int id) { return ((ERP_VISTA_VENTA_AGENTES_PRODUCTORow)(this.Rows.Find(new object[] { id }))); }
-            protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_VENTA_AGENTES_PRODUCTODataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_VENTA_AGENTES_PRODUCTORow(builder); }
+        public partial class ERP_VISTA_VENTASAGENTE_PRODUCTODataTable : TablaTipada<ERP_VISTA_VENTASAGENTE_PRODUCTORow> {
+            public ERP_VISTA_VENTASAGENTE_PRODUCTODataTable() : base("ERP_VISTA_VENTASAGENTE_PRODUCTO", "AlbCliLinea_CodArticulo:String,AlbCliLinea_prodDescripcion:String,Cantidad:Decimal,Total:Decimal") { }
+            internal ERP_VISTA_VENTASAGENTE_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
+            public ERP_VISTA_VENTASAGENTE_PRODUCTORow NewERP_VISTA_VENTASAGENTE_PRODUCTORow() { return this.NewTypedRow(); }
+            public void AddERP_VISTA_VENTASAGENTE_PRODUCTORow(ERP_VISTA_VENTASAGENTE_PRODUCTORow row) { this.Add(row); }
+            public void RemoveERP_VISTA_VENTASAGENTE_PRODUCTORow(ERP_VISTA_VENTASAGENTE_PRODUCTORow row) { this.Remove(row); }
+            protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_VENTASAGENTE_PRODUCTODataTable(); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_VENTASAGENTE_PRODUCTORow(builder); }
         }
 
-        public partial class ERP_VISTA_VENTA_AGENTES_PRODUCTORow : global::System.Data.DataRow {
-            internal ERP_VISTA_VENTA_AGENTES_PRODUCTORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_VISTA_VENTASAGENTE_PRODUCTORow : global::System.Data.DataRow {
+            internal ERP_VISTA_VENTASAGENTE_PRODUCTORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }

@@ -42,11 +42,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ZONASDataTable : TablaTipada<ERP_ZONASRow> {
-            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String") { }
+            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String,zona_id:Int32*,zona_codigo:String") { }
             internal ERP_ZONASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ZONASRow NewERP_ZONASRow() { return this.NewTypedRow(); }
             public void AddERP_ZONASRow(ERP_ZONASRow row) { this.Add(row); }
             public void RemoveERP_ZONASRow(ERP_ZONASRow row) { this.Remove(row); }
+            public ERP_ZONASRow FindByzona_id(int zona_id) { return ((ERP_ZONASRow)(this.Rows.Find(new object[] { zona_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ZONASDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ZONASRow(builder); }
         }

@@ -5,24 +5,24 @@ namespace TiendaDatos.ZonasDSTableAdapters {
     public partial class ERP_SECCIONESTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ZonasDS.ERP_SECCIONESDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_SECCIONES WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
-            "SELECT COUNT(*) FROM ERP_SECCIONES WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT * FROM ERP_SECCIONES WHERE TODO = @p1",
+            "SELECT * FROM ERP_SECCIONES WHERE seccion_id = @seccion_id AND seccion_idzona = @seccion_idzona",
+            "SELECT COUNT(*) FROM ERP_SECCIONES WHERE seccion_codigo = @seccion_codigo AND seccion_idzona = @seccion_idzona",
+            "SELECT * FROM ERP_SECCIONES WHERE seccion_idzona = @seccion_idzona",
         }; } }
-        public virtual object DameSeccionString(string p1, int p2, int p3) { return this.Scalar(0, p1, p2, p3); }
-        public virtual int? ExisteSeccion(string p1, int p2) { object r = this.Scalar(1, p1, p2); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
-        public virtual int FillByZonaID(global::TiendaDatos.ZonasDS.ERP_SECCIONESDataTable dataTable, int p1) { return this.FillPor(2, dataTable, p1); }
+        public virtual int DameSeccionString(global::TiendaDatos.ZonasDS.ERP_SECCIONESDataTable dataTable, int seccion_id, int seccion_idzona) { return this.FillPor(0, dataTable, seccion_id, seccion_idzona); }
+        public virtual int? ExisteSeccion(string seccion_codigo, int seccion_idzona) { object r = this.Scalar(1, seccion_codigo, seccion_idzona); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
+        public virtual int FillByZonaID(global::TiendaDatos.ZonasDS.ERP_SECCIONESDataTable dataTable, int seccion_idzona) { return this.FillPor(2, dataTable, seccion_idzona); }
     }
 
     public partial class ERP_ZONASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ZonasDS.ERP_ZONASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT COUNT(*) FROM ERP_ZONAS WHERE TODO = @p1 AND TODO = @p2",
-            "SELECT COUNT(*) FROM ERP_ZONAS WHERE TODO = @p1",
+            "SELECT * FROM ERP_ZONAS WHERE zona_id = @zona_id",
+            "SELECT COUNT(*) FROM ERP_ZONAS WHERE zona_codigo = @zona_codigo",
             "SELECT * FROM ERP_ZONAS",
         }; } }
-        public virtual object DameZonaString(string p1, int p2) { return this.Scalar(0, p1, p2); }
-        public virtual int? ExisteZona(string p1) { object r = this.Scalar(1, p1); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
+        public virtual int DameZonaString(global::TiendaDatos.ZonasDS.ERP_ZONASDataTable dataTable, int zona_id) { return this.FillPor(0, dataTable, zona_id); }
+        public virtual int? ExisteZona(string zona_codigo) { object r = this.Scalar(1, zona_codigo); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
         public virtual int Fill(global::TiendaDatos.ZonasDS.ERP_ZONASDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
