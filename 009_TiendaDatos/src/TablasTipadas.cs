@@ -104,22 +104,24 @@ namespace TiendaDatos
         /// <summary>
         /// The adapter of a table: the INSERT of its stored columns (reading back the new identity),
         /// and the UPDATE and DELETE of a row by its key. 'insertar' and 'actualizar', where given,
-        /// fix the order of the parameters as the table's Insert and Update methods set them.
+        /// fix the order of the parameters as the table's Insert and Update methods set them; 'tablaBD' names
+        /// the stored table where it is not the DataTable's name.
         /// </summary>
-        public static SqlDataAdapter CrearAdapter(DataTable tabla, SqlConnection conexion, string[] insertar = null, string[] actualizar = null)
+        public static SqlDataAdapter CrearAdapter(DataTable tabla, SqlConnection conexion, string[] insertar = null, string[] actualizar = null, string tablaBD = null)
         {
             var a = new SqlDataAdapter();
             var mapa = new DataTableMapping("Table", tabla.TableName);
             foreach (DataColumn c in tabla.Columns)
                 mapa.ColumnMappings.Add(c.ColumnName, c.ColumnName);
             a.TableMappings.Add(mapa);
-            var guardadas = tabla.Columns.Cast<DataColumn>().Where(c => !c.ExtendedProperties.ContainsKey("NoAlmacenada")).ToList();
+            var guardadas = tabla.Columns.Cast<DataColumn>().Where(c => !c.ExtendedProperties.ContainsKey("NoAlmacenada") && c.Expression == "").ToList();
             var clave = tabla.PrimaryKey;
             var identidad = clave.FirstOrDefault(c => c.AutoIncrement);
-            var valores = guardadas.Where(c => !c.AutoIncrement).ToList();
-            string t = "[" + tabla.TableName + "]";
+            // the identity and the row version (timestamp) are written by the server
+            var valores = guardadas.Where(c => !c.AutoIncrement && !c.ColumnName.EndsWith("RowVersion", StringComparison.OrdinalIgnoreCase)).ToList();
+            string t = "[" + (tablaBD ?? tabla.TableName) + "]";
 
-            var ins = (insertar ?? valores.Select(c => c.ColumnName).ToArray()).Select(n => tabla.Columns[n]).ToList();
+            var ins = (insertar ?? valores.Select(c => c.ColumnName).ToArray()).Select(n => tabla.Columns[n.TrimStart('@')]).ToList();
             string sql = "INSERT INTO " + t + " (" + Lista(ins.Select(c => c.ColumnName), "[{0}]", ", ") + ") VALUES (" + Lista(ins.Select(c => c.ColumnName), "@{0}", ", ") + ")";
             if (identidad != null)
                 sql += ";\r\nSELECT " + Lista(guardadas.Select(c => c.ColumnName), "[{0}]", ", ") + " FROM " + t + " WHERE ([" + identidad.ColumnName + "] = SCOPE_IDENTITY())";
@@ -199,10 +201,11 @@ namespace TiendaDatos
             }
         }
 
-        /// <summary>Puts the transaction (or none) on the adapter's own commands and connection.</summary>
-        public static void Transaccion(SqlDataAdapter a, SqlTransaction trans)
+        /// <summary>Puts the transaction (or none) on the adapter's own commands and on the queries of its
+        /// command collection, all on the transaction's connection.</summary>
+        public static void Transaccion(SqlDataAdapter a, SqlCommand[] consultas, SqlTransaction trans)
         {
-            foreach (var c in new[] { a.SelectCommand, a.InsertCommand, a.UpdateCommand, a.DeleteCommand })
+            foreach (var c in new[] { a.SelectCommand, a.InsertCommand, a.UpdateCommand, a.DeleteCommand }.Concat(consultas))
                 if (c != null)
                 {
                     c.Transaction = trans;
@@ -231,6 +234,9 @@ namespace TiendaDatos
 
         protected virtual string[] OrdenUpdate { get { return null; } }
 
+        /// <summary>The stored table the adapter writes, where it is not the DataTable's name.</summary>
+        protected virtual string TablaBD { get { return null; } }
+
         public bool ClearBeforeFill { get; set; } = true;
 
         protected internal SqlDataAdapter Adapter
@@ -238,7 +244,7 @@ namespace TiendaDatos
             get
             {
                 if (_adapter == null)
-                    _adapter = TableAdapterComun.CrearAdapter(new TTable(), Connection, OrdenInsert, OrdenUpdate);
+                    _adapter = TableAdapterComun.CrearAdapter(new TTable(), Connection, OrdenInsert, OrdenUpdate, TablaBD);
                 return _adapter;
             }
         }
@@ -302,7 +308,7 @@ namespace TiendaDatos
         /// <summary>Runs the adapter's INSERT, UPDATE and DELETE (and its last SELECT) inside the transaction.</summary>
         public void _estableceTransaccionAdapter(SqlTransaction trans)
         {
-            TableAdapterComun.Transaccion(Adapter, trans);
+            TableAdapterComun.Transaccion(Adapter, CommandCollection, trans);
         }
     }
 }
