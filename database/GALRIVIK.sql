@@ -9870,6 +9870,112 @@ FROM dbo.[ERP_ALBARAN_CLIENTE] a
 LEFT JOIN ERP_COMUN.dbo.[ERP_GRUPO_CLIENTE] g ON g.grupoCliente_codigo = a.albaranCliente_cligrupo_fk
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_BONO]
+AS
+SELECT 
+	b.[id_bono],
+	b.[parte_fk],
+	pa.[contrato_fk],
+	b.[bono_duracion],
+	b.[caducado],
+	b.[fecha],
+	pa.[parte_id],
+	pa.[parte_fechaalta],
+	pa.[parte_fechavisita],
+	pa.[parte_fechaprevista],
+	pa.[parte_problema],
+	pa.[parte_solucion],
+	pa.[parte_tiempo],
+	pa.[parte_desplazamiento],
+	pa.[parte_mantenimiento],
+	pa.[parte_cliente_codigo],
+	pa.[parte_estado_id],
+	pa.[parte_albaran],
+	pa.[parte_usuarioCrea_id],
+	pa.[parte_usuarioRealiza_id],
+	pa.[parte_apartado],
+	pa.[parte_persona_avisa],
+	pa.[parte_atendido],
+	pa.[parte_lugar],
+	pa.[parte_garantia],
+	pa.[parte_fecha_fin],
+	pa.[parte_fecha_prevista_fin],
+	pa.[parte_obra_id],
+	pa.[parte_concepto],
+	pa.[parte_numserie],
+	pa.[parte_presup_fk],
+	pa.[parte_tipo_fk],
+	CAST(NULL AS int) AS [Expr1],
+	pa.[parte_prioridad_fk],
+	pa.[parte_nota_interna],
+	pa.[parte_necesita_presupuesto],
+	pa.[parte_departamentofk],
+	pa.[parte_clasificacionfk],
+	pa.[parte_direccion],
+	pa.[parte_codprov],
+	pa.[parte_pais],
+	pa.[parte_otralocalidad],
+	pa.[parte_codlocalidad],
+	pa.[parte_codpostal],
+	pa.[parte_direccion_aviso],
+	pa.[parte_cargo1],
+	pa.[parte_cargo2],
+	pa.[parte_contacto1],
+	pa.[parte_contacto2],
+	pa.[parte_numero_incidencia],
+	pa.[parte_via_aviso],
+	pa.[parte_delega_fk],
+	pa.[parte_area],
+	pa.[parte_sub_area],
+	s.[id],
+	s.[servicio_fk],
+	s.[cliente_fk],
+	s.[cantidad],
+	s.[precio],
+	s.[avisar_renovacion],
+	s.[fecha_contrato],
+	s.[fecha_vencimiento],
+	s.[periodo_fk],
+	s.[estado_servicios_fk],
+	s.[descuento],
+	s.[observaciones],
+	s.[forma_pago_fk],
+	s.[precio_fac],
+	s.[descripcion],
+	s.[contacto],
+	s.[serie_fk],
+	s.[dependiente_fk],
+	s.[email_fk],
+	s.[distribuidor_fk],
+	s.[forma_pago_fac_fk],
+	s.[fecha_alta],
+	s.[Hoja_instalacion_fk],
+	s.[obra_fk],
+	s.[fase_fk],
+	s.[precio_art_renova],
+	s.[num_serie],
+	s.[fabricante_fk],
+	s.[baja],
+	s.[capacidad],
+	s.[fecha_fabricacion],
+	s.[Agente],
+	s.[Eficacia],
+	s.[delega_fk],
+	s.[fecha_aviso],
+	s.[propietario_fk],
+	s.[id_recordatorio],
+	s.[fecha_ultimo_retimbrado],
+	s.[fecha_ultima_revision],
+	s.[id_cargo],
+	s.[id_banco],
+	m.descripcion AS [descripser],
+	m.bono AS [bonoser]
+FROM dbo.[ERP_PARTES_AVISO] pa
+LEFT JOIN dbo.[ERP_SERVICIOS] s ON s.id = pa.contrato_fk
+LEFT JOIN dbo.[ERP_BONO_SERVICIOS] b ON b.parte_fk = pa.parte_id
+LEFT JOIN dbo.[ERP_MAESTRO_SERVICIOS] m ON m.id = s.servicio_fk
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA]
 AS
 SELECT 
@@ -10877,6 +10983,73 @@ SELECT
 FROM dbo.[ERP_PROVEEDOR] p
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_GENERA_PEDIDOS]
+AS
+SELECT 
+	pra.[Codigo],
+	pra.[Almacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedirMultiplosDe],
+	pra.[PedidoDirectoEnTienda],
+	pra.[FechaInicio],
+	pra.[FechaFin],
+	pra.[Activa],
+	pra.[id],
+	pra.[FechaModificacion],
+	pra.[ModificadoPor],
+	pra.[v15],
+	pra.[v30],
+	pra.[v60],
+	pra.[v180],
+	pra.[Compras],
+	pra.[Ubicacion],
+	pra.[Codclas],
+	p.[producto_descripcion],
+	CAST(NULL AS nvarchar(50)) AS [seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	CAST(NULL AS nvarchar(250)) AS [familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	a.acumulado_stockReal AS [Stockreal],
+	a.acumulado_StockVirtual AS [Stockvirtual],
+	ISNULL(a.acumulado_stockReal, 0) + ISNULL(a.acumulado_StockVirtual, 0) AS [Realvirtual],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_representante],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v365]
+FROM dbo.[Producto_PRA] pra
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pra.Codigo
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = pra.Codigo AND a.acumulado_codAlmacen = pra.Almacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_HISTORIAL_LINEAS_ALB]
 AS
 SELECT
@@ -11015,6 +11188,14 @@ SELECT
 FROM dbo.[ERP_ORDEN_PRODUCCION]
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_PAIS]
+AS
+SELECT
+	[pais_id],
+	[pais_nombre]
+FROM ERP_COMUN.dbo.[ERP_PAIS]
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_PAQUETES]
 AS
 SELECT
@@ -11098,6 +11279,24 @@ SELECT
 FROM dbo.[ERP_PETICION__ALMACEN_LINEAS] l
 LEFT JOIN dbo.[ERP_PETICION_ALMACEN] c ON c.peticion_id = l.peticion_linea_pet_fk
 LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = l.peticion_linea_prod_fk
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PIEZAS_COMPRAS]
+AS
+SELECT 
+	pc.[codigo_art],
+	pc.[codigo_alm],
+	pc.[paquete_fk],
+	pc.[medida],
+	pc.[linea_prov_fk],
+	pc.cantidad AS [Piezas],
+	p.[producto_min_1],
+	p.[producto_min_2],
+	p.[producto_min_3],
+	pc.cantidad * pc.medida AS [total],
+	CAST(NULL AS varchar(1)) AS [nom_paquete]
+FROM dbo.[ERP_PIEZAS_COMPRAS] pc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pc.codigo_art
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_PIEZAS_REGULARIZACION]
@@ -11268,6 +11467,216 @@ SELECT
 	[porc_ingreso],
 	CAST(NULL AS decimal(19, 2)) AS [Expr1]
 FROM dbo.[ERP_PRESUPUESTARIA]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PRESUPUESTO_DESGLOSE]
+AS
+SELECT 
+	pre.[presupuesto_Id],
+	pre.[presupuesto_Num],
+	pre.[presupuesto_Fecha],
+	pre.[presupuesto_Serie],
+	pre.[presupuesto_Activo],
+	pre.[presupuesto_BaseImp],
+	pre.[presupuesto_IVA],
+	pre.[presupuesto_Importe],
+	pre.[presupuesto_Ejercicio],
+	pre.[presupuesto_Periodo],
+	pre.[presupuesto_RowVersion],
+	pre.[presupuesto_CodCliente],
+	pre.[presupuesto_clinombre],
+	pre.[presupuesto_clirazonSocial],
+	pre.[presupuesto_clitipoIdentificacion_fk],
+	pre.[presupuesto_cliidentificacionFiscal],
+	pre.[presupuesto_clitipoCalleEnv],
+	pre.[presupuesto_clicalleEnv],
+	pre.[presupuesto_clilocalidadEnv],
+	pre.[presupuesto_cliprovEnvio],
+	pre.[presupuesto_clipaisEnvio],
+	pre.[presupuesto_clicalleFact],
+	pre.[presupuesto_clilocalidadFact],
+	pre.[presupuesto_cliprovinciaFact],
+	pre.[presupuesto_clipaisFact],
+	pre.[presupuesto_clicodPostalEnvio],
+	pre.[presupuesto_clicodPostalFact],
+	pre.[presupuesto_clitelefono],
+	pre.[presupuesto_clitipoCalleFact],
+	pre.[presupuesto_clioLocalidadEnv],
+	pre.[presupuesto_clioLocalidadFact],
+	pre.[presupuesto_cligrupoIva],
+	pre.[presupuesto_clicondicionPago_fk],
+	pre.[presupuesto_clibancoCodigo],
+	pre.[presupuesto_clibancoOficina],
+	pre.[presupuesto_clibancoDC],
+	pre.[presupuesto_clibancoCuenta],
+	pre.[presupuesto_falta],
+	pre.[presupuesto_fmodifica],
+	pre.[presupuesto_userAlta],
+	pre.[presupuesto_userMod],
+	pre.[presupuesto_observacion],
+	pre.[presupuesto_notaInterna],
+	pre.[presupuesto_cligrupo_fk],
+	pre.[presupuesto_cliaplicaRE],
+	pre.[presupuesto_estado],
+	pre.[presupuesto_obra],
+	pre.[presupuesto_numobra],
+	pre.[presupuesto_ejercicioobra],
+	pre.[presupuesto_plazoentrega],
+	pre.[presupuesto_CodDep],
+	pre.[presupuesto_NombreDep],
+	pre.[presupuesto_IdDelegacion],
+	pre.[presupuesto_codpuerto],
+	pre.[presupuesto_codTarifa],
+	pre.[presupuesto_modoTarifa],
+	pre.[presupuesto_desGlobal],
+	pre.[presupuesto_fprev_recogida],
+	pre.[presupuesto_fprev_entrega],
+	pre.[presupuesto_id_departamento],
+	pre.[presupuesto_certificacion],
+	pre.[presupuesto_total_ejecutado],
+	pre.[presupuesto_porc_garantia],
+	pre.[presupuesto_total_liquido],
+	pre.[presupuesto_titulo],
+	pre.[presupuesto_referencia],
+	pre.[presupuesto_licitacion],
+	pre.[presupuesto_fechavalidez],
+	pre.[presupuesto_fechaaceptacion],
+	pre.[presupuesto_fechafinalizacion],
+	pre.[presupuesto_agente_acepta],
+	pre.[presupuesto_agente_cancela],
+	pre.[presupuesto_agente_finaliza],
+	pre.[presupuesto_fecha_cancela],
+	pre.[presupuesto_prefijo_env],
+	pre.[presupuesto_prefijo_fac],
+	pre.[presupuesto_fecharevisa],
+	pre.[presupuesto_agente_revisa],
+	l.[PresLinea_Id],
+	l.[PresLinea_presupuesto_fk],
+	l.[PresLinea_CodArticulo],
+	l.[PresLinea_Atributo1],
+	l.[PresLinea_Atributo2],
+	l.[PresLinea_Caracteristica1],
+	l.[PresLinea_Caracteristica2],
+	l.[PresLinea_LoteProducto],
+	l.[PresLinea_Precio],
+	l.[PresLinea_Cantidad],
+	l.[PresLinea_PorcDto],
+	l.[PresLinea_PorcIVA],
+	l.[PresLinea_Total],
+	l.[PresLinea_FechaCaducidad],
+	l.[PresLinea_DctoLineal],
+	l.[PresLinea_Prodatributo1Nombre],
+	l.[PresLinea_Prodatributo2Nombre],
+	l.[PresLinea_ProdCaracteristica1Nombre],
+	l.[PresLinea_ProdCaracteristica2Nombre],
+	l.[PresLinea_ProdcodFamilia],
+	l.[PresLinea_ProdFamiliaDescripcion],
+	l.[PresLinea_CodAlmacen],
+	l.[PresLinea_AlmacenNombre],
+	l.[PresLinea_Prodcaduca],
+	l.[PresLinea_Prodlote],
+	l.[PresLinea_ProdtallaColor],
+	l.[PresLinea_orden],
+	l.[preslinea_prodDescripcion],
+	l.[PresLinea_Modulo],
+	l.[preslinea_capitulo],
+	l.[preslinea_costo],
+	l.[presLinea_TipoProducto],
+	l.[preslinea_oferta],
+	l.[PresLinea_idLineaOferta],
+	l.[PresLinea_CodTarifa],
+	l.[PresLinea_margen],
+	l.[PresLinea_CuotaIva],
+	l.[PresLinea_CuotaIvaTotal],
+	l.[PresLinea_PrecioIva],
+	l.[PresLinea_TotalIva],
+	l.[PresLinea_Desc_Larga],
+	l.[PresLinea_RefProveedor],
+	l.[PresLinea_ReferenciaWeb],
+	l.[PresLinea_accesorio],
+	l.[PresLinea_CostoMedio],
+	l.[PresLinea_DescAnidados],
+	l.[PresLinea_Undes_Alquiler],
+	l.[PresLinea_Orden_Capitulo],
+	l.[Preslinea_id_padre],
+	l.[Preslinea_es_capitulo],
+	l.[seleccionado],
+	l.[Preslinea_ejecutado],
+	l.[Preslinea_porc_seleccion],
+	l.[Preslinea_ejecutado_seleccion],
+	l.[Preslinea_tasa],
+	l.[Preslinea_id_padre_tasa],
+	l.[Preslinea_Rowversion],
+	l.[Preslinea_cantidad_ejecutada],
+	l.[Preslinea_cantidad_ejecutada_seleccion],
+	l.[Preslinea_virtual_codProd],
+	l.[Preslinea_virtual_Crear],
+	l.[Preslinea_ProdSerie],
+	l.[Preslinea_Cargo],
+	CAST(NULL AS int) AS [movimientos_componentes_idLinea],
+	CAST(NULL AS int) AS [movimientos_componentes_linea_alb],
+	CAST(NULL AS int) AS [movimientos_componentes_id_mov],
+	CAST(NULL AS int) AS [movimientos_componentes_tipo],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_codarticulo],
+	CAST(NULL AS nvarchar(500)) AS [movimientos_componentes_descripcion],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_precio],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_tarifa],
+	CAST(NULL AS int) AS [movimientos_componentes_id_hijo],
+	CAST(NULL AS int) AS [movimientos_componentes_id_doc],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_almacen],
+	CAST(NULL AS int) AS [movimientos_componentes_codemp],
+	CAST(NULL AS int) AS [movimientos_componentes_tipo_mano],
+	CAST(NULL AS int) AS [movimientos_componentes_unidad],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_costo],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_costo_medio],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_actual],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_presup],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_rectificada],
+	CAST(NULL AS bit) AS [movimientos_componentes_rectificada],
+	CAST(NULL AS int) AS [id],
+	CAST(NULL AS int) AS [delegacion],
+	CAST(NULL AS int) AS [cliente_fk],
+	CAST(NULL AS nvarchar(10)) AS [cod_centro],
+	CAST(NULL AS nvarchar(2)) AS [rol_centro],
+	CAST(NULL AS nvarchar(40)) AS [nom_res],
+	CAST(NULL AS nvarchar(40)) AS [apellido1_res],
+	CAST(NULL AS nvarchar(40)) AS [apellido2_res],
+	CAST(NULL AS nvarchar(2500)) AS [descripcion],
+	CAST(NULL AS nvarchar(250)) AS [direccion],
+	CAST(NULL AS nvarchar(50)) AS [codigo_postal],
+	CAST(NULL AS nvarchar(50)) AS [poblacion],
+	CAST(NULL AS nvarchar(50)) AS [provincia],
+	CAST(NULL AS int) AS [pais],
+	CAST(NULL AS nvarchar(15)) AS [telefono],
+	CAST(NULL AS nvarchar(15)) AS [fax],
+	CAST(NULL AS nvarchar(100)) AS [web],
+	CAST(NULL AS nvarchar(100)) AS [email],
+	CAST(NULL AS nvarchar(100)) AS [contactos],
+	CAST(NULL AS nvarchar(15)) AS [CnoCnae],
+	CAST(NULL AS nvarchar(9)) AS [CodInePob],
+	CAST(NULL AS nvarchar(100)) AS [contac_adicionales],
+	CAST(NULL AS nvarchar(14)) AS [GLN_fisico],
+	CAST(NULL AS nvarchar(14)) AS [punto_logico],
+	CAST(NULL AS bit) AS [facturaE],
+	CAST(NULL AS nvarchar(50)) AS [bandera],
+	CAST(NULL AS nvarchar(50)) AS [nacionalidad],
+	CAST(NULL AS nvarchar(50)) AS [pais_idioma],
+	CAST(NULL AS nvarchar(50)) AS [numero_barco],
+	CAST(NULL AS nvarchar(150)) AS [nombre],
+	CAST(NULL AS int) AS [tipoNave_cod],
+	CAST(NULL AS nvarchar(150)) AS [tipoNave_descrip],
+	CAST(NULL AS bit) AS [exenta_iva],
+	CAST(NULL AS nvarchar(50)) AS [cod_provincia],
+	CAST(NULL AS nvarchar(50)) AS [cod_localidad],
+	CAST(NULL AS nvarchar(50)) AS [otra_localidad],
+	CAST(NULL AS int) AS [pais_id],
+	CAST(NULL AS nvarchar(50)) AS [pais_nombre],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_referencia_presto],
+	CAST(NULL AS int) AS [movimientos_componentes_depart_gasto],
+	CAST(NULL AS int) AS [movimientos_componentes_orden]
+FROM dbo.[ERP_PRESUPUESTO_LINEAS] l
+LEFT JOIN dbo.[ERP_PRESUPUESTO] pre ON pre.presupuesto_Id = l.PresLinea_presupuesto_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_PRESUPUESTO_LINEAS]
@@ -11742,6 +12151,18 @@ SELECT
 FROM dbo.[ERP_EXPEDIENTES_SALDOS]
 GO
 
+CREATE VIEW [dbo].[VISTA_GESTION_PAGOS]
+AS
+SELECT
+	p.[proveedor_codigo],
+	p.[proveedor_razonSocial],
+	ISNULL(SUM(f.[Total]), 0) AS [Total],
+	ISNULL(SUM(f.[Pagado]), 0) AS [Pagado]
+FROM dbo.[ERP_PROVEEDOR] p
+LEFT JOIN dbo.[ERP_FACTURAS_PROVEEDOR] f ON f.[Proveedor] = p.[proveedor_codigo]
+GROUP BY p.[proveedor_codigo], p.[proveedor_razonSocial]
+GO
+
 CREATE VIEW [dbo].[VISTA_LOCALIDADES]
 AS
 SELECT 
@@ -11918,6 +12339,63 @@ SELECT
 	f.[familia_codigo],
 	f.familia_nombre AS [Familia]
 FROM dbo.[ERP_FAMILIA] f
+GO
+
+CREATE VIEW [dbo].[vista_informe_ventas]
+AS
+SELECT 
+	al.[albaranCliente_Fecha],
+	al.[albaranCliente_CodCliente],
+	c.[cliente_nombre],
+	c.[cliente_Tarifa_fk],
+	c.[cliente_agente1_fk],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_AlmacenNombre],
+	p.[producto_descripcion],
+	p.[producto_familia_fk],
+	p.[producto_codseccion],
+	p.[producto_orden],
+	f.familia_nombre AS [Familia]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] al ON al.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = al.albaranCliente_CodCliente
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
+CREATE VIEW [dbo].[vista_pedidoProveedorStockVentas]
+AS
+SELECT 
+	pp.[PedProveedor_Num],
+	pp.[PedProveedor_Serie],
+	pp.[PedProveedor_CodProveedor],
+	pp.[PedProveedor_Ejercicio],
+	pp.[PedProveedor_provnombre],
+	pp.[PedProveedor_estado_desc],
+	pp.[PedProveedor_Fecha],
+	l.[PPLinea_CodArticulo],
+	l.[PPLinea_Cantidad],
+	l.[PPLinea_Precio],
+	a.[acumulado_totalVentas],
+	a.[acumulado_stockReal],
+	l.[PPLinea_CodAlmacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedirMultiplosDe],
+	l.[PPLinea_ArticuloDescripcion],
+	pp.[PedProveedor_Id],
+	l.[PPLinea_PorcDto],
+	l.[PPLinea_Total],
+	l.[PPLinea_RefProveedor],
+	l.[PPLinea_AlmacenNombre]
+FROM dbo.[ERP_PED_PROV_LINEAS] l
+LEFT JOIN dbo.[ERP_PEDIDO_PROVEEDOR] pp ON pp.PedProveedor_Id = l.PPLinea_PEDProveedor_fk
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = l.PPLinea_CodArticulo AND pra.Almacen = l.PPLinea_CodAlmacen
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = l.PPLinea_CodArticulo AND a.acumulado_codAlmacen = l.PPLinea_CodAlmacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[vista_productos]
