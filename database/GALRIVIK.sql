@@ -11052,17 +11052,19 @@ GO
 
 CREATE VIEW [dbo].[ERP_VISTA_HISTORIAL_LINEAS_ALB]
 AS
-SELECT
-	[Id],
-	[Fecha],
-	CAST(NULL AS nvarchar(156)) AS [Documento],
-	[Codigo],
-	[Cantidad] AS [cantidad],
-	CAST(NULL AS nvarchar(250)) AS [descripcion],
+SELECT 
+	l.AlbCliLinea_Id AS [Id],
+	a.albaranCliente_Fecha AS [Fecha],
+	a.albaranCliente_Serie + '/' + CAST(a.albaranCliente_Num AS nvarchar(20)) AS [Documento],
+	l.AlbCliLinea_CodArticulo AS [Codigo],
+	l.AlbCliLinea_Cantidad AS [cantidad],
+	l.AlbCliLinea_prodDescripcion AS [descripcion],
 	CAST(NULL AS numeric(4, 4)) AS [actual],
 	CAST(NULL AS numeric(4, 4)) AS [stock],
-	[Cliente] AS [cliente]
-FROM dbo.[ERP_OBR_CARGOS_GASTOS]
+	c.cliente_id AS [cliente]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = a.albaranCliente_CodCliente
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_HOJA_CARGA]
@@ -12036,18 +12038,19 @@ GO
 
 CREATE VIEW [dbo].[ERP_VISTA_ULTIMAS_COMPRAS]
 AS
-SELECT
-	[APLinea_CodArticulo],
-	[APLinea_Precio],
-	[APLinea_ArticuloDescripcion],
-	CAST(NULL AS int) AS [AlbProveedor_Num],
-	CAST(NULL AS nvarchar(50)) AS [AlbProveedor_Serie],
-	CAST(NULL AS datetime) AS [AlbProveedor_Fecha],
-	CAST(NULL AS nvarchar(500)) AS [AlbProveedor_provrazonSocial],
-	[APLinea_Cantidad],
-	CAST(NULL AS nvarchar(50)) AS [AlbProveedor_CodProveedor],
-	[APLinea_PorcDto]
-FROM dbo.[LOG_ERP_ALB_PROV_LINEAS]
+SELECT 
+	l.[APLinea_CodArticulo],
+	l.[APLinea_Precio],
+	l.[APLinea_ArticuloDescripcion],
+	a.[AlbProveedor_Num],
+	a.[AlbProveedor_Serie],
+	a.[AlbProveedor_Fecha],
+	a.[AlbProveedor_provrazonSocial],
+	l.[APLinea_Cantidad],
+	a.[AlbProveedor_CodProveedor],
+	l.[APLinea_PorcDto]
+FROM dbo.[ERP_ALB_PROV_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_PROVEEDOR] a ON a.AlbProveedor_Id = l.APLinea_AlbProveedor_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_USUARIOS]
