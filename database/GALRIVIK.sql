@@ -13480,3 +13480,48 @@ INSERT INTO [dbo].[ERP_DEPENDIENTES] ([Codigo], [Nombre], [Id_Usuario], [Es_caje
 VALUES (1, N'Administrador', 1, 1, N'T', 0, 0, 0, 0, 0, 0)
 
 GO
+
+-- lookup rows the forms' combos read
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
+VALUES (N'Pendiente', 1, 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
+VALUES (N'Cobrado', 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_devolucion], [estado_defecto_recibo])
+VALUES (N'Devuelto', 1, 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_defecto], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_rechazado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Pendiente', 0, 1, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_defecto], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_rechazado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Aceptado', 1, 0, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_rechazado], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_defecto], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Rechazado', 0, 1, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_TARIFAS] ([tarifa_codigo], [tarifa_nombre])
+VALUES (N'1', N'Tarifa general')
+
+INSERT INTO [dbo].[ERP_ZONAS] ([zona_codigo], [zona_descripcion])
+VALUES (N'01', N'General')
+
+INSERT INTO [dbo].[ERP_RETENCION] ([nombre], [tipo])
+VALUES (N'Sin retención', 0)
+
+INSERT INTO [dbo].[ERP_RETENCION] ([nombre], [tipo])
+VALUES (N'IRPF 15%', 15)
+
+INSERT INTO [dbo].[ERP_PRIORIDAD_PARTE] ([prioridad_codigo], [prioridad_nombre], [prioridad_valor], [prioridad_color])
+VALUES (N'N', N'Normal', 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_SERVICIOS] ([codigo], [nombre], [activado], [color], [mantenimiento], [inactivo], [baja])
+VALUES (N'A', N'Activo', 1, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_PERIODO] ([codigo], [periodo], [dias], [servicio_mes])
+VALUES (N'M', N'Mensual', 30, 1)
+
+INSERT INTO [dbo].[ERP_PERIODO] ([codigo], [periodo], [dias], [servicio_mes])
+VALUES (N'A', N'Anual', 365, 0)
+
+GO
