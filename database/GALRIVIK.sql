@@ -10058,6 +10058,206 @@ LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedo
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA_GESTION]
+AS
+SELECT 
+	cc.[cesta_compra_id],
+	cc.[cesta_compra_prod_fk],
+	cc.[cesta_compra_alm],
+	cc.[cesta_compra_cantidad],
+	cc.[cesta_compra_generado],
+	cc.[cesta_compra_usuario],
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v15] AS [V15],
+	pra.[v30] AS [V30],
+	pra.[v60] AS [V60],
+	pra.[v180] AS [V180],
+	pra.[v365] AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	pra.[Ubicacion] AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	a.[acumulado_pmcp],
+	a.[acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	CAST(NULL AS decimal(18, 6)) AS [stockrealalm],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtualalm],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimoalm],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximoalm],
+	CAST(NULL AS decimal(18, 6)) AS [V15alm],
+	CAST(NULL AS decimal(18, 6)) AS [V30alm],
+	CAST(NULL AS decimal(18, 6)) AS [V60alm],
+	CAST(NULL AS decimal(18, 6)) AS [V180alm],
+	CAST(NULL AS decimal(18, 6)) AS [V365alm],
+	p.[producto_tipo],
+	cc.[cesta_compra_observacion],
+	pra.[Codclas],
+	CAST(NULL AS int) AS [usuario_cod],
+	CAST(NULL AS nvarchar(150)) AS [usuario_nombre],
+	cc.[cesta_compra_fecha]
+FROM dbo.[ERP_CESTA_COMPRA] cc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cc.cesta_compra_prod_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = p.producto_codigo AND pra.Almacen = cc.cesta_compra_alm
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = cc.cesta_compra_alm AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_PRESUPUESTO]
+AS
+SELECT 
+	cp.[cesta_id],
+	cp.[cesta_prod_fk],
+	cp.[cesta_alm],
+	cp.[cesta_cantidad],
+	cp.[cesta_generado],
+	cp.[cesta_usuario],
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v15] AS [V15],
+	pra.[v30] AS [V30],
+	pra.[v60] AS [V60],
+	pra.[v180] AS [V180],
+	pra.[v365] AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	pra.[Ubicacion] AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	a.[acumulado_pmcp],
+	a.[acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	CAST(NULL AS decimal(18, 6)) AS [stockrealalm],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtualalm],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimoalm],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximoalm],
+	CAST(NULL AS decimal(18, 6)) AS [V15alm],
+	CAST(NULL AS decimal(18, 6)) AS [V30alm],
+	CAST(NULL AS decimal(18, 6)) AS [V60alm],
+	CAST(NULL AS decimal(18, 6)) AS [V180alm],
+	CAST(NULL AS decimal(18, 6)) AS [V365alm],
+	p.[producto_tipo],
+	cp.[cesta_observacion],
+	pra.[Codclas],
+	CAST(NULL AS int) AS [usuario_cod],
+	CAST(NULL AS nvarchar(150)) AS [usuario_nombre],
+	cp.[cesta_fecha],
+	CAST(NULL AS nvarchar(152)) AS [Presupuesto]
+FROM dbo.[ERP_CESTA_PRESUPUESTO] cp
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cp.cesta_prod_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = ISNULL(cp.cesta_proveedor, p.producto_codproveedor)
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = p.producto_codigo AND pra.Almacen = cp.cesta_alm
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = cp.cesta_alm AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_CHAT]
 AS
 SELECT
@@ -10391,6 +10591,28 @@ SELECT
 	CAST(NULL AS varchar(50)) AS [nombre],
 	CAST(NULL AS float) AS [Tiempo]
 FROM dbo.[ERP_DETALLE_PROCESOS]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_DETALLE_RUTA_PRODUCTOS]
+AS
+SELECT 
+	d.[id],
+	d.id_detalle_ruta_fk AS [padreid],
+	c.cliente_codigo AS [codcliente],
+	c.cliente_nombre AS [nombre_comercial],
+	CAST(NULL AS nvarchar(2500)) AS [delegacion],
+	CAST(NULL AS nvarchar(250)) AS [direccion],
+	CAST(NULL AS nvarchar(500)) AS [localidad],
+	CAST(NULL AS nvarchar(250)) AS [provincia],
+	d.[cod_producto],
+	d.[desc_producto],
+	d.[cantidad],
+	d.[activo],
+	r.rutadetalle_orden AS [orden],
+	r.rutadetalle_ruta_fk AS [idruta]
+FROM dbo.[ERP_DETALLE_RUTA_PRODUCTOS] d
+LEFT JOIN dbo.[ERP_DETALLE_RUTA] r ON r.rutadetalle_id = d.id_detalle_ruta_fk
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_id = r.rutadetalle_cliente_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_DETALLE_TIPO_OBRA]
@@ -10772,6 +10994,42 @@ SELECT
 FROM dbo.[ERP_ACUMULADO]
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_ESTADISTICAS_VENTAS_ALBARANES]
+AS
+SELECT 
+	al.[albaranCliente_Fecha],
+	al.[albaranCliente_Serie],
+	al.[albaranCliente_statusFacturado],
+	al.[albaranCliente_Num],
+	al.[albaranCliente_Ejercicio],
+	al.[albaranCliente_Periodo],
+	al.[albaranCliente_CodCliente],
+	al.[albaranCliente_Caja],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_capitulo],
+	l.AlbCliLinea_precioCosto AS [PrecioCompraValoracion],
+	p.producto_familia_fk AS [aFamilia],
+	CAST(NULL AS nvarchar(50)) AS [aSubFamilia],
+	ISNULL(l.AlbCliLinea_precioCosto, 0) * ISNULL(l.AlbCliLinea_Cantidad, 0) AS [aCosteVentas],
+	ISNULL(l.AlbCliLinea_Total, 0) - ISNULL(l.AlbCliLinea_precioCosto, 0) * ISNULL(l.AlbCliLinea_Cantidad, 0) AS [aBeneficioBruto],
+	CAST(NULL AS decimal(38, 6)) AS [aPorcentajeBeneficioSV],
+	f.familia_nombre AS [aNombreFamilia],
+	CAST(NULL AS nvarchar(250)) AS [aNombreSubFamilia],
+	p.[producto_descripcion],
+	c.[cliente_razonSocial],
+	c.[cliente_Zona_fk],
+	c.[cliente_agente1_fk],
+	p.[producto_codproveedor]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] al ON al.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = al.albaranCliente_CodCliente
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_ESTADOS_PARTE]
 AS
 SELECT
@@ -11112,6 +11370,44 @@ SELECT
 	i.[impresion_just],
 	i.[impresion_empresa_fk]
 FROM ERP_COMUN.dbo.[ERP_IMPRESION_TICKET] i
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_INCIDENCIAS_PARTES]
+AS
+SELECT 
+	i.incidencia_id AS [Numero],
+	i.incidencia_descripcion AS [Descripcion],
+	i.incidencia_fecha AS [Fecha],
+	i.[incidencia_serie_fk],
+	i.incidencia_parte_fk AS [Parte],
+	CAST(NULL AS nvarchar(50)) AS [Serie],
+	CAST(NULL AS nvarchar(250)) AS [Serienombre],
+	o.[obra_Codigo],
+	o.[obra_nombre],
+	o.[obra_codCliente],
+	o.[obra_clirazonSocial],
+	o.[obra_clinombre],
+	o.[obra_ejercicio],
+	o.[obra_id],
+	o.[obra_numero],
+	CAST(NULL AS nvarchar(250)) AS [Provobrenv],
+	CAST(NULL AS nvarchar(500)) AS [Locobrenv],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrenv],
+	CAST(NULL AS nvarchar(250)) AS [Provobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Locobrfac],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Apartado],
+	CAST(NULL AS int) AS [Final],
+	CAST(NULL AS varchar(13)) AS [Estado],
+	CAST(NULL AS nvarchar(250)) AS [Calleenv],
+	CAST(NULL AS nvarchar(250)) AS [Callefac],
+	i.[contacto],
+	i.[telefono],
+	i.[visto_cod_empleado],
+	i.[visto_razon_social]
+FROM dbo.[ERP_INCIDENCIAS_PARTE] i
+LEFT JOIN dbo.[ERP_PARTES_AVISO] pa ON pa.parte_id = i.incidencia_parte_fk
+LEFT JOIN dbo.[ERP_OBRAS] o ON o.obra_id = pa.parte_obra_id
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_MAXIMIZACION]
@@ -12008,6 +12304,35 @@ LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = a.acumulado_codAlmacen
 LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = a.acumulado_CodProducto
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_STOCK_ALM_PRECIO_ACCESORIO]
+AS
+SELECT 
+	al.[almacen_nombre],
+	a.[acumulado_codAlmacen],
+	a.[acumulado_stockReal],
+	a.[acumulado_StockVirtual],
+	a.[acumulado_precioMedioEntrada],
+	a.[acumulado_CodProducto],
+	a.[acumulado_ejercicio],
+	a.[acumulado_periodo],
+	a.acumulado_stockReal AS [acumulado_StockDisponible],
+	p.producto_precioVenta1 AS [pvpacc1],
+	p.producto_precioVenta1 AS [precio1],
+	p.producto_precioVenta2 AS [pvpacc2],
+	p.producto_precioVenta2 AS [precio2],
+	p.producto_precioVenta3 AS [pvpacc3],
+	p.producto_precioVenta3 AS [precio3],
+	p.producto_precioVenta4 AS [pvpacc4],
+	p.producto_precioVenta4 AS [precio4],
+	p.producto_precioVenta5 AS [pvpacc5],
+	p.producto_precioVenta5 AS [precio5],
+	p.producto_precioVenta6 AS [pvpacc6],
+	p.producto_precioVenta6 AS [precio6]
+FROM dbo.[ERP_ACUMULADO] a
+LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = a.acumulado_codAlmacen
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = a.acumulado_CodProducto
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_TABLAS_IVA]
 AS
 SELECT
@@ -12195,6 +12520,60 @@ SELECT
 	CAST(NULL AS bit) AS [activo],
 	CAST(NULL AS bigint) AS [Contador]
 FROM dbo.[ERP_DETALLE_RUTA]
+GO
+
+CREATE VIEW [dbo].[Vista_descripciones_Txt_Plano]
+AS
+SELECT 
+	p.[producto_id],
+	p.[producto_codigo],
+	CAST(dbo.html2texto(CAST(p.producto_desc_larga AS nvarchar(max))) AS varchar(max)) AS [desc_larga],
+	CAST(NULL AS varchar(max)) AS [desc_web],
+	CAST(p.producto_desc_corta AS varchar(max)) AS [desc_resumen]
+FROM dbo.[ERP_PRODUCTO] p
+GO
+
+CREATE VIEW [dbo].[Vista_generaPedidosV2]
+AS
+SELECT 
+	pra.[Codigo],
+	pra.[Almacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedidoDirectoEnTienda],
+	pra.[FechaInicio],
+	pra.[FechaFin],
+	pra.[Activa],
+	pra.[FechaModificacion],
+	pra.[ModificadoPor],
+	pra.[v15],
+	pra.[v30],
+	pra.[v60],
+	pra.[v180],
+	pra.[Compras],
+	a.acumulado_precioUltimaEntrada AS [PrecioUC],
+	CAST(NULL AS decimal(38, 6)) AS [PrecioPacto],
+	CAST(NULL AS nvarchar(100)) AS [referenciaProveedor],
+	CAST(NULL AS int) AS [unidadesCaja],
+	f.familia_nombre AS [Familia],
+	a.acumulado_stockReal AS [StockR],
+	a.acumulado_StockVirtual AS [StockV],
+	CAST(NULL AS int) AS [Pedir],
+	p.[producto_descripcion],
+	CAST(NULL AS varchar(1)) AS [Observaciones],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	CAST(NULL AS nvarchar(100)) AS [proveedor_codigo_ficha],
+	CAST(NULL AS nvarchar(250)) AS [proveedor_razonSocialFicha],
+	p.[producto_padreId],
+	p.[producto_bloqueadoCompra],
+	CAST(NULL AS int) AS [almacen_pra]
+FROM dbo.[Producto_PRA] pra
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pra.Codigo
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = pra.Codigo AND a.acumulado_codAlmacen = pra.Almacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[albaranes_iva_fpago]
