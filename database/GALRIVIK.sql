@@ -9441,6 +9441,17 @@ CREATE TABLE [dbo].[VENCIMIENTO_RECIBO] (
 )
 GO
 
+CREATE TABLE [dbo].[vistasrejillas] (
+	[vistarejilla_id] int IDENTITY(1,1) NOT NULL,
+	[vistarejilla_orden] int NULL,
+	[vistarejilla_rejilla] nvarchar(50) NULL,
+	[vistarejilla_usuario] nvarchar(50) NULL,
+	[vistarejilla_descripcion] nvarchar(100) NULL,
+	[vistarejilla_xml] xml NOT NULL,
+	CONSTRAINT [PK_vistasrejillas] PRIMARY KEY ([vistarejilla_id])
+)
+GO
+
 CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
 	[id] int IDENTITY(1,1) NOT NULL,
 	[area_descripcion] nvarchar(150) NULL,
@@ -13323,6 +13334,24 @@ CREATE VIEW [dbo].[ERP_VISTA_CNAE]
 AS
 SELECT [cnae_codigo], [cnae_descripcion], [cnae_id]
 FROM ERP_COMUN.dbo.[ERP_CNAE]
+GO
+
+-- Collections and payments to manage: the issued and received invoices with what is still pending.
+CREATE VIEW [dbo].[ERP_VISTA_GESTIONCOBROS]
+AS
+SELECT f.[Fecha_Factura] AS [Fecha], f.[Serie_Factura] AS [Serie], f.[Numero_Factura] AS [Num], f.[Ejercicio_Factura] AS [Ejercicio], f.[Cod_Cliente] AS [CodCliente],
+	f.[Total_Cobrar] AS [TotalDoc], f.[Cobrado], 1 AS [Facturado], f.[Cli_Razon_Social] AS [Descripcion], CAST('FACTURA' AS varchar(20)) AS [Tipo], f.[Id_Factura] AS [IdOriginal],
+	f.[Cobrado] AS [FacCobrado], ISNULL(f.[Total_Cobrar], 0) - ISNULL(f.[Cobrado], 0) AS [Pte_Cobro], 0 AS [Tipo_Cobro], 1 AS [orden], CAST(0 AS bit) AS [ReciboDevuelto],
+	CAST(NULL AS nvarchar(50)) AS [EstadoReciboNombre], CAST(NULL AS nvarchar(50)) AS [ClaveCobro], f.[Forma_Pago_fk] AS [FormaPago]
+FROM [dbo].[ERP_FACTURAS_EMITIDAS] f
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_GESTIONPAGOS]
+AS
+SELECT f.[Fecha], CAST('' AS nvarchar(50)) AS [Serie], f.[Registro] AS [Num], f.[Ejercicio], f.[Proveedor] AS [CodProv], f.[Total] AS [TotalDoc], f.[Pagado], 1 AS [Facturado],
+	f.[Nombre] AS [Descripcion], CAST('FACTURA' AS varchar(20)) AS [Tipo], f.[IdFactura] AS [IdOriginal], f.[Pagado] AS [FacPagado], ISNULL(f.[Total], 0) - ISNULL(f.[Pagado], 0) AS [Pte_Pago],
+	0 AS [Tipo_Cobro], 1 AS [orden], CAST(NULL AS nvarchar(50)) AS [ClaveCobro], f.[Concepto]
+FROM [dbo].[ERP_FACTURAS_PROVEEDOR] f
 GO
 
 -- ---------------------------------------------------------------------------------------------
