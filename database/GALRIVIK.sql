@@ -10262,7 +10262,7 @@ SELECT
 	CAST(NULL AS nvarchar(152)) AS [Presupuesto]
 FROM dbo.[ERP_CESTA_PRESUPUESTO] cp
 LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cp.cesta_prod_fk
-LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = ISNULL(cp.cesta_proveedor, p.producto_codproveedor)
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
 LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = p.producto_codigo AND pra.Almacen = cp.cesta_alm
@@ -11241,14 +11241,14 @@ GO
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOCLIENTE]
 AS
 SELECT 
-	CAST(c.cliente_codigo AS int) AS [cliente_codigo]
+	CASE WHEN ISNUMERIC(c.cliente_codigo) = 1 THEN CAST(c.cliente_codigo AS int) END AS [cliente_codigo]
 FROM dbo.[ERP_CLIENTE] c
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOPROVEEDOR]
 AS
 SELECT 
-	CAST(p.proveedor_codigo AS int) AS [proveedor_codigo]
+	CASE WHEN ISNUMERIC(p.proveedor_codigo) = 1 THEN CAST(p.proveedor_codigo AS int) END AS [proveedor_codigo]
 FROM dbo.[ERP_PROVEEDOR] p
 GO
 
@@ -13352,6 +13352,31 @@ SELECT f.[Fecha], CAST('' AS nvarchar(50)) AS [Serie], f.[Registro] AS [Num], f.
 	f.[Nombre] AS [Descripcion], CAST('FACTURA' AS varchar(20)) AS [Tipo], f.[IdFactura] AS [IdOriginal], f.[Pagado] AS [FacPagado], ISNULL(f.[Total], 0) - ISNULL(f.[Pagado], 0) AS [Pte_Pago],
 	0 AS [Tipo_Cobro], 1 AS [orden], CAST(NULL AS nvarchar(50)) AS [ClaveCobro], f.[Concepto]
 FROM [dbo].[ERP_FACTURAS_PROVEEDOR] f
+GO
+
+-- The charges of a work (expenses, labour, machinery, materials and subcontracts) in one list.
+CREATE VIEW [dbo].[ERP_VISTA_CARGOS_OBRA]
+AS
+SELECT g.[Id], g.[Fecha], CAST(g.[Codigo] AS nvarchar(50)) AS [Codigo], g.[Nombre] AS [Descripcion], g.[Cantidad], g.[Precio], g.[Costo] AS [Preciocosto], g.[Costo] AS [Preciocostomedio], g.[Comentario],
+	CAST(0 AS numeric(18, 2)) AS [Descuento], g.[Facturar], g.[Facturado], g.[cod_departamento] AS [Coddepart], CAST(NULL AS nvarchar(150)) AS [Nomdepart], g.[parte_id],
+	CAST(NULL AS nvarchar(150)) AS [Nomapartado], g.[Obra], CAST('GASTOS' AS varchar(20)) AS [Tipo], 1 AS [Tipocod], g.[Facturar] AS [FacturarAnt], g.[Precio] AS [PrecioAnt]
+FROM [dbo].[ERP_OBR_CARGOS_GASTOS] g
+UNION ALL
+SELECT m.[Id], m.[Fecha], CAST(m.[Cod_Emp] AS nvarchar(50)), m.[Nombre], m.[Cantidad], m.[Precio], m.[Costo], m.[Costo], m.[Comentario], 0, m.[Facturar], m.[Facturado], m.[cod_departamento], NULL, m.[parte_id],
+	NULL, m.[Obra], 'MANO DE OBRA', 2, m.[Facturar], m.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MANO_OBRA] m
+UNION ALL
+SELECT q.[Id], q.[Fecha], CAST(q.[Codigo] AS nvarchar(50)), q.[Nombre], q.[Cantidad], q.[Precio], q.[Costo], q.[Costo], q.[Comentario], 0, q.[Facturar], q.[Facturado], q.[cod_departamento], NULL, q.[parte_id],
+	NULL, q.[Obra], 'MAQUINARIA', 3, q.[Facturar], q.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MAQUINARIA] q
+UNION ALL
+SELECT t.[Id], t.[Fecha], CAST(t.[Codigo_Art] AS nvarchar(50)), t.[Descripcion], t.[Cantidad], t.[Precio], t.[Precio_Costo], t.[precio_costo_medio], t.[Comentario], 0, t.[Facturar], t.[Facturado], t.[cod_departamento], NULL, t.[parte_id],
+	NULL, t.[Obra], 'MATERIALES', 4, t.[Facturar], t.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MATERIALES] t
+UNION ALL
+SELECT s.[Id], s.[Fecha], CAST(s.[Cod_Dis] AS nvarchar(50)), s.[Nombre], s.[Cantidad], s.[Precio], s.[Costo], s.[Costo], s.[Comentario], 0, s.[Facturar], s.[Facturado], s.[cod_departamento], NULL, s.[parte_id],
+	NULL, s.[Obra], 'TERCEROS', 5, s.[Facturar], s.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_TERCERO] s
 GO
 
 -- ---------------------------------------------------------------------------------------------
