@@ -9452,6 +9452,8 @@ CREATE TABLE [dbo].[vistasrejillas] (
 )
 GO
 
+-- Tables the code names in SQL text or typed DataSets that have no metadata class.
+
 CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
 	[id] int IDENTITY(1,1) NOT NULL,
 	[area_descripcion] nvarchar(150) NULL,
@@ -9539,6 +9541,9 @@ CREATE TABLE [dbo].[ERP_TABLAS] (
 	CONSTRAINT [PK_ERP_TABLAS] PRIMARY KEY ([tabla_id])
 )
 GO
+
+-- Views the entity classes read, each over the table(s) its name and columns point to; the common tables
+-- are read from ERP_COMUN. A column that no table holds comes back NULL.
 
 CREATE VIEW [dbo].[CRM_VISTA_TARJETAS_CLIENTE]
 AS
@@ -13867,7 +13872,7 @@ GO
 
 -- ---------------------------------------------------------------------------------------------
 -- Seed rows: a warehouse, a till, the series, a family and section, one customer (also the cash
--- customer), one supplier, one product, the cashier linked to user 1 and the ticket counters.
+-- customer), one supplier, one product, the cashier linked to user 1 and the lookup rows of the forms combos.
 -- Numeric and bit columns of these rows are 0 rather than NULL.
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO [dbo].[ERP_ALMACEN] ([almacen_codigo], [almacen_nombre], [almacen_direccion], [almacen_localidad], [almacen_provincia], [almacen_pais], [almacen_predeterminado], [almacen_tarifa], [almacen_pra], [almacen_tipo_regularizacion_fk], [almacen_es_virtual], [almacen_virt_busca], [almacen_unidad_negocio])
