@@ -13384,6 +13384,184 @@ SELECT s.[Id], s.[Fecha], CAST(s.[Cod_Dis] AS nvarchar(50)), s.[Nombre], s.[Cant
 FROM [dbo].[ERP_OBR_CARGOS_TERCERO] s
 GO
 
+-- Units and amounts sold per month, this year and last, from ESTADISTICAS_VENTAS (filled by acumulaEstadisticas).
+CREATE VIEW [dbo].[VISTA_VENTAS_POR_MES_COMPARATIVA]
+AS
+SELECT e.[Almacen], e.[Producto_Codigo],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jeur_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jeur_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur_Aa]
+FROM [dbo].[ESTADISTICAS_VENTAS] e
+GROUP BY e.[Almacen], e.[Producto_Codigo]
+GO
+
+CREATE VIEW [dbo].[VISTA_VENTAS_COMPARATIVA_CON_STOCK]
+AS
+SELECT p.[producto_codigo], p.[producto_descripcion], p.[producto_bloqueadoCompra], p.[producto_bloqueadoVenta], p.[producto_en_liquidacion], pr.[proveedor_nombre],
+	p.[producto_refproveedor], e.[Almacen], a.[acumulado_stockReal],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jun_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jun_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur_Aa]
+FROM [dbo].[ESTADISTICAS_VENTAS] e
+JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = e.[Producto_Codigo]
+LEFT JOIN [dbo].[ERP_PROVEEDOR] pr ON pr.[proveedor_codigo] = p.[producto_codproveedor]
+LEFT JOIN [dbo].[ERP_ACUMULADO] a ON a.[acumulado_CodProducto] = p.[producto_codigo] AND a.[acumulado_codAlmacen] = e.[Almacen] AND a.[acumulado_periodo] = '99'
+	AND a.[acumulado_ejercicio] = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GROUP BY p.[producto_codigo], p.[producto_descripcion], p.[producto_bloqueadoCompra], p.[producto_bloqueadoVenta], p.[producto_en_liquidacion], pr.[proveedor_nombre],
+	p.[producto_refproveedor], e.[Almacen], a.[acumulado_stockReal]
+GO
+
+-- Purchase and quote baskets not yet turned into orders, per product.
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_NO_GENERADA]
+AS
+SELECT [cesta_compra_prod_fk] AS [producto_id], SUM([cesta_compra_cantidad]) AS [cantidadcesta], [cesta_compra_usuario] AS [usuario], [cesta_compra_alm] AS [almacen]
+FROM [dbo].[ERP_CESTA_COMPRA]
+WHERE [cesta_compra_generado] = 0 OR [cesta_compra_generado] IS NULL
+GROUP BY [cesta_compra_prod_fk], [cesta_compra_usuario], [cesta_compra_alm]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_NO_GENERADA_PRESUPUESTO]
+AS
+SELECT [cesta_prod_fk] AS [producto_id], [cesta_descripcion], SUM([cesta_cantidad]) AS [cantidadcesta], [cesta_alm] AS [almacen]
+FROM [dbo].[ERP_CESTA_PRESUPUESTO]
+WHERE [cesta_generado] = 0 OR [cesta_generado] IS NULL
+GROUP BY [cesta_prod_fk], [cesta_descripcion], [cesta_alm]
+GO
+
+-- Amount of the customers' delivery notes not yet invoiced.
+CREATE VIEW [dbo].[ERP_VISTA_AUX_SALDOCLIENTES_PDTEFACTURAR]
+AS
+SELECT SUM([albaranCliente_Importe]) AS [Importe], [albaranCliente_CodCliente]
+FROM [dbo].[ERP_ALBARAN_CLIENTE]
+WHERE [albaranCliente_statusFacturado] = 0 OR [albaranCliente_statusFacturado] IS NULL
+GROUP BY [albaranCliente_CodCliente]
+GO
+
+-- Sales lines by agent and section.
+CREATE VIEW [dbo].[ERP_VISTA_VENTAS_X_SECCION_ALDANEX]
+AS
+SELECT a.[albaranCliente_Agente_fk] AS [Agente], l.[AlbCliLinea_CodArticulo] AS [articulo], a.[albaranCliente_Fecha] AS [fecha], l.[AlbCliLinea_Cantidad] AS [catidad], l.[AlbCliLinea_codseccion] AS [seccion]
+FROM [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l
+JOIN [dbo].[ERP_ALBARAN_CLIENTE] a ON a.[albaranCliente_Id] = l.[AlbCliLinea_albaran_fk]
+GO
+
+-- Purchases, sales and stock of a product per period and warehouse, from its stock totals.
+CREATE VIEW [dbo].[VISTA_GRAFICO_PRODUCTO]
+AS
+SELECT [acumulado_CodProducto] AS [producto], [acumulado_periodo] AS [periodo], [acumulado_codAlmacen] AS [almacen], [acumulado_totalEntrada] AS [compras],
+	[acumulado_totalSalida] AS [ventas], [acumulado_stockReal] AS [stock], ISNULL([acumulado_totalEntrada], 0) - ISNULL([acumulado_totalSalida], 0) AS [saldoStock]
+FROM [dbo].[ERP_ACUMULADO]
+GO
+
+-- Employees taking part in a task, and employees assigned to the works.
+CREATE VIEW [dbo].[ERP_VISTA_INTERVENTORES]
+AS
+SELECT i.[id], i.[tarea_fk], i.[empleado_fk], i.[finalizado], e.[Codigo], e.[Nombre], e.[Id] AS [idemp], CAST(t.[tarea_titulo] AS varchar(250)) AS [Doc],
+	CAST(CASE WHEN i.[finalizado] = 1 THEN 'SI' ELSE 'NO' END AS varchar(2)) AS [Finalizada]
+FROM [dbo].[ERP_INTERVENTORES_TAREA] i
+LEFT JOIN [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] e ON e.[Id] = i.[empleado_fk]
+LEFT JOIN [dbo].[ERP_TAREA] t ON t.[tarea_id] = i.[tarea_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_OBRAS_EMPLEADOS]
+AS
+SELECT o.[obra_id], CAST(o.[obra_Codigo] AS nvarchar(50)) AS [Codigo], o.[obra_nombre] AS [Obra], o.[obra_clinombre] AS [Cliente], eo.[id_obra_emp] AS [emp_id],
+	CAST(NULL AS nvarchar(150)) AS [apartado], eo.[apartado_fk] AS [id_apartado], e.[Codigo] AS [emp_cod], e.[Nombre] AS [emp_nombre], e.[Categoria] AS [categoria]
+FROM [dbo].[ERP_EMPLEADOS_OBRAS] eo
+JOIN [dbo].[ERP_OBRAS] o ON o.[obra_id] = eo.[obra_fk]
+LEFT JOIN [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] e ON e.[Id] = eo.[emp_fk]
+GO
+
 -- ---------------------------------------------------------------------------------------------
 -- Procedures the jobs call.
 -- ---------------------------------------------------------------------------------------------
