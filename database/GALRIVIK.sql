@@ -9441,6 +9441,19 @@ CREATE TABLE [dbo].[VENCIMIENTO_RECIBO] (
 )
 GO
 
+CREATE TABLE [dbo].[vistasrejillas] (
+	[vistarejilla_id] int IDENTITY(1,1) NOT NULL,
+	[vistarejilla_orden] int NULL,
+	[vistarejilla_rejilla] nvarchar(50) NULL,
+	[vistarejilla_usuario] nvarchar(50) NULL,
+	[vistarejilla_descripcion] nvarchar(100) NULL,
+	[vistarejilla_xml] xml NOT NULL,
+	CONSTRAINT [PK_vistasrejillas] PRIMARY KEY ([vistarejilla_id])
+)
+GO
+
+-- Tables the code names in SQL text or typed DataSets that have no metadata class.
+
 CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
 	[id] int IDENTITY(1,1) NOT NULL,
 	[area_descripcion] nvarchar(150) NULL,
@@ -9528,6 +9541,9 @@ CREATE TABLE [dbo].[ERP_TABLAS] (
 	CONSTRAINT [PK_ERP_TABLAS] PRIMARY KEY ([tabla_id])
 )
 GO
+
+-- Views the entity classes read, each over the table(s) its name and columns point to; the common tables
+-- are read from ERP_COMUN. A column that no table holds comes back NULL.
 
 CREATE VIEW [dbo].[CRM_VISTA_TARJETAS_CLIENTE]
 AS
@@ -9870,6 +9886,112 @@ FROM dbo.[ERP_ALBARAN_CLIENTE] a
 LEFT JOIN ERP_COMUN.dbo.[ERP_GRUPO_CLIENTE] g ON g.grupoCliente_codigo = a.albaranCliente_cligrupo_fk
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_BONO]
+AS
+SELECT 
+	b.[id_bono],
+	b.[parte_fk],
+	pa.[contrato_fk],
+	b.[bono_duracion],
+	b.[caducado],
+	b.[fecha],
+	pa.[parte_id],
+	pa.[parte_fechaalta],
+	pa.[parte_fechavisita],
+	pa.[parte_fechaprevista],
+	pa.[parte_problema],
+	pa.[parte_solucion],
+	pa.[parte_tiempo],
+	pa.[parte_desplazamiento],
+	pa.[parte_mantenimiento],
+	pa.[parte_cliente_codigo],
+	pa.[parte_estado_id],
+	pa.[parte_albaran],
+	pa.[parte_usuarioCrea_id],
+	pa.[parte_usuarioRealiza_id],
+	pa.[parte_apartado],
+	pa.[parte_persona_avisa],
+	pa.[parte_atendido],
+	pa.[parte_lugar],
+	pa.[parte_garantia],
+	pa.[parte_fecha_fin],
+	pa.[parte_fecha_prevista_fin],
+	pa.[parte_obra_id],
+	pa.[parte_concepto],
+	pa.[parte_numserie],
+	pa.[parte_presup_fk],
+	pa.[parte_tipo_fk],
+	CAST(NULL AS int) AS [Expr1],
+	pa.[parte_prioridad_fk],
+	pa.[parte_nota_interna],
+	pa.[parte_necesita_presupuesto],
+	pa.[parte_departamentofk],
+	pa.[parte_clasificacionfk],
+	pa.[parte_direccion],
+	pa.[parte_codprov],
+	pa.[parte_pais],
+	pa.[parte_otralocalidad],
+	pa.[parte_codlocalidad],
+	pa.[parte_codpostal],
+	pa.[parte_direccion_aviso],
+	pa.[parte_cargo1],
+	pa.[parte_cargo2],
+	pa.[parte_contacto1],
+	pa.[parte_contacto2],
+	pa.[parte_numero_incidencia],
+	pa.[parte_via_aviso],
+	pa.[parte_delega_fk],
+	pa.[parte_area],
+	pa.[parte_sub_area],
+	s.[id],
+	s.[servicio_fk],
+	s.[cliente_fk],
+	s.[cantidad],
+	s.[precio],
+	s.[avisar_renovacion],
+	s.[fecha_contrato],
+	s.[fecha_vencimiento],
+	s.[periodo_fk],
+	s.[estado_servicios_fk],
+	s.[descuento],
+	s.[observaciones],
+	s.[forma_pago_fk],
+	s.[precio_fac],
+	s.[descripcion],
+	s.[contacto],
+	s.[serie_fk],
+	s.[dependiente_fk],
+	s.[email_fk],
+	s.[distribuidor_fk],
+	s.[forma_pago_fac_fk],
+	s.[fecha_alta],
+	s.[Hoja_instalacion_fk],
+	s.[obra_fk],
+	s.[fase_fk],
+	s.[precio_art_renova],
+	s.[num_serie],
+	s.[fabricante_fk],
+	s.[baja],
+	s.[capacidad],
+	s.[fecha_fabricacion],
+	s.[Agente],
+	s.[Eficacia],
+	s.[delega_fk],
+	s.[fecha_aviso],
+	s.[propietario_fk],
+	s.[id_recordatorio],
+	s.[fecha_ultimo_retimbrado],
+	s.[fecha_ultima_revision],
+	s.[id_cargo],
+	s.[id_banco],
+	m.descripcion AS [descripser],
+	m.bono AS [bonoser]
+FROM dbo.[ERP_PARTES_AVISO] pa
+LEFT JOIN dbo.[ERP_SERVICIOS] s ON s.id = pa.contrato_fk
+LEFT JOIN dbo.[ERP_BONO_SERVICIOS] b ON b.parte_fk = pa.parte_id
+LEFT JOIN dbo.[ERP_MAESTRO_SERVICIOS] m ON m.id = s.servicio_fk
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA]
 AS
 SELECT 
@@ -9950,6 +10072,206 @@ LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cc.cesta_compra_prod_fk
 LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = cc.cesta_compra_alm
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA_GESTION]
+AS
+SELECT 
+	cc.[cesta_compra_id],
+	cc.[cesta_compra_prod_fk],
+	cc.[cesta_compra_alm],
+	cc.[cesta_compra_cantidad],
+	cc.[cesta_compra_generado],
+	cc.[cesta_compra_usuario],
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v15] AS [V15],
+	pra.[v30] AS [V30],
+	pra.[v60] AS [V60],
+	pra.[v180] AS [V180],
+	pra.[v365] AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	pra.[Ubicacion] AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	a.[acumulado_pmcp],
+	a.[acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	CAST(NULL AS decimal(18, 6)) AS [stockrealalm],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtualalm],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimoalm],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximoalm],
+	CAST(NULL AS decimal(18, 6)) AS [V15alm],
+	CAST(NULL AS decimal(18, 6)) AS [V30alm],
+	CAST(NULL AS decimal(18, 6)) AS [V60alm],
+	CAST(NULL AS decimal(18, 6)) AS [V180alm],
+	CAST(NULL AS decimal(18, 6)) AS [V365alm],
+	p.[producto_tipo],
+	cc.[cesta_compra_observacion],
+	pra.[Codclas],
+	CAST(NULL AS int) AS [usuario_cod],
+	CAST(NULL AS nvarchar(150)) AS [usuario_nombre],
+	cc.[cesta_compra_fecha]
+FROM dbo.[ERP_CESTA_COMPRA] cc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cc.cesta_compra_prod_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = p.producto_codigo AND pra.Almacen = cc.cesta_compra_alm
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = cc.cesta_compra_alm AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_PRESUPUESTO]
+AS
+SELECT 
+	cp.[cesta_id],
+	cp.[cesta_prod_fk],
+	cp.[cesta_alm],
+	cp.[cesta_cantidad],
+	cp.[cesta_generado],
+	cp.[cesta_usuario],
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v15] AS [V15],
+	pra.[v30] AS [V30],
+	pra.[v60] AS [V60],
+	pra.[v180] AS [V180],
+	pra.[v365] AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	pra.[Ubicacion] AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	a.[acumulado_pmcp],
+	a.[acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	CAST(NULL AS decimal(18, 6)) AS [stockrealalm],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtualalm],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimoalm],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximoalm],
+	CAST(NULL AS decimal(18, 6)) AS [V15alm],
+	CAST(NULL AS decimal(18, 6)) AS [V30alm],
+	CAST(NULL AS decimal(18, 6)) AS [V60alm],
+	CAST(NULL AS decimal(18, 6)) AS [V180alm],
+	CAST(NULL AS decimal(18, 6)) AS [V365alm],
+	p.[producto_tipo],
+	cp.[cesta_observacion],
+	pra.[Codclas],
+	CAST(NULL AS int) AS [usuario_cod],
+	CAST(NULL AS nvarchar(150)) AS [usuario_nombre],
+	cp.[cesta_fecha],
+	CAST(NULL AS nvarchar(152)) AS [Presupuesto]
+FROM dbo.[ERP_CESTA_PRESUPUESTO] cp
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cp.cesta_prod_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = p.producto_codigo AND pra.Almacen = cp.cesta_alm
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = cp.cesta_alm AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_CHAT]
@@ -10285,6 +10607,28 @@ SELECT
 	CAST(NULL AS varchar(50)) AS [nombre],
 	CAST(NULL AS float) AS [Tiempo]
 FROM dbo.[ERP_DETALLE_PROCESOS]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_DETALLE_RUTA_PRODUCTOS]
+AS
+SELECT 
+	d.[id],
+	d.id_detalle_ruta_fk AS [padreid],
+	c.cliente_codigo AS [codcliente],
+	c.cliente_nombre AS [nombre_comercial],
+	CAST(NULL AS nvarchar(2500)) AS [delegacion],
+	CAST(NULL AS nvarchar(250)) AS [direccion],
+	CAST(NULL AS nvarchar(500)) AS [localidad],
+	CAST(NULL AS nvarchar(250)) AS [provincia],
+	d.[cod_producto],
+	d.[desc_producto],
+	d.[cantidad],
+	d.[activo],
+	r.rutadetalle_orden AS [orden],
+	r.rutadetalle_ruta_fk AS [idruta]
+FROM dbo.[ERP_DETALLE_RUTA_PRODUCTOS] d
+LEFT JOIN dbo.[ERP_DETALLE_RUTA] r ON r.rutadetalle_id = d.id_detalle_ruta_fk
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_id = r.rutadetalle_cliente_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_DETALLE_TIPO_OBRA]
@@ -10666,6 +11010,42 @@ SELECT
 FROM dbo.[ERP_ACUMULADO]
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_ESTADISTICAS_VENTAS_ALBARANES]
+AS
+SELECT 
+	al.[albaranCliente_Fecha],
+	al.[albaranCliente_Serie],
+	al.[albaranCliente_statusFacturado],
+	al.[albaranCliente_Num],
+	al.[albaranCliente_Ejercicio],
+	al.[albaranCliente_Periodo],
+	al.[albaranCliente_CodCliente],
+	al.[albaranCliente_Caja],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_capitulo],
+	l.AlbCliLinea_precioCosto AS [PrecioCompraValoracion],
+	p.producto_familia_fk AS [aFamilia],
+	CAST(NULL AS nvarchar(50)) AS [aSubFamilia],
+	ISNULL(l.AlbCliLinea_precioCosto, 0) * ISNULL(l.AlbCliLinea_Cantidad, 0) AS [aCosteVentas],
+	ISNULL(l.AlbCliLinea_Total, 0) - ISNULL(l.AlbCliLinea_precioCosto, 0) * ISNULL(l.AlbCliLinea_Cantidad, 0) AS [aBeneficioBruto],
+	CAST(NULL AS decimal(38, 6)) AS [aPorcentajeBeneficioSV],
+	f.familia_nombre AS [aNombreFamilia],
+	CAST(NULL AS nvarchar(250)) AS [aNombreSubFamilia],
+	p.[producto_descripcion],
+	c.[cliente_razonSocial],
+	c.[cliente_Zona_fk],
+	c.[cliente_agente1_fk],
+	p.[producto_codproveedor]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] al ON al.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = al.albaranCliente_CodCliente
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_ESTADOS_PARTE]
 AS
 SELECT
@@ -10866,30 +11246,99 @@ GO
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOCLIENTE]
 AS
 SELECT 
-	CAST(c.cliente_codigo AS int) AS [cliente_codigo]
+	CASE WHEN ISNUMERIC(c.cliente_codigo) = 1 THEN CAST(c.cliente_codigo AS int) END AS [cliente_codigo]
 FROM dbo.[ERP_CLIENTE] c
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOPROVEEDOR]
 AS
 SELECT 
-	CAST(p.proveedor_codigo AS int) AS [proveedor_codigo]
+	CASE WHEN ISNUMERIC(p.proveedor_codigo) = 1 THEN CAST(p.proveedor_codigo AS int) END AS [proveedor_codigo]
 FROM dbo.[ERP_PROVEEDOR] p
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_GENERA_PEDIDOS]
+AS
+SELECT 
+	pra.[Codigo],
+	pra.[Almacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedirMultiplosDe],
+	pra.[PedidoDirectoEnTienda],
+	pra.[FechaInicio],
+	pra.[FechaFin],
+	pra.[Activa],
+	pra.[id],
+	pra.[FechaModificacion],
+	pra.[ModificadoPor],
+	pra.[v15],
+	pra.[v30],
+	pra.[v60],
+	pra.[v180],
+	pra.[Compras],
+	pra.[Ubicacion],
+	pra.[Codclas],
+	p.[producto_descripcion],
+	CAST(NULL AS nvarchar(50)) AS [seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	CAST(NULL AS nvarchar(250)) AS [familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	a.acumulado_stockReal AS [Stockreal],
+	a.acumulado_StockVirtual AS [Stockvirtual],
+	ISNULL(a.acumulado_stockReal, 0) + ISNULL(a.acumulado_StockVirtual, 0) AS [Realvirtual],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_representante],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	pra.[v365]
+FROM dbo.[Producto_PRA] pra
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pra.Codigo
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = pra.Codigo AND a.acumulado_codAlmacen = pra.Almacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_HISTORIAL_LINEAS_ALB]
 AS
-SELECT
-	[Id],
-	[Fecha],
-	CAST(NULL AS nvarchar(156)) AS [Documento],
-	[Codigo],
-	[Cantidad] AS [cantidad],
-	CAST(NULL AS nvarchar(250)) AS [descripcion],
+SELECT 
+	l.AlbCliLinea_Id AS [Id],
+	a.albaranCliente_Fecha AS [Fecha],
+	a.albaranCliente_Serie + '/' + CAST(a.albaranCliente_Num AS nvarchar(20)) AS [Documento],
+	l.AlbCliLinea_CodArticulo AS [Codigo],
+	l.AlbCliLinea_Cantidad AS [cantidad],
+	l.AlbCliLinea_prodDescripcion AS [descripcion],
 	CAST(NULL AS numeric(4, 4)) AS [actual],
 	CAST(NULL AS numeric(4, 4)) AS [stock],
-	[Cliente] AS [cliente]
-FROM dbo.[ERP_OBR_CARGOS_GASTOS]
+	c.cliente_id AS [cliente]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = a.albaranCliente_CodCliente
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_HOJA_CARGA]
@@ -10937,6 +11386,44 @@ SELECT
 	i.[impresion_just],
 	i.[impresion_empresa_fk]
 FROM ERP_COMUN.dbo.[ERP_IMPRESION_TICKET] i
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_INCIDENCIAS_PARTES]
+AS
+SELECT 
+	i.incidencia_id AS [Numero],
+	i.incidencia_descripcion AS [Descripcion],
+	i.incidencia_fecha AS [Fecha],
+	i.[incidencia_serie_fk],
+	i.incidencia_parte_fk AS [Parte],
+	CAST(NULL AS nvarchar(50)) AS [Serie],
+	CAST(NULL AS nvarchar(250)) AS [Serienombre],
+	o.[obra_Codigo],
+	o.[obra_nombre],
+	o.[obra_codCliente],
+	o.[obra_clirazonSocial],
+	o.[obra_clinombre],
+	o.[obra_ejercicio],
+	o.[obra_id],
+	o.[obra_numero],
+	CAST(NULL AS nvarchar(250)) AS [Provobrenv],
+	CAST(NULL AS nvarchar(500)) AS [Locobrenv],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrenv],
+	CAST(NULL AS nvarchar(250)) AS [Provobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Locobrfac],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Apartado],
+	CAST(NULL AS int) AS [Final],
+	CAST(NULL AS varchar(13)) AS [Estado],
+	CAST(NULL AS nvarchar(250)) AS [Calleenv],
+	CAST(NULL AS nvarchar(250)) AS [Callefac],
+	i.[contacto],
+	i.[telefono],
+	i.[visto_cod_empleado],
+	i.[visto_razon_social]
+FROM dbo.[ERP_INCIDENCIAS_PARTE] i
+LEFT JOIN dbo.[ERP_PARTES_AVISO] pa ON pa.parte_id = i.incidencia_parte_fk
+LEFT JOIN dbo.[ERP_OBRAS] o ON o.obra_id = pa.parte_obra_id
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_MAXIMIZACION]
@@ -11013,6 +11500,14 @@ SELECT
 	CAST(NULL AS decimal(18, 6)) AS [ordenmaterial_costo_tmp],
 	CAST(NULL AS decimal(18, 6)) AS [ordenmaterial_cantidad_matprima]
 FROM dbo.[ERP_ORDEN_PRODUCCION]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PAIS]
+AS
+SELECT
+	[pais_id],
+	[pais_nombre]
+FROM ERP_COMUN.dbo.[ERP_PAIS]
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_PAQUETES]
@@ -11098,6 +11593,24 @@ SELECT
 FROM dbo.[ERP_PETICION__ALMACEN_LINEAS] l
 LEFT JOIN dbo.[ERP_PETICION_ALMACEN] c ON c.peticion_id = l.peticion_linea_pet_fk
 LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = l.peticion_linea_prod_fk
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PIEZAS_COMPRAS]
+AS
+SELECT 
+	pc.[codigo_art],
+	pc.[codigo_alm],
+	pc.[paquete_fk],
+	pc.[medida],
+	pc.[linea_prov_fk],
+	pc.cantidad AS [Piezas],
+	p.[producto_min_1],
+	p.[producto_min_2],
+	p.[producto_min_3],
+	pc.cantidad * pc.medida AS [total],
+	CAST(NULL AS varchar(1)) AS [nom_paquete]
+FROM dbo.[ERP_PIEZAS_COMPRAS] pc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pc.codigo_art
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_PIEZAS_REGULARIZACION]
@@ -11268,6 +11781,216 @@ SELECT
 	[porc_ingreso],
 	CAST(NULL AS decimal(19, 2)) AS [Expr1]
 FROM dbo.[ERP_PRESUPUESTARIA]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PRESUPUESTO_DESGLOSE]
+AS
+SELECT 
+	pre.[presupuesto_Id],
+	pre.[presupuesto_Num],
+	pre.[presupuesto_Fecha],
+	pre.[presupuesto_Serie],
+	pre.[presupuesto_Activo],
+	pre.[presupuesto_BaseImp],
+	pre.[presupuesto_IVA],
+	pre.[presupuesto_Importe],
+	pre.[presupuesto_Ejercicio],
+	pre.[presupuesto_Periodo],
+	pre.[presupuesto_RowVersion],
+	pre.[presupuesto_CodCliente],
+	pre.[presupuesto_clinombre],
+	pre.[presupuesto_clirazonSocial],
+	pre.[presupuesto_clitipoIdentificacion_fk],
+	pre.[presupuesto_cliidentificacionFiscal],
+	pre.[presupuesto_clitipoCalleEnv],
+	pre.[presupuesto_clicalleEnv],
+	pre.[presupuesto_clilocalidadEnv],
+	pre.[presupuesto_cliprovEnvio],
+	pre.[presupuesto_clipaisEnvio],
+	pre.[presupuesto_clicalleFact],
+	pre.[presupuesto_clilocalidadFact],
+	pre.[presupuesto_cliprovinciaFact],
+	pre.[presupuesto_clipaisFact],
+	pre.[presupuesto_clicodPostalEnvio],
+	pre.[presupuesto_clicodPostalFact],
+	pre.[presupuesto_clitelefono],
+	pre.[presupuesto_clitipoCalleFact],
+	pre.[presupuesto_clioLocalidadEnv],
+	pre.[presupuesto_clioLocalidadFact],
+	pre.[presupuesto_cligrupoIva],
+	pre.[presupuesto_clicondicionPago_fk],
+	pre.[presupuesto_clibancoCodigo],
+	pre.[presupuesto_clibancoOficina],
+	pre.[presupuesto_clibancoDC],
+	pre.[presupuesto_clibancoCuenta],
+	pre.[presupuesto_falta],
+	pre.[presupuesto_fmodifica],
+	pre.[presupuesto_userAlta],
+	pre.[presupuesto_userMod],
+	pre.[presupuesto_observacion],
+	pre.[presupuesto_notaInterna],
+	pre.[presupuesto_cligrupo_fk],
+	pre.[presupuesto_cliaplicaRE],
+	pre.[presupuesto_estado],
+	pre.[presupuesto_obra],
+	pre.[presupuesto_numobra],
+	pre.[presupuesto_ejercicioobra],
+	pre.[presupuesto_plazoentrega],
+	pre.[presupuesto_CodDep],
+	pre.[presupuesto_NombreDep],
+	pre.[presupuesto_IdDelegacion],
+	pre.[presupuesto_codpuerto],
+	pre.[presupuesto_codTarifa],
+	pre.[presupuesto_modoTarifa],
+	pre.[presupuesto_desGlobal],
+	pre.[presupuesto_fprev_recogida],
+	pre.[presupuesto_fprev_entrega],
+	pre.[presupuesto_id_departamento],
+	pre.[presupuesto_certificacion],
+	pre.[presupuesto_total_ejecutado],
+	pre.[presupuesto_porc_garantia],
+	pre.[presupuesto_total_liquido],
+	pre.[presupuesto_titulo],
+	pre.[presupuesto_referencia],
+	pre.[presupuesto_licitacion],
+	pre.[presupuesto_fechavalidez],
+	pre.[presupuesto_fechaaceptacion],
+	pre.[presupuesto_fechafinalizacion],
+	pre.[presupuesto_agente_acepta],
+	pre.[presupuesto_agente_cancela],
+	pre.[presupuesto_agente_finaliza],
+	pre.[presupuesto_fecha_cancela],
+	pre.[presupuesto_prefijo_env],
+	pre.[presupuesto_prefijo_fac],
+	pre.[presupuesto_fecharevisa],
+	pre.[presupuesto_agente_revisa],
+	l.[PresLinea_Id],
+	l.[PresLinea_presupuesto_fk],
+	l.[PresLinea_CodArticulo],
+	l.[PresLinea_Atributo1],
+	l.[PresLinea_Atributo2],
+	l.[PresLinea_Caracteristica1],
+	l.[PresLinea_Caracteristica2],
+	l.[PresLinea_LoteProducto],
+	l.[PresLinea_Precio],
+	l.[PresLinea_Cantidad],
+	l.[PresLinea_PorcDto],
+	l.[PresLinea_PorcIVA],
+	l.[PresLinea_Total],
+	l.[PresLinea_FechaCaducidad],
+	l.[PresLinea_DctoLineal],
+	l.[PresLinea_Prodatributo1Nombre],
+	l.[PresLinea_Prodatributo2Nombre],
+	l.[PresLinea_ProdCaracteristica1Nombre],
+	l.[PresLinea_ProdCaracteristica2Nombre],
+	l.[PresLinea_ProdcodFamilia],
+	l.[PresLinea_ProdFamiliaDescripcion],
+	l.[PresLinea_CodAlmacen],
+	l.[PresLinea_AlmacenNombre],
+	l.[PresLinea_Prodcaduca],
+	l.[PresLinea_Prodlote],
+	l.[PresLinea_ProdtallaColor],
+	l.[PresLinea_orden],
+	l.[preslinea_prodDescripcion],
+	l.[PresLinea_Modulo],
+	l.[preslinea_capitulo],
+	l.[preslinea_costo],
+	l.[presLinea_TipoProducto],
+	l.[preslinea_oferta],
+	l.[PresLinea_idLineaOferta],
+	l.[PresLinea_CodTarifa],
+	l.[PresLinea_margen],
+	l.[PresLinea_CuotaIva],
+	l.[PresLinea_CuotaIvaTotal],
+	l.[PresLinea_PrecioIva],
+	l.[PresLinea_TotalIva],
+	l.[PresLinea_Desc_Larga],
+	l.[PresLinea_RefProveedor],
+	l.[PresLinea_ReferenciaWeb],
+	l.[PresLinea_accesorio],
+	l.[PresLinea_CostoMedio],
+	l.[PresLinea_DescAnidados],
+	l.[PresLinea_Undes_Alquiler],
+	l.[PresLinea_Orden_Capitulo],
+	l.[Preslinea_id_padre],
+	l.[Preslinea_es_capitulo],
+	l.[seleccionado],
+	l.[Preslinea_ejecutado],
+	l.[Preslinea_porc_seleccion],
+	l.[Preslinea_ejecutado_seleccion],
+	l.[Preslinea_tasa],
+	l.[Preslinea_id_padre_tasa],
+	l.[Preslinea_Rowversion],
+	l.[Preslinea_cantidad_ejecutada],
+	l.[Preslinea_cantidad_ejecutada_seleccion],
+	l.[Preslinea_virtual_codProd],
+	l.[Preslinea_virtual_Crear],
+	l.[Preslinea_ProdSerie],
+	l.[Preslinea_Cargo],
+	CAST(NULL AS int) AS [movimientos_componentes_idLinea],
+	CAST(NULL AS int) AS [movimientos_componentes_linea_alb],
+	CAST(NULL AS int) AS [movimientos_componentes_id_mov],
+	CAST(NULL AS int) AS [movimientos_componentes_tipo],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_codarticulo],
+	CAST(NULL AS nvarchar(500)) AS [movimientos_componentes_descripcion],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_precio],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_tarifa],
+	CAST(NULL AS int) AS [movimientos_componentes_id_hijo],
+	CAST(NULL AS int) AS [movimientos_componentes_id_doc],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_almacen],
+	CAST(NULL AS int) AS [movimientos_componentes_codemp],
+	CAST(NULL AS int) AS [movimientos_componentes_tipo_mano],
+	CAST(NULL AS int) AS [movimientos_componentes_unidad],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_costo],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_costo_medio],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_actual],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_presup],
+	CAST(NULL AS decimal(18, 6)) AS [movimientos_componentes_cantidad_rectificada],
+	CAST(NULL AS bit) AS [movimientos_componentes_rectificada],
+	CAST(NULL AS int) AS [id],
+	CAST(NULL AS int) AS [delegacion],
+	CAST(NULL AS int) AS [cliente_fk],
+	CAST(NULL AS nvarchar(10)) AS [cod_centro],
+	CAST(NULL AS nvarchar(2)) AS [rol_centro],
+	CAST(NULL AS nvarchar(40)) AS [nom_res],
+	CAST(NULL AS nvarchar(40)) AS [apellido1_res],
+	CAST(NULL AS nvarchar(40)) AS [apellido2_res],
+	CAST(NULL AS nvarchar(2500)) AS [descripcion],
+	CAST(NULL AS nvarchar(250)) AS [direccion],
+	CAST(NULL AS nvarchar(50)) AS [codigo_postal],
+	CAST(NULL AS nvarchar(50)) AS [poblacion],
+	CAST(NULL AS nvarchar(50)) AS [provincia],
+	CAST(NULL AS int) AS [pais],
+	CAST(NULL AS nvarchar(15)) AS [telefono],
+	CAST(NULL AS nvarchar(15)) AS [fax],
+	CAST(NULL AS nvarchar(100)) AS [web],
+	CAST(NULL AS nvarchar(100)) AS [email],
+	CAST(NULL AS nvarchar(100)) AS [contactos],
+	CAST(NULL AS nvarchar(15)) AS [CnoCnae],
+	CAST(NULL AS nvarchar(9)) AS [CodInePob],
+	CAST(NULL AS nvarchar(100)) AS [contac_adicionales],
+	CAST(NULL AS nvarchar(14)) AS [GLN_fisico],
+	CAST(NULL AS nvarchar(14)) AS [punto_logico],
+	CAST(NULL AS bit) AS [facturaE],
+	CAST(NULL AS nvarchar(50)) AS [bandera],
+	CAST(NULL AS nvarchar(50)) AS [nacionalidad],
+	CAST(NULL AS nvarchar(50)) AS [pais_idioma],
+	CAST(NULL AS nvarchar(50)) AS [numero_barco],
+	CAST(NULL AS nvarchar(150)) AS [nombre],
+	CAST(NULL AS int) AS [tipoNave_cod],
+	CAST(NULL AS nvarchar(150)) AS [tipoNave_descrip],
+	CAST(NULL AS bit) AS [exenta_iva],
+	CAST(NULL AS nvarchar(50)) AS [cod_provincia],
+	CAST(NULL AS nvarchar(50)) AS [cod_localidad],
+	CAST(NULL AS nvarchar(50)) AS [otra_localidad],
+	CAST(NULL AS int) AS [pais_id],
+	CAST(NULL AS nvarchar(50)) AS [pais_nombre],
+	CAST(NULL AS nvarchar(50)) AS [movimientos_componentes_referencia_presto],
+	CAST(NULL AS int) AS [movimientos_componentes_depart_gasto],
+	CAST(NULL AS int) AS [movimientos_componentes_orden]
+FROM dbo.[ERP_PRESUPUESTO_LINEAS] l
+LEFT JOIN dbo.[ERP_PRESUPUESTO] pre ON pre.presupuesto_Id = l.PresLinea_presupuesto_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_PRESUPUESTO_LINEAS]
@@ -11597,6 +12320,35 @@ LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = a.acumulado_codAlmacen
 LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = a.acumulado_CodProducto
 GO
 
+CREATE VIEW [dbo].[ERP_VISTA_STOCK_ALM_PRECIO_ACCESORIO]
+AS
+SELECT 
+	al.[almacen_nombre],
+	a.[acumulado_codAlmacen],
+	a.[acumulado_stockReal],
+	a.[acumulado_StockVirtual],
+	a.[acumulado_precioMedioEntrada],
+	a.[acumulado_CodProducto],
+	a.[acumulado_ejercicio],
+	a.[acumulado_periodo],
+	a.acumulado_stockReal AS [acumulado_StockDisponible],
+	p.producto_precioVenta1 AS [pvpacc1],
+	p.producto_precioVenta1 AS [precio1],
+	p.producto_precioVenta2 AS [pvpacc2],
+	p.producto_precioVenta2 AS [precio2],
+	p.producto_precioVenta3 AS [pvpacc3],
+	p.producto_precioVenta3 AS [precio3],
+	p.producto_precioVenta4 AS [pvpacc4],
+	p.producto_precioVenta4 AS [precio4],
+	p.producto_precioVenta5 AS [pvpacc5],
+	p.producto_precioVenta5 AS [precio5],
+	p.producto_precioVenta6 AS [pvpacc6],
+	p.producto_precioVenta6 AS [precio6]
+FROM dbo.[ERP_ACUMULADO] a
+LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = a.acumulado_codAlmacen
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = a.acumulado_CodProducto
+GO
+
 CREATE VIEW [dbo].[ERP_VISTA_TABLAS_IVA]
 AS
 SELECT
@@ -11627,18 +12379,19 @@ GO
 
 CREATE VIEW [dbo].[ERP_VISTA_ULTIMAS_COMPRAS]
 AS
-SELECT
-	[APLinea_CodArticulo],
-	[APLinea_Precio],
-	[APLinea_ArticuloDescripcion],
-	CAST(NULL AS int) AS [AlbProveedor_Num],
-	CAST(NULL AS nvarchar(50)) AS [AlbProveedor_Serie],
-	CAST(NULL AS datetime) AS [AlbProveedor_Fecha],
-	CAST(NULL AS nvarchar(500)) AS [AlbProveedor_provrazonSocial],
-	[APLinea_Cantidad],
-	CAST(NULL AS nvarchar(50)) AS [AlbProveedor_CodProveedor],
-	[APLinea_PorcDto]
-FROM dbo.[LOG_ERP_ALB_PROV_LINEAS]
+SELECT 
+	l.[APLinea_CodArticulo],
+	l.[APLinea_Precio],
+	l.[APLinea_ArticuloDescripcion],
+	a.[AlbProveedor_Num],
+	a.[AlbProveedor_Serie],
+	a.[AlbProveedor_Fecha],
+	a.[AlbProveedor_provrazonSocial],
+	l.[APLinea_Cantidad],
+	a.[AlbProveedor_CodProveedor],
+	l.[APLinea_PorcDto]
+FROM dbo.[ERP_ALB_PROV_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_PROVEEDOR] a ON a.AlbProveedor_Id = l.APLinea_AlbProveedor_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_USUARIOS]
@@ -11742,6 +12495,18 @@ SELECT
 FROM dbo.[ERP_EXPEDIENTES_SALDOS]
 GO
 
+CREATE VIEW [dbo].[VISTA_GESTION_PAGOS]
+AS
+SELECT
+	p.[proveedor_codigo],
+	p.[proveedor_razonSocial],
+	ISNULL(SUM(f.[Total]), 0) AS [Total],
+	ISNULL(SUM(f.[Pagado]), 0) AS [Pagado]
+FROM dbo.[ERP_PROVEEDOR] p
+LEFT JOIN dbo.[ERP_FACTURAS_PROVEEDOR] f ON f.[Proveedor] = p.[proveedor_codigo]
+GROUP BY p.[proveedor_codigo], p.[proveedor_razonSocial]
+GO
+
 CREATE VIEW [dbo].[VISTA_LOCALIDADES]
 AS
 SELECT 
@@ -11771,6 +12536,60 @@ SELECT
 	CAST(NULL AS bit) AS [activo],
 	CAST(NULL AS bigint) AS [Contador]
 FROM dbo.[ERP_DETALLE_RUTA]
+GO
+
+CREATE VIEW [dbo].[Vista_descripciones_Txt_Plano]
+AS
+SELECT 
+	p.[producto_id],
+	p.[producto_codigo],
+	CAST(dbo.html2texto(CAST(p.producto_desc_larga AS nvarchar(max))) AS varchar(max)) AS [desc_larga],
+	CAST(NULL AS varchar(max)) AS [desc_web],
+	CAST(p.producto_desc_corta AS varchar(max)) AS [desc_resumen]
+FROM dbo.[ERP_PRODUCTO] p
+GO
+
+CREATE VIEW [dbo].[Vista_generaPedidosV2]
+AS
+SELECT 
+	pra.[Codigo],
+	pra.[Almacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedidoDirectoEnTienda],
+	pra.[FechaInicio],
+	pra.[FechaFin],
+	pra.[Activa],
+	pra.[FechaModificacion],
+	pra.[ModificadoPor],
+	pra.[v15],
+	pra.[v30],
+	pra.[v60],
+	pra.[v180],
+	pra.[Compras],
+	a.acumulado_precioUltimaEntrada AS [PrecioUC],
+	CAST(NULL AS decimal(38, 6)) AS [PrecioPacto],
+	CAST(NULL AS nvarchar(100)) AS [referenciaProveedor],
+	CAST(NULL AS int) AS [unidadesCaja],
+	f.familia_nombre AS [Familia],
+	a.acumulado_stockReal AS [StockR],
+	a.acumulado_StockVirtual AS [StockV],
+	CAST(NULL AS int) AS [Pedir],
+	p.[producto_descripcion],
+	CAST(NULL AS varchar(1)) AS [Observaciones],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	CAST(NULL AS nvarchar(100)) AS [proveedor_codigo_ficha],
+	CAST(NULL AS nvarchar(250)) AS [proveedor_razonSocialFicha],
+	p.[producto_padreId],
+	p.[producto_bloqueadoCompra],
+	CAST(NULL AS int) AS [almacen_pra]
+FROM dbo.[Producto_PRA] pra
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = pra.Codigo
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = pra.Codigo AND a.acumulado_codAlmacen = pra.Almacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[albaranes_iva_fpago]
@@ -11918,6 +12737,63 @@ SELECT
 	f.[familia_codigo],
 	f.familia_nombre AS [Familia]
 FROM dbo.[ERP_FAMILIA] f
+GO
+
+CREATE VIEW [dbo].[vista_informe_ventas]
+AS
+SELECT 
+	al.[albaranCliente_Fecha],
+	al.[albaranCliente_CodCliente],
+	c.[cliente_nombre],
+	c.[cliente_Tarifa_fk],
+	c.[cliente_agente1_fk],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_AlmacenNombre],
+	p.[producto_descripcion],
+	p.[producto_familia_fk],
+	p.[producto_codseccion],
+	p.[producto_orden],
+	f.familia_nombre AS [Familia]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] al ON al.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = al.albaranCliente_CodCliente
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+GO
+
+CREATE VIEW [dbo].[vista_pedidoProveedorStockVentas]
+AS
+SELECT 
+	pp.[PedProveedor_Num],
+	pp.[PedProveedor_Serie],
+	pp.[PedProveedor_CodProveedor],
+	pp.[PedProveedor_Ejercicio],
+	pp.[PedProveedor_provnombre],
+	pp.[PedProveedor_estado_desc],
+	pp.[PedProveedor_Fecha],
+	l.[PPLinea_CodArticulo],
+	l.[PPLinea_Cantidad],
+	l.[PPLinea_Precio],
+	a.[acumulado_totalVentas],
+	a.[acumulado_stockReal],
+	l.[PPLinea_CodAlmacen],
+	pra.[StockMinimo],
+	pra.[StockMaximo],
+	pra.[PuntoPedido],
+	pra.[PedirMultiplosDe],
+	l.[PPLinea_ArticuloDescripcion],
+	pp.[PedProveedor_Id],
+	l.[PPLinea_PorcDto],
+	l.[PPLinea_Total],
+	l.[PPLinea_RefProveedor],
+	l.[PPLinea_AlmacenNombre]
+FROM dbo.[ERP_PED_PROV_LINEAS] l
+LEFT JOIN dbo.[ERP_PEDIDO_PROVEEDOR] pp ON pp.PedProveedor_Id = l.PPLinea_PEDProveedor_fk
+LEFT JOIN dbo.[Producto_PRA] pra ON pra.Codigo = l.PPLinea_CodArticulo AND pra.Almacen = l.PPLinea_CodAlmacen
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = l.PPLinea_CodArticulo AND a.acumulado_codAlmacen = l.PPLinea_CodAlmacen AND a.acumulado_periodo = '99' AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(4))
 GO
 
 CREATE VIEW [dbo].[vista_productos]
@@ -12465,6 +13341,227 @@ SELECT [cnae_codigo], [cnae_descripcion], [cnae_id]
 FROM ERP_COMUN.dbo.[ERP_CNAE]
 GO
 
+-- Collections and payments to manage: the issued and received invoices with what is still pending.
+CREATE VIEW [dbo].[ERP_VISTA_GESTIONCOBROS]
+AS
+SELECT f.[Fecha_Factura] AS [Fecha], f.[Serie_Factura] AS [Serie], f.[Numero_Factura] AS [Num], f.[Ejercicio_Factura] AS [Ejercicio], f.[Cod_Cliente] AS [CodCliente],
+	f.[Total_Cobrar] AS [TotalDoc], f.[Cobrado], 1 AS [Facturado], f.[Cli_Razon_Social] AS [Descripcion], CAST('FACTURA' AS varchar(20)) AS [Tipo], f.[Id_Factura] AS [IdOriginal],
+	f.[Cobrado] AS [FacCobrado], ISNULL(f.[Total_Cobrar], 0) - ISNULL(f.[Cobrado], 0) AS [Pte_Cobro], 0 AS [Tipo_Cobro], 1 AS [orden], CAST(0 AS bit) AS [ReciboDevuelto],
+	CAST(NULL AS nvarchar(50)) AS [EstadoReciboNombre], CAST(NULL AS nvarchar(50)) AS [ClaveCobro], f.[Forma_Pago_fk] AS [FormaPago]
+FROM [dbo].[ERP_FACTURAS_EMITIDAS] f
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_GESTIONPAGOS]
+AS
+SELECT f.[Fecha], CAST('' AS nvarchar(50)) AS [Serie], f.[Registro] AS [Num], f.[Ejercicio], f.[Proveedor] AS [CodProv], f.[Total] AS [TotalDoc], f.[Pagado], 1 AS [Facturado],
+	f.[Nombre] AS [Descripcion], CAST('FACTURA' AS varchar(20)) AS [Tipo], f.[IdFactura] AS [IdOriginal], f.[Pagado] AS [FacPagado], ISNULL(f.[Total], 0) - ISNULL(f.[Pagado], 0) AS [Pte_Pago],
+	0 AS [Tipo_Cobro], 1 AS [orden], CAST(NULL AS nvarchar(50)) AS [ClaveCobro], f.[Concepto]
+FROM [dbo].[ERP_FACTURAS_PROVEEDOR] f
+GO
+
+-- The charges of a work (expenses, labour, machinery, materials and subcontracts) in one list.
+CREATE VIEW [dbo].[ERP_VISTA_CARGOS_OBRA]
+AS
+SELECT g.[Id], g.[Fecha], CAST(g.[Codigo] AS nvarchar(50)) AS [Codigo], g.[Nombre] AS [Descripcion], g.[Cantidad], g.[Precio], g.[Costo] AS [Preciocosto], g.[Costo] AS [Preciocostomedio], g.[Comentario],
+	CAST(0 AS numeric(18, 2)) AS [Descuento], g.[Facturar], g.[Facturado], g.[cod_departamento] AS [Coddepart], CAST(NULL AS nvarchar(150)) AS [Nomdepart], g.[parte_id],
+	CAST(NULL AS nvarchar(150)) AS [Nomapartado], g.[Obra], CAST('GASTOS' AS varchar(20)) AS [Tipo], 1 AS [Tipocod], g.[Facturar] AS [FacturarAnt], g.[Precio] AS [PrecioAnt]
+FROM [dbo].[ERP_OBR_CARGOS_GASTOS] g
+UNION ALL
+SELECT m.[Id], m.[Fecha], CAST(m.[Cod_Emp] AS nvarchar(50)), m.[Nombre], m.[Cantidad], m.[Precio], m.[Costo], m.[Costo], m.[Comentario], 0, m.[Facturar], m.[Facturado], m.[cod_departamento], NULL, m.[parte_id],
+	NULL, m.[Obra], 'MANO DE OBRA', 2, m.[Facturar], m.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MANO_OBRA] m
+UNION ALL
+SELECT q.[Id], q.[Fecha], CAST(q.[Codigo] AS nvarchar(50)), q.[Nombre], q.[Cantidad], q.[Precio], q.[Costo], q.[Costo], q.[Comentario], 0, q.[Facturar], q.[Facturado], q.[cod_departamento], NULL, q.[parte_id],
+	NULL, q.[Obra], 'MAQUINARIA', 3, q.[Facturar], q.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MAQUINARIA] q
+UNION ALL
+SELECT t.[Id], t.[Fecha], CAST(t.[Codigo_Art] AS nvarchar(50)), t.[Descripcion], t.[Cantidad], t.[Precio], t.[Precio_Costo], t.[precio_costo_medio], t.[Comentario], 0, t.[Facturar], t.[Facturado], t.[cod_departamento], NULL, t.[parte_id],
+	NULL, t.[Obra], 'MATERIALES', 4, t.[Facturar], t.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_MATERIALES] t
+UNION ALL
+SELECT s.[Id], s.[Fecha], CAST(s.[Cod_Dis] AS nvarchar(50)), s.[Nombre], s.[Cantidad], s.[Precio], s.[Costo], s.[Costo], s.[Comentario], 0, s.[Facturar], s.[Facturado], s.[cod_departamento], NULL, s.[parte_id],
+	NULL, s.[Obra], 'TERCEROS', 5, s.[Facturar], s.[Precio]
+FROM [dbo].[ERP_OBR_CARGOS_TERCERO] s
+GO
+
+-- Units and amounts sold per month, this year and last, from ESTADISTICAS_VENTAS (filled by acumulaEstadisticas).
+CREATE VIEW [dbo].[VISTA_VENTAS_POR_MES_COMPARATIVA]
+AS
+SELECT e.[Almacen], e.[Producto_Codigo],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jeur_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jeur_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur_Aa]
+FROM [dbo].[ESTADISTICAS_VENTAS] e
+GROUP BY e.[Almacen], e.[Producto_Codigo]
+GO
+
+CREATE VIEW [dbo].[VISTA_VENTAS_COMPARATIVA_CON_STOCK]
+AS
+SELECT p.[producto_codigo], p.[producto_descripcion], p.[producto_bloqueadoCompra], p.[producto_bloqueadoVenta], p.[producto_en_liquidacion], pr.[proveedor_nombre],
+	p.[producto_refproveedor], e.[Almacen], a.[acumulado_stockReal],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ene_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Feb_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Mar_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Abr_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [May_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jun_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Jul_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Ago_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Sep_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Oct_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Nov_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Uds], 0) ELSE 0 END) AS [Dic_un_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jun_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '01' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ene_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '02' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Feb_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '03' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Mar_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '04' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Abr_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '05' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [May_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '06' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jun_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '07' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Jul_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '08' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Ago_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '09' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Sep_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '10' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Oct_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '11' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Nov_eur_Aa],
+	SUM(CASE WHEN e.[Ejercicio] = YEAR(GETDATE()) - 1 AND e.[Mes] = '12' THEN ISNULL(e.[Euros], 0) ELSE 0 END) AS [Dic_eur_Aa]
+FROM [dbo].[ESTADISTICAS_VENTAS] e
+JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = e.[Producto_Codigo]
+LEFT JOIN [dbo].[ERP_PROVEEDOR] pr ON pr.[proveedor_codigo] = p.[producto_codproveedor]
+LEFT JOIN [dbo].[ERP_ACUMULADO] a ON a.[acumulado_CodProducto] = p.[producto_codigo] AND a.[acumulado_codAlmacen] = e.[Almacen] AND a.[acumulado_periodo] = '99'
+	AND a.[acumulado_ejercicio] = CAST(YEAR(GETDATE()) AS nvarchar(4))
+GROUP BY p.[producto_codigo], p.[producto_descripcion], p.[producto_bloqueadoCompra], p.[producto_bloqueadoVenta], p.[producto_en_liquidacion], pr.[proveedor_nombre],
+	p.[producto_refproveedor], e.[Almacen], a.[acumulado_stockReal]
+GO
+
+-- Purchase and quote baskets not yet turned into orders, per product.
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_NO_GENERADA]
+AS
+SELECT [cesta_compra_prod_fk] AS [producto_id], SUM([cesta_compra_cantidad]) AS [cantidadcesta], [cesta_compra_usuario] AS [usuario], [cesta_compra_alm] AS [almacen]
+FROM [dbo].[ERP_CESTA_COMPRA]
+WHERE [cesta_compra_generado] = 0 OR [cesta_compra_generado] IS NULL
+GROUP BY [cesta_compra_prod_fk], [cesta_compra_usuario], [cesta_compra_alm]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_NO_GENERADA_PRESUPUESTO]
+AS
+SELECT [cesta_prod_fk] AS [producto_id], [cesta_descripcion], SUM([cesta_cantidad]) AS [cantidadcesta], [cesta_alm] AS [almacen]
+FROM [dbo].[ERP_CESTA_PRESUPUESTO]
+WHERE [cesta_generado] = 0 OR [cesta_generado] IS NULL
+GROUP BY [cesta_prod_fk], [cesta_descripcion], [cesta_alm]
+GO
+
+-- Amount of the customers' delivery notes not yet invoiced.
+CREATE VIEW [dbo].[ERP_VISTA_AUX_SALDOCLIENTES_PDTEFACTURAR]
+AS
+SELECT SUM([albaranCliente_Importe]) AS [Importe], [albaranCliente_CodCliente]
+FROM [dbo].[ERP_ALBARAN_CLIENTE]
+WHERE [albaranCliente_statusFacturado] = 0 OR [albaranCliente_statusFacturado] IS NULL
+GROUP BY [albaranCliente_CodCliente]
+GO
+
+-- Sales lines by agent and section.
+CREATE VIEW [dbo].[ERP_VISTA_VENTAS_X_SECCION_ALDANEX]
+AS
+SELECT a.[albaranCliente_Agente_fk] AS [Agente], l.[AlbCliLinea_CodArticulo] AS [articulo], a.[albaranCliente_Fecha] AS [fecha], l.[AlbCliLinea_Cantidad] AS [catidad], l.[AlbCliLinea_codseccion] AS [seccion]
+FROM [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l
+JOIN [dbo].[ERP_ALBARAN_CLIENTE] a ON a.[albaranCliente_Id] = l.[AlbCliLinea_albaran_fk]
+GO
+
+-- Purchases, sales and stock of a product per period and warehouse, from its stock totals.
+CREATE VIEW [dbo].[VISTA_GRAFICO_PRODUCTO]
+AS
+SELECT [acumulado_CodProducto] AS [producto], [acumulado_periodo] AS [periodo], [acumulado_codAlmacen] AS [almacen], [acumulado_totalEntrada] AS [compras],
+	[acumulado_totalSalida] AS [ventas], [acumulado_stockReal] AS [stock], ISNULL([acumulado_totalEntrada], 0) - ISNULL([acumulado_totalSalida], 0) AS [saldoStock]
+FROM [dbo].[ERP_ACUMULADO]
+GO
+
+-- Employees taking part in a task, and employees assigned to the works.
+CREATE VIEW [dbo].[ERP_VISTA_INTERVENTORES]
+AS
+SELECT i.[id], i.[tarea_fk], i.[empleado_fk], i.[finalizado], e.[Codigo], e.[Nombre], e.[Id] AS [idemp], CAST(t.[tarea_titulo] AS varchar(250)) AS [Doc],
+	CAST(CASE WHEN i.[finalizado] = 1 THEN 'SI' ELSE 'NO' END AS varchar(2)) AS [Finalizada]
+FROM [dbo].[ERP_INTERVENTORES_TAREA] i
+LEFT JOIN [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] e ON e.[Id] = i.[empleado_fk]
+LEFT JOIN [dbo].[ERP_TAREA] t ON t.[tarea_id] = i.[tarea_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_OBRAS_EMPLEADOS]
+AS
+SELECT o.[obra_id], CAST(o.[obra_Codigo] AS nvarchar(50)) AS [Codigo], o.[obra_nombre] AS [Obra], o.[obra_clinombre] AS [Cliente], eo.[id_obra_emp] AS [emp_id],
+	CAST(NULL AS nvarchar(150)) AS [apartado], eo.[apartado_fk] AS [id_apartado], e.[Codigo] AS [emp_cod], e.[Nombre] AS [emp_nombre], e.[Categoria] AS [categoria]
+FROM [dbo].[ERP_EMPLEADOS_OBRAS] eo
+JOIN [dbo].[ERP_OBRAS] o ON o.[obra_id] = eo.[obra_fk]
+LEFT JOIN [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] e ON e.[Id] = eo.[emp_fk]
+GO
+
 -- ---------------------------------------------------------------------------------------------
 -- Procedures the jobs call.
 -- ---------------------------------------------------------------------------------------------
@@ -12953,7 +14050,7 @@ GO
 
 -- ---------------------------------------------------------------------------------------------
 -- Seed rows: a warehouse, a till, the series, a family and section, one customer (also the cash
--- customer), one supplier, one product, the cashier linked to user 1 and the ticket counters.
+-- customer), one supplier, one product, the cashier linked to user 1 and the lookup rows of the forms combos.
 -- Numeric and bit columns of these rows are 0 rather than NULL.
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO [dbo].[ERP_ALMACEN] ([almacen_codigo], [almacen_nombre], [almacen_direccion], [almacen_localidad], [almacen_provincia], [almacen_pais], [almacen_predeterminado], [almacen_tarifa], [almacen_pra], [almacen_tipo_regularizacion_fk], [almacen_es_virtual], [almacen_virt_busca], [almacen_unidad_negocio])
@@ -12997,5 +14094,50 @@ GO
 
 INSERT INTO [dbo].[ERP_DEPENDIENTES] ([Codigo], [Nombre], [Id_Usuario], [Es_cajero], [cod_serie], [Comision_Venta], [Comision_Supervisor], [Cod_Supervisor], [unidad_negocio_venta], [unidad_negocio_compra], [Mod_tarifa_tactil])
 VALUES (1, N'Administrador', 1, 1, N'T', 0, 0, 0, 0, 0, 0)
+
+GO
+
+-- lookup rows the forms' combos read
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
+VALUES (N'Pendiente', 1, 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
+VALUES (N'Cobrado', 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_devolucion], [estado_defecto_recibo])
+VALUES (N'Devuelto', 1, 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_defecto], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_rechazado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Pendiente', 0, 1, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_defecto], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_rechazado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Aceptado', 1, 0, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_rechazado], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_defecto], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_probable], [estado_pres_mes_sig])
+VALUES (N'Rechazado', 0, 1, 0, 0, 0, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_TARIFAS] ([tarifa_codigo], [tarifa_nombre])
+VALUES (N'1', N'Tarifa general')
+
+INSERT INTO [dbo].[ERP_ZONAS] ([zona_codigo], [zona_descripcion])
+VALUES (N'01', N'General')
+
+INSERT INTO [dbo].[ERP_RETENCION] ([nombre], [tipo])
+VALUES (N'Sin retención', 0)
+
+INSERT INTO [dbo].[ERP_RETENCION] ([nombre], [tipo])
+VALUES (N'IRPF 15%', 15)
+
+INSERT INTO [dbo].[ERP_PRIORIDAD_PARTE] ([prioridad_codigo], [prioridad_nombre], [prioridad_valor], [prioridad_color])
+VALUES (N'N', N'Normal', 1, 0)
+
+INSERT INTO [dbo].[ERP_ESTADO_SERVICIOS] ([codigo], [nombre], [activado], [color], [mantenimiento], [inactivo], [baja])
+VALUES (N'A', N'Activo', 1, 0, 0, 0, 0)
+
+INSERT INTO [dbo].[ERP_PERIODO] ([codigo], [periodo], [dias], [servicio_mes])
+VALUES (N'M', N'Mensual', 30, 1)
+
+INSERT INTO [dbo].[ERP_PERIODO] ([codigo], [periodo], [dias], [servicio_mes])
+VALUES (N'A', N'Anual', 365, 0)
 
 GO
