@@ -95,16 +95,18 @@ namespace TiendaNegocio
 
         /// <summary>
         /// Works out the note's totals from its lines (chapter lines left out, as they only add
-        /// up the lines below them): one base and VAT amount per VAT rate (up to five), the
-        /// equivalence surcharge when the customer pays it, the withholding, the total and what
-        /// is to be collected. The note is saved.
+        /// up the lines below them): one base and VAT amount per VAT rate (up to five, highest rate
+        /// first), the equivalence surcharge when the customer pays it, the withholding, the total
+        /// and what is to be collected. The note is saved.
         /// </summary>
         public static void RecalcularAlbaranServicios(int iIdAlbaran, bool bAplicaRE)
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
             if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
             int dec = EmpresaData.DECIMALES;
-            SortedDictionary<decimal, decimal> bases = new SortedDictionary<decimal, decimal>();
+            // Highest rate first, as the invoice orders its slots (FacturasCN.Ordena_Arrays_Iva).
+            Comparer<decimal> mayorPrimero = Comparer<decimal>.Create((x, y) => y.CompareTo(x));
+            SortedDictionary<decimal, decimal> bases = new SortedDictionary<decimal, decimal>(mayorPrimero);
             SortedDictionary<decimal, decimal> cuotas = new SortedDictionary<decimal, decimal>();
             decimal retencion = 0, baseRetencion = 0;
             ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
@@ -151,6 +153,55 @@ namespace TiendaNegocio
             a.AlbaranClienteTotalCobrar = a.AlbaranClienteImporte - a.AlbaranClienteImporteRetencion;
             a.AlbaranclienteTotalLiquido = a.AlbaranClienteTotalCobrar;
             a.Save();
+        }
+            /// <summary>
+        /// Adds the line of a contract service (ERP_SERVICIOS) to the delivery note at the order
+        /// given: the service's product, its description (or the service's own), one unit at the
+        /// price given, the discounts of the list plus dDescuento, and VAT when the series shows it
+        /// and the customer is not exempt. Returns the new line's id.
+        /// </summary>
+        public static int GenerarLineaAlbaranServicioContrato(int iIdServicio, int iIdAlbaran, decimal dOrden, decimal dPrecio, decimal dDescuento, ListBox descuentos)
+        {
+            ErpServicios servicio = new ErpServicios();
+            servicio.LoadByPrimaryKey(iIdServicio);
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            maestro.LoadByPrimaryKey(servicio.ServicioFk.GetValueOrDefault());
+            ErpProducto producto = new ErpProducto();
+            producto.LoadByPrimaryKey(maestro.ProductoFk.GetValueOrDefault());
+            ErpAlbaranCliente albaran = new ErpAlbaranCliente();
+            albaran.LoadByPrimaryKey(iIdAlbaran);
+            ErpSeries serie = new ErpSeries();
+            serie.LoadByPrimaryKey(albaran.AlbaranClienteSerie);
+            decimal iva = serie.SerieVisible == "S" && !ClienteCN.Cliente_o_Delegacion_Sin_Iva(ClienteCN.devuelve_id_cliente(albaran.AlbaranClienteCodCliente), albaran.AlbaranClienteIdDelegacion.GetValueOrDefault())
+                ? producto.ProductoPorcIvaVenta.GetValueOrDefault() : 0;
+
+            ListBox lista = new ListBox();
+            foreach (object d in descuentos.Items) lista.Items.Add(d);
+            if (dDescuento != 0) lista.Items.Add(dDescuento.ToString("n2"));
+            int dec = EmpresaData.DECIMALES;
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = iIdAlbaran;
+            l.AlbCliLineaCodArticulo = producto.ProductoCodigo;
+            l.AlbCliLineaProdDescripcion = string.IsNullOrEmpty(servicio.Descripcion) ? producto.ProductoDescripcion : servicio.Descripcion;
+            l.AlbCliLineaTipoProducto = producto.ProductoCodTipo;
+            l.AlbCliLineaCodAlmacen = UsuarioData.Almacen;
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = dPrecio;
+            l.AlbCliLineaPorcDto = CargoObraCN.calcula_descuento_final(lista);
+            l.AlbCliLineaDescAnidados = CargoObraCN.obtener_descuentos_anidados(lista);
+            decimal neto = dPrecio - dPrecio * l.AlbCliLineaPorcDto.GetValueOrDefault() / 100;
+            l.AlbCliLineaPorcIVA = iva;
+            l.AlbCliLineaPrecioIva = Math.Round(dPrecio + dPrecio * iva / 100, dec, MidpointRounding.AwayFromZero);
+            l.AlbCliLineaCuotaIva = Math.Round(neto * iva / 100, dec, MidpointRounding.AwayFromZero);
+            l.AlbCliLineaCuotaIvaTotal = l.AlbCliLineaCuotaIva;
+            l.AlbCliLineaTotal = Math.Round(neto, dec, MidpointRounding.AwayFromZero);
+            l.AlbCliLineaOrden = dOrden;
+            l.AlbcliLineaOrdenCapitulo = dOrden;
+            l.AlbcliLineaEsCapitulo = false;
+            l.Seleccionado = false;
+            l.Save();
+            return l.AlbCliLineaId.GetValueOrDefault();
         }
     }
 }
