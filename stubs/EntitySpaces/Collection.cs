@@ -109,6 +109,7 @@ namespace EntitySpaces.Core
 
         private void EntityChanged(object sender, PropertyChangedEventArgs args)
         {
+            if (ListChanged == null) return;
             int i = View().IndexOf((esEntity)sender);
             if (i >= 0) Raise(new ListChangedEventArgs(ListChangedType.ItemChanged, i));
         }
