@@ -25,20 +25,18 @@ namespace EntitySpaces.Interfaces
         private readonly object value, value2;
         private readonly esConjunction conjunction;
         private readonly List<esComparison> parts;
-        private readonly bool not;
 
         internal esComparison(esQueryItem item, string op, object value, object value2 = null)
         {
             this.item = item; this.op = op; this.value = value; this.value2 = value2;
         }
-        internal esComparison(esConjunction conjunction, IEnumerable<esComparison> parts, bool not = false)
+        internal esComparison(esConjunction conjunction, IEnumerable<esComparison> parts)
         {
-            this.conjunction = conjunction; this.parts = new List<esComparison>(parts); this.not = not;
+            this.conjunction = conjunction; this.parts = new List<esComparison>(parts);
         }
 
         public static esComparison operator &(esComparison a, esComparison b) { return new esComparison(esConjunction.And, new[] { a, b }); }
         public static esComparison operator |(esComparison a, esComparison b) { return new esComparison(esConjunction.Or, new[] { a, b }); }
-        public static esComparison operator !(esComparison a) { return new esComparison(esConjunction.And, new[] { a }, true); }
         // Neither true nor false, so that && and || always combine both sides into SQL.
         public static bool operator true(esComparison a) { return false; }
         public static bool operator false(esComparison a) { return false; }
@@ -49,8 +47,7 @@ namespace EntitySpaces.Interfaces
             {
                 List<string> sql = new List<string>();
                 foreach (esComparison c in parts) if (!ReferenceEquals(c, null)) sql.Add(c.ToSql(b));
-                string joined = sql.Count == 0 ? "1=1" : "(" + string.Join(conjunction == esConjunction.Or ? " OR " : " AND ", sql) + ")";
-                return not ? "(NOT " + joined + ")" : joined;
+                return sql.Count == 0 ? "1=1" : "(" + string.Join(conjunction == esConjunction.Or ? " OR " : " AND ", sql) + ")";
             }
             string left = item.ToSql(b, false);
             switch (op)
@@ -130,30 +127,12 @@ namespace EntitySpaces.Interfaces
         public esQueryItem Sum() { return With(c => c.aggregate = "SUM"); }
         public esQueryItem Max() { return With(c => c.aggregate = "MAX"); }
         public esQueryItem Min() { return With(c => c.aggregate = "MIN"); }
-        public esQueryItem Avg() { return With(c => c.aggregate = "AVG"); }
-        public esQueryItem Count() { return With(c => c.aggregate = "COUNT"); }
         public esQueryItem Distinct() { return With(c => c.distinct = true); }
         public esQueryItem ToUpper() { return Function("UPPER({0})"); }
-        public esQueryItem ToLower() { return Function("LOWER({0})"); }
         public esQueryItem Trim() { return Function("LTRIM(RTRIM({0}))"); }
         public esQueryItem Cast(esCastType castType)
         {
-            string t;
-            switch (castType)
-            {
-                case esCastType.Int16: t = "SMALLINT"; break;
-                case esCastType.Int32: t = "INT"; break;
-                case esCastType.Int64: t = "BIGINT"; break;
-                case esCastType.Numeric: t = "NUMERIC"; break;
-                case esCastType.Decimal: t = "DECIMAL(38,10)"; break;
-                case esCastType.Double: t = "FLOAT"; break;
-                case esCastType.Single: t = "REAL"; break;
-                case esCastType.Boolean: t = "BIT"; break;
-                case esCastType.Byte: t = "TINYINT"; break;
-                case esCastType.DateTime: t = "DATETIME"; break;
-                case esCastType.Char: t = "NCHAR(1)"; break;
-                default: t = "NVARCHAR(4000)"; break;
-            }
+            string t = castType == esCastType.Int16 ? "SMALLINT" : castType == esCastType.Int32 ? "INT" : castType == esCastType.Int64 ? "BIGINT" : "NUMERIC";
             return Function("CAST({0} AS " + t + ")");
         }
         private esQueryItem Function(string format)
@@ -173,7 +152,6 @@ namespace EntitySpaces.Interfaces
         public esComparison LessThan(object value) { return new esComparison(this, "<", value); }
         public esComparison LessThanOrEqual(object value) { return new esComparison(this, "<=", value); }
         public esComparison Like(object value) { return new esComparison(this, "LIKE", value); }
-        public esComparison NotLike(object value) { return new esComparison(this, "NOT LIKE", value); }
         public esComparison Between(object start, object end) { return new esComparison(this, "BETWEEN", start, end); }
         public esComparison In(params object[] values) { return new esComparison(this, "IN", values); }
         public esComparison NotIn(params object[] values) { return new esComparison(this, "NOT IN", values); }
@@ -191,12 +169,7 @@ namespace EntitySpaces.Interfaces
         public static esQueryItem operator +(esQueryItem a, esQueryItem b) { return Arithmetic(a, "+", b); }
         public static esQueryItem operator +(esQueryItem a, object b) { return Arithmetic(a, "+", b); }
         public static esQueryItem operator +(object a, esQueryItem b) { return Arithmetic(a, "+", b); }
-        public static esQueryItem operator -(esQueryItem a, esQueryItem b) { return Arithmetic(a, "-", b); }
-        public static esQueryItem operator -(esQueryItem a, object b) { return Arithmetic(a, "-", b); }
         public static esQueryItem operator *(esQueryItem a, esQueryItem b) { return Arithmetic(a, "*", b); }
-        public static esQueryItem operator *(esQueryItem a, object b) { return Arithmetic(a, "*", b); }
-        public static esQueryItem operator /(esQueryItem a, esQueryItem b) { return Arithmetic(a, "/", b); }
-        public static esQueryItem operator /(esQueryItem a, object b) { return Arithmetic(a, "/", b); }
         private static esQueryItem Arithmetic(object a, string op, object b)
         {
             esQueryItem first = a as esQueryItem ?? b as esQueryItem;
@@ -273,8 +246,6 @@ namespace EntitySpaces.Interfaces
             public int Top { get; set; }
             public bool Distinct { get; set; }
             public esConjunction DefaultConjunction { get; set; }
-            /// <summary>The last SELECT this query ran.</summary>
-            public string LastQuery { get; internal set; }
         }
 
         private readonly DynamicQueryProps props = new DynamicQueryProps();
@@ -302,7 +273,7 @@ namespace EntitySpaces.Interfaces
             {
                 esQueryItem item = o as esQueryItem;
                 if (!ReferenceEquals(item, null)) select.Add(item);
-                else if (o is string) select.Add(new esQueryItem(this, (string)o, esSystemType.Object));
+                else if (o is string) select.Add(new esQueryItem(this, (string)o, esSystemType.String));
             }
             return this;
         }
@@ -335,13 +306,13 @@ namespace EntitySpaces.Interfaces
                 if (o is esOrderByItem) orderByItems.Add((esOrderByItem)o);
                 else if (o is esQueryItem) orderByItems.Add(((esQueryItem)o).Ascending);
                 else if (o is IEnumerable<esOrderByItem>) orderByItems.AddRange((IEnumerable<esOrderByItem>)o);
-                else if (o is string) orderByItems.Add(new esQueryItem(this, (string)o, esSystemType.Object).Ascending);
+                else if (o is string) orderByItems.Add(new esQueryItem(this, (string)o, esSystemType.String).Ascending);
             }
             return this;
         }
         public esDynamicQuery OrderBy(string columnName, esOrderByDirection direction)
         {
-            orderByItems.Add(new esOrderByItem(new esQueryItem(this, columnName, esSystemType.Object), direction));
+            orderByItems.Add(new esOrderByItem(new esQueryItem(this, columnName, esSystemType.String), direction));
             return this;
         }
         public esDynamicQuery OrderBy(esQueryItem item, esOrderByDirection direction)
@@ -355,7 +326,7 @@ namespace EntitySpaces.Interfaces
             foreach (object o in items)
             {
                 if (o is esQueryItem) groupBy.Add((esQueryItem)o);
-                else if (o is string) groupBy.Add(new esQueryItem(this, (string)o, esSystemType.Object));
+                else if (o is string) groupBy.Add(new esQueryItem(this, (string)o, esSystemType.String));
             }
             return this;
         }
@@ -365,7 +336,6 @@ namespace EntitySpaces.Interfaces
         {
             esSqlBuilder b = new esSqlBuilder();
             string sql = BuildSelect(b);
-            props.LastQuery = sql;
             DataTable table = esDataAccess.Fill(props.Connection, CommandType.Text, sql, b.Parameters);
             return OnLoadDelegate != null ? OnLoadDelegate(table) : table.Rows.Count > 0;
         }

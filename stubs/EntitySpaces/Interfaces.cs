@@ -8,16 +8,16 @@ namespace EntitySpaces.Interfaces
 {
     public enum esSystemType
     {
-        Unassigned, String, Int16, Int32, Int64, Decimal, Double, Single, Boolean, DateTime, Guid, Byte, ByteArray, Object,
+        String, Int16, Int32, Int64, Decimal, Double, Boolean, DateTime, Guid, ByteArray,
         Integer = Int32, Binary = ByteArray, Image = ByteArray, ImageArray = ByteArray, Timestamp = ByteArray
     }
 
     // StoredProcedure/ByPrimaryKey/SP name a procedure; ManyToMany a link load; the rest are SQL text.
-    public enum esQueryType { Unassigned, StoredProcedure, Text, ManyToMany, ByPrimaryKey = StoredProcedure, SP = StoredProcedure, SQL = Text, ByText = Text, ByDirect = Text, Select = Text, ByDirectQuery3 = Text }
+    public enum esQueryType { StoredProcedure, Text, ManyToMany, ByPrimaryKey = StoredProcedure, SP = StoredProcedure, SQL = Text, ByText = Text, ByDirect = Text, Select = Text, ByDirectQuery3 = Text }
 
     public enum esSqlAccessType { DynamicSQL, Dynamic = DynamicSQL, StoredProcedure }
 
-    public enum esCastType { Unassigned, Boolean, Byte, Char, DateTime, Decimal, Double, Int16, Int32, Int64, Numeric, Single, String }
+    public enum esCastType { Int16, Int32, Int64, Numeric }
 
     public enum esConjunction { And, Or }
 
@@ -42,10 +42,9 @@ namespace EntitySpaces.Interfaces
     {
         public esColumnMetadata(string name, int ordinal, Type type, esSystemType esType)
         {
-            Name = name; Ordinal = ordinal; Type = type; this.esType = esType; PropertyName = name;
+            Name = name; Type = type; this.esType = esType; PropertyName = name;
         }
         public string Name { get; private set; }
-        public int Ordinal { get; private set; }
         public Type Type { get; private set; }
         public esSystemType esType { get; private set; }
         public string PropertyName { get; set; }
@@ -131,7 +130,6 @@ namespace EntitySpaces.Interfaces
             list.Add(p);
             return p;
         }
-        public int Count { get { return list.Count; } }
         public IEnumerator<esParameter> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
@@ -139,14 +137,11 @@ namespace EntitySpaces.Interfaces
     /// <summary>Request object of the data provider; only constructed by dead reflection code.</summary>
     public class esDataRequest
     {
-        public string QueryText { get; set; }
     }
 
     public class esProviderSignature
     {
         public string DataProviderName { get; set; }
-        public string DataProviderClass { get; set; }
-        public string DatabaseVersion { get; set; }
     }
 
     /// <summary>One registered connection (the program adds them in code at login).</summary>
@@ -259,7 +254,7 @@ namespace EntitySpaces.Interfaces
             get
             {
                 esConnectionElement e = Element;
-                return new esProviderSignature { DataProviderName = e != null ? e.Provider : "EntitySpaces.SqlClientProvider", DataProviderClass = e != null ? e.ProviderClass : "DataProvider", DatabaseVersion = e != null ? e.DatabaseVersion : null };
+                return new esProviderSignature { DataProviderName = e != null ? e.Provider : "EntitySpaces.SqlClientProvider" };
             }
         }
     }
