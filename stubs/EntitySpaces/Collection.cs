@@ -150,7 +150,7 @@ namespace EntitySpaces.Core
                 e.InternalRow[fk.Key] = fk.Value ?? DBNull.Value;
             }
             entities.Add(e);
-            Changed(ListChangedType.ItemAdded, View().IndexOf(e));
+            Added(e);
             return e;
         }
 
@@ -169,7 +169,7 @@ namespace EntitySpaces.Core
             }
             if (entity.collection != null && entity.collection != this) entity.collection.Forget(entity);
             if (!entities.Contains(entity)) entities.Add(Track(entity));
-            Changed(ListChangedType.ItemAdded, View().IndexOf(entity));
+            Added(entity);
             return entity;
         }
 
@@ -319,10 +319,17 @@ namespace EntitySpaces.Core
 
         // ---- the bound view: Filter, Sort and RowStateFilter over a DataView of the table ----
 
-        private void Changed(ListChangedType type = ListChangedType.Reset, int index = -1)
+        private void Changed()
         {
             view = null;
-            Raise(new ListChangedEventArgs(type, index));
+            Raise(new ListChangedEventArgs(ListChangedType.Reset, -1));
+        }
+
+        private void Added(esEntity e)
+        {
+            view = null;
+            int i = View().IndexOf(e);
+            Raise(i >= 0 ? new ListChangedEventArgs(ListChangedType.ItemAdded, i) : new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         private void Raise(ListChangedEventArgs args)
