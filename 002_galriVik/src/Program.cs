@@ -13,7 +13,6 @@ namespace galriVik
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            EntitySpaces.Interfaces.esProviderFactory.Factory = new EntitySpaces.Loader.esDataProviderFactory();
             Application.Run(new MainNuevoSGI(args));
         }
     }
