@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         public delegate void MaskChangedEventHandler(object sender, MaskChangedEventArgs e);
 
-        string inputMask = "";
+        string inputMask = "", dateFormat;
         bool numeric, signed;
         int intDigits = 9, fracDigits;
         Appearance appearance;
@@ -115,6 +115,10 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
             numeric = false;
             base.Mask = ToMaskedTextBoxMask(mask);
+            // a date mask such as dd/mm/yyyy reads and writes its dates in that order
+            dateFormat = mask.IndexOf('d') >= 0 && mask.IndexOf('y') >= 0
+                ? (mask.IndexOf('h') < 0 ? mask.Replace("m", "M") : mask.Substring(0, mask.IndexOf('h')).Replace("m", "M") + mask.Substring(mask.IndexOf('h')).Replace("h", "H"))
+                : null;
         }
 
         /// <summary>Day, month, year, hour, minute and second letters and 'n'/'#' take a digit;
@@ -153,11 +157,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             s = s.Trim();
             if (s.Length == 0) return false;
             if (decimal.TryParse(s, NumberStyles.Number | NumberStyles.AllowCurrencySymbol, CultureInfo.CurrentCulture, out value)) return true;
-            // the other separator, or the literal text of the mask around the number
+            // the literal text of the mask around the number, or the other culture's separators:
+            // the last of '.' and ',' is the decimal point, the others group thousands
             string cleaned = Regex.Replace(s, @"[^\d\-.,]", "");
-            if (DecimalSeparator == ",") cleaned = cleaned.Replace(".", ",");
-            else cleaned = cleaned.Replace(",", ".");
-            return decimal.TryParse(cleaned, NumberStyles.Number, CultureInfo.CurrentCulture, out value);
+            int last = cleaned.LastIndexOfAny(new[] { '.', ',' });
+            if (last >= 0)
+                cleaned = cleaned.Substring(0, last).Replace(".", "").Replace(",", "") + "." + cleaned.Substring(last + 1);
+            return decimal.TryParse(cleaned, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
         }
 
         string FormatNumber(decimal value)
@@ -219,6 +225,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (EditAs == EditAsType.Date || EditAs == EditAsType.DateTime || EditAs == EditAsType.DateTimeWithSpin)
                 {
                     DateTime dt;
+                    if (dateFormat != null && DateTime.TryParseExact(t, dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dt)) return dt;
                     if (DateTime.TryParse(t, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
                     return DBNull.Value;
                 }
@@ -230,7 +237,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (value is DateTime && !numeric)
                 {
                     DateTime dt = (DateTime)value;
-                    Text = string.IsNullOrEmpty(Mask) ? dt.ToString(CultureInfo.CurrentCulture) : dt.ToString("dd/MM/yyyy");
+                    Text = dateFormat != null ? dt.ToString(dateFormat, CultureInfo.InvariantCulture) : dt.ToString(CultureInfo.CurrentCulture);
                     return;
                 }
                 if (numeric && value is IConvertible && !(value is string))

@@ -70,7 +70,13 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab this[int index] => tabs[index];
         public UltraTab this[string key] => tabs.FirstOrDefault(t => t.Key == key);
         public int IndexOf(UltraTab tab) => tabs.IndexOf(tab);
-        public void AddRange(UltraTab[] range) { foreach (var t in range) { t.Control = owner; tabs.Add(t); } owner.ShowTabs(); }
+        public void AddRange(UltraTab[] range)
+        {
+            bool first = tabs.Count == 0;
+            foreach (var t in range) { t.Control = owner; tabs.Add(t); }
+            owner.ShowTabs();
+            if (first && owner.TabPages.Count > 0) owner.SelectedTab = owner.Tabs.List.FirstOrDefault(t => t.Visible && t.TabPage != null);
+        }
         public UltraTab Add(string key, string text) { var t = new UltraTab(key, text) { Control = owner }; tabs.Add(t); owner.ShowTabs(); return t; }
         public IEnumerator GetEnumerator() => tabs.ToList().GetEnumerator();
         internal List<UltraTab> List => tabs;
@@ -94,7 +100,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public new UltraTab SelectedTab
         {
             get { return (base.SelectedTab as UltraTabPageControl)?.Tab; }
-            set { if (value?.TabPage != null && TabPages.Contains(value.TabPage)) base.SelectedTab = value.TabPage; }
+            set { if (value?.TabPage != null && TabPages.Contains(value.TabPage)) { SelectedIndex = TabPages.IndexOf(value.TabPage); CheckChanged(); } }
         }
 
         /// <summary>Puts the visible tabs' pages on the control in the tabs' order.</summary>
@@ -112,7 +118,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (sel != null) SelectedTab = sel;
             }
             finally { showing = false; }
-            previous = SelectedTab;
+            CheckChanged();
             MoveShared();
         }
 
@@ -131,6 +137,12 @@ namespace Infragistics.Win.UltraWinTabControl
             base.OnSelectedIndexChanged(e);
             if (showing) return;
             MoveShared();
+            CheckChanged();
+        }
+
+        /// <summary>Raises SelectedTabChanged when the selected tab is not the one last reported.</summary>
+        void CheckChanged()
+        {
             UltraTab now = SelectedTab;
             if (now != previous)
             {
