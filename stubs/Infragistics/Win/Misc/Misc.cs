@@ -11,7 +11,7 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label, ISupportInitialize
     {
         Appearance appearance;
-        public UltraLabel() { WrapText = true; }
+        public UltraLabel() { WrapText = true; BackColor = Color.Transparent; }
         public new Appearance Appearance
         {
             get { return appearance ?? (appearance = new Appearance()); }
