@@ -38,22 +38,31 @@ namespace Infragistics.Win
     /// <summary>Colours, alignments and image of an element; the stand-in controls read them when it is assigned.</summary>
     public class Appearance
     {
+        Color backColor, foreColor;
+        HAlign textHAlign;
+        VAlign textVAlign;
+        object image;
         public Appearance() { FontData = new FontData(); }
         public Appearance(string key) : this() { Key = key; }
+
+        /// <summary>Raised when a colour, an alignment or the image changes, so the owner shows it.</summary>
+        internal event EventHandler Changed;
+        void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
+
         public string Key { get; set; }
-        public Color BackColor { get; set; }
+        public Color BackColor { get { return backColor; } set { backColor = value; Raise(); } }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; Raise(); } }
+        public HAlign TextHAlign { get { return textHAlign; } set { textHAlign = value; Raise(); } }
+        public VAlign TextVAlign { get { return textVAlign; } set { textVAlign = value; Raise(); } }
+        public object Image { get { return image; } set { image = value; Raise(); } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
         public Color BorderColor { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
         public TextTrimming TextTrimming { get; set; }
-        public HAlign TextHAlign { get; set; }
-        public VAlign TextVAlign { get; set; }
         public HAlign ImageHAlign { get; set; }
         public VAlign ImageVAlign { get; set; }
         public ImageBackgroundOrigin ImageBackgroundOrigin { get; set; }
-        public object Image { get; set; }
         public Cursor Cursor { get; set; }
         public FontData FontData { get; }
         public object Tag { get; set; }
@@ -100,6 +109,27 @@ namespace Infragistics.Win
             if (TextHAlign != HAlign.Default || TextVAlign != VAlign.Default)
                 s.Alignment = (DataGridViewContentAlignment)(int)ContentAlignment;
         }
+    }
+
+    /// <summary>Keeps an owner's appearance: made on first use, and shown again by the owner whenever it changes.</summary>
+    internal sealed class AppearanceHolder
+    {
+        readonly Action<Appearance> show;
+        Appearance value;
+        internal AppearanceHolder(Action<Appearance> show) { this.show = show; }
+        internal Appearance Value
+        {
+            get { if (value == null) Set(new Appearance()); return value; }
+            set { Set(value); }
+        }
+        internal Appearance ValueOrNull => value;
+        void Set(Appearance a)
+        {
+            if (value != null) value.Changed -= OnChanged;
+            value = a;
+            if (a != null) { a.Changed += OnChanged; show(a); }
+        }
+        void OnChanged(object sender, EventArgs e) { show((Appearance)sender); }
     }
 
     /// <summary>The appearances a control holds by key.</summary>

@@ -10,20 +10,18 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label, ISupportInitialize
     {
-        Appearance appearance;
-        public UltraLabel() { WrapText = true; BackColor = Color.Transparent; }
-        public new Appearance Appearance
+        readonly AppearanceHolder appearance;
+        public UltraLabel()
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
+            WrapText = true; BackColor = Color.Transparent;
+            appearance = new AppearanceHolder(a =>
             {
-                appearance = value;
-                if (value == null) return;
-                value.ApplyTo(this);
-                if (value.TextHAlign != HAlign.Default || value.TextVAlign != VAlign.Default) TextAlign = value.ContentAlignment;
-                if (value.ImageAsImage != null) Image = value.ImageAsImage;
-            }
+                a.ApplyTo(this);
+                if (a.TextHAlign != HAlign.Default || a.TextVAlign != VAlign.Default) TextAlign = a.ContentAlignment;
+                if (a.ImageAsImage != null) Image = a.ImageAsImage;
+            });
         }
+        public new Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public UIElementBorderStyle BorderStyleOuter
         {
@@ -39,19 +37,17 @@ namespace Infragistics.Win.Misc
 
     public class UltraButton : Button, ISupportInitialize
     {
-        Appearance appearance;
-        public new Appearance Appearance
+        readonly AppearanceHolder appearance;
+        public UltraButton()
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
+            appearance = new AppearanceHolder(a =>
             {
-                appearance = value;
-                if (value == null) return;
-                value.ApplyTo(this);
-                if (value.ImageAsImage != null) Image = value.ImageAsImage;
-                if (value.TextHAlign != HAlign.Default || value.TextVAlign != VAlign.Default) TextAlign = value.ContentAlignment;
-            }
+                a.ApplyTo(this);
+                if (a.ImageAsImage != null) Image = a.ImageAsImage;
+                if (a.TextHAlign != HAlign.Default || a.TextVAlign != VAlign.Default) TextAlign = a.ContentAlignment;
+            });
         }
+        public new Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Size ImageSize { get; set; }
         public Color ImageTransparentColor { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
@@ -62,12 +58,9 @@ namespace Infragistics.Win.Misc
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
-        Appearance appearance;
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        readonly AppearanceHolder appearance;
+        public UltraGroupBox() { appearance = new AppearanceHolder(a => a.ApplyTo(this)); }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -31,8 +31,18 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
-        Appearance appearance;
-        public UltraTextEditor() { Editor = new EmbeddableEditorBase(this); }
+        readonly AppearanceHolder appearance;
+        public UltraTextEditor()
+        {
+            Editor = new EmbeddableEditorBase(this);
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
+        }
         /// <summary>Raised whenever the text (the value) changes.</summary>
         public event EventHandler ValueChanged;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
@@ -40,17 +50,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool AlwaysInEditMode { get; set; }
         public EmbeddableEditorBase Editor { get; }
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
-            {
-                appearance = value; if (value == null) return;
-                value.ApplyTo(this);
-                if (value.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
-                else if (value.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
-            }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -58,12 +58,9 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
-        Appearance appearance;
-        public new Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        readonly AppearanceHolder appearance;
+        public UltraCheckEditor() { appearance = new AppearanceHolder(a => a.ApplyTo(this)); }
+        public new Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public bool UseMnemonics { get { return UseMnemonic; } set { UseMnemonic = value; } }
         public void BeginInit() { }
@@ -73,10 +70,20 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A number box on NumericUpDown; Value is null when empty (Nullable) and else a number of NumericType.</summary>
     public class UltraNumericEditor : NumericUpDown
     {
-        Appearance appearance;
+        readonly AppearanceHolder appearance;
         bool isNull;
         NumericType numericType;
-        public UltraNumericEditor() { Minimum = -1000000000m; Maximum = 1000000000m; }
+        public UltraNumericEditor()
+        {
+            Minimum = -1000000000m; Maximum = 1000000000m;
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
+        }
         public NumericType NumericType
         {
             get { return numericType; }
@@ -106,11 +113,7 @@ namespace Infragistics.Win.UltraWinEditors
         public string FormatString { get; set; }
         public MaskMode MaskDisplayMode { get; set; }
         public bool Nullable { get; set; }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public new object Value
         {
             get

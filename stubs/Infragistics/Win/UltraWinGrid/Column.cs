@@ -15,12 +15,16 @@ namespace Infragistics.Win.UltraWinGrid
         int width;
         Activation cellActivation;
         CellClickAction cellClickAction;
-        Appearance cellAppearance;
+        readonly AppearanceHolder cellAppearance;
         ColumnAutoSizeMode autoSizeMode;
         DefaultableBoolean cellMultiLine;
         int maxLength;
 
-        public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader(this); RowLayoutColumnInfo = new RowLayoutColumnInfo(); }
+        public UltraGridColumn(string key)
+        {
+            Key = key; Header = new ColumnHeader(this); RowLayoutColumnInfo = new RowLayoutColumnInfo();
+            cellAppearance = new AppearanceHolder(a => Changed());
+        }
         public UltraGridColumn(string key, int groupIndex, object valueList = null, int sortIndex = 0, SortIndicator sortIndicator = SortIndicator.None, bool descending = false) : this(key)
         {
             SortIndicator = sortIndicator;
@@ -40,13 +44,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (nullText != null) g.DefaultCellStyle.NullValue = nullText;
             g.ReadOnly = cellActivation != Activation.AllowEdit || cellClickAction == CellClickAction.RowSelect || cellClickAction == CellClickAction.CellSelect || cellClickAction == CellClickAction.ActivateOnly;
             if (cellActivation == Activation.Disabled) g.DefaultCellStyle.ForeColor = SystemColors.GrayText;
-            cellAppearance?.ApplyTo(g.DefaultCellStyle);
-            Header.Appearance?.ApplyTo(g.HeaderCell.Style);
+            cellAppearance.ValueOrNull?.ApplyTo(g.DefaultCellStyle);
+            Header.AppearanceOrNull?.ApplyTo(g.HeaderCell.Style);
             if (cellMultiLine != DefaultableBoolean.Default) g.DefaultCellStyle.WrapMode = cellMultiLine == DefaultableBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.False;
             if (autoSizeMode == ColumnAutoSizeMode.AllRowsInBand) g.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
             else if (autoSizeMode == ColumnAutoSizeMode.VisibleRows) g.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
             else if (autoSizeMode == ColumnAutoSizeMode.None) g.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            g.Frozen = Header.Fixed && g.DisplayIndex == 0;
+            if (Header.Fixed) g.Frozen = true;
             var tb = g as DataGridViewTextBoxColumn;
             if (tb != null && maxLength > 0) tb.MaxInputLength = maxLength;
             if (Style == ColumnStyle.Currency || Style == ColumnStyle.CurrencyNonNegative)
@@ -73,7 +77,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string NullText { get { return nullText; } set { nullText = value; Changed(); } }
         public Activation CellActivation { get { return cellActivation; } set { cellActivation = value; Changed(); } }
         public CellClickAction CellClickAction { get { return cellClickAction; } set { cellClickAction = value; Changed(); } }
-        public Appearance CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } set { cellAppearance = value; Changed(); } }
+        public Appearance CellAppearance { get { return cellAppearance.Value; } set { cellAppearance.Value = value; } }
         public ColumnAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; Changed(); } }
         public DefaultableBoolean CellMultiLine { get { return cellMultiLine; } set { cellMultiLine = value; Changed(); } }
         public int MaxLength { get { return maxLength; } set { maxLength = value; Changed(); } }
@@ -82,7 +86,8 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public Appearance CellButtonAppearance { get; set; }
+        public Appearance CellButtonAppearance { get { return cellButtonAppearance ?? (cellButtonAppearance = new Appearance()); } set { cellButtonAppearance = value; } }
+        Appearance cellButtonAppearance;
         public CellDisplayStyle CellDisplayStyle { get; set; }
         public object DefaultCellValue { get; set; }
         public ConditionValueAppearance ValueBasedAppearance { get; set; }
@@ -111,7 +116,12 @@ namespace Infragistics.Win.UltraWinGrid
         string caption;
         internal int visiblePosition;
         bool isFixed;
-        internal ColumnHeader(UltraGridColumn column) { this.column = column; }
+        readonly AppearanceHolder appearance;
+        internal ColumnHeader(UltraGridColumn column)
+        {
+            this.column = column;
+            appearance = new AppearanceHolder(a => { if (column.GridColumn != null) column.Apply(); });
+        }
         public string Caption
         {
             get { return caption ?? column.Key; }
@@ -123,7 +133,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { visiblePosition = value; column.Band?.Layout?.Changed(); }
         }
         public bool Fixed { get { return isFixed; } set { isFixed = value; if (column.GridColumn != null) column.Apply(); } }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        internal Appearance AppearanceOrNull => appearance.ValueOrNull;
         public UltraGridColumn Column => column;
     }
 

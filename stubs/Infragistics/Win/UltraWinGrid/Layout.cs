@@ -14,8 +14,12 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridLayout
     {
         internal UltraGrid Grid;
-        Appearance appearance;
-        public UltraGridLayout() { Bands = new BandsCollection(this); BandsSerializer = new BandsSerializer(this); Override = new UltraGridOverride(this); }
+        readonly AppearanceHolder appearance;
+        public UltraGridLayout()
+        {
+            Bands = new BandsCollection(this); BandsSerializer = new BandsSerializer(this); Override = new UltraGridOverride(this);
+            appearance = new AppearanceHolder(a => Changed());
+        }
         public UltraGridLayout(string key) : this() { Key = key; }
         internal UltraGridLayout(UltraGrid grid) : this() { Grid = grid; }
         internal void Changed() { Grid?.ApplyLayout(); }
@@ -25,11 +29,12 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsSerializer BandsSerializer { get; }
         public UltraGridOverride Override { get; }
         public GroupByBox GroupByBox { get; } = new GroupByBox();
-        public AddNewBox AddNewBox { get; } = new AddNewBox();
+        public AddNewBox AddNewBox => addNewBox ?? (addNewBox = new AddNewBox { Layout = this });
+        AddNewBox addNewBox;
         public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
         public ColScrollRegionsCollection ColScrollRegions { get; } = new ColScrollRegionsCollection();
         public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
-        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; Changed(); } }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public AutoFitStyle AutoFitStyle { get { return autoFit; } set { autoFit = value; Changed(); } }
         AutoFitStyle autoFit;
         public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; Changed(); } }
@@ -106,7 +111,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Add(UltraGridBand band)
         {
             band.Layout = layout;
-            if (band.ParentIndex < 0) { bands.RemoveAll(b => b.ParentIndex < 0 && b.Columns.Count == 0); bands.Insert(0, band); }
+            // the designer's root band takes the place of one made before it was handed in
+            if (band.ParentIndex < 0) { bands.RemoveAll(b => b.ParentIndex < 0 && (b.AutoCreated || b.Columns.Count == 0)); bands.Insert(0, band); }
             else bands.Add(band);
         }
         public int Count => Math.Max(1, bands.Count);
@@ -114,13 +120,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (bands.Count == 0) Add(new UltraGridBand("", -1));
+                if (bands.Count == 0) Add(new UltraGridBand("", -1) { AutoCreated = true });
                 return bands[index];
             }
         }
         public UltraGridBand this[string key] => Find(key);
         internal UltraGridBand Find(string key) => bands.FirstOrDefault(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase));
-        public IEnumerator GetEnumerator() { if (bands.Count == 0) Add(new UltraGridBand("", -1)); return bands.GetEnumerator(); }
+        public IEnumerator GetEnumerator() { if (bands.Count == 0) Add(new UltraGridBand("", -1) { AutoCreated = true }); return bands.ToList().GetEnumerator(); }
     }
 
     /// <summary>Where the designer hands its bands in.</summary>
@@ -128,31 +134,49 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridLayout layout;
         internal BandsSerializer(UltraGridLayout layout) { this.layout = layout; }
-        public void Add(UltraGridBand band) { layout.Bands.Add(band); layout.Changed(); }
+        public void Add(UltraGridBand band)
+        {
+            bool root = band.ParentIndex < 0;
+            layout.Bands.Add(band);
+            if (root && layout.Grid != null) layout.Grid.ColumnsStale();
+            layout.Changed();
+        }
     }
 
     public class UltraGridOverride
     {
         readonly UltraGridLayout layout;
-        public UltraGridOverride() { }
-        internal UltraGridOverride(UltraGridLayout layout) { this.layout = layout; }
+        readonly AppearanceHolder cell, row, rowAlt, header, activeRow, activeCell, cardArea, groupByRow, templateAddRow;
+        public UltraGridOverride() : this(null) { }
+        internal UltraGridOverride(UltraGridLayout layout)
+        {
+            this.layout = layout;
+            Action<Appearance> changed = a => layout?.Changed(), none = a => { };
+            cell = new AppearanceHolder(changed); row = new AppearanceHolder(changed); rowAlt = new AppearanceHolder(changed);
+            header = new AppearanceHolder(changed); activeRow = new AppearanceHolder(changed);
+            activeCell = new AppearanceHolder(none); cardArea = new AppearanceHolder(none); groupByRow = new AppearanceHolder(none); templateAddRow = new AppearanceHolder(none);
+        }
         T Set<T>(T value) { layout?.Changed(); return value; }
-        Appearance cell, row, rowAlt, header, activeRow;
         DefaultableBoolean rowSelectors, allowDelete, allowUpdate, wrapHeaderText;
         AllowAddNew allowAddNew;
         CellClickAction cellClickAction;
         SelectType selectTypeRow;
         HeaderClickAction headerClickAction;
         AllowColSizing allowColSizing;
-        public Appearance CellAppearance { get { return cell; } set { cell = Set(value); } }
-        public Appearance RowAppearance { get { return row; } set { row = Set(value); } }
-        public Appearance RowAlternateAppearance { get { return rowAlt; } set { rowAlt = Set(value); } }
-        public Appearance HeaderAppearance { get { return header; } set { header = Set(value); } }
-        public Appearance ActiveRowAppearance { get { return activeRow; } set { activeRow = Set(value); } }
-        public Appearance ActiveCellAppearance { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
-        public Appearance GroupByRowAppearance { get; set; }
-        public Appearance TemplateAddRowAppearance { get; set; }
+        public Appearance CellAppearance { get { return cell.Value; } set { cell.Value = value; } }
+        public Appearance RowAppearance { get { return row.Value; } set { row.Value = value; } }
+        public Appearance RowAlternateAppearance { get { return rowAlt.Value; } set { rowAlt.Value = value; } }
+        public Appearance HeaderAppearance { get { return header.Value; } set { header.Value = value; } }
+        public Appearance ActiveRowAppearance { get { return activeRow.Value; } set { activeRow.Value = value; } }
+        public Appearance ActiveCellAppearance { get { return activeCell.Value; } set { activeCell.Value = value; } }
+        public Appearance CardAreaAppearance { get { return cardArea.Value; } set { cardArea.Value = value; } }
+        public Appearance GroupByRowAppearance { get { return groupByRow.Value; } set { groupByRow.Value = value; } }
+        public Appearance TemplateAddRowAppearance { get { return templateAddRow.Value; } set { templateAddRow.Value = value; } }
+        internal Appearance CellAppearanceOrNull => cell.ValueOrNull;
+        internal Appearance RowAppearanceOrNull => row.ValueOrNull;
+        internal Appearance RowAlternateAppearanceOrNull => rowAlt.ValueOrNull;
+        internal Appearance HeaderAppearanceOrNull => header.ValueOrNull;
+        internal Appearance ActiveRowAppearanceOrNull => activeRow.ValueOrNull;
         public DefaultableBoolean RowSelectors { get { return rowSelectors; } set { rowSelectors = Set(value); } }
         public DefaultableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = Set(value); } }
         public DefaultableBoolean AllowUpdate { get { return allowUpdate; } set { allowUpdate = Set(value); } }
@@ -183,14 +207,21 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class GroupByBox
     {
-        public Appearance Appearance { get; set; }
-        public Appearance BandLabelAppearance { get; set; }
-        public Appearance PromptAppearance { get; set; }
+        Appearance appearance, bandLabel, prompt;
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
+        public Appearance BandLabelAppearance { get { return bandLabel ?? (bandLabel = new Appearance()); } set { bandLabel = value; } }
+        public Appearance PromptAppearance { get { return prompt ?? (prompt = new Appearance()); } set { prompt = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool Hidden { get; set; }
         public string Prompt { get; set; }
     }
-    public class AddNewBox { public bool Hidden { get; set; } = true; public string Prompt { get; set; } }
+    public class AddNewBox
+    {
+        internal UltraGridLayout Layout;
+        bool hidden = true;
+        public bool Hidden { get { return hidden; } set { hidden = value; Layout?.Changed(); } }
+        public string Prompt { get; set; }
+    }
     public class EmptyRowSettings { public bool ShowEmptyRows { get; set; } }
     public class CardSettings { public int CaptionLines { get; set; } }
 
@@ -210,6 +241,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand(string key, int parentIndex) { Key = key; ParentIndex = parentIndex; Columns = new ColumnsCollection(this); Header = new BandHeader(); }
         internal UltraGridLayout Layout;
         internal int ParentIndex;
+        internal bool AutoCreated;
         UltraGridOverride ovr;
         public string Key { get; }
         public int Index => ParentIndex < 0 ? 0 : 1;
@@ -222,7 +254,12 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryFooterCaption { get; set; }
         public bool Hidden { get; set; }
     }
-    public class BandHeader { public string Caption { get; set; } public Appearance Appearance { get; set; } }
+    public class BandHeader
+    {
+        Appearance appearance;
+        public string Caption { get; set; }
+        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
+    }
 
     public class ColumnsCollection : IEnumerable
     {

@@ -13,8 +13,12 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly UltraGrid Grid;
         internal readonly DataGridViewRow GridRow;
         readonly Dictionary<string, UltraGridCell> cells = new Dictionary<string, UltraGridCell>(StringComparer.OrdinalIgnoreCase);
-        Appearance appearance;
-        internal UltraGridRow(UltraGrid grid, DataGridViewRow row) { Grid = grid; GridRow = row; Cells = new CellsCollection(this); }
+        readonly AppearanceHolder appearance;
+        internal UltraGridRow(UltraGrid grid, DataGridViewRow row)
+        {
+            Grid = grid; GridRow = row; Cells = new CellsCollection(this);
+            appearance = new AppearanceHolder(a => a.ApplyTo(GridRow.DefaultCellStyle));
+        }
 
         public CellsCollection Cells { get; }
         public int Index => GridRow.Index;
@@ -24,16 +28,12 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get { return !GridRow.Visible; } set { GridRow.Visible = !value; } }
         public bool Selected { get { return GridRow.Selected; } set { GridRow.Selected = value; } }
         public Activation Activation { get { return GridRow.ReadOnly ? Activation.NoEdit : Activation.AllowEdit; } set { GridRow.ReadOnly = value != Activation.AllowEdit; } }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(GridRow.DefaultCellStyle); }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         /// <summary>Commits the row's edits to its data source.</summary>
         public bool Update() { return Grid.PerformAction(UltraGridAction.CommitRow); }
         public void Activate() { Grid.ActiveRow = this; }
         public void Delete() { if (!GridRow.IsNewRow) Grid.Rows.RemoveRow(this); }
-        public void Refresh() { Grid.InvalidateRow(GridRow.Index); }
+        public void Refresh() { if (GridRow.Index >= 0 && Grid.IsHandleCreated) Grid.InvalidateRow(GridRow.Index); }
 
         internal UltraGridCell Cell(UltraGridColumn column)
         {
@@ -56,8 +56,13 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridCell
     {
-        Appearance appearance, buttonAppearance;
-        internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
+        readonly AppearanceHolder appearance, buttonAppearance;
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
+        {
+            Row = row; Column = column;
+            appearance = new AppearanceHolder(a => { DataGridViewCell c = GridCell; if (c != null) a.ApplyTo(c.Style); });
+            buttonAppearance = new AppearanceHolder(a => Row.Refresh());
+        }
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
         internal DataGridViewCell GridCell => Column.GridColumn == null ? null : Row.GridRow.Cells[Column.GridColumn.Index];
@@ -78,18 +83,10 @@ namespace Infragistics.Win.UltraWinGrid
             get { return GridCell != null && GridCell.ReadOnly ? Activation.NoEdit : Activation.AllowEdit; }
             set { DataGridViewCell c = GridCell; if (c != null) c.ReadOnly = value != Activation.AllowEdit; }
         }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; DataGridViewCell c = GridCell; if (c != null) value?.ApplyTo(c.Style); }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         /// <summary>The look of the cell's button; its Image is drawn on the cell and Tag is kept with it.</summary>
-        public Appearance ButtonAppearance
-        {
-            get { if (buttonAppearance == null) { buttonAppearance = new Appearance(); Row.Grid.InvalidateRow(Row.Index); } return buttonAppearance; }
-            set { buttonAppearance = value; Row.Grid.InvalidateRow(Row.Index); }
-        }
-        internal Appearance ButtonAppearanceOrNull => buttonAppearance;
+        public Appearance ButtonAppearance { get { return buttonAppearance.Value; } set { buttonAppearance.Value = value; } }
+        internal Appearance ButtonAppearanceOrNull => buttonAppearance.ValueOrNull;
         /// <summary>Makes this the grid's current cell.</summary>
         public bool Activate()
         {
@@ -104,7 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
             var tb = Row.Grid.EditingControl as TextBoxBase;
             if (Activated && tb != null) tb.SelectAll();
         }
-        public void Refresh() { Row.Grid.InvalidateCell(GridCell); }
+        public void Refresh() { DataGridViewCell c = GridCell; if (c != null && c.RowIndex >= 0) Row.Grid.InvalidateCell(c); }
     }
 
     /// <summary>The rows the grid shows (the new-row line left out).</summary>

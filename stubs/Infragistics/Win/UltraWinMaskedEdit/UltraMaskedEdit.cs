@@ -31,13 +31,20 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         string inputMask = "", dateFormat;
         bool numeric, signed;
         int intDigits = 9, fracDigits;
-        Appearance appearance;
+        readonly AppearanceHolder appearance;
 
         public UltraMaskedEdit()
         {
             TextMaskFormat = MaskFormat.IncludeLiterals;
             PromptChar = '_';
             Nullable = true;
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
         }
 
         /// <summary>Raised when InputMask changes (it hides MaskedTextBox.MaskChanged).</summary>
@@ -76,19 +83,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set { base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
 
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
-            {
-                appearance = value;
-                if (value == null) return;
-                value.ApplyTo(this);
-                if (value.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
-                else if (value.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
-                else if (value.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
-            }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 
         static readonly Regex NumericMask = new Regex(@"^\s*\{\s*(double|currency|number|integer|int|float|decimal)\s*:\s*(-?)\s*(\d+)(?:\.(\d+))?\s*\}(.*)$", RegexOptions.IgnoreCase);
 

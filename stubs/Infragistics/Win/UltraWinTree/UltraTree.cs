@@ -44,16 +44,12 @@ namespace Infragistics.Win.UltraWinTree
 
     public class UltraTree : TreeView, ISupportInitialize
     {
-        Appearance appearance;
-        public UltraTree() { HideSelection = false; }
+        readonly AppearanceHolder appearance;
+        public UltraTree() { HideSelection = false; appearance = new AppearanceHolder(a => a.ApplyTo(this)); }
         public new event AfterNodeSelectEventHandler AfterSelect;
         public new event BeforeNodeSelectEventHandler BeforeSelect;
 
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 
         public SelectedNodesCollection SelectedNodes
         {
