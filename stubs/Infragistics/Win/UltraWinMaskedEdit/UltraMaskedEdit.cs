@@ -244,6 +244,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
+        /// <summary>Raised with TextChanged, so a binding on Value hears of every change.</summary>
+        public event EventHandler ValueChanged;
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
