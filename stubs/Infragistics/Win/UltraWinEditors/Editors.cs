@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using System.Text.RegularExpressions;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -97,8 +98,15 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 maskInput = value;
-                if (value == null) return;
-                int dot = value.IndexOfAny(new[] { '.', ',' });
+                if (string.IsNullOrEmpty(value)) return;
+                if (value.StartsWith("{"))
+                {
+                    // "{double:9.2}": the decimals after the point; "{double}" keeps the places it has
+                    Match m = Regex.Match(value, @":\s*-?\d+\.(\d+)");
+                    if (m.Success) DecimalPlaces = int.Parse(m.Groups[1].Value);
+                    return;
+                }
+                int dot = value.LastIndexOf('.');
                 DecimalPlaces = dot < 0 ? 0 : value.Length - dot - 1 - CountLiteralsAfter(value, dot);
             }
         }

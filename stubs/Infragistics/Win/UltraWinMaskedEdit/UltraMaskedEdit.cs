@@ -85,7 +85,10 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 
-        static readonly Regex NumericMask = new Regex(@"^\s*\{\s*(double|currency|number|integer|int|float|decimal)\s*:\s*(-?)\s*(\d+)(?:\.(\d+))?\s*\}(.*)$", RegexOptions.IgnoreCase);
+        // "{double:-9.2}", "{currency:9.2:c}", or "{double}" (9 integer and 2 decimal digits), then literal text
+        static readonly Regex NumericMask = new Regex(@"^\s*\{\s*(double|currency|number|integer|int|float|decimal)\s*(?::\s*(-?)\s*(\d+)(?:\.(\d+))?(?::[^}]*)?)?\s*\}(.*)$", RegexOptions.IgnoreCase);
+        // digits with group and decimal separators, such as "nn,nnn,nnn.nn"
+        static readonly Regex DigitMask = new Regex(@"^[n#9,]*[n#9](\.[n#9]+)?$", RegexOptions.IgnoreCase);
 
         void ParseMask()
         {
@@ -94,17 +97,22 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             {
                 numeric = true;
                 signed = m.Groups[2].Value == "-";
-                intDigits = int.Parse(m.Groups[3].Value);
-                fracDigits = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : 0;
+                bool integer = m.Groups[1].Value.StartsWith("int", StringComparison.OrdinalIgnoreCase);
+                intDigits = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 9;
+                fracDigits = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : (m.Groups[3].Success || integer ? 0 : 2);
                 base.Mask = "";
                 return;
             }
             string mask = inputMask;
             if (mask.StartsWith("{LOC}", StringComparison.OrdinalIgnoreCase)) mask = mask.Substring(5);
-            if (mask.Length > 0 && mask.Trim('n', 'N', '#', '9').Length == 0)
+            if (DigitMask.IsMatch(mask))
             {
-                // digits only: a whole number of at most that many digits
-                numeric = true; signed = false; intDigits = mask.Length; fracDigits = 0;
+                // digits only: a number of at most that many integer and decimal digits
+                int dot = mask.IndexOf('.');
+                string whole = dot < 0 ? mask : mask.Substring(0, dot);
+                numeric = true; signed = false;
+                intDigits = whole.Replace(",", "").Length;
+                fracDigits = dot < 0 ? 0 : mask.Length - dot - 1;
                 base.Mask = "";
                 return;
             }
@@ -129,12 +137,12 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                         sb.Append('0'); break;
                     case 'n': case '#': case '9':
                         sb.Append('9'); break;
-                    case 'a': case 'A': case '&': case 'C': case '?': case 'L':
+                    case 'a': case 'A': case '&': case 'C': case '?': case 'L': case '<': case '>': case '|':
                         sb.Append(ch); break;
                     case '/': case ':':
                         sb.Append(ch); break;
                     default:
-                        if (char.IsDigit(ch) || ch == '.' || ch == ',' || ch == '$' || ch == '<' || ch == '>' || ch == '|' || ch == '\\')
+                        if (char.IsDigit(ch) || ch == '.' || ch == ',' || ch == '$' || ch == '\\')
                             sb.Append('\\');
                         sb.Append(ch);
                         break;
