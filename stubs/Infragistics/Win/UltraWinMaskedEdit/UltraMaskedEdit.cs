@@ -28,16 +28,23 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         public delegate void MaskChangedEventHandler(object sender, MaskChangedEventArgs e);
 
-        string inputMask = "";
+        string inputMask = "", dateFormat;
         bool numeric, signed;
         int intDigits = 9, fracDigits;
-        Appearance appearance;
+        readonly AppearanceHolder appearance;
 
         public UltraMaskedEdit()
         {
             TextMaskFormat = MaskFormat.IncludeLiterals;
             PromptChar = '_';
             Nullable = true;
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
         }
 
         /// <summary>Raised when InputMask changes (it hides MaskedTextBox.MaskChanged).</summary>
@@ -76,21 +83,12 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set { base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
 
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
-            {
-                appearance = value;
-                if (value == null) return;
-                value.ApplyTo(this);
-                if (value.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
-                else if (value.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
-                else if (value.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
-            }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 
-        static readonly Regex NumericMask = new Regex(@"^\s*\{\s*(double|currency|number|integer|int|float|decimal)\s*:\s*(-?)\s*(\d+)(?:\.(\d+))?\s*\}(.*)$", RegexOptions.IgnoreCase);
+        // "{double:-9.2}", "{currency:9.2:c}", or "{double}" (9 integer and 2 decimal digits), then literal text
+        static readonly Regex NumericMask = new Regex(@"^\s*\{\s*(double|currency|number|integer|int|float|decimal)\s*(?::\s*(-?)\s*(\d+)(?:\.(\d+))?(?::[^}]*)?)?\s*\}(.*)$", RegexOptions.IgnoreCase);
+        // digits with group and decimal separators, such as "nn,nnn,nnn.nn"
+        static readonly Regex DigitMask = new Regex(@"^[n#9,]*[n#9](\.[n#9]+)?$", RegexOptions.IgnoreCase);
 
         void ParseMask()
         {
@@ -99,22 +97,31 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             {
                 numeric = true;
                 signed = m.Groups[2].Value == "-";
-                intDigits = int.Parse(m.Groups[3].Value);
-                fracDigits = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : 0;
+                bool integer = m.Groups[1].Value.StartsWith("int", StringComparison.OrdinalIgnoreCase);
+                intDigits = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 9;
+                fracDigits = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : (m.Groups[3].Success || integer ? 0 : 2);
                 base.Mask = "";
                 return;
             }
             string mask = inputMask;
             if (mask.StartsWith("{LOC}", StringComparison.OrdinalIgnoreCase)) mask = mask.Substring(5);
-            if (mask.Length > 0 && mask.Trim('n', 'N', '#', '9').Length == 0)
+            if (DigitMask.IsMatch(mask))
             {
-                // digits only: a whole number of at most that many digits
-                numeric = true; signed = false; intDigits = mask.Length; fracDigits = 0;
+                // digits only: a number of at most that many integer and decimal digits
+                int dot = mask.IndexOf('.');
+                string whole = dot < 0 ? mask : mask.Substring(0, dot);
+                numeric = true; signed = false;
+                intDigits = whole.Replace(",", "").Length;
+                fracDigits = dot < 0 ? 0 : mask.Length - dot - 1;
                 base.Mask = "";
                 return;
             }
             numeric = false;
             base.Mask = ToMaskedTextBoxMask(mask);
+            // a date mask such as dd/mm/yyyy reads and writes its dates in that order
+            dateFormat = mask.IndexOf('d') >= 0 && mask.IndexOf('y') >= 0
+                ? (mask.IndexOf('h') < 0 ? mask.Replace("m", "M") : mask.Substring(0, mask.IndexOf('h')).Replace("m", "M") + mask.Substring(mask.IndexOf('h')).Replace("h", "H"))
+                : null;
         }
 
         /// <summary>Day, month, year, hour, minute and second letters and 'n'/'#' take a digit;
@@ -130,12 +137,12 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                         sb.Append('0'); break;
                     case 'n': case '#': case '9':
                         sb.Append('9'); break;
-                    case 'a': case 'A': case '&': case 'C': case '?': case 'L':
+                    case 'a': case 'A': case '&': case 'C': case '?': case 'L': case '<': case '>': case '|':
                         sb.Append(ch); break;
                     case '/': case ':':
                         sb.Append(ch); break;
                     default:
-                        if (char.IsDigit(ch) || ch == '.' || ch == ',' || ch == '$' || ch == '<' || ch == '>' || ch == '|' || ch == '\\')
+                        if (char.IsDigit(ch) || ch == '.' || ch == ',' || ch == '$' || ch == '\\')
                             sb.Append('\\');
                         sb.Append(ch);
                         break;
@@ -153,11 +160,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             s = s.Trim();
             if (s.Length == 0) return false;
             if (decimal.TryParse(s, NumberStyles.Number | NumberStyles.AllowCurrencySymbol, CultureInfo.CurrentCulture, out value)) return true;
-            // the other separator, or the literal text of the mask around the number
+            // the literal text of the mask around the number, or the other culture's separators:
+            // the last of '.' and ',' is the decimal point, the others group thousands
             string cleaned = Regex.Replace(s, @"[^\d\-.,]", "");
-            if (DecimalSeparator == ",") cleaned = cleaned.Replace(".", ",");
-            else cleaned = cleaned.Replace(",", ".");
-            return decimal.TryParse(cleaned, NumberStyles.Number, CultureInfo.CurrentCulture, out value);
+            int last = cleaned.LastIndexOfAny(new[] { '.', ',' });
+            if (last >= 0)
+                cleaned = cleaned.Substring(0, last).Replace(".", "").Replace(",", "") + "." + cleaned.Substring(last + 1);
+            return decimal.TryParse(cleaned, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
         }
 
         string FormatNumber(decimal value)
@@ -219,6 +228,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (EditAs == EditAsType.Date || EditAs == EditAsType.DateTime || EditAs == EditAsType.DateTimeWithSpin)
                 {
                     DateTime dt;
+                    if (dateFormat != null && DateTime.TryParseExact(t, dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dt)) return dt;
                     if (DateTime.TryParse(t, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
                     return DBNull.Value;
                 }
@@ -230,7 +240,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (value is DateTime && !numeric)
                 {
                     DateTime dt = (DateTime)value;
-                    Text = string.IsNullOrEmpty(Mask) ? dt.ToString(CultureInfo.CurrentCulture) : dt.ToString("dd/MM/yyyy");
+                    Text = dateFormat != null ? dt.ToString(dateFormat, CultureInfo.InvariantCulture) : dt.ToString(CultureInfo.CurrentCulture);
                     return;
                 }
                 if (numeric && value is IConvertible && !(value is string))
@@ -240,6 +250,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 }
                 Text = Convert.ToString(value, CultureInfo.CurrentCulture);
             }
+        }
+
+        /// <summary>Raised with TextChanged, so a binding on Value hears of every change.</summary>
+        public event EventHandler ValueChanged;
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
