@@ -16,7 +16,6 @@ using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinChart;
 
 using ControlFormulario;
 using TiendaDatos;
@@ -34,7 +33,6 @@ using BusinessObjects.Custom;
 using EntitySpaces.Interfaces;
 using TiendaNegocio.ClientesCN;
 using TiendaNegocio.TarifasCN;
-using WS = Infragistics.Win.UltraWinCalcManager.Serialization;
 using System.Runtime.InteropServices.ComTypes;
 using galriVik.EcommerceGR.BBDD;
 using Ionic.Zlib;

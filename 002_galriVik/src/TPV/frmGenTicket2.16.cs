@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraCalcManager.v8_3;
 using TiendaNegocio;
 using TiendaDatos;
 using BusinessObjects;
