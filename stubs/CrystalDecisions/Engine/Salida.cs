@@ -60,6 +60,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         private static void LineasSeccion(ReportDocument informe, Section s, List<string> lineas)
         {
             List<ReportObject> objetos = s.ReportObjects.Lista.FindAll(o => o.Width > 0);
+            if (objetos.Count == 0) return;
             objetos.Sort((a, b) => a.Left.CompareTo(b.Left));
             DataTable principal = null;
             foreach (ReportObject o in objetos)
