@@ -461,12 +461,6 @@ namespace C1.Win.C1FlexGrid
             _vista.Focus();
         }
 
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            _vista.Enabled = Enabled;
-        }
-
         public override void Refresh()
         {
             _vista.Refresh();
@@ -483,8 +477,9 @@ namespace C1.Win.C1FlexGrid
 
         private int PrimeraVisible()
         {
-            DataGridViewColumn c = _vista.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return c == null ? 0 : c.Index;
+            int c = 0;
+            while (c < _vista.Columns.Count - 1 && !_vista.Columns[c].Visible) c++;
+            return c;
         }
 
         private void IrA(int row, int col)
@@ -503,8 +498,8 @@ namespace C1.Win.C1FlexGrid
             }
             if (_ampliarUltima)
             {
-                DataGridViewColumn ultima = _vista.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None);
-                if (ultima != null) ultima.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                for (int c = _vista.Columns.Count - 1; c >= 0; c--)
+                    if (_vista.Columns[c].Visible) { _vista.Columns[c].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; break; }
             }
         }
 
@@ -516,8 +511,9 @@ namespace C1.Win.C1FlexGrid
             if (_vista.IsCurrentCellInEditMode && !_vista.EndEdit()) return true;
             int fila = Row, col = Col;
             if (fila < 1) return false;
-            DataGridViewColumn sig = _vista.Columns.GetNextColumn(_vista.Columns[col], DataGridViewElementStates.Visible, DataGridViewElementStates.None);
-            if (sig != null) IrA(fila, sig.Index);
+            int sig = col + 1;
+            while (sig < _vista.Columns.Count && !_vista.Columns[sig].Visible) sig++;
+            if (sig < _vista.Columns.Count) IrA(fila, sig);
             else if (fila < _vista.Rows.Count) IrA(fila + 1, PrimeraVisible());
             else if (accion == KeyActionEnum.MoveAcrossOut && Parent != null) Parent.SelectNextControl(this, true, true, true, true);
             return true;
