@@ -26,7 +26,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using CrystalDecisions.Shared.Json;
 using DevExpress.XtraRichEdit.Internal;
 using DevExpress.Export;
 using DevExpress.XtraPrintingLinks;

@@ -20,7 +20,6 @@ using System.Linq;
 using galriVik.Facturas.Vencimientos;
 using galriVik.BasesDatos;
 using DevExpress.XtraEditors.DXErrorProvider;
-using LorsaRex;
 using Configuracion;
 using BusinessObjects;
 

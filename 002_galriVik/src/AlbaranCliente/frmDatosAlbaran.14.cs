@@ -12,7 +12,6 @@ using galriVik.TiendaMensajeBox;
 using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using TiendaNegocio;
-using C1.Win.C1FlexGrid.Util;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraSpellChecker.Native;
 

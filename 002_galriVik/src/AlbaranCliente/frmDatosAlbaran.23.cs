@@ -7,7 +7,6 @@ using System.IO;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using TiendaDatos;
 using BusinessObjects;
 using TiendaComun;

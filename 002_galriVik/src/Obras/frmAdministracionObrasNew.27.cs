@@ -25,7 +25,6 @@ using galriVik.Almacen;
 using galriVik.Facturas;
 using galriVik.Pagos;
 using galriVik.Presupuestos;
-using galriVik.ReportesCrystal;
 using EntitySpaces.Interfaces;
 
 namespace galriVik.Obras

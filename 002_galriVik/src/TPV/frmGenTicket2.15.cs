@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.IO;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -26,7 +26,6 @@ using DevExpress.XtraNavBar;
 using System.Web;
 using EntitySpaces.Interfaces;
 using BusinessObjects.Helpers;
-using GenCode128;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.Utils;

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using TiendaComun;
 using galriVik.TPV.Tactil;
-using BarcodeLib;
 using DevExpress.XtraReports;
 using System.Net.Sockets;
 using TiendaNegocioCaja;
