@@ -1,6 +1,7 @@
 using System;
 using TiendaDatos;
 using TiendaComun;
+using PermisosDSTableAdapters = TiendaDatos.PermisosDSTableAdapters;
 
 
 namespace TiendaNegocio

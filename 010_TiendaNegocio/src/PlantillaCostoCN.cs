@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using TiendaComun;
 using System.Data;
 using MyGeneration.dOOdads;
+using PlantillaCostoDSTableAdapters = TiendaDatos.PlantillaCostoDSTableAdapters;
 
 
 namespace TiendaNegocio

@@ -10,6 +10,7 @@ namespace TiendaNegocio
 
     using TiendaDatos;
     using TiendaAlmacen;
+using PlantillasDSTableAdapters = TiendaDatos.PlantillasDSTableAdapters;
 
     public class PlantillasCN
     {

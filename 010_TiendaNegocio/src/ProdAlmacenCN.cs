@@ -1,6 +1,8 @@
 using System;
 using TiendaDatos;
 using System.Data.SqlClient;
+using ProdAlmacenDSTableAdapters = TiendaDatos.ProdAlmacenDSTableAdapters;
+using StockAlmacenDSTableAdapters = TiendaDatos.StockAlmacenDSTableAdapters;
 
 namespace TiendaNegocio
 {

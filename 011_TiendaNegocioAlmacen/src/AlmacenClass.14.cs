@@ -4,6 +4,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaAlmacen;
 using System.Data.SqlClient;
+using EstadoPeriodoDSTableAdapters = TiendaDatos.EstadoPeriodoDSTableAdapters;
 
 namespace TiendaNegocioAlmacen
 {

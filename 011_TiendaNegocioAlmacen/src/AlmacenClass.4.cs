@@ -6,6 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using MyGeneration.dOOdads;
 using TiendaDatos;
 using TiendaComun;
+using EstadoPeriodoDSTableAdapters = TiendaDatos.EstadoPeriodoDSTableAdapters;
 
 namespace TiendaNegocioAlmacen
 {
