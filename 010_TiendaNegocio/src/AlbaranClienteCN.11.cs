@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using TiendaComun;
+using TiendaDatos;
+using TiendaDatos.AlbaranClienteDSTableAdapters;
+
+namespace TiendaNegocio
+{
+    public partial class AlbaranClienteCN
+    {
+        private const string SelectAlbaranes = "SELECT * FROM ERP_ALBARAN_CLIENTE";
+
+        /// <summary>Loads the delivery note with that id (header only).</summary>
+        public static void CargarAlbaran(AlbaranClienteDS albaran, int iIdAlbaran)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa, SelectAlbaranes + " WHERE albaranCliente_Id = @p0", iIdAlbaran);
+        }
+
+        /// <summary>Loads the lines of the delivery note, in their order.</summary>
+        public static void CargarLineasAlbaran(AlbaranClienteDS albaran, int iIdAlbaran)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE_LINEAS, ConfigSQL.Empresa, "SELECT * FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 ORDER BY AlbCliLinea_orden, AlbCliLinea_Id", iIdAlbaran);
+        }
+
+        /// <summary>Loads the delivery notes invoiced under that invoice number, series and year.</summary>
+        public static void ObtenerTodosAlbFactura(AlbaranClienteDS albaranes, int iNumFactura, string sSerieFactura, string sEjercicioFactura)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_numeroFactura = @p0 AND albaranCliente_serieFactura = @p1 AND albaranCliente_facturaEjercicio = @p2 ORDER BY albaranCliente_Fecha, albaranCliente_Num",
+                iNumFactura, sSerieFactura, sEjercicioFactura);
+        }
+
+        private static void Pon(DataRow fila, string columna, object valor)
+        {
+            if (fila.Table.Columns.Contains(columna)) fila[columna] = valor ?? DBNull.Value;
+        }
+
+        /// <summary>
+        /// Saves the delivery notes and their lines. A new note is stamped with its creation date,
+        /// user and assistant (iDependiente) and, when it has no number yet, takes the next one of
+        /// its series and year; a changed note gets its modification date and user. New lines of
+        /// a new note are tied to it once it has its id.
+        /// </summary>
+        public static void ActualizarDatos(AlbaranClienteDS albaran, int iDependiente)
+        {
+            try
+            {
+                foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow r in albaran.ERP_ALBARAN_CLIENTE)
+                {
+                    if (r.RowState == DataRowState.Added)
+                    {
+                        Pon(r, "albaranCliente_falta", DateTime.Now);
+                        Pon(r, "albaranCliente_userAlta", EmpresaData.Usuario);
+                        if (r["albaranCliente_cajeroAlta"] == DBNull.Value) Pon(r, "albaranCliente_cajeroAlta", iDependiente.ToString());
+                        if (r["albaranCliente_Num"] == DBNull.Value || r.albaranCliente_Num <= 0)
+                            r.albaranCliente_Num = SiguienteNumAlbaran(r.albaranCliente_Ejercicio, r.albaranCliente_Serie, EmpresaData.Empresa, r.albaranCliente_Fecha);
+                    }
+                    else if (r.RowState == DataRowState.Modified)
+                    {
+                        Pon(r, "albaranCliente_fmodifica", DateTime.Now);
+                        Pon(r, "albaranCliente_userMod", EmpresaData.Usuario);
+                    }
+                }
+
+                ERP_ALBARAN_CLIENTE_LINEASTableAdapter lineas = new ERP_ALBARAN_CLIENTE_LINEASTableAdapter();
+                DataRow[] borradas = albaran.ERP_ALBARAN_CLIENTE_LINEAS.Select("", "", DataViewRowState.Deleted);
+                if (borradas.Length > 0) lineas.Update(borradas);
+
+                // Header ids before saving, to tie new lines to their header afterwards.
+                System.Collections.Generic.Dictionary<int, AlbaranClienteDS.ERP_ALBARAN_CLIENTERow> nuevas = new System.Collections.Generic.Dictionary<int, AlbaranClienteDS.ERP_ALBARAN_CLIENTERow>();
+                foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow r in albaran.ERP_ALBARAN_CLIENTE)
+                    if (r.RowState == DataRowState.Added) nuevas[r.albaranCliente_Id] = r;
+                new AlbaranClienteDA().Update(albaran.ERP_ALBARAN_CLIENTE);
+
+                foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l in albaran.ERP_ALBARAN_CLIENTE_LINEAS)
+                {
+                    if (l.RowState != DataRowState.Added) continue;
+                    int fk = l["AlbCliLinea_albaran_fk"] == DBNull.Value ? 0 : Convert.ToInt32(l["AlbCliLinea_albaran_fk"]);
+                    if (nuevas.ContainsKey(fk))
+                        l["AlbCliLinea_albaran_fk"] = nuevas[fk].albaranCliente_Id;
+                    else if (fk <= 0 && albaran.ERP_ALBARAN_CLIENTE.Count == 1)
+                        l["AlbCliLinea_albaran_fk"] = albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
+                }
+                lineas.Update(albaran.ERP_ALBARAN_CLIENTE_LINEAS);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+            }
+        }
+    }
+}
