@@ -47,18 +47,13 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(clientes.ERP_CLIENTE, ConfigSQL.Empresa, SelectClientes + " WHERE cliente_codigo LIKE @p0 OR cliente_nombre LIKE @p0 OR cliente_razonSocial LIKE @p0 ORDER BY cliente_codigo", f);
         }
 
-        /// <summary>Saves the customers and their bank accounts.</summary>
+        /// <summary>Saves the customers (their bank accounts go through ActualizarDatosBancariosCliente).</summary>
         public static void ActualizarDatos(ClienteDS cliente)
         {
             try
             {
                 ERP_CLIENTETableAdapter adaptador = new ERP_CLIENTETableAdapter();
                 adaptador.Update(cliente.ERP_CLIENTE);
-                if (cliente.ERP_CLIENTE_BANCO.GetChanges() != null)
-                {
-                    ERP_CLIENTE_BANCOTableAdapter bancos = new ERP_CLIENTE_BANCOTableAdapter();
-                    bancos.Update(cliente.ERP_CLIENTE_BANCO);
-                }
             }
             catch (Exception ex)
             {
