@@ -12,6 +12,8 @@ namespace TiendaComun.Tests
     public class SqlStandIn : IDisposable
     {
         public readonly string Servidor;
+        /// <summary>The company database: the script in database/ beside ERP_COMUN.sql.</summary>
+        public readonly string Empresa;
         readonly Process process;
         readonly string dir = Path.Combine(Path.GetTempPath(), "tiendacomun-tests-" + Guid.NewGuid().ToString("N"));
 
@@ -24,15 +26,18 @@ namespace TiendaComun.Tests
                 "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --data \"" + dir + "\" --init \"" + Path.Combine(root, "database") + "\" --port " + port)
             { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.Equal("listening on 127.0.0.1:" + port, process.StandardOutput.ReadLine());
+            foreach (string script in Directory.GetFiles(Path.Combine(root, "database"), "*.sql"))
+                if (Path.GetFileNameWithoutExtension(script) != "ERP_COMUN")
+                    Empresa = Path.GetFileNameWithoutExtension(script);
             Servidor = "Data Source=127.0.0.1," + port + ";Connect Timeout=30;Persist Security Info=True;User ID=sa;Password=galrivik;Initial Catalog=";
         }
 
-        public void Execute(string database, string sql)
+        public object Execute(string database, string sql)
         {
             using (SqlConnection connection = new SqlConnection(Servidor + database))
             {
                 connection.Open();
-                new SqlCommand(sql, connection).ExecuteNonQuery();
+                return new SqlCommand(sql, connection).ExecuteScalar();
             }
         }
 

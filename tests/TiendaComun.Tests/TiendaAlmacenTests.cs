@@ -10,13 +10,13 @@ namespace TiendaComun.Tests
         public TiendaAlmacenTests(SqlStandIn server)
         {
             this.server = server;
-            ConfigSQL.Empresa = server.Servidor + "EMP01";
+            ConfigSQL.Empresa = server.Servidor + server.Empresa;
         }
 
         [Fact]
         public void ERP_ACUMULADO_loads_the_totals_of_one_product_period_and_warehouse()
         {
-            server.Execute("EMP01", "INSERT INTO ERP_ACUMULADO (acumulado_CodProducto, acumulado_ejercicio, acumulado_periodo, acumulado_codAlmacen, acumulado_stockReal) VALUES" +
+            server.Execute(server.Empresa, "INSERT INTO ERP_ACUMULADO (acumulado_CodProducto, acumulado_ejercicio, acumulado_periodo, acumulado_codAlmacen, acumulado_stockReal) VALUES" +
                 " ('ART1', '2025', '99', 'A1', 12.5), ('ART1', '2025', '99', 'A2', 3), ('ART1', '2024', '99', 'A1', 7)");
 
             // As AlmacenClass reads the stock of a warehouse

@@ -2573,9 +2573,8 @@ namespace TiendaComun
             }
             Expression c = new Expression(expression, argumentos);
             string resultado = c.calculate().ToString();
-            // NaN is reported as "ERROR". The string to match depends on how the current culture
-            // writes NaN.
-            if (resultado.ToUpper() == "NEUN")
+            // NaN is reported as "ERROR", matched as the current culture writes NaN.
+            if (resultado == System.Globalization.NumberFormatInfo.CurrentInfo.NaNSymbol)
                 resultado = "ERROR";
             return resultado;
         }

@@ -753,10 +753,10 @@ namespace TiendaComun
             string cif = "";
             // Company data is read for the current EmpresaData.Empresa. A non-string result leaves
             // the value empty, and the line is still written.
-            object result = DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelperBusiness.bd_comun, "ERP_EMPRESAS", "empresa_razonSocial", "empresa_id=" + EmpresaData.Empresa.ToString(), ref columns_query);
+            object result = DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelperBusiness.bd_comun, "ERP_EMPRESAS", "empresa_razonSocial", "empresa_id=" + EmpresaData.Empresa.ToString(), out columns_query);
             if (result is string)
                 nombre_empresa = (string)result;
-            result = DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelperBusiness.bd_comun, "ERP_EMPRESAS", "empresa_cif", "empresa_id=" + EmpresaData.Empresa.ToString(), ref columns_query);
+            result = DBHelperBusiness.Ejecuta_Consulta_estandar(DBHelperBusiness.bd_comun, "ERP_EMPRESAS", "empresa_cif", "empresa_id=" + EmpresaData.Empresa.ToString(), out columns_query);
             if (result is string)
                 cif = (string)result;
 
