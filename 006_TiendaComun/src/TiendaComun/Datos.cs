@@ -620,6 +620,24 @@ namespace TiendaComun
             Especie2=11
         }
 
+        /// <summary>
+        /// How a platform bills, stored as the index of its combo in frmplataforma.
+        /// </summary>
+        public enum tipoCobro
+        {
+            Bruto = 0,
+            Neto = 1
+        }
+
+        /// <summary>
+        /// The kind of a discount voucher (IdTipoDeDescuento): 1 prints as a percentage, 2 as an amount.
+        /// </summary>
+        public enum TipoDescuento
+        {
+            Porcentaje = 1,
+            Importe = 2
+        }
+
         public enum EstadoPedInterno
         {
             Pendiente = 1,
@@ -654,7 +672,7 @@ namespace TiendaComun
         {
             public int id;
             public List<lineaAlbExpediente> lineas_alb;
-            public int tipo_cobro;
+            public tipoCobro tipo_cobro;
             public bool es_reav;
         }
 
