@@ -2424,7 +2424,10 @@ namespace TiendaComun
         public enum func_dll { FormularioRegistro = 0, ObtenerLicencias = 1, RegistroTerminales = 2, ComprobarTerminal = 3, Crear_Archivo= 4, Devuelve_num_serie = 5, Exportacion_Prestashop=6, Archivo_log=7,
             Imprime_Cod_Barras = 8, Corta_Papel = 9, Abre_Cajon = 10, Reescala_Imagen = 11, Inicia_Q19 = 12, Cabecera_Q19 = 13, Linea_Q19 = 14, Guarda_Q19 = 15, Evalua_Expresion = 16,
             Imprime_Vale = 17, devuelve_clave_adm = 18, Enviar_Correo = 19, Solicita_Firma_Pda = 20, Solicita_Firma_Dll = 21, Enviar_Correo_2023 = 22,
-            CorreoConDocumentoDesdeListado = 23, CorreoConDocumentoDesdeListadoB = 24};
+            CorreoConDocumentoDesdeListado = 23, CorreoConDocumentoDesdeListadoB = 24, Reescalar_Imagen = Reescala_Imagen,
+            firmaDll = 25, srvcFirmaTablet = 26, f_firma = 27, f_firma2 = 28, dll20b_solicita_firma = 29, firma_albaran = 30, capturafirma = 31,
+            captura_firma = 32, ccapturafirmasellatexto = 33, cleerfirmapad = 34, ImprimeValeDescuentoV2 = 35, imprime_txt_doble = 36,
+            FUNCION_ENCRYPT_ARCHIVO = 37, CeclaveInsol = 38};
         public static string lanza_proceso_dll(func_dll funcion, string parametros, bool devuelve)
         {
             System.Security.SecureString miContraseña = new System.Security.SecureString();
