@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using System.Text.RegularExpressions;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -31,8 +32,18 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
-        Appearance appearance;
-        public UltraTextEditor() { Editor = new EmbeddableEditorBase(this); }
+        readonly AppearanceHolder appearance;
+        public UltraTextEditor()
+        {
+            Editor = new EmbeddableEditorBase(this);
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
+        }
         /// <summary>Raised whenever the text (the value) changes.</summary>
         public event EventHandler ValueChanged;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
@@ -40,17 +51,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool AlwaysInEditMode { get; set; }
         public EmbeddableEditorBase Editor { get; }
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set
-            {
-                appearance = value; if (value == null) return;
-                value.ApplyTo(this);
-                if (value.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
-                else if (value.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
-            }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -58,12 +59,9 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
-        Appearance appearance;
-        public new Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        readonly AppearanceHolder appearance;
+        public UltraCheckEditor() { appearance = new AppearanceHolder(a => a.ApplyTo(this)); }
+        public new Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public bool UseMnemonics { get { return UseMnemonic; } set { UseMnemonic = value; } }
         public void BeginInit() { }
@@ -73,10 +71,20 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A number box on NumericUpDown; Value is null when empty (Nullable) and else a number of NumericType.</summary>
     public class UltraNumericEditor : NumericUpDown
     {
-        Appearance appearance;
+        readonly AppearanceHolder appearance;
         bool isNull;
         NumericType numericType;
-        public UltraNumericEditor() { Minimum = -1000000000m; Maximum = 1000000000m; }
+        public UltraNumericEditor()
+        {
+            Minimum = -1000000000m; Maximum = 1000000000m;
+            appearance = new AppearanceHolder(a =>
+            {
+                a.ApplyTo(this);
+                if (a.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
+                else if (a.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
+                else if (a.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
+            });
+        }
         public NumericType NumericType
         {
             get { return numericType; }
@@ -90,8 +98,15 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 maskInput = value;
-                if (value == null) return;
-                int dot = value.IndexOfAny(new[] { '.', ',' });
+                if (string.IsNullOrEmpty(value)) return;
+                if (value.StartsWith("{"))
+                {
+                    // "{double:9.2}": the decimals after the point; "{double}" keeps the places it has
+                    Match m = Regex.Match(value, @":\s*-?\d+\.(\d+)");
+                    if (m.Success) DecimalPlaces = int.Parse(m.Groups[1].Value);
+                    return;
+                }
+                int dot = value.LastIndexOf('.');
                 DecimalPlaces = dot < 0 ? 0 : value.Length - dot - 1 - CountLiteralsAfter(value, dot);
             }
         }
@@ -106,11 +121,7 @@ namespace Infragistics.Win.UltraWinEditors
         public string FormatString { get; set; }
         public MaskMode MaskDisplayMode { get; set; }
         public bool Nullable { get; set; }
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; value?.ApplyTo(this); }
-        }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public new object Value
         {
             get
