@@ -4606,6 +4606,16 @@ CREATE TABLE [dbo].[ERP_NOTIFICACIONES] (
 )
 GO
 
+CREATE TABLE [dbo].[ERP_OPCIONES_CONTENIDAS] (
+	[Id] int IDENTITY(1,1) NOT NULL,
+	[Nombre] nvarchar(150) NULL,
+	[Descripcion] nvarchar(500) NULL,
+	[Coincide] bit NULL,
+	[Contiene] nvarchar(max) NULL,
+	CONSTRAINT [PK_ERP_OPCIONES_CONTENIDAS] PRIMARY KEY ([Id])
+)
+GO
+
 CREATE TABLE [dbo].[ERP_OBRAS] (
 	[obra_id] int IDENTITY(1,1) NOT NULL,
 	[obra_Codigo] int NULL,

@@ -11,7 +11,7 @@ namespace galriVik
 {
     public partial class Inputbox : FormBase
     {
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         public Inputbox()
         {
             InitializeComponent();

@@ -88,7 +88,7 @@ namespace galriVik
             private Label label10;
             private ListBox lbcajas;
             private DevExpress.XtraEditors.DateEdit edtfecha;
-            private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+            private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
             /// <summary>
             /// A negative _cant_asig is what puts the form into return mode. No separate flag is
             /// passed in.

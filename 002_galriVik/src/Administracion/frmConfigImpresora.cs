@@ -19,7 +19,7 @@ namespace galriVik.Administracion
         System.Drawing.Printing.PrintDocument prtdoc;
         string strImpresoraTicket;
         string strImpresoraInforme = "";
-        bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ComboBox cmbImpTicket;

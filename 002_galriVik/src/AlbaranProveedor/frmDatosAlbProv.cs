@@ -201,7 +201,7 @@ namespace galriVik.AlbaranProveedor
         private bool madera = false;
         private bool transforma = false;
 
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         public int id_selec = -1;
 
         bool bNuevo = false;

@@ -20,7 +20,7 @@ namespace galriVik.Clientes
         /// the invoice-linked path.
         /// </summary>
         private int id_fac = -1;
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         /// <summary>
         /// The keys "metodo", "clave", "fecha", "detalle", "cajero" and "caja" are added in Load
         /// with placeholder values. rellena_datos_cobro only overwrites them, so Load must run

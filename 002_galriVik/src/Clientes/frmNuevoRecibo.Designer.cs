@@ -14,7 +14,7 @@ namespace galriVik.Clientes
 	public class frmNuevoRecibo : ControlFormulario.FormBase
 	{
 		private decimal total;
-		private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+		private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
 		
 		private System.Windows.Forms.ComboBox recibo_estadoComboBox;
 		private System.Windows.Forms.TextBox recibo_notainternaTextBox;

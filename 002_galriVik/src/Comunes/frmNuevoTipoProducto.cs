@@ -16,7 +16,7 @@ namespace galriVik.Comunes
 		private int m_iTipoProductoId;
 
 		public bool modo_nuevo=false;
-		private bool trinfinity = TiendaComun.KeyData.Trinfinity;		
+		private bool trinfinity = ControlFormulario.KeyData.Trinfinity;		
 		private TipoProductoDS tipoProductoDS;
 		
 		public event EventHandler CambioDatosTipoProducto;

@@ -44,7 +44,7 @@ namespace galriVik.FacturasProv
 
         private bool modo_nuevo = false;
         private int id_departamento=-1;
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
 
         private decimal Imp_Retencion_Ant = 0;
         public void soloNumeros(Object sender, KeyPressEventArgs e)

@@ -752,7 +752,7 @@ namespace galriVik.Familias
 
         }
 
-        private bool trinfinity=TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity=ControlFormulario.KeyData.Trinfinity;
 
         private void carga_business(int idfam)
         {

@@ -274,6 +274,6 @@ namespace galriVik.Genericas
         /// </summary>
         public static int[] meses = new int[] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
 
-        private static bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private static bool trinfinity = ControlFormulario.KeyData.Trinfinity;
     }
 }

@@ -229,7 +229,7 @@ namespace galriVik.Presupuestos
         string art_ant = "";
         string alm_ant = "";
         bool alquiler = false;
-        bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         public decimal unidades_alquiler = 0;
         public int id_padre = -1;
 

@@ -17,7 +17,7 @@ namespace galriVik.Productos
         public event System.EventHandler CambioDatosProductos;
 
         private bool stockdisponible = false;
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private bool metal = false;
 
         private List<imagenes> LImagenes = new List<imagenes>();

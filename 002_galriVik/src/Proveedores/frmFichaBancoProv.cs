@@ -27,7 +27,7 @@ namespace galriVik.Proveedores
 		private System.Windows.Forms.TextBox lbldescbanco;
 		private ProveedorDS provDS = new ProveedorDS();
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-		bool trinfinity = TiendaComun.KeyData.Trinfinity;
+		bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private System.Windows.Forms.CheckBox bancoProv_defectoCheckBox;
 		private System.ComponentModel.IContainer components = null;
 

@@ -722,7 +722,7 @@ namespace galriVik.Proveedores
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         #endregion
 
         bool controlPulsado = false;

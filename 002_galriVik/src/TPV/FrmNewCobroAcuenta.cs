@@ -460,7 +460,7 @@ namespace galriVik.TPV
                     if (impresora_por_defecto != "")
                         impresora_ticket = impresora_por_defecto;
                 }
-                Ticket.App.AbreCajon(impresora_ticket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja) );
+                TiendaComun.Ticket.App.AbreCajon(impresora_ticket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja) );
             }
 
 

@@ -25,8 +25,6 @@ using TiendaDatos.DataSetPresupuestosTableAdapters;
 using TiendaImagen;
 using TiendaComun;
 using TiendaComun.Ticket;
-using TiendaComun.Ticket.Cola;
-using TiendaComun.Ticket.Visor;
 using BusinessObjects;
 using BusinessObjects.Custom;
 using EntitySpaces.Interfaces;

@@ -98,7 +98,7 @@ namespace galriVik.TPV
             }
 
             // The drawer is opened through the ticket printer for this till's code.
-            Ticket.App.AbreCajon(imp_ticket, CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
+            TiendaComun.Ticket.App.AbreCajon(imp_ticket, CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
             // In barcode mode, focus returns to the barcode box so the next scan goes there.
             if (radioButtonbarras.Checked)
             {

@@ -517,7 +517,7 @@ namespace galriVik.TPV
                 string ImpresoraDefecto = doc.PrinterSettings.PrinterName;
 
                 // The drawer command also needs the code of the logged-in till.
-                Ticket.App.AbreCajon(ImpresoraDefecto, TiendaNegocio.CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
+                TiendaComun.Ticket.App.AbreCajon(ImpresoraDefecto, TiendaNegocio.CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
             }
         }
 

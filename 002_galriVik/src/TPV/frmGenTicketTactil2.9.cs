@@ -74,7 +74,7 @@ namespace galriVik.TPV
                                 // A true result from this check is treated as insufficient batch
                                 // stock for the line.
                                 if(Lotes.Comprueba_Lotes_Automaticamente_Por_Fecha_Caducidad(Linea.AlbCliLineaCodArticulo,Linea.AlbCliLineaCodAlmacen,Linea.AlbCliLineaCantidad.GetValueOrDefault())) {
-                                    TiendaComun.Funciones.mbox.msgbox("Lotes Insuficiente para el Artículo: " + Linea.AlbCliLineaCodArticulo + ", " + Linea.AlbCliLineaProdDescripcion +" . Dar de Entrada al Lote desde Administración.",false);
+                                    ControlFormulario.mbox.msgbox("Lotes Insuficiente para el Artículo: " + Linea.AlbCliLineaCodArticulo + ", " + Linea.AlbCliLineaProdDescripcion +" . Dar de Entrada al Lote desde Administración.",false);
                                     ModoValidacionGeneral = false;
                                     return;
                                 }

@@ -19,7 +19,7 @@ namespace galriVik.Tarifas
 
         private TiendaDatos.TarifaPreciosDS tarifa = new TiendaDatos.TarifaPreciosDS();
         private int Id = -1;
-        bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
 
         public frmTarifasMultiples()
         {

@@ -36,7 +36,7 @@ namespace galriVik.FacturasProv.Vencimientos
         /// <summary>
         /// Read once at construction; soloNumeros uses it to decide whether '.' is turned into ','.
         /// </summary>
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         
 
         //NUEVO
