@@ -343,7 +343,7 @@ namespace DevExpress.XtraBars
 
     public class BackstageViewAppearances { public AppearanceObject Tab { get; } = new AppearanceObject(); }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
@@ -351,6 +351,8 @@ namespace DevExpress.XtraBars
         public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
         public BackstageViewAppearances AppearancesBackstageView { get; } = new BackstageViewAppearances();
         public string PaintStyleName { get; set; } = "Skin";
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     public class UserLookAndFeelColor : UserLookAndFeel { public object ColorScheme { get; set; } }
 
@@ -586,8 +588,10 @@ namespace DevExpress.XtraBars.Docking
 
 namespace DevExpress.XtraBars.Docking2010.Views
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

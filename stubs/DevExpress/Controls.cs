@@ -226,7 +226,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A ListBox; items may be plain objects or rows of DataSource.</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -245,10 +245,12 @@ namespace DevExpress.XtraEditors
         public string GetItemText(int index) => index < 0 || index >= Items.Count ? null : GetItemText(Items[index]);
         public BorderStyles BorderStyle { get; set; }
         public bool HotTrackItems { get; set; }
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
     }
 
     /// <summary>A CheckedListBox of CheckedListBoxItem or of rows of DataSource.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
         public CheckedListBoxControl()
         {
@@ -265,6 +267,8 @@ namespace DevExpress.XtraEditors
         void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int CheckedItemsCount => CheckedItems.Count;
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
         public int ItemCount => Items.Count;
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
         public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
@@ -504,7 +508,7 @@ namespace DevExpress.XtraLayout
     public enum TextLocation { Default, Top, Left, Right, Bottom }
 
     /// <summary>An element of a layout: it places its control at Location/Size inside the LayoutControl.</summary>
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public string Text { get; set; } = "";
@@ -520,6 +524,8 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         internal virtual void Place(Control host, Point origin) { }
     }
 
@@ -635,7 +641,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>A panel that places its controls where the items of Root say.</summary>
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : ContainerControl, ISupportInitialize
     {
         public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
         public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();

@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the editors: a control that hosts its WinForms twin and keeps EditValue.</summary>
     [DefaultEvent("EditValueChanged")]
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
         static readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         RepositoryItem properties;
@@ -189,6 +189,8 @@ namespace DevExpress.XtraEditors
             return true;
         }
         public void SendKey(object message, KeyEventArgs e) { }
+        public void BeginInit() { }
+        public void EndInit() { ShowValue(); }
         public void ClosePopup() { }
         public void ShowPopup() { }
 

@@ -294,7 +294,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings of an editor, shared by a standalone editor and by the grid cells that use it.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public event EventHandler PropertiesChanged;
         bool readOnly;
@@ -486,7 +486,8 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
-        public string Caption { get; set; } = "";
+        string caption = "";
+        public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
         public bool AllowGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public CheckStyles CheckStyle { get; set; }

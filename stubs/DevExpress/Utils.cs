@@ -191,8 +191,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>A list of images, reachable by index or by key.</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly ImageList list = new ImageList();
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
@@ -211,8 +213,10 @@ namespace DevExpress.Utils
         public ImageCollectionStreamer(object owner) { }
     }
 
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly List<object> items = new List<object>();
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }
@@ -407,8 +411,10 @@ namespace DevExpress.Utils.Layout
     public class TablePanelColumnCollection : List<TablePanelColumn> { }
 
     /// <summary>A table layout whose rows and columns are sized Absolute, Relative or AutoSize.</summary>
-    public class TablePanel : TableLayoutPanel
+    public class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new TablePanelRowCollection Rows { get; } = new TablePanelRowCollection();
         public new TablePanelColumnCollection Columns { get; } = new TablePanelColumnCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
