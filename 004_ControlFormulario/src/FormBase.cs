@@ -16,11 +16,34 @@ namespace ControlFormulario
             InitializeComponent();
         }
 
-        /// <summary>The title shown in lblTitulo and in the window's caption (the MDI tab).</summary>
+        private readonly ErrorProvider errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+
+        /// <summary>Whether Titulo also becomes the window's caption (the MDI tab); forms that keep their own caption set it false.</summary>
+        public bool _cambiatitulo = true;
+
+        /// <summary>The title shown in lblTitulo and, while _cambiatitulo holds, in the window's caption.</summary>
         public string Titulo
         {
             get { return lblTitulo.Text; }
-            set { lblTitulo.Text = value; Text = value; }
+            set { lblTitulo.Text = value; if (_cambiatitulo) Text = value; }
+        }
+
+        /// <summary>Set by a form when a key was already handled, so that the form's next KeyUp swallows it.</summary>
+        public bool Tecla { get; set; }
+
+        /// <summary>The decimal places the form shows amounts with.</summary>
+        public int _decimales;
+
+        /// <summary>The form's search button.</summary>
+        public ToolStripButton botonbusqueda { get; set; }
+
+        /// <summary>The colour that marks an informative value.</summary>
+        public Color ColorINFO { get; set; } = SystemColors.Info;
+
+        /// <summary>Shows the error beside the control; an empty text clears it.</summary>
+        public void PonError(Control qControl, string error)
+        {
+            errorProvider.SetError(qControl, error ?? "");
         }
 
         /// <summary>The program's message box, reachable by its short name from every form built on FormBase.</summary>

@@ -269,6 +269,8 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, false) { PaintStyle = paintStyle; }
+        public BarItemPaintStyle PaintStyle { get; }
         public BarItem Item { get; }
         public bool BeginGroup { get; }
     }
@@ -279,7 +281,7 @@ namespace DevExpress.XtraBars
         readonly Func<BarItemLinkCollection> links;
         internal LinksInfo(BarSubItem owner) { links = () => owner.ItemLinks; }
         internal LinksInfo(Bar owner) { links = () => owner.ItemLinks; }
-        public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) links().Add(i.Item, i.BeginGroup); }
+        public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) links().Add(i.Item, i.BeginGroup).PaintStyle = i.PaintStyle; }
         public void Add(LinkPersistInfo info) { links().Add(info.Item, info.BeginGroup); }
     }
 
@@ -603,6 +605,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
     }
     public class DocumentProperties { public bool AllowFloat { get; set; } = true; public bool AllowClose { get; set; } = true; }
 

@@ -505,7 +505,6 @@ namespace DevExpress.XtraLayout
 
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum TextLocation { Default, Top, Left, Right, Bottom }
 
     /// <summary>An element of a layout: it places its control at Location/Size inside the LayoutControl.</summary>
     public class BaseLayoutItem : Component, ISupportInitialize
@@ -517,7 +516,7 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public Size TextSize { get; set; }
         public bool TextVisible { get; set; } = true;
-        public TextLocation TextLocation { get; set; }
+        public Locations TextLocation { get; set; }
         public bool AllowHotTrack { get; set; }
         public LayoutVisibility Visibility { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();

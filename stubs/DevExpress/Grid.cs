@@ -56,6 +56,7 @@ namespace DevExpress.XtraGrid
     {
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInColumn, string format) : base(type, fieldName, format) { ShowInGroupColumnFooter = showInColumn; }
+        public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInColumn, string format, object tag) : this(type, fieldName, showInColumn, format) { Tag = tag; }
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
@@ -128,11 +129,10 @@ namespace DevExpress.XtraGrid
     public class GridControlNavigator
     {
         public Padding Margin { get; set; }
-        public NavigatorButtonsTextLocation2 TextLocation { get; set; }
+        public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
         public string TextStringFormat { get; set; }
         public object Buttons { get; } = new object();
     }
-    public enum NavigatorButtonsTextLocation2 { None, Begin, Center, End }
 
     /// <summary>Hosts the DataGridView on which its MainView shows the rows.</summary>
     public class GridControl : Control, ISupportInitialize
@@ -227,10 +227,10 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
@@ -400,7 +400,10 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class LayoutViewColumn : GridColumn { }
+    public class LayoutViewColumn : GridColumn
+    {
+        public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
+    }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -699,6 +702,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool PrintVertLines { get; set; } = true;
         public bool PrintFilterInfo { get; set; }
         public bool PrintSelectedRowsOnly { get; set; }
+        public bool ExpandAllGroups { get; set; } = true;
     }
 
     public class ColumnViewOptionsFind
@@ -710,6 +714,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FindDelay { get; set; } = 1000;
         public string FindFilterColumns { get; set; } = "*";
         public string FindNullPrompt { get; set; }
+        public bool AllowFindPanel { get; set; } = true;
     }
 
     public class GridViewAppearances

@@ -653,7 +653,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.Button != MouseButtons.Left) return;
             var c = GridControl.Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null || !c.OptionsColumn.AllowSort) return;
+            if (c == null || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
             var order = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((Control.ModifierKeys & Keys.Shift) == 0) { SortInfo.RemoveAll(i => i.Column != c); }
             c.SortOrder = order;

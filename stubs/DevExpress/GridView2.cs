@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways, HiddenIfExpanded }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
@@ -103,6 +103,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ColumnHeaderCustomDrawEventArgs : EventArgs
     {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public object Painter { get; set; }
+        public object Cache { get; set; }
         public GridColumn Column { get; set; }
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
@@ -343,9 +346,13 @@ namespace DevExpress.XtraGrid.Views.Layout
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
+        public int EditorPreferredWidth { get; set; }
         public LayoutViewColumn Column { get; set; }
     }
-    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup { }
+    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
+    {
+        public GroupElementLocation ExpandButtonLocation { get; set; }
+    }
 
     public class LayoutViewOptionsView
     {
@@ -378,6 +385,7 @@ namespace DevExpress.XtraGrid.Views.Card
         public string CardCaptionFormat { get; set; }
         public int MaximumCardColumns { get; set; }
         public int MaximumCardRows { get; set; }
+        public int FocusedCardTopFieldIndex { get; set; }
     }
 }
 

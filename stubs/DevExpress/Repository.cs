@@ -320,7 +320,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public bool AllowFocused { get; set; } = true;
         public string AccessibleName { get; set; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public string NullText { get; set; } = "";
         public bool ValidateOnEnterKey { get; set; }
         public object Tag { get; set; }

@@ -46,7 +46,7 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; tree?.RefreshNodeTexts(); } }
         public int Width { get; set; } = 75;
         public FormatInfo Format { get; } = new FormatInfo();
-        public ColumnSortOrder SortOrder { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
@@ -322,6 +322,7 @@ namespace DevExpress.XtraTreeList
         public bool PrintPageHeader { get; set; } = true;
         public bool PrintReportFooter { get; set; } = true;
         public bool UsePrintStyles { get; set; }
+        public bool PrintImages { get; set; } = true;
     }
     public class TreeListOptionsFilter { public FilterMode FilterMode { get; set; } }
     public class TreeListOptionsMenu { public bool EnableNodeMenu { get; set; } = true; public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; }
@@ -370,7 +371,7 @@ namespace DevExpress.XtraTreeList
         internal TreeNodeCollection BaseNodes => base.Nodes;
         public TreeListColumnCollection Columns { get; }
         public new TreeListNodes Nodes { get; }
-        public TreeListMultiSelection Selection { get; } = new TreeListMultiSelection();
+        public TreeListSelection Selection { get; } = new TreeListSelection();
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; }
@@ -669,7 +670,7 @@ namespace DevExpress.XtraWizard
         public ImageLayout ImageLayout { get; set; }
         public event WizardCommandButtonClickEventHandler NextClick;
         public event WizardCommandButtonClickEventHandler PrevClick;
-        public event WizardCommandButtonClickEventHandler FinishClick;
+        public event CancelEventHandler FinishClick;
         public event CancelEventHandler CancelClick;
         public event WizardPageChangedEventHandler SelectedPageChanged;
         public event WizardPageChangingEventHandler SelectedPageChanging;

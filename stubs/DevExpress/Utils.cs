@@ -393,6 +393,7 @@ namespace DevExpress.Utils.Layout
     {
         public TablePanelRow() { }
         public TablePanelRow(TablePanelEntityStyle style, float height) { Style = style; Height = height; }
+        public TablePanelRow(TablePanelEntityStyle style, float height, bool visible) : this(style, height) { Visible = visible; }
         public TablePanelEntityStyle Style { get; set; }
         public float Height { get; set; }
         public bool Visible { get; set; } = true;
