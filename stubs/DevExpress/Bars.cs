@@ -19,10 +19,10 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     public enum BarCanDockStyle { Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public enum BarButtonStyle { Default, Check, DropDown }
     public enum BarItemCaptionAlignment { Default, Left, Top, Right, Bottom }
     public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -239,7 +239,6 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get; set; }
         public bool Visible { get; set; } = true;
         public string Caption { get => Item?.Caption; set { if (Item != null) Item.Caption = value; } }
-        public BarLinkUserDefines UserDefine { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public void Focus() { }
     }
@@ -294,7 +293,6 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
         public bool RotateWhenVertical { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
     }
 
     public class BarAppearances
@@ -393,8 +391,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController Controller { get => controller; set => controller = value; }
         public string PaintStyleName { get => GetController().PaintStyleName; set => GetController().PaintStyleName = value; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
@@ -564,8 +560,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelOptions
     {
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
     }
 
     /// <summary>Keeps the dock panels of a form.</summary>
@@ -703,13 +697,12 @@ namespace DevExpress.XtraTabbedMdi
         }
         public object MenuManager { get; set; }
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; } = new DevExpress.XtraTab.PageAppearance();
-        public DefaultBoolean ShowHeaderFocus { get; set; }
     }
 }
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red, DarkBlue, Teal }
+    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
     public class RibbonPageGroup : Component
@@ -740,7 +733,6 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public RibbonControlColorScheme ColorScheme { get; set; }
-        public bool ShowApplicationButton { get; set; }
         public void BeginInit() { }
         public void EndInit()
         {
@@ -803,7 +795,6 @@ namespace DevExpress.XtraNavBar
         public bool Enabled { get; set; } = true;
         public Image SmallImage { get; set; }
         public Image LargeImage { get; set; }
-        public int SmallImageIndex { get; set; } = -1;
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(NavBarItemLink link) { LinkClicked?.Invoke(this, new NavBarItemLinkEventArgs(link)); }
     }
@@ -844,10 +835,8 @@ namespace DevExpress.XtraNavBar
         public NavBarGroupCollection Groups { get; } = new NavBarGroupCollection();
         public List<NavBarItem> Items2 { get; } = new List<NavBarItem>();
         public new NavBarItems Items => new NavBarItems(this);
-        public NavBarGroup ActiveGroup { get; set; }
         public event NavBarLinkEventHandler LinkClicked;
         public object View { get; set; }
-        public int OptionsNavPane { get; set; }
         public void BeginInit() { }
         public void EndInit() { Rebuild(); }
         public void Rebuild()

@@ -21,8 +21,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
-        public bool AllowFormSkin { get; set; } = true;
-        public DefaultBoolean FormBorderEffect { get; set; }
     }
 
     public class FormIconOptions
@@ -57,14 +55,12 @@ namespace DevExpress.XtraEditors
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;
             set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
-        public bool AllowHtmlString { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
         }
-        public ImageLocation ImageAlignToText { get; set; }
         public LineStyle LineStyle { get; set; }
         public bool LineVisible { get; set; }
         void ApplyAppearance()
@@ -74,7 +70,7 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseImage || Appearance.Image != null) { Image = Appearance.Image; ImageAlign = Appearance.ImageAlign; }
         }
     }
-    public enum LineStyle { Solid, Dash, Dot }
+    public enum LineStyle { Solid }
 
     /// <summary>A Button whose Appearance sets its font, colours and alignment.</summary>
     public class SimpleButton : Button
@@ -93,7 +89,6 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public bool AllowFocus { get => TabStop; set => TabStop = value; }
         public bool AllowHtmlDraw { get; set; }
-        public SvgImageCollection ImageList2 { get; set; }
     }
 
     public class ButtonImageOptions
@@ -101,7 +96,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public ImageLocation Location { get; set; }
         public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public class CheckButton : CheckBox
@@ -126,7 +120,6 @@ namespace DevExpress.XtraEditors
         public Padding CaptionImagePadding { get; set; }
         public bool ShowCaption { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
-        public GroupElementLocation CaptionImageLocation { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -244,7 +237,6 @@ namespace DevExpress.XtraEditors
         public void UnSelectAll() { ClearSelected(); }
         public string GetItemText(int index) => index < 0 || index >= Items.Count ? null : GetItemText(Items[index]);
         public BorderStyles BorderStyle { get; set; }
-        public bool HotTrackItems { get; set; }
         public void BeginInit() { BeginUpdate(); }
         public void EndInit() { EndUpdate(); }
     }
@@ -280,7 +272,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum NavigatorButtonType { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit, Custom }
+    public enum NavigatorButtonType { First, PrevPage, Prev, Next, Last, Append, Remove, Edit, EndEdit, CancelEdit, Custom }
 
     public class NavigatorButton
     {
@@ -382,7 +374,6 @@ namespace DevExpress.XtraEditors
         public HtmlTemplate HtmlTemplate { get; } = new HtmlTemplate();
         public object HtmlImages { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public object DataContext { get; set; }
         public Size GetContentSize() => PreferredSize;
     }
 
@@ -422,14 +413,11 @@ namespace DevExpress.XtraTab
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class XtraTabPage : TabPage
     {
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public Image Image { get; set; }
         public bool ShowCloseButton { get; set; }
     }
@@ -477,8 +465,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
@@ -496,14 +482,14 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; }
         public int Bottom { get; set; }
     }
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never, OnlyInRuntime }
 }
 
 namespace DevExpress.XtraLayout
 {
     using DevExpress.XtraLayout.Utils;
 
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum TextAlignModeGroup { UseParentOptions, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     /// <summary>An element of a layout: it places its control at Location/Size inside the LayoutControl.</summary>
@@ -521,7 +507,6 @@ namespace DevExpress.XtraLayout
         public LayoutVisibility Visibility { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -534,8 +519,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         internal override void Place(Control host, Point origin)
         {
@@ -554,7 +537,7 @@ namespace DevExpress.XtraLayout
             Control.Size = new Size(Math.Max(10, Size.Width - 4 - textWidth), Math.Max(10, Size.Height - 4));
         }
     }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public class EmptySpaceItem : BaseLayoutItem { }
 

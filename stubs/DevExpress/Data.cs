@@ -24,7 +24,6 @@ namespace DevExpress.Data
         public object Item { get; }
         public CustomSummaryProcess SummaryProcess { get; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public bool IsTotalSummary => true;
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
@@ -51,7 +50,7 @@ namespace DevExpress.Data.Mask
 
 namespace DevExpress.Data.Filtering
 {
-    public enum FunctionCategory { DateTime, Logical, Math, Text, All }
+    public enum FunctionCategory { DateTime, Math, Text, All }
 
     public interface ICustomFunctionOperator
     {
@@ -86,26 +85,25 @@ namespace DevExpress.Data.Filtering
         public static void RegisterCustomFunction(ICustomFunctionOperator function) { custom[function.Name] = function; }
         public static bool UnregisterCustomFunction(ICustomFunctionOperator function) { return custom.Remove(function.Name); }
         public static bool UnregisterCustomFunction(string name) { return custom.Remove(name); }
-        public static ICustomFunctionOperator GetCustomFunction(string name)
+        internal static ICustomFunctionOperator GetCustomFunction(string name)
         {
             custom.TryGetValue(name, out ICustomFunctionOperator f); return f;
         }
-        public static ICustomFunctionOperator[] GetCustomFunctions() { return new List<ICustomFunctionOperator>(custom.Values).ToArray(); }
 
-        public static CriteriaOperator Parse(string text, params object[] parameters)
+        internal static CriteriaOperator Parse(string text, params object[] parameters)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
             return new CriteriaParser(text, parameters).ParseAll();
         }
 
-        public abstract object Evaluate(Func<string, object> field);
+        internal abstract object Evaluate(Func<string, object> field);
 
         /// <summary>True when the expression, evaluated on the row, is true (a filter's test).</summary>
-        public bool Fit(Func<string, object> field) { return CriteriaValues.ToBool(Evaluate(field)); }
+        internal bool Fit(Func<string, object> field) { return CriteriaValues.ToBool(Evaluate(field)); }
 
-        public static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
-        public static CriteriaOperator And(params CriteriaOperator[] operands) => Join("And", operands);
-        public static CriteriaOperator Or(params CriteriaOperator[] operands) => Join("Or", operands);
+        internal static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
+        internal static CriteriaOperator And(params CriteriaOperator[] operands) => Join("And", operands);
+        internal static CriteriaOperator Or(params CriteriaOperator[] operands) => Join("Or", operands);
         static CriteriaOperator Join(string op, CriteriaOperator[] operands)
         {
             CriteriaOperator r = null;
@@ -114,19 +112,19 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class OperandProperty : CriteriaOperator
+    internal class OperandProperty : CriteriaOperator
     {
         public OperandProperty(string name) { PropertyName = name; }
         public string PropertyName { get; }
-        public override object Evaluate(Func<string, object> field) => field(PropertyName);
+        internal override object Evaluate(Func<string, object> field) => field(PropertyName);
         public override string ToString() => "[" + PropertyName + "]";
     }
 
-    public class OperandValue : CriteriaOperator
+    internal class OperandValue : CriteriaOperator
     {
         public OperandValue(object value) { Value = value; }
         public object Value { get; set; }
-        public override object Evaluate(Func<string, object> field) => Value;
+        internal override object Evaluate(Func<string, object> field) => Value;
         public override string ToString()
         {
             if (Value == null) return "null";
@@ -137,13 +135,13 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class BinaryCriteria : CriteriaOperator
+    internal class BinaryCriteria : CriteriaOperator
     {
         public BinaryCriteria(string op, CriteriaOperator left, CriteriaOperator right) { Op = op; Left = left; Right = right; }
         public string Op { get; }
         public CriteriaOperator Left { get; }
         public CriteriaOperator Right { get; }
-        public override object Evaluate(Func<string, object> field)
+        internal override object Evaluate(Func<string, object> field)
         {
             if (Op == "And") return CriteriaValues.ToBool(Left.Evaluate(field)) && CriteriaValues.ToBool(Right.Evaluate(field));
             if (Op == "Or") return CriteriaValues.ToBool(Left.Evaluate(field)) || CriteriaValues.ToBool(Right.Evaluate(field));
@@ -152,12 +150,12 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => "(" + Left + " " + Op + " " + Right + ")";
     }
 
-    public class UnaryCriteria : CriteriaOperator
+    internal class UnaryCriteria : CriteriaOperator
     {
         public UnaryCriteria(string op, CriteriaOperator operand) { Op = op; Operand = operand; }
         public string Op { get; }
         public CriteriaOperator Operand { get; }
-        public override object Evaluate(Func<string, object> field)
+        internal override object Evaluate(Func<string, object> field)
         {
             object v = Operand.Evaluate(field);
             if (Op == "Not") return !CriteriaValues.ToBool(v);
@@ -168,12 +166,12 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => Op == "IsNull" ? Operand + " Is Null" : Op + " " + Operand;
     }
 
-    public class InCriteria : CriteriaOperator
+    internal class InCriteria : CriteriaOperator
     {
         public InCriteria(CriteriaOperator test, List<CriteriaOperator> values) { Test = test; Values = values; }
         public CriteriaOperator Test { get; }
         public List<CriteriaOperator> Values { get; }
-        public override object Evaluate(Func<string, object> field)
+        internal override object Evaluate(Func<string, object> field)
         {
             object t = Test.Evaluate(field);
             foreach (var v in Values) if (CriteriaValues.Compare(t, v.Evaluate(field)) == 0) return true;
@@ -182,12 +180,12 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => Test + " In (" + string.Join(", ", Values) + ")";
     }
 
-    public class FunctionCriteria : CriteriaOperator
+    internal class FunctionCriteria : CriteriaOperator
     {
         public FunctionCriteria(string name, List<CriteriaOperator> args) { Name = name; Args = args; }
         public string Name { get; }
         public List<CriteriaOperator> Args { get; }
-        public override object Evaluate(Func<string, object> field)
+        internal override object Evaluate(Func<string, object> field)
         {
             if (Name.Equals("Iif", StringComparison.OrdinalIgnoreCase))
             {
@@ -205,7 +203,7 @@ namespace DevExpress.Data.Filtering
     }
 
     /// <summary>Arithmetic, comparison and built-in functions on loosely typed row values.</summary>
-    public static class CriteriaValues
+    internal static class CriteriaValues
     {
         public static bool IsNull(object v) => v == null || v is DBNull;
         public static bool ToBool(object v)

@@ -174,7 +174,6 @@ namespace DevExpress.XtraEditors
             get => errors.GetError(this);
             set => errors.SetError(this, value ?? "");
         }
-        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorIcon { get; set; }
 
         public new bool Focus() { return inner.Focus(); }
         protected override void Select(bool directed, bool forward) { inner.Select(); }

@@ -27,7 +27,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+    public enum ColumnGroupInterval { Default, Value, Date, DisplayText }
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
@@ -117,7 +117,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNode
     {
         public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
 
@@ -178,7 +177,6 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection Views => ViewCollection;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public object MenuManager { get; set; }
@@ -220,7 +218,7 @@ namespace DevExpress.XtraGrid
 namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
-    public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, DateAlt, Excel }
+    public enum FilterPopupMode { Default, List, DateSmart, Date, DateAlt, Excel }
 
     public class OptionsColumn
     {
@@ -234,12 +232,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool AllowMerge { get; set; }
-        public bool ShowInExpressionEditor { get; set; } = true;
         public bool TabStop { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; } = true;
-        public bool Printable { get; set; } = true;
     }
 
     public class OptionsColumnFilter
@@ -249,9 +243,8 @@ namespace DevExpress.XtraGrid.Columns
         public FilterPopupMode FilterPopupMode { get; set; }
         public DevExpress.XtraGrid.Columns.AutoFilterCondition AutoFilterCondition { get; set; }
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool ShowEmptyDateFilter { get; set; }
     }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, EndsWith }
 
     public class ColumnFilterInfo
     {
@@ -307,8 +300,6 @@ namespace DevExpress.XtraGrid.Columns
             set { visibleIndex = value; visible = value >= 0; Changed(); }
         }
         public int Width { get => width; set { width = value; Changed(); } }
-        public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public UnboundColumnType UnboundType { get; set; }
         public Type UnboundDataType { get; set; }
@@ -409,7 +400,7 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ScrollVisibility { Never, Always, Auto }
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedCell, ShowForFocusedRow, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowAlways }
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class FocusedRowChangedEventArgs : EventArgs
@@ -532,7 +523,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class FilterControlEventArgs : EventArgs
     {
         public object FilterControl { get; set; }
-        public object FilterBuilder { get; set; }
         public bool ShowFilterEditor { get; set; } = true;
     }
     public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
@@ -546,31 +536,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean AllowFixedGroups { get; set; }
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public bool AutoExpandAllGroups { get; set; }
-        public bool AllowPartialRedrawOnScrolling { get; set; } = true;
-        public bool SmartVertScrollBar { get; set; } = true;
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool AutoUpdateTotalSummary { get; set; } = true;
     }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click }
 
     public class ColumnViewOptionsFilter
     {
         public bool AllowFilterEditor { get; set; } = true;
         public bool ShowAllTableValuesInFilterPopup { get; set; }
         public bool UseNewCustomFilterDialog { get; set; }
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
-        public DefaultBoolean AllowFilterIncrementalSearch { get; set; }
-        public int FilterEditorAggregateEditing { get; set; }
-        public DefaultBoolean ShowCustomFunctions { get; set; }
-        public DefaultBoolean DefaultFilterEditorView { get; set; }
-        public int ColumnFilterPopupRowCount { get; set; } = 20;
     }
 
     public class ColumnViewOptionsSelection
@@ -582,9 +556,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
         public bool InvertSelection { get; set; }
         public bool UseIndicatorForSelection { get; set; } = true;
-        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public DefaultBoolean ResetSelectionClickOutsideCheckboxSelector { get; set; }
-        public int CheckBoxSelectorColumnWidth { get; set; }
     }
 
     public class ColumnViewOptionsLayout
@@ -592,17 +563,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
-        public bool StoreFormatRules { get; set; }
     }
     public class OptionsColumnLayout
     {
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreLayout { get; set; } = true;
-        public bool AddNewColumns { get; set; } = true;
-        public bool RemoveOldColumns { get; set; } = true;
     }
 
     public class ColumnViewOptionsView
@@ -619,23 +584,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowViewCaption { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
-        public DefaultBoolean ShowHorizontalLines { get; set; }
-        public DefaultBoolean ShowVerticalLines { get; set; }
-        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowPreview { get; set; }
-        public bool AllowCellMerge { get; set; }
-        public bool AllowHtmlDrawHeaders { get; set; }
-        public bool AllowHtmlDrawGroups { get; set; }
-        public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode GroupFooterShowMode { get; set; }
         public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public DevExpress.XtraEditors.Controls.FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
-        public bool WaitAnimationOptions { get; set; }
-        public int BestFitMaxRowCount { get; set; } = -1;
     }
 
     public class ColumnViewOptionsMenu
@@ -645,11 +600,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnableGroupPanelMenu { get; set; } = true;
         public bool ShowAutoFilterRowItem { get; set; } = true;
         public bool ShowGroupSortSummaryItems { get; set; } = true;
-        public DefaultBoolean ShowAddNewSummaryItem { get; set; }
         public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
-        public bool ShowSplitItem { get; set; } = true;
-        public bool ShowConditionalFormattingItem { get; set; }
-        public DefaultBoolean ShowFooterItem { get; set; }
     }
 
     public class ColumnViewOptionsCustomization
@@ -660,11 +611,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowGroup { get; set; } = true;
         public bool AllowRowSizing { get; set; }
         public bool AllowSort { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowChangeColumnParent { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
         public DevExpress.XtraGrid.Views.Grid.CustomizationFormSearchBoxVisibility CustomizationFormSearchBoxVisibility { get; set; }
     }
 
@@ -673,7 +619,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnterMoveNextColumn { get; set; }
         public bool AutoFocusNewRow { get; set; }
         public bool AutoMoveRowFocus { get; set; } = true;
-        public bool UseTabKey { get; set; } = true;
     }
 
     public class ColumnViewOptionsDetail
@@ -682,38 +627,23 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowDetailTabs { get; set; } = true;
         public bool AllowZoomDetail { get; set; } = true;
         public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
         public DevExpress.XtraGrid.Views.Grid.DetailMode DetailMode { get; set; }
-        public DefaultBoolean ShowEmbeddedDetailIndent { get; set; }
     }
 
     public class ColumnViewOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool ExpandAllDetails { get; set; }
-        public bool PrintDetails { get; set; }
         public bool UsePrintStyles { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool PrintHorzLines { get; set; } = true;
         public bool PrintVertLines { get; set; } = true;
-        public bool PrintFilterInfo { get; set; }
-        public bool PrintSelectedRowsOnly { get; set; }
         public bool ExpandAllGroups { get; set; } = true;
     }
 
     public class ColumnViewOptionsFind
     {
-        public bool AlwaysVisible { get; set; }
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public DefaultBoolean HighlightFindResults { get; set; }
-        public int FindDelay { get; set; } = 1000;
-        public string FindFilterColumns { get; set; } = "*";
-        public string FindNullPrompt { get; set; }
         public bool AllowFindPanel { get; set; } = true;
     }
 
@@ -725,33 +655,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
         public AppearanceObject FilterPanel { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
-        public AppearanceObject DetailTip { get; } = new AppearanceObject();
-        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
-        public AppearanceObject FixedLine { get; } = new AppearanceObject();
-        public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
-        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
-        public AppearanceObject GroupButton { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCardCaption { get; } = new AppearanceObject();
-        public AppearanceObject CardCaption { get; } = new AppearanceObject();
-        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
         public AppearanceObject Card { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
     }
 
     /// <summary>Base of the views.</summary>

@@ -52,11 +52,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
-        public object FormatRules { get; } = new List<object>();
         public object DataSource => GridControl?.DataSource;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -178,7 +176,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool ActiveFilterEnabled { get; set; } = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
-        public CriteriaOperator ActiveFilterCriteria { get => CriteriaOperator.Parse(filter); set => ActiveFilterString = CriteriaOperator.ToString(value); }
         public void ClearColumnsFilter() { foreach (GridColumn c in Columns) c.FilterInfo = new ColumnFilterInfo(); filter = ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearSorting() { SortInfo.Clear(); }
         public string FilterPanelText => filter;
@@ -461,7 +458,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focused + delta)); }
         public void MakeRowVisible(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle)) try { g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { } }
         public void MakeRowVisible(int rowHandle, bool invalidate) { MakeRowVisible(rowHandle); }
-        public int TopRowIndex { get => GridControl?.Grid.FirstDisplayedScrollingRowIndex ?? 0; set => MakeRowVisible(value); }
 
         // ---- selection ----
         public int[] GetSelectedRows()
@@ -835,7 +831,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEmpty => string.IsNullOrEmpty(view.ActiveFilterString);
         public string Expression => view.ActiveFilterString;
         public void Clear() { view.ActiveFilterString = ""; }
-        public string NonColumnFilter { get => view.ActiveFilterString; set => view.ActiveFilterString = value; }
         public override string ToString() => view.ActiveFilterString;
     }
 }

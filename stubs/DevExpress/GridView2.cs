@@ -15,11 +15,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways, HiddenIfExpanded }
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridMultiSelectMode { RowSelect, CellSelect }
+    public enum DrawFocusRectStyle { None, RowFocus }
     public enum GridMenuType { User, Column, Group, Summary, Row, AutoFilter }
     public enum GroupDrawMode { Default, Standard, Office }
-    public enum DetailMode { Default, Classic, Embedded }
+    public enum DetailMode { Default }
     public enum CustomizationFormSearchBoxVisibility { Default, Visible, Hidden }
 
     public class RowCellClickEventArgs : MouseEventArgs
@@ -55,7 +55,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -131,7 +130,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int GroupRowHeight { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
         public int GroupCount { get; set; }
@@ -141,11 +139,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ColumnViewOptionsNavigation OptionsNavigation { get; } = new ColumnViewOptionsNavigation();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public string VertScrollTipFieldName { get; set; }
-        public string PreviewFieldName { get; set; }
-        public int LevelIndent { get; set; }
 
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
@@ -158,7 +153,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event FilterPopupListBoxEventHandler ShowFilterPopupListBox;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event RowEventHandler RowLoaded;
 
         protected override void OnInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
@@ -267,7 +261,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, EmptyRow, Column, ColumnEdge, RowCell, RowIndicator, Row, Footer, GroupPanel, FilterPanel, RowGroupButton, ColumnButton }
+    public enum GridHitTest { None, EmptyRow, Column, RowCell, RowIndicator, Row, Footer, GroupPanel, FilterPanel }
 
     public class GridHitInfo
     {
@@ -314,10 +308,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; set; }
-        public int ColVIndex { get; set; }
         public int RowIndex { get; set; }
-        public bool AutoFillDown { get; set; }
     }
 
     public class GridBandCollection : List<GridBand>
@@ -330,7 +321,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView() { }
         public BandedGridView(GridControl grid) : base(grid) { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
-        public int BandPanelRowHeight { get; set; }
     }
 
     public class AdvBandedGridView : BandedGridView
@@ -342,7 +332,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum LayoutViewMode { Row, Column, Carousel }
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
@@ -357,8 +347,6 @@ namespace DevExpress.XtraGrid.Views.Layout
     public class LayoutViewOptionsView
     {
         public LayoutViewMode ViewMode { get; set; }
-        public bool ShowCardCaption { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
         public bool ShowCardExpandButton { get; set; } = true;
     }
 
@@ -381,10 +369,7 @@ namespace DevExpress.XtraGrid.Views.Card
     {
         public CardView() { }
         public CardView(GridControl grid) : base(grid) { }
-        public int CardWidth { get; set; }
         public string CardCaptionFormat { get; set; }
-        public int MaximumCardColumns { get; set; }
-        public int MaximumCardRows { get; set; }
         public int FocusedCardTopFieldIndex { get; set; }
     }
 }

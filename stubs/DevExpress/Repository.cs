@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Mask;
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum AutoCompleteType { Default, None, Strong }
 
     /// <summary>The input mask of a text editor: Numeric masks accept only a number, RegEx masks a full match.</summary>
     public class MaskProperties
@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool IgnoreMaskBlank { get; set; } = true;
         public bool ShowPlaceHolders { get; set; } = true;
         public bool BeepOnError { get; set; }
-        public bool SaveLiteral { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
@@ -34,18 +33,18 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, DropDown, Combo, Plus, Minus, Redo, Undo, Delete, Search, OK, Clear, Separator, SpinUp, SpinDown, SpinRight, SpinLeft }
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, DropDown, Combo, Plus, Minus, Undo, Delete, Search, OK, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
     public enum PopupBorderStyles { Default, Simple, Flat, Style3D, NoBorder }
-    public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
+    public enum ExceptionMode { Default, DisplayError, ThrowException, Ignore }
     public enum FilterButtonShowMode { Default, SmartTag, Button }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureSizeMode { Clip, Stretch, Zoom }
     public enum StyleIndeterminate { Unchecked, Checked, Grayed, Gray, Inactive }
     public enum CheckStyles { Standard, Radio }
     public enum ShowDropDown { Never, SingleClick, DoubleClick }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+    public enum BestFitMode { None, BestFit }
+    public enum SearchMode { AutoComplete, AutoFilter }
 
     /// <summary>A button at the right of a ButtonEdit.</summary>
     public class EditorButton
@@ -288,7 +287,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2 }
+    public enum ErrorType { None, Default, Information, Warning, Critical }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -404,7 +403,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public PopupBorderStyles PopupBorderStyle { get; set; }
-        public bool ShowPopupShadow { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
@@ -420,7 +418,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownItemHeight { get; set; }
         public bool ImmediatePopup { get; set; }
         public bool Sorted { get; set; }
-        public bool CycleOnDblClick { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); }
         public override BaseEdit CreateEditor() => new ComboBoxEdit();
@@ -433,11 +430,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
         public override BaseEdit CreateEditor() => new DateEdit();
     }
 
@@ -455,7 +448,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
         public DefaultBoolean UseAdvancedMode { get; set; }
         public override BaseEdit CreateEditor() => new MemoEdit();
     }
@@ -485,13 +477,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
         string caption = "";
         public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
         public bool AllowGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public CheckStyles CheckStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); }
         public bool IsChecked(object value) => value != null && !(value is DBNull) && (Equals(value, ValueChecked) || Convert.ToString(value) == Convert.ToString(ValueChecked)
@@ -522,7 +511,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
         public PictureStoreMode PictureStoreMode { get; set; }
         public override string GetDisplayText(object value) => "";
         public override BaseEdit CreateEditor() => new PictureEdit();
@@ -547,7 +535,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public BestFitMode BestFitMode { get; set; }
         public SearchMode SearchMode { get; set; }
-        public string NullValuePromptText { get; set; }
 
         /// <summary>The display member of the row whose value member equals value.</summary>
         public object GetDisplayValueByKeyValue(object value)
@@ -589,7 +576,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public override BaseEdit CreateEditor() => new LookUpEdit();

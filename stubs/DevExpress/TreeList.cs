@@ -170,12 +170,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public IEnumerator<TreeListNode> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
-
-    public abstract class TreeListOperation
-    {
-        public abstract void Execute(TreeListNode node);
-        public virtual bool NeedsVisitChildren(TreeListNode node) => true;
-    }
 }
 
 namespace DevExpress.XtraTreeList.StyleFormatConditions
@@ -195,7 +189,7 @@ namespace DevExpress.XtraTreeList.StyleFormatConditions
 
 namespace DevExpress.XtraTreeList
 {
-    public enum FilterMode { Default, ParentBranch, Smart, EntireBranch, Extended, Standard, MatchedOnly }
+    public enum FilterMode { Default, ParentBranch, Extended, Standard }
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
@@ -251,7 +245,6 @@ namespace DevExpress.XtraTreeList
     public class CalcNodeHeightEventArgs : EventArgs
     {
         public TreeListNode Node { get; set; }
-        public int NodeHeight { get; set; }
     }
 
     public class CheckNodeEventArgs : EventArgs
@@ -259,7 +252,6 @@ namespace DevExpress.XtraTreeList
         public CheckNodeEventArgs(TreeListNode node, CheckState state) { Node = node; State = state; }
         public TreeListNode Node { get; }
         public CheckState State { get; set; }
-        public bool CanCheck { get; set; } = true;
     }
 
     public class TreeListHitInfo
@@ -292,21 +284,13 @@ namespace DevExpress.XtraTreeList
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool PopulateServiceColumns { get; set; }
-        public bool AllowRecursiveNodeChecking { get; set; }
-        public bool ImmediateEditor { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
     }
     public class TreeListOptionsView
     {
         public bool AutoWidth { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
-        public bool ShowCheckBoxes { get; set; }
-        public bool ShowColumns { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
     }
@@ -319,8 +303,6 @@ namespace DevExpress.XtraTreeList
         public bool PrintVertLines { get; set; } = true;
         public bool PrintTree { get; set; } = true;
         public bool PrintTreeButtons { get; set; } = true;
-        public bool PrintPageHeader { get; set; } = true;
-        public bool PrintReportFooter { get; set; } = true;
         public bool UsePrintStyles { get; set; }
         public bool PrintImages { get; set; } = true;
     }
@@ -508,7 +490,6 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FindNodeByKeyID(object keyID) => GetNodeList().Find(n => Convert.ToString(n.GetValue(KeyFieldName)) == Convert.ToString(keyID));
         public TreeListNode FindNodeByID(int id) => GetNodeList().Find(n => n.Id == id);
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) => GetNodeList().Find(n => CriteriaValues.Compare(n.GetValue(fieldName), value) == 0);
-        public void NodesIterator(TreeListOperation op) { foreach (var n in GetNodeList()) op.Execute(n); }
         public void SelectNode(TreeListNode node) { if (node == null) return; if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); SelectedNode = node.view; }
         public void SelectNodes(TreeListNode start, TreeListNode end) { SelectNode(start); SelectNode(end); }
         public void ClearSelection() { Selection.Clear(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -589,7 +570,6 @@ namespace DevExpress.XtraWizard
         public bool AllowNext { get => allowNext; set { allowNext = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowBack { get => allowBack; set { allowBack = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowCancel { get => allowCancel; set { allowCancel = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool AllowFinish { get; set; } = true;
         public string DescriptionText { get; set; }
     }
     public class WizardPage : BaseWizardPage { }
@@ -675,7 +655,6 @@ namespace DevExpress.XtraWizard
         public event WizardPageChangedEventHandler SelectedPageChanged;
         public event WizardPageChangingEventHandler SelectedPageChanging;
         public BaseWizardPage SelectedPage { get => selected; set => Show(value, Direction.Forward); }
-        public int SelectedPageIndex { get => Pages.IndexOf(selected); set => SelectedPage = Pages[value]; }
         internal void PageAdded(BaseWizardPage p) { p.Changed += (s, e) => { if (p == selected) UpdateButtons(); }; p.Dock = DockStyle.Fill; p.Visible = false; body.Controls.Add(p); if (selected == null) Show(p, Direction.Forward); }
         void Move(int delta)
         {

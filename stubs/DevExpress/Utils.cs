@@ -17,10 +17,10 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter }
     public enum Locations { Default, Top, Bottom, Left, Right }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public enum GroupElementLocation { Default, AfterText }
+    public enum ToolTipType { Default, Standard, SuperTip }
 
     public class TextOptions
     {
@@ -295,7 +295,6 @@ namespace DevExpress.Utils
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public bool AllowHtmlText { get; set; }
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
@@ -449,7 +448,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.ActiveSkinName : SkinName;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; Style = LookAndFeelStyle.Skin; }
         public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
@@ -489,7 +487,7 @@ namespace DevExpress.Drawing
     using System.Drawing;
 
     [System.Flags] public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
-    public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+    public enum DXGraphicsUnit { Display, Pixel, Point, Document, Millimeter }
 
     public struct DXFontAdditionalProperty
     {
