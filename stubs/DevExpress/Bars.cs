@@ -369,7 +369,6 @@ namespace DevExpress.XtraBars
     }
     public class BarItems : List<BarItem>
     {
-        public BarItem FindById(int id) { foreach (var i in this) if (i.Id == id) return i; return null; }
     }
 
     /// <summary>Builds strips from the bars when its form is shown; raises ItemClick for every item.</summary>

@@ -234,7 +234,6 @@ namespace DevExpress.XtraEditors
         }
         public void SetItemValue(object value, int index) { Items[index] = value; }
         public void SelectAll() { for (int i = 0; i < Items.Count; i++) SetSelected(i, true); }
-        public void UnSelectAll() { ClearSelected(); }
         public string GetItemText(int index) => index < 0 || index >= Items.Count ? null : GetItemText(Items[index]);
         public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { BeginUpdate(); }
@@ -263,7 +262,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { EndUpdate(); }
         public int ItemCount => Items.Count;
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         public object GetItemValue(int index)
         {
             var item = Items[index];

@@ -102,14 +102,6 @@ namespace DevExpress.Data.Filtering
         internal bool Fit(Func<string, object> field) { return CriteriaValues.ToBool(Evaluate(field)); }
 
         internal static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
-        internal static CriteriaOperator And(params CriteriaOperator[] operands) => Join("And", operands);
-        internal static CriteriaOperator Or(params CriteriaOperator[] operands) => Join("Or", operands);
-        static CriteriaOperator Join(string op, CriteriaOperator[] operands)
-        {
-            CriteriaOperator r = null;
-            foreach (var o in operands) if (!ReferenceEquals(o, null)) r = ReferenceEquals(r, null) ? o : new BinaryCriteria(op, r, o);
-            return r;
-        }
     }
 
     internal class OperandProperty : CriteriaOperator

@@ -187,10 +187,8 @@ namespace DevExpress.XtraEditors
             OnValidated(EventArgs.Empty);
             return true;
         }
-        public void SendKey(object message, KeyEventArgs e) { }
         public void BeginInit() { }
         public void EndInit() { ShowValue(); }
-        public void ClosePopup() { }
         public void ShowPopup() { }
 
         protected virtual void OnPropertiesChanged()
@@ -651,7 +649,6 @@ namespace DevExpress.XtraEditors
             ShowValue();
         }
         public object GetSelectedDataRow() => Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count ? rows[Combo.SelectedIndex] : null;
-        public object GetColumnValue(string fieldName) { var r = GetSelectedDataRow(); return r == null ? null : RepositoryItemLookUpEditBase.GetValue(r, fieldName); }
         public int ItemIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
         protected override void ValueToInner(object value)
         {
@@ -696,7 +693,6 @@ namespace DevExpress.XtraEditors
                 base.EditValue = value;
             }
         }
-        public void SetEditValue(object value) { EditValue = value; }
         public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; EditValue = Properties.GetCheckedItems(); }
         protected override string GetDisplayTextCore(object value, bool editing)
         {
@@ -869,7 +865,6 @@ namespace DevExpress.XtraEditors
             if (inner is PictureBox pb && base.Properties is RepositoryItemPictureEdit p)
                 pb.SizeMode = p.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : p.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
         }
-        public void LoadImage() { using (var d = new OpenFileDialog()) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
     }
 
     /// <summary>Radio buttons made from Properties.Items; EditValue is the checked item's Value.</summary>

@@ -333,8 +333,6 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem RealColumnEdit => ColumnEdit ?? new RepositoryItemTextEdit();
         public void BestFit() { view?.BestFitColumn(this); }
         public void Group() { GroupIndex = 0; }
-        public void UnGroup() { GroupIndex = -1; }
-        public void ClearFilter() { FilterInfo = new ColumnFilterInfo(); view?.RefreshData(); }
         public override string ToString() => Caption;
     }
 
@@ -381,7 +379,6 @@ namespace DevExpress.XtraGrid.Columns
         public new void Add(GridColumnSortInfo info) { RemoveAll(i => i.Column == info.Column); base.Add(info); view.RefreshData(); }
         public GridColumnSortInfo Add(GridColumn column, ColumnSortOrder order) { var i = new GridColumnSortInfo(column, order); Add(i); return i; }
         public void AddRange(GridColumnSortInfo[] infos) { foreach (var i in infos) { RemoveAll(x => x.Column == i.Column); base.Add(i); } view.RefreshData(); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { base.Clear(); AddRange(infos); }
         public new void Clear() { base.Clear(); view.RefreshData(); }
         internal void SetOrder(GridColumn column, ColumnSortOrder order)
         {

@@ -156,9 +156,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
         }
         public void RefreshRow(int rowHandle) { GridControl?.Grid.InvalidateRow(Math.Max(0, rowHandle)); }
-        public void LayoutChanged() { layoutDirty = true; SyncGrid(); }
         public void UpdateSummary() { UpdateSummaries(); }
-        public void UpdateTotalSummary() { UpdateSummaries(); }
 
         string CombinedFilter()
         {
@@ -251,13 +249,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex) { int i = rows.IndexOf(dataSourceIndex); return i >= 0 ? i : GridControl.InvalidRowHandle; }
         public int GetVisibleIndex(int rowHandle) => rowHandle;
         public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
-        public int GetNextVisibleRow(int visibleIndex) => visibleIndex + 1 < rows.Count ? visibleIndex + 1 : GridControl.InvalidRowHandle;
-        public int GetPrevVisibleRow(int visibleIndex) => visibleIndex - 1 >= 0 ? visibleIndex - 1 : GridControl.InvalidRowHandle;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(focused);
-        public DataRow GetFocusedDataRow() => GetDataRow(focused);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(rows[rowHandle], column);
         public object GetRowCellValue(int rowHandle, string fieldName) => !IsValidRowHandle(rowHandle) ? null : GetListValue(rows[rowHandle], fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
@@ -281,7 +276,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focused, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focused, fieldName);
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(focused, FocusedColumn);
 
         /// <summary>Writes a cell's value to the data source (or through CustomUnboundColumnData) and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -319,7 +313,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focused, column, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(focused, FocusedColumn, value);
         public object FocusedValue => GetRowCellValue(focused, FocusedColumn);
         public object EditingValue { get => GridControl?.Grid.EditingControl?.Text; set { if (GridControl?.Grid.EditingControl != null) GridControl.Grid.EditingControl.Text = Convert.ToString(value); } }
 
@@ -401,16 +394,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool PostEditor() { return GridControl?.Grid.EndEdit() ?? true; }
         public void CloseEditor() { GridControl?.Grid.EndEdit(); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); }
         public void ShowEditor() { GridControl?.Grid.BeginEdit(true); }
         public void ShowEditorByMouse() { ShowEditor(); }
         public bool ValidateEditor() { return PostEditor(); }
-        public void CancelUpdateCurrentRow() { if (GetRow(focused) is DataRowView drv) drv.CancelEdit(); RefreshData(); }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => GridControl?.Grid.EditingControl?.Parent as DevExpress.XtraEditors.BaseEdit;
         public bool IsEditing => GridControl?.Grid.IsCurrentCellInEditMode ?? false;
         public void SetColumnError(GridColumn column, string error) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(focused)) { if (column == null) g.Rows[focused].ErrorText = error ?? ""; else if (Cell(focused, column) is DataGridViewCell c) c.ErrorText = error ?? ""; } }
         public void ClearColumnErrors() { var g = GridControl?.Grid; if (g == null) return; foreach (DataGridViewRow r in g.Rows) { r.ErrorText = ""; foreach (DataGridViewCell c in r.Cells) c.ErrorText = ""; } }
-        public string GetColumnError(GridColumn column) => column == null ? "" : (Cell(focused, column)?.ErrorText ?? "");
 
         // ---- focus and navigation ----
         public int FocusedRowHandle
@@ -455,7 +445,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
         public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focused + delta)); }
         public void MakeRowVisible(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle)) try { g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { } }
         public void MakeRowVisible(int rowHandle, bool invalidate) { MakeRowVisible(rowHandle); }
 
@@ -473,10 +462,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.Rows[rowHandle].Selected = true; RaiseSelectionChanged(); }
         public void UnselectRow(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.Rows[rowHandle].Selected = false; RaiseSelectionChanged(); }
         public void SelectRows(int start, int end) { for (int i = Math.Min(start, end); i <= Math.Max(start, end); i++) SelectRow(i); }
-        public void SelectRange(int start, int end) { SelectRows(start, end); }
         public virtual void SelectAll() { GridControl?.Grid.SelectAll(); RaiseSelectionChanged(); }
         public void ClearSelection() { GridControl?.Grid.ClearSelection(); RaiseSelectionChanged(); }
-        public bool IsRowSelected(int rowHandle) { var g = GridControl?.Grid; return g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount && g.Rows[rowHandle].Selected; }
         public void BeginSelection() { }
         public void EndSelection() { }
         public void CancelSelection() { }
@@ -495,7 +482,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return v;
             }
         }
-        public GridColumn GetVisibleColumn(int index) { var v = VisibleColumns; return index >= 0 && index < v.Count ? v[index] : null; }
 
         void Attach(GridControl gc)
         {

@@ -233,7 +233,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
         public void ShowCustomization(Point location) { ShowCustomization(); }
-        public void HideCustomization() { }
         public void ShowFilterEditor(GridColumn column) { }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
@@ -244,11 +243,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetGroupRowValue(int rowHandle, GridColumn column) => null;
         public BaseView GetDetailView(int rowHandle, int relationIndex) => null;
         public void SetMasterRowExpanded(int rowHandle, bool expanded) { if (expanded) MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0)); }
-        public bool GetMasterRowExpanded(int rowHandle) => false;
-        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, true); }
-        public void CollapseMasterRow(int rowHandle) { }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void InvalidateRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
         public override void SelectAll() { base.SelectAll(); }
         public void CopyToClipboard()
         {

@@ -391,8 +391,6 @@ namespace DevExpress.XtraTreeList
 
         public void BeginInit() { }
         public void EndInit() { PopulateFromSource(); }
-        public void BeginUnboundLoad() { BeginUpdate(); }
-        public void EndUnboundLoad() { EndUpdate(); }
         public void ClearNodes() { Nodes.Clear(); focused = null; Selection.Clear(); }
 
         IList SourceList()
@@ -457,7 +455,6 @@ namespace DevExpress.XtraTreeList
         }
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag) { var n = AppendNode(nodeData, parentNode); n.Tag = tag; return n; }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
-        public void DeleteNode(TreeListNode node) { (node.ParentNode == null ? Nodes : node.ParentNode.Nodes).Remove(node); }
 
         internal string DisplayText(TreeListColumn c, object v)
         {
@@ -489,12 +486,9 @@ namespace DevExpress.XtraTreeList
         public object GetDataRecordByNode(TreeListNode node) => node?.record;
         public TreeListNode FindNodeByKeyID(object keyID) => GetNodeList().Find(n => Convert.ToString(n.GetValue(KeyFieldName)) == Convert.ToString(keyID));
         public TreeListNode FindNodeByID(int id) => GetNodeList().Find(n => n.Id == id);
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => GetNodeList().Find(n => CriteriaValues.Compare(n.GetValue(fieldName), value) == 0);
         public void SelectNode(TreeListNode node) { if (node == null) return; if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); SelectedNode = node.view; }
-        public void SelectNodes(TreeListNode start, TreeListNode end) { SelectNode(start); SelectNode(end); }
         public void ClearSelection() { Selection.Clear(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
         public void MakeNodeVisible(TreeListNode node) { node?.view.EnsureVisible(); }
-        public void SetFocusedNode(TreeListNode node) { FocusedNode = node; }
         public void MoveFirst() { if (Nodes.Count > 0) FocusedNode = Nodes[0]; }
         public void MoveLast() { var l = GetNodeList(); if (l.Count > 0) FocusedNode = l[l.Count - 1]; }
         public void MoveNext() { var l = GetNodeList(); int i = l.IndexOf(focused); if (i + 1 < l.Count) FocusedNode = l[i + 1]; }
@@ -675,7 +669,6 @@ namespace DevExpress.XtraWizard
             UpdateButtons();
             SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, page, d));
         }
-        public void SetNextPage() { Move(1); }
         public void SetPreviousPage() { Move(-1); }
         void UpdateButtons()
         {

@@ -187,7 +187,6 @@ namespace DevExpress.Utils
     {
         static readonly HashSet<Type> trusted = new HashSet<Type>();
         public static void RegisterTrustedClass(Type type) { trusted.Add(type); }
-        public static bool IsTrusted(Type type) => trusted.Contains(type);
     }
 
     /// <summary>A list of images, reachable by index or by key.</summary>
@@ -311,8 +310,6 @@ namespace DevExpress.Utils
                 if (tip.GetToolTip(control) != (text ?? "")) tip.SetToolTip(control, text ?? "");
             };
         }
-        public void ShowHint(string text, Point location) { }
-        public void HideHint() { tip.Hide(Form.ActiveForm ?? new Form()); }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 }
@@ -450,7 +447,6 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.ActiveSkinName : SkinName;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; Style = LookAndFeelStyle.Skin; }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
     }
 
     public class DefaultLookAndFeel : System.ComponentModel.Component
@@ -477,8 +473,6 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection { new SkinContainer("DevExpress Style") };
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
     }
 }
 
