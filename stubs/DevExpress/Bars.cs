@@ -32,13 +32,6 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ListItemClickEventArgs : EventArgs
-    {
-        public ListItemClickEventArgs(BarListItem item, int index) { Item = item; Index = index; }
-        public BarListItem Item { get; }
-        public int Index { get; }
-    }
-    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
     public class BarShortcut
     {
@@ -187,10 +180,18 @@ namespace DevExpress.XtraBars
         }
     }
 
+    public class ListItemClickEventArgs : EventArgs
+    {
+        public ListItemClickEventArgs(BarListItem item, int index) { Item = item; Index = index; }
+        public BarListItem Item { get; }
+        public int Index { get; }
+    }
+    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
+
+    /// <summary>A menu of strings; a click on one raises ListItemClick with its index.</summary>
     public class BarListItem : BarItem
     {
         public List<string> Strings { get; } = new List<string>();
-        public int ItemIndex { get; set; } = -1;
         public event ListItemClickEventHandler ListItemClick;
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu)
         {
@@ -201,7 +202,7 @@ namespace DevExpress.XtraBars
                 for (int i = 0; i < Strings.Count; i++)
                 {
                     int index = i;
-                    t.DropDownItems.Add(Strings[i], null, (a, b) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)); });
+                    t.DropDownItems.Add(Strings[i], null, (a, b) => ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)));
                 }
             };
             t.DropDownItems.Add("");
@@ -821,41 +822,5 @@ namespace DevExpress.XtraNavBar
         public void AddRange(NavBarGroup[] groups) { base.AddRange(groups); }
     }
 
-    /// <summary>Groups of links drawn as a TreeView; a click on a link raises LinkClicked.</summary>
-    public class NavBarControl : TreeView, ISupportInitialize
-    {
-        public NavBarControl()
-        {
-            NodeMouseClick += (s, e) =>
-            {
-                if (e.Node.Tag is NavBarItemLink l) { l.Item.RaiseLinkClicked(l); LinkClicked?.Invoke(this, new NavBarItemLinkEventArgs(l)); }
-            };
-        }
-        public NavBarGroupCollection Groups { get; } = new NavBarGroupCollection();
-        public List<NavBarItem> Items2 { get; } = new List<NavBarItem>();
-        public new NavBarItems Items => new NavBarItems(this);
-        public event NavBarLinkEventHandler LinkClicked;
-        public object View { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { Rebuild(); }
-        public void Rebuild()
-        {
-            Nodes.Clear();
-            foreach (var g in Groups)
-            {
-                if (!g.Visible) continue;
-                var n = Nodes.Add(g.Caption); n.Tag = g;
-                foreach (var l in g.ItemLinks) if (l.Item.Visible) n.Nodes.Add(new TreeNode(l.Item.Caption) { Tag = l });
-                if (g.Expanded) n.Expand();
-            }
-        }
-    }
 
-    public class NavBarItems
-    {
-        readonly NavBarControl owner;
-        internal NavBarItems(NavBarControl owner) { this.owner = owner; }
-        public void AddRange(NavBarItem[] items) { owner.Items2.AddRange(items); }
-        public NavBarItem Add() { var i = new NavBarItem(); owner.Items2.Add(i); return i; }
-    }
 }

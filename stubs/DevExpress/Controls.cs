@@ -139,7 +139,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SidePanel : PanelControl { }
 
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
@@ -382,15 +381,6 @@ namespace DevExpress.XtraEditors
         public void Set(string template, string styles) { Template = template; Styles = styles; }
     }
 
-    /// <summary>MessageBox with the DevExpress name.</summary>
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-    }
 }
 
 namespace DevExpress.XtraEditors.Container
@@ -403,7 +393,6 @@ namespace DevExpress.XtraEditors.Container
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
 
     public class PageAppearance
     {

@@ -45,7 +45,6 @@ namespace DevExpress.Data.Mask
     public class MaskManager { }
     public class NumericMaskManager : MaskManager { }
     public class RegExpMaskManager : MaskManager { }
-    public class DateTimeMaskManager : MaskManager { }
 }
 
 namespace DevExpress.Data.Filtering

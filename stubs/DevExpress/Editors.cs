@@ -620,50 +620,6 @@ namespace DevExpress.XtraEditors
         public override void SelectAll() { Combo.SelectAll(); }
     }
 
-    /// <summary>A combo whose items are rows of DataSource: shows DisplayMember, EditValue is ValueMember.</summary>
-    public class LookUpEdit : PopupBaseEdit
-    {
-        public LookUpEdit()
-        {
-            Combo.SelectedIndexChanged += (s, e) => InnerChanged();
-            Properties.PropertiesChanged += (s, e) => Bind();
-        }
-        protected override Control CreateInnerControl() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
-        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
-        protected override bool ShowButtons => false;
-        ComboBox Combo => (ComboBox)inner;
-        readonly List<object> rows = new List<object>();
-        object boundSource; string boundDisplay;
-
-        void Bind()
-        {
-            if (ReferenceEquals(boundSource, Properties.DataSource) && boundDisplay == Properties.DisplayMember && rows.Count > 0) return;
-            boundSource = Properties.DataSource; boundDisplay = Properties.DisplayMember;
-            rows.Clear(); Combo.Items.Clear();
-            foreach (object r in Properties.ListRows())
-            {
-                rows.Add(r);
-                Combo.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetValue(r, Properties.DisplayMember)));
-            }
-            ShowValue();
-        }
-        public object GetSelectedDataRow() => Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count ? rows[Combo.SelectedIndex] : null;
-        public int ItemIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
-        protected override void ValueToInner(object value)
-        {
-            Bind();
-            int found = -1;
-            for (int i = 0; i < rows.Count && value != null; i++)
-            {
-                var v = RepositoryItemLookUpEditBase.GetValue(rows[i], Properties.ValueMember);
-                if (Equals(v, value) || Convert.ToString(v) == Convert.ToString(value)) { found = i; break; }
-            }
-            Combo.SelectedIndex = found;
-        }
-        protected override object ValueFromInner() => Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count
-            ? RepositoryItemLookUpEditBase.GetValue(rows[Combo.SelectedIndex], Properties.ValueMember) : null;
-    }
 
     /// <summary>A text editor with a popup list of check boxes; EditValue is the checked values joined by the separator.</summary>
     public class CheckedComboBoxEdit : PopupBaseEdit

@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object DataSource => GridControl?.DataSource;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -430,6 +431,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         static int FirstVisibleColumnIndex(DataGridView g) { foreach (DataGridViewColumn c in g.Columns) if (c.Visible) return c.Index; return -1; }
         bool syncingFocus;
+        GridColumn focusedColumn;
 
         public GridColumn FocusedColumn
         {
@@ -622,6 +624,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncingFocus) return;
             var g = GridControl.Grid;
+            var column = g.CurrentCell == null ? null : g.Columns[g.CurrentCell.ColumnIndex].Tag as GridColumn;
+            if (column != focusedColumn) { var prevColumn = focusedColumn; focusedColumn = column; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevColumn, column)); }
             int r = g.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle;
             if (r != focused && r >= 0)
             {

@@ -22,33 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DetailMode { Default }
     public enum CustomizationFormSearchBoxVisibility { Default, Visible, Hidden }
 
-    public class RowCellClickEventArgs : MouseEventArgs
-    {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; internal set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
-    public class RowClickEventArgs : MouseEventArgs
-    {
-        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public bool Handled { get; set; }
-    }
-    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class RowCellStyleEventArgs : EventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; internal set; }
-        public AppearanceObject Appearance { get; }
-    }
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class RowStyleEventArgs : EventArgs
     {
@@ -80,6 +55,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 
+
     public class CustomRowCellEditEventArgs : EventArgs
     {
         public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
@@ -87,7 +63,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
     }
-    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
     public class FooterCellCustomDrawEventArgs : EventArgs
     {
@@ -142,9 +117,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Rectangle CustomizationFormBounds { get; set; }
         public string VertScrollTipFieldName { get; set; }
 
-        public event RowCellClickEventHandler RowCellClick;
-        public event RowClickEventHandler RowClick;
-        public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event InitNewRowEventHandler InitNewRow;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -160,20 +132,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnRowCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, appearance));
-            if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, appearance) { CellValue = GetRowCellValue(rowHandle, column) });
         }
 
         protected override void AttachEvents(GridControl gc)
         {
             var g = gc.Grid;
-            g.CellMouseClick += (s, e) =>
-            {
-                if (gc.MainView != this || e.RowIndex < 0) return;
-                var c = e.ColumnIndex >= 0 ? g.Columns[e.ColumnIndex].Tag as GridColumn : null;
-                var me = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-                RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
-                if (c != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, c) { CellValue = GetRowCellValue(e.RowIndex, c) });
-            };
             g.Click += (s, e) => { if (gc.MainView == this) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (gc.MainView == this) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (gc.MainView == this) RaiseKeyDown(e); };
@@ -288,41 +251,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class GridBand : Component
-    {
-        public string Caption { get; set; }
-        public string Name { get; set; }
-        public int VisibleIndex { get; set; }
-        public bool Visible { get; set; } = true;
-        public int Width { get; set; }
-        public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
-        public List<GridBand> Children { get; } = new List<GridBand>();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
-    }
 
-    public class BandedGridColumn : GridColumn
-    {
-        public int RowIndex { get; set; }
-    }
 
-    public class GridBandCollection : List<GridBand>
-    {
-        public void AddRange(GridBand[] bands) { base.AddRange(bands); }
-    }
 
-    public class BandedGridView : DevExpress.XtraGrid.Views.Grid.GridView
-    {
-        public BandedGridView() { }
-        public BandedGridView(GridControl grid) : base(grid) { }
-        public GridBandCollection Bands { get; } = new GridBandCollection();
-    }
 
-    public class AdvBandedGridView : BandedGridView
-    {
-        public AdvBandedGridView() { }
-        public AdvBandedGridView(GridControl grid) : base(grid) { }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Layout

@@ -41,7 +41,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum FilterButtonShowMode { Default, SmartTag, Button }
     public enum PictureSizeMode { Clip, Stretch, Zoom }
     public enum StyleIndeterminate { Unchecked, Checked, Grayed, Gray, Inactive }
-    public enum CheckStyles { Standard, Radio }
     public enum ShowDropDown { Never, SingleClick, DoubleClick }
     public enum BestFitMode { None, BestFit }
     public enum SearchMode { AutoComplete, AutoFilter }
@@ -578,13 +577,11 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public override BaseEdit CreateEditor() => new LookUpEdit();
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public object View { get; set; }
-        public override BaseEdit CreateEditor() => new LookUpEdit();
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -621,7 +618,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemPictureEditBase : RepositoryItemPictureEdit { }
 
     public class RepositoryItemCollection : CollectionBase
     {
@@ -631,10 +627,4 @@ namespace DevExpress.XtraEditors.Repository
         public bool Contains(RepositoryItem item) => List.Contains(item);
     }
 
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
-    }
 }

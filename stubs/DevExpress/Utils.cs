@@ -235,7 +235,6 @@ namespace DevExpress.Utils
     }
 
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
