@@ -191,6 +191,7 @@ namespace DevExpress.XtraGrid
         public event KeyEventHandler EditorKeyUp;
         public event EventHandler Load;
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Load?.Invoke(this, EventArgs.Empty); }
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); (mainView as ColumnView)?.AttachCurrency(); }
         internal void RaiseEditorKeyDown(KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
         internal void RaiseEditorKeyUp(KeyEventArgs e) { EditorKeyUp?.Invoke(this, e); }
 

@@ -93,9 +93,36 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             props = list is ITypedList tl ? tl.GetItemProperties(null) : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : list != null ? ListBindingHelper.GetListItemProperties(list) : null;
             if (list is IBindingList ibl) { ibl.ListChanged -= OnListChanged; ibl.ListChanged += OnListChanged; }
+            AttachCurrency();
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             RefreshData();
+        }
+
+        CurrencyManager currency;
+
+        /// <summary>Keeps the focused row and the position of the data source's CurrencyManager together.</summary>
+        internal void AttachCurrency()
+        {
+            if (currency != null) currency.PositionChanged -= OnCurrencyPosition;
+            currency = null;
+            var gc = GridControl;
+            if (gc == null || gc.DataSource == null || gc.BindingContext == null) return;
+            try { currency = gc.BindingContext[gc.DataSource, gc.DataMember] as CurrencyManager; }
+            catch (ArgumentException) { currency = null; }
+            if (currency != null) currency.PositionChanged += OnCurrencyPosition;
+        }
+        void OnCurrencyPosition(object sender, EventArgs e)
+        {
+            if (building || currency == null || currency.Position < 0) return;
+            int h = rows.IndexOf(currency.Position);
+            if (h >= 0 && h != focused) SetFocused(h, false);
+        }
+        void PushPosition()
+        {
+            if (currency == null || !IsValidRowHandle(focused)) return;
+            int li = rows[focused];
+            if (li < currency.Count && currency.Position != li) { try { currency.Position = li; } catch (IndexOutOfRangeException) { } }
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -427,7 +454,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 catch (InvalidOperationException) { }
                 finally { syncingFocus = false; }
             }
-            if (prev != focused || (fromRefresh && prev != focused)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            if (prev != focused) { PushPosition(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
         }
         static int FirstVisibleColumnIndex(DataGridView g) { foreach (DataGridViewColumn c in g.Columns) if (c.Visible) return c.Index; return -1; }
         bool syncingFocus;
@@ -630,6 +657,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (r != focused && r >= 0)
             {
                 int prev = focused; focused = r;
+                PushPosition();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, r));
             }
         }

@@ -102,6 +102,9 @@ namespace DevExpress.Utils
             Options.UseBackColor = Options.UseForeColor = Options.UseFont = Options.UseTextOptions = false;
         }
 
+        /// <summary>A brush of the text colour (black when none is set).</summary>
+        public Brush GetForeBrush(object cache) => new SolidBrush(foreColor.IsEmpty ? Color.Black : foreColor);
+
         /// <summary>Puts the used colours and font on a control.</summary>
         public void ApplyTo(Control c)
         {
