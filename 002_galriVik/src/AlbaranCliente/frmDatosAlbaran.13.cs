@@ -23,7 +23,6 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinCalcManager;
-using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;

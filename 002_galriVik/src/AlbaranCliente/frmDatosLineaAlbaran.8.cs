@@ -11,7 +11,6 @@ using ControlFormulario;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Shared;
 using Infragistics.Win;
 
 

@@ -8,7 +8,6 @@ using TiendaNegocio;
 using TiendaDatos;
 using System.Drawing.Imaging;
 using TiendaComun;
-using Infragistics.Win.Printing;
 using TiendaNegocio.Configurador;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinEditors;

@@ -22,7 +22,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinChart;
 using galriVik.Genericas;
 using Infragistics.Win.UltraWinMaskedEdit;
 using CrystalDecisions.CrystalReports.Engine;

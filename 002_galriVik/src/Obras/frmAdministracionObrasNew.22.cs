@@ -37,7 +37,6 @@ using TiendaOpenERPInventoryWrapper;
 using galriVik.Facturas.Vencimientos;
 using galriVik.Genericas.Grids;
 using galriVik.Informes2.Nominas;
-using Infragistics.Documents.Excel;
 using TiendaNegocio.Tratamientos.TratamientosOpenERP;
 using galriVik.Datos.Ds_TiendaNegocio;
 using DevExpress.XtraEditors;

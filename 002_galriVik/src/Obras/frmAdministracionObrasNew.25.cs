@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
-using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

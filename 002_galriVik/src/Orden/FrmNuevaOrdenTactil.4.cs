@@ -17,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
-using Infragistics.Documents.Excel;
 using TiendaComun;
 using TiendaComun.BusinessBase;
 using TiendaDatos;

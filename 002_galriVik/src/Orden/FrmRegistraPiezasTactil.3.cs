@@ -7,7 +7,6 @@ namespace galriVik.Orden
     using System.Windows.Forms;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinToolbars;
-    using Infragistics.UltraChart.Shared.Styles;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using ControlFormulario;

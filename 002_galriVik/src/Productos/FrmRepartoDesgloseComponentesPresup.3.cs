@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Resources;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BusinessObjects;
 

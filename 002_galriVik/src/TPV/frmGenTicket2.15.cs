@@ -16,7 +16,6 @@ using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinChart;
 
 using ControlFormulario;
 using TiendaDatos;
