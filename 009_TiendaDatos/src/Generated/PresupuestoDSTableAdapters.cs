@@ -19,7 +19,7 @@ namespace TiendaDatos.PresupuestoDSTableAdapters {
         public virtual int Update(global::System.Data.DataSet dataSet) { return this.Adapter.Update(dataSet, "ERP_PRESUPUESTO_LINEAS"); }
         public virtual int Update(global::System.Data.DataRow dataRow) { return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow }); }
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
-        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, trans); }
+        public void _estableceTransaccionAdapter(global::System.Data.SqlClient.SqlTransaction trans) { global::TiendaDatos.TableAdapterComun.Transaccion(this.Adapter, this.CommandCollection, trans); }
         private int FillPor(int i, global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable t, params object[] v) { return global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, this.ClearBeforeFill, v); }
         private global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable t = new global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
@@ -30,9 +30,9 @@ namespace TiendaDatos.PresupuestoDSTableAdapters {
     public partial class ERP_PRESUPUESTOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_PRESUPUESTO WHERE TODO = @p1 AND TODO = @p2 AND TODO = @p3",
+            "SELECT * FROM ERP_PRESUPUESTO WHERE presupuesto_Num = @presupuesto_Num AND presupuesto_Serie = @presupuesto_Serie AND presupuesto_Ejercicio = @presupuesto_Ejercicio",
         }; } }
-        public virtual int FillNumPresupuestoEjercicio(global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable dataTable, int p1, string p2, string p3) { return this.FillPor(0, dataTable, p1, p2, p3); }
+        public virtual int FillNumPresupuestoEjercicio(global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable dataTable, int presupuesto_Num, string presupuesto_Serie, string presupuesto_Ejercicio) { return this.FillPor(0, dataTable, presupuesto_Num, presupuesto_Serie, presupuesto_Ejercicio); }
     }
 
     public class PresupuestosDA : ERP_PRESUPUESTOTableAdapter {
