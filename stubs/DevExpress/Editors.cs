@@ -372,8 +372,9 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = b.Glyph, Tag = b, Enabled = b.Enabled, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Image = b.Image };
-                btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(b.Glyph, btn.Font).Width + 6);
+                var btn = new Button { Tag = b, Enabled = b.Enabled, Margin = Padding.Empty, Padding = Padding.Empty, TabStop = false, Image = b.Image };
+                if (b.Image == null) btn.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, b.Glyph, btn.Font, btn.ClientRectangle, btn.Enabled ? btn.ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+                btn.Width = b.Width > 0 ? b.Width : Math.Max(24, TextRenderer.MeasureText(b.Glyph, btn.Font).Width + 10);
                 btn.Height = Math.Max(18, Height);
                 btn.Click += (s, e) => PerformClick(b);
                 buttonPanel.Controls.Add(btn);
