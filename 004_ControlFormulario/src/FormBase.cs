@@ -58,8 +58,6 @@ namespace ControlFormulario
             Control actual = ActiveControl;
             while (actual is ContainerControl && ((ContainerControl)actual).ActiveControl != null)
                 actual = ((ContainerControl)actual).ActiveControl;
-            if (actual != null && actual.Parent is DevExpress.XtraEditors.BaseEdit)
-                actual = actual.Parent;
             SelectNextControl(actual ?? this, direccion >= 0, true, true, true);
         }
     }

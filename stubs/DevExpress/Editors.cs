@@ -241,7 +241,7 @@ namespace DevExpress.XtraEditors
             if (e.KeyCode == Keys.Enter && EnterMoveNextControl && Parent != null)
             {
                 e.Handled = true; e.SuppressKeyPress = true;
-                Parent.SelectNextControl(this, !e.Shift, true, true, true);
+                Parent.SelectNextControl(inner, !e.Shift, true, true, true);
             }
         }
         protected virtual void FilterKeyPress(KeyPressEventArgs e) { }
