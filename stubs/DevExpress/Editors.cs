@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the editors: a control that hosts its WinForms twin and keeps EditValue.</summary>
     [DefaultEvent("EditValueChanged")]
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
         static readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         RepositoryItem properties;
@@ -174,7 +174,6 @@ namespace DevExpress.XtraEditors
             get => errors.GetError(this);
             set => errors.SetError(this, value ?? "");
         }
-        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorIcon { get; set; }
 
         public new bool Focus() { return inner.Focus(); }
         protected override void Select(bool directed, bool forward) { inner.Select(); }
@@ -188,8 +187,8 @@ namespace DevExpress.XtraEditors
             OnValidated(EventArgs.Empty);
             return true;
         }
-        public void SendKey(object message, KeyEventArgs e) { }
-        public void ClosePopup() { }
+        public void BeginInit() { }
+        public void EndInit() { ShowValue(); }
         public void ShowPopup() { }
 
         protected virtual void OnPropertiesChanged()
@@ -242,7 +241,7 @@ namespace DevExpress.XtraEditors
             if (e.KeyCode == Keys.Enter && EnterMoveNextControl && Parent != null)
             {
                 e.Handled = true; e.SuppressKeyPress = true;
-                Parent.SelectNextControl(this, !e.Shift, true, true, true);
+                Parent.SelectNextControl(inner, !e.Shift, true, true, true);
             }
         }
         protected virtual void FilterKeyPress(KeyPressEventArgs e) { }
@@ -373,8 +372,9 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = b.Glyph, Tag = b, Enabled = b.Enabled, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Image = b.Image };
-                btn.Width = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(b.Glyph, btn.Font).Width + 6);
+                var btn = new Button { Tag = b, Enabled = b.Enabled, Margin = Padding.Empty, Padding = Padding.Empty, TabStop = false, Image = b.Image };
+                if (b.Image == null) btn.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, b.Glyph, btn.Font, btn.ClientRectangle, btn.Enabled ? btn.ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+                btn.Width = b.Width > 0 ? b.Width : Math.Max(24, TextRenderer.MeasureText(b.Glyph, btn.Font).Width + 10);
                 btn.Height = Math.Max(18, Height);
                 btn.Click += (s, e) => PerformClick(b);
                 buttonPanel.Controls.Add(btn);
@@ -621,51 +621,6 @@ namespace DevExpress.XtraEditors
         public override void SelectAll() { Combo.SelectAll(); }
     }
 
-    /// <summary>A combo whose items are rows of DataSource: shows DisplayMember, EditValue is ValueMember.</summary>
-    public class LookUpEdit : PopupBaseEdit
-    {
-        public LookUpEdit()
-        {
-            Combo.SelectedIndexChanged += (s, e) => InnerChanged();
-            Properties.PropertiesChanged += (s, e) => Bind();
-        }
-        protected override Control CreateInnerControl() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
-        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
-        protected override bool ShowButtons => false;
-        ComboBox Combo => (ComboBox)inner;
-        readonly List<object> rows = new List<object>();
-        object boundSource; string boundDisplay;
-
-        void Bind()
-        {
-            if (ReferenceEquals(boundSource, Properties.DataSource) && boundDisplay == Properties.DisplayMember && rows.Count > 0) return;
-            boundSource = Properties.DataSource; boundDisplay = Properties.DisplayMember;
-            rows.Clear(); Combo.Items.Clear();
-            foreach (object r in Properties.ListRows())
-            {
-                rows.Add(r);
-                Combo.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetValue(r, Properties.DisplayMember)));
-            }
-            ShowValue();
-        }
-        public object GetSelectedDataRow() => Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count ? rows[Combo.SelectedIndex] : null;
-        public object GetColumnValue(string fieldName) { var r = GetSelectedDataRow(); return r == null ? null : RepositoryItemLookUpEditBase.GetValue(r, fieldName); }
-        public int ItemIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
-        protected override void ValueToInner(object value)
-        {
-            Bind();
-            int found = -1;
-            for (int i = 0; i < rows.Count && value != null; i++)
-            {
-                var v = RepositoryItemLookUpEditBase.GetValue(rows[i], Properties.ValueMember);
-                if (Equals(v, value) || Convert.ToString(v) == Convert.ToString(value)) { found = i; break; }
-            }
-            Combo.SelectedIndex = found;
-        }
-        protected override object ValueFromInner() => Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count
-            ? RepositoryItemLookUpEditBase.GetValue(rows[Combo.SelectedIndex], Properties.ValueMember) : null;
-    }
 
     /// <summary>A text editor with a popup list of check boxes; EditValue is the checked values joined by the separator.</summary>
     public class CheckedComboBoxEdit : PopupBaseEdit
@@ -695,7 +650,6 @@ namespace DevExpress.XtraEditors
                 base.EditValue = value;
             }
         }
-        public void SetEditValue(object value) { EditValue = value; }
         public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; EditValue = Properties.GetCheckedItems(); }
         protected override string GetDisplayTextCore(object value, bool editing)
         {
@@ -868,7 +822,6 @@ namespace DevExpress.XtraEditors
             if (inner is PictureBox pb && base.Properties is RepositoryItemPictureEdit p)
                 pb.SizeMode = p.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : p.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
         }
-        public void LoadImage() { using (var d = new OpenFileDialog()) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
     }
 
     /// <summary>Radio buttons made from Properties.Items; EditValue is the checked item's Value.</summary>
