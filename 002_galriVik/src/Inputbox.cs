@@ -4,7 +4,6 @@ using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
 using ControlFormulario;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 
 namespace galriVik

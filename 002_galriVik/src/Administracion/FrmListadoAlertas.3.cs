@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using ControlFormulario;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using BusinessObjects;
 using TiendaComun;
 using TiendaDatos;

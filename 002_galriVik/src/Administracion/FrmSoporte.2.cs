@@ -8,11 +8,9 @@ using System.Collections.Generic;
 using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TextEditController.Win;
 
 using TiendaNegocio;
 using TiendaComun;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
 using Infragistics.Win.Misc;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using BusinessObjects;
@@ -22,7 +21,6 @@ using TiendaComun;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 
 
 namespace galriVik.AlbaranCliente

@@ -21,7 +21,6 @@ using System.Data.Odbc;
 using TiendaNegocioAlmacen;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Alerter;
 using galriVik.Facturas;
 using galriVik.Genericas;
 using DevExpress.XtraSpellChecker;

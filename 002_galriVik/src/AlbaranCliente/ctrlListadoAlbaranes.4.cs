@@ -16,11 +16,9 @@ using TiendaNegocio.Movimientos;
 using galriVik.Informes2;
 using TiendaComun;
 using galriVik.Informes2.AlbaranCliente;
-using DevExpress.XtraSplashScreen;
 using System.Linq;
 using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Extensions;
 
 namespace galriVik.AlbaranCliente
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using TiendaComun;

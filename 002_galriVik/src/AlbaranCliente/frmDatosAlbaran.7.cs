@@ -28,7 +28,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 #endregion
 

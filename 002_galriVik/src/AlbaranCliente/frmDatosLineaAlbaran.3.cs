@@ -12,7 +12,6 @@ using DevExpress.XtraScheduler;
 using ControlFormulario;
 using System.ComponentModel;
 using System.Globalization;
-using DevExpress.Utils.Svg;
 using galriVik.Genericas;
 using galriVik.Productos;
 using BusinessObjects;

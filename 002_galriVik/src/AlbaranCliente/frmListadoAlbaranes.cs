@@ -1,7 +1,6 @@
 using BusinessObjects;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using estandar;
 using mitycDAT_BBDD.Datos.Entidades;
 using System;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms.Design;
 using System.Drawing.Text;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Grouping;
 using TiendaNegocioAlmacen;
 using TiendaDatos;
 

@@ -10,7 +10,6 @@ using BusinessObjects;
 using System.IO;
 using galriVik.Almacenes.Reportes;
 using galriVik.Genericas;
-using DevExpress.XtraGrid.Util;
 using TiendaComun;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

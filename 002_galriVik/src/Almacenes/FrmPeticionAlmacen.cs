@@ -4,7 +4,6 @@ using mySystem;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Blending;
 using BusinessObjects;
 using galriVik.Compras;
 using DevExpress.XtraEditors.Controls;

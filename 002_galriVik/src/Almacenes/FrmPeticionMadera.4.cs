@@ -14,7 +14,6 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using System.Linq;
-using DevExpress.XtraGrid.Views.Detail;
 using TiendaNegocio.Almacen;
 using static TiendaNegocioAlmacen.AlmacenClass;
 using static TiendaNegocio.Lotes;

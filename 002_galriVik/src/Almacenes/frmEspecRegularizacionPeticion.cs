@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using System.Linq;
 using galriVik.Genericas;
 using DevExpress.Utils;
-using DevExpress.XtraSplashScreen;
 
 namespace galriVik.Almacenes
 {

@@ -9,7 +9,6 @@ using galriVik.Informes;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using galriVik.Genericas;
 using System.IO;

@@ -8,7 +8,6 @@ using galriVik.TransferenciasStock;
 using galriVik.Genericas;
 using TiendaNegocio;
 using TiendaDatos;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraBars;
 using System.IO;
 using galriVik.Clientes;

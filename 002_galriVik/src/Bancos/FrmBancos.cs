@@ -12,17 +12,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Container;
-using DevExpress.XtraEditors.Designer;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
@@ -30,7 +24,6 @@ using DevExpress.XtraPrinting.Drawing;
 using BusinessObjects;
 using BusinessObjects.Generic;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraGrid.Views.BandedGrid;
 namespace galriVik.Bancos
 {
     public partial class FrmBancos : FormBase

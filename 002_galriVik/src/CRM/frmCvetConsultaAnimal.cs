@@ -10,7 +10,6 @@ using Ionic.Zip;
 using DevExpress.XtraEditors;
 using Message = System.Windows.Forms.Message;
 using Rectangle = System.Drawing.Rectangle;
-using DevExpress.XtraSplashScreen;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Infragistics.Win.UltraWinToolbars;

@@ -14,7 +14,6 @@ using ControlFormulario;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Helpers;
 using EntitySpaceClass;
 using System.Data.SqlClient;
 using Microsoft.Win32;

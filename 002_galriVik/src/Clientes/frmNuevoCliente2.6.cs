@@ -39,7 +39,6 @@ using galriVik.Maestros;
 using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
-using DevExpress.XtraGrid.Repository;
 using TiendaNegocio.Ventas;
 
 namespace galriVik.Clientes

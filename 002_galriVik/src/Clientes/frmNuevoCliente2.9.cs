@@ -8,27 +8,20 @@ using System.Timers;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Designer;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.Customization;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Native;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
 
 using TiendaNegocioAlmacen;
-using DevExpress.ClipboardSource.SpreadsheetML;
 
 using BusinessObjects;
 using DevExpress.XtraRichEdit.Model;

@@ -6,16 +6,12 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Globalization;
-using DevExpress.XtraGrid.Views.Layout.Drawing;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraScheduler.Native;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Directory;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using TiendaNegocio;
 using BusinessObjects;
 

@@ -6,7 +6,6 @@ using ControlFormulario;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace galriVik.Configuracion
 {

@@ -10,7 +10,6 @@ using System.Text;
 using System.Linq;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Utils;
 using DevExpress.XtraEditors;
 
 using TiendaComun;

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;

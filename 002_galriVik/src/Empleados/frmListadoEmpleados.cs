@@ -16,14 +16,12 @@ using galriVik.Administracion;
 using galriVik.Obras;
 using TiendaDatos;
 using TiendaComun;
-using DevExpress.XtraNavBar.ViewInfo;
 using galriVik.Informes;
 using ControlFormulario;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.Utils;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Views.Card;
 
 namespace galriVik.Empleados

@@ -16,7 +16,6 @@ using TiendaNegocio;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.SearchLookUp;
 
 namespace galriVik.Expedientes
 {

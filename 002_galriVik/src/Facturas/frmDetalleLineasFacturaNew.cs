@@ -14,7 +14,6 @@ using galriVik.Informes2.FacturaCliente;
 using galriVik.Informes2.FacturaClienteConSerie;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList.Menu;
 using galriVik.Administracion;
 using galriVik.Clientes;
 using TiendaNegocio;

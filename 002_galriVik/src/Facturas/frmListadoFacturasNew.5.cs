@@ -15,7 +15,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSplashScreen;
 using TiendaNegocio;
 using galriVik.Informes2.FacturaCliente;
 using galriVik.Genericas;

@@ -8,7 +8,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using System.Globalization;
 using System.Threading;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;

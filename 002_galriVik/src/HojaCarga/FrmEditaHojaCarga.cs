@@ -7,7 +7,6 @@ using TiendaNegocio;
 using BusinessObjects;
 using galriVik.Genericas;
 using TiendaComun;
-using DevExpress.XtraWaitForm;
 using TiendaDatos.UsuarioDSTableAdapters;
 using galriVik.Informes2.AlbaranCliente;
 using galriVik.Informes2;

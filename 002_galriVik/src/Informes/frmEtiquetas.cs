@@ -18,7 +18,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using galriVik.Informes2;
 using TiendaDatos;
-using DevExpress.Utils.Drawing;
 using galriVik.Properties;
 using Label = System.Windows.Forms.Label;
 using ControlFormulario;

@@ -15,7 +15,6 @@ using TiendaImagen;
 using TiendaComun;
 using DevExpress.Utils;
 using BusinessObjects;
-using DevExpress.XtraExport;
 using CrystalDecisions.CrystalReports.Engine;
 
 using System.Windows.Forms.ComponentModel;

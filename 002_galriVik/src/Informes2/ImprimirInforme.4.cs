@@ -9,7 +9,6 @@ using TiendaCorreo;
 using TiendaNegocio;
 using DevExpress.XtraPrinting;
 using DevExpress.Data.Filtering;
-using DevExpress.Utils.DragDrop;
 using System.Linq;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;

@@ -15,9 +15,6 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using DevExpress;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Services;
-using DevExpress.XtraTreeList.Nodes.Operations;
-using DevExpress.Accessibility;
 using BusinessObjects;
 using DevExpress.XtraEditors;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

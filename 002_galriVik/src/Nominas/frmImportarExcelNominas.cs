@@ -28,7 +28,6 @@ using ExcelUtils;
 using System.IO;
 using System.Drawing.Text;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;

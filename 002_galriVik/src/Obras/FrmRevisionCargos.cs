@@ -13,7 +13,6 @@ using System.Drawing;
 using TiendaDatos;
 using TiendaComun;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using galriVik.PartesAviso;

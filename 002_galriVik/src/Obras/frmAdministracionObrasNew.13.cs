@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

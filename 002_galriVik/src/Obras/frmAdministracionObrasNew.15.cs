@@ -21,15 +21,9 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.XtraGrid.Views.Tile.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraPrinting;
@@ -47,11 +41,8 @@ using galriVik.Ofertas;
 using ControlFormulario;
 
 
-using DevExpress.XtraGrid.Views.Grid.EditForm.Helpers;
 using System.Runtime.Remoting.Messaging;
-using DevExpress.Data.Linq.Helpers;
 using Org.BouncyCastle.Crypto.Signers;
-using DevExpress.XtraGrid.Editors;
 using ZXing.QrCode.Internal;
 
 namespace galriVik.Obras

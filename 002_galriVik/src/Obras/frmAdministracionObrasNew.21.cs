@@ -14,7 +14,6 @@ using TiendaDatos;
 using BusinessObjects;
 using galriVik.Genericas;
 using TiendaComun;
-using DevExpress.XtraGrid.Frames;
 using Infragistics.Win;
 using DevExpress.XtraGrid;
 using EntitySpaces.Interfaces;

@@ -23,7 +23,6 @@ using System.Data.SqlClient;
 using EntitySpaces.Interfaces;
 using TiendaComun.Util;
 using TiendaNegocio.OperacionesGenerales;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraScheduler;
 using TiendaComun.Objetos;
 using TiendaNegocio.ServiciosGenerales;

@@ -12,8 +12,6 @@ using galriVik.Genericas;
 using TiendaComun;
 using galriVik;
 using DevExpress.Utils;
-using DevExpress.XtraAccordion;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using galriVik.MRP;

@@ -11,11 +11,9 @@ using System.Media;
 using BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.Utils.Printing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraExport;
 using Infragistics.Win.UltraWinGrid;
 
 namespace galriVik.Obras

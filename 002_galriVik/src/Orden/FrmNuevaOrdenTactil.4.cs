@@ -11,7 +11,6 @@ using BusinessObjects.MakeQueryDB;
 using ControlFormulario;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -28,7 +28,6 @@ using TiendaComun;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace galriVik.Orden

@@ -19,7 +19,6 @@ using Utility;
 using TiendaDatos.AlbaranClienteDSTableAdapters;
 using DevExpress.XtraPrintingLinks;
 using ControlDescarga;
-using DevExpress.XtraSplashScreen;
 using galriVik.Reportes;
 using WinTiendaPocket.POCKET.Ordenes.Produccion;
 using DevExpress.XtraEditors.Repository;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 namespace galriVik.Orden

@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraSpellChecker;
 
-using DevExpress.XtraEditors.Internal;
 
 namespace galriVik.Orden
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.Export;
 using DevExpress.XtraPrinting;
 using DevExpress.Data.Mask;
 namespace galriVik.Orden

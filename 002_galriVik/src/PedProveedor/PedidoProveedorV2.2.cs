@@ -11,7 +11,6 @@ using galriVik.Genericas;
 using TiendaComun;
 using galriVik.Informes2.PedidoProveedor;
 using BusinessObjects;
-using DevExpress.Utils.Gesture;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;

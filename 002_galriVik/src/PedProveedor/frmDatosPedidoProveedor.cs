@@ -22,8 +22,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using galriVik.pedidocliente;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using FormsDetalleRapidoPedCliente;
 using Infragistics.Win;
 using TiendaDatos.TiendaDSTableAdapters;

@@ -15,15 +15,11 @@ using System.Data.OleDb;
 using ControlFormulario;
 using Infragistics.Win;
 using System.Xml.XPath;
-using DevExpress.XtraTreeList.Blending;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Blending;
 using Infragistics.Win.Misc;
 using Ionic.Zip;
-using DevExpress.XtraEditors.Filtering.Templates;
 
 namespace galriVik.Presupuestos
 {

@@ -32,7 +32,6 @@ using EntitySpaces.Interfaces;
 using galriVik.Informes2;
 using galriVik.Ventas;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using TiendaNegocio.BBDD;
 using galriVik.Caja.Clientes.utilidades;
 using galriVik.Ventas.TrasAlmacen;

@@ -15,7 +15,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Columns;
 
@@ -24,7 +23,6 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using TiendaComun;
 using galriVik.Genericas;
-using DevExpress.XtraTreeList.Blending;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;

@@ -4,13 +4,11 @@ namespace galriVik.Presupuestos
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Filtering;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using galriVik.Properties;
-    using DevExpress.XtraSplashScreen;
     using galriVik.Pedidos;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;

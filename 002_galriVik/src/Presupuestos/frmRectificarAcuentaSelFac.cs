@@ -21,7 +21,6 @@ using TiendaNegocio.Utilidades;
 using TiendaNegocio.Utilidades.IntercambioDatos;
 using galriVik.Informes2;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.Utils.Text;
 using galriVik.Informes2.FacturaCliente;
 using Ionic.Zip;
 

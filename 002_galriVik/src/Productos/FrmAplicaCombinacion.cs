@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.IO;
-using DevExpress.XtraGrid.Localization;
 
 using galriVik.Facturacion;
 

@@ -11,7 +11,6 @@ using galriVik.Genericas;
 using galriVik.Utilidades;
 using galriVik.Consultas;
 using System.Text.RegularExpressions;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using BusinessObjects;
 using TiendaComun;

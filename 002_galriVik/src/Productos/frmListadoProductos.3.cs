@@ -17,8 +17,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraPrinting.BarCode;
 

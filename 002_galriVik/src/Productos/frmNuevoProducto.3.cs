@@ -19,7 +19,6 @@ using BusinessObjects;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Data.SqlClient;
 
 namespace galriVik.Productos

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraReports.UI;
-using DevExpress.Services;
 using ControlFormulario;
 using BusinessObjects;
 using BusinessObjects.CollectionsSQL;

@@ -18,7 +18,6 @@ using System.Xml.Serialization;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Activation;
 using System.Runtime.Remoting.Channels;
-using DevExpress.Utils.Drawing;
 
 namespace galriVik.Remesas
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using ControlFormulario;
 using TiendaComun;
 using System.ComponentModel;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

@@ -1,6 +1,5 @@
 using BusinessObjects;
 using ControlFormulario;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -14,7 +14,6 @@ using TiendaDatos;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraEditors;
 using TiendaNegocio.Servicios;
-using DevExpress.XtraSplashScreen;
 
 namespace galriVik.Servicios
 {

@@ -11,7 +11,6 @@ using TiendaNegocioAlmacen;
 using ControlFormulario;
 using System.Resources;
 using EntitySpaces.Interfaces;
-using DevExpress.Data.ExpressionEditor;
 
 namespace galriVik.Silicie {
     public partial class frmexportasilicie : FormBase {

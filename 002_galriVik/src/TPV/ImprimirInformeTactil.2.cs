@@ -12,8 +12,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraLayout.Customization;
 
 using System.Resources;
 using DevExpress.XtraPrinting;
@@ -26,7 +24,6 @@ using System.Linq.Expressions;
 using galriVik.Informes2;
 using ControlFormulario.Correo;
 using ControlFormulario.Correo.Gmail;
-using DevExpress.Utils.DragDrop;
 using TiendaNegocio.Common;
 using TiendaNegocio.ERP;
 using TiendaNegocio.Facturacion;

@@ -9,7 +9,6 @@ using ControlFormulario;
 using ControlFormulario.cControles;
 using ControlFormulario.TextoHTML;
 using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

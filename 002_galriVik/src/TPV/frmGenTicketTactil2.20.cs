@@ -19,7 +19,6 @@ using TiendaNegocio.Tablas;
 using galriVik.Raltanex3p.TPV;
 using System.Drawing;
 using TiendaComun;
-using DevExpress.Utils.DragDrop;
 using Infragistics.Win;
 using System.ComponentModel;
 using galriVik.TiendaWebAPI;

@@ -40,7 +40,6 @@ using ZXing;
 using DevExpress.XtraGrid.Views.Base;
 using TiendaNegocio.ControlesUsuario;
 using System.Media;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraSpellChecker.Native;
 
 namespace galriVik.TPV

@@ -9,7 +9,6 @@ using TiendaNegocio;
 using TiendaDatos;
 using Ionic.Zip;
 using galriVik.Genericas;
-using DevExpress.XtraSplashScreen;
 using System.Data.OleDb;
 using galriVik.PedProveedor;
 using galriVik.Informes2;

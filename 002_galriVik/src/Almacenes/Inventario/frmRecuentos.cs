@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace galriVik.Almacenes.Inventario
 {
-    using DevExpress.Data.Async;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Base;

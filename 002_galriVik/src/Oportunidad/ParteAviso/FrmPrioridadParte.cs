@@ -5,7 +5,6 @@ using System.Resources;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraBars.Navigation;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;

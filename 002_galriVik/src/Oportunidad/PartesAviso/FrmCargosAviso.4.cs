@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using DevExpress.XtraSplashScreen;
 using ControlFormulario;
 using TiendaComun;
 using Infragistics.Win.UltraWinGrid;

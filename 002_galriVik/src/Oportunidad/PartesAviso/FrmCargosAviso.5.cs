@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Columns;
 using ControlFormulario;
 using Infragistics.Win.UltraWinEditors;
