@@ -167,7 +167,7 @@ namespace galriVik.AlbaranCliente
 
                 if (cobrado != cobradoref)
                 {
-                    TiendaComun.mbox.msgbox("Se registro un apunte de cobro por otro usuario. Cierre la pantalla para refrescar el documento", false);
+                    ControlFormulario.mbox.msgbox("Se registro un apunte de cobro por otro usuario. Cierre la pantalla para refrescar el documento", false);
                     return;
                 }
             }
@@ -527,7 +527,7 @@ namespace galriVik.AlbaranCliente
 
             // Shown only when the customer changes on a document that already has lines. The
             // global discount is applied whether or not the user accepts the tariff.
-            if (TiendaComun.mbox.msgbox("Ha cambiado de cliente, El descuento global asigando al cliente se aplicará automátiamente. ¿Desea aplicar la tarifa de precios del cliente a las lineas del albarán ?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
+            if (ControlFormulario.mbox.msgbox("Ha cambiado de cliente, El descuento global asigando al cliente se aplicará automátiamente. ¿Desea aplicar la tarifa de precios del cliente a las lineas del albarán ?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
             {
                 HiloNuevoCN HilooPedido = new HiloNuevoCN();
                 HilooPedido.HiloDeCarga(() => new Genericas.frmBarraProgreso("Recalculando Precios, Espere."));

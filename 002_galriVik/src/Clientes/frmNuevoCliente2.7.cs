@@ -11,7 +11,7 @@ using final.BusinessObjects;
 using TiendaNegocio;
 
 using TiendaComun;
-using mbox = TiendaComun.mbox;
+using mbox = ControlFormulario.mbox;
 using Formato = TiendaComun.Formato;
 using ctl_user = TiendaComun.globalinfo;
 using config = TiendaComun.gLBconf;

@@ -105,7 +105,7 @@ namespace galriVik.Comunes
                         rLocalidad.Delete();
                         LocalidadCN.ActualizarDatos(localidadDS1);
                     }
-                    else TiendaComun.mbox.msgbox("La localidad no puede ser eliminada ya que tiene documentos asociados", false);
+                    else ControlFormulario.mbox.msgbox("La localidad no puede ser eliminada ya que tiene documentos asociados", false);
                 }
             }
         }

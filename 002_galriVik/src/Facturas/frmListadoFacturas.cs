@@ -802,7 +802,7 @@ namespace galriVik.Facturas
             TiendaNegocio.FacturasCN.CargarFactura(factu, row.albaranCliente_numeroFactura, row.albaranCliente_serieFactura, row.albaranCliente_facturaEjercicio);
             if (factu.ERP_FACTURA_CLIENTE.Count == 0)
             {
-                TiendaComun.mbox.msgbox("No se ha podido cargar la factura", false);
+                ControlFormulario.mbox.msgbox("No se ha podido cargar la factura", false);
                 return;
             }
             TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow row2 = factu.ERP_FACTURA_CLIENTE[0];
@@ -1003,7 +1003,7 @@ namespace galriVik.Facturas
                 }
                 catch
                 {
-                    TiendaComun.mbox.msgbox("No se ha podido contabilizar la factura", false);
+                    ControlFormulario.mbox.msgbox("No se ha podido contabilizar la factura", false);
                 }
             }
             else if (logic != "")
@@ -1069,7 +1069,7 @@ namespace galriVik.Facturas
                 }
                 catch
                 {
-                    TiendaComun.mbox.msgbox("No se ha podido contabilizar la factura", false);
+                    ControlFormulario.mbox.msgbox("No se ha podido contabilizar la factura", false);
                 }
             }
             else

@@ -70,7 +70,7 @@ namespace galriVik.Presupuestos
                 }
                 else
                 {
-                    TiendaComun.mbox.msgbox("Almacén Reservado", true);
+                    ControlFormulario.mbox.msgbox("Almacén Reservado", true);
                     edtalmorigen.Text = "";
                     e.Cancel = true;
                 }
@@ -340,7 +340,7 @@ namespace galriVik.Presupuestos
 
 
 
-            if (TiendaComun.mbox.msgbox("¿Desea Confirmar los Cambios?", "Cesta de Compra", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
+            if (ControlFormulario.mbox.msgbox("¿Desea Confirmar los Cambios?", "Cesta de Compra", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
             {
                 foreach (BusinessObjects.ErpVistaCestaCompra item in this.erpVistaCestaCompraCollection1)
                 {
@@ -584,7 +584,7 @@ namespace galriVik.Presupuestos
         {
             Validate();
             this.bindingSource1.EndEdit();
-            if (TiendaComun.mbox.msgbox("¿Desea Pedir Hasta Llegar a Stock Máximo?", "Cesta de Compra", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
+            if (ControlFormulario.mbox.msgbox("¿Desea Pedir Hasta Llegar a Stock Máximo?", "Cesta de Compra", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.Yes)
             {
                 bool empormul = false;
                 object cfg_emp = DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_genera_virtual", "empresa_id=" + EmpresaData.Empresa.ToString());

@@ -1099,14 +1099,14 @@ namespace galriVik.Oportunidad.PartesAviso
             }
             catch
             {
-                TiendaComun.mbox.msgbox("Fecha Incorrecta", false);
+                ControlFormulario.mbox.msgbox("Fecha Incorrecta", false);
                 return;
             }
             String Serie;
             galriVik.AlbaranCliente.frmHuecos frm;
             Serie = this.editserie.Text.Trim();
             if (Serie == "")
-                TiendaComun.mbox.msgbox("Rellene Serie", false);
+                ControlFormulario.mbox.msgbox("Rellene Serie", false);
             else
             {
                 frm = new galriVik.AlbaranCliente.frmHuecos(Serie, fecha);
