@@ -19,10 +19,10 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     public enum BarCanDockStyle { Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public enum BarButtonStyle { Default, Check, DropDown }
     public enum BarItemCaptionAlignment { Default, Left, Top, Right, Bottom }
     public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -32,13 +32,6 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ListItemClickEventArgs : EventArgs
-    {
-        public ListItemClickEventArgs(BarListItem item, int index) { Item = item; Index = index; }
-        public BarListItem Item { get; }
-        public int Index { get; }
-    }
-    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
     public class BarShortcut
     {
@@ -187,10 +180,18 @@ namespace DevExpress.XtraBars
         }
     }
 
+    public class ListItemClickEventArgs : EventArgs
+    {
+        public ListItemClickEventArgs(BarListItem item, int index) { Item = item; Index = index; }
+        public BarListItem Item { get; }
+        public int Index { get; }
+    }
+    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
+
+    /// <summary>A menu of strings; a click on one raises ListItemClick with its index.</summary>
     public class BarListItem : BarItem
     {
         public List<string> Strings { get; } = new List<string>();
-        public int ItemIndex { get; set; } = -1;
         public event ListItemClickEventHandler ListItemClick;
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu)
         {
@@ -201,7 +202,7 @@ namespace DevExpress.XtraBars
                 for (int i = 0; i < Strings.Count; i++)
                 {
                     int index = i;
-                    t.DropDownItems.Add(Strings[i], null, (a, b) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)); });
+                    t.DropDownItems.Add(Strings[i], null, (a, b) => ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)));
                 }
             };
             t.DropDownItems.Add("");
@@ -239,7 +240,6 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get; set; }
         public bool Visible { get; set; } = true;
         public string Caption { get => Item?.Caption; set { if (Item != null) Item.Caption = value; } }
-        public BarLinkUserDefines UserDefine { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public void Focus() { }
     }
@@ -269,6 +269,8 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, false) { PaintStyle = paintStyle; }
+        public BarItemPaintStyle PaintStyle { get; }
         public BarItem Item { get; }
         public bool BeginGroup { get; }
     }
@@ -279,7 +281,7 @@ namespace DevExpress.XtraBars
         readonly Func<BarItemLinkCollection> links;
         internal LinksInfo(BarSubItem owner) { links = () => owner.ItemLinks; }
         internal LinksInfo(Bar owner) { links = () => owner.ItemLinks; }
-        public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) links().Add(i.Item, i.BeginGroup); }
+        public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) links().Add(i.Item, i.BeginGroup).PaintStyle = i.PaintStyle; }
         public void Add(LinkPersistInfo info) { links().Add(info.Item, info.BeginGroup); }
     }
 
@@ -292,7 +294,6 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
         public bool RotateWhenVertical { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
     }
 
     public class BarAppearances
@@ -343,7 +344,7 @@ namespace DevExpress.XtraBars
 
     public class BackstageViewAppearances { public AppearanceObject Tab { get; } = new AppearanceObject(); }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
@@ -351,6 +352,8 @@ namespace DevExpress.XtraBars
         public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
         public BackstageViewAppearances AppearancesBackstageView { get; } = new BackstageViewAppearances();
         public string PaintStyleName { get; set; } = "Skin";
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     public class UserLookAndFeelColor : UserLookAndFeel { public object ColorScheme { get; set; } }
 
@@ -367,7 +370,6 @@ namespace DevExpress.XtraBars
     }
     public class BarItems : List<BarItem>
     {
-        public BarItem FindById(int id) { foreach (var i in this) if (i.Id == id) return i; return null; }
     }
 
     /// <summary>Builds strips from the bars when its form is shown; raises ItemClick for every item.</summary>
@@ -389,8 +391,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController Controller { get => controller; set => controller = value; }
         public string PaintStyleName { get => GetController().PaintStyleName; set => GetController().PaintStyleName = value; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
@@ -560,8 +560,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelOptions
     {
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
     }
 
     /// <summary>Keeps the dock panels of a form.</summary>
@@ -586,8 +584,10 @@ namespace DevExpress.XtraBars.Docking
 
 namespace DevExpress.XtraBars.Docking2010.Views
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }
@@ -599,6 +599,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
     }
     public class DocumentProperties { public bool AllowFloat { get; set; } = true; public bool AllowClose { get; set; } = true; }
 
@@ -696,13 +697,12 @@ namespace DevExpress.XtraTabbedMdi
         }
         public object MenuManager { get; set; }
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; } = new DevExpress.XtraTab.PageAppearance();
-        public DefaultBoolean ShowHeaderFocus { get; set; }
     }
 }
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red, DarkBlue, Teal }
+    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
     public class RibbonPageGroup : Component
@@ -733,7 +733,6 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public RibbonControlColorScheme ColorScheme { get; set; }
-        public bool ShowApplicationButton { get; set; }
         public void BeginInit() { }
         public void EndInit()
         {
@@ -796,7 +795,6 @@ namespace DevExpress.XtraNavBar
         public bool Enabled { get; set; } = true;
         public Image SmallImage { get; set; }
         public Image LargeImage { get; set; }
-        public int SmallImageIndex { get; set; } = -1;
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(NavBarItemLink link) { LinkClicked?.Invoke(this, new NavBarItemLinkEventArgs(link)); }
     }
@@ -824,43 +822,5 @@ namespace DevExpress.XtraNavBar
         public void AddRange(NavBarGroup[] groups) { base.AddRange(groups); }
     }
 
-    /// <summary>Groups of links drawn as a TreeView; a click on a link raises LinkClicked.</summary>
-    public class NavBarControl : TreeView, ISupportInitialize
-    {
-        public NavBarControl()
-        {
-            NodeMouseClick += (s, e) =>
-            {
-                if (e.Node.Tag is NavBarItemLink l) { l.Item.RaiseLinkClicked(l); LinkClicked?.Invoke(this, new NavBarItemLinkEventArgs(l)); }
-            };
-        }
-        public NavBarGroupCollection Groups { get; } = new NavBarGroupCollection();
-        public List<NavBarItem> Items2 { get; } = new List<NavBarItem>();
-        public new NavBarItems Items => new NavBarItems(this);
-        public NavBarGroup ActiveGroup { get; set; }
-        public event NavBarLinkEventHandler LinkClicked;
-        public object View { get; set; }
-        public int OptionsNavPane { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { Rebuild(); }
-        public void Rebuild()
-        {
-            Nodes.Clear();
-            foreach (var g in Groups)
-            {
-                if (!g.Visible) continue;
-                var n = Nodes.Add(g.Caption); n.Tag = g;
-                foreach (var l in g.ItemLinks) if (l.Item.Visible) n.Nodes.Add(new TreeNode(l.Item.Caption) { Tag = l });
-                if (g.Expanded) n.Expand();
-            }
-        }
-    }
 
-    public class NavBarItems
-    {
-        readonly NavBarControl owner;
-        internal NavBarItems(NavBarControl owner) { this.owner = owner; }
-        public void AddRange(NavBarItem[] items) { owner.Items2.AddRange(items); }
-        public NavBarItem Add() { var i = new NavBarItem(); owner.Items2.Add(i); return i; }
-    }
 }

@@ -52,7 +52,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
-        public object FormatRules { get; } = new List<object>();
         public object DataSource => GridControl?.DataSource;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -94,9 +93,36 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             props = list is ITypedList tl ? tl.GetItemProperties(null) : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : list != null ? ListBindingHelper.GetListItemProperties(list) : null;
             if (list is IBindingList ibl) { ibl.ListChanged -= OnListChanged; ibl.ListChanged += OnListChanged; }
+            AttachCurrency();
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             RefreshData();
+        }
+
+        CurrencyManager currency;
+
+        /// <summary>Keeps the focused row and the position of the data source's CurrencyManager together.</summary>
+        internal void AttachCurrency()
+        {
+            if (currency != null) currency.PositionChanged -= OnCurrencyPosition;
+            currency = null;
+            var gc = GridControl;
+            if (gc == null || gc.DataSource == null || gc.BindingContext == null) return;
+            try { currency = gc.BindingContext[gc.DataSource, gc.DataMember] as CurrencyManager; }
+            catch (ArgumentException) { currency = null; }
+            if (currency != null) currency.PositionChanged += OnCurrencyPosition;
+        }
+        void OnCurrencyPosition(object sender, EventArgs e)
+        {
+            if (building || currency == null || currency.Position < 0) return;
+            int h = rows.IndexOf(currency.Position);
+            if (h >= 0 && h != focused) SetFocused(h, false);
+        }
+        void PushPosition()
+        {
+            if (currency == null || !IsValidRowHandle(focused)) return;
+            int li = rows[focused];
+            if (li < currency.Count && currency.Position != li) { try { currency.Position = li; } catch (IndexOutOfRangeException) { } }
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -158,9 +184,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
         }
         public void RefreshRow(int rowHandle) { GridControl?.Grid.InvalidateRow(Math.Max(0, rowHandle)); }
-        public void LayoutChanged() { layoutDirty = true; SyncGrid(); }
         public void UpdateSummary() { UpdateSummaries(); }
-        public void UpdateTotalSummary() { UpdateSummaries(); }
 
         string CombinedFilter()
         {
@@ -178,7 +202,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool ActiveFilterEnabled { get; set; } = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
-        public CriteriaOperator ActiveFilterCriteria { get => CriteriaOperator.Parse(filter); set => ActiveFilterString = CriteriaOperator.ToString(value); }
         public void ClearColumnsFilter() { foreach (GridColumn c in Columns) c.FilterInfo = new ColumnFilterInfo(); filter = ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         public void ClearSorting() { SortInfo.Clear(); }
         public string FilterPanelText => filter;
@@ -254,13 +277,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex) { int i = rows.IndexOf(dataSourceIndex); return i >= 0 ? i : GridControl.InvalidRowHandle; }
         public int GetVisibleIndex(int rowHandle) => rowHandle;
         public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
-        public int GetNextVisibleRow(int visibleIndex) => visibleIndex + 1 < rows.Count ? visibleIndex + 1 : GridControl.InvalidRowHandle;
-        public int GetPrevVisibleRow(int visibleIndex) => visibleIndex - 1 >= 0 ? visibleIndex - 1 : GridControl.InvalidRowHandle;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(focused);
-        public DataRow GetFocusedDataRow() => GetDataRow(focused);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(rows[rowHandle], column);
         public object GetRowCellValue(int rowHandle, string fieldName) => !IsValidRowHandle(rowHandle) ? null : GetListValue(rows[rowHandle], fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
@@ -284,7 +304,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focused, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focused, fieldName);
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(focused, FocusedColumn);
 
         /// <summary>Writes a cell's value to the data source (or through CustomUnboundColumnData) and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -322,7 +341,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focused, column, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(focused, FocusedColumn, value);
         public object FocusedValue => GetRowCellValue(focused, FocusedColumn);
         public object EditingValue { get => GridControl?.Grid.EditingControl?.Text; set { if (GridControl?.Grid.EditingControl != null) GridControl.Grid.EditingControl.Text = Convert.ToString(value); } }
 
@@ -404,16 +422,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool PostEditor() { return GridControl?.Grid.EndEdit() ?? true; }
         public void CloseEditor() { GridControl?.Grid.EndEdit(); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); }
         public void ShowEditor() { GridControl?.Grid.BeginEdit(true); }
         public void ShowEditorByMouse() { ShowEditor(); }
         public bool ValidateEditor() { return PostEditor(); }
-        public void CancelUpdateCurrentRow() { if (GetRow(focused) is DataRowView drv) drv.CancelEdit(); RefreshData(); }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => GridControl?.Grid.EditingControl?.Parent as DevExpress.XtraEditors.BaseEdit;
         public bool IsEditing => GridControl?.Grid.IsCurrentCellInEditMode ?? false;
         public void SetColumnError(GridColumn column, string error) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(focused)) { if (column == null) g.Rows[focused].ErrorText = error ?? ""; else if (Cell(focused, column) is DataGridViewCell c) c.ErrorText = error ?? ""; } }
         public void ClearColumnErrors() { var g = GridControl?.Grid; if (g == null) return; foreach (DataGridViewRow r in g.Rows) { r.ErrorText = ""; foreach (DataGridViewCell c in r.Cells) c.ErrorText = ""; } }
-        public string GetColumnError(GridColumn column) => column == null ? "" : (Cell(focused, column)?.ErrorText ?? "");
 
         // ---- focus and navigation ----
         public int FocusedRowHandle
@@ -439,10 +454,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 catch (InvalidOperationException) { }
                 finally { syncingFocus = false; }
             }
-            if (prev != focused || (fromRefresh && prev != focused)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            if (prev != focused) { PushPosition(); FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
         }
         static int FirstVisibleColumnIndex(DataGridView g) { foreach (DataGridViewColumn c in g.Columns) if (c.Visible) return c.Index; return -1; }
         bool syncingFocus;
+        GridColumn focusedColumn;
 
         public GridColumn FocusedColumn
         {
@@ -458,10 +474,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
         public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focused + delta)); }
         public void MakeRowVisible(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle)) try { g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { } }
         public void MakeRowVisible(int rowHandle, bool invalidate) { MakeRowVisible(rowHandle); }
-        public int TopRowIndex { get => GridControl?.Grid.FirstDisplayedScrollingRowIndex ?? 0; set => MakeRowVisible(value); }
 
         // ---- selection ----
         public int[] GetSelectedRows()
@@ -477,10 +491,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.Rows[rowHandle].Selected = true; RaiseSelectionChanged(); }
         public void UnselectRow(int rowHandle) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.Rows[rowHandle].Selected = false; RaiseSelectionChanged(); }
         public void SelectRows(int start, int end) { for (int i = Math.Min(start, end); i <= Math.Max(start, end); i++) SelectRow(i); }
-        public void SelectRange(int start, int end) { SelectRows(start, end); }
         public virtual void SelectAll() { GridControl?.Grid.SelectAll(); RaiseSelectionChanged(); }
         public void ClearSelection() { GridControl?.Grid.ClearSelection(); RaiseSelectionChanged(); }
-        public bool IsRowSelected(int rowHandle) { var g = GridControl?.Grid; return g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount && g.Rows[rowHandle].Selected; }
         public void BeginSelection() { }
         public void EndSelection() { }
         public void CancelSelection() { }
@@ -499,7 +511,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return v;
             }
         }
-        public GridColumn GetVisibleColumn(int index) { var v = VisibleColumns; return index >= 0 && index < v.Count ? v[index] : null; }
 
         void Attach(GridControl gc)
         {
@@ -640,10 +651,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncingFocus) return;
             var g = GridControl.Grid;
+            var column = g.CurrentCell == null ? null : g.Columns[g.CurrentCell.ColumnIndex].Tag as GridColumn;
+            if (column != focusedColumn) { var prevColumn = focusedColumn; focusedColumn = column; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevColumn, column)); }
             int r = g.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle;
             if (r != focused && r >= 0)
             {
                 int prev = focused; focused = r;
+                PushPosition();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, r));
             }
         }
@@ -653,7 +667,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.Button != MouseButtons.Left) return;
             var c = GridControl.Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null || !c.OptionsColumn.AllowSort) return;
+            if (c == null || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
             var order = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((Control.ModifierKeys & Keys.Shift) == 0) { SortInfo.RemoveAll(i => i.Column != c); }
             c.SortOrder = order;
@@ -835,7 +849,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsEmpty => string.IsNullOrEmpty(view.ActiveFilterString);
         public string Expression => view.ActiveFilterString;
         public void Clear() { view.ActiveFilterString = ""; }
-        public string NonColumnFilter { get => view.ActiveFilterString; set => view.ActiveFilterString = value; }
         public override string ToString() => view.ActiveFilterString;
     }
 }

@@ -13,49 +13,23 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways, HiddenIfExpanded }
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridMultiSelectMode { RowSelect, CellSelect }
+    public enum DrawFocusRectStyle { None, RowFocus }
     public enum GridMenuType { User, Column, Group, Summary, Row, AutoFilter }
     public enum GroupDrawMode { Default, Standard, Office }
-    public enum DetailMode { Default, Classic, Embedded }
+    public enum DetailMode { Default }
     public enum CustomizationFormSearchBoxVisibility { Default, Visible, Hidden }
 
-    public class RowCellClickEventArgs : MouseEventArgs
-    {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; internal set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
-    public class RowClickEventArgs : MouseEventArgs
-    {
-        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public bool Handled { get; set; }
-    }
-    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class RowCellStyleEventArgs : EventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; internal set; }
-        public AppearanceObject Appearance { get; }
-    }
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class RowStyleEventArgs : EventArgs
     {
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -81,6 +55,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 
+
     public class CustomRowCellEditEventArgs : EventArgs
     {
         public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
@@ -88,7 +63,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
     }
-    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
     public class FooterCellCustomDrawEventArgs : EventArgs
     {
@@ -103,6 +77,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ColumnHeaderCustomDrawEventArgs : EventArgs
     {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public object Painter { get; set; }
+        public object Cache { get; set; }
         public GridColumn Column { get; set; }
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
@@ -128,7 +105,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int GroupRowHeight { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
         public int GroupCount { get; set; }
@@ -138,15 +114,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ColumnViewOptionsNavigation OptionsNavigation { get; } = new ColumnViewOptionsNavigation();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public string VertScrollTipFieldName { get; set; }
-        public string PreviewFieldName { get; set; }
-        public int LevelIndent { get; set; }
 
-        public event RowCellClickEventHandler RowCellClick;
-        public event RowClickEventHandler RowClick;
-        public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event InitNewRowEventHandler InitNewRow;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -155,7 +125,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event FilterPopupListBoxEventHandler ShowFilterPopupListBox;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event RowEventHandler RowLoaded;
 
         protected override void OnInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
@@ -163,20 +132,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnRowCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, appearance));
-            if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, appearance) { CellValue = GetRowCellValue(rowHandle, column) });
         }
 
         protected override void AttachEvents(GridControl gc)
         {
             var g = gc.Grid;
-            g.CellMouseClick += (s, e) =>
-            {
-                if (gc.MainView != this || e.RowIndex < 0) return;
-                var c = e.ColumnIndex >= 0 ? g.Columns[e.ColumnIndex].Tag as GridColumn : null;
-                var me = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-                RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
-                if (c != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, c) { CellValue = GetRowCellValue(e.RowIndex, c) });
-            };
             g.Click += (s, e) => { if (gc.MainView == this) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (gc.MainView == this) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (gc.MainView == this) RaiseKeyDown(e); };
@@ -236,7 +196,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
         public void ShowCustomization(Point location) { ShowCustomization(); }
-        public void HideCustomization() { }
         public void ShowFilterEditor(GridColumn column) { }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
@@ -247,11 +206,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetGroupRowValue(int rowHandle, GridColumn column) => null;
         public BaseView GetDetailView(int rowHandle, int relationIndex) => null;
         public void SetMasterRowExpanded(int rowHandle, bool expanded) { if (expanded) MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0)); }
-        public bool GetMasterRowExpanded(int rowHandle) => false;
-        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, true); }
-        public void CollapseMasterRow(int rowHandle) { }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void InvalidateRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
         public override void SelectAll() { base.SelectAll(); }
         public void CopyToClipboard()
         {
@@ -264,7 +219,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, EmptyRow, Column, ColumnEdge, RowCell, RowIndicator, Row, Footer, GroupPanel, FilterPanel, RowGroupButton, ColumnButton }
+    public enum GridHitTest { None, EmptyRow, Column, RowCell, RowIndicator, Row, Footer, GroupPanel, FilterPanel }
 
     public class GridHitInfo
     {
@@ -296,62 +251,29 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class GridBand : Component
-    {
-        public string Caption { get; set; }
-        public string Name { get; set; }
-        public int VisibleIndex { get; set; }
-        public bool Visible { get; set; } = true;
-        public int Width { get; set; }
-        public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
-        public List<GridBand> Children { get; } = new List<GridBand>();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
-    }
 
-    public class BandedGridColumn : GridColumn
-    {
-        public GridBand OwnerBand { get; set; }
-        public int ColVIndex { get; set; }
-        public int RowIndex { get; set; }
-        public bool AutoFillDown { get; set; }
-    }
 
-    public class GridBandCollection : List<GridBand>
-    {
-        public void AddRange(GridBand[] bands) { base.AddRange(bands); }
-    }
 
-    public class BandedGridView : DevExpress.XtraGrid.Views.Grid.GridView
-    {
-        public BandedGridView() { }
-        public BandedGridView(GridControl grid) : base(grid) { }
-        public GridBandCollection Bands { get; } = new GridBandCollection();
-        public int BandPanelRowHeight { get; set; }
-    }
 
-    public class AdvBandedGridView : BandedGridView
-    {
-        public AdvBandedGridView() { }
-        public AdvBandedGridView(GridControl grid) : base(grid) { }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum LayoutViewMode { Row, Column, Carousel }
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
+        public int EditorPreferredWidth { get; set; }
         public LayoutViewColumn Column { get; set; }
     }
-    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup { }
+    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
+    {
+        public GroupElementLocation ExpandButtonLocation { get; set; }
+    }
 
     public class LayoutViewOptionsView
     {
         public LayoutViewMode ViewMode { get; set; }
-        public bool ShowCardCaption { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
         public bool ShowCardExpandButton { get; set; } = true;
     }
 
@@ -374,10 +296,8 @@ namespace DevExpress.XtraGrid.Views.Card
     {
         public CardView() { }
         public CardView(GridControl grid) : base(grid) { }
-        public int CardWidth { get; set; }
         public string CardCaptionFormat { get; set; }
-        public int MaximumCardColumns { get; set; }
-        public int MaximumCardRows { get; set; }
+        public int FocusedCardTopFieldIndex { get; set; }
     }
 }
 
