@@ -53,5 +53,29 @@ namespace TiendaNegocio
             Rellenar(t, conexion, sql, valores);
             return t;
         }
+            /// <summary>
+        /// Saves a document kept as header rows and line rows: first the deleted lines, then the
+        /// headers (a new one gets its id), then the other lines, each new line of a new header
+        /// now pointing at its id.
+        /// </summary>
+        internal static void GuardarDocumento(DataTable cabeceras, string colId, DataTable lineas, string colFk,
+            Func<DataRow[], int> guardaCabeceras, Func<DataRow[], int> guardaLineas)
+        {
+            DataRow[] borradas = lineas.Select("", "", DataViewRowState.Deleted);
+            if (borradas.Length > 0) guardaLineas(borradas);
+            System.Collections.Generic.Dictionary<int, DataRow> nuevas = new System.Collections.Generic.Dictionary<int, DataRow>();
+            foreach (DataRow r in cabeceras.Rows)
+                if (r.RowState == DataRowState.Added) nuevas[Convert.ToInt32(r[colId])] = r;
+            DataRow[] cambiadas = cabeceras.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted);
+            if (cambiadas.Length > 0) guardaCabeceras(cambiadas);
+            foreach (DataRow l in lineas.Rows)
+            {
+                if (l.RowState != DataRowState.Added || l[colFk] == DBNull.Value) continue;
+                int fk = Convert.ToInt32(l[colFk]);
+                if (nuevas.ContainsKey(fk) && Convert.ToInt32(nuevas[fk][colId]) != fk) l[colFk] = nuevas[fk][colId];
+            }
+            DataRow[] resto = lineas.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
+            if (resto.Length > 0) guardaLineas(resto);
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace TiendaNegocio
     /// The payment methods (ERP_VISTA_FORMA_PAGO) of the current company, and what was paid for a
     /// document through the till (ERP_MOVIMIENTO_CAJA).
     /// </summary>
-    public static class FormasPagoCN
+    public static partial class FormasPagoCN
     {
         /// <summary>Kind of a payment received through the till (movCaja_tipo).</summary>
         public enum TipoMovimientoPagoRecibido

@@ -16,7 +16,7 @@ namespace TiendaNegocio
     /// line discount on the starting price (tipo 1, D). The first line by tarifadet_orden that
     /// covers the product decides.
     /// </summary>
-    public static class TarifaPreciosCN
+    public static partial class TarifaPreciosCN
     {
         /// <summary>True when a price list has that code; its name comes back in sDescripcion.</summary>
         public static bool ExisteTarifa(string sCodTarifa, out string sDescripcion)

@@ -1,0 +1,45 @@
+using System;
+using TiendaComun;
+using TiendaDatos;
+using TiendaDatos.PresupuestoDSTableAdapters;
+
+namespace TiendaNegocio
+{
+    public static partial class PresupuestoCN
+    {
+        /// <summary>Loads the quote with that id (header only).</summary>
+        public static void CargarPresupuesto(PresupuestoDS presupuesto, int iIdPresupuesto)
+        {
+            ConsultaCN.Rellenar(presupuesto.ERP_PRESUPUESTO, ConfigSQL.Empresa, "SELECT * FROM ERP_PRESUPUESTO WHERE presupuesto_Id = @p0", iIdPresupuesto);
+        }
+
+        /// <summary>Loads the quote's lines in their order.</summary>
+        public static void CargarLineasPresupuesto(PresupuestoDS presupuesto, int iIdPresupuesto)
+        {
+            ConsultaCN.Rellenar(presupuesto.ERP_PRESUPUESTO_LINEAS, ConfigSQL.Empresa, "SELECT * FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 ORDER BY PresLinea_orden, PresLinea_Id", iIdPresupuesto);
+        }
+
+        /// <summary>
+        /// Saves the quotes and their lines. When the lines were edited in the grid
+        /// (bEdicionEnRejilla) the chapters' totals are worked out again afterwards.
+        /// </summary>
+        public static void ActualizarDatos(PresupuestoDS presupuesto, bool bEdicionEnRejilla)
+        {
+            try
+            {
+                ERP_PRESUPUESTOTableAdapter cabeceras = new ERP_PRESUPUESTOTableAdapter();
+                ERP_PRESUPUESTO_LINEASTableAdapter lineas = new ERP_PRESUPUESTO_LINEASTableAdapter();
+                ConsultaCN.GuardarDocumento(presupuesto.ERP_PRESUPUESTO, "presupuesto_Id", presupuesto.ERP_PRESUPUESTO_LINEAS, "PresLinea_presupuesto_fk",
+                    filas => cabeceras.Update(filas), filas => lineas.Update(filas));
+                if (bEdicionEnRejilla)
+                    foreach (PresupuestoDS.ERP_PRESUPUESTORow r in presupuesto.ERP_PRESUPUESTO)
+                        CapitulosCN.Recalcula_Capitulos(0, r.presupuesto_Id, -1, false);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+            }
+        }
+    }
+}
