@@ -158,7 +158,7 @@ namespace TiendaNegocio
             DateTime dtFechaDocOrigen = DateTime.Now;
             AlmacenClass albamatico = new AlmacenClass();
 
-            foreach (TicketDS.ERP_TICKET_DETTellaTow ticketDettellaTow in tickets.ERP_TICKET_DETALLE)
+            foreach (TicketDS.ERP_TICKET_DETALLERow ticketDettellaTow in tickets.ERP_TICKET_DETALLE)
             {
                 TicketDS.ERP_TICKETRow albCliRow = null;
 

@@ -245,7 +245,7 @@ namespace TiendaNegocioAlmacen
 		/// <summary>
 		/// Crear movimientos de salida y realiza la salida real de un artículo con o sin stock suficiente.
 		/// </summary>
-		public enuTipoSalida CrearSalidaReal(string sCodalmacen, int iEmpresaId, TicketDS.ERP_TICKET_DETTellaTow drTicket, string sEjercicio, string sPeriodo, string sSerie, DateTime dtFechaSalida, string sOrigen, string sDestino, string sDocumento = "", string sComentarios = "")
+		public enuTipoSalida CrearSalidaReal(string sCodalmacen, int iEmpresaId, TicketDS.ERP_TICKET_DETALLERow drTicket, string sEjercicio, string sPeriodo, string sSerie, DateTime dtFechaSalida, string sOrigen, string sDestino, string sDocumento = "", string sComentarios = "")
 		{
 			enuTipoSalida enuResultado = default(enuTipoSalida);
 			DateTime dtFechaCad;
