@@ -861,6 +861,38 @@ namespace BusinessObjects
                         #endregion
                 }
 
+                public bool CustomMedina(int id, String ejercicio, String coeficiente, String fecha_revision, String serie, String totalll, String tr, String ggybi, String trr, String tc, String tg, String tg_manager, String tt_manager, String fac, String vt1, String vt2, String tbi, String tmg_mano, String tmg_manager, String medina, String gastos_gral, String totalpi, String total_ant, String totalpn)
+                {
+                        esParameters parms = new esParameters();
+                        parms.Add("id", id);
+                        parms.Add("ejercicio", ejercicio);
+                        parms.Add("coeficiente", coeficiente);
+                        parms.Add("fecha_revision", fecha_revision);
+                        parms.Add("serie", serie);
+                        parms.Add("totalll", totalll);
+                        parms.Add("tr", tr);
+                        parms.Add("ggybi", ggybi);
+                        parms.Add("trr", trr);
+                        parms.Add("tc", tc);
+                        parms.Add("tg", tg);
+                        parms.Add("tg_manager", tg_manager);
+                        parms.Add("tt_manager", tt_manager);
+                        parms.Add("fac", fac);
+                        parms.Add("vt1", vt1);
+                        parms.Add("vt2", vt2);
+                        parms.Add("tbi", tbi);
+                        parms.Add("tmg_mano", tmg_mano);
+                        parms.Add("tmg_manager", tmg_manager);
+                        parms.Add("medina", medina);
+                        parms.Add("gastos_gral", gastos_gral);
+                        parms.Add("totalpi", totalpi);
+                        parms.Add("total_ant", total_ant);
+                        parms.Add("totalpn", totalpn);
+
+                        return this.Load(EntitySpaces.Interfaces.esQueryType.SQL,
+                                "select ERP_OBRAS.*, @ejercicio as ejercicio, @coeficiente as coeficiente, @fecha_revision as fecha_revision, @serie as serie, @totalll as totalll, @tr as tr, @ggybi as ggybi, @trr as trr, @tc as tc, @tg as tg, @tg_manager as tg_manager, @tt_manager as tt_manager, @fac as fac, @vt1 as vt1, @vt2 as vt2, @tbi as tbi, @tmg_mano as tmg_mano, @tmg_manager as tmg_manager, @medina as medina, @gastos_gral as gastos_gral, @totalpi as totalpi, @total_ant as total_ant, @totalpn as totalpn from ERP_OBRAS where obra_id = @id", parms);
+                }
+
                 /// <summary>
                 /// Loads one row per listed material charge, each joined to its work with the
                 /// work's lookups. apartado holds the phase description, or an empty string when
