@@ -30,20 +30,20 @@ namespace BusinessObjects
 				// The only primary-key column; it is auto-increment, so inserts leave it unset and
 				// the database supplies the value.
 				c = new esColumnMetadata("escandallolinea_id",0, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandallolineaId;			
+				c.PropertyName = PropertyNames.EscandallolineaId;			
 				c.IsInPrimaryKey = true;
 				c.IsAutoIncrement = true;
 				c.NumericPrecision = 10;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_escandallo_fk",1, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandallolineaEscandalloFk;			
+				c.PropertyName = PropertyNames.EscandallolineaEscandalloFk;			
 				c.NumericPrecision = 10;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_fase",2, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandallolineaFase;			
+				c.PropertyName = PropertyNames.EscandallolineaFase;			
 				c.NumericPrecision = 10;
 				c.IsNullable = true;
 				_columns.Add(c);
@@ -51,52 +51,52 @@ namespace BusinessObjects
 				// Precision 18 with scale 2 holds up to 16 integer digits and 2 decimals, so 1.255
 				// hours is stored rounded to two places.
 				c = new esColumnMetadata("escandallolinea_desfasehoras",3, typeof(System.Decimal), esSystemType.Decimal);
-				c.PropertyName = ColumnNames.EscandallolineaDesfasehoras;			
+				c.PropertyName = PropertyNames.EscandallolineaDesfasehoras;			
 				c.NumericPrecision = 18;
 				c.NumericScale = 2;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_controldetiempo",4, typeof(System.Boolean), esSystemType.Boolean);
-				c.PropertyName = ColumnNames.EscandallolineaControldetiempo;			
+				c.PropertyName = PropertyNames.EscandallolineaControldetiempo;			
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_controldeoperario",5, typeof(System.Boolean), esSystemType.Boolean);
-				c.PropertyName = ColumnNames.EscandallolineaControldeoperario;			
+				c.PropertyName = PropertyNames.EscandallolineaControldeoperario;			
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_autocompletar",6, typeof(System.Boolean), esSystemType.Boolean);
-				c.PropertyName = ColumnNames.EscandallolineaAutocompletar;			
+				c.PropertyName = PropertyNames.EscandallolineaAutocompletar;			
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_ordenenlafase",7, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandallolineaOrdenenlafase;			
+				c.PropertyName = PropertyNames.EscandallolineaOrdenenlafase;			
 				c.NumericPrecision = 10;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_tipolinea",8, typeof(System.String), esSystemType.String);
-				c.PropertyName = ColumnNames.EscandallolineaTipolinea;			
+				c.PropertyName = PropertyNames.EscandallolineaTipolinea;			
 				c.CharacterMaxLength = 50;
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_codigo",9, typeof(System.String), esSystemType.String);
-				c.PropertyName = ColumnNames.EscandallolineaCodigo;			
+				c.PropertyName = PropertyNames.EscandallolineaCodigo;			
 				c.CharacterMaxLength = 50;
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_nombre",10, typeof(System.String), esSystemType.String);
-				c.PropertyName = ColumnNames.EscandallolineaNombre;			
+				c.PropertyName = PropertyNames.EscandallolineaNombre;			
 				c.CharacterMaxLength = 250;
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
@@ -105,27 +105,27 @@ namespace BusinessObjects
 				// Scale 6 keeps finer quantities than the other decimals here, so a value such as
 				// 0.000125 fits without loss.
 				c = new esColumnMetadata("escandallolinea_cantidad",11, typeof(System.Decimal), esSystemType.Decimal);
-				c.PropertyName = ColumnNames.EscandallolineaCantidad;			
+				c.PropertyName = PropertyNames.EscandallolineaCantidad;			
 				c.NumericPrecision = 18;
 				c.NumericScale = 6;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_porcentajemerma",12, typeof(System.Decimal), esSystemType.Decimal);
-				c.PropertyName = ColumnNames.EscandallolineaPorcentajemerma;			
+				c.PropertyName = PropertyNames.EscandallolineaPorcentajemerma;			
 				c.NumericPrecision = 18;
 				c.NumericScale = 2;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_multiplocantidad",13, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandallolineaMultiplocantidad;			
+				c.PropertyName = PropertyNames.EscandallolineaMultiplocantidad;			
 				c.NumericPrecision = 10;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallolinea_simbolocantidad",14, typeof(System.String), esSystemType.String);
-				c.PropertyName = ColumnNames.EscandallolineaSimbolocantidad;			
+				c.PropertyName = PropertyNames.EscandallolineaSimbolocantidad;			
 				c.CharacterMaxLength = 50;
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
@@ -135,19 +135,19 @@ namespace BusinessObjects
 				// escandallolinea_; the string must match the table exactly or the column will not
 				// be found.
 				c = new esColumnMetadata("escandallo_idpadre",15, typeof(System.Int32), esSystemType.Int32);
-				c.PropertyName = ColumnNames.EscandalloIdpadre;			
+				c.PropertyName = PropertyNames.EscandalloIdpadre;			
 				c.NumericPrecision = 10;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallo_esgasto",16, typeof(System.Boolean), esSystemType.Boolean);
-				c.PropertyName = ColumnNames.EscandalloEsgasto;			
+				c.PropertyName = PropertyNames.EscandalloEsgasto;			
 				c.NumericPrecision = 0;
 				c.IsNullable = true;
 				_columns.Add(c);
 				
 				c = new esColumnMetadata("escandallo_almacen",17, typeof(System.String), esSystemType.String);
-				c.PropertyName = ColumnNames.EscandalloAlmacen;			
+				c.PropertyName = PropertyNames.EscandalloAlmacen;			
 				c.CharacterMaxLength = 50;
 				c.NumericPrecision = 0;
 				c.IsNullable = true;

@@ -402,21 +402,21 @@ namespace BusinessObjects
 			// The primary key is a non-nullable string code of up to 50 characters, not an
 			// identity column.
 			c = new esColumnMetadata("escandalloproceso_codigo",0, typeof(System.String), esSystemType.String);
-			c.PropertyName = ColumnNames.EscandalloprocesoCodigo;			
+			c.PropertyName = PropertyNames.EscandalloprocesoCodigo;			
 			c.IsInPrimaryKey = true;
 			c.CharacterMaxLength = 50;
 			c.NumericPrecision = 0;
 			_columns.Add(c);
 				
 			c = new esColumnMetadata("escandalloproceso_descripcion",1, typeof(System.String), esSystemType.String);
-			c.PropertyName = ColumnNames.EscandalloprocesoDescripcion;			
+			c.PropertyName = PropertyNames.EscandalloprocesoDescripcion;			
 			c.CharacterMaxLength = 250;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
 			_columns.Add(c);
 				
 			c = new esColumnMetadata("escandalloproceso_horas",2, typeof(System.Decimal), esSystemType.Decimal);
-			c.PropertyName = ColumnNames.EscandalloprocesoHoras;			
+			c.PropertyName = PropertyNames.EscandalloprocesoHoras;			
 			c.NumericPrecision = 18;
 			c.NumericScale = 2;
 			c.IsNullable = true;

@@ -32,7 +32,7 @@ namespace BusinessObjects
 			_columns = new esColumnMetadataCollection();
 
 			esColumnMetadata ColumnNode = new esColumnMetadata("obraFase_id", 0, typeof(System.Int32),esSystemType.Int32);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseId;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseId;
 			// The only key column, and it is identity, so inserts do not supply it.
 			ColumnNode.IsInPrimaryKey = true;
 			ColumnNode.IsAutoIncrement = true;
@@ -40,20 +40,20 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_obra_fk", 1, typeof(System.Int32),esSystemType.Int32);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseObraFk;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseObraFk;
 			ColumnNode.NumericPrecision = 10;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_descripcion", 2, typeof(System.String),esSystemType.String);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseDescripcion;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseDescripcion;
 			ColumnNode.CharacterMaxLength = 500;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_ruta", 3, typeof(System.String),esSystemType.String);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseRuta;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseRuta;
 			// int.MaxValue (2147483647) marks an unbounded length, matching the "text" type mapped
 			// for this column below.
 			ColumnNode.CharacterMaxLength = 2147483647;
@@ -62,19 +62,19 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_realizada", 4, typeof(System.Boolean),esSystemType.Boolean);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseRealizada;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseRealizada;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_fecha", 5, typeof(System.DateTime),esSystemType.DateTime);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseFecha;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseFecha;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_codigo", 6, typeof(System.Int32),esSystemType.Int32);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseCodigo;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseCodigo;
 			ColumnNode.NumericPrecision = 10;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
@@ -82,7 +82,7 @@ namespace BusinessObjects
 			// The only column besides the key left non-nullable; its database default ((0))
 			// supplies false when no value is given.
 			ColumnNode = new esColumnMetadata("obraFas_requiereadj", 7, typeof(System.Boolean),esSystemType.Boolean);
-			ColumnNode.PropertyName = ColumnNames.ObraFasRequiereadj;
+			ColumnNode.PropertyName = PropertyNames.ObraFasRequiereadj;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.HasDefault = true;
 			// The default is kept as SQL Server expression text, not as a .NET value.
@@ -90,7 +90,7 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_comentario", 8, typeof(System.String),esSystemType.String);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseComentario;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseComentario;
 			ColumnNode.CharacterMaxLength = 250;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.HasDefault = true;
@@ -100,13 +100,13 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_dependiente_fk", 9, typeof(System.Int32),esSystemType.Int32);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseDependienteFk;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseDependienteFk;
 			ColumnNode.NumericPrecision = 10;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_materiales_previsto", 10, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalMaterialesPrevisto;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalMaterialesPrevisto;
 			// Precision 18, scale 6 gives 12 integer digits; a larger total overflows on write.
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
@@ -114,70 +114,70 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_materiales_realizado", 11, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalMaterialesRealizado;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalMaterialesRealizado;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_mano_obra_previsto", 12, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalManoObraPrevisto;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalManoObraPrevisto;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_mano_obra_realizado", 13, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalManoObraRealizado;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalManoObraRealizado;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_gasto_previsto", 14, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalGastoPrevisto;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalGastoPrevisto;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_gasto_realizado", 15, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalGastoRealizado;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalGastoRealizado;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_maquinaria_previsto", 16, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalMaquinariaPrevisto;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalMaquinariaPrevisto;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_maquinaria_realizado", 17, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalMaquinariaRealizado;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalMaquinariaRealizado;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_tercero_previsto", 18, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalTerceroPrevisto;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalTerceroPrevisto;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_total_tercero_realizado", 19, typeof(System.Decimal),esSystemType.Decimal);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseTotalTerceroRealizado;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseTotalTerceroRealizado;
 			ColumnNode.NumericPrecision = 18;
 			ColumnNode.NumericScale = 6;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_departamento", 20, typeof(System.Int32),esSystemType.Int32);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseDepartamento;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseDepartamento;
 			ColumnNode.NumericPrecision = 10;
 			ColumnNode.IsNullable = true;
 			_columns.Add(ColumnNode);
@@ -185,7 +185,7 @@ namespace BusinessObjects
 			// The column name starts with lower-case "obrafase", unlike the others, and must match
 			// the database exactly.
 			ColumnNode = new esColumnMetadata("obrafase_precio_no_aplica", 21, typeof(System.Boolean),esSystemType.Boolean);
-			ColumnNode.PropertyName = ColumnNames.ObrafasePrecioNoAplica;
+			ColumnNode.PropertyName = PropertyNames.ObrafasePrecioNoAplica;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.HasDefault = true;
 			ColumnNode.Default = @"((0))";
@@ -193,7 +193,7 @@ namespace BusinessObjects
 			_columns.Add(ColumnNode);
 			
 			ColumnNode = new esColumnMetadata("obraFase_seguimiento", 22, typeof(System.String),esSystemType.String);
-			ColumnNode.PropertyName = ColumnNames.ObraFaseSeguimiento;
+			ColumnNode.PropertyName = PropertyNames.ObraFaseSeguimiento;
 			ColumnNode.CharacterMaxLength = 250;
 			ColumnNode.NumericPrecision = 0;
 			ColumnNode.IsNullable = true;

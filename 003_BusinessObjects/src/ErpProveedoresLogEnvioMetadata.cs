@@ -43,7 +43,7 @@ namespace BusinessObjects
 			// column needs the next number and matching entries in ColumnNames, PropertyNames and
 			// the esDefault type map.
 			c = new esColumnMetadata("id", 0, typeof(System.Int32), esSystemType.Int32);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Id;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Id;
 			// The key is a single auto-increment int, so it is assigned by the database on insert
 			// and not set by callers.
 			c.IsInPrimaryKey = true;
@@ -56,7 +56,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("id_proveedor", 1, typeof(System.Int32), esSystemType.Int32);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.IdProveedor;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.IdProveedor;
 			c.NumericPrecision = 10;
 			c.IsNullable = true;
 			_columns.Add(c);
@@ -66,7 +66,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Nombre_Proveedor", 2, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.NombreProveedor;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.NombreProveedor;
 			c.CharacterMaxLength = 250;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -77,7 +77,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Fecha_Envio", 3, typeof(System.DateTime), esSystemType.DateTime);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.FechaEnvio;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.FechaEnvio;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
 			_columns.Add(c);
@@ -87,7 +87,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Direccion_Envio", 4, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.DireccionEnvio;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.DireccionEnvio;
 			c.CharacterMaxLength = 150;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -98,7 +98,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("CC", 5, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Cc;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Cc;
 			c.CharacterMaxLength = 150;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -109,7 +109,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("CCO", 6, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Cco;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Cco;
 			c.CharacterMaxLength = 150;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -120,7 +120,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Asunto", 7, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Asunto;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Asunto;
 			c.CharacterMaxLength = 250;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -131,7 +131,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Mensaje", 8, typeof(System.Byte[]), esSystemType.ByteArray);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Mensaje;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Mensaje;
 			// Byte array columns report the Int32 maximum, 2147483647, as their length, so no size
 			// limit is enforced here.
 			c.CharacterMaxLength = 2147483647;
@@ -144,7 +144,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("adjuntos", 9, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Adjuntos;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Adjuntos;
 			// 1073741823 is half of 2147483647, the character limit of a column whose UTF-16 text
 			// takes two bytes per character.
 			c.CharacterMaxLength = 1073741823;
@@ -157,7 +157,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("enviado", 10, typeof(System.Boolean), esSystemType.Boolean);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Enviado;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Enviado;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
 			_columns.Add(c);
@@ -167,7 +167,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Entidad", 11, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Entidad;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Entidad;
 			c.CharacterMaxLength = 150;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -178,7 +178,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("Msg_Completo", 12, typeof(System.Byte[]), esSystemType.ByteArray);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.MsgCompleto;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.MsgCompleto;
 			c.CharacterMaxLength = 2147483647;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;
@@ -189,7 +189,7 @@ namespace BusinessObjects
 			 
 			
 			c = new esColumnMetadata("error", 13, typeof(System.String), esSystemType.String);
-			c.PropertyName = ErpProveedoresLogEnvioMetadata.ColumnNames.Error;
+			c.PropertyName = ErpProveedoresLogEnvioMetadata.PropertyNames.Error;
 			c.CharacterMaxLength = 250;
 			c.NumericPrecision = 0;
 			c.IsNullable = true;

@@ -22,7 +22,7 @@ namespace BusinessObjects
 			// The second argument is the column's position; it must match the order in the result
 			// set.
 			c = new esColumnMetadata("id",0,typeof(System.Int32),esSystemType.Int32);
-			c.PropertyName = ColumnNames.Id;
+			c.PropertyName = PropertyNames.Id;
 			c.IsInPrimaryKey = true;
 			// Id is auto-increment, so it is not set on insert; it is read back after saving.
 			c.IsAutoIncrement = true;

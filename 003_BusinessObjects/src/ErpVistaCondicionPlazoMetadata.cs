@@ -129,8 +129,8 @@ namespace BusinessObjects
 			c.IsNullable = true;
 			_columns.Add(c);
 
-			c = new esColumnMetadata("condicion_id_gallaro", 15, typeof(System.Int32), esSystemType.Int32);
-			c.PropertyName = PropertyNames.CondicionIdGallaro;
+			c = new esColumnMetadata("condicion_id_ceges", 15, typeof(System.Int32), esSystemType.Int32);
+			c.PropertyName = PropertyNames.CondicionIdCeges;
 			c.NumericPrecision = 10;
 			c.IsNullable = true;
 			_columns.Add(c);
@@ -235,7 +235,7 @@ namespace BusinessObjects
 			public const string CondicionDiafijo = "CondicionDiafijo";
 			public const string CondicionServicio = "CondicionServicio";
 			public const string CondicionAFechaRegistroProv = "CondicionAFechaRegistroProv";
-			public const string CondicionIdGallaro = "CondicionIdGallaro";
+			public const string CondicionIdCeges = "CondicionIdCeges";
 			public const string CodicionTipoMovFk = "CodicionTipoMovFk";
 			public const string CondicionDita = "CondicionDita";
 			public const string CodicionEmpresaFk = "CodicionEmpresaFk";
@@ -265,7 +265,7 @@ namespace BusinessObjects
 			public const string CondicionDiafijo = "condicion_diafijo";
 			public const string CondicionServicio = "condicion_servicio";
 			public const string CondicionAFechaRegistroProv = "condicion_a_fecha_registro_prov";
-			public const string CondicionIdGallaro = "condicion_id_gallaro";
+			public const string CondicionIdCeges = "condicion_id_ceges";
 			public const string CodicionTipoMovFk = "codicion_tipo_mov_fk";
 			public const string CondicionDita = "condicion_dita";
 			public const string CodicionEmpresaFk = "codicion_empresa_fk";
@@ -335,7 +335,7 @@ namespace BusinessObjects
             	meta.AddTypeMap("condicion_diafijo", new esTypeMap("int", "System.Int32"));
             	meta.AddTypeMap("condicion_servicio", new esTypeMap("bit", "System.Boolean"));
             	meta.AddTypeMap("condicion_a_fecha_registro_prov", new esTypeMap("bit", "System.Boolean"));
-            	meta.AddTypeMap("condicion_id_gallaro", new esTypeMap("int", "System.Int32"));
+            	meta.AddTypeMap("condicion_id_ceges", new esTypeMap("int", "System.Int32"));
             	meta.AddTypeMap("codicion_tipo_mov_fk", new esTypeMap("int", "System.Int32"));
             	meta.AddTypeMap("condicion_dita", new esTypeMap("bit", "System.Boolean"));
             	meta.AddTypeMap("codicion_empresa_fk", new esTypeMap("int", "System.Int32"));
