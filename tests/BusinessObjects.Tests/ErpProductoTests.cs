@@ -30,8 +30,8 @@ namespace BusinessObjects.Tests
             if (esConfigSettings.ConnectionInfo.Connections.Count == 1)
                 esConfigSettings.ConnectionInfo.Connections.RemoveAt(0);
             esConnectionElement connection = new esConnectionElement();
-            connection.ConnectionString = "Data Source=127.0.0.1," + port + ";Connect Timeout=600;Persist Security Info=True;User ID=sa;Password=galrivik;Initial Catalog=EMP01";
-            connection.Name = "EMP01";
+            connection.ConnectionString = "Data Source=127.0.0.1," + port + ";Connect Timeout=600;Persist Security Info=True;User ID=sa;Password=galrivik;Initial Catalog=GALRIVIK";
+            connection.Name = "GALRIVIK";
             connection.Provider = "EntitySpaces.SqlClientProvider";
             connection.ProviderClass = "DataProvider";
             connection.SqlAccessType = esSqlAccessType.DynamicSQL;
@@ -39,7 +39,7 @@ namespace BusinessObjects.Tests
             connection.CommandTimeout = 6000;
             connection.DatabaseVersion = "2005";
             esConfigSettings.ConnectionInfo.Connections.Add(connection);
-            esConfigSettings.ConnectionInfo.Default = "EMP01";
+            esConfigSettings.ConnectionInfo.Default = "GALRIVIK";
         }
 
         public void Dispose()
