@@ -75,11 +75,36 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// TiendaComun's price kinds carry several names on one value, so they are told apart by
+        /// value: each gets the name the rules of Devuelve_Tipo_Precio read.
+        /// </summary>
+        private static string NombreTipo(TiendaComun.Enumerados.TiposPrecioMvto t)
+        {
+            switch ((int)t)
+            {
+                case 1: return "PRECIOULTCOMPRA";
+                case 2: return "PRECIOCOMPRA";
+                case 3: return "PRECIOMEDIOCOMPRA";
+                case 4: return "PVP1";
+                case 5: return "PVP2";
+                case 6: return "PVP3";
+                case 7: return "SINPRECIO";
+                case 8: return "PVP4";
+                case 9: return "PVP5";
+                case 10: return "PVP6";
+                case 11: return "TARIFACLIENTE";
+                case 12: return "PRECIOFIJOCOMPRA";
+                default: return t.ToString().ToUpperInvariant();
+            }
+        }
+
+        /// <summary>
         /// The product's price of the kind asked for, in the warehouse given. The kind is read by
         /// its name, so both enumerations of price kinds (TiendaComun and BusinessObjects) work:
         /// average cost (medio, CMP, pmcp), last entry (última, PrecioUltCompra, PCO), first entry
         /// (primera, FCA), the lot's average cost (LOT), average sale price (PrecioVentaAlmacen),
-        /// a sale price (PVP1…PVP6 or Precio1…6, PrecioVenta and other sale kinds, without VAT), the fixed purchase price, no price,
+        /// a sale price (PVP1…PVP6 or Precio1…6, PrecioVenta and other sale kinds, without VAT), the
+        /// customer's price-list price (Tarifa, TarifaCliente: sLote then carries the customer code), the fixed purchase price, no price,
         /// and otherwise the product's purchase (cost) price. Totals come from the current fiscal
         /// year's period 99; an average or entry price still at zero falls back to the cost price.
         /// </summary>
@@ -87,7 +112,7 @@ namespace TiendaNegocio
         {
             ErpProducto p = PorCodigo(sCodProducto);
             if (p == null) return 0;
-            string tipo = tipoPrecio.ToString().ToUpperInvariant();
+            string tipo = tipoPrecio is TiendaComun.Enumerados.TiposPrecioMvto ? NombreTipo((TiendaComun.Enumerados.TiposPrecioMvto)tipoPrecio) : tipoPrecio.ToString().ToUpperInvariant();
             decimal coste = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
             if (coste == 0) coste = p.ProductoPrecioCompra.GetValueOrDefault();
 
@@ -104,6 +129,13 @@ namespace TiendaNegocio
                     case '6': return p.ProductoPrecioVenta6SinIva.GetValueOrDefault();
                     default: return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
                 }
+            }
+            if (tipo == "TARIFA" || tipo == "TARIFACLIENTE" || tipo == "PRECIOCLIENTE")
+            {
+                // The fourth argument names the customer whose price list applies.
+                string tarifa = ""; decimal precio = 0, d1 = 0, d2 = 0, d3 = 0;
+                TarifaPreciosCN.DamePrecio(sLote, sCodProducto, ref tarifa, ref precio, ref d1, ref d2, ref d3, string.IsNullOrEmpty(sAlmacen) ? "-1" : sAlmacen);
+                return precio;
             }
             if ((tipo.Contains("VENTA") && !tipo.Contains("ALMACEN")) || tipo == "PVP" || tipo == "MARGENBRUTO") return p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
             if (tipo == "PRECIOFIJOCOMPRA") return p.ProductoPrecioCompraFijo.GetValueOrDefault();
@@ -224,63 +256,6 @@ namespace TiendaNegocio
             if (precios == null) precios = new List<decimal>();
             precios.Clear();
             precios.AddRange(pv);
-        }
-
-        /// <summary>
-        /// Re-applies the product's pricing rule to one rate (1 to 6) or, with -1, to all six:
-        /// each rate's price without VAT and margin go through Calcula_Precio_Segun_Reglas and are
-        /// stored. A product without a rule is left as it is.
-        /// </summary>
-        public static void Actualiza_Precio_Segun_Reglas(int iProductoId, string sAlmacen, int iTarifa, bool bActualizaDetalle)
-        {
-            ErpProducto p = new ErpProducto();
-            if (!p.LoadByPrimaryKey(iProductoId) || p.ProductoReglaActprecio.GetValueOrDefault() == 0) return;
-            for (int t = 1; t <= 6; t++)
-            {
-                if (iTarifa != -1 && iTarifa != t) continue;
-                decimal precio = Convert.ToDecimal(p.GetColumn("producto_precioVenta" + t + "SinIva") ?? 0m);
-                decimal margen = Convert.ToDecimal(p.GetColumn("producto_margenVenta" + t) ?? 0m);
-                Calcula_Precio_Segun_Reglas(iProductoId, sAlmacen, ref margen, ref precio, t);
-                switch (t)
-                {
-                    case 1: p.fijarPrecio_SinIva1(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                    case 2: p.fijarPrecio_SinIva2(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                    case 3: p.fijarPrecio_SinIva3(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                    case 4: p.fijarPrecio_SinIva4(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                    case 5: p.fijarPrecio_SinIva5(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                    case 6: p.fijarPrecio_SinIva6(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
-                }
-            }
-            p.Save();
-        }
-            /// <summary>
-        /// After a delivery note is undone, the product's last sale date goes back to the latest
-        /// other delivery note that sold it (none: left empty).
-        /// </summary>
-        public static void RestableceFechaUltimaVenta(string sCodProducto, int iIdAlbaran)
-        {
-            ErpProducto p = PorCodigo(sCodProducto);
-            if (p == null) return;
-            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(a.albaranCliente_Fecha) FROM ERP_ALBARAN_CLIENTE a INNER JOIN ERP_ALBARAN_CLIENTE_LINEAS l ON l.AlbCliLinea_albaran_fk = a.albaranCliente_Id WHERE l.AlbCliLinea_CodArticulo = @p0 AND a.albaranCliente_Id <> @p1", sCodProducto, iIdAlbaran);
-            p.ProductoUltimaventa = o == null ? (DateTime?)null : Convert.ToDateTime(o);
-            p.Save();
-        }
-
-        /// <summary>
-        /// Undoes the component (breakdown) stock movements made for a document line (kind 0 a
-        /// delivery-note line, 1 a job charge) and deletes their records.
-        /// </summary>
-        public static void EliminaDesglose(int iIdLinea, int iTipo)
-        {
-            ErpMovimientosComponentesCollection col = new ErpMovimientosComponentesCollection();
-            col.Query.Where(col.Query.MovimientosComponentesIdLinea == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
-            if (!col.Query.Load()) return;
-            TiendaNegocioAlmacen.AlmacenClass almacen = new TiendaNegocioAlmacen.AlmacenClass();
-            foreach (ErpMovimientosComponentes m in col)
-                if (m.MovimientosComponentesIdMov.GetValueOrDefault() > 0)
-                    almacen.DesHacerMovimiento(m.MovimientosComponentesIdMov.Value);
-            col.MarkAllAsDeleted();
-            col.Save();
         }
     }
 }
