@@ -101,6 +101,11 @@ def con_esquema(ds, t):
             cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else ''))
     t['cols'] = cols
 
+def fila(tn):
+    """The row class of table tn, in the spelling the code uses: tables ending in ALLE have their rows
+    in ...TellaTow (ERP_CAJA_DETALLE: ERP_CAJA_DETTellaTow)."""
+    return tn[:-4] + 'TellaTow' if tn.endswith('ALLE') else tn + 'Row'
+
 def q(s):
     return '"' + s.replace('\\', '\\\\').replace('"', '\\"') + '"'
 
@@ -148,7 +153,7 @@ def gen_ds(ds):
             L.append(f'            this.relationFK_{r["child"]}_{r["parent"]} = this.Relations["FK_{r["child"]}_{r["parent"]}"];')
     L.append('        }')
     for t in ds['tables']:
-        tn = t['name']; R = tn + 'Row'
+        tn = t['name']; R = fila(tn)
         if not t['notable']:
             spec = ','.join(c['name'] + ':' + c['type'] + ('*' if 'a' in c['flags'] else '!' if 'k' in c['flags'] else '') + ('-' if 'x' in c['flags'] else '') for c in t['cols'])
             L.append('')
@@ -184,10 +189,10 @@ def gen_ds(ds):
         for r in ds['rels']:
             rel = f'FK_{r["child"]}_{r["parent"]}'
             if r['child'] == tn and r['getp']:
-                P = r['parent'] + 'Row'
+                P = fila(r['parent'])
                 L.append(f'            public {P} {P} {{ get {{ return (({P})(this.GetParentRow(this.Table.ParentRelations["{rel}"]))); }} set {{ this.SetParentRow(value, this.Table.ParentRelations["{rel}"]); }} }}')
             if r['parent'] == tn and r['getc']:
-                C = r['child'] + 'Row'
+                C = fila(r['child'])
                 L.append(f'            public {C}[] Get{C}s() {{ return global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Cast<{C}>(this.GetChildRows(this.Table.ChildRelations["{rel}"]))); }}')
         L.append('        }')
     L.append('    }')

@@ -52,19 +52,19 @@ namespace TiendaDatos {
             public bool Iscaja_codclientecontadoNull() { return this.IsNull("caja_codclientecontado"); }
         }
 
-        public partial class ERP_CAJA_DETALLEDataTable : TablaTipada<ERP_CAJA_DETALLERow> {
+        public partial class ERP_CAJA_DETALLEDataTable : TablaTipada<ERP_CAJA_DETTellaTow> {
             public ERP_CAJA_DETALLEDataTable() : base("ERP_CAJA_DETALLE", "detalleCaja_id:Int32*,detalleCaja_caja_fk:Int32,detalleCaja_fApertura:DateTime,detalleCaja_arqueada:Int32,detalleCaja_CambioInical:Decimal,detallaCaja_CajeroApertura:String,detalleCaja_CajeroCierra:String,detallaCaja_arqueadaModifica:String,detalleCaja_fModifica:DateTime,detalleCaja_fCierra:DateTime,detallaCaja_totalContado:Decimal,detallaCaja_totalCredito:Decimal,detalleCaja_totalReal:Decimal,detalleCaja_descuadreTotalReal:Decimal,detallaCaja_observacion:String,detalleCaja_totalPagadoCaja:Decimal,detalleCaja_ejercicio:String,detalleCaja_numVentasContado:Int32,detalleCaja_numVentasCredito:Int32,detalleCaja_numVentasTotal:Int32,detalleCaja_totalPagadoCajaReal:Decimal,detalleCaja_entregaCredito:Decimal,detalleCaja_CobrosPagos:Decimal,detalleCaja_devoluciones:Decimal,detalleCaja_numDevoluciones:Int32,detalleCaja_numCobroPago:Int32,detalleCaja_Factura_Simplificada:Decimal,detalleCaja_Factura_Ordinaria:Decimal,detalleCaja_Albaranes:Decimal,detalleCaja_Cobrado_Albaranes:Decimal,detalleCaja_supervisada:Boolean,detalleCaja_Supervisor:Int32") { }
             internal ERP_CAJA_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_CAJA_DETALLERow NewERP_CAJA_DETALLERow() { return this.NewTypedRow(); }
-            public void AddERP_CAJA_DETALLERow(ERP_CAJA_DETALLERow row) { this.Add(row); }
-            public void RemoveERP_CAJA_DETALLERow(ERP_CAJA_DETALLERow row) { this.Remove(row); }
-            public ERP_CAJA_DETALLERow FindBydetalleCaja_id(int detalleCaja_id) { return ((ERP_CAJA_DETALLERow)(this.Rows.Find(new object[] { detalleCaja_id }))); }
+            public ERP_CAJA_DETTellaTow NewERP_CAJA_DETTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_CAJA_DETTellaTow(ERP_CAJA_DETTellaTow row) { this.Add(row); }
+            public void RemoveERP_CAJA_DETTellaTow(ERP_CAJA_DETTellaTow row) { this.Remove(row); }
+            public ERP_CAJA_DETTellaTow FindBydetalleCaja_id(int detalleCaja_id) { return ((ERP_CAJA_DETTellaTow)(this.Rows.Find(new object[] { detalleCaja_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_CAJA_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_CAJA_DETALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_CAJA_DETTellaTow(builder); }
         }
 
-        public partial class ERP_CAJA_DETALLERow : global::System.Data.DataRow {
-            internal ERP_CAJA_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_CAJA_DETTellaTow : global::System.Data.DataRow {
+            internal ERP_CAJA_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public global::System.DateTime detalleCaja_fApertura { get { return ((global::System.DateTime)(this["detalleCaja_fApertura"])); } set { this["detalleCaja_fApertura"] = value; } }
             public int detalleCaja_arqueada { get { return ((int)(this["detalleCaja_arqueada"])); } set { this["detalleCaja_arqueada"] = value; } }
             public decimal detalleCaja_CambioInical { get { return ((decimal)(this["detalleCaja_CambioInical"])); } set { this["detalleCaja_CambioInical"] = value; } }

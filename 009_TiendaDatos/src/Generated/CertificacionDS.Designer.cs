@@ -67,19 +67,19 @@ namespace TiendaDatos {
             internal ERP_CERTIFICACION_LINEASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
 
-        public partial class ERP_CERTIFICACION_DETALLEDataTable : TablaTipada<ERP_CERTIFICACION_DETALLERow> {
+        public partial class ERP_CERTIFICACION_DETALLEDataTable : TablaTipada<ERP_CERTIFICACION_DETTellaTow> {
             public ERP_CERTIFICACION_DETALLEDataTable() : base("ERP_CERTIFICACION_DETALLE", "cert_detalle_id:Int32*,cert_detalle_linea_fk:Int32,cert_detalle_porc:Decimal,cert_detalle_unidad:Decimal,cert_detalle_total:Decimal,cert_detalle_desc:String,cert_detalle_certid:Int32") { }
             internal ERP_CERTIFICACION_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_CERTIFICACION_DETALLERow NewERP_CERTIFICACION_DETALLERow() { return this.NewTypedRow(); }
-            public void AddERP_CERTIFICACION_DETALLERow(ERP_CERTIFICACION_DETALLERow row) { this.Add(row); }
-            public void RemoveERP_CERTIFICACION_DETALLERow(ERP_CERTIFICACION_DETALLERow row) { this.Remove(row); }
-            public ERP_CERTIFICACION_DETALLERow FindBycert_detalle_id(int cert_detalle_id) { return ((ERP_CERTIFICACION_DETALLERow)(this.Rows.Find(new object[] { cert_detalle_id }))); }
+            public ERP_CERTIFICACION_DETTellaTow NewERP_CERTIFICACION_DETTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_CERTIFICACION_DETTellaTow(ERP_CERTIFICACION_DETTellaTow row) { this.Add(row); }
+            public void RemoveERP_CERTIFICACION_DETTellaTow(ERP_CERTIFICACION_DETTellaTow row) { this.Remove(row); }
+            public ERP_CERTIFICACION_DETTellaTow FindBycert_detalle_id(int cert_detalle_id) { return ((ERP_CERTIFICACION_DETTellaTow)(this.Rows.Find(new object[] { cert_detalle_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_CERTIFICACION_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_CERTIFICACION_DETALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_CERTIFICACION_DETTellaTow(builder); }
         }
 
-        public partial class ERP_CERTIFICACION_DETALLERow : global::System.Data.DataRow {
-            internal ERP_CERTIFICACION_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_CERTIFICACION_DETTellaTow : global::System.Data.DataRow {
+            internal ERP_CERTIFICACION_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }

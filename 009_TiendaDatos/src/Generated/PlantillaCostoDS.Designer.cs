@@ -62,19 +62,19 @@ namespace TiendaDatos {
             public int pcosto_obra_fk { get { return ((int)(this["pcosto_obra_fk"])); } set { this["pcosto_obra_fk"] = value; } }
         }
 
-        public partial class ERP_PLANTILLA_COSTO_DETALLEDataTable : TablaTipada<ERP_PLANTILLA_COSTO_DETALLERow> {
+        public partial class ERP_PLANTILLA_COSTO_DETALLEDataTable : TablaTipada<ERP_PLANTILLA_COSTO_DETTellaTow> {
             public ERP_PLANTILLA_COSTO_DETALLEDataTable() : base("ERP_PLANTILLA_COSTO_DETALLE", "pcosto_detalle_id:Int32*,pcosto_detalle_porc:Decimal,pcosto_detalle_unidad:Decimal,pcosto_detalle_descripcion:String,pcosto_detalle_idlinea_fk:Int32,pcosto_detalle_numcert:Int32,pcosto_detalle_total:Decimal") { }
             internal ERP_PLANTILLA_COSTO_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_PLANTILLA_COSTO_DETALLERow NewERP_PLANTILLA_COSTO_DETALLERow() { return this.NewTypedRow(); }
-            public void AddERP_PLANTILLA_COSTO_DETALLERow(ERP_PLANTILLA_COSTO_DETALLERow row) { this.Add(row); }
-            public void RemoveERP_PLANTILLA_COSTO_DETALLERow(ERP_PLANTILLA_COSTO_DETALLERow row) { this.Remove(row); }
-            public ERP_PLANTILLA_COSTO_DETALLERow FindBypcosto_detalle_id(int pcosto_detalle_id) { return ((ERP_PLANTILLA_COSTO_DETALLERow)(this.Rows.Find(new object[] { pcosto_detalle_id }))); }
+            public ERP_PLANTILLA_COSTO_DETTellaTow NewERP_PLANTILLA_COSTO_DETTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_PLANTILLA_COSTO_DETTellaTow(ERP_PLANTILLA_COSTO_DETTellaTow row) { this.Add(row); }
+            public void RemoveERP_PLANTILLA_COSTO_DETTellaTow(ERP_PLANTILLA_COSTO_DETTellaTow row) { this.Remove(row); }
+            public ERP_PLANTILLA_COSTO_DETTellaTow FindBypcosto_detalle_id(int pcosto_detalle_id) { return ((ERP_PLANTILLA_COSTO_DETTellaTow)(this.Rows.Find(new object[] { pcosto_detalle_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PLANTILLA_COSTO_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PLANTILLA_COSTO_DETALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PLANTILLA_COSTO_DETTellaTow(builder); }
         }
 
-        public partial class ERP_PLANTILLA_COSTO_DETALLERow : global::System.Data.DataRow {
-            internal ERP_PLANTILLA_COSTO_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_PLANTILLA_COSTO_DETTellaTow : global::System.Data.DataRow {
+            internal ERP_PLANTILLA_COSTO_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
 
         public partial class ERP_PLANTILLA_COSTO_LINEASDataTable : TablaTipada<ERP_PLANTILLA_COSTO_LINEASRow> {

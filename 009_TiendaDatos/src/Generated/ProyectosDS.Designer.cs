@@ -39,19 +39,19 @@ namespace TiendaDatos {
             public int proyecto_id { get { return ((int)(this["proyecto_id"])); } set { this["proyecto_id"] = value; } }
         }
 
-        public partial class ERP_PROYECTOS_DETALLEDataTable : TablaTipada<ERP_PROYECTOS_DETALLERow> {
+        public partial class ERP_PROYECTOS_DETALLEDataTable : TablaTipada<ERP_PROYECTOS_DETTellaTow> {
             public ERP_PROYECTOS_DETALLEDataTable() : base("ERP_PROYECTOS_DETALLE", "proydet_id:Int32*,proydet_doc:String,proydet_fecha:DateTime,proydet_codProyecto:Int32,proydet_tipoDoc:String,proydet_idElto:Int32") { }
             internal ERP_PROYECTOS_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_PROYECTOS_DETALLERow NewERP_PROYECTOS_DETALLERow() { return this.NewTypedRow(); }
-            public void AddERP_PROYECTOS_DETALLERow(ERP_PROYECTOS_DETALLERow row) { this.Add(row); }
-            public void RemoveERP_PROYECTOS_DETALLERow(ERP_PROYECTOS_DETALLERow row) { this.Remove(row); }
-            public ERP_PROYECTOS_DETALLERow FindByproydet_id(int proydet_id) { return ((ERP_PROYECTOS_DETALLERow)(this.Rows.Find(new object[] { proydet_id }))); }
+            public ERP_PROYECTOS_DETTellaTow NewERP_PROYECTOS_DETTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_PROYECTOS_DETTellaTow(ERP_PROYECTOS_DETTellaTow row) { this.Add(row); }
+            public void RemoveERP_PROYECTOS_DETTellaTow(ERP_PROYECTOS_DETTellaTow row) { this.Remove(row); }
+            public ERP_PROYECTOS_DETTellaTow FindByproydet_id(int proydet_id) { return ((ERP_PROYECTOS_DETTellaTow)(this.Rows.Find(new object[] { proydet_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PROYECTOS_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PROYECTOS_DETALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PROYECTOS_DETTellaTow(builder); }
         }
 
-        public partial class ERP_PROYECTOS_DETALLERow : global::System.Data.DataRow {
-            internal ERP_PROYECTOS_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_PROYECTOS_DETTellaTow : global::System.Data.DataRow {
+            internal ERP_PROYECTOS_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }

@@ -41,19 +41,19 @@ namespace TiendaDatos {
             public bool tarifa_anidada { get { return ((bool)(this["tarifa_anidada"])); } set { this["tarifa_anidada"] = value; } }
         }
 
-        public partial class ERP_TARIFAS_DETALLEDataTable : TablaTipada<ERP_TARIFAS_DETALLERow> {
+        public partial class ERP_TARIFAS_DETALLEDataTable : TablaTipada<ERP_TARIFAS_DETTellaTow> {
             public ERP_TARIFAS_DETALLEDataTable() : base("ERP_TARIFAS_DETALLE", "tarifadet_Id:Int32*,tarifadet_Tarifa_fk:Int32,tarifadet_CodProdIni:String,tarifadet_CodProdFin:String,tarifadet_CodFamIni:String,tarifadet_CodFamFin:String,tarifadet_Precio:String,tarifadet_Operacion:String,tarifadet_Valor:Decimal,tarifadet_Clase:String,tarifadet_DescFamIni:String,tarifadet_DescFamFin:String,tarifadet_tipo:Int32,tarifadet_provini:Int32,tarifadet_provfin:Int32,tarifadet_orden:Decimal,tarifadet_descprodIni:String,tarifadet_descprodFin:String") { }
             internal ERP_TARIFAS_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_TARIFAS_DETALLERow NewERP_TARIFAS_DETALLERow() { return this.NewTypedRow(); }
-            public void AddERP_TARIFAS_DETALLERow(ERP_TARIFAS_DETALLERow row) { this.Add(row); }
-            public void RemoveERP_TARIFAS_DETALLERow(ERP_TARIFAS_DETALLERow row) { this.Remove(row); }
-            public ERP_TARIFAS_DETALLERow FindBytarifadet_Id(int tarifadet_Id) { return ((ERP_TARIFAS_DETALLERow)(this.Rows.Find(new object[] { tarifadet_Id }))); }
+            public ERP_TARIFAS_DETTellaTow NewERP_TARIFAS_DETTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_TARIFAS_DETTellaTow(ERP_TARIFAS_DETTellaTow row) { this.Add(row); }
+            public void RemoveERP_TARIFAS_DETTellaTow(ERP_TARIFAS_DETTellaTow row) { this.Remove(row); }
+            public ERP_TARIFAS_DETTellaTow FindBytarifadet_Id(int tarifadet_Id) { return ((ERP_TARIFAS_DETTellaTow)(this.Rows.Find(new object[] { tarifadet_Id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TARIFAS_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TARIFAS_DETALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TARIFAS_DETTellaTow(builder); }
         }
 
-        public partial class ERP_TARIFAS_DETALLERow : global::System.Data.DataRow {
-            internal ERP_TARIFAS_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_TARIFAS_DETTellaTow : global::System.Data.DataRow {
+            internal ERP_TARIFAS_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }

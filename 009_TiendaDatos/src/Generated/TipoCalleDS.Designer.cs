@@ -17,19 +17,19 @@ namespace TiendaDatos {
             this.tableERP_TIPO_CALLE = ((ERP_TIPO_CALLEDataTable)(base.Tables["ERP_TIPO_CALLE"]));
         }
 
-        public partial class ERP_TIPO_CALLEDataTable : TablaTipada<ERP_TIPO_CALLERow> {
+        public partial class ERP_TIPO_CALLEDataTable : TablaTipada<ERP_TIPO_CTellaTow> {
             public ERP_TIPO_CALLEDataTable() : base("ERP_TIPO_CALLE", "calle_nombre:String,calle_id:Int32*") { }
             internal ERP_TIPO_CALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_TIPO_CALLERow NewERP_TIPO_CALLERow() { return this.NewTypedRow(); }
-            public void AddERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Add(row); }
-            public void RemoveERP_TIPO_CALLERow(ERP_TIPO_CALLERow row) { this.Remove(row); }
-            public ERP_TIPO_CALLERow FindBycalle_id(int calle_id) { return ((ERP_TIPO_CALLERow)(this.Rows.Find(new object[] { calle_id }))); }
+            public ERP_TIPO_CTellaTow NewERP_TIPO_CTellaTow() { return this.NewTypedRow(); }
+            public void AddERP_TIPO_CTellaTow(ERP_TIPO_CTellaTow row) { this.Add(row); }
+            public void RemoveERP_TIPO_CTellaTow(ERP_TIPO_CTellaTow row) { this.Remove(row); }
+            public ERP_TIPO_CTellaTow FindBycalle_id(int calle_id) { return ((ERP_TIPO_CTellaTow)(this.Rows.Find(new object[] { calle_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TIPO_CALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TIPO_CALLERow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TIPO_CTellaTow(builder); }
         }
 
-        public partial class ERP_TIPO_CALLERow : global::System.Data.DataRow {
-            internal ERP_TIPO_CALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_TIPO_CTellaTow : global::System.Data.DataRow {
+            internal ERP_TIPO_CTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string calle_nombre { get { return ((string)(this["calle_nombre"])); } set { this["calle_nombre"] = value; } }
         }
     }

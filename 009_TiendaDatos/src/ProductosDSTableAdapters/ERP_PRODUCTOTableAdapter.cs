@@ -6,9 +6,6 @@ namespace TiendaDatos.ProductosDSTableAdapters {
     using System.Data.SqlClient;
     using TiendaComun;
     using BusinessObjects;
-    using BusinessObjectsHelper;
-    using BusinessObjects.Tablas;
-    using BusinessObjects.Enums;
     using Microsoft.Practices.EnterpriseLibrary.Data;
 
 
