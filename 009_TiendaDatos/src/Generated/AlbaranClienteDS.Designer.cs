@@ -37,6 +37,8 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_PRESUP_ALBARAN_CLIENTE);
             this.tableERP_PEDIDO_ALBARAN_CLIENTe = new ERP_PEDIDO_ALBARAN_CLIENTeDataTable();
             base.Tables.Add(this.tableERP_PEDIDO_ALBARAN_CLIENTe);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_ALBARAN_CLIENTE_LINEAS_ERP_ALBARAN_CLIENTE", this.tableERP_ALBARAN_CLIENTE.Columns["albaranCliente_Id"], this.tableERP_ALBARAN_CLIENTE_LINEAS.Columns["AlbCliLinea_albaran_fk"], false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_ALB_CLI_LINEA_SERIES_ERP_ALBARAN_CLIENTE_LINEAS", this.tableERP_ALBARAN_CLIENTE_LINEAS.Columns["AlbCliLinea_Id"], this.tableERP_ALB_CLI_LINEA_SERIES.Columns["lineaSerie_linea_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_ALBARAN_CLIENTE = ((ERP_ALBARAN_CLIENTEDataTable)(base.Tables["ERP_ALBARAN_CLIENTE"]));
@@ -518,6 +520,8 @@ namespace TiendaDatos {
             public decimal AlbCliLinea_TotalIva { get { return ((decimal)(this["AlbCliLinea_TotalIva"])); } set { this["AlbCliLinea_TotalIva"] = value; } }
             public int AlbCliLinea_PedidoLinea_Id { get { return ((int)(this["AlbCliLinea_PedidoLinea_Id"])); } set { this["AlbCliLinea_PedidoLinea_Id"] = value; } }
             public bool IsAlbCliLinea_PedidoLinea_IdNull() { return this.IsNull("AlbCliLinea_PedidoLinea_Id"); }
+            public ERP_ALBARAN_CLIENTERow ERP_ALBARAN_CLIENTERow { get { return ((ERP_ALBARAN_CLIENTERow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_ALBARAN_CLIENTE_LINEAS_ERP_ALBARAN_CLIENTE"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_ALBARAN_CLIENTE_LINEAS_ERP_ALBARAN_CLIENTE"]); } }
+            public ERP_ALB_CLI_LINEA_SERIESRow[] GetERP_ALB_CLI_LINEA_SERIESRows() { return global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Cast<ERP_ALB_CLI_LINEA_SERIESRow>(this.GetChildRows(this.Table.ChildRelations["FK_ERP_ALB_CLI_LINEA_SERIES_ERP_ALBARAN_CLIENTE_LINEAS"]))); }
         }
 
         public partial class ERP_ALB_CLIENTE_MOV_CAJADataTable : TablaTipada<ERP_ALB_CLIENTE_MOV_CAJARow> {

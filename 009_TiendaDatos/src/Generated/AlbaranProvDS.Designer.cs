@@ -22,6 +22,7 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_ALB_PROV_LINEAS);
             this.tableERP_ALB_PROV_LINEA_SERIES = new ERP_ALB_PROV_LINEA_SERIESDataTable();
             base.Tables.Add(this.tableERP_ALB_PROV_LINEA_SERIES);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_ALB_PROV_LINEA_SERIES_ERP_ALB_PROV_LINEAS", this.tableERP_ALB_PROV_LINEAS.Columns["APLinea_Id"], this.tableERP_ALB_PROV_LINEA_SERIES.Columns["lineaPSerie_linea_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_ALBARAN_PROVEEDOR = ((ERP_ALBARAN_PROVEEDORDataTable)(base.Tables["ERP_ALBARAN_PROVEEDOR"]));
@@ -160,6 +161,7 @@ namespace TiendaDatos {
             public decimal APLinea_TotalIva { get { return ((decimal)(this["APLinea_TotalIva"])); } set { this["APLinea_TotalIva"] = value; } }
             public int APLinea_PedidoLinea_id { get { return ((int)(this["APLinea_PedidoLinea_id"])); } set { this["APLinea_PedidoLinea_id"] = value; } }
             public bool IsAPLinea_PedidoLinea_idNull() { return this.IsNull("APLinea_PedidoLinea_id"); }
+            public ERP_ALB_PROV_LINEA_SERIESRow[] GetERP_ALB_PROV_LINEA_SERIESRows() { return global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Cast<ERP_ALB_PROV_LINEA_SERIESRow>(this.GetChildRows(this.Table.ChildRelations["FK_ERP_ALB_PROV_LINEA_SERIES_ERP_ALB_PROV_LINEAS"]))); }
         }
 
         public partial class ERP_ALB_PROV_LINEA_SERIESDataTable : TablaTipada<ERP_ALB_PROV_LINEA_SERIESRow> {

@@ -22,6 +22,7 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_CONTRATO_CLIENTE_LINEAS);
             this.tableERP_CONTRATO_PERIODOS = new ERP_CONTRATO_PERIODOSDataTable();
             base.Tables.Add(this.tableERP_CONTRATO_PERIODOS);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_CONTRATO_CLIENTE_LINEAS_ERP_CONTRATO_CLIENTE", this.tableERP_CONTRATO_CLIENTE.Columns["contratoCliente_Id"], this.tableERP_CONTRATO_CLIENTE_LINEAS.Columns["ContCliLinea_albaran_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_CONTRATO_CLIENTE = ((ERP_CONTRATO_CLIENTEDataTable)(base.Tables["ERP_CONTRATO_CLIENTE"]));
@@ -81,6 +82,7 @@ namespace TiendaDatos {
             public bool ContCliLinea_Prodcaduca { get { return ((bool)(this["ContCliLinea_Prodcaduca"])); } set { this["ContCliLinea_Prodcaduca"] = value; } }
             public bool ContCliLinea_Prodlote { get { return ((bool)(this["ContCliLinea_Prodlote"])); } set { this["ContCliLinea_Prodlote"] = value; } }
             public bool ContCliLinea_ProdtallaColor { get { return ((bool)(this["ContCliLinea_ProdtallaColor"])); } set { this["ContCliLinea_ProdtallaColor"] = value; } }
+            public ERP_CONTRATO_CLIENTERow ERP_CONTRATO_CLIENTERow { get { return ((ERP_CONTRATO_CLIENTERow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_CONTRATO_CLIENTE_LINEAS_ERP_CONTRATO_CLIENTE"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_CONTRATO_CLIENTE_LINEAS_ERP_CONTRATO_CLIENTE"]); } }
         }
 
         public partial class ERP_CONTRATO_PERIODOSDataTable : TablaTipada<ERP_CONTRATO_PERIODOSRow> {

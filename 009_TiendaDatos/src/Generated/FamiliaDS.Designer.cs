@@ -12,6 +12,7 @@ namespace TiendaDatos {
             this.DataSetName = "FamiliaDS";
             this.tableERP_FAMILIA = new ERP_FAMILIADataTable();
             base.Tables.Add(this.tableERP_FAMILIA);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_FAMILIA_ERP_FAMILIA", this.tableERP_FAMILIA.Columns["familia_id"], this.tableERP_FAMILIA.Columns["familia_principal_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_FAMILIA = ((ERP_FAMILIADataTable)(base.Tables["ERP_FAMILIA"]));
@@ -43,6 +44,7 @@ namespace TiendaDatos {
             public decimal familia_margen2 { get { return ((decimal)(this["familia_margen2"])); } set { this["familia_margen2"] = value; } }
             public decimal familia_margen3 { get { return ((decimal)(this["familia_margen3"])); } set { this["familia_margen3"] = value; } }
             public byte[] familia_imagen { get { return ((byte[])(this["familia_imagen"])); } set { this["familia_imagen"] = value; } }
+            public ERP_FAMILIARow[] GetERP_FAMILIARows() { return global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Cast<ERP_FAMILIARow>(this.GetChildRows(this.Table.ChildRelations["FK_ERP_FAMILIA_ERP_FAMILIA"]))); }
         }
     }
 }

@@ -13,6 +13,12 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_PEDIDO_ALBARAN_CLIENTe);
             this.tableERP_PRESUP_PEDIDO_CLIENTE = new ERP_PRESUP_PEDIDO_CLIENTEDataTable();
             base.Tables.Add(this.tableERP_PRESUP_PEDIDO_CLIENTE);
+            this.relationFK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE = new global::System.Data.DataRelation("FK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE", this.tableERP_PEDIDO_CLIENTE.Columns["pedidoCliente_Id"], this.tableERP_PEDIDO_CLIENTE_LINEAS.Columns["PedCliLinea_pedido_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE);
+            this.relationFK_ERP_PEDIDO_ALBARAN_CLIENTe_ERP_PEDIDO_CLIENTE = new global::System.Data.DataRelation("FK_ERP_PEDIDO_ALBARAN_CLIENTe_ERP_PEDIDO_CLIENTE", this.tableERP_PEDIDO_CLIENTE.Columns["pedidoCliente_Id"], this.tableERP_PEDIDO_ALBARAN_CLIENTe.Columns["pedCliente_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PEDIDO_ALBARAN_CLIENTe_ERP_PEDIDO_CLIENTE);
+            this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PEDIDO_CLIENTE = new global::System.Data.DataRelation("FK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PEDIDO_CLIENTE", this.tableERP_PEDIDO_CLIENTE.Columns["pedidoCliente_Id"], this.tableERP_PRESUP_PEDIDO_CLIENTE.Columns["pedido_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PEDIDO_CLIENTE);
         }
         internal void InitVars(bool initTable) { this.InitVars(); }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
@@ -23,6 +29,9 @@ namespace TiendaDatos {
             this.tableERP_PEDIDO_CLIENTE_LINEAS = ((ERP_PEDIDO_CLIENTE_LINEASDataTable)(base.Tables["ERP_PEDIDO_CLIENTE_LINEAS"]));
             this.tableERP_PEDIDO_ALBARAN_CLIENTe = ((ERP_PEDIDO_ALBARAN_CLIENTeDataTable)(base.Tables["ERP_PEDIDO_ALBARAN_CLIENTe"]));
             this.tableERP_PRESUP_PEDIDO_CLIENTE = ((ERP_PRESUP_PEDIDO_CLIENTEDataTable)(base.Tables["ERP_PRESUP_PEDIDO_CLIENTE"]));
+            this.relationFK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE = this.Relations["FK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE"];
+            this.relationFK_ERP_PEDIDO_ALBARAN_CLIENTe_ERP_PEDIDO_CLIENTE = this.Relations["FK_ERP_PEDIDO_ALBARAN_CLIENTe_ERP_PEDIDO_CLIENTE"];
+            this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PEDIDO_CLIENTE = this.Relations["FK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PEDIDO_CLIENTE"];
         }
 
         public partial class ERP_PEDIDO_CLIENTEDataTable : TablaTipada<ERP_PEDIDO_CLIENTERow> {
@@ -123,6 +132,7 @@ namespace TiendaDatos {
             public int PedCliLinea_movimiento_fk { get { return ((int)(this["PedCliLinea_movimiento_fk"])); } set { this["PedCliLinea_movimiento_fk"] = value; } }
             public int PedCliLinea_pedido_fk { get { return ((int)(this["PedCliLinea_pedido_fk"])); } set { this["PedCliLinea_pedido_fk"] = value; } }
             public string PedCliLinea_prodDescripcion { get { return ((string)(this["PedCliLinea_prodDescripcion"])); } set { this["PedCliLinea_prodDescripcion"] = value; } }
+            public ERP_PEDIDO_CLIENTERow ERP_PEDIDO_CLIENTERow { get { return ((ERP_PEDIDO_CLIENTERow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_PEDIDO_CLIENTE_LINEAS_ERP_PEDIDO_CLIENTE"]); } }
         }
 
         public partial class ERP_PEDIDO_ALBARAN_CLIENTeDataTable : TablaTipada<ERP_PEDIDO_ALBARAN_CLIENTeRow> {

@@ -17,6 +17,7 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_PEDIDO_PROVEEDOR);
             this.tableERP_PED_PROV_LINEAS = new ERP_PED_PROV_LINEASDataTable();
             base.Tables.Add(this.tableERP_PED_PROV_LINEAS);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_PED_PROV_LINEAS_ERP_PEDIDO_PROVEEDOR", this.tableERP_PEDIDO_PROVEEDOR.Columns["PedProveedor_Id"], this.tableERP_PED_PROV_LINEAS.Columns["PPLinea_PEDProveedor_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_PEDIDO_PROVEEDOR = ((ERP_PEDIDO_PROVEEDORDataTable)(base.Tables["ERP_PEDIDO_PROVEEDOR"]));
@@ -138,6 +139,7 @@ namespace TiendaDatos {
             public int PPLinea_orden { get { return ((int)(this["PPLinea_orden"])); } set { this["PPLinea_orden"] = value; } }
             public bool IsPPLinea_ordenNull() { return this.IsNull("PPLinea_orden"); }
             public bool PPLinea_prodNumSerie { get { return ((bool)(this["PPLinea_prodNumSerie"])); } set { this["PPLinea_prodNumSerie"] = value; } }
+            public ERP_PEDIDO_PROVEEDORRow ERP_PEDIDO_PROVEEDORRow { get { return ((ERP_PEDIDO_PROVEEDORRow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_PED_PROV_LINEAS_ERP_PEDIDO_PROVEEDOR"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_PED_PROV_LINEAS_ERP_PEDIDO_PROVEEDOR"]); } }
         }
     }
 }

@@ -13,6 +13,12 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_PRESUP_ALBARAN_CLIENTE);
             this.tableERP_PRESUP_PEDIDO_CLIENTE = new ERP_PRESUP_PEDIDO_CLIENTEDataTable();
             base.Tables.Add(this.tableERP_PRESUP_PEDIDO_CLIENTE);
+            this.relationFK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO = new global::System.Data.DataRelation("FK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO", this.tableERP_PRESUPUESTO.Columns["presupuesto_Id"], this.tableERP_PRESUPUESTO_LINEAS.Columns["PresLinea_presupuesto_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO);
+            this.relationFK_ERP_PRESUP_ALBARAN_CLIENTE_ERP_PRESUPUESTO = new global::System.Data.DataRelation("FK_ERP_PRESUP_ALBARAN_CLIENTE_ERP_PRESUPUESTO", this.tableERP_PRESUPUESTO.Columns["presupuesto_Id"], this.tableERP_PRESUP_ALBARAN_CLIENTE.Columns["presupCliente_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PRESUP_ALBARAN_CLIENTE_ERP_PRESUPUESTO);
+            this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PRESUPUESTO = new global::System.Data.DataRelation("FK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PRESUPUESTO", this.tableERP_PRESUPUESTO.Columns["presupuesto_Id"], this.tableERP_PRESUP_PEDIDO_CLIENTE.Columns["presupuesto_fk"], false);
+            this.Relations.Add(this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PRESUPUESTO);
         }
         private void InitExpressions() {
             this.tableERP_PRESUPUESTO.Columns["presupuesto_documento"].Expression = "presupuesto_Num + '/' + presupuesto_Serie";
@@ -26,6 +32,9 @@ namespace TiendaDatos {
             this.tableERP_PRESUPUESTO_LINEAS = ((ERP_PRESUPUESTO_LINEASDataTable)(base.Tables["ERP_PRESUPUESTO_LINEAS"]));
             this.tableERP_PRESUP_ALBARAN_CLIENTE = ((ERP_PRESUP_ALBARAN_CLIENTEDataTable)(base.Tables["ERP_PRESUP_ALBARAN_CLIENTE"]));
             this.tableERP_PRESUP_PEDIDO_CLIENTE = ((ERP_PRESUP_PEDIDO_CLIENTEDataTable)(base.Tables["ERP_PRESUP_PEDIDO_CLIENTE"]));
+            this.relationFK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO = this.Relations["FK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO"];
+            this.relationFK_ERP_PRESUP_ALBARAN_CLIENTE_ERP_PRESUPUESTO = this.Relations["FK_ERP_PRESUP_ALBARAN_CLIENTE_ERP_PRESUPUESTO"];
+            this.relationFK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PRESUPUESTO = this.Relations["FK_ERP_PRESUP_PEDIDO_CLIENTE_ERP_PRESUPUESTO"];
         }
 
         public partial class ERP_PRESUPUESTODataTable : TablaTipada<ERP_PRESUPUESTORow> {
@@ -125,6 +134,7 @@ namespace TiendaDatos {
             public decimal PresLinea_CuotaIvaTotal { get { return ((decimal)(this["PresLinea_CuotaIvaTotal"])); } set { this["PresLinea_CuotaIvaTotal"] = value; } }
             public decimal PresLinea_PrecioIva { get { return ((decimal)(this["PresLinea_PrecioIva"])); } set { this["PresLinea_PrecioIva"] = value; } }
             public decimal PresLinea_TotalIva { get { return ((decimal)(this["PresLinea_TotalIva"])); } set { this["PresLinea_TotalIva"] = value; } }
+            public ERP_PRESUPUESTORow ERP_PRESUPUESTORow { get { return ((ERP_PRESUPUESTORow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_PRESUPUESTO_LINEAS_ERP_PRESUPUESTO"]); } }
         }
 
         public partial class ERP_PRESUP_ALBARAN_CLIENTEDataTable : TablaTipada<ERP_PRESUP_ALBARAN_CLIENTERow> {
