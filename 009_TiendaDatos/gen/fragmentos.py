@@ -36,7 +36,7 @@ def leer():
                 for m2 in re.finditer(r'UpdateCommand\.Parameters\[(\d+)\]\.Value = (.*);', body):
                     k, v = int(m2.group(1)), m2.group(2)
                     m3 = re.search(r'\(\((?:[\w.:\[\]]+)\)\((\w+)(?:\.Value)?\)\)', v)
-                    if v.startswith('((object)(') and 'DBNull' not in v:
+                    if re.match(r'\(\(object\)\(\d\)\)', v):
                         idx.setdefault(k, None)
                     elif m3:
                         idx[k] = '@' + m3.group(1)

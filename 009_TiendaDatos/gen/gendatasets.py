@@ -10,7 +10,9 @@ datasets.spec:  DS <Name> <Comun|Empresa> [nods]      nods: the DataSet class it
                                                       puts the string parameter name into the text
                 R <PARENT>.<col> <CHILD>.<col> [p] [c]  relation; p: parent getter on child, c: GetXRows on parent
                 A <TABLE> [Name]                      TableAdapter (default name <TABLE>TableAdapter)
-                  <Method>(<params>) [kind] = <SQL>   kind: fill (default), get, scalar:<type>, exec
+                  <Method>(<params>) [kind] = <SQL>   kind: fill (default), get, scalar:<type>, exec, cmd (the
+                                                      command only, for a method the first commit's
+                                                      fragment holds at that index); SQL - : no command
                 W <DA> <Adapter> [tx]                 wrapper with the DataSet's connection string (tx: transactions)
                 # comment
 """
@@ -28,7 +30,7 @@ CS = {'String': 'string', 'Int32': 'int', 'Int16': 'short', 'Int64': 'long', 'De
 def parse(path):
     dss, ds, tab, ad = [], None, None, None
     for raw in open(path, encoding='utf-8'):
-        line = raw.split(' #')[0].rstrip() if not raw.lstrip().startswith('#') else ''
+        line = re.split(r' #(?=\s|$)', raw)[0].rstrip() if not raw.lstrip().startswith('#') else ''
         if not line.strip():
             continue
         w = line.split()
@@ -214,7 +216,7 @@ def frag_body(a, T, conn, fr, orden):
     if not a.get('cmds'):
         L.append(f'        private void InitCommandCollection() {{ this._commandCollection = {C}.Comandos(new string[] {{')
         for m in a['meths']:
-            L.append('            ' + q(m['sql']) + ',')
+            L.append('            ' + ('null' if m['sql'] == '-' else q(m['sql'])) + ',')
         L.append('        }, this.Connection); }')
     L += [f'        public virtual int Update({T} dataTable) {{ return this.Adapter.Update(dataTable); }}',
           f'        public virtual int Update(global::System.Data.DataSet dataSet) {{ return this.Adapter.Update(dataSet, "{a["table"]}"); }}',
@@ -304,7 +306,7 @@ def gen_ad(ds):
                 L.append(f'        protected override string TablaBD {{ get {{ return {q(a["bd"])}; }} }}')
             L.append('        protected override string[] Consultas { get { return new string[] {')
             for m in a['meths']:
-                L.append('            ' + q(m['sql']) + ',')
+                L.append('            ' + ('null' if m['sql'] == '-' else q(m['sql'])) + ',')
             L.append('        }; } }')
         for i, m in enumerate(a['meths']):
             if m['sql'].startswith('#'):
@@ -316,6 +318,8 @@ def gen_ad(ds):
             vals = ''.join(', ' + nm for t, nm in ps if nm not in texto)
             pre = ''.join(f'this.CommandCollection[{i}].CommandText = {q(m["sql"])}' + ''.join(f'.Replace("{{{nm}}}", {nm})' for nm in texto) + '; ' for _ in [0] if texto)
             k = m['kind']
+            if k == 'cmd':
+                continue
             if k == 'fill':
                 L.append(f'        public virtual int {m["name"]}({T} dataTable{", " + args if args else ""}) {{ {pre}return this.FillPor({i}, dataTable{vals}); }}')
             elif k == 'get':

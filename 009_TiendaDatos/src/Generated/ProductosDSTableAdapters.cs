@@ -22,22 +22,22 @@ namespace TiendaDatos.ProductosDSTableAdapters {
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
         private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
         public virtual int Fill(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable) { return this.FillPor(0, dataTable); }
-        public virtual object ExisteProdRango(string codini, string codfin, string codigo) { return this.Scalar(1, codini, codfin, codigo); }
-        public virtual int FillByBusqRapida(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro) { return this.FillPor(2, dataTable, sFiltro); }
-        public virtual int FillByBusqRapidaCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro, bool producto_bloqueadoCompra) { return this.FillPor(3, dataTable, sFiltro, producto_bloqueadoCompra); }
-        public virtual int FillByBusqRapidaVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro, bool producto_bloqueadoVenta) { return this.FillPor(4, dataTable, sFiltro, producto_bloqueadoVenta); }
-        public virtual int FillByCodBarras(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras) { return this.FillPor(5, dataTable, producto_codigoBarras); }
-        public virtual int FillByCodBarrasCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras, bool producto_bloqueadoCompra) { return this.FillPor(6, dataTable, producto_codigoBarras, producto_bloqueadoCompra); }
-        public virtual int FillByCodBarrasVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras, bool producto_bloqueadoVenta) { return this.FillPor(7, dataTable, producto_codigoBarras, producto_bloqueadoVenta); }
-        public virtual int FillByCodigo(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo) { return this.FillPor(8, dataTable, producto_codigo); }
-        public virtual int FillByCodigoCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo, bool producto_bloqueadoCompra) { return this.FillPor(9, dataTable, producto_codigo, producto_bloqueadoCompra); }
-        public virtual int FillByCodigoVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo, bool producto_bloqueadoVenta) { return this.FillPor(10, dataTable, producto_codigo, producto_bloqueadoVenta); }
-        public virtual int FillByFamilia(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk) { return this.FillPor(11, dataTable, producto_familia_fk); }
-        public virtual int FillByFamiliaCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk, bool producto_bloqueadoCompra) { return this.FillPor(12, dataTable, producto_familia_fk, producto_bloqueadoCompra); }
-        public virtual int FillByFamiliaVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk, bool producto_bloqueadoVenta) { return this.FillPor(13, dataTable, producto_familia_fk, producto_bloqueadoVenta); }
-        public virtual int FillById(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, int producto_id) { return this.FillPor(14, dataTable, producto_id); }
-        public virtual int FillByListaProductos(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string Lista) { return this.FillPor(15, dataTable, Lista); }
-        public virtual int FillByProductosRelacion(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable) { return this.FillPor(16, dataTable); }
+        public virtual object ExisteProdRango(string codini, string codfin, string codigo) { return this.Scalar(2, codini, codfin, codigo); }
+        public virtual int FillByBusqRapida(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro) { return this.FillPor(6, dataTable, sFiltro); }
+        public virtual int FillByBusqRapidaCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro, bool producto_bloqueadoCompra) { return this.FillPor(7, dataTable, sFiltro, producto_bloqueadoCompra); }
+        public virtual int FillByBusqRapidaVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string sFiltro, bool producto_bloqueadoVenta) { return this.FillPor(8, dataTable, sFiltro, producto_bloqueadoVenta); }
+        public virtual int FillByCodBarras(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras) { return this.FillPor(9, dataTable, producto_codigoBarras); }
+        public virtual int FillByCodBarrasCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras, bool producto_bloqueadoCompra) { return this.FillPor(10, dataTable, producto_codigoBarras, producto_bloqueadoCompra); }
+        public virtual int FillByCodBarrasVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigoBarras, bool producto_bloqueadoVenta) { return this.FillPor(11, dataTable, producto_codigoBarras, producto_bloqueadoVenta); }
+        public virtual int FillByCodigo(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo) { return this.FillPor(12, dataTable, producto_codigo); }
+        public virtual int FillByCodigoCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo, bool producto_bloqueadoCompra) { return this.FillPor(13, dataTable, producto_codigo, producto_bloqueadoCompra); }
+        public virtual int FillByCodigoVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_codigo, bool producto_bloqueadoVenta) { return this.FillPor(14, dataTable, producto_codigo, producto_bloqueadoVenta); }
+        public virtual int FillByFamilia(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk) { return this.FillPor(15, dataTable, producto_familia_fk); }
+        public virtual int FillByFamiliaCompra(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk, bool producto_bloqueadoCompra) { return this.FillPor(16, dataTable, producto_familia_fk, producto_bloqueadoCompra); }
+        public virtual int FillByFamiliaVenta(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string producto_familia_fk, bool producto_bloqueadoVenta) { return this.FillPor(17, dataTable, producto_familia_fk, producto_bloqueadoVenta); }
+        public virtual int FillById(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, int producto_id) { return this.FillPor(18, dataTable, producto_id); }
+        public virtual int FillByListaProductos(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable, string Lista) { return this.FillPor(19, dataTable, Lista); }
+        public virtual int FillByProductosRelacion(global::TiendaDatos.ProductosDS.ERP_PRODUCTODataTable dataTable) { return this.FillPor(20, dataTable); }
     }
 
     public partial class ERP_PRODUCTO_CODBARRASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable> {

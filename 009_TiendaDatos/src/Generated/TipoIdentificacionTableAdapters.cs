@@ -6,11 +6,11 @@ namespace TiendaDatos.TipoIdentificacionTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Comun; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE tipoIden_nombre LIKE @filtro",
-            "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE id = @id",
+            "SELECT * FROM ERP_TIPO_IDENTIFICACION WHERE tipoIden_id = @tipoIden_id",
             "SELECT * FROM ERP_TIPO_IDENTIFICACION",
         }; } }
         public virtual int FillBusqRapida(global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable dataTable, string filtro) { return this.FillPor(0, dataTable, filtro); }
-        public virtual int FillById(global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable dataTable, int id) { return this.FillPor(1, dataTable, id); }
+        public virtual int FillById(global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable dataTable, int tipoIden_id) { return this.FillPor(1, dataTable, tipoIden_id); }
         public virtual int Fill(global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
