@@ -6,16 +6,15 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DataBase.DataModel;
 using TiendaComun;
 using System.Data.Common;
 using BusinessObjects;
-using Configuracion;
 using TiendaNegocioAlmacen;
 using TiendaAlmacen;
 
 using EntitySpaces.Interfaces;
 using System.Security.Cryptography;
+using static TiendaNegocio.CargoObraCN;
 
 #endregion
 

@@ -1,4 +1,4 @@
--- Company database "EMP01": the catalogue is named after the company code (ERP_EMPRESAS.empresa_codigo).
+-- Company database "GALRIVIK": the catalogue is named after the company code (ERP_EMPRESAS.empresa_codigo).
 -- Tables from the BusinessObjects (EntitySpaces) metadata; views the jobs read; procedures they call; seed rows.
 SET NOCOUNT ON
 GO
@@ -9441,6 +9441,94 @@ CREATE TABLE [dbo].[VENCIMIENTO_RECIBO] (
 )
 GO
 
+CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[area_descripcion] nvarchar(150) NULL,
+	[area_partefk] int NULL,
+	CONSTRAINT [PK_ERP_AREA_TRABAJO] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_AUX2] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[codigo] int NULL,
+	[descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_AUX2] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_AUX3] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[codigo] int NULL,
+	[descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_AUX3] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_COLUMNAS_TABLA] (
+	[columna_id] int IDENTITY(1,1) NOT NULL,
+	[columna_tabla_fk] int NULL,
+	[columna_descripcion] nvarchar(250) NULL,
+	[columna_tipo] nvarchar(50) NULL,
+	[columna_valor] nvarchar(250) NULL,
+	[columna_mostrar] bit NULL,
+	[columna_prevalencia] int NULL,
+	CONSTRAINT [PK_ERP_COLUMNAS_TABLA] PRIMARY KEY ([columna_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_INFORMES] (
+	[informes_id] int IDENTITY(1,1) NOT NULL,
+	[informes_nombre] nvarchar(150) NULL,
+	[informes_descripcion] nvarchar(500) NULL,
+	[informes_fichero] nvarchar(250) NULL,
+	[informes_entidad] nvarchar(150) NULL,
+	[informes_parametros] nvarchar(max) NULL,
+	[informes_sql] nvarchar(max) NULL,
+	[informes_defecto] bit NULL,
+	[informes_personalizado] bit NULL,
+	[informes_BBDD] nvarchar(50) NULL,
+	[informes_tipo_fk] int NULL,
+	CONSTRAINT [PK_ERP_INFORMES] PRIMARY KEY ([informes_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_INFORMES_TIPOS] (
+	[tipoinforme_id] int IDENTITY(1,1) NOT NULL,
+	[tipoinforme_descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_INFORMES_TIPOS] PRIMARY KEY ([tipoinforme_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_OPERARIO_HORARIOS] (
+	[ID] int IDENTITY(1,1) NOT NULL,
+	[FECHA] datetime NULL,
+	[HORARIO_FK] int NULL,
+	[HORAS] int NULL,
+	[MINUTOS] int NULL,
+	CONSTRAINT [PK_ERP_OPERARIO_HORARIOS] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_PLANTILLA_HORARIOS] (
+	[ID] int IDENTITY(1,1) NOT NULL,
+	[DEPARTAMENTO_FK] int NULL,
+	[EJERCICIO] nvarchar(50) NULL,
+	[ENTRADA] nvarchar(5) NULL,
+	[SALIDA] nvarchar(5) NULL,
+	CONSTRAINT [PK_ERP_PLANTILLA_HORARIOS] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_TABLAS] (
+	[tabla_id] int IDENTITY(1,1) NOT NULL,
+	[tabla_nombre] nvarchar(150) NULL,
+	[tabla_alias] nvarchar(150) NULL,
+	[tabla_visible] bit NULL,
+	CONSTRAINT [PK_ERP_TABLAS] PRIMARY KEY ([tabla_id])
+)
+GO
+
 CREATE VIEW [dbo].[CRM_VISTA_TARJETAS_CLIENTE]
 AS
 SELECT
@@ -9780,6 +9868,88 @@ SELECT
 	CAST(NULL AS nvarchar(50)) AS [pais_envio]
 FROM dbo.[ERP_ALBARAN_CLIENTE] a
 LEFT JOIN ERP_COMUN.dbo.[ERP_GRUPO_CLIENTE] g ON g.grupoCliente_codigo = a.albaranCliente_cligrupo_fk
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_CESTA_COMPRA]
+AS
+SELECT 
+	p.[producto_descripcion],
+	CAST(NULL AS nvarchar(50)) AS [seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	pr.[proveedor_Activo],
+	CAST(NULL AS decimal(18, 6)) AS [V15],
+	CAST(NULL AS decimal(18, 6)) AS [V30],
+	CAST(NULL AS decimal(18, 6)) AS [V60],
+	CAST(NULL AS decimal(18, 6)) AS [V180],
+	CAST(NULL AS decimal(18, 6)) AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	CAST(NULL AS nvarchar(max)) AS [ubicacion],
+	CAST(NULL AS nvarchar(250)) AS [marca_nombre],
+	CAST(NULL AS nvarchar(50)) AS [marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcp],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	CAST(NULL AS numeric(4, 4)) AS [cantidadcesta],
+	CAST(NULL AS numeric(4, 4)) AS [pedir],
+	CAST(NULL AS decimal(18, 6)) AS [Sminimo],
+	CAST(NULL AS decimal(18, 6)) AS [Smaximo],
+	p.[producto_tipo],
+	CAST(NULL AS varchar(1)) AS [observacioncesta],
+	CAST(NULL AS varchar(1)) AS [observacionlineacesta],
+	p.[producto_clas_alm],
+	CAST(NULL AS nvarchar(5)) AS [Codclas]
+FROM dbo.[ERP_CESTA_COMPRA] cc
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_id = cc.cesta_compra_prod_fk
+LEFT JOIN dbo.[ERP_ALMACEN] al ON al.almacen_codigo = cc.cesta_compra_alm
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_CHAT]
@@ -10560,6 +10730,93 @@ SELECT
 	CAST(NULL AS decimal(38, 2)) AS [PENDIENTE_COBRO_ALBARANES],
 	CAST(NULL AS decimal(38, 2)) AS [TOTALALBARANES]
 FROM dbo.[ERP_ALBARAN_CLIENTE]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_FACTURA_V2]
+AS
+SELECT 
+	a.[albaranCliente_serieFactura],
+	a.[albaranCliente_numeroFactura],
+	a.[albaranCliente_facturaEjercicio],
+	a.[albaranCliente_FechaFactura],
+	a.[albaranCliente_factCondPago_fk],
+	a.[albaranCliente_Serie],
+	a.[albaranCliente_Num],
+	a.[albaranCliente_Ejercicio],
+	a.[albaranCliente_Fecha],
+	a.[albaranCliente_observacion],
+	a.[albaranCliente_Agente_fk],
+	l.[AlbCliLinea_CodArticulo],
+	l.[AlbCliLinea_LoteProducto],
+	l.[AlbCliLinea_Precio],
+	l.[AlbCliLinea_Cantidad],
+	l.[AlbCliLinea_PorcDto],
+	l.[AlbCliLinea_PorcIVA],
+	l.[AlbCliLinea_Total],
+	l.[AlbCliLinea_FechaCaducidad],
+	l.[AlbCliLinea_DctoLineal],
+	l.[AlbCliLinea_ProdcodFamilia],
+	l.[AlbCliLinea_ProdFamiliaDescripcion],
+	l.[AlbCliLinea_CodAlmacen],
+	l.[AlbCliLinea_AlmacenNombre],
+	l.[AlbCliLinea_orden],
+	l.[AlbCliLinea_prodDescripcion],
+	l.[AlbCliLinea_prodCodBarras],
+	l.[AlbCliLinea_PrecioIva],
+	l.[AlbCliLinea_prodNumSerie],
+	l.[AlbCliLinea_tipoProducto],
+	l.[AlbCliLinea_oferta],
+	l.[AlbCliLinea_idLineaOferta],
+	l.[AlbCliLinea_codseccion],
+	l.[AlbCliLinea_CuotaIvaTotal],
+	l.[AlbCliLinea_TotalIva],
+	l.[AlbCliLinea_Desc_Larga],
+	l.[AlbCliLinea_RefProveedor],
+	p.[producto_pvpr],
+	a.[albaranCliente_Id],
+	a.albaranCliente_serieFactura + '/' + CAST(a.albaranCliente_numeroFactura AS nvarchar(20)) AS [factura],
+	CAST(NULL AS nvarchar(150)) AS [formaPago],
+	a.[albaranCliente_CodCliente],
+	c.[cliente_nombre],
+	c.[cliente_razonSocial],
+	c.[cliente_identificacionFiscal],
+	c.[cliente_calleFact],
+	c.[cliente_codPostalFact],
+	pr.[provincia_nombre],
+	lo.[localidad_nombre],
+	pa.[pais_nombre],
+	l.AlbCliLinea_CuotaIvaTotal AS [cuota_iva],
+	a.albaranCliente_BaseImp AS [BASEIMP_TOTAL],
+	p.[producto_codproveedor],
+	a.albaranCliente_Importe AS [TOTALALBARANES],
+	a.[albaranCliente_porcRetencion],
+	a.[albaranCliente_importeRetencion],
+	CAST(NULL AS nvarchar(50)) AS [AlbCliLinea_Num_Serie],
+	CAST(NULL AS float) AS [CabIva1],
+	CAST(NULL AS float) AS [CabBase1],
+	CAST(NULL AS float) AS [CabCuotaIva1],
+	CAST(NULL AS float) AS [CabRec1],
+	CAST(NULL AS float) AS [CabCuotaRec1],
+	CAST(NULL AS float) AS [CabIva2],
+	CAST(NULL AS float) AS [CabBase2],
+	CAST(NULL AS float) AS [CabCuotaIva2],
+	CAST(NULL AS float) AS [CabRec2],
+	CAST(NULL AS float) AS [CabCuotaRec2],
+	CAST(NULL AS float) AS [CabIva3],
+	CAST(NULL AS float) AS [CabBase3],
+	CAST(NULL AS float) AS [CabCuotaIva3],
+	CAST(NULL AS float) AS [CabRec3],
+	CAST(NULL AS float) AS [CabCuotaRec3],
+	CAST(NULL AS float) AS [CabExenta],
+	a.[Ceconta_Contab],
+	l.[ALbCliLinea_ReferenciaWeb]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+LEFT JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN dbo.[ERP_PRODUCTO] p ON p.producto_codigo = l.AlbCliLinea_CodArticulo
+LEFT JOIN dbo.[ERP_CLIENTE] c ON c.cliente_codigo = a.albaranCliente_CodCliente
+LEFT JOIN ERP_COMUN.dbo.[ERP_PROVINCIA] pr ON pr.provincia_codigo = c.cliente_provinciaFact
+LEFT JOIN ERP_COMUN.dbo.[ERP_LOCALIDAD] lo ON lo.localidad_codigo = c.cliente_localidadFact
+LEFT JOIN ERP_COMUN.dbo.[ERP_PAIS] pa ON pa.pais_id = c.cliente_paisFact
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_FAMILIA_DESCRIPCIONCOMPLETA]
@@ -11975,6 +12232,723 @@ LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+GO
+
+-- Views the code reads only through SQL text (no metadata class): collection state of the invoices from their
+-- receipts, cash movements with the account of their collection key, price-list names, yearly stock per product,
+-- the quick product view with its accessories' stock, and the family tree.
+CREATE VIEW [dbo].[ERP_VISTA_TOTALRECVEN]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_COBRADOSVENREC]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+WHERE [recibo_pagado] = 1
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_ESTADO_COBRO]
+AS
+SELECT [recibo_facturaNumero] AS [Numero], [recibo_facturaSerie] AS [Serie], [recibo_facturaEjercicio] AS [Ejercicio], MAX([recibo_estado_nombre]) AS [estado], SUM([recibo_cantidad]) AS [Importe]
+FROM [dbo].[ERP_RECIBO]
+WHERE [recibo_estado_nombre] IS NOT NULL AND [recibo_estado_nombre] <> ''
+GROUP BY [recibo_facturaNumero], [recibo_facturaSerie], [recibo_facturaEjercicio]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_MOVIMIENTOS_CAJA]
+AS
+SELECT m.*, k.[Cuenta] AS [CuentaContable]
+FROM [dbo].[ERP_MOVIMIENTO_CAJA] m
+LEFT JOIN [dbo].[ERP_CLAVES_CUENTA_COBRO] k ON k.[clave] = m.[movCaja_ClaveCobro]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_NOMBRES_TARIFAS_EMP]
+AS
+SELECT [indice], [nombre]
+FROM [dbo].[ERP_TARIFAS_EMP_NOMBRE]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_ESTADISTICAS_ANUALES]
+AS
+SELECT p.*, a.[acumulado_ejercicio], a.[acumulado_codAlmacen], a.[acumulado_stockReal], a.[acumulado_StockVirtual], a.[acumulado_totalEntrada], a.[acumulado_importeEntrada],
+	a.[acumulado_totalSalida], a.[acumulado_importeSalida], a.[acumulado_totalCompras], a.[acumulado_importeCompras], a.[acumulado_totalVentas], a.[acumulado_importeVentas]
+FROM [dbo].[ERP_PRODUCTO] p
+JOIN [dbo].[ERP_ACUMULADO] a ON a.[acumulado_CodProducto] = p.[producto_codigo] AND a.[acumulado_periodo] = '99'
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_PRODUCTO_RAPIDA_SUMA_ACCESORIO]
+AS
+SELECT 
+	p.[producto_descripcion],
+	s.[seccion_desc],
+	p.[producto_referenciaweb],
+	p.[producto_refproveedor],
+	f.[familia_nombre],
+	pr.[proveedor_razonSocial],
+	pr.[proveedor_codigo],
+	p.[producto_undsporcaja],
+	p.[producto_PrecioCompraSinIva],
+	p.[producto_precioVenta1SinIva],
+	p.[producto_precioVenta2SinIva],
+	p.[producto_precioVenta3SinIva],
+	p.[producto_precioVenta4SinIva],
+	p.[producto_precioVenta5SinIva],
+	p.[producto_precioVenta6SinIva],
+	p.[producto_ultimacompra],
+	p.[producto_ultimaventa],
+	p.[producto_PrecioCompraFijo],
+	pr.[proveedor_calle],
+	pr.[proveedor_codPostal],
+	pr.[proveedor_email],
+	pr.[proveedor_telefono1],
+	pr.[proveedor_telefono2],
+	pr.[proveedor_movil],
+	pr.[proveedor_personacontacto],
+	pr.[proveedor_cod_cliente],
+	pr.[proveedor_oLocalidad],
+	pr.[proveedor_pais],
+	pr.[proveedor_provincia],
+	pr.[proveedor_localidad],
+	pr.[proveedor_identificacionFiscal],
+	pr.[proveedor_nombre],
+	CAST(NULL AS int) AS [Expr1],
+	CAST(NULL AS decimal(18, 6)) AS [V15],
+	CAST(NULL AS decimal(18, 6)) AS [V30],
+	CAST(NULL AS decimal(18, 6)) AS [V60],
+	CAST(NULL AS decimal(18, 6)) AS [V180],
+	CAST(NULL AS decimal(18, 6)) AS [V365],
+	CAST(NULL AS decimal(18, 6)) AS [Stockreal],
+	CAST(NULL AS decimal(18, 6)) AS [Stockvirtual],
+	CAST(NULL AS decimal(19, 6)) AS [Realvirtual],
+	p.[producto_modelo],
+	CAST(NULL AS nvarchar(max)) AS [ubicacion],
+	m.[marca_nombre],
+	m.[marca_codigo],
+	p.[producto_id],
+	p.[producto_codigo],
+	p.[producto_precioVenta1],
+	p.[producto_precioVenta2],
+	p.[producto_precioVenta3],
+	p.[producto_precioVenta4],
+	p.[producto_precioVenta5],
+	p.[producto_precioVenta6],
+	CAST(NULL AS decimal(18, 6)) AS [tarifa],
+	p.[producto_PrecioCompra],
+	p.[producto_precioOfertaSinIva],
+	p.[producto_precioOfertaConIva],
+	p.[producto_ofertaDesde],
+	p.[producto_ofertaHasta],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcp],
+	CAST(NULL AS decimal(18, 6)) AS [acumulado_pmcstkdisp],
+	p.[producto_alquiler],
+	p.[producto_codigoBarras],
+	p.[producto_tipo],
+	CAST(NULL AS int) AS [Bventa],
+	CAST(NULL AS int) AS [Bcompra],
+	p.[producto_unidad_medida],
+	p.[producto_retal],
+	CAST(NULL AS decimal(18, 6)) AS [Dimension],
+	CAST(NULL AS nvarchar(50)) AS [Medidacodigo],
+	CAST(NULL AS nvarchar(250)) AS [Medidadescrip],
+	CAST(NULL AS decimal(37, 12)) AS [Stockpordimension],
+	CAST(NULL AS decimal(38, 6)) AS [reservado],
+	p.[producto_desactivado]
+FROM dbo.[ERP_PRODUCTO] p
+LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
+LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
+LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
+LEFT JOIN dbo.[ERP_CONTASEC] s ON s.seccion_codigo = p.producto_codseccion
+GO
+
+CREATE VIEW [dbo].[VISTA_FAMILIAS_NIVEL012345]
+AS
+SELECT f.[familia_codigo], f.[familia_nombre] AS [Familia_nombre], f1.[familia_nombre] AS [nombre_nivel1], f2.[familia_nombre] AS [nombre_nivel2],
+	f3.[familia_nombre] AS [nombre_nivel3], f4.[familia_nombre] AS [nombre_nivel4], f5.[familia_nombre] AS [nombre_nivel5]
+FROM [dbo].[ERP_FAMILIA] f
+LEFT JOIN [dbo].[ERP_FAMILIA] f1 ON f1.[familia_id] = f.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f2 ON f2.[familia_id] = f1.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f3 ON f3.[familia_id] = f2.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f4 ON f4.[familia_id] = f3.[familia_principal_fk]
+LEFT JOIN [dbo].[ERP_FAMILIA] f5 ON f5.[familia_id] = f4.[familia_principal_fk]
+GO
+
+-- Service vouchers (bonos): hours bought with each service contract (ERP_SERVICIOS x ERP_MAESTRO_SERVICIOS.bono)
+-- and hours used by the work orders (ERP_BONO_SERVICIOS), per contract and per customer.
+CREATE VIEW [dbo].[ERP_VISTA_BONO_SERVICIOS]
+AS
+SELECT s.[cliente_fk], CAST((SELECT COUNT(*) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]) AS numeric(18, 0)) AS [aplicado],
+	m.[codigo] AS [Referencia], m.[descripcion] AS [nombre], s.[id],
+	ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1) AS [bono],
+	ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]), 0) AS [bono_consumido],
+	ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1) - ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b WHERE b.[contrato_fk] = s.[id]), 0) AS [bonodisponible]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_TOTAL]
+AS
+SELECT s.[cliente_fk] AS [cliente_id], SUM(ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1)) AS [total_bono]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GROUP BY s.[cliente_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_CONSUMIDO]
+AS
+SELECT s.[cliente_fk], SUM(ISNULL(b.[bono_duracion], 0)) AS [bono_consumido]
+FROM [dbo].[ERP_BONO_SERVICIOS] b
+JOIN [dbo].[ERP_SERVICIOS] s ON s.[id] = b.[contrato_fk]
+GROUP BY s.[cliente_fk]
+GO
+
+CREATE VIEW [dbo].[ERP_VISTA_BONO_CLIENTE]
+AS
+SELECT s.[cliente_fk] AS [cliente_id],
+	SUM(ISNULL(m.[bono], 0) * ISNULL(s.[cantidad], 1)) - ISNULL((SELECT SUM(b.[bono_duracion]) FROM [dbo].[ERP_BONO_SERVICIOS] b
+		JOIN [dbo].[ERP_SERVICIOS] s2 ON s2.[id] = b.[contrato_fk] WHERE s2.[cliente_fk] = s.[cliente_fk]), 0) AS [BONO_CLIENTE]
+FROM [dbo].[ERP_SERVICIOS] s
+JOIN [dbo].[ERP_MAESTRO_SERVICIOS] m ON m.[id] = s.[servicio_fk]
+WHERE m.[bono] > 0
+GROUP BY s.[cliente_fk]
+GO
+
+-- Supplier balances from the supplier delivery notes.
+CREATE VIEW [dbo].[ERP_VISTA_SALDOPROVEEDORES]
+AS
+SELECT p.[proveedor_codigo], p.[proveedor_razonSocial],
+	ISNULL(SUM(a.[AlbProveedor_Importe]), 0) AS [TotalCompras],
+	ISNULL(SUM(CASE WHEN a.[AlbProveedor_pagado] = 1 THEN 0 ELSE a.[AlbProveedor_Importe] END), 0) AS [SaldoPendiente],
+	ISNULL(SUM(CASE WHEN a.[AlbProveedor_pagado] = 1 THEN a.[AlbProveedor_Importe] ELSE 0 END), 0) AS [TotalPagos],
+	CAST(0 AS decimal(18, 2)) AS [VencimientosPendientes]
+FROM [dbo].[ERP_PROVEEDOR] p
+LEFT JOIN [dbo].[ERP_ALBARAN_PROVEEDOR] a ON a.[AlbProveedor_CodProveedor] = p.[proveedor_codigo]
+GROUP BY p.[proveedor_codigo], p.[proveedor_razonSocial]
+GO
+
+-- E-mail addresses of the customers by tax id.
+CREATE VIEW [dbo].[ERP_VISTA_CLIENTE_CORREOS]
+AS
+SELECT c.[cliente_identificacionFiscal] AS [CIF], e.[Email] AS [Correo], CASE WHEN e.[Defecto] = 1 THEN 1 ELSE 0 END AS [Defecto], e.[Id] AS [Orden], e.[Tipo]
+FROM [dbo].[ERP_CLIENTE_EMAILS] e
+JOIN [dbo].[ERP_CLIENTE] c ON c.[cliente_codigo] = e.[Cod_Cliente]
+GO
+
+-- Lines of the delivery documents with the article of the order line they serve.
+CREATE VIEW [dbo].[ERP_VISTA_DOCUMENTO_ENTREGA_LINEAS]
+AS
+SELECT l.[linea_salida_id], l.[linea_salida_pedlinea_fk], l.[linea_salida_doc_fk], l.[linea_salida_cantidad] AS [cantidad], l.[linea_salida_mov_fk],
+	pl.[PedCliLinea_CodArticulo] AS [codigo], pl.[PedCliLinea_CodAlmacen] AS [alm], pl.[PedCliLinea_prodDescripcion] AS [descripcion],
+	CAST(pl.[PedCliLinea_CodArticulo] + ' ' + ISNULL(pl.[PedCliLinea_prodDescripcion], '') AS varchar(250)) AS [Texto]
+FROM [dbo].[ERP_DOCUMENTO_ENTREGA_LINEAS] l
+LEFT JOIN [dbo].[ERP_PEDIDO_CLIENTE_LINEAS] pl ON pl.[PedCliLinea_Id] = l.[linea_salida_pedlinea_fk]
+GO
+
+-- Supplier orders and the delivery notes made from them.
+CREATE VIEW [dbo].[ERP_VISTA_PEDIDO_ALBARAN_PROV]
+AS
+SELECT pa.[pedproveedor_fk] AS [id_ped], a.[AlbProveedor_Serie] + '/' + CAST(a.[AlbProveedor_Num] AS nvarchar(20)) AS [documento], pa.[albproveedor_fk] AS [id_alb]
+FROM [dbo].[ERP_PEDIDO_ALBARAN_PROVEEDOR] pa
+LEFT JOIN [dbo].[ERP_ALBARAN_PROVEEDOR] a ON a.[AlbProveedor_Id] = pa.[albproveedor_fk]
+GO
+
+-- Activity codes (CNAE), kept in the common database.
+CREATE VIEW [dbo].[ERP_VISTA_CNAE]
+AS
+SELECT [cnae_codigo], [cnae_descripcion], [cnae_id]
+FROM ERP_COMUN.dbo.[ERP_CNAE]
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Procedures the jobs call.
+-- ---------------------------------------------------------------------------------------------
+-- CRUD of the dOOdads entities in TiendaAlmacen (_ERP_ACUMULADO, _ERP_MOVIMIENTO): key and row version come back as OUTPUT.
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOLoadAll]
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_ACUMULADO]
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOLoadByPrimaryKey]
+	@Acumulado_id int,
+	@Acumulado_CodProducto nvarchar(50),
+	@Acumulado_ejercicio nvarchar(50),
+	@Acumulado_periodo nvarchar(50),
+	@Acumulado_codAlmacen nvarchar(50)
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOInsert]
+	@Acumulado_id int = NULL OUTPUT,
+	@Acumulado_CodProducto nvarchar(50) = NULL,
+	@Acumulado_ejercicio nvarchar(50) = NULL,
+	@Acumulado_periodo nvarchar(50) = NULL,
+	@Acumulado_codAlmacen nvarchar(50) = NULL,
+	@Acumulado_atributo1 nvarchar(50) = NULL,
+	@Acumulado_atributo2 nvarchar(50) = NULL,
+	@Acumulado_caracteristica1 nvarchar(50) = NULL,
+	@Acumulado_caracteristica2 nvarchar(50) = NULL,
+	@Acumulado_lote nvarchar(50) = NULL,
+	@Acumulado_totalEntrada decimal(18, 6) = NULL,
+	@Acumulado_importeEntrada decimal(18, 6) = NULL,
+	@Acumulado_totalSalida decimal(18, 6) = NULL,
+	@Acumulado_importeSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaUltEntrada datetime = NULL,
+	@Acumulado_fechaUltSalida datetime = NULL,
+	@Acumulado_precioMedioEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaCaducidad datetime = NULL,
+	@Acumulado_statusRecalculo bit = NULL,
+	@Acumulado_stockReal decimal(18, 6) = NULL,
+	@Acumulado_CodProveedor nvarchar(50) = NULL,
+	@Acumulado_RowVersion timestamp = NULL OUTPUT,
+	@Acumulado_StockVirtual decimal(18, 6) = NULL,
+	@Acumulado_totalCompras decimal(18, 6) = NULL,
+	@Acumulado_importeCompras decimal(18, 6) = NULL,
+	@Acumulado_pmcp decimal(18, 6) = NULL,
+	@Acumulado_totalVentas decimal(18, 6) = NULL,
+	@Acumulado_importeVentas decimal(18, 6) = NULL,
+	@Acumulado_pmvp decimal(18, 6) = NULL
+AS
+BEGIN
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_atributo1], [acumulado_atributo2], [acumulado_caracteristica1], [acumulado_caracteristica2], [acumulado_lote], [acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_fechaUltEntrada], [acumulado_fechaUltSalida], [acumulado_precioMedioEntrada], [acumulado_precioUltimaEntrada], [acumulado_precioUltimaSalida], [acumulado_fechaCaducidad], [acumulado_statusRecalculo], [acumulado_stockReal], [acumulado_CodProveedor], [acumulado_StockVirtual], [acumulado_totalCompras], [acumulado_importeCompras], [acumulado_pmcp], [acumulado_totalVentas], [acumulado_importeVentas], [acumulado_pmvp])
+	VALUES (@Acumulado_CodProducto, @Acumulado_ejercicio, @Acumulado_periodo, @Acumulado_codAlmacen, @Acumulado_atributo1, @Acumulado_atributo2, @Acumulado_caracteristica1, @Acumulado_caracteristica2, @Acumulado_lote, @Acumulado_totalEntrada, @Acumulado_importeEntrada, @Acumulado_totalSalida, @Acumulado_importeSalida, @Acumulado_fechaUltEntrada, @Acumulado_fechaUltSalida, @Acumulado_precioMedioEntrada, @Acumulado_precioUltimaEntrada, @Acumulado_precioUltimaSalida, @Acumulado_fechaCaducidad, @Acumulado_statusRecalculo, @Acumulado_stockReal, @Acumulado_CodProveedor, @Acumulado_StockVirtual, @Acumulado_totalCompras, @Acumulado_importeCompras, @Acumulado_pmcp, @Acumulado_totalVentas, @Acumulado_importeVentas, @Acumulado_pmvp)
+	SET @Acumulado_id = SCOPE_IDENTITY()
+	SELECT @Acumulado_RowVersion = [acumulado_RowVersion] FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_id] = @Acumulado_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADOUpdate]
+	@Acumulado_id int = NULL,
+	@Acumulado_CodProducto nvarchar(50) = NULL,
+	@Acumulado_ejercicio nvarchar(50) = NULL,
+	@Acumulado_periodo nvarchar(50) = NULL,
+	@Acumulado_codAlmacen nvarchar(50) = NULL,
+	@Acumulado_atributo1 nvarchar(50) = NULL,
+	@Acumulado_atributo2 nvarchar(50) = NULL,
+	@Acumulado_caracteristica1 nvarchar(50) = NULL,
+	@Acumulado_caracteristica2 nvarchar(50) = NULL,
+	@Acumulado_lote nvarchar(50) = NULL,
+	@Acumulado_totalEntrada decimal(18, 6) = NULL,
+	@Acumulado_importeEntrada decimal(18, 6) = NULL,
+	@Acumulado_totalSalida decimal(18, 6) = NULL,
+	@Acumulado_importeSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaUltEntrada datetime = NULL,
+	@Acumulado_fechaUltSalida datetime = NULL,
+	@Acumulado_precioMedioEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaEntrada decimal(18, 6) = NULL,
+	@Acumulado_precioUltimaSalida decimal(18, 6) = NULL,
+	@Acumulado_fechaCaducidad datetime = NULL,
+	@Acumulado_statusRecalculo bit = NULL,
+	@Acumulado_stockReal decimal(18, 6) = NULL,
+	@Acumulado_CodProveedor nvarchar(50) = NULL,
+	@Acumulado_RowVersion timestamp = NULL OUTPUT,
+	@Acumulado_StockVirtual decimal(18, 6) = NULL,
+	@Acumulado_totalCompras decimal(18, 6) = NULL,
+	@Acumulado_importeCompras decimal(18, 6) = NULL,
+	@Acumulado_pmcp decimal(18, 6) = NULL,
+	@Acumulado_totalVentas decimal(18, 6) = NULL,
+	@Acumulado_importeVentas decimal(18, 6) = NULL,
+	@Acumulado_pmvp decimal(18, 6) = NULL
+AS
+BEGIN
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_CodProducto] = @Acumulado_CodProducto,
+		[acumulado_ejercicio] = @Acumulado_ejercicio,
+		[acumulado_periodo] = @Acumulado_periodo,
+		[acumulado_codAlmacen] = @Acumulado_codAlmacen,
+		[acumulado_atributo1] = @Acumulado_atributo1,
+		[acumulado_atributo2] = @Acumulado_atributo2,
+		[acumulado_caracteristica1] = @Acumulado_caracteristica1,
+		[acumulado_caracteristica2] = @Acumulado_caracteristica2,
+		[acumulado_lote] = @Acumulado_lote,
+		[acumulado_totalEntrada] = @Acumulado_totalEntrada,
+		[acumulado_importeEntrada] = @Acumulado_importeEntrada,
+		[acumulado_totalSalida] = @Acumulado_totalSalida,
+		[acumulado_importeSalida] = @Acumulado_importeSalida,
+		[acumulado_fechaUltEntrada] = @Acumulado_fechaUltEntrada,
+		[acumulado_fechaUltSalida] = @Acumulado_fechaUltSalida,
+		[acumulado_precioMedioEntrada] = @Acumulado_precioMedioEntrada,
+		[acumulado_precioUltimaEntrada] = @Acumulado_precioUltimaEntrada,
+		[acumulado_precioUltimaSalida] = @Acumulado_precioUltimaSalida,
+		[acumulado_fechaCaducidad] = @Acumulado_fechaCaducidad,
+		[acumulado_statusRecalculo] = @Acumulado_statusRecalculo,
+		[acumulado_stockReal] = @Acumulado_stockReal,
+		[acumulado_CodProveedor] = @Acumulado_CodProveedor,
+		[acumulado_StockVirtual] = @Acumulado_StockVirtual,
+		[acumulado_totalCompras] = @Acumulado_totalCompras,
+		[acumulado_importeCompras] = @Acumulado_importeCompras,
+		[acumulado_pmcp] = @Acumulado_pmcp,
+		[acumulado_totalVentas] = @Acumulado_totalVentas,
+		[acumulado_importeVentas] = @Acumulado_importeVentas,
+		[acumulado_pmvp] = @Acumulado_pmvp
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen AND [acumulado_RowVersion] = @Acumulado_RowVersion
+	SELECT @Acumulado_RowVersion = [acumulado_RowVersion] FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_id] = @Acumulado_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_ACUMULADODelete]
+	@Acumulado_id int,
+	@Acumulado_CodProducto nvarchar(50),
+	@Acumulado_ejercicio nvarchar(50),
+	@Acumulado_periodo nvarchar(50),
+	@Acumulado_codAlmacen nvarchar(50)
+AS
+BEGIN
+	DELETE FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_id] = @Acumulado_id AND [acumulado_CodProducto] = @Acumulado_CodProducto AND [acumulado_ejercicio] = @Acumulado_ejercicio AND [acumulado_periodo] = @Acumulado_periodo AND [acumulado_codAlmacen] = @Acumulado_codAlmacen
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOLoadAll]
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_MOVIMIENTO]
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOLoadByPrimaryKey]
+	@Movimiento_id int
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOInsert]
+	@Movimiento_id int = NULL OUTPUT,
+	@Movimiento_codigoProducto nvarchar(50) = NULL,
+	@Movimiento_atributo1 nvarchar(50) = NULL,
+	@Movimiento_atributo2 nvarchar(50) = NULL,
+	@Movimiento_caracteristica1 nvarchar(50) = NULL,
+	@Movimiento_caracteristica2 nvarchar(50) = NULL,
+	@Movimiento_loteProducto nvarchar(50) = NULL,
+	@Movimiento_codProveedor nvarchar(50) = NULL,
+	@Movimiento_codAlmacen nvarchar(50) = NULL,
+	@Movimiento_periodo nvarchar(50) = NULL,
+	@Movimiento_ejercicio nvarchar(50) = NULL,
+	@Movimiento_unidadEntrada decimal(18, 6) = NULL,
+	@Movimiento_precioCosteEntrada decimal(18, 6) = NULL,
+	@Movimiento_importeEntrada decimal(18, 6) = NULL,
+	@Movimiento_fechaEntrada datetime = NULL,
+	@Movimiento_unidadSalida decimal(18, 6) = NULL,
+	@Movimiento_precioVenta decimal(18, 6) = NULL,
+	@Movimiento_precioCosteSalida decimal(18, 6) = NULL,
+	@Movimiento_importeSalida decimal(18, 6) = NULL,
+	@Movimiento_fechaSalida datetime = NULL,
+	@Movimiento_tipo int = NULL,
+	@Movimiento_estado_fk int = NULL,
+	@Movimiento_documento nvarchar(50) = NULL,
+	@Movimiento_serie nvarchar(50) = NULL,
+	@Movimiento_destino nvarchar(200) = NULL,
+	@Movimiento_origen nvarchar(50) = NULL,
+	@Movimiento_comentario ntext = NULL,
+	@Movimiento_UnidadStock decimal(18, 6) = NULL,
+	@Movimiento_RowVersion timestamp = NULL OUTPUT,
+	@Movimiento_merma bit = NULL,
+	@Movimiento_tipoMovimiento nchar(1) = NULL,
+	@Movimiento_usuario int = NULL,
+	@Movimiento_peticion_fk int = NULL,
+	@Movimiento_cancela_entrada bit = NULL
+AS
+BEGIN
+	INSERT INTO [dbo].[ERP_MOVIMIENTO] ([movimiento_codigoProducto], [movimiento_atributo1], [movimiento_atributo2], [movimiento_caracteristica1], [movimiento_caracteristica2], [movimiento_loteProducto], [movimiento_codProveedor], [movimiento_codAlmacen], [movimiento_periodo], [movimiento_ejercicio], [movimiento_unidadEntrada], [movimiento_precioCosteEntrada], [movimiento_importeEntrada], [movimiento_fechaEntrada], [movimiento_unidadSalida], [movimiento_precioVenta], [movimiento_precioCosteSalida], [movimiento_importeSalida], [movimiento_fechaSalida], [movimiento_tipo], [movimiento_estado_fk], [movimiento_documento], [movimiento_serie], [movimiento_destino], [movimiento_origen], [movimiento_comentario], [movimiento_UnidadStock], [movimiento_merma], [movimiento_tipoMovimiento], [movimiento_usuario], [movimiento_peticion_fk], [movimiento_cancela_entrada])
+	VALUES (@Movimiento_codigoProducto, @Movimiento_atributo1, @Movimiento_atributo2, @Movimiento_caracteristica1, @Movimiento_caracteristica2, @Movimiento_loteProducto, @Movimiento_codProveedor, @Movimiento_codAlmacen, @Movimiento_periodo, @Movimiento_ejercicio, @Movimiento_unidadEntrada, @Movimiento_precioCosteEntrada, @Movimiento_importeEntrada, @Movimiento_fechaEntrada, @Movimiento_unidadSalida, @Movimiento_precioVenta, @Movimiento_precioCosteSalida, @Movimiento_importeSalida, @Movimiento_fechaSalida, @Movimiento_tipo, @Movimiento_estado_fk, @Movimiento_documento, @Movimiento_serie, @Movimiento_destino, @Movimiento_origen, @Movimiento_comentario, @Movimiento_UnidadStock, @Movimiento_merma, @Movimiento_tipoMovimiento, @Movimiento_usuario, @Movimiento_peticion_fk, @Movimiento_cancela_entrada)
+	SET @Movimiento_id = SCOPE_IDENTITY()
+	SELECT @Movimiento_RowVersion = [movimiento_RowVersion] FROM [dbo].[ERP_MOVIMIENTO] WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTOUpdate]
+	@Movimiento_id int = NULL,
+	@Movimiento_codigoProducto nvarchar(50) = NULL,
+	@Movimiento_atributo1 nvarchar(50) = NULL,
+	@Movimiento_atributo2 nvarchar(50) = NULL,
+	@Movimiento_caracteristica1 nvarchar(50) = NULL,
+	@Movimiento_caracteristica2 nvarchar(50) = NULL,
+	@Movimiento_loteProducto nvarchar(50) = NULL,
+	@Movimiento_codProveedor nvarchar(50) = NULL,
+	@Movimiento_codAlmacen nvarchar(50) = NULL,
+	@Movimiento_periodo nvarchar(50) = NULL,
+	@Movimiento_ejercicio nvarchar(50) = NULL,
+	@Movimiento_unidadEntrada decimal(18, 6) = NULL,
+	@Movimiento_precioCosteEntrada decimal(18, 6) = NULL,
+	@Movimiento_importeEntrada decimal(18, 6) = NULL,
+	@Movimiento_fechaEntrada datetime = NULL,
+	@Movimiento_unidadSalida decimal(18, 6) = NULL,
+	@Movimiento_precioVenta decimal(18, 6) = NULL,
+	@Movimiento_precioCosteSalida decimal(18, 6) = NULL,
+	@Movimiento_importeSalida decimal(18, 6) = NULL,
+	@Movimiento_fechaSalida datetime = NULL,
+	@Movimiento_tipo int = NULL,
+	@Movimiento_estado_fk int = NULL,
+	@Movimiento_documento nvarchar(50) = NULL,
+	@Movimiento_serie nvarchar(50) = NULL,
+	@Movimiento_destino nvarchar(200) = NULL,
+	@Movimiento_origen nvarchar(50) = NULL,
+	@Movimiento_comentario ntext = NULL,
+	@Movimiento_UnidadStock decimal(18, 6) = NULL,
+	@Movimiento_RowVersion timestamp = NULL OUTPUT,
+	@Movimiento_merma bit = NULL,
+	@Movimiento_tipoMovimiento nchar(1) = NULL,
+	@Movimiento_usuario int = NULL,
+	@Movimiento_peticion_fk int = NULL,
+	@Movimiento_cancela_entrada bit = NULL
+AS
+BEGIN
+	UPDATE [dbo].[ERP_MOVIMIENTO] SET
+		[movimiento_codigoProducto] = @Movimiento_codigoProducto,
+		[movimiento_atributo1] = @Movimiento_atributo1,
+		[movimiento_atributo2] = @Movimiento_atributo2,
+		[movimiento_caracteristica1] = @Movimiento_caracteristica1,
+		[movimiento_caracteristica2] = @Movimiento_caracteristica2,
+		[movimiento_loteProducto] = @Movimiento_loteProducto,
+		[movimiento_codProveedor] = @Movimiento_codProveedor,
+		[movimiento_codAlmacen] = @Movimiento_codAlmacen,
+		[movimiento_periodo] = @Movimiento_periodo,
+		[movimiento_ejercicio] = @Movimiento_ejercicio,
+		[movimiento_unidadEntrada] = @Movimiento_unidadEntrada,
+		[movimiento_precioCosteEntrada] = @Movimiento_precioCosteEntrada,
+		[movimiento_importeEntrada] = @Movimiento_importeEntrada,
+		[movimiento_fechaEntrada] = @Movimiento_fechaEntrada,
+		[movimiento_unidadSalida] = @Movimiento_unidadSalida,
+		[movimiento_precioVenta] = @Movimiento_precioVenta,
+		[movimiento_precioCosteSalida] = @Movimiento_precioCosteSalida,
+		[movimiento_importeSalida] = @Movimiento_importeSalida,
+		[movimiento_fechaSalida] = @Movimiento_fechaSalida,
+		[movimiento_tipo] = @Movimiento_tipo,
+		[movimiento_estado_fk] = @Movimiento_estado_fk,
+		[movimiento_documento] = @Movimiento_documento,
+		[movimiento_serie] = @Movimiento_serie,
+		[movimiento_destino] = @Movimiento_destino,
+		[movimiento_origen] = @Movimiento_origen,
+		[movimiento_comentario] = @Movimiento_comentario,
+		[movimiento_UnidadStock] = @Movimiento_UnidadStock,
+		[movimiento_merma] = @Movimiento_merma,
+		[movimiento_tipoMovimiento] = @Movimiento_tipoMovimiento,
+		[movimiento_usuario] = @Movimiento_usuario,
+		[movimiento_peticion_fk] = @Movimiento_peticion_fk,
+		[movimiento_cancela_entrada] = @Movimiento_cancela_entrada
+	WHERE [movimiento_id] = @Movimiento_id AND [movimiento_RowVersion] = @Movimiento_RowVersion
+	SELECT @Movimiento_RowVersion = [movimiento_RowVersion] FROM [dbo].[ERP_MOVIMIENTO] WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+CREATE PROCEDURE [dbo].[proc_ERP_MOVIMIENTODelete]
+	@Movimiento_id int
+AS
+BEGIN
+	DELETE FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_id] = @Movimiento_id
+END
+GO
+
+-- Products whose id is in the comma-separated list @Lista (ProductoCN.ObtenerProductosLista).
+CREATE PROCEDURE [dbo].[ProductosLista]
+	@Lista varchar(max)
+AS
+BEGIN
+	SET NOCOUNT ON
+	SELECT * FROM [dbo].[ERP_PRODUCTO]
+	WHERE ',' + @Lista + ',' LIKE '%,' + CAST([producto_id] AS varchar(20)) + ',%'
+END
+GO
+
+-- Rebuilds ESTADISTICAS_VENTAS (the sales analysis of frmTablaDinamica) from the delivery note lines.
+CREATE PROCEDURE [dbo].[acumulaEstadisticas]
+AS
+BEGIN
+	SET NOCOUNT ON
+	DELETE FROM [dbo].[ESTADISTICAS_VENTAS]
+	INSERT INTO [dbo].[ESTADISTICAS_VENTAS] ([Id], [Cliente], [Producto], [Serie], [Numero], [Ejercicio], [Mes], [Uds], [Euros], [Uds_Aa], [Euros_Aa],
+		[Provincia], [Localidad], [Almacen], [Agente], [Costo], [Costo_Aa], [Proveedor], [Uds_2Aa], [Euros_2Aa], [Costo_2Aa],
+		[CostoPMC], [CostoPMC_Aa], [CostoPMC_2Aa], [CostoPUC], [CostoPUC_Aa], [CostoPUC_2Aa], [Producto_Codigo], [Familia],
+		[Tipo], [unidadDeMedida], [cantidadDeUnidadDeMedida], [codseccion], [esFabricado])
+	SELECT NEWID(), a.[albaranCliente_CodCliente] + ' ' + ISNULL(a.[albaranCliente_clinombre], ''), l.[AlbCliLinea_prodDescripcion], a.[albaranCliente_Serie], a.[albaranCliente_Num],
+		CAST(a.[albaranCliente_Ejercicio] AS int), a.[albaranCliente_Periodo], ISNULL(l.[AlbCliLinea_Cantidad], 0), ISNULL(l.[AlbCliLinea_Total], 0), 0, 0,
+		a.[albaranCliente_cliprovinciaFact], a.[albaranCliente_clilocalidadFact], l.[AlbCliLinea_CodAlmacen], CAST(a.[albaranCliente_Agente_fk] AS nvarchar(50)),
+		ISNULL(l.[AlbCliLinea_precioCosto], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, p.[producto_codproveedor], 0, 0, 0,
+		ISNULL(l.[AlbCliLinea_CostoMedio], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, 0,
+		ISNULL(l.[AlbCliLinea_precioCosto], 0) * ISNULL(l.[AlbCliLinea_Cantidad], 0), 0, 0, l.[AlbCliLinea_CodArticulo], f.[familia_nombre],
+		p.[producto_codTipo], p.[producto_unidadDeMedida], p.[producto_cantidadDeUnidadDeMedida], p.[producto_codseccion],
+		CASE WHEN p.[producto_esFabricado] = 1 THEN 'S' ELSE 'N' END
+	FROM [dbo].[ERP_ALBARAN_CLIENTE] a
+	JOIN [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l ON l.[AlbCliLinea_albaran_fk] = a.[albaranCliente_Id]
+	LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = l.[AlbCliLinea_CodArticulo]
+	LEFT JOIN [dbo].[ERP_FAMILIA] f ON f.[familia_codigo] = p.[producto_familia_fk]
+END
+GO
+
+CREATE PROCEDURE [dbo].[acumularEstadisticas]
+AS
+BEGIN
+	SET NOCOUNT ON
+	EXEC [dbo].[acumulaEstadisticas]
+END
+GO
+
+-- Rebuilds the stock totals (ERP_ACUMULADO) of year @ejercicio: the year's rows are deleted, the whole-year rows
+-- (period 99) open with the closing stock of @ejercicioAnterior, then the year's movements are added per period
+-- and to period 99.
+CREATE PROCEDURE [dbo].[RegeneraAcumulados]
+	@ejercicio nvarchar(50),
+	@ejercicioAnterior nvarchar(50)
+AS
+BEGIN
+	SET NOCOUNT ON
+	DELETE FROM [dbo].[ERP_ACUMULADO] WHERE [acumulado_ejercicio] = @ejercicio
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_precioMedioEntrada],
+		[acumulado_precioUltimaEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_CodProveedor], [acumulado_fechaCaducidad], [acumulado_statusRecalculo])
+	SELECT [acumulado_CodProducto], @ejercicio, '99', [acumulado_codAlmacen], [acumulado_lote],
+		0, 0, 0, 0, [acumulado_precioMedioEntrada],
+		[acumulado_precioUltimaEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_CodProveedor], [acumulado_fechaCaducidad], 0
+	FROM [dbo].[ERP_ACUMULADO]
+	WHERE [acumulado_ejercicio] = @ejercicioAnterior AND [acumulado_periodo] = '99'
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_fechaUltEntrada],
+		[acumulado_fechaUltSalida], [acumulado_precioMedioEntrada], [acumulado_stockReal], [acumulado_StockVirtual], [acumulado_statusRecalculo])
+	SELECT [movimiento_codigoProducto], @ejercicio, [movimiento_periodo], [movimiento_codAlmacen], ISNULL([movimiento_loteProducto], ''),
+		SUM(ISNULL([movimiento_unidadEntrada], 0)), SUM(ISNULL([movimiento_importeEntrada], 0)), SUM(ISNULL([movimiento_unidadSalida], 0)), SUM(ISNULL([movimiento_importeSalida], 0)), MAX([movimiento_fechaEntrada]),
+		MAX([movimiento_fechaSalida]),
+		CASE WHEN SUM(ISNULL([movimiento_unidadEntrada], 0)) = 0 THEN 0 ELSE SUM(ISNULL([movimiento_importeEntrada], 0)) / SUM(ISNULL([movimiento_unidadEntrada], 0)) END,
+		SUM(ISNULL([movimiento_unidadEntrada], 0)) - SUM(ISNULL([movimiento_unidadSalida], 0)),
+		SUM(ISNULL([movimiento_unidadEntrada], 0)) - SUM(ISNULL([movimiento_unidadSalida], 0)), 0
+	FROM [dbo].[ERP_MOVIMIENTO]
+	WHERE [movimiento_ejercicio] = @ejercicio AND [movimiento_periodo] <> '99'
+	GROUP BY [movimiento_codigoProducto], [movimiento_periodo], [movimiento_codAlmacen], ISNULL([movimiento_loteProducto], '')
+
+	INSERT INTO [dbo].[ERP_ACUMULADO] ([acumulado_CodProducto], [acumulado_ejercicio], [acumulado_periodo], [acumulado_codAlmacen], [acumulado_lote],
+		[acumulado_totalEntrada], [acumulado_importeEntrada], [acumulado_totalSalida], [acumulado_importeSalida], [acumulado_precioMedioEntrada],
+		[acumulado_stockReal], [acumulado_StockVirtual], [acumulado_statusRecalculo])
+	SELECT DISTINCT m.[acumulado_CodProducto], @ejercicio, '99', m.[acumulado_codAlmacen], m.[acumulado_lote], 0, 0, 0, 0, 0, 0, 0, 0
+	FROM [dbo].[ERP_ACUMULADO] m
+	WHERE m.[acumulado_ejercicio] = @ejercicio AND m.[acumulado_periodo] <> '99'
+		AND NOT EXISTS (SELECT 1 FROM [dbo].[ERP_ACUMULADO] y WHERE y.[acumulado_ejercicio] = @ejercicio AND y.[acumulado_periodo] = '99'
+			AND y.[acumulado_CodProducto] = m.[acumulado_CodProducto] AND y.[acumulado_codAlmacen] = m.[acumulado_codAlmacen]
+			AND ISNULL(y.[acumulado_lote], '') = ISNULL(m.[acumulado_lote], ''))
+
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_totalEntrada] = (SELECT ISNULL(SUM(s.[acumulado_totalEntrada]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_importeEntrada] = (SELECT ISNULL(SUM(s.[acumulado_importeEntrada]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_totalSalida] = (SELECT ISNULL(SUM(s.[acumulado_totalSalida]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], '')),
+		[acumulado_importeSalida] = (SELECT ISNULL(SUM(s.[acumulado_importeSalida]), 0) FROM [dbo].[ERP_ACUMULADO] s WHERE s.[acumulado_ejercicio] = @ejercicio AND s.[acumulado_periodo] <> '99'
+			AND s.[acumulado_CodProducto] = [ERP_ACUMULADO].[acumulado_CodProducto] AND s.[acumulado_codAlmacen] = [ERP_ACUMULADO].[acumulado_codAlmacen] AND ISNULL(s.[acumulado_lote], '') = ISNULL([ERP_ACUMULADO].[acumulado_lote], ''))
+	WHERE [acumulado_ejercicio] = @ejercicio AND [acumulado_periodo] = '99'
+
+	UPDATE [dbo].[ERP_ACUMULADO] SET
+		[acumulado_stockReal] = ISNULL([acumulado_stockReal], 0) + [acumulado_totalEntrada] - [acumulado_totalSalida],
+		[acumulado_StockVirtual] = ISNULL([acumulado_StockVirtual], 0) + [acumulado_totalEntrada] - [acumulado_totalSalida],
+		[acumulado_precioMedioEntrada] = CASE WHEN [acumulado_totalEntrada] = 0 THEN [acumulado_precioMedioEntrada] ELSE [acumulado_importeEntrada] / [acumulado_totalEntrada] END
+	WHERE [acumulado_ejercicio] = @ejercicio AND [acumulado_periodo] = '99'
+END
+GO
+
+-- Replenishment (PRA) rows: one PRODUCTO_PRA row for every product in every warehouse that takes part in replenishment.
+CREATE PROCEDURE [dbo].[PRA_creaPraParaTodosLosProductos]
+AS
+BEGIN
+	SET NOCOUNT ON
+	INSERT INTO [dbo].[PRODUCTO_PRA] ([Codigo], [Almacen], [StockMinimo], [StockMaximo], [PuntoPedido], [PedirMultiplosDe], [PedidoDirectoEnTienda], [Activa], [FechaModificacion],
+		[v15], [v30], [v60], [v180], [v365], [Compras])
+	SELECT p.[producto_codigo], a.[almacen_codigo], ISNULL(p.[producto_stockMinimo], 0), ISNULL(p.[producto_stockMaximo], 0), 0, 1, 0, 1, GETDATE(), 0, 0, 0, 0, 0, 0
+	FROM [dbo].[ERP_PRODUCTO] p
+	CROSS JOIN [dbo].[ERP_ALMACEN] a
+	WHERE a.[almacen_pra] = 1
+		AND NOT EXISTS (SELECT 1 FROM [dbo].[PRODUCTO_PRA] x WHERE x.[Codigo] = p.[producto_codigo] AND x.[Almacen] = a.[almacen_codigo])
+END
+GO
+
+-- Units sold in the last 15, 30, 60, 180 and 365 days per product and warehouse, from the outgoing stock movements.
+CREATE PROCEDURE [dbo].[PRA_asignav15]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v15] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -15, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav30]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v30] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -30, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav60]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v60] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -60, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav180]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v180] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -180, GETDATE()))
+END
+GO
+
+CREATE PROCEDURE [dbo].[PRA_asignav365]
+AS
+BEGIN
+	SET NOCOUNT ON
+	UPDATE [dbo].[PRODUCTO_PRA] SET [v365] = (SELECT ISNULL(SUM(m.[movimiento_unidadSalida]), 0) FROM [dbo].[ERP_MOVIMIENTO] m
+		WHERE m.[movimiento_codigoProducto] = [PRODUCTO_PRA].[Codigo] AND m.[movimiento_codAlmacen] = [PRODUCTO_PRA].[Almacen]
+		AND m.[movimiento_fechaSalida] >= DATEADD(day, -365, GETDATE()))
+END
+GO
+
+-- Text of an HTML fragment: tags removed, &nbsp; as a space (used in the work-order lists' SQL).
+CREATE FUNCTION [dbo].[html2texto] (@html nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+	DECLARE @ini int
+	DECLARE @fin int
+	SET @ini = CHARINDEX('<', @html)
+	SET @fin = CHARINDEX('>', @html, @ini)
+	WHILE @ini > 0 AND @fin > @ini
+	BEGIN
+		SET @html = STUFF(@html, @ini, @fin - @ini + 1, '')
+		SET @ini = CHARINDEX('<', @html)
+		SET @fin = CHARINDEX('>', @html, @ini)
+	END
+	RETURN REPLACE(@html, '&nbsp;', ' ')
+END
 GO
 
 -- ---------------------------------------------------------------------------------------------
