@@ -11,11 +11,12 @@ TIPOS = {'int': 'Int32', 'bigint': 'Int64', 'smallint': 'Int16', 'tinyint': 'Byt
 def leer():
     """{'Comun'|'Empresa': {TABLE_UPPER: dict(name, cols=[(name, Type, identity)], key=[names])}}"""
     res = {}
-    for f, con in (('ERP_COMUN.sql', 'Comun'), ('EMP01.sql', 'Empresa')):
-        p = os.path.join(DB, f)
-        if not os.path.exists(p):
+    for f in sorted(os.listdir(DB)):
+        if not f.endswith('.sql'):
             continue
-        tablas = res.setdefault(con, {})
+        # ERP_COMUN.sql is the common database, the other script the company database
+        p = os.path.join(DB, f)
+        tablas = res.setdefault('Comun' if f == 'ERP_COMUN.sql' else 'Empresa', {})
         for m in re.finditer(r'^CREATE TABLE \[dbo\]\.\[(\w+)\] \((.*?)^\)', open(p, encoding='utf-8').read(), re.M | re.S):
             cols, key = [], []
             for l in m.group(2).split('\n'):

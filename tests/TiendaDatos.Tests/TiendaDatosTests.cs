@@ -35,7 +35,7 @@ namespace TiendaDatos.Tests
             Assert.Equal("listening on 127.0.0.1:" + port, line);
             string servidor = "Data Source=127.0.0.1," + port + ";Connect Timeout=30;Persist Security Info=True;User ID=sa;Password=galrivik;Initial Catalog=";
             ConfigSQL.Comun = servidor + "ERP_COMUN";
-            ConfigSQL.Empresa = servidor + "EMP01";
+            ConfigSQL.Empresa = servidor + "GALRIVIK";
         }
 
         public void Dispose()

@@ -24,18 +24,19 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_INFORMESDataTable : TablaTipada<ERP_INFORMESRow> {
-            public ERP_INFORMESDataTable() : base("ERP_INFORMES", "informes_defecto:String,informes_descripcion:String,informes_entidad:String,informes_fichero:String,informes_nombre:String,informes_parametros:String,informes_personalizado:String,informes_sql:String") { }
+            public ERP_INFORMESDataTable() : base("ERP_INFORMES", "informes_defecto:Boolean,informes_descripcion:String,informes_entidad:String,informes_fichero:String,informes_nombre:String,informes_parametros:String,informes_personalizado:Boolean,informes_sql:String,informes_id:Int32*,informes_BBDD:String,informes_tipo_fk:Int32") { }
             internal ERP_INFORMESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_INFORMESRow NewERP_INFORMESRow() { return this.NewTypedRow(); }
             public void AddERP_INFORMESRow(ERP_INFORMESRow row) { this.Add(row); }
             public void RemoveERP_INFORMESRow(ERP_INFORMESRow row) { this.Remove(row); }
+            public ERP_INFORMESRow FindByinformes_id(int informes_id) { return ((ERP_INFORMESRow)(this.Rows.Find(new object[] { informes_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_INFORMESDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_INFORMESRow(builder); }
         }
 
         public partial class ERP_INFORMESRow : global::System.Data.DataRow {
             internal ERP_INFORMESRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string informes_defecto { get { return ((string)(this["informes_defecto"])); } set { this["informes_defecto"] = value; } }
+            public bool informes_defecto { get { return ((bool)(this["informes_defecto"])); } set { this["informes_defecto"] = value; } }
             public string informes_descripcion { get { return ((string)(this["informes_descripcion"])); } set { this["informes_descripcion"] = value; } }
             public bool Isinformes_descripcionNull() { return this.IsNull("informes_descripcion"); }
             public string informes_entidad { get { return ((string)(this["informes_entidad"])); } set { this["informes_entidad"] = value; } }
@@ -43,17 +44,18 @@ namespace TiendaDatos {
             public string informes_nombre { get { return ((string)(this["informes_nombre"])); } set { this["informes_nombre"] = value; } }
             public string informes_parametros { get { return ((string)(this["informes_parametros"])); } set { this["informes_parametros"] = value; } }
             public bool Isinformes_parametrosNull() { return this.IsNull("informes_parametros"); }
-            public string informes_personalizado { get { return ((string)(this["informes_personalizado"])); } set { this["informes_personalizado"] = value; } }
+            public bool informes_personalizado { get { return ((bool)(this["informes_personalizado"])); } set { this["informes_personalizado"] = value; } }
             public string informes_sql { get { return ((string)(this["informes_sql"])); } set { this["informes_sql"] = value; } }
             public bool Isinformes_sqlNull() { return this.IsNull("informes_sql"); }
         }
 
         public partial class ERP_INFORMES_TIPOSDataTable : TablaTipada<ERP_INFORMES_TIPOSRow> {
-            public ERP_INFORMES_TIPOSDataTable() : base("ERP_INFORMES_TIPOS", "tipoinforme_descripcion:String") { }
+            public ERP_INFORMES_TIPOSDataTable() : base("ERP_INFORMES_TIPOS", "tipoinforme_descripcion:String,tipoinforme_id:Int32*") { }
             internal ERP_INFORMES_TIPOSDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_INFORMES_TIPOSRow NewERP_INFORMES_TIPOSRow() { return this.NewTypedRow(); }
             public void AddERP_INFORMES_TIPOSRow(ERP_INFORMES_TIPOSRow row) { this.Add(row); }
             public void RemoveERP_INFORMES_TIPOSRow(ERP_INFORMES_TIPOSRow row) { this.Remove(row); }
+            public ERP_INFORMES_TIPOSRow FindBytipoinforme_id(int tipoinforme_id) { return ((ERP_INFORMES_TIPOSRow)(this.Rows.Find(new object[] { tipoinforme_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_INFORMES_TIPOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_INFORMES_TIPOSRow(builder); }
         }

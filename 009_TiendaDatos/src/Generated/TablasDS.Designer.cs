@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_COLUMNAS_TABLADataTable : TablaTipada<ERP_COLUMNAS_TABLARow> {
-            public ERP_COLUMNAS_TABLADataTable() : base("ERP_COLUMNAS_TABLA", "columna_descripcion:String,columna_id:Int32*,columna_mostrar:String,columna_prevalencia:String,columna_tabla_fk:Int32,columna_tipo:String,columna_valor:String") { }
+            public ERP_COLUMNAS_TABLADataTable() : base("ERP_COLUMNAS_TABLA", "columna_descripcion:String,columna_id:Int32*,columna_mostrar:Boolean,columna_prevalencia:Int32,columna_tabla_fk:Int32,columna_tipo:String,columna_valor:String") { }
             internal ERP_COLUMNAS_TABLADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_COLUMNAS_TABLARow NewERP_COLUMNAS_TABLARow() { return this.NewTypedRow(); }
             public void AddERP_COLUMNAS_TABLARow(ERP_COLUMNAS_TABLARow row) { this.Add(row); }
@@ -38,15 +38,15 @@ namespace TiendaDatos {
             internal ERP_COLUMNAS_TABLARow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string columna_descripcion { get { return ((string)(this["columna_descripcion"])); } set { this["columna_descripcion"] = value; } }
             public int columna_id { get { return ((int)(this["columna_id"])); } set { this["columna_id"] = value; } }
-            public string columna_mostrar { get { return ((string)(this["columna_mostrar"])); } set { this["columna_mostrar"] = value; } }
-            public string columna_prevalencia { get { return ((string)(this["columna_prevalencia"])); } set { this["columna_prevalencia"] = value; } }
+            public bool columna_mostrar { get { return ((bool)(this["columna_mostrar"])); } set { this["columna_mostrar"] = value; } }
+            public int columna_prevalencia { get { return ((int)(this["columna_prevalencia"])); } set { this["columna_prevalencia"] = value; } }
             public int columna_tabla_fk { get { return ((int)(this["columna_tabla_fk"])); } set { this["columna_tabla_fk"] = value; } }
             public string columna_tipo { get { return ((string)(this["columna_tipo"])); } set { this["columna_tipo"] = value; } }
             public string columna_valor { get { return ((string)(this["columna_valor"])); } set { this["columna_valor"] = value; } }
         }
 
         public partial class ERP_TABLASDataTable : TablaTipada<ERP_TABLASRow> {
-            public ERP_TABLASDataTable() : base("ERP_TABLAS", "tabla_alias:String,tabla_id:Int32*,tabla_nombre:String,tabla_visible:String") { }
+            public ERP_TABLASDataTable() : base("ERP_TABLAS", "tabla_alias:String,tabla_id:Int32*,tabla_nombre:String,tabla_visible:Boolean") { }
             internal ERP_TABLASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_TABLASRow NewERP_TABLASRow() { return this.NewTypedRow(); }
             public void AddERP_TABLASRow(ERP_TABLASRow row) { this.Add(row); }
@@ -61,7 +61,7 @@ namespace TiendaDatos {
             public string tabla_alias { get { return ((string)(this["tabla_alias"])); } set { this["tabla_alias"] = value; } }
             public int tabla_id { get { return ((int)(this["tabla_id"])); } set { this["tabla_id"] = value; } }
             public string tabla_nombre { get { return ((string)(this["tabla_nombre"])); } set { this["tabla_nombre"] = value; } }
-            public string tabla_visible { get { return ((string)(this["tabla_visible"])); } set { this["tabla_visible"] = value; } }
+            public bool tabla_visible { get { return ((bool)(this["tabla_visible"])); } set { this["tabla_visible"] = value; } }
         }
     }
 }
