@@ -6,30 +6,24 @@ namespace TiendaDatos.EstadisticasDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT albaranCliente_CodCliente, albaranCliente_Periodo, SUM(albaranCliente_Importe) AS Total FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Ejercicio = @ejercicio GROUP BY albaranCliente_CodCliente, albaranCliente_Periodo",
-            "SELECT * FROM ERP_VISTA_ESTADISTICAS_ALBARANES",
         }; } }
         public virtual int FillByEjercicio(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_ALBARANESDataTable dataTable, string ejercicio) { return this.FillPor(0, dataTable, ejercicio); }
-        public virtual int Fill(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_ALBARANESDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public partial class ERP_VISTA_ESTADISTICAS_CLIENTETableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_CLIENTEDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT albaranCliente_Periodo, SUM(albaranCliente_Importe) AS Total FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Ejercicio = @ejercicio AND albaranCliente_CodCliente = @codcliente GROUP BY albaranCliente_Periodo",
-            "SELECT * FROM ERP_VISTA_ESTADISTICAS_CLIENTE",
         }; } }
         public virtual int FillByClienteEjercicio(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_CLIENTEDataTable dataTable, string ejercicio, string codcliente) { return this.FillPor(0, dataTable, ejercicio, codcliente); }
-        public virtual int Fill(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_CLIENTEDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public partial class ERP_VISTA_ESTADISTICAS_PROVEEDORTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT AlbProveedor_periodo, SUM(AlbProveedor_Importe) AS Total FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Ejercicio = @ejercicio AND AlbProveedor_CodProveedor = @codproveedor GROUP BY AlbProveedor_periodo",
-            "SELECT * FROM ERP_VISTA_ESTADISTICAS_PROVEEDOR",
         }; } }
         public virtual int FillByProveedorEjercicio(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable dataTable, string ejercicio, string codproveedor) { return this.FillPor(0, dataTable, ejercicio, codproveedor); }
-        public virtual int Fill(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public class EstadisticasClienteDA : ERP_VISTA_ESTADISTICAS_CLIENTETableAdapter {

@@ -6,10 +6,8 @@ namespace TiendaDatos.FacturaDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_serieFactura = @albaranCliente_serieFactura AND albaranCliente_numeroFactura = @albaranCliente_numeroFactura AND albaranCliente_facturaEjercicio = @albaranCliente_facturaEjercicio",
-            "SELECT * FROM ERP_FACTURA_CLIENTE",
         }; } }
         public virtual int LoadFacturaExiste(global::TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTEDataTable dataTable, string albaranCliente_serieFactura, int albaranCliente_numeroFactura, string albaranCliente_facturaEjercicio) { return this.FillPor(0, dataTable, albaranCliente_serieFactura, albaranCliente_numeroFactura, albaranCliente_facturaEjercicio); }
-        public virtual int Fill(global::TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTEDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public class FacturaDA : ERP_FACTURA_CLIENTETableAdapter {

@@ -78,7 +78,7 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
     public partial class ERP_VISTA_PLANTILLAS_OBRASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_VISTA_PLANTILLAS_OBRAS",
+            "SELECT c.*, o.obra_Codigo, o.obra_ejercicio, o.obra_nombre FROM ERP_PLANTILLA_COSTO c LEFT JOIN ERP_OBRAS o ON o.obra_id = c.pcosto_obra_fk",
             "SELECT c.*, o.obra_Codigo, o.obra_ejercicio, o.obra_nombre FROM ERP_PLANTILLA_COSTO c LEFT JOIN ERP_OBRAS o ON o.obra_id = c.pcosto_obra_fk WHERE c.pcosto_desc LIKE @filtro OR o.obra_nombre LIKE @filtro",
         }; } }
         public virtual int Fill(global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable dataTable) { return this.FillPor(0, dataTable); }

@@ -9,13 +9,11 @@ namespace TiendaDatos.ProdAlmacenDSTableAdapters {
             "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND p.producto_codproveedor = @producto_codproveedor",
             "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND (p.producto_codigo LIKE @filtro OR p.producto_descripcion LIKE @filtro)",
             "SELECT p.*, a.* FROM ERP_PRODUCTO p INNER JOIN ERP_ACUMULADO a ON a.acumulado_CodProducto = p.producto_codigo WHERE a.acumulado_ejercicio = @ejercicio AND a.acumulado_periodo = @periodo AND (p.producto_codigo LIKE @filtro OR p.producto_descripcion LIKE @filtro) AND a.acumulado_codAlmacen = @acumulado_codAlmacen",
-            "SELECT * FROM ERP_VISTA_PRODC_ALMACEN",
         }; } }
         public virtual int FillByAlmacenYProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string producto_codproveedor, string acumulado_codAlmacen) { return this.FillPor(0, dataTable, ejercicio, periodo, producto_codproveedor, acumulado_codAlmacen); }
         public virtual int FillByCodProveedor(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string producto_codproveedor) { return this.FillPor(1, dataTable, ejercicio, periodo, producto_codproveedor); }
         public virtual int FillTodosStock(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string filtro) { return this.FillPor(2, dataTable, ejercicio, periodo, filtro); }
         public virtual int FillTodosStockAlmacen(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string filtro, string acumulado_codAlmacen) { return this.FillPor(3, dataTable, ejercicio, periodo, filtro, acumulado_codAlmacen); }
-        public virtual int Fill(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 
     public class ProdAlmacenDA : ERP_VISTA_PRODC_ALMACENTableAdapter {

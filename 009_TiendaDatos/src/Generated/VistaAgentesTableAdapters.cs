@@ -6,20 +6,16 @@ namespace TiendaDatos.VistaAgentesTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT albaranCliente_CodCliente, albaranCliente_clinombre, SUM(albaranCliente_BaseImp) AS BaseImp, SUM(albaranCliente_Importe) AS Importe FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Agente_fk = @albaranCliente_Agente_fk GROUP BY albaranCliente_CodCliente, albaranCliente_clinombre",
-            "SELECT * FROM ERP_VISTA_VENTASAGENTE_CLIENTE",
         }; } }
         public virtual int FillByIdAgente(global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_CLIENTEDataTable dataTable, int albaranCliente_Agente_fk) { return this.FillPor(0, dataTable, albaranCliente_Agente_fk); }
-        public virtual int Fill(global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_CLIENTEDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public partial class ERP_VISTA_VENTASAGENTE_PRODUCTOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_PRODUCTODataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT l.AlbCliLinea_CodArticulo, l.AlbCliLinea_prodDescripcion, SUM(l.AlbCliLinea_Cantidad) AS Cantidad, SUM(l.AlbCliLinea_Total) AS Total FROM ERP_ALBARAN_CLIENTE_LINEAS l INNER JOIN ERP_ALBARAN_CLIENTE a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk WHERE a.albaranCliente_Agente_fk = @albaranCliente_Agente_fk GROUP BY l.AlbCliLinea_CodArticulo, l.AlbCliLinea_prodDescripcion",
-            "SELECT * FROM ERP_VISTA_VENTASAGENTE_PRODUCTO",
         }; } }
         public virtual int FillByIdAgente(global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_PRODUCTODataTable dataTable, int albaranCliente_Agente_fk) { return this.FillPor(0, dataTable, albaranCliente_Agente_fk); }
-        public virtual int Fill(global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_PRODUCTODataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public class VistaVentaAgentesClienteDA : ERP_VISTA_VENTASAGENTE_CLIENTETableAdapter {

@@ -16,10 +16,8 @@ namespace TiendaDatos.VistaUltimasDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT TOP 10 l.*, a.albaranCliente_Num, a.albaranCliente_Serie, a.albaranCliente_Fecha, a.albaranCliente_CodCliente, a.albaranCliente_clinombre FROM ERP_ALBARAN_CLIENTE_LINEAS l INNER JOIN ERP_ALBARAN_CLIENTE a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk WHERE l.AlbCliLinea_CodArticulo = @AlbCliLinea_CodArticulo AND a.albaranCliente_CodCliente = @albaranCliente_CodCliente ORDER BY a.albaranCliente_Fecha DESC",
-            "SELECT * FROM ERP_VISTA_ULTIMAS_VENTAS",
         }; } }
         public virtual int FillByArticulo(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_ULTIMAS_VENTASDataTable dataTable, string AlbCliLinea_CodArticulo, string albaranCliente_CodCliente) { return this.FillPor(0, dataTable, AlbCliLinea_CodArticulo, albaranCliente_CodCliente); }
-        public virtual int Fill(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_ULTIMAS_VENTASDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
     public partial class ERP_VISTA_VENTASMODULOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.VistaUltimasDS.ERP_VISTA_VENTASMODULODataTable> {
@@ -27,11 +25,9 @@ namespace TiendaDatos.VistaUltimasDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT l.*, p.presupuesto_Num, p.presupuesto_Serie, p.presupuesto_Fecha, p.presupuesto_CodCliente, p.presupuesto_clinombre FROM ERP_PRESUPUESTO_LINEAS l INNER JOIN ERP_PRESUPUESTO p ON p.presupuesto_Id = l.PresLinea_presupuesto_fk WHERE l.PresLinea_Modulo = 1 AND l.PresLinea_CodArticulo = @PresLinea_CodArticulo AND p.presupuesto_CodCliente = @presupuesto_CodCliente ORDER BY p.presupuesto_Fecha DESC",
             "SELECT l.*, p.presupuesto_Num, p.presupuesto_Serie, p.presupuesto_Fecha, p.presupuesto_CodCliente, p.presupuesto_clinombre FROM ERP_PRESUPUESTO_LINEAS l INNER JOIN ERP_PRESUPUESTO p ON p.presupuesto_Id = l.PresLinea_presupuesto_fk WHERE l.PresLinea_Modulo = 1 AND l.PresLinea_CodArticulo = @PresLinea_CodArticulo ORDER BY p.presupuesto_Fecha DESC",
-            "SELECT * FROM ERP_VISTA_VENTASMODULO",
         }; } }
         public virtual int FillByCliente(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_VENTASMODULODataTable dataTable, string PresLinea_CodArticulo, string presupuesto_CodCliente) { return this.FillPor(0, dataTable, PresLinea_CodArticulo, presupuesto_CodCliente); }
         public virtual int FillByModulo(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_VENTASMODULODataTable dataTable, string PresLinea_CodArticulo) { return this.FillPor(1, dataTable, PresLinea_CodArticulo); }
-        public virtual int Fill(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_VENTASMODULODataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
     public class VistaUltimasComprasDA : ERP_VISTA_ULTIMAS_COMPRASTableAdapter {
