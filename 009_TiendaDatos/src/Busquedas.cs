@@ -145,3 +145,141 @@ namespace TiendaDatos
         }
     }
 }
+
+namespace TiendaDatos
+{
+    public partial class FacturaDS
+    {
+        public string ejerDesde { get; set; } = DateTime.Today.Year.ToString();
+        public string ejerHasta { get; set; } = DateTime.Today.Year.ToString();
+        public DateTime FechaDesde { get; set; }
+        public DateTime FechaHasta { get; set; }
+        public decimal ImporteDesde { get; set; }
+        public decimal ImporteHasta { get; set; }
+        public string CodigoCliente { get; set; } = "";
+        public string CodigoClienteFin { get; set; } = "";
+        public int NumFactura { get; set; }
+        public string _sFiltroPorSeries = "";
+        public bool FiltraEjercicio { get; set; } = true;
+        public bool FiltroFechas { get; set; }
+        public bool FiltraImportes { get; set; }
+        public bool FiltroCliente { get; set; }
+        public bool FiltroNumero { get; set; }
+        public bool FiltrarPorSeries { get; set; }
+        public bool FiltrarSeriesOcultas { get; set; }
+        public bool FiltroContabilidad { get; set; }
+
+        /// <summary>Loads ERP_FACTURA_CLIENTE, one row an invoice: the header of its first delivery note with the amounts of all of them.</summary>
+        public void CargarBusqueda()
+        {
+            Buscar(false);
+        }
+
+        /// <summary>As CargarBusqueda, keeping only the invoices not yet passed to the accounts.</summary>
+        public void CargarBusquedaContabilidad()
+        {
+            Buscar(true);
+        }
+
+        public partial class ERP_FACTURA_CLIENTERow
+        {
+            /// <summary>Whether the invoice's customer carries the equivalence surcharge.</summary>
+            public bool aplicaRE { get { return !this.IsNull("albaranCliente_cliaplicaRE") && (bool)this["albaranCliente_cliaplicaRE"]; } }
+        }
+
+        void Buscar(bool contabilidad)
+        {
+            const string misma = " FROM ERP_ALBARAN_CLIENTE b WHERE b.albaranCliente_serieFactura = a.albaranCliente_serieFactura AND b.albaranCliente_numeroFactura = a.albaranCliente_numeroFactura AND b.albaranCliente_facturaEjercicio = a.albaranCliente_facturaEjercicio";
+            string columnas = "";
+            foreach (DataColumn c in ERP_FACTURA_CLIENTE.Columns)
+                if (c.ColumnName == "albaranCliente_Importe" || c.ColumnName == "albaranCliente_totalCobrar" || c.ColumnName == "albaranCliente_importeRetencion")
+                    columnas += "(SELECT SUM(b." + c.ColumnName + ")" + misma + ") AS " + c.ColumnName + ", ";
+                else if (c.ColumnName.StartsWith("albaranCliente_") || c.ColumnName == "Ceconta_Contab")
+                    columnas += "a." + c.ColumnName + ", ";
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT " + columnas.TrimEnd(',', ' ') + " FROM ERP_ALBARAN_CLIENTE a");
+            b.Y("a.albaranCliente_statusFacturado = 1 AND a.albaranCliente_Id = (SELECT MIN(b.albaranCliente_Id)" + misma + ")");
+            Filtros(b, "a.");
+            if (contabilidad || FiltroContabilidad)
+                b.Y("ISNULL(a.Ceconta_Contab, 0) = 0");
+            b.Cargar(this, ERP_FACTURA_CLIENTE, "a.albaranCliente_FechaFactura DESC, a.albaranCliente_numeroFactura DESC");
+        }
+
+        /// <summary>Loads ERP_VISTA_FACTURAS from the view of the invoiced delivery notes, with the same filters.</summary>
+        public void CargarBusquedaVista()
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_VISTA_FACTURAS");
+            Filtros(b, "");
+            b.Cargar(this, ERP_VISTA_FACTURAS, "albaranCliente_FechaFactura DESC, albaranCliente_numeroFactura DESC");
+        }
+
+        void Filtros(Busqueda b, string t)
+        {
+            b.Comunes(t + "albaranCliente_facturaEjercicio", t + "albaranCliente_FechaFactura", t + "albaranCliente_Importe", FiltraEjercicio, ejerDesde, ejerHasta,
+                FiltroFechas, FechaDesde, FechaHasta, false, 0, 0);
+            if (FiltroCliente && CodigoCliente != "")
+            {
+                if (CodigoClienteFin != "")
+                    b.Y(t + "albaranCliente_CodCliente >= {0} AND " + t + "albaranCliente_CodCliente <= {1}", CodigoCliente, CodigoClienteFin);
+                else
+                    b.Y(t + "albaranCliente_CodCliente = {0}", CodigoCliente);
+            }
+            if (FiltroNumero)
+                b.Y(t + "albaranCliente_numeroFactura = {0}", NumFactura);
+            if (FiltrarPorSeries && _sFiltroPorSeries != "")
+                b.Y(t + "albaranCliente_serieFactura = {0}", _sFiltroPorSeries);
+            if (FiltrarSeriesOcultas)
+                b.SinSeriesOcultas(t + "albaranCliente_serieFactura");
+            if (FiltraImportes)
+            {
+                string total = "(SELECT SUM(c.albaranCliente_Importe) FROM ERP_ALBARAN_CLIENTE c WHERE c.albaranCliente_serieFactura = " + t + "albaranCliente_serieFactura AND c.albaranCliente_numeroFactura = " + t + "albaranCliente_numeroFactura AND c.albaranCliente_facturaEjercicio = " + t + "albaranCliente_facturaEjercicio)";
+                if (ImporteDesde != decimal.Zero)
+                    b.Y(total + " >= {0}", ImporteDesde);
+                if (ImporteHasta != decimal.Zero)
+                    b.Y(total + " <= {0}", ImporteHasta);
+            }
+        }
+    }
+
+    public partial class FacturaProveedorDS
+    {
+        public string ejerDesde { get; set; } = DateTime.Today.Year.ToString();
+        public string ejerHasta { get; set; } = DateTime.Today.Year.ToString();
+        public DateTime FechaDesde { get; set; }
+        public DateTime FechaHasta { get; set; }
+        public decimal ImporteDesde { get; set; }
+        public decimal ImporteHasta { get; set; }
+        public string CodigoProveedor { get; set; } = "";
+        public bool FiltraEjercicio { get; set; } = true;
+        public bool FiltroFechas { get; set; }
+        public bool FiltraImportes { get; set; }
+        public bool FiltroProveedor { get; set; }
+        public bool FiltrarSeriesOcultas { get; set; }
+
+        public partial class ERP_FACTURA_PROVEEDORRow
+        {
+            /// <summary>The mark the invoice lists keep on the invoices the user picks.</summary>
+            public bool facturaseleccionada { get; set; }
+        }
+
+        /// <summary>Loads ERP_FACTURA_PROVEEDOR, one row a supplier invoice: the header of its first delivery note with the amounts of all of them.</summary>
+        public void CargarBusqueda()
+        {
+            const string misma = " FROM ERP_ALBARAN_PROVEEDOR b WHERE b.AlbProveedor_CodProveedor = a.AlbProveedor_CodProveedor AND b.AlbProveedor_FactProveedor = a.AlbProveedor_FactProveedor AND b.AlbProveedor_Ejercicio = a.AlbProveedor_Ejercicio";
+            string columnas = "";
+            foreach (DataColumn c in ERP_FACTURA_PROVEEDOR.Columns)
+                if (c.ColumnName == "AlbProveedor_Importe" || c.ColumnName == "AlbProveedor_BaseImp" || c.ColumnName == "AlbProveedor_IVA")
+                    columnas += "(SELECT SUM(b." + c.ColumnName + ")" + misma + ") AS " + c.ColumnName + ", ";
+                else if (c.ColumnName.StartsWith("AlbProveedor_"))
+                    columnas += "a." + c.ColumnName + ", ";
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT " + columnas.TrimEnd(',', ' ') + " FROM ERP_ALBARAN_PROVEEDOR a");
+            b.Y("a.AlbProveedor_statusFacturado = 1 AND a.AlbProveedor_Id = (SELECT MIN(b.AlbProveedor_Id)" + misma + ")");
+            b.Comunes("a.AlbProveedor_Ejercicio", "a.AlbProveedor_FechaFactura", "(SELECT SUM(b.AlbProveedor_Importe)" + misma + ")", FiltraEjercicio, ejerDesde, ejerHasta,
+                FiltroFechas, FechaDesde, FechaHasta, FiltraImportes, ImporteDesde, ImporteHasta);
+            if (FiltroProveedor && CodigoProveedor != "")
+                b.Y("a.AlbProveedor_CodProveedor = {0}", CodigoProveedor);
+            if (FiltrarSeriesOcultas)
+                b.SinSeriesOcultas("a.AlbProveedor_Serie");
+            b.Cargar(this, ERP_FACTURA_PROVEEDOR, "a.AlbProveedor_FechaFactura DESC");
+        }
+    }
+}
