@@ -45,6 +45,37 @@ namespace TiendaDatos {
         public bool FiltroFacturados { get { return _bBuscaFacturados; } set { _bBuscaFacturados = value; } }
         public bool FiltroNoFacturados { get { return _bBuscaNoFacturados; } set { _bBuscaNoFacturados = value; } }
 
+        public int Caja { get; set; }
+        public int DetalleCaja { get; set; }
+        public bool FiltraCaja { get; set; }
+        public bool FiltraDetalleCaja { get; set; } = true;
+        public bool FiltraArqueados { get; set; } = true;
+        public bool FiltraTickets { get; set; } = true;
+        public bool FiltraDevolucion { get; set; } = true;
+        public bool FiltraAlbCredito { get; set; } = true;
+        public bool FiltrarSeriesOcultas { get; set; }
+
+        /// <summary>Loads ERP_ALBARAN_CLIENTE with the sales of the till Caja and of its session DetalleCaja, as the filters set.</summary>
+        public void cargarBusquedaTicket() {
+            Busqueda b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_ALBARAN_CLIENTE");
+            if (FiltraCaja)
+                b.Y("albaranCliente_Caja = {0}", Caja);
+            if (FiltraDetalleCaja)
+                b.Y("albaranCliente_detallecaja_fk = {0}", DetalleCaja);
+            b.Cargar(this, ERP_ALBARAN_CLIENTE, "albaranCliente_Fecha, albaranCliente_Num");
+        }
+
+        /// <summary>Fills ventas with the sales of the till session detalleCaja, one row a payment of each sale.</summary>
+        public void CargarVentasCaja(System.Data.DataSet ventas, int detalleCaja) {
+            Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase sqlDb = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(TiendaComun.ConfigSQL.Empresa);
+            System.Data.SqlClient.SqlCommand cmd = (System.Data.SqlClient.SqlCommand)sqlDb.DbProviderFactory.CreateCommand();
+            cmd.CommandText = "SELECT ERP_ALBARAN_CLIENTE.*, ERP_ALB_CLIENTE_MOV_CAJA.fPago_fk, ERP_ALB_CLIENTE_MOV_CAJA.albCliCaja_cantidad, ERP_ALB_CLIENTE_MOV_CAJA.albCliCaja_fecha" +
+                " FROM ERP_ALBARAN_CLIENTE LEFT JOIN ERP_ALB_CLIENTE_MOV_CAJA ON ERP_ALB_CLIENTE_MOV_CAJA.albaranCliente_fk = ERP_ALBARAN_CLIENTE.albaranCliente_Id" +
+                " WHERE albaranCliente_detallecaja_fk = @detallecaja ORDER BY albaranCliente_Fecha, albaranCliente_Num";
+            sqlDb.AddInParameter(cmd, "@detallecaja", System.Data.SqlDbType.Int, detalleCaja);
+            sqlDb.LoadDataSet(cmd, ventas, "VentasCaja");
+        }
+
         /// <summary>Adds to hijas every subfamily below the family idFamilia, at any depth.</summary>
         private void obtenerHijas(int idFamilia, ref System.Collections.ArrayList hijas) {
             FamiliaDS subfamilias = new FamiliaDS();
