@@ -283,3 +283,94 @@ namespace TiendaDatos
         }
     }
 }
+
+namespace TiendaDatos
+{
+    public partial class MovAlmacenDS
+    {
+        public string Almacen { get; set; } = "";
+        public string EjercicioDesde { get; set; } = DateTime.Today.Year.ToString();
+        public string EjercicioHasta { get; set; } = DateTime.Today.Year.ToString();
+        public DateTime FechaDesde { get; set; }
+        public DateTime FechaHasta { get; set; }
+        public decimal ImporteDesde { get; set; }
+        public decimal ImporteHasta { get; set; }
+        public string Traspaso { get; set; } = "";
+        public bool _buscaalmacenes;
+        public bool _buscaejer;
+        public bool _buscafecha;
+        public bool _buscaimporte;
+        public bool _buscaper;
+        public bool _buscatraspaso;
+
+        /// <summary>Loads ERP_MOVIMIENTO with the warehouse movements that the filters set.</summary>
+        public void CargarBusqueda()
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO");
+            b.Comunes("movimiento_ejercicio", "ISNULL(movimiento_fechaEntrada, movimiento_fechaSalida)", "ISNULL(movimiento_importeEntrada, movimiento_importeSalida)",
+                _buscaejer, EjercicioDesde, EjercicioHasta, _buscafecha, FechaDesde, FechaHasta, _buscaimporte, ImporteDesde, ImporteHasta);
+            if (_buscaalmacenes && Almacen != "")
+                b.Y("movimiento_codAlmacen = {0}", Almacen);
+            if (_buscatraspaso && Traspaso != "")
+                b.Y("movimiento_documento = {0}", Traspaso);
+            b.Cargar(this, ERP_MOVIMIENTO, "movimiento_id DESC");
+        }
+    }
+
+    public partial class PedidosInternosDS
+    {
+        public string AlmacenOrigen { get; set; } = "%";
+        public string AlmacenDestino { get; set; } = "%";
+        public TiendaComun.Enumerados.EstadoPedInterno EstadoPedido { get; set; } = TiendaComun.Enumerados.EstadoPedInterno.Pendiente;
+        public DateTime FechaEnviado { get; set; }
+        public DateTime FechaRecepcionado { get; set; }
+        public bool SoloEnStock { get; set; }
+
+        /// <summary>
+        /// Loads ERP_PEDIDOS_INTERNOS with the internal orders between the warehouses AlmacenOrigen and
+        /// AlmacenDestino (patterns) in the state EstadoPedido; sent and received orders from the day
+        /// FechaEnviado or FechaRecepcionado on; with SoloEnStock only products the origin holds in stock.
+        /// </summary>
+        public void CargarBusqueda()
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_PEDIDOS_INTERNOS");
+            b.Y("interno_alm_origen LIKE {0}", AlmacenOrigen);
+            b.Y("interno_alm_destino LIKE {0}", AlmacenDestino);
+            b.Y("interno_estado = {0}", (int)EstadoPedido);
+            if (EstadoPedido == TiendaComun.Enumerados.EstadoPedInterno.Enviado && FechaEnviado != DateTime.MinValue)
+                b.Y("interno_fecha_envio >= {0}", FechaEnviado.Date);
+            if (EstadoPedido == TiendaComun.Enumerados.EstadoPedInterno.Recibido && FechaRecepcionado != DateTime.MinValue)
+                b.Y("interno_fecha_recepcion >= {0}", FechaRecepcionado.Date);
+            if (SoloEnStock)
+                b.Y("EXISTS (SELECT * FROM ERP_ACUMULADO WHERE acumulado_CodProducto = interno_codProducto AND acumulado_codAlmacen = interno_alm_origen AND acumulado_stockReal > 0)");
+            b.Cargar(this, ERP_PEDIDOS_INTERNOS, "interno_fecha");
+        }
+    }
+
+    public partial class TareaDS
+    {
+        public string ClienteCod { get; set; } = "";
+        public bool FiltraCliente { get; set; }
+
+        /// <summary>Loads ERP_TAREA with the tasks of the customer codigoCliente.</summary>
+        public void CargaTareasCliente(string codigoCliente)
+        {
+            ClienteCod = codigoCliente;
+            FiltraCliente = true;
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_TAREA");
+            b.Y("tarea_cliente_fk = {0}", codigoCliente);
+            b.Cargar(this, ERP_TAREA, "tarea_FechaAlta DESC");
+        }
+    }
+
+    public partial class ContratosDS
+    {
+        public string CodigoCliente { get; set; } = "";
+        public bool FiltroCliente { get; set; }
+    }
+
+    public partial class OportunidadDS
+    {
+        public string ClienteCod { get; set; } = "";
+    }
+}
