@@ -106,7 +106,10 @@ def con_esquema(ds, t):
 def fila(tn):
     """The row class of table tn, in the spelling the code uses: tables ending in ALLE have their rows
     in ...TellaTow (ERP_CAJA_DETALLE: ERP_CAJA_DETTellaTow)."""
-    return tn[:-4] + 'TellaTow' if tn.endswith('ALLE') else tn + 'Row'
+    return tn[:-4] + 'TellaTow' if tn.endswith('ALLE') and tn not in FILAS_ALLEROW else tn + 'Row'
+
+# tables ending in ALLE whose rows the code names ...ALLERow all the same
+FILAS_ALLEROW = {'ERP_TICKET_DETALLE'}
 
 def q(s):
     return '"' + s.replace('\\', '\\\\').replace('"', '\\"') + '"'

@@ -26,4 +26,12 @@ namespace TiendaDatos.ClienteDSTableAdapters {
         private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
         public virtual int Fill(global::TiendaDatos.ClienteDS.ERP_CLIENTEDataTable dataTable) { return this.FillPor(0, dataTable); }
     }
+
+    public partial class ERP_CLIENTE_BANCOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ClienteDS.ERP_CLIENTE_BANCODataTable> {
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string[] Consultas { get { return new string[] {
+            "SELECT * FROM ERP_CLIENTE_BANCO",
+        }; } }
+        public virtual int Fill(global::TiendaDatos.ClienteDS.ERP_CLIENTE_BANCODataTable dataTable) { return this.FillPor(0, dataTable); }
+    }
 }

@@ -48,6 +48,7 @@ namespace TiendaDatos {
         public partial class ERP_TABLASDataTable : TablaTipada<ERP_TABLASRow> {
             public ERP_TABLASDataTable() : base("ERP_TABLAS", "tabla_alias:String,tabla_id:Int32*,tabla_nombre:String,tabla_visible:Boolean") { }
             internal ERP_TABLASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tabla_idColumn { get { return this.Columns["tabla_id"]; } }
             public ERP_TABLASRow NewERP_TABLASRow() { return this.NewTypedRow(); }
             public void AddERP_TABLASRow(ERP_TABLASRow row) { this.Add(row); }
             public void RemoveERP_TABLASRow(ERP_TABLASRow row) { this.Remove(row); }

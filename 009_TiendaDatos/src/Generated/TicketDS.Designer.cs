@@ -43,19 +43,19 @@ namespace TiendaDatos {
             public string ticket_cajero { get { return ((string)(this["ticket_cajero"])); } set { this["ticket_cajero"] = value; } }
         }
 
-        public partial class ERP_TICKET_DETALLEDataTable : TablaTipada<ERP_TICKET_DETTellaTow> {
+        public partial class ERP_TICKET_DETALLEDataTable : TablaTipada<ERP_TICKET_DETALLERow> {
             public ERP_TICKET_DETALLEDataTable() : base("ERP_TICKET_DETALLE", "detalle_ticket_id:Int32*,detalle_tick_fk:Int32,detalleTicket_CodArticulo:String,detalleTicket_Atributo1:Int32,detalleTicket_Atributo2:Int32,detalleTicket_Caracteristica1:Int32,detalleTicket_Caracteristica2:Int32,detalleTicket_LoteProducto:String,detalleTicket_Precio:Decimal,detalleTicket_Cantidad:Decimal,detalleTicket_PorcDto:Decimal,detalleTicket_PorcIVA:Decimal,detalleTicket_Total:Decimal,detalleTicket_FechaCaducidad:DateTime,detalleTicket_DctoLineal:Decimal,detalleTicket_Prodatributo1Nombre:String,detalleTicket_Prodatributo2Nombre:String,detalleTicket_ProdCaracteristica1Nombre:String,detalleTicket_ProdCaracteristica2Nombre:String,detalleTicket_Prodcaduca:Boolean,detalleTicket_Prodlote:Boolean,detalleTicket_ProdtallaColor:Boolean,detalleTicket_orden:Int32,detalleTicket_prodDescripcion:String,detalleTicket_movimiento_fk:Int32") { }
             internal ERP_TICKET_DETALLEDataTable(global::System.Data.DataTable table) : this() { }
-            public ERP_TICKET_DETTellaTow NewERP_TICKET_DETTellaTow() { return this.NewTypedRow(); }
-            public void AddERP_TICKET_DETTellaTow(ERP_TICKET_DETTellaTow row) { this.Add(row); }
-            public void RemoveERP_TICKET_DETTellaTow(ERP_TICKET_DETTellaTow row) { this.Remove(row); }
-            public ERP_TICKET_DETTellaTow FindBydetalle_ticket_id(int detalle_ticket_id) { return ((ERP_TICKET_DETTellaTow)(this.Rows.Find(new object[] { detalle_ticket_id }))); }
+            public ERP_TICKET_DETALLERow NewERP_TICKET_DETALLERow() { return this.NewTypedRow(); }
+            public void AddERP_TICKET_DETALLERow(ERP_TICKET_DETALLERow row) { this.Add(row); }
+            public void RemoveERP_TICKET_DETALLERow(ERP_TICKET_DETALLERow row) { this.Remove(row); }
+            public ERP_TICKET_DETALLERow FindBydetalle_ticket_id(int detalle_ticket_id) { return ((ERP_TICKET_DETALLERow)(this.Rows.Find(new object[] { detalle_ticket_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TICKET_DETALLEDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TICKET_DETTellaTow(builder); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TICKET_DETALLERow(builder); }
         }
 
-        public partial class ERP_TICKET_DETTellaTow : global::System.Data.DataRow {
-            internal ERP_TICKET_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public partial class ERP_TICKET_DETALLERow : global::System.Data.DataRow {
+            internal ERP_TICKET_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }

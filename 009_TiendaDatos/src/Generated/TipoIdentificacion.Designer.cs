@@ -30,6 +30,8 @@ namespace TiendaDatos {
 
         public partial class ERP_TIPO_IDENTIFICACIONRow : global::System.Data.DataRow {
             internal ERP_TIPO_IDENTIFICACIONRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public int tipoIden_id { get { return ((int)(this["tipoIden_id"])); } set { this["tipoIden_id"] = value; } }
+            public string tipoIden_nombre { get { return ((string)(this["tipoIden_nombre"])); } set { this["tipoIden_nombre"] = value; } }
         }
     }
 }
