@@ -1,5 +1,3 @@
-using DevExpress.XtraBars.Navigation;
-using Infragistics.Win.Misc;
 using System.Windows.Forms;
 namespace galriVik {
     partial class MainNuevoSGI {

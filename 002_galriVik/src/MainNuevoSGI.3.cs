@@ -11,21 +11,15 @@ using ControlFormulario;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler;
 using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
 using galriVik.Informes2;
-using galriVik.mantenimiento;
 using galriVik.Genericas;
-using galriVik.Albaran2;
-using galriVik.Informes;
-using DevExpress.XtraReports.Design;
+using galriVik.TPV;
 using System.Linq;
 using System.Xml;
-using galriVik.TPV;
 using System.Windows.Forms;
-using FormReport;
 
 #endregion
 
@@ -181,7 +175,7 @@ namespace galriVik
                         }
                         else
                         {
-                            if ((frominicio.status == Enumerados.EstadoSalida.cerrar_aplicacion) || (frominicio.status == Enumerados.EstadoSalida.cerrar_ventana))
+                            if ((frominicio.status == TiendaComun.Enumerados.EstadoSalida.cerrar_aplicacion) || (frominicio.status == TiendaComun.Enumerados.EstadoSalida.cerrar_ventana))
                             {
                                 ventenaInicioCancelada = true;
                                 Application.Exit();
@@ -417,7 +411,7 @@ namespace galriVik
                     // already exists, and the empty catch then skips the restore below.
                     if (File.Exists(Application.StartupPath + "\\menuIzquierdo" + UsuarioActual.ToString() + ".xml"))
                     {
-                        if (BusinessObjects.DBHelperBusiness.guarda_menu_en_BBDD("menuizquierdo", UsuarioActual, Application.StartupPath + "\\menuIzquierdo" + UsuarioActual.ToString() + ".xml"))
+                        if (BusinessObjects.DBHelperBusiness.guarda_menu_en_BBDD("menuizquierdo", UsuarioActual, Application.StartupPath + "\\menuIzquierdo" + UsuarioActual.ToString() + ".xml", null))
                         {
                             string ruta_origen_ = Application.StartupPath + "\\menuIzquierdo" + UsuarioActual.ToString() + ".xml";
                             string ruta_destino_ = Application.StartupPath + "\\BBDD_menuIzquierdo" + TiendaNegocio.EmpresaCN.EmpresaCodigoToString(TiendaComun.EmpresaData.Empresa) + UsuarioActual.ToString() + ".xml";
@@ -437,7 +431,7 @@ namespace galriVik
 
                     if (File.Exists(Application.StartupPath + "\\menuSuperior" + UsuarioActual.ToString() + ".xml"))
                     {
-                        if (BusinessObjects.DBHelperBusiness.guarda_menu_en_BBDD("menuSuperior", UsuarioActual, Application.StartupPath + "\\menuSuperior" + UsuarioActual.ToString() + ".xml"))
+                        if (BusinessObjects.DBHelperBusiness.guarda_menu_en_BBDD("menuSuperior", UsuarioActual, Application.StartupPath + "\\menuSuperior" + UsuarioActual.ToString() + ".xml", null))
                         {
                             string ruta_origen_ = Application.StartupPath + "\\menuSuperior" + UsuarioActual.ToString() + ".xml";
                             string ruta_destino_ = Application.StartupPath + "\\BBDD_menuSuperior" + TiendaNegocio.EmpresaCN.EmpresaCodigoToString(TiendaComun.EmpresaData.Empresa) + UsuarioActual.ToString() + ".xml";

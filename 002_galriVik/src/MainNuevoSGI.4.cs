@@ -2,63 +2,21 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraReports.UI;
-using Utilidades;
-using DevExpress.XtraPrinting;
 using System.Collections.Generic;
-using galriVik.Formatos;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPivotGrid;
-using pwGeneradorFuentes;
 
-using galriVik.ControlsUsuario;
-using galriVik.DiseñoBBDD;
 using System.Collections.Generic;
 
-using pwGeneradorFuentes;
 using TiendaDatos;
-using TiendaDatos.Clases;
-using DevExpress.XtraPrinting.Preview;
-using static galriVik.Formatos.FormatosGenerador;
 using System.Security.Principal;
 using System.Drawing.Imaging;
 using DevExpress.XtraWizard;
-using DevExpress.Xpo;
-using galriVik.DiseñoBBDD.Diseño.Consultas;
-using DevExpress.XtraRichEdit;
-using galriVik.ArbolControlesFormulario;
-using galriVik.Informes;
-using galriVik.Exportar;
-using BusinessObjects.reports.ComercialVenta;
-using YAF.lib.Util;
-using DevExpress.XtraExport.Xls;
 using DevExpress.XtraEditors.Controls;
-using galriVik.DiseñoBBDD.diseño;
-using galriVik.Controls;
-using galriVik.CuadrosMando;
-using galriVik.ControlsUsuario.UsersControls;
-using CrystalDecisions.Windows.Forms;
 using DevExpress.XtraGrid;
-using galriVik.ControlsUsuario.UsersControls.MiForm;
-using CrystalDecisions.CrystalReports.Engine;
 using TiendaNegocioAlmacen;
-using galriVik.Impresoras;
-using galriVik.EMailZenmezo;
 using DevExpress.XtraTreeList;
-using DevExpress.Data.Extensions;
-using galriVik.Teso;
-using galriVik.Nomina;
-using DevExpress.CodeParser;
-using galriVik.EMailZenmezo.UserControls;
-using DevExpress.XtraCharts;
-using galriVik.ZENMEZOInmovilizado;
-using galriVik.Riesgos;
-using galriVik.Pedidos;
 using System.Windows.Forms.DataVisualization.Charting;
-using galriVik.ControlsUsuario.UsersControls.Escritorios;
 
-using galriVik.BandejaEntrada;
-using galriVik.Tpv;
 
 
 namespace galriVik

@@ -1,21 +1,12 @@
 using System.Windows.Forms;
 using galriVik;
 using galriVik.Almacenes;
-using galriVik.Almacenes.Aprovisionamiento;
-using galriVik.Almacenes.Transformación;
 using galriVik.Clientes;
-using galriVik.Contabilidad;
 using galriVik.Ditas;
 using galriVik.Facturas;
-using galriVik.Facturas.Vencimientos;
-using galriVik.Fabricacion;
-using galriVik.FacturasProv;
-using galriVik.FacturasProv.Vencimientos;
 using galriVik.Informes2;
-using galriVik.BC3;
 using galriVik.Presupuestos;
 using galriVik.Proveedores;
-using galriVik.Remesas;
 using galriVik.Servicios;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
@@ -23,14 +14,10 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraNavBar;
 using DevExpress.LookAndFeel;
-using galriVik.BC3.LATS;
 using BusinessObjects;
-using galriVik.TPV;
 
 namespace galriVik
 {

@@ -4,20 +4,11 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Extensions;
 using BusinessObjects;
-using ceTablasAuxiliares;
-using enumeradores;
-using galriVik.Ayudas;
-using galriVik.Mensajes;
 using galriVik.Properties;
-using galriVik.Tablas_Auxiliares;
-using galriVik.Tablas_Auxiliares.Operarios___Empleados;
-using galriVik.Tablas_Auxiliares.Operarios___Empleados.Categoria;
 
 namespace galriVik
 {

@@ -8,7 +8,6 @@ using System.Net.NetworkInformation;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using TiendaImagen;
 using Ionic.Zip;
 using System.Resources;
 using DevExpress.XtraEditors;

@@ -7,12 +7,8 @@ using System.Windows.Forms;
 
 
 using BusinessObjects;
-using TiendaClases;
-using TiendaConfiguracion;
-using TiendaComun.Datos;
 using TiendaDatos;
 
-using TiendaEntidades;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -21,51 +17,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using ControlFormulario;
-using galriVik.AppViewViews;
 
-using galriVik.Documentos;
 using galriVik;
-using galriVik.Tablas;
-using galriVik.AppViewModels;
-using galriVik.VistasPedidos;
-using galriVik.VistasAlbaranes;
-using galriVik.VistasPresupuestos;
-using galriVik.VistasFacturas;
-using galriVik.VistasAlertas;
-using galriVik.VistasFacturasProveedor;
-using galriVik.VistasAlbaranesProveedor;
-using galriVik.VistasPedidosProveedor;
-using galriVik.VistasPresupuestosProveedor;
-using galriVik.VistasRecibos;
-using galriVik.VistasTesoreria;
-using galriVik.VistasProduccion;
-using galriVik.VistasStock;
-using galriVik.VistasTickets;
-using galriVik.VistasAlquilerProductos;
-using galriVik.VistasRecursosHumanos;
-using galriVik.VistasAlmacen;
-using galriVik.VistasObras;
-using galriVik.VistasProductos;
-using galriVik.VistasComisiones;
-using galriVik.VistasCRM;
-using MetodosImpresion;
-using TiendaComun.Datos.V2;
-using TiendaConfiguracion.Privada.Implementaciones;
-using TiendaConfiguracion.Privada.Implementaciones.AEAT;
-using galriVik.AppViewControls;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 
-using XObrasPro;
 using TiendaComun;
-using TiendaNegocio.Sistema;
-using TiendaNegocio.Seguridad;
-using TiendaNegocio.Documentos;
-using XObrasPro.Vistas.Especiales.Credential;
-using XObrasPro.Vistas.Especiales.Turno;
-using TiendaNet8.AppiVerifactu;
-using TiendaConfiguracion.Privada;
-using TiendaComun.Envios.Servidor;
 
 namespace galriVik
 {
