@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.IO;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +15,6 @@ using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinChart;
 
 using ControlFormulario;
 using TiendaDatos;
@@ -34,7 +32,6 @@ using BusinessObjects.Custom;
 using EntitySpaces.Interfaces;
 using TiendaNegocio.ClientesCN;
 using TiendaNegocio.TarifasCN;
-using WS = Infragistics.Win.UltraWinCalcManager.Serialization;
 using System.Runtime.InteropServices.ComTypes;
 using galriVik.EcommerceGR.BBDD;
 using Ionic.Zlib;
