@@ -4,14 +4,13 @@ using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
 using ControlFormulario;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 
 namespace galriVik
 {
     public partial class Inputbox : FormBase
     {
-        private bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         public Inputbox()
         {
             InitializeComponent();

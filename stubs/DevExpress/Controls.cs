@@ -21,8 +21,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
-        public bool AllowFormSkin { get; set; } = true;
-        public DefaultBoolean FormBorderEffect { get; set; }
     }
 
     public class FormIconOptions
@@ -57,14 +55,12 @@ namespace DevExpress.XtraEditors
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;
             set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
-        public bool AllowHtmlString { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
         }
-        public ImageLocation ImageAlignToText { get; set; }
         public LineStyle LineStyle { get; set; }
         public bool LineVisible { get; set; }
         void ApplyAppearance()
@@ -74,7 +70,7 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseImage || Appearance.Image != null) { Image = Appearance.Image; ImageAlign = Appearance.ImageAlign; }
         }
     }
-    public enum LineStyle { Solid, Dash, Dot }
+    public enum LineStyle { Solid }
 
     /// <summary>A Button whose Appearance sets its font, colours and alignment.</summary>
     public class SimpleButton : Button
@@ -93,7 +89,6 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public bool AllowFocus { get => TabStop; set => TabStop = value; }
         public bool AllowHtmlDraw { get; set; }
-        public SvgImageCollection ImageList2 { get; set; }
     }
 
     public class ButtonImageOptions
@@ -101,7 +96,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public ImageLocation Location { get; set; }
         public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public class CheckButton : CheckBox
@@ -126,7 +120,6 @@ namespace DevExpress.XtraEditors
         public Padding CaptionImagePadding { get; set; }
         public bool ShowCaption { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
-        public GroupElementLocation CaptionImageLocation { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -146,7 +139,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SidePanel : PanelControl { }
 
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
@@ -226,7 +218,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A ListBox; items may be plain objects or rows of DataSource.</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -241,14 +233,14 @@ namespace DevExpress.XtraEditors
         }
         public void SetItemValue(object value, int index) { Items[index] = value; }
         public void SelectAll() { for (int i = 0; i < Items.Count; i++) SetSelected(i, true); }
-        public void UnSelectAll() { ClearSelected(); }
         public string GetItemText(int index) => index < 0 || index >= Items.Count ? null : GetItemText(Items[index]);
         public BorderStyles BorderStyle { get; set; }
-        public bool HotTrackItems { get; set; }
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
     }
 
     /// <summary>A CheckedListBox of CheckedListBoxItem or of rows of DataSource.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
         public CheckedListBoxControl()
         {
@@ -265,9 +257,10 @@ namespace DevExpress.XtraEditors
         void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int CheckedItemsCount => CheckedItems.Count;
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
         public int ItemCount => Items.Count;
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         public object GetItemValue(int index)
         {
             var item = Items[index];
@@ -276,7 +269,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum NavigatorButtonType { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit, Custom }
+    public enum NavigatorButtonType { First, PrevPage, Prev, Next, Last, Append, Remove, Edit, EndEdit, CancelEdit, Custom }
 
     public class NavigatorButton
     {
@@ -378,7 +371,6 @@ namespace DevExpress.XtraEditors
         public HtmlTemplate HtmlTemplate { get; } = new HtmlTemplate();
         public object HtmlImages { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public object DataContext { get; set; }
         public Size GetContentSize() => PreferredSize;
     }
 
@@ -389,15 +381,6 @@ namespace DevExpress.XtraEditors
         public void Set(string template, string styles) { Template = template; Styles = styles; }
     }
 
-    /// <summary>MessageBox with the DevExpress name.</summary>
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-    }
 }
 
 namespace DevExpress.XtraEditors.Container
@@ -410,7 +393,6 @@ namespace DevExpress.XtraEditors.Container
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
 
     public class PageAppearance
     {
@@ -418,14 +400,11 @@ namespace DevExpress.XtraTab
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class XtraTabPage : TabPage
     {
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public Image Image { get; set; }
         public bool ShowCloseButton { get; set; }
     }
@@ -473,8 +452,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
@@ -492,19 +469,18 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; }
         public int Bottom { get; set; }
     }
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never, OnlyInRuntime }
 }
 
 namespace DevExpress.XtraLayout
 {
     using DevExpress.XtraLayout.Utils;
 
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum TextAlignModeGroup { UseParentOptions, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum TextLocation { Default, Top, Left, Right, Bottom }
 
     /// <summary>An element of a layout: it places its control at Location/Size inside the LayoutControl.</summary>
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public string Text { get; set; } = "";
@@ -513,13 +489,14 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public Size TextSize { get; set; }
         public bool TextVisible { get; set; } = true;
-        public TextLocation TextLocation { get; set; }
+        public Locations TextLocation { get; set; }
         public bool AllowHotTrack { get; set; }
         public LayoutVisibility Visibility { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         internal virtual void Place(Control host, Point origin) { }
     }
 
@@ -529,8 +506,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         internal override void Place(Control host, Point origin)
         {
@@ -549,7 +524,7 @@ namespace DevExpress.XtraLayout
             Control.Size = new Size(Math.Max(10, Size.Width - 4 - textWidth), Math.Max(10, Size.Height - 4));
         }
     }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public class EmptySpaceItem : BaseLayoutItem { }
 
@@ -635,7 +610,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>A panel that places its controls where the items of Root say.</summary>
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : ContainerControl, ISupportInitialize
     {
         public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
         public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();

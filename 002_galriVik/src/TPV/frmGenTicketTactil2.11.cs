@@ -13,10 +13,7 @@ using DevExpress.Data.Filtering;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Localization;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.BarCode;
@@ -25,11 +22,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.EditForm;
 using DevExpress.XtraGrid.Views.Card;
 using System.Data;
 using BusinessObjects.Services;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using galriVik.Genericas;
@@ -98,7 +93,7 @@ namespace galriVik.TPV
             }
 
             // The drawer is opened through the ticket printer for this till's code.
-            Ticket.App.AbreCajon(imp_ticket, CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
+            TiendaComun.Ticket.App.AbreCajon(imp_ticket, CajaCN.devuelve_codigo_caja(TiendaComun.UsuarioData.Caja));
             // In barcode mode, focus returns to the barcode box so the next scan goes there.
             if (radioButtonbarras.Checked)
             {
