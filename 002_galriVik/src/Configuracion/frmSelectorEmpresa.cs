@@ -25,8 +25,8 @@ namespace galriVik.Configuracion
         private void frmSelectorEmpresa_Load(object sender, EventArgs e)
         {
             EmpresaCN.ObtenerEmpresas(empresas);
-            cmbEmpresa.DisplayMember = empresas.ERP_EMPRESAS.empresa_nombreColumn.ColumnName;
-            cmbEmpresa.ValueMember = empresas.ERP_EMPRESAS.empresa_codigoColumn.ColumnName;
+            cmbEmpresa.DisplayMember = "empresa_nombre";
+            cmbEmpresa.ValueMember = "empresa_codigo";
             cmbEmpresa.DataSource = empresas.ERP_EMPRESAS;
             if (UsuarioData.Empresa != "")
                 cmbEmpresa.SelectedValue = UsuarioData.Empresa;
