@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting.Export.Pdf;
@@ -274,6 +273,6 @@ namespace galriVik.Genericas
         /// </summary>
         public static int[] meses = new int[] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
 
-        private static bool trinfinity = TiendaComun.KeyData.Trinfinity;
+        private static bool trinfinity = ControlFormulario.KeyData.Trinfinity;
     }
 }
