@@ -2,7 +2,6 @@ namespace TiendaCorreo
 {
     using BusinessObjects;
     using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.UI;
     using EntitySpaces.Interfaces;
     using System;
     using System.Collections.Generic;

@@ -30,7 +30,7 @@ namespace TiendaCorreo
                 debug = (operands.Length == 4);
 
                     string salida = "";
-                object dato = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, campo, tabla, filtro, ref salida);
+                object dato = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, campo, tabla, filtro, out salida);
                 if (debug) MessageBox.Show(salida);
                 if (dato !=null) dev = dato.ToString();
                 return dev;
@@ -120,7 +120,7 @@ namespace TiendaCorreo
                 debug = (operands.Length == 4);
 
                 string salida = "";
-                object dato = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, campo, tabla, filtro, ref salida);
+                object dato = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, campo, tabla, filtro, out salida);
                 if (debug) MessageBox.Show(salida);
                 if (dato != null) dev = dato;
                 return dev;

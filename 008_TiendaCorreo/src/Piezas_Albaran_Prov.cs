@@ -3,9 +3,7 @@ namespace TiendaCorreo
     using System.Collections.Generic;
     using System.Web;
     using System;
-    using DevExpress.Data.Filtering.Helpers;
     using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.UI;
 
     /// <summary>
     /// Same as the supplier order version, but for supplier delivery note lines, adding the package

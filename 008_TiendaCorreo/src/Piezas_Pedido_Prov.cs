@@ -3,9 +3,7 @@ namespace TiendaCorreo
     using System.Collections.Generic;
     using System.Web;
     using System;
-    using DevExpress.Data.Filtering.Helpers;
     using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.UI;
 
     /// <summary>
     /// DevExpress report expression function that renders the pieces of a supplier order line as an

@@ -3,9 +3,7 @@ namespace TiendaCorreo
     using System.Collections.Generic;
     using System.Web;
     using System;
-    using DevExpress.Data.Filtering.Helpers;
     using DevExpress.Data.Filtering;
-    using DevExpress.XtraReports.UI;
 
     /// <summary>
     /// Renders the pieces of a quote line as HTML, with an optional price per piece that includes
