@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Mask;
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum AutoCompleteType { Default, None, Strong }
 
     /// <summary>The input mask of a text editor: Numeric masks accept only a number, RegEx masks a full match.</summary>
     public class MaskProperties
@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool IgnoreMaskBlank { get; set; } = true;
         public bool ShowPlaceHolders { get; set; } = true;
         public bool BeepOnError { get; set; }
-        public bool SaveLiteral { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
@@ -34,18 +33,17 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, DropDown, Combo, Plus, Minus, Redo, Undo, Delete, Search, OK, Clear, Separator, SpinUp, SpinDown, SpinRight, SpinLeft }
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, DropDown, Combo, Plus, Minus, Undo, Delete, Search, OK, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
     public enum PopupBorderStyles { Default, Simple, Flat, Style3D, NoBorder }
-    public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
+    public enum ExceptionMode { Default, DisplayError, ThrowException, Ignore }
     public enum FilterButtonShowMode { Default, SmartTag, Button }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureSizeMode { Clip, Stretch, Zoom }
     public enum StyleIndeterminate { Unchecked, Checked, Grayed, Gray, Inactive }
-    public enum CheckStyles { Standard, Radio }
     public enum ShowDropDown { Never, SingleClick, DoubleClick }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+    public enum BestFitMode { None, BestFit }
+    public enum SearchMode { AutoComplete, AutoFilter }
 
     /// <summary>A button at the right of a ButtonEdit.</summary>
     public class EditorButton
@@ -288,13 +286,13 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2 }
+    public enum ErrorType { None, Default, Information, Warning, Critical }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings of an editor, shared by a standalone editor and by the grid cells that use it.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public event EventHandler PropertiesChanged;
         bool readOnly;
@@ -320,7 +318,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public bool AllowFocused { get; set; } = true;
         public string AccessibleName { get; set; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public string NullText { get; set; } = "";
         public bool ValidateOnEnterKey { get; set; }
         public object Tag { get; set; }
@@ -404,7 +402,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public PopupBorderStyles PopupBorderStyle { get; set; }
-        public bool ShowPopupShadow { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
@@ -420,7 +417,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownItemHeight { get; set; }
         public bool ImmediatePopup { get; set; }
         public bool Sorted { get; set; }
-        public bool CycleOnDblClick { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); }
         public override BaseEdit CreateEditor() => new ComboBoxEdit();
@@ -433,11 +429,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
         public override BaseEdit CreateEditor() => new DateEdit();
     }
 
@@ -455,7 +447,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
         public DefaultBoolean UseAdvancedMode { get; set; }
         public override BaseEdit CreateEditor() => new MemoEdit();
     }
@@ -485,12 +476,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public string Caption { get; set; } = "";
+        string caption = "";
+        public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
         public bool AllowGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public CheckStyles CheckStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); }
         public bool IsChecked(object value) => value != null && !(value is DBNull) && (Equals(value, ValueChecked) || Convert.ToString(value) == Convert.ToString(ValueChecked)
@@ -521,7 +510,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
         public PictureStoreMode PictureStoreMode { get; set; }
         public override string GetDisplayText(object value) => "";
         public override BaseEdit CreateEditor() => new PictureEdit();
@@ -546,7 +534,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public BestFitMode BestFitMode { get; set; }
         public SearchMode SearchMode { get; set; }
-        public string NullValuePromptText { get; set; }
 
         /// <summary>The display member of the row whose value member equals value.</summary>
         public object GetDisplayValueByKeyValue(object value)
@@ -588,16 +575,13 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public override BaseEdit CreateEditor() => new LookUpEdit();
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public object View { get; set; }
-        public override BaseEdit CreateEditor() => new LookUpEdit();
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -634,7 +618,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemPictureEditBase : RepositoryItemPictureEdit { }
 
     public class RepositoryItemCollection : CollectionBase
     {
@@ -644,10 +627,4 @@ namespace DevExpress.XtraEditors.Repository
         public bool Contains(RepositoryItem item) => List.Contains(item);
     }
 
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
-    }
 }
