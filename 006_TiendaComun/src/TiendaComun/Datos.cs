@@ -244,7 +244,8 @@ namespace TiendaComun
         {
             usuario = 1,
             administrador = 2,
-            cajero = 3
+            cajero = 3,
+            Cajero = cajero
         }
 
         public enum ProyectosTipoDoc
@@ -264,7 +265,8 @@ namespace TiendaComun
         {
             stockCorrecto = 0,
             stockenMinimos = 1,
-            stockVacio = 2
+            stockVacio = 2,
+            StockNegativo = 3
         }
 
         /// <summary>
@@ -283,14 +285,17 @@ namespace TiendaComun
         {
             Todos,
             Cliente,
-            Ejercicio
+            Ejercicio,
+            crm
         }
 
         public enum CargaContratosClientes
         {
             Todos,
             Cliente,
-            Ejercicio
+            Ejercicio,
+            tTodosContratos = Todos,
+            tContratosCliente = Cliente
         }
 
         public enum CargaAlbaranesClientes
@@ -320,7 +325,8 @@ namespace TiendaComun
         {
             Ninguno = 0,
             Proveedor = 1,
-            Cliente = 2
+            Cliente = 2,
+            Modificar = 3
         }
         public enum TipoTarea
         {
@@ -328,7 +334,10 @@ namespace TiendaComun
             Proveedor = 1,
             Cliente = 2,
             USUARIO = 3,
-            GENERAL = Ninguno
+            GENERAL = Ninguno,
+            // frmfichaTarea hands the user's id with tareaCliente; TareaCN links a user only for USUARIO
+            tareaCliente = USUARIO,
+            tareaGeneral = GENERAL
         }
 
         public enum ProcedenciaAlbaran
@@ -357,7 +366,10 @@ namespace TiendaComun
             Contado = 1,
             Credito = 2,
             Devolucion = 3,
-            PagoCuenta = 4
+            PagoCuenta = 4,
+            // frmPagarPreTicket writes 1 where frmPagar2 writes Tpv; frmGenTicket2 notes 1 beside Imprimir
+            Tpv = Contado,
+            Imprimir = Contado
         }
 
         /// <summary>
@@ -422,31 +434,57 @@ namespace TiendaComun
             Contratos=12,
             Certificacion=13,
             TicketsTPV = Ticket,
-            AlbaranesEntrada = EntradaAlmacenDOC,
-            AlbaranesSalida = SalidaAlmacenDOC
+            // BusinessObjects.Enumerados.TipoContador, which AlmacenCN reads by name, has AlbaranesSalida = SalidaAlmacen
+            AlbaranesEntrada = EntradaAlmacen,
+            AlbaranesSalida = SalidaAlmacen,
+            // Other names the callers use for the counters above: the entry and exit notes of a
+            // warehouse (inventories use Entregas for entries and Ventas for exits) and its transfers
+            Albarán = AlbaranCliente,
+            AlmacenEntrada = EntradaAlmacen, EntradaEntreAlmacen = EntradaAlmacen, Entregas = EntradaAlmacen,
+            MOVIMIENTO_ALMACEN_ENTRADA = EntradaAlmacen, MovInternosEntrada = EntradaAlmacen, RegularizacionEntrada = EntradaAlmacen,
+            Contador_Numero_Doc_Entrada_Almacen = EntradaAlmacen, TD_ENTRADAS_STOCK = EntradaAlmacen,
+            MovimientoAlmacen = EntradaAlmacen, ErpMovimientosAlmacen = EntradaAlmacen, NumeracionAlmacen = EntradaAlmacen, Temporales = EntradaAlmacen,
+            Salida_Almacen = SalidaAlmacen, SalidaEntreAlmacen = SalidaAlmacen, Ventas = SalidaAlmacen, MvtoAlmacen = SalidaAlmacen,
+            MOVIMIENTO_ALMACEN_RETAL_SALIDA = SalidaAlmacen, MovInternosSalida = SalidaAlmacen, RegularizacionSalida = SalidaAlmacen,
+            Contador_Numero_Doc_Salida_Almacen = SalidaAlmacen, TD_SALIDAS_STOCK = SalidaAlmacen, TMP_ERP_MOVIMIENTO_ALMACEN_SALIDA = SalidaAlmacen,
+            AlmacenTraspaso = TraspasoAlmacenDOC, TraspasosInternosAlmacenes = TraspasoAlmacenDOC,
+            MovimientosInternos = TraspasoAlmacenDOC, TD_MOVIMIENTO_INTERNO_ALMACEN = TraspasoAlmacenDOC,
+            // One counter for the service forms' stock movements, entries and exits alike
+            MovimientosAlmacén = 14,
+            MovimientosAlmacén_orden = MovimientosAlmacén, Almacen = MovimientosAlmacén, TMP_Erp_Servicio = MovimientosAlmacén
         }
 
         public enum TipoContacto
         {
             Ninguno = 0,
             Proveedor = 1,
-            Cliente = 2
+            Cliente = 2,
+            Interno = Ninguno
         }
 
+        /// <summary>
+        /// The kind of a till movement (movCaja_tipo). frmPagarPreTicket writes 1, 2 and 3 where
+        /// frmPagar2 writes total, pendiente and Rectificativa; a "CRÉDITO" movement is 2.
+        /// </summary>
         public enum AlContadoTipo
         {
             contado = 1,
             credito = 2,
             devolucion = 3,
             cobrosPagos = 4,
-            tesoreria = 5
+            tesoreria = 5,
+            total = contado,
+            pendiente = credito,
+            Rectificativa = devolucion,
+            Entrada = credito
         }
 
         public enum AlbaranTipo
         {
             contado = 1,
             credito = 2,
-            devolucion = 3
+            devolucion = 3,
+            CREDITO = credito
         }
 
         /// <summary>
@@ -459,7 +497,33 @@ namespace TiendaComun
            Factura =1,
            Credito =2,
            Devolucion =3,
-           AnadirCredito=4
+           AnadirCredito=4,
+           devolucion = Devolucion,
+           // The payment forms' own steps; they are only passed between forms, never stored
+           Albaran = 5,
+           AlbaranCrédito = 6,
+           AlbaranPD = 7,
+           Presupuesto = 8,
+           Ninguna = 9,
+           Pagar = 10,
+           Cobrar = 11,
+           Comprobar = 12,
+           Acuenta = 13,
+           EditarAlbaran = 14,
+           Facturar = 15,
+           Generar = 16,
+           GenerarAlbaran = 17,
+           GenerarFactura = 18,
+           Imprimir = 19,
+           InicioImprimir = 20,
+           ImprimirTicket = 21,
+           FacturaA4 = 22,
+           FacturaSimplificada_Abierto = 23,
+           FacturaSimplificada_Directo = 24,
+           infFacturaVenta = 25,
+           liquidacion = 26,
+           nada = 27,
+           nadaNC = 28
         }
 
         public enum TipoCodigoInsertadoTPV
@@ -569,7 +633,36 @@ namespace TiendaComun
             CambioMoneda = 17,
             FCA = 18,
             LOT = 19,
-            Salida = 20
+            Salida = 20,
+            // More names the callers use for the prices above
+            Compra = PrecioCompra, COMPRA = PrecioCompra, Compra_Act = PrecioCompra, precioCompra = PrecioCompra, precio_compra = PrecioCompra,
+            COSTE = PrecioCompra, PCoste = PrecioCompra, PrecioCoste = PrecioCompra, CosteCompra = PrecioCompra,
+            Costo = PrecioCompra, COSTO = PrecioCompra, CostoCompra = PrecioCompra, tpmPrecioCoste = PrecioCompra,
+            CompraMedio = PrecioMedioCompra, MEDIO = PrecioMedioCompra, MedioPonderado = PrecioMedioCompra, pmp = PrecioMedioCompra,
+            AVERAGE_COST = PrecioMedioCompra, coste_medio = PrecioMedioCompra, COSTE_MEDIO = PrecioMedioCompra, eCosteMedio = PrecioMedioCompra,
+            PCosteMedio = PrecioMedioCompra, tpmPrecioCosteMedio = PrecioMedioCompra, costomedio = PrecioMedioCompra, COSTO_MEDIO = PrecioMedioCompra,
+            Costo_Medio = PrecioMedioCompra, COSTO_MEDIO_EFECTIVO = PrecioMedioCompra, CostoMedioEjercicio = PrecioMedioCompra,
+            PrecioUltimaCompra = PrecioUltCompra, PreUltCompra = PrecioUltCompra, Ultimo_precio_de_compra = PrecioUltCompra, Ultimo = PrecioUltCompra,
+            UltimoCoste = PrecioUltCompra, UltimoCosto = PrecioUltCompra, CostoUltimo = PrecioUltCompra, UlCosto = PrecioUltCompra, LAST_COSTE = PrecioUltCompra,
+            Precio1 = PVP1, Tarifa1 = PVP1, LPrecio1 = PVP1, PrecioVenta1PorDefecto = PVP1, tpmPrecioVentaPVP = PVP1,
+            Venta = PVP1, VENTA = PVP1, VentaSinIVA = PVP1,
+            Precio2 = PVP2, Precio3 = PVP3, Precio4 = PVP4, Precio5 = PVP5, Precio6 = PVP6,
+            Cero = SinPrecio,
+            PrecioCliente = TarifaCliente,
+            PVP_Medio = PrecioVentaAlmacen,
+            // Kinds the callers name that no price above is; they are only passed in calls, never stored
+            ACTUAL = 21, ATransferencia = 22, CosteAgotados = 23, CosteConAlbaran = 24, Costecongastos = 25, Costede = 26,
+            Costeproduccion = 27, CostoMedioVenta = 28, Distribucion = 29, DOCValor = 30, Entrega = 31, ESTANDAR = 32,
+            Fabricacion = 33, FAC = 34, FactCoste = 35, GRUPO1 = 36, GRUPO2 = 37, GRUPO3 = 38, GRUPO5 = 39, GRUPO6 = 40,
+            GRUPO7 = 41, H = 42, Harun = 43, Hostelero = 44, Internos = 45, Material = 46, Normal = 47, PERSONALIZADO = 48,
+            PrecioPersonalizado = PERSONALIZADO, PrecioCatalogo = 49, PrecioCosteExtendidoInicial = 50,
+            PrecioDeInformeUltimaCompraConSumatorio = 51, PrecioEscandallo = 52, PrecioIncluyeDescuento = 53, PrecioK = 54,
+            PrecioMaximoVenta = 55, PrecioMinimoVenta = 56, PrecioOferta = 57, PrecioSCoste = 58, PreciosSinIVA = 59,
+            PrecioTarifa = 60, PrecioTienda = 61, PrecioTiendaOnline = 62, PROPIO = 63, PVD = 64, SalidaAlmacen = 65,
+            Sinirango = 66, StockFisico = 67, Tarifa = 68, Televenta4 = 69, Televenta5 = 70, Televenta6 = 71, Televenta8 = 72,
+            Televenta9 = 73, Televenta10 = 74, TipoEntrada = 75, TipoFijo = 76, TipoGasto = 77, TipoSalida = 78, TP_BASE = 79,
+            TP_UTILIZADO = 80, TraspasoAlbaran = 81, TrfAlm = 82, TrfMed = 83, UltimoMes = 84, VentaConIVA = 85,
+            VENTACOSTE = 86, VentaNeto = 87, VentasACliente3Meses = 88, Precio = 89
         }
 
         public enum TipoCambioMvto
@@ -597,7 +690,11 @@ namespace TiendaComun
             EstadoAbierto = 1,
             EstadoCerrado= 2,
             Abierto = EstadoAbierto,
-            Cerrado = EstadoCerrado
+            Cerrado = EstadoCerrado,
+            ABIERTO = EstadoAbierto,
+            CERRADO = EstadoCerrado,
+            // frmFactRapida.fechaValida is frmfacturarLimites.fechaValida, which tests Cerrado
+            Bloqueado_definitivo = EstadoCerrado
         }
 
         /// <summary>
@@ -617,7 +714,21 @@ namespace TiendaComun
             Pago_SS_empresa = 8,
             Pago_SS_autonomo = 9,
             Especie1=10,
-            Especie2=11
+            Especie2=11,
+            // Other names the callers use for the due dates above
+            IVA = Pago_Iva,
+            Seg_Social_Empleado = Pago_SS_empleado, SS_EMPLEADO = Pago_SS_empleado,
+            Irpf = Pago_Irpf_Nomina, IRPF_NOMINA = Pago_Irpf_Nomina,
+            IRPF_FACTURA = Pago_Irpf_Retencion, IRPF_Profesionales = Pago_Irpf_Retencion, CUOTA_IRPF_RETENCION_PROF = Pago_Irpf_Retencion,
+            VenceImpuestoRetencionIRPFPagoProfesionalIndependiente = Pago_Irpf_Retencion, VECIOlegal = Pago_Irpf_Retencion,
+            Prestamos = Pago_Prestamo, QUOTAS_LOAN = Pago_Prestamo,
+            IMPUESTO_SOCIEDADES = Pago_Sociedades,
+            IRPF_Arrendamientos = Pago_Irpf_Retencion_arrenda, CUOTA_IRPF_RETENCION_ARR = Pago_Irpf_Retencion_arrenda,
+            VenceArrendamiento = Pago_Irpf_Retencion_arrenda, VECIKAWOlegal = Pago_Irpf_Retencion_arrenda,
+            Seg_Social_Empresa = Pago_SS_empresa, SS_EMPRESA = Pago_SS_empresa,
+            Seg_Social_Autonomo = Pago_SS_autonomo, SS_AUTONOMO = Pago_SS_autonomo,
+            Especie_1 = Especie1, ESPECIE_1 = Especie1,
+            Especie_2 = Especie2, ESPECIE_2 = Especie2
         }
 
         /// <summary>
@@ -635,7 +746,9 @@ namespace TiendaComun
         public enum TipoDescuento
         {
             Porcentaje = 1,
-            Importe = 2
+            Importe = 2,
+            // The till's refund voucher; the other payment forms write 2
+            VALE = Importe
         }
 
         public enum EstadoPedInterno
@@ -644,7 +757,160 @@ namespace TiendaComun
             Enviado = 2,
             Recibido = 3,
             Incidencia = 4,
-            Finalizado = 5
+            Finalizado = 5,
+            Servido = Enviado,
+            Recepcionado = Recibido
+        }
+
+        /// <summary>
+        /// How frmfacturarLimites groups the notes it invoices: the index of comboBoxAgrupacion.
+        /// </summary>
+        public enum Agrupar_Albran
+        {
+            Cliente = 0,
+            Cliente_Centro = 1,
+            Delegacion = 2,
+            Delegacion_Centro = 3,
+            SinAgrupacion = 4,
+            Un_Unico_Cliente = 5
+        }
+
+        /// <summary>
+        /// Where a document's price list comes from: the index of comboBoxTarifa (zone, group,
+        /// the client's own list).
+        /// </summary>
+        public enum TipoTarifa
+        {
+            ZONAS = 0,
+            GRUPOSDETARIFAS = 1,
+            TARIFA = 2
+        }
+
+        /// <summary>
+        /// The movement of a stock request (TipoRegularizacionMov, the option of
+        /// FrmTiposRegularizacion's radio group), also the type of each request line
+        /// (PeticionLineaTipo).
+        /// </summary>
+        public enum ETipoMovimientoPeticionAlmacen
+        {
+            ENTRADA = 0,
+            SALIDA = 1,
+            TRASPASO = 2,
+            AMBOS = 3,
+            TRASPASO_ALMACEN_INTERMEDIO = 4,
+            Entrada = ENTRADA,
+            Salida = SALIDA,
+            Traspaso = TRASPASO,
+            Traspaso_Con_Peticion = TRASPASO,
+            EnviodeTransitorio = TRASPASO_ALMACEN_INTERMEDIO
+        }
+
+        /// <summary>
+        /// The state of a stock request (PeticionEstado): 3 confirmed (shown as "Finalizado"),
+        /// 4 in transit.
+        /// </summary>
+        public enum PeticionEstados
+        {
+            Confirmada = 3,
+            Aceptada = 4,
+            PeticionConfirmada = Confirmada,
+            Finalizada = Confirmada
+        }
+
+        /// <summary>
+        /// The state of a stock request line (PeticionLineaEstado); a new line is 0.
+        /// </summary>
+        public enum EstadoLinea
+        {
+            Creada = 0
+        }
+
+        /// <summary>
+        /// The source of a component movement (MovimientosComponentesTipo): 0 a delivery-note
+        /// line, 1 a job's charge, 3 an order line.
+        /// </summary>
+        public enum TiposMovimientoComponentes
+        {
+            Desglose = 0,
+            CargosMateriales = 1,
+            CopiaPedido = 3,
+            AlbaranCliente = Desglose,
+            ObrasMateriales = CargosMateriales,
+            PEDIDO = CopiaPedido
+        }
+
+        /// <summary>
+        /// The document a till movement belongs to (movCaja_TipoDoc): 1 a quote, 2 a delivery
+        /// note, 3 an invoice or ticket. ctrlListadoAlbaranes calls 2 FAC where frmDatosAlbaran
+        /// writes 2.
+        /// </summary>
+        public enum TipoDocMovimientoCaja
+        {
+            Presupuesto = 1,
+            Albaran = 2,
+            Factura = 3,
+            PRS = Presupuesto,
+            FAC = Albaran,
+            TIC = Factura,
+            FACTURA = Factura
+        }
+
+        /// <summary>
+        /// The document FPregunta_dispositivo_salida_tactil asks an output for; 1 an invoice.
+        /// </summary>
+        public enum EnumDocumentacion
+        {
+            FacturaCliente = 1
+        }
+
+        /// <summary>
+        /// What the line editor of a job's charges is doing (modoOperacion): 0 add, 1 edit,
+        /// 3 delete.
+        /// </summary>
+        public enum ModosLineaDocumento
+        {
+            Alta = 0,
+            Editar = 1,
+            Eliminar = 3,
+            Ninguno = Alta
+        }
+
+        /// <summary>
+        /// The second argument of devuelve_cod_articulo_new; the material editors pass 1.
+        /// </summary>
+        public enum OrigenDevuelveCodArticulo
+        {
+            Material = 1
+        }
+
+        /// <summary>
+        /// How a corrective invoice is paid (ProcesarEntregaFactura); frmPago passes 0 for a whole
+        /// payment.
+        /// </summary>
+        public enum TipoPagoRectificativa
+        {
+            Total = 0
+        }
+
+        /// <summary>
+        /// SobrantePieza of a piece consumed; the till writes 0.
+        /// </summary>
+        public enum TipoPieza
+        {
+            Normal = 0
+        }
+
+        /// <summary>
+        /// TipoSobrante of a piece consumed: 0 normal, 2 a remnant.
+        /// </summary>
+        public enum TipoSobrantes
+        {
+            Normal = 0
+        }
+
+        public enum OrigenLlamadaMvto
+        {
+            N3_Articulo = 0
         }
 
         /// <summary>
