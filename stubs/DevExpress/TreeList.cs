@@ -46,7 +46,7 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; tree?.RefreshNodeTexts(); } }
         public int Width { get; set; } = 75;
         public FormatInfo Format { get; } = new FormatInfo();
-        public ColumnSortOrder SortOrder { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
@@ -170,12 +170,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public IEnumerator<TreeListNode> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
-
-    public abstract class TreeListOperation
-    {
-        public abstract void Execute(TreeListNode node);
-        public virtual bool NeedsVisitChildren(TreeListNode node) => true;
-    }
 }
 
 namespace DevExpress.XtraTreeList.StyleFormatConditions
@@ -195,7 +189,7 @@ namespace DevExpress.XtraTreeList.StyleFormatConditions
 
 namespace DevExpress.XtraTreeList
 {
-    public enum FilterMode { Default, ParentBranch, Smart, EntireBranch, Extended, Standard, MatchedOnly }
+    public enum FilterMode { Default, ParentBranch, Extended, Standard }
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
@@ -251,7 +245,6 @@ namespace DevExpress.XtraTreeList
     public class CalcNodeHeightEventArgs : EventArgs
     {
         public TreeListNode Node { get; set; }
-        public int NodeHeight { get; set; }
     }
 
     public class CheckNodeEventArgs : EventArgs
@@ -259,7 +252,6 @@ namespace DevExpress.XtraTreeList
         public CheckNodeEventArgs(TreeListNode node, CheckState state) { Node = node; State = state; }
         public TreeListNode Node { get; }
         public CheckState State { get; set; }
-        public bool CanCheck { get; set; } = true;
     }
 
     public class TreeListHitInfo
@@ -292,21 +284,13 @@ namespace DevExpress.XtraTreeList
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool PopulateServiceColumns { get; set; }
-        public bool AllowRecursiveNodeChecking { get; set; }
-        public bool ImmediateEditor { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
     }
     public class TreeListOptionsView
     {
         public bool AutoWidth { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
-        public bool ShowCheckBoxes { get; set; }
-        public bool ShowColumns { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
     }
@@ -319,9 +303,8 @@ namespace DevExpress.XtraTreeList
         public bool PrintVertLines { get; set; } = true;
         public bool PrintTree { get; set; } = true;
         public bool PrintTreeButtons { get; set; } = true;
-        public bool PrintPageHeader { get; set; } = true;
-        public bool PrintReportFooter { get; set; } = true;
         public bool UsePrintStyles { get; set; }
+        public bool PrintImages { get; set; } = true;
     }
     public class TreeListOptionsFilter { public FilterMode FilterMode { get; set; } }
     public class TreeListOptionsMenu { public bool EnableNodeMenu { get; set; } = true; public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; }
@@ -370,7 +353,7 @@ namespace DevExpress.XtraTreeList
         internal TreeNodeCollection BaseNodes => base.Nodes;
         public TreeListColumnCollection Columns { get; }
         public new TreeListNodes Nodes { get; }
-        public TreeListMultiSelection Selection { get; } = new TreeListMultiSelection();
+        public TreeListSelection Selection { get; } = new TreeListSelection();
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; }
@@ -408,8 +391,6 @@ namespace DevExpress.XtraTreeList
 
         public void BeginInit() { }
         public void EndInit() { PopulateFromSource(); }
-        public void BeginUnboundLoad() { BeginUpdate(); }
-        public void EndUnboundLoad() { EndUpdate(); }
         public void ClearNodes() { Nodes.Clear(); focused = null; Selection.Clear(); }
 
         IList SourceList()
@@ -474,7 +455,6 @@ namespace DevExpress.XtraTreeList
         }
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag) { var n = AppendNode(nodeData, parentNode); n.Tag = tag; return n; }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
-        public void DeleteNode(TreeListNode node) { (node.ParentNode == null ? Nodes : node.ParentNode.Nodes).Remove(node); }
 
         internal string DisplayText(TreeListColumn c, object v)
         {
@@ -506,13 +486,9 @@ namespace DevExpress.XtraTreeList
         public object GetDataRecordByNode(TreeListNode node) => node?.record;
         public TreeListNode FindNodeByKeyID(object keyID) => GetNodeList().Find(n => Convert.ToString(n.GetValue(KeyFieldName)) == Convert.ToString(keyID));
         public TreeListNode FindNodeByID(int id) => GetNodeList().Find(n => n.Id == id);
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => GetNodeList().Find(n => CriteriaValues.Compare(n.GetValue(fieldName), value) == 0);
-        public void NodesIterator(TreeListOperation op) { foreach (var n in GetNodeList()) op.Execute(n); }
         public void SelectNode(TreeListNode node) { if (node == null) return; if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); SelectedNode = node.view; }
-        public void SelectNodes(TreeListNode start, TreeListNode end) { SelectNode(start); SelectNode(end); }
         public void ClearSelection() { Selection.Clear(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
         public void MakeNodeVisible(TreeListNode node) { node?.view.EnsureVisible(); }
-        public void SetFocusedNode(TreeListNode node) { FocusedNode = node; }
         public void MoveFirst() { if (Nodes.Count > 0) FocusedNode = Nodes[0]; }
         public void MoveLast() { var l = GetNodeList(); if (l.Count > 0) FocusedNode = l[l.Count - 1]; }
         public void MoveNext() { var l = GetNodeList(); int i = l.IndexOf(focused); if (i + 1 < l.Count) FocusedNode = l[i + 1]; }
@@ -588,7 +564,6 @@ namespace DevExpress.XtraWizard
         public bool AllowNext { get => allowNext; set { allowNext = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowBack { get => allowBack; set { allowBack = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool AllowCancel { get => allowCancel; set { allowCancel = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool AllowFinish { get; set; } = true;
         public string DescriptionText { get; set; }
     }
     public class WizardPage : BaseWizardPage { }
@@ -669,12 +644,11 @@ namespace DevExpress.XtraWizard
         public ImageLayout ImageLayout { get; set; }
         public event WizardCommandButtonClickEventHandler NextClick;
         public event WizardCommandButtonClickEventHandler PrevClick;
-        public event WizardCommandButtonClickEventHandler FinishClick;
+        public event CancelEventHandler FinishClick;
         public event CancelEventHandler CancelClick;
         public event WizardPageChangedEventHandler SelectedPageChanged;
         public event WizardPageChangingEventHandler SelectedPageChanging;
         public BaseWizardPage SelectedPage { get => selected; set => Show(value, Direction.Forward); }
-        public int SelectedPageIndex { get => Pages.IndexOf(selected); set => SelectedPage = Pages[value]; }
         internal void PageAdded(BaseWizardPage p) { p.Changed += (s, e) => { if (p == selected) UpdateButtons(); }; p.Dock = DockStyle.Fill; p.Visible = false; body.Controls.Add(p); if (selected == null) Show(p, Direction.Forward); }
         void Move(int delta)
         {
@@ -695,7 +669,6 @@ namespace DevExpress.XtraWizard
             UpdateButtons();
             SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, page, d));
         }
-        public void SetNextPage() { Move(1); }
         public void SetPreviousPage() { Move(-1); }
         void UpdateButtons()
         {

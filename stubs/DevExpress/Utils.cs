@@ -17,10 +17,10 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter }
     public enum Locations { Default, Top, Bottom, Left, Right }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public enum GroupElementLocation { Default, AfterText }
+    public enum ToolTipType { Default, Standard, SuperTip }
 
     public class TextOptions
     {
@@ -101,6 +101,9 @@ namespace DevExpress.Utils
             backColor = backColor2 = foreColor = borderColor = Color.Empty; font = null; image = null;
             Options.UseBackColor = Options.UseForeColor = Options.UseFont = Options.UseTextOptions = false;
         }
+
+        /// <summary>A brush of the text colour (black when none is set).</summary>
+        public Brush GetForeBrush(object cache) => new SolidBrush(foreColor.IsEmpty ? Color.Black : foreColor);
 
         /// <summary>Puts the used colours and font on a control.</summary>
         public void ApplyTo(Control c)
@@ -187,12 +190,13 @@ namespace DevExpress.Utils
     {
         static readonly HashSet<Type> trusted = new HashSet<Type>();
         public static void RegisterTrustedClass(Type type) { trusted.Add(type); }
-        public static bool IsTrusted(Type type) => trusted.Contains(type);
     }
 
     /// <summary>A list of images, reachable by index or by key.</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly ImageList list = new ImageList();
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
@@ -211,8 +215,10 @@ namespace DevExpress.Utils
         public ImageCollectionStreamer(object owner) { }
     }
 
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly List<object> items = new List<object>();
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }
@@ -232,7 +238,6 @@ namespace DevExpress.Utils
     }
 
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
@@ -291,7 +296,6 @@ namespace DevExpress.Utils
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public bool AllowHtmlText { get; set; }
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
@@ -308,8 +312,6 @@ namespace DevExpress.Utils
                 if (tip.GetToolTip(control) != (text ?? "")) tip.SetToolTip(control, text ?? "");
             };
         }
-        public void ShowHint(string text, Point location) { }
-        public void HideHint() { tip.Hide(Form.ActiveForm ?? new Form()); }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 }
@@ -389,6 +391,7 @@ namespace DevExpress.Utils.Layout
     {
         public TablePanelRow() { }
         public TablePanelRow(TablePanelEntityStyle style, float height) { Style = style; Height = height; }
+        public TablePanelRow(TablePanelEntityStyle style, float height, bool visible) : this(style, height) { Visible = visible; }
         public TablePanelEntityStyle Style { get; set; }
         public float Height { get; set; }
         public bool Visible { get; set; } = true;
@@ -407,8 +410,10 @@ namespace DevExpress.Utils.Layout
     public class TablePanelColumnCollection : List<TablePanelColumn> { }
 
     /// <summary>A table layout whose rows and columns are sized Absolute, Relative or AutoSize.</summary>
-    public class TablePanel : TableLayoutPanel
+    public class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new TablePanelRowCollection Rows { get; } = new TablePanelRowCollection();
         public new TablePanelColumnCollection Columns { get; } = new TablePanelColumnCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -442,10 +447,8 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.ActiveSkinName : SkinName;
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; Style = LookAndFeelStyle.Skin; }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
     }
 
     public class DefaultLookAndFeel : System.ComponentModel.Component
@@ -472,8 +475,6 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection { new SkinContainer("DevExpress Style") };
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
     }
 }
 
@@ -482,7 +483,7 @@ namespace DevExpress.Drawing
     using System.Drawing;
 
     [System.Flags] public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
-    public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+    public enum DXGraphicsUnit { Display, Pixel, Point, Document, Millimeter }
 
     public struct DXFontAdditionalProperty
     {
