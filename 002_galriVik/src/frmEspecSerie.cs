@@ -26,6 +26,7 @@ using TiendaNegocio;
 
 
 using DevExpress.XtraEditors;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik .Genericas
 {

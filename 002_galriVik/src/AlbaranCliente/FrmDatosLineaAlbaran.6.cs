@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using System.Collections.Generic;
 using galriVik.Genericas;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using System.Globalization;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

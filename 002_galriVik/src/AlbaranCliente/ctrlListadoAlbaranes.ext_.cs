@@ -8,6 +8,7 @@ using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
 using galriVik.Facturas.Vencimientos;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.AlbaranCliente

@@ -28,7 +28,7 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaImagen;
 using TiendaNegocio;

@@ -13,6 +13,7 @@ using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraSpellChecker.Native;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
 {

@@ -31,6 +31,7 @@ using insertados;
 using DevExpress.XtraReports.Localization;
 using BusinessObjects;
 using galriVik.alquileres;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
 {

@@ -20,6 +20,7 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using Infragistics.Win.UltraWinGrid;
 using galriVik.Almacenes.Aprovisionamiento;
+using Enumerados = TiendaComun.Enumerados;
 namespace galriVik.AlbaranCliente
 {
     public partial class frmDatosLineaAlbaran : ControlFormulario.FormBase

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 
 using TiendaComun.Funciones;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaNegocio;
 using BusinessObjects;

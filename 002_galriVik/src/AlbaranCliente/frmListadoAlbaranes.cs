@@ -24,6 +24,7 @@ using ControlFormulario;
 using TiendaMVC.Negocio.Impresion;
 using galriVik.Impresion;
 using galriVik.Informes;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
 {

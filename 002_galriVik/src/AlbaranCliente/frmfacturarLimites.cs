@@ -10,6 +10,7 @@ using EntitySpaces.Interfaces;
 using System.Drawing.Printing;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
 {

@@ -15,6 +15,7 @@ using TiendaNegocio;
 using TiendaImagen;
 using TiendaNegocioAlmacen;
 using BusinessObjects;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Almacenes
 {
@@ -34,7 +35,7 @@ namespace galriVik.Almacenes
             {
                 if (item.es.RowState != DataRowState.Deleted)
                 {
-                    if (item.PeticionLineaTipo.GetValueOrDefault() == (int)Enumerados.PeticionLineaTipo.Salida)
+                    if (item.PeticionLineaTipo.GetValueOrDefault() == (int)Enumerados.ETipoMovimientoPeticionAlmacen.Salida)
                     {
                         TiendaNegocioAlmacen.AlmacenClass almacenCN = new TiendaNegocioAlmacen.AlmacenClass();
                         decimal dStock = almacenCN.getStock(peticion.PeticionAlmOrigen, peticion.PeticionFechaDependiente.GetValueOrDefault().Year.ToString(), item.Codproducto).dStockReal;
@@ -128,7 +129,7 @@ namespace galriVik.Almacenes
                             //1º Para cada linea creo sus movimientos correspondientes
                             switch (linea.PeticionLineaTipo.GetValueOrDefault())
                             {
-                                case (int)Enumerados.PeticionLineaTipo.Entrada:
+                                case (int)Enumerados.ETipoMovimientoPeticionAlmacen.Entrada:
                                     //movimentos
                                     int movimientoID = -1;
                                     movimientoID = genera_entrada(linea, ref iNumCorrentorMovimiento, dicSeriesInsertar, dicLotes);
@@ -149,7 +150,7 @@ namespace galriVik.Almacenes
                                     if (compuestoid != -1)
                                         linea.PeticionLineaDepartamento = compuestoid;
                                     break;
-                                case (int)Enumerados.PeticionLineaTipo.Salida:
+                                case (int)Enumerados.ETipoMovimientoPeticionAlmacen.Salida:
                                     //movimentos
                                     int movimientoSalidaId = -1;
                                     movimientoSalidaId = genera_salida(linea, ref iNumCorrentorMovimiento_destino, dicSeriesEntregar, dicLotes);
@@ -164,7 +165,7 @@ namespace galriVik.Almacenes
                                     if (compuestoid != -1)
                                         linea.PeticionLineaDepartamento = compuestoid;
                                     break;
-                                case (int)Enumerados.PeticionLineaTipo.Traspaso:
+                                case (int)Enumerados.ETipoMovimientoPeticionAlmacen.Traspaso:
                                     //movimentos
                                     int movimientoDestinoId = -1;
                                     int movimientoOrigenId = -1;
@@ -243,7 +244,7 @@ namespace galriVik.Almacenes
                 {
                     // Unlike genera_movimientos, every line that is not an entry is checked here,
                     // so both exits and transfers need stock in the origin warehouse.
-                    if (item.PeticionLineaTipo.GetValueOrDefault() != (int)Enumerados.PeticionLineaTipo.Entrada)
+                    if (item.PeticionLineaTipo.GetValueOrDefault() != (int)Enumerados.ETipoMovimientoPeticionAlmacen.Entrada)
                     {
                         TiendaNegocioAlmacen.AlmacenClass almacenCN = new TiendaNegocioAlmacen.AlmacenClass();
                         decimal dStock = almacenCN.getStock(peticion.PeticionAlmOrigen, peticion.PeticionFechaDependiente.GetValueOrDefault().Year.ToString(), item.Codproducto).dStockReal;

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;

@@ -21,6 +21,7 @@ using Microsoft.Win32;
 using DevExpress.XtraEditors.Controls;
 using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Almacenes
 {

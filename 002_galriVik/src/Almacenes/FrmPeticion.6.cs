@@ -14,6 +14,7 @@ using TiendaComun;
 using galriVik.Informes2.Almacen;
 using galriVik.Informes2;
 using DevExpress.XtraReports.UI;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Almacenes {
     public partial class FrmPeticion :FormBase {
@@ -220,7 +221,7 @@ namespace galriVik.Almacenes {
             int catruja = dep.IdDependiente.GetValueOrDefault();
             ErpTipoRegularizacion tr = new ErpTipoRegularizacion();
             tr.LoadByPrimaryKey(peticion.PeticionTipoMovFk.GetValueOrDefault());
-            if (tr.TipoRegularizacionMov.GetValueOrDefault() == (int)Enumerados.TipoRegularizacion.Traspaso_Con_Peticion|| tr.TipoRegularizacionMov.GetValueOrDefault() == (int)Enumerados.TipoRegularizacion.EnviodeTransitorio) {
+            if (tr.TipoRegularizacionMov.GetValueOrDefault() == (int)Enumerados.ETipoMovimientoPeticionAlmacen.Traspaso_Con_Peticion|| tr.TipoRegularizacionMov.GetValueOrDefault() == (int)Enumerados.ETipoMovimientoPeticionAlmacen.EnviodeTransitorio) {
                 // A follow-up is offered only for requests in state 3 or 4, and only to a user
                 // responsible for the source warehouse.
                 if ((peticion.PeticionEstado.GetValueOrDefault() == 4 || peticion.PeticionEstado.GetValueOrDefault() == 3) && DependientesCN.Es_Responsable_almacen(peticion.PeticionAlmOrigen, catruja)) {

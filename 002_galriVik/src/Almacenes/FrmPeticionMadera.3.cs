@@ -6,12 +6,13 @@ using Infragistics.Win.UltraWinGrid;
 using ControlFormulario;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using BusinessObjects;
 using System.Data.SqlClient;
 using TiendaDatos;
 using System.Linq;
 using DevExpress.XtraSpellChecker.Native;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Almacenes
 {
@@ -47,7 +48,7 @@ namespace galriVik.Almacenes
                 // If no employee matches the current code, the confirming employee is stored as 0.
                 int iewn = dependiente.IdDependiente.GetValueOrDefault();
 
-                peticion.PeticionEstado = (int)Enumerados.eEstadoPeticionAlmacen.PeticionConfirmada;
+                peticion.PeticionEstado = (int)Enumerados.PeticionEstados.PeticionConfirmada;
                 // The confirmation date is copied from the generation date, not taken from the
                 // clock.
                 peticion.PeticionFechaConfirmacion = peticion.PeticionFechaGenera;

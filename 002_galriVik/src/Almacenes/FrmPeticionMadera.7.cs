@@ -11,6 +11,7 @@ using TiendaNegocio;
 using TiendaComun;
 using TiendaImagen;
 using TiendaNegocioAlmacen;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.Almacenes

@@ -9,7 +9,7 @@ using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
 
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using ControlFormulario;
 
 namespace galriVik.Almacenes

@@ -54,7 +54,7 @@ namespace galriVik.Almacenes
         {
             InitializeComponent();
             peticion = pet;
-            if (pet.PeticionEstado == (int)EnumEstadoPeticionAlmacen.Finalizada)
+            if (pet.PeticionEstado == (int)TiendaComun.Enumerados.PeticionEstados.Finalizada)
             {
                 Titulo = "Selección de Números de lote/Serie Entregados";
                 Text = "Selección de Números de lote/Serie Entregados";
@@ -207,7 +207,7 @@ namespace galriVik.Almacenes
                             // generated one, so the quantity check on accept compares against what
                             // was generated. A Finalizada request keeps its stored delivered
                             // quantity.
-                            if (peticion.PeticionEstado != (int)EnumEstadoPeticionAlmacen.Finalizada)
+                            if (peticion.PeticionEstado != (int)TiendaComun.Enumerados.PeticionEstados.Finalizada)
                                 linea.PeticionLineaCantidadEntrega = linea.PeticionLineaCantidadGenera;
                             // Serial lines that stay visible also start with delivered equal to
                             // generated; the user narrows the delivered list through the serial
@@ -259,7 +259,7 @@ namespace galriVik.Almacenes
                             }
                             else 
                             { 
-                                if (peticion.PeticionEstado != (int)EnumEstadoPeticionAlmacen.Finalizada) 
+                                if (peticion.PeticionEstado != (int)TiendaComun.Enumerados.PeticionEstados.Finalizada) 
                                     linea.PeticionLineaCantidadEntrega = linea.PeticionLineaCantidadGenera;
                                 // Batches are auto-assigned only when the line is not a
                                 // NotaEntrada, the autolote.cfg setting exists and nothing is

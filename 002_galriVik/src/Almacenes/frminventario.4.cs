@@ -17,6 +17,7 @@ using Infragistics.Win;
 using DevExpress.XtraGrid.Columns;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.Almacenes

@@ -11,7 +11,7 @@ using EntitySpaces.Interfaces;
 using TiendaDatos;
 using TiendaDatos.Pool;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using EntitySpaces.Core;
 using galriVik.Avisos;
 using galriVik.Genericas;

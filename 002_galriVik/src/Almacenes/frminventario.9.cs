@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinGrid;
 using MitycLibComun;
 using TiendaComun;
 using TiendaComun.Configuracion;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocio.CierreFiscal.TotalesTicket;

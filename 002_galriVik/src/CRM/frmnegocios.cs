@@ -10,6 +10,7 @@ using TiendaNegocio;
 using galriVik.Clientes;
 using galriVik.Genericas;
 using galriVik.Presupuestos;
+using Enumerados = TiendaComun.Enumerados;
 
 #endregion
 

@@ -500,7 +500,7 @@ namespace galriVik.Clientes
             {
                 string mensaje = "";
                 AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran = (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow)((DataRowView)eRP_ALBARAN_CLIENTEBindingSource.Current).Row;
-                if (albaran.albaranCliente_statusFacturado == (int)Enumerados.EstadoFactura.Facturado)
+                if (albaran.albaranCliente_statusFacturado == (int)Enumerados.StatusAlbaranFactura.Facturado)
                 {
                     mbox.msgbox("El albarán está facturado y no puede eliminarse", false);
                 }

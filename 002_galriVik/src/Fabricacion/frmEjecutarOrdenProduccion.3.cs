@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Fabricacion
 {

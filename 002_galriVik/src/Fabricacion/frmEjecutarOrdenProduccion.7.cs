@@ -25,6 +25,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 
 using BusinessObjects;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Fabricacion
 {

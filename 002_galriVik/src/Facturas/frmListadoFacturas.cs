@@ -31,6 +31,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ControlFormulario;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Facturas
 {

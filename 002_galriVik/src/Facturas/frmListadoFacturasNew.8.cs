@@ -8,6 +8,7 @@ using DevExpress.XtraPrinting;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Facturas
 {

@@ -9,6 +9,7 @@ using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
 using galriVik.FacturasProv.Vencimientos;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.FacturasProv
 {

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors.Controls;
 using BusinessObjects;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaNegocio;
 using EntitySpaces.Interfaces;
 using System.Linq.Expressions;

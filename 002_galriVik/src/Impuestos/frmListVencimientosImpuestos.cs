@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using TiendaNegocio;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using galriVik.Generales;
 using galriVik.Genericas;
 using ControlFormulario;

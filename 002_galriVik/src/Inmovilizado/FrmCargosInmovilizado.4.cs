@@ -14,6 +14,7 @@ using TiendaNegocio;
 using TiendaNegocio.SegMenu;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Inmovilizado
 {

@@ -18,6 +18,7 @@ using galriVik.Tpv;
 using galriVik.Presupuestos;
 using galriVik.Productos;
 using EntitySpaces.Interfaces;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Obras
 {

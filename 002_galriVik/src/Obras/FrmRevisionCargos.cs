@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using galriVik.PartesAviso;
+using Enumerados = TiendaComun.Enumerados;
 namespace galriVik.Obras
 {
     public class FrmRevisionCargos : ControlFormulario.FormBase

@@ -24,6 +24,7 @@ using TiendaNegocioAlmacen;
 
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.Obras
@@ -711,7 +712,7 @@ namespace galriVik.Obras
             // The list is reloaded from storage after all writes. In add mode, the grid is then
             // positioned on the edited charge again.
             Recarga_Materiales(false);
-            if (modoOperacion == (int)Enumerados.ModoOperacion.Alta)
+            if (modoOperacion == (int)Enumerados.ModosLineaDocumento.Alta)
                 Posicionamiento_material(cargoantiguo.Id.GetValueOrDefault());
             para_tabulador = true;
             edtCodArtMaterial.Focus();

@@ -294,7 +294,7 @@ public partial class frmAdministracionObrasNew : ControlFormulario.FormBase
 							{
 								TiendaNegocio.AlmacenCN.deshacermovimiento(cargo.IdMov.Value);
 								TiendaNegocio.ProductoCN.ActualizarSeriesDeCargoEliminado(cargo);
-								TiendaNegocio.ProductoCN.EliminaDesglose(cargo.Id.GetValueOrDefault(),(int)TiendaComun.Enumerados.FuenteDesglose.ObrasMateriales);
+								TiendaNegocio.ProductoCN.EliminaDesglose(cargo.Id.GetValueOrDefault(),(int)TiendaComun.Enumerados.TiposMovimientoComponentes.ObrasMateriales);
 							}
 							refrescar_realizado_materiales(false,null);
 							TiendaNegocio.ProductoCN.Reinicia_Series_Cargo(cargo);

@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using galriVik.Almacen.Precios;
 using galriVik.Ventas;
 using ControlFormulario;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.Obras

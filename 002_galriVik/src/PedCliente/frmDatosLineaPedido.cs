@@ -2042,7 +2042,7 @@ namespace galriVik.PedCliente
             if (movimientos_desglose.Count == 0)
             {
                 ErpMovimientosComponentesCollection mv = new ErpMovimientosComponentesCollection();
-                mv.Query.Where(mv.Query.MovimientosComponentesLineaAlb == linea.PedCliLinea_Id & mv.Query.MovimientosComponentesTipo == (int)TiendaComun.Enumerados.vlinea.PEDIDO);
+                mv.Query.Where(mv.Query.MovimientosComponentesLineaAlb == linea.PedCliLinea_Id & mv.Query.MovimientosComponentesTipo == (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
                 mv.Query.OrderBy(mv.Query.MovimientosComponentesOrden.Ascending);
                 if (mv.Query.Load())
                 {

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocio.TarifasCN;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using System.Drawing.Drawing2D;
 using win_tbar_formulario;
 using galriVik.Genericas;

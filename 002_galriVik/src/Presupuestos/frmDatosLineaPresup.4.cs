@@ -17,6 +17,7 @@ using galriVik.Pedidos;
 using galriVik.Clientes;
 using System.Linq;
 using System.Data.SqlClient;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Presupuestos
 {

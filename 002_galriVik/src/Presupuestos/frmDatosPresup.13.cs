@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaDatos;
 using System.Data.SqlClient;
 using System.Data.OleDb;

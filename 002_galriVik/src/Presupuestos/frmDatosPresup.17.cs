@@ -13,7 +13,7 @@ using System.Data.Common;
 using DevExpress.Skins;
 using EmailComponent;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaNegocio;
 using galriVik.Genericas;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -20,6 +20,7 @@ using TiendaComun;
 using galriVik.Almacenes;
 using DevExpress.XtraRichEdit.Model;
 using TiendaNegocio;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Presupuestos 
 {

@@ -19,6 +19,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using System.Text.RegularExpressions;
 using galriVik.Configuraciones;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Presupuestos
 {

@@ -8,6 +8,7 @@ using TiendaDatos.PresupuestoDSTableAdapters;
 using BusinessObjects;
 using TiendaDatos;
 using TiendaComun;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Presupuestos
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using TiendaNegocio;
 using TiendaDatos ;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using BusinessObjects;
 using System.Data;
 using galriVik.Comun;

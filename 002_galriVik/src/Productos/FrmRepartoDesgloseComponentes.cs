@@ -28,6 +28,7 @@ using System.Windows.Forms.VisualStyles;
 using galriVik.Genericas.Configuración;
 using TiendaComun;
 using TiendaNegocio;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos
 {

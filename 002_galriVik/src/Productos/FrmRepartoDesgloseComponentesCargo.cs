@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos;
 

@@ -22,6 +22,7 @@ using base_datos;
 using galriVik.Properties;
 
 using galriVik.Components;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos
 {

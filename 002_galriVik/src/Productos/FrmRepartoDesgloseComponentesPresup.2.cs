@@ -5,6 +5,7 @@ using TiendaNegocio;
 using BusinessObjects;
 using TiendaComun;
 using System.Data;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos
 {

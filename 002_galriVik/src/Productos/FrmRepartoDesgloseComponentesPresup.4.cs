@@ -11,7 +11,7 @@ using TiendaDatos.UsuarioDSTableAdapters;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using galriVik.Almacenes.Comprobaciones;
 using galriVik.Genericas;
 using galriVik.Productos;

@@ -21,6 +21,7 @@ using TiendaNegocio.Genericos;
 using TiendaNegocio.Presupuestos;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos
 {

@@ -35,6 +35,7 @@ using mainTCP;
 using System.Linq.Expressions;
 using DevExpress.Data.Filtering;
 using galriVik.Productos;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos
 {

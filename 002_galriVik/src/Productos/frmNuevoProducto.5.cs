@@ -31,6 +31,7 @@ using galriVik.Ventanas;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using Enumerados = TiendaComun.Enumerados;
 
 
 namespace galriVik.Productos 

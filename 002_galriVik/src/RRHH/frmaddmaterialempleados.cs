@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 
 namespace galriVik.RRHH
 {

@@ -14,7 +14,7 @@ using TiendaComun;
 using System.Data.SqlClient;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 
 namespace galriVik.Servicios
 {

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using BusinessObjects;
 using TiendaDatos;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;

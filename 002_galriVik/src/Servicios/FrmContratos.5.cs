@@ -9,7 +9,7 @@ using TiendaImagen;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using TiendaDatos;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 
 namespace galriVik.Servicios
 {

@@ -11,6 +11,7 @@ using BusinessObjects;
 using TiendaComun;
 using galriVik.Ofertas;
 using TiendaNegocio;
+using Enumerados = TiendaComun.Enumerados;
 
 #endregion
 

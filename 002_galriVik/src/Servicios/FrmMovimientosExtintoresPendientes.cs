@@ -3,6 +3,7 @@ namespace galriVik.Servicios
     using ControlFormulario;
     using BusinessObjects;
     using TiendaComun;
+    using Enumerados = TiendaComun.Enumerados;
     using System;
     using DevExpress.XtraEditors.Controls;
     using System.Windows.Forms;

@@ -9,6 +9,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioTactil;
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV
 {

@@ -34,6 +34,7 @@ using System.Runtime.InteropServices.ComTypes;
 using galriVik.EcommerceGR.BBDD;
 using Ionic.Zlib;
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV
 {
@@ -799,7 +800,7 @@ namespace galriVik.TPV
                         CajaDS.ERP_CAJA_DETTellaTow row = TiendaNegocio.CajaCN.ObtenerDetalleCajaActual(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_cajeroAlta, idcaja);
 
                         AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaranClienteDSRow = (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow)((DataRowView)eRP_ALBARAN_CLIENTEBindingSource.Current).Row;
-                        albaranClienteDSRow.albaranCliente_TipoVenta = Convert.ToInt32(TiendaComun.Enumerados.TiposDeVenta.Imprimir);// 1;
+                        albaranClienteDSRow.albaranCliente_TipoVenta = Convert.ToInt32(TiendaComun.Enumerados.TipoVenta.Imprimir);// 1;
 
                         // The amount still owed starts at the full total, rounded to 2 decimals
                         // half away from zero. For example, 10.005 becomes 10.01.
@@ -1364,7 +1365,7 @@ namespace galriVik.TPV
                                         Tecla = true;
 
                                         //Lanzar cajon
-                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Ejercicio, (int)Enumerados.TipoDocumentoIVA.Albaran))
+                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Ejercicio, (int)Enumerados.TipoDocMovimientoCaja.Albaran))
                                         {
 
                                             // The drawer is opened through the ticket printer of
@@ -1523,7 +1524,7 @@ namespace galriVik.TPV
                                         bEventosPagoTicket = false;
                                         Tecla = true;
                                         //Lanzar cajon
-                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Ejercicio, (int)Enumerados.TipoDocumentoIVA.Albaran))
+                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Ejercicio, (int)Enumerados.TipoDocMovimientoCaja.Albaran))
                                         {
 
                                             TiendaComun.Ticket.App.AbreCajon(ImpresoraData.ImpresoraTicket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja));
@@ -1640,7 +1641,7 @@ namespace galriVik.TPV
                                         Tecla = true;
 
                                         //Lanzar cajon
-                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_serieFactura, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_numeroFactura, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_facturaEjercicio, (int)Enumerados.TipoDocumentoIVA.Factura))
+                                        if (TiendaNegocio.FormasPagoCN.hay_que_abrir_cajon(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_serieFactura, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_numeroFactura, albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_facturaEjercicio, (int)Enumerados.TipoDocMovimientoCaja.Factura))
                                         {
                                             TiendaComun.Ticket.App.AbreCajon(ImpresoraData.ImpresoraTicket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja));
                                             abrio = true;

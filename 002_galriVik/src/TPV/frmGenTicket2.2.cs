@@ -25,6 +25,7 @@ using galriVik.Genericas;
 using galriVik.Informes;
 using System.Management;
 using zxing;
+using Enumerados = TiendaComun.Enumerados;
 
 #endregion
 namespace galriVik.TPV

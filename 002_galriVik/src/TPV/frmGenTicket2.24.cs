@@ -15,6 +15,7 @@ using BusinessObjects;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using TiendaNegocio.Almacen;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV
 {

@@ -477,7 +477,7 @@ namespace galriVik.TPV
 						            +ClienteDsAux.ERP_ALBARAN_CLIENTE[0].albaranCliente_facturaEjercicio;
 						movCollecion.Query.Where(movCollecion.Query.MovCajaDoc.Equal(doc) &
 				                         movCollecion.Query.MovCajaCodCliente.IsNotNull() &
-				                         movCollecion.Query.MovCajaTipoDoc.Equal((int) TiendaComun.Enumerados.TIPODOCUMENTO.FACTURA));
+				                         movCollecion.Query.MovCajaTipoDoc.Equal((int) TiendaComun.Enumerados.TipoDocMovimientoCaja.FACTURA));
 						decimal dineroEntregado=0, dineroDevuelto=0;
 						// When no movement matches, the invoice still prints, with 0 delivered and
 						// 0 change.

@@ -12,6 +12,7 @@ using ControlFormulario;
 using MITyC.WinServices;
 using System.Linq;
 using System.Data;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV
 {
@@ -35,7 +36,7 @@ namespace galriVik.TPV
                     // Validamos la entrega a cuenta o imposición inicial
                     var dr2 = mbox.msgbox("¿Desea realizar alguna entrega al contado?", "Albaran Crédito", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     AlbaranClienteDS.ERP_ALBARAN_CLIENTERow row_albaran_tmp = (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow)((System.Data.DataRowView)eRP_ALBARAN_CLIENTEBindingSource.Current).Row;
-                    row_albaran_tmp.albaranCliente_tipo = (byte)Enumerados.TipoAlbaranCliente.CREDITO;
+                    row_albaran_tmp.albaranCliente_tipo = (byte)Enumerados.AlbaranTipo.CREDITO;
 
                     if (eRP_ALBARAN_CLIENTE_LINEASBindingSource.Current != null)
                     {
@@ -113,7 +114,7 @@ namespace galriVik.TPV
                             nuevoMov.movCaja_Fecha = nuevoMov.movCaja_fCreacion.ToShortDateString();
                             nuevoMov.movCaja_hora = nuevoMov.movCaja_fCreacion.ToShortTimeString();
                             nuevoMov.movCaja_observacion = "CRÉDITO";
-                            nuevoMov.movCaja_tipo = (byte)Enumerados.TipoMovimientoCaja.Entrada;
+                            nuevoMov.movCaja_tipo = (byte)Enumerados.AlContadoTipo.Entrada;
                             tempDS2.ERP_MOVIMIENTO_CAJA.AddERP_MOVIMIENTO_CAJARow(nuevoMov);
                             AlbaranClienteDS.ERP_ALB_CLIENTE_MOV_CAJARow nueva_relacion = albaranClienteDS.ERP_ALB_CLIENTE_MOV_CAJA.NewERP_ALB_CLIENTE_MOV_CAJARow();
                             nueva_relacion.albaranCliente_fk = albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
@@ -282,7 +283,7 @@ namespace galriVik.TPV
                     // Validamos la entrega a cuenta o imposición inicial
                     var dr2 = mbox.msgbox("¿Desea realizar alguna entrega al contado?", "Albaran Crédito", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     AlbaranClienteDS.ERP_ALBARAN_CLIENTERow row_albaran_tmp = (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow)((System.Data.DataRowView)eRP_ALBARAN_CLIENTEBindingSource.Current).Row;
-                    row_albaran_tmp.albaranCliente_tipo = (byte)Enumerados.TipoAlbaranCliente.CREDITO;
+                    row_albaran_tmp.albaranCliente_tipo = (byte)Enumerados.AlbaranTipo.CREDITO;
 
                     if (eRP_ALBARAN_CLIENTE_LINEASBindingSource.Current != null)
                     {

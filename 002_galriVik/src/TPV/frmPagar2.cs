@@ -410,13 +410,13 @@ namespace galriVik.TPV
                 fila.movCaja_caja_fk = m_iCajaId;
                 fila.movCaja_cantidadEntregada = -1 * devolucion.AlbaranClienteTotalCobrar.GetValueOrDefault();
                 fila.movCaja_CodCliente = int.Parse(_albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_CodCliente);
-                fila.movCaja_TipoDoc = (int)TiendaComun.Enumerados.DocumentosCaja.Albaran;
+                fila.movCaja_TipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran;
                 fila.movCaja_Doc = _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie + "\\" + _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num.ToString() + "\\" + _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Ejercicio;
                 fila.movCaja_cantidadCambio = 0;
                 fila.movCaja_observacion = "VENTA";
                 fila.movCaja_cantidad = fila.movCaja_cantidadEntregada - fila.movCaja_cantidadCambio;
-                fila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
-                _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
+                fila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
+                _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
                 _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_TipoVenta = (int)TiendaComun.Enumerados.TipoVenta.Tpv;
                 fila.movCaja_CodCajero = _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_cajeroAlta;
                 fila.movCaja_ejercicio = _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Fecha.Year.ToString();
@@ -576,7 +576,7 @@ namespace galriVik.TPV
                 fila.movCaja_fpagoNombre = cmbFpago.Text;
                 fila.movCaja_CodCliente = int.Parse(tCodCliente.Text);
                 fila.movCaja_Doc = tDoc.Text;
-                fila.movCaja_TipoDoc = (int)TiendaComun.Enumerados.DocumentosCaja.Albaran;
+                fila.movCaja_TipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran;
 
                 // Normal sale. Change is whatever exceeds the pending amount in absolute terms,
                 // and the booked amount is the delivered amount minus the change. For example, 20
@@ -603,8 +603,8 @@ namespace galriVik.TPV
 
                     if (_accion.Equals(AccionPostPago.Albaran))
                     {
-                        fila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.pendiente;
-                        _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.pendiente;
+                        fila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.pendiente;
+                        _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.pendiente;
                         _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_TipoVenta = (int)TiendaComun.Enumerados.TipoVenta.Credito;
                         bttAceptar.Text = KeyData.textoguarda + " Albarán";
                     }
@@ -616,15 +616,15 @@ namespace galriVik.TPV
                         if (Math.Abs(fila.movCaja_cantidadEntregada) < Math.Abs(dbPendiente) &&
                            tCodCliente.Text != _clienteContado)
                         {
-                            fila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.pendiente;
-                            _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.pendiente;
+                            fila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.pendiente;
+                            _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.pendiente;
                             _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_TipoVenta = (int)TiendaComun.Enumerados.TipoVenta.Credito;
                             bttAceptar.Text = KeyData.textoguarda + " Albarán";
                         }
                         else
                         {
-                            fila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
-                            _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
+                            fila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
+                            _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
                             _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_TipoVenta = (int)TiendaComun.Enumerados.TipoVenta.Tpv;
                             if (KeyData.Soy_Syvavo)
                                 bttAceptar.Text = KeyData.textoguarda + " Albarán";
@@ -654,7 +654,7 @@ namespace galriVik.TPV
 
                     fila.movCaja_cantidad = fila.movCaja_cantidadEntregada + fila.movCaja_cantidadCambio;
                     
-                    fila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.Rectificativa;
+                    fila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.Rectificativa;
 
 
                 }
@@ -712,9 +712,9 @@ namespace galriVik.TPV
                         this.bttEntrega.Enabled = false;
                         foreach (MovCajaDS.ERP_MOVIMIENTO_CAJARow row in mov.ERP_MOVIMIENTO_CAJA)
                         {
-                            if (row.movCaja_tipo == (int)TiendaComun.Enumerados.CobrosFacturas.pendiente)
+                            if (row.movCaja_tipo == (int)TiendaComun.Enumerados.AlContadoTipo.pendiente)
                             {
-                                row.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
+                                row.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
                             }
                         }
 
@@ -724,7 +724,7 @@ namespace galriVik.TPV
                             bttAceptar.Text = KeyData.textoguarda + " Albarán";
                         else
                             bttAceptar.Text = KeyData.textoguarda + " Ticket";
-                        _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.total;
+                        _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.total;
                         _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_TipoVenta = (int)TiendaComun.Enumerados.TipoVenta.Tpv;
 
                         _albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Pendiente = 0;
@@ -1045,7 +1045,7 @@ namespace galriVik.TPV
                                 //En principio si es cajero no hay que preguntar
                                 ErpDependientes dep = new ErpDependientes();
                                 dep.Query.Where(dep.Query.Codigo == mainSGI.DependActual);
-                                if ((dep.Query.Load()) && (dep.EsCajero == true) && (UsuarioCN.devuelve_rol_Usuario_codigo(mainSGI.DependActual.ToString()) == (int)TiendaComun.Enumerados.RolesUsuario.Cajero))
+                                if ((dep.Query.Load()) && (dep.EsCajero == true) && (UsuarioCN.devuelve_rol_Usuario_codigo(mainSGI.DependActual.ToString()) == (int)TiendaComun.Enumerados.RolUsuario.Cajero))
                                 {
                                     codigo = mainSGI.DependActual.ToString();
                                     if (!Comprueba_Pass(codigo))
@@ -1059,7 +1059,7 @@ namespace galriVik.TPV
                                 {
                                     codigo = frmSelectorCodigos.SeleccionaCodigoDeseado(VentanasSeleccion.Cajeros, codigo, true, false, true);
 
-                                    if (UsuarioCN.devuelve_rol_Usuario_codigo(codigo) == (int)TiendaComun.Enumerados.RolesUsuario.Cajero)
+                                    if (UsuarioCN.devuelve_rol_Usuario_codigo(codigo) == (int)TiendaComun.Enumerados.RolUsuario.Cajero)
                                     {
                                         if (!Comprueba_Pass(codigo))
                                         {
@@ -1165,7 +1165,7 @@ namespace galriVik.TPV
                         nueFila.movCaja_Fecha = nueFila.movCaja_fCreacion.ToShortDateString();
                         nueFila.movCaja_hora = nueFila.movCaja_fCreacion.ToShortTimeString();
                         nueFila.movCaja_observacion = "CRÉDITO";
-                        nueFila.movCaja_tipo = (int)TiendaComun.Enumerados.CobrosFacturas.pendiente;
+                        nueFila.movCaja_tipo = (int)TiendaComun.Enumerados.AlContadoTipo.pendiente;
                         nueFila.movCaja_Doc = tDoc.Text;
 
                         mov.ERP_MOVIMIENTO_CAJA.AddERP_MOVIMIENTO_CAJARow(nueFila);
@@ -1410,7 +1410,7 @@ namespace galriVik.TPV
                 dep.Query.Where(dep.Query.Codigo == int.Parse(cod));
                 if (dep.Query.Load())
                 {
-                    if (TiendaNegocio.UsuarioCN.devuelve_rol_Usuario_codigo(cod) == (int)TiendaComun.Enumerados.RolesUsuario.Cajero)
+                    if (TiendaNegocio.UsuarioCN.devuelve_rol_Usuario_codigo(cod) == (int)TiendaComun.Enumerados.RolUsuario.Cajero)
                     {
                         string pass = InputBox.showInputBox("Verificación de cajero", "Introduzca la Contraseña", "", 10, true, true, false,false);
                         if (pass != null)
@@ -1900,7 +1900,7 @@ namespace galriVik.TPV
                 {
                     frmNuevoValeDescuento v = new frmNuevoValeDescuento(true);
                     //Cambiamos el valor del vale para darlo a devolución
-                    v.vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoVale.VALE;
+                    v.vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoDescuento.VALE;
                     v.vale.Valor = -1 * decimal.Parse(txtPendiente.Text, System.Globalization.NumberStyles.Currency);
                     v.vale.ConceptoVale = "DEVOLUCIÓN EN VALE DESCUENTO";
                     v.vale.CompraMinima = 0;
@@ -2026,7 +2026,7 @@ namespace galriVik.TPV
                                 vale.Desde = DateTime.Now.AddDays(-1);
                                 vale.Hasta = DateTime.Now.AddYears(1);
                                 vale.IdCrmCliente = cl.Id;
-                                vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoVale.VALE;
+                                vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoDescuento.VALE;
                                 vale.Valor = dbPendiente;
                                 vale.Save();
 
@@ -2063,7 +2063,7 @@ namespace galriVik.TPV
                                 vale.Desde = DateTime.Now.AddDays(-1);
                                 vale.Hasta = DateTime.Now.AddYears(1);
                                 vale.IdCrmCliente = cl.Id;
-                                vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoVale.VALE;
+                                vale.IdTipoDeDescuento = (int?)TiendaComun.Enumerados.TipoDescuento.VALE;
                                 vale.Valor = valor;
                                 vale.Save();
 
@@ -2430,7 +2430,7 @@ namespace galriVik.TPV
                         //En principio si es cajero no hay que preguntar
                         ErpDependientes dep = new ErpDependientes();
                         dep.Query.Where(dep.Query.Codigo == mainSGI.DependActual);
-                        if ((dep.Query.Load()) && (dep.EsCajero == true) && (UsuarioCN.devuelve_rol_Usuario_codigo(mainSGI.DependActual.ToString()) == (int)TiendaComun.Enumerados.RolesUsuario.Cajero))
+                        if ((dep.Query.Load()) && (dep.EsCajero == true) && (UsuarioCN.devuelve_rol_Usuario_codigo(mainSGI.DependActual.ToString()) == (int)TiendaComun.Enumerados.RolUsuario.Cajero))
                         {
                             codigo = mainSGI.DependActual.ToString();
                             if (!Comprueba_Pass(codigo))
@@ -2444,7 +2444,7 @@ namespace galriVik.TPV
                         {
                             codigo = frmSelectorCodigos.SeleccionaCodigoDeseado(VentanasSeleccion.Cajeros, codigo, true, false, true);
 
-                            if (UsuarioCN.devuelve_rol_Usuario_codigo(codigo) == (int)TiendaComun.Enumerados.RolesUsuario.Cajero)
+                            if (UsuarioCN.devuelve_rol_Usuario_codigo(codigo) == (int)TiendaComun.Enumerados.RolUsuario.Cajero)
                             {
                                 if (!Comprueba_Pass(codigo))
                                 {

@@ -10,6 +10,7 @@ using galriVik.Genericas;
 using System.Linq;
 using System.Data;
 using System.Globalization;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV {
     public partial class frmPagarbusinesTintoreria : FormBase {

@@ -11,6 +11,7 @@ using BusinessObjects;
 using TiendaComun;
 
 using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
 
 #endregion
 

@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using Ionic.Zip;
 using EntitySpaces.Core;
+using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Oportunidad.PartesAviso
 {

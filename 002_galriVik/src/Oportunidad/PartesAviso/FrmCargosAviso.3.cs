@@ -17,7 +17,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TiendaComun;
-using TiendaComun.Enumerados;
+using static TiendaComun.Enumerados;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.AlbaranCliente;
