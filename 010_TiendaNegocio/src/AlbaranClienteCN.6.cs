@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TiendaDatos;
 
 using BusinessObjects;
-using TiendaDatos.ReportesDataSetTableAdapters;
 using System.Net.Mail;
 using System.Transactions;
 
@@ -237,9 +236,9 @@ namespace TiendaNegocio
                 caja.Query.Where(caja.Query.MovCajaDocPresu.Equal(proforma));
                 if (caja.Query.Load())
                 {
-                    foreach (ErpMovimientoCaja o in caja)
+                    foreach (ErpMovimientoCaja mov in caja)
                     {
-                        dLiveimportecobrado += o.MovCajaCantidad.Value;
+                        dLiveimportecobrado += mov.MovCajaCantidad.Value;
                     }
                 }
                 total = mifactura.PresupuestoImporte.Value;
