@@ -98,11 +98,10 @@ namespace TiendaNegocio
         /// <summary>Ids of every line below the given one.</summary>
         public static List<int> devuelve_hijos(int tipo, int idLinea)
         {
-            string[] c = Columnas(tipo);
-            object doc = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT " + c[2] + " FROM " + c[0] + " WHERE " + c[1] + " = @p0", idLinea);
+            int doc = Documento(tipo, idLinea);
             List<int> res = new List<int>();
-            if (doc == null) return res;
-            List<Linea> lineas = Lineas(tipo, Convert.ToInt32(doc));
+            if (doc == -1) return res;
+            List<Linea> lineas = Lineas(tipo, doc);
             Queue<int> pendientes = new Queue<int>();
             pendientes.Enqueue(idLinea);
             while (pendientes.Count > 0)
@@ -120,15 +119,28 @@ namespace TiendaNegocio
         /// </summary>
         public static bool Recalcula_Capitulos_Orden(int tipo, int idDocumento)
         {
+            return Renumera(tipo, idDocumento, -1, -1);
+        }
+
+        /// <summary>
+        /// As Recalcula_Capitulos_Orden; a line placed at a position a brother already has
+        /// (iPrimero) goes before it, and a line about to be deleted (iQuitar) is left out.
+        /// </summary>
+        private static bool Renumera(int tipo, int idDocumento, int iPrimero, int iQuitar)
+        {
             string[] c = Columnas(tipo);
             List<Linea> lineas = Lineas(tipo, idDocumento);
+            lineas.RemoveAll(l => l.Id == iQuitar);
             bool cambios = false;
             decimal orden = 0;
             Action<int> recorre = null;
             recorre = padre =>
             {
                 decimal pos = 0;
-                foreach (Linea l in Hijos(lineas, padre))
+                List<Linea> hijos = Hijos(lineas, padre);
+                hijos.Sort((a, b) => a.OrdenCapitulo != b.OrdenCapitulo ? a.OrdenCapitulo.CompareTo(b.OrdenCapitulo)
+                    : (a.Id == iPrimero ? -1 : b.Id == iPrimero ? 1 : a.Orden.CompareTo(b.Orden)));
+                foreach (Linea l in hijos)
                 {
                     pos++; orden++;
                     if (l.OrdenCapitulo != pos || l.Orden != orden)
@@ -141,6 +153,44 @@ namespace TiendaNegocio
             };
             recorre(0);
             return cambios;
+        }
+
+        private static int Documento(int tipo, int idLinea)
+        {
+            string[] c = Columnas(tipo);
+            object doc = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT " + c[2] + " FROM " + c[0] + " WHERE " + c[1] + " = @p0", idLinea);
+            return doc == null ? -1 : Convert.ToInt32(doc);
+        }
+
+        /// <summary>
+        /// After a line was saved at the position it was given: the document is renumbered with
+        /// the line at that position, and the chapters' totals are worked out again.
+        /// </summary>
+        public static void Recalcula_Orden_Nodo(int tipo, int idLinea)
+        {
+            int doc = Documento(tipo, idLinea);
+            if (doc == -1) return;
+            Renumera(tipo, doc, idLinea, -1);
+            Recalcula_Capitulos(tipo, doc, idLinea, false);
+        }
+
+        /// <summary>Renumbers the document after the lines under a chapter changed.</summary>
+        public static void Restablece_Orden_padre(int tipo, int idPadre, int idDocumento)
+        {
+            Renumera(tipo, idDocumento, -1, -1);
+        }
+
+        /// <summary>Before a line is deleted: the document is renumbered without it.</summary>
+        public static void Elimina_Orden_Linea(int tipo, int idLinea)
+        {
+            int doc = Documento(tipo, idLinea);
+            if (doc != -1) Renumera(tipo, doc, -1, idLinea);
+        }
+
+        /// <summary>The chapters' totals after a line left the chapter idPadre.</summary>
+        public static void Recalcula_Capitulos_Padre(int tipo, int idDocumento, int idPadre)
+        {
+            Recalcula_Capitulos(tipo, idDocumento, idPadre, false);
         }
 
         /// <summary>
