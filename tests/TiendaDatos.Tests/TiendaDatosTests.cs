@@ -95,3 +95,59 @@ namespace TiendaDatos.Tests
         }
     }
 }
+
+namespace TiendaDatos.Tests
+{
+    public class LineasTests
+    {
+        [Fact]
+        public void SalesLineTakesDiscountVatAndWithholding()
+        {
+            // frmDatosAlbaran: a delivery-note line recalculated with a 15 % withholding, prices without VAT.
+            KeyData.Iva_Inc_Precios = false;
+            EmpresaData.DECIMALES = 2;
+            var lineas = new AlbaranClienteDS().ERP_ALBARAN_CLIENTE_LINEAS;
+            var linea = lineas.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            linea.AlbCliLinea_Precio = 100m;
+            linea.AlbCliLinea_Cantidad = 2m;
+            linea.AlbCliLinea_PorcDto = 10m;
+            linea.AlbCliLinea_PorcIVA = 21m;
+            lineas.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+
+            Assert.Equal(27m, linea.RecalculaLinea(15m, false, 0m));
+            Assert.Equal(121m, linea.AlbCliLinea_PrecioIva);
+            Assert.Equal(180m, linea.AlbCliLinea_Total);
+            Assert.Equal(190.8m, linea.AlbCliLinea_TotalIva);
+            Assert.Equal(10.8m, linea.AlbCliLinea_CuotaIvaTotal);
+
+            // A rental line counts its quantity times the rental units.
+            linea.RecalculaLinea(0m, true, 3m);
+            Assert.Equal(540m, linea.AlbCliLinea_Total);
+            Assert.Equal(653.4m, linea.AlbCliLinea_TotalIva);
+        }
+
+        [Fact]
+        public void PricesWithVatGiveTheNetPrice()
+        {
+            KeyData.Iva_Inc_Precios = true;
+            EmpresaData.DECIMALES = 2;
+            try
+            {
+                var lineas = new AlbaranClienteDS().ERP_ALBARAN_CLIENTE_LINEAS;
+                var linea = lineas.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                linea.AlbCliLinea_PrecioIva = 121m;
+                linea.AlbCliLinea_Cantidad = 1m;
+                linea.AlbCliLinea_PorcIVA = 21m;
+                lineas.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+                linea.RecalculaLinea();
+                Assert.Equal(100m, linea.AlbCliLinea_Precio);
+                Assert.Equal(100m, linea.AlbCliLinea_Total);
+                Assert.Equal(121m, linea.AlbCliLinea_TotalIva);
+            }
+            finally
+            {
+                KeyData.Iva_Inc_Precios = false;
+            }
+        }
+    }
+}

@@ -24,12 +24,12 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_GRUPO_TARIFASDataTable : TablaTipada<ERP_GRUPO_TARIFASRow> {
-            public ERP_GRUPO_TARIFASDataTable() : base("ERP_GRUPO_TARIFAS", "id:Int32*") { }
+            public ERP_GRUPO_TARIFASDataTable() : base("ERP_GRUPO_TARIFAS", "tarifa_grupo_id:Int32*,tarifa_grupo_nombre:String,tarifa_grupo_tarifa_fk:String") { }
             internal ERP_GRUPO_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_GRUPO_TARIFASRow NewERP_GRUPO_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_GRUPO_TARIFASRow(ERP_GRUPO_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_GRUPO_TARIFASRow(ERP_GRUPO_TARIFASRow row) { this.Remove(row); }
-            public ERP_GRUPO_TARIFASRow FindByid(int id) { return ((ERP_GRUPO_TARIFASRow)(this.Rows.Find(new object[] { id }))); }
+            public ERP_GRUPO_TARIFASRow FindBytarifa_grupo_id(int tarifa_grupo_id) { return ((ERP_GRUPO_TARIFASRow)(this.Rows.Find(new object[] { tarifa_grupo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_GRUPO_TARIFASDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_GRUPO_TARIFASRow(builder); }
         }

@@ -4,8 +4,9 @@ namespace TiendaDatos.TarifasDSTableAdapters {
 
     public partial class ERP_GRUPO_TARIFASTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.TarifasDS.ERP_GRUPO_TARIFASDataTable> {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string TablaBD { get { return "ERP_TARIFAS_GRUPOS"; } }
         protected override string[] Consultas { get { return new string[] {
-            "SELECT * FROM ERP_GRUPO_TARIFAS",
+            "SELECT * FROM ERP_TARIFAS_GRUPOS",
         }; } }
         public virtual int Fill(global::TiendaDatos.TarifasDS.ERP_GRUPO_TARIFASDataTable dataTable) { return this.FillPor(0, dataTable); }
     }
