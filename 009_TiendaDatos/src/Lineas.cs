@@ -84,6 +84,15 @@ namespace TiendaDatos
         }
     }
 
+    public partial class PresupuestoDS
+    {
+        public partial class ERP_PRESUPUESTO_LINEASRow
+        {
+            /// <summary>The mark the quote form keeps on a line it is going to remove.</summary>
+            public bool borrar { get; set; }
+        }
+    }
+
     public partial class ModulosDS
     {
         public partial class ERP_MODULO_LINEASRow

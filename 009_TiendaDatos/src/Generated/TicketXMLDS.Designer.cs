@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class DetalleTicketXMLDataTable : TablaTipada<DetalleTicketXMLRow> {
-            public DetalleTicketXMLDataTable() : base("DetalleTicketXML", "Cantidad:Decimal,Importe:Decimal,TicketXML_fk:Int32") { }
+            public DetalleTicketXMLDataTable() : base("DetalleTicketXML", "Cantidad:Decimal,Importe:Decimal,TicketXML_fk:Int32,CodProducto:String") { }
             internal DetalleTicketXMLDataTable(global::System.Data.DataTable table) : this() { }
             public DetalleTicketXMLRow NewDetalleTicketXMLRow() { return this.NewTypedRow(); }
             public void AddDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Add(row); }
@@ -38,10 +38,11 @@ namespace TiendaDatos {
             public decimal Cantidad { get { return ((decimal)(this["Cantidad"])); } set { this["Cantidad"] = value; } }
             public decimal Importe { get { return ((decimal)(this["Importe"])); } set { this["Importe"] = value; } }
             public int TicketXML_fk { get { return ((int)(this["TicketXML_fk"])); } set { this["TicketXML_fk"] = value; } }
+            public string CodProducto { get { return ((string)(this["CodProducto"])); } set { this["CodProducto"] = value; } }
         }
 
         public partial class TicketXMLDataTable : TablaTipada<TicketXMLRow> {
-            public TicketXMLDataTable() : base("TicketXML", "Caja_fk:Int32,DetalleCaja_fk:Int32,ID:Int32,Importe:Decimal") { }
+            public TicketXMLDataTable() : base("TicketXML", "Caja_fk:Int32,DetalleCaja_fk:Int32,ID:Int32,Importe:Decimal,NumLineas:String,NumTicket:String") { }
             internal TicketXMLDataTable(global::System.Data.DataTable table) : this() { }
             public TicketXMLRow NewTicketXMLRow() { return this.NewTypedRow(); }
             public void AddTicketXMLRow(TicketXMLRow row) { this.Add(row); }
@@ -56,6 +57,8 @@ namespace TiendaDatos {
             public int DetalleCaja_fk { get { return ((int)(this["DetalleCaja_fk"])); } set { this["DetalleCaja_fk"] = value; } }
             public int ID { get { return ((int)(this["ID"])); } set { this["ID"] = value; } }
             public decimal Importe { get { return ((decimal)(this["Importe"])); } set { this["Importe"] = value; } }
+            public string NumLineas { get { return ((string)(this["NumLineas"])); } set { this["NumLineas"] = value; } }
+            public string NumTicket { get { return ((string)(this["NumTicket"])); } set { this["NumTicket"] = value; } }
         }
     }
 }
