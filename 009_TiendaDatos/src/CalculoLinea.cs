@@ -67,6 +67,36 @@ namespace TiendaDatos
             return importeRet;
         }
 
+        /// <summary>
+        /// A quote or order line as ErpPresupuestoLineas.RecalculaLinea works it out, its quantity
+        /// multiplied by 'unidades' (rental units, 1 otherwise).
+        /// </summary>
+        public static void Presupuesto(DataRow fila, string p, bool ivaIncluido, int decimales, decimal unidades)
+        {
+            decimal precioIva, cuotaIva, precioNuevo, total, totalIva;
+            decimal cantidad = Valor(fila, p + "Cantidad") * unidades;
+            decimal porcIva = Valor(fila, p + "PorcIVA");
+            ErpPresupuestoLineas.DameValoresPrecio(Valor(fila, ivaIncluido ? p + "PrecioIva" : p + "Precio"), porcIva, cantidad, Valor(fila, p + "PorcDto"),
+                Valor(fila, p + "DctoLineal"), out precioIva, out cuotaIva, out precioNuevo, ivaIncluido, decimales);
+            total = Math.Round(precioNuevo * cantidad, decimales, MidpointRounding.AwayFromZero);
+            Poner(fila, p + "CuotaIva", cuotaIva);
+            if (ivaIncluido)
+            {
+                totalIva = Math.Round(precioIva * cantidad, decimales, MidpointRounding.AwayFromZero);
+                Poner(fila, p + "Precio", precioNuevo);
+            }
+            else
+            {
+                Poner(fila, p + "PrecioIva", precioIva);
+                totalIva = Math.Round(total * (1 + porcIva / 100), 2, MidpointRounding.AwayFromZero);
+            }
+            for (int i = decimales + 2; i >= (ivaIncluido ? 2 : 3); i--)
+                totalIva = Math.Round(totalIva, i, MidpointRounding.AwayFromZero);
+            Poner(fila, p + "Total", total);
+            Poner(fila, p + "TotalIva", totalIva);
+            Poner(fila, p + "CuotaIvaTotal", Math.Round(total * (porcIva / 100), decimales, MidpointRounding.AwayFromZero));
+        }
+
         /// <summary>A purchase line: net price after discounts, unit VAT, price with VAT and the totals.</summary>
         public static void Compra(DataRow fila, string p, int decimales)
         {

@@ -90,6 +90,48 @@ namespace TiendaDatos
         {
             /// <summary>The mark the quote form keeps on a line it is going to remove.</summary>
             public bool borrar { get; set; }
+
+            public void RecalculaLinea()
+            {
+                RecalculaLinea(false, false, 0);
+            }
+
+            public void RecalculaLinea(bool desdeCosto)
+            {
+                RecalculaLinea(desdeCosto, false, 0);
+            }
+
+            /// <summary>
+            /// Recalculates the line; desdeCosto first sets the price from the cost and the margin,
+            /// and a rental line counts its quantity times the rental units.
+            /// </summary>
+            public void RecalculaLinea(bool desdeCosto, bool alquiler, decimal unidadesAlquiler)
+            {
+                if (desdeCosto && !this.IsNull("preslinea_costo"))
+                {
+                    decimal margen = this.IsNull("PresLinea_margen") ? 0 : (decimal)this["PresLinea_margen"];
+                    this["PresLinea_Precio"] = System.Math.Round((decimal)this["preslinea_costo"] * (1 + margen / 100), EmpresaData.DECIMALES, System.MidpointRounding.AwayFromZero);
+                    if (KeyData.Iva_Inc_Precios)
+                        this["PresLinea_PrecioIva"] = System.Math.Round((decimal)this["PresLinea_Precio"] * (1 + (this.IsNull("PresLinea_PorcIVA") ? 0 : (decimal)this["PresLinea_PorcIVA"]) / 100), EmpresaData.DECIMALES, System.MidpointRounding.AwayFromZero);
+                }
+                if (alquiler)
+                    this["PresLinea_Undes_Alquiler"] = unidadesAlquiler;
+                CalculoLinea.Presupuesto(this, "PresLinea_", KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES, alquiler ? unidadesAlquiler : 1);
+            }
+        }
+    }
+
+    public partial class PedClienteDS
+    {
+        public partial class ERP_PEDIDO_CLIENTE_LINEASRow
+        {
+            /// <summary>Recalculates the order line; a rental line counts its quantity times the rental units.</summary>
+            public void RecalculaLinea(bool alquiler, decimal unidadesAlquiler)
+            {
+                if (alquiler)
+                    this["pedCliLinea_Undes_Alquiler"] = unidadesAlquiler;
+                CalculoLinea.Presupuesto(this, "PedCliLinea_", KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES, alquiler ? unidadesAlquiler : 1);
+            }
         }
     }
 
