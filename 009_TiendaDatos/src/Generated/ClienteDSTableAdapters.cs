@@ -31,7 +31,9 @@ namespace TiendaDatos.ClienteDSTableAdapters {
         protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_CLIENTE_BANCO",
+            "SELECT * FROM ERP_CLIENTE_BANCO WHERE bancoCliente_cliente_fk = @bancoCliente_cliente_fk",
         }; } }
         public virtual int Fill(global::TiendaDatos.ClienteDS.ERP_CLIENTE_BANCODataTable dataTable) { return this.FillPor(0, dataTable); }
+        public virtual int FillByCliente(global::TiendaDatos.ClienteDS.ERP_CLIENTE_BANCODataTable dataTable, int bancoCliente_cliente_fk) { return this.FillPor(1, dataTable, bancoCliente_cliente_fk); }
     }
 }
