@@ -69,6 +69,11 @@ namespace TiendaDatos
             Y(serie + " NOT IN (SELECT serie_codigo FROM ERP_SERIES WHERE serie_visible <> 'S')");
         }
 
+        public void Agrupar(string columnas)
+        {
+            cmd.CommandText += " GROUP BY " + columnas;
+        }
+
         public void Cargar(DataSet ds, DataTable tabla, string orden)
         {
             cmd.CommandText += " ORDER BY " + orden;
@@ -372,5 +377,68 @@ namespace TiendaDatos
     public partial class OportunidadDS
     {
         public string ClienteCod { get; set; } = "";
+    }
+}
+
+namespace TiendaDatos
+{
+    /// <summary>
+    /// The profit report: per delivery note (CargaInforme) or per invoice (GenerarInformeFacturacion)
+    /// the sale without VAT, its cost (cost price times quantity of the lines) and the profit, in the
+    /// table Beneficio.
+    /// </summary>
+    public partial class BeneficioDS
+    {
+        public string CodigoCliente { get; set; } = "";
+        public DateTime FechaDesde { get; set; }
+        public DateTime FechaHasta { get; set; }
+        public bool FiltraPeriodo { get; set; }
+        public bool FiltroCliente { get; set; }
+        public bool FiltroFechas { get; set; }
+
+        const string Lineas = " FROM ERP_ALBARAN_CLIENTE_LINEAS l INNER JOIN ERP_ALBARAN_CLIENTE a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk";
+        const string Importes = "SUM(l.AlbCliLinea_Total) AS Venta, SUM(ISNULL(l.AlbCliLinea_precioCosto, 0) * l.AlbCliLinea_Cantidad) AS Costo, SUM(l.AlbCliLinea_Total - ISNULL(l.AlbCliLinea_precioCosto, 0) * l.AlbCliLinea_Cantidad) AS Beneficio";
+
+        /// <summary>The delivery notes of the current year.</summary>
+        public void CargaInforme() { Albaranes(null, null, null); }
+
+        public void CargaInforme(DateTime desde, DateTime hasta) { Albaranes(desde, hasta, null); }
+
+        public void CargaInforme(DateTime desde, DateTime hasta, string cliente) { Albaranes(desde, hasta, cliente); }
+
+        public void CargaInforme(string cliente) { Albaranes(null, null, cliente); }
+
+        void Albaranes(DateTime? desde, DateTime? hasta, string cliente)
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT a.albaranCliente_Id, a.albaranCliente_Serie, a.albaranCliente_Num, a.albaranCliente_Fecha, a.albaranCliente_CodCliente, a.albaranCliente_clinombre, " + Importes + Lineas);
+            if (desde == null)
+                b.Y("a.albaranCliente_Ejercicio = {0}", DateTime.Today.Year.ToString());
+            else
+                b.Comunes(null, "a.albaranCliente_Fecha", null, false, "", "", true, desde.Value, hasta.Value, false, 0, 0);
+            if (cliente != null)
+                b.Y("a.albaranCliente_CodCliente = {0}", cliente);
+            Cargar(b, "a.albaranCliente_Id, a.albaranCliente_Serie, a.albaranCliente_Num, a.albaranCliente_Fecha, a.albaranCliente_CodCliente, a.albaranCliente_clinombre", "a.albaranCliente_Fecha");
+        }
+
+        /// <summary>The invoices of the current year (FiltraPeriodo) or between FechaDesde and FechaHasta, of CodigoCliente with FiltroCliente.</summary>
+        public void GenerarInformeFacturacion()
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT a.albaranCliente_serieFactura, a.albaranCliente_numeroFactura, a.albaranCliente_facturaEjercicio, MAX(a.albaranCliente_FechaFactura) AS albaranCliente_FechaFactura, a.albaranCliente_CodCliente, " + Importes + Lineas);
+            b.Y("a.albaranCliente_statusFacturado = 1");
+            if (FiltraPeriodo)
+                b.Y("a.albaranCliente_facturaEjercicio = {0}", DateTime.Today.Year.ToString());
+            b.Comunes(null, "a.albaranCliente_FechaFactura", null, false, "", "", FiltroFechas, FechaDesde, FechaHasta, false, 0, 0);
+            if (FiltroCliente && CodigoCliente != "")
+                b.Y("a.albaranCliente_CodCliente = {0}", CodigoCliente);
+            Cargar(b, "a.albaranCliente_serieFactura, a.albaranCliente_numeroFactura, a.albaranCliente_facturaEjercicio, a.albaranCliente_CodCliente", "a.albaranCliente_serieFactura, a.albaranCliente_numeroFactura");
+        }
+
+        void Cargar(Busqueda b, string grupo, string orden)
+        {
+            if (!Tables.Contains("Beneficio"))
+                Tables.Add("Beneficio");
+            b.Agrupar(grupo);
+            b.Cargar(this, Tables["Beneficio"], orden);
+        }
     }
 }
