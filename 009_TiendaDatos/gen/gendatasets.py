@@ -341,7 +341,7 @@ def gen_ad(ds):
         L.append('    }')
     for w in ds['wrappers']:
         L.append('')
-        L.append(f'    public class {w["name"]} : {w["adapter"]} {{')
+        L.append(f'    public partial class {w["name"]} : {w["adapter"]} {{')
         L.append(f'        public {w["name"]}() {{')
         L.append(f'            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.{w["conn"]};')
         L.append('        }')

@@ -86,7 +86,7 @@ namespace TiendaDatos.AlbaranClienteDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.AlbaranClienteDS.ERP_ALB_CLI_LINEA_SERIESDataTable dataTable) { return this.FillPor(0, dataTable); }
     }
 
-    public class AlbaranClienteDA : ERP_ALBARAN_CLIENTETableAdapter {
+    public partial class AlbaranClienteDA : ERP_ALBARAN_CLIENTETableAdapter {
         public AlbaranClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

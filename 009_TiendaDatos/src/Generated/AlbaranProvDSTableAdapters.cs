@@ -20,13 +20,13 @@ namespace TiendaDatos.AlbaranProvDSTableAdapters {
         public virtual int FillByIDLinea(global::TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable dataTable, int APLinea_Id) { return this.FillPor(0, dataTable, APLinea_Id); }
     }
 
-    public class AlbaranProveedorDA : ERP_ALBARAN_PROVEEDORTableAdapter {
+    public partial class AlbaranProveedorDA : ERP_ALBARAN_PROVEEDORTableAdapter {
         public AlbaranProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class LineaAlbaranProveedorDA : ERP_ALB_PROV_LINEASTableAdapter {
+    public partial class LineaAlbaranProveedorDA : ERP_ALB_PROV_LINEASTableAdapter {
         public LineaAlbaranProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

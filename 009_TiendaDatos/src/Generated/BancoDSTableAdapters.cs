@@ -16,7 +16,7 @@ namespace TiendaDatos.BancoDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.BancoDS.ERP_BANCODataTable dataTable, int banco_id) { return this.FillPor(3, dataTable, banco_id); }
     }
 
-    public class BancoDA : ERP_BANCOTableAdapter {
+    public partial class BancoDA : ERP_BANCOTableAdapter {
         public BancoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -16,7 +16,7 @@ namespace TiendaDatos.ContaSecDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.ContaSecDS.ERP_CONTASECDataTable dataTable) { return this.FillPor(3, dataTable); }
     }
 
-    public class ContaSecDA : ERP_CONTASECTableAdapter {
+    public partial class ContaSecDA : ERP_CONTASECTableAdapter {
         public ContaSecDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

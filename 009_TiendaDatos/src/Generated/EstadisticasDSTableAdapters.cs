@@ -26,13 +26,13 @@ namespace TiendaDatos.EstadisticasDSTableAdapters {
         public virtual int FillByProveedorEjercicio(global::TiendaDatos.EstadisticasDS.ERP_VISTA_ESTADISTICAS_PROVEEDORDataTable dataTable, string ejercicio, string codproveedor) { return this.FillPor(0, dataTable, ejercicio, codproveedor); }
     }
 
-    public class EstadisticasClienteDA : ERP_VISTA_ESTADISTICAS_CLIENTETableAdapter {
+    public partial class EstadisticasClienteDA : ERP_VISTA_ESTADISTICAS_CLIENTETableAdapter {
         public EstadisticasClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class EstadisticasProveedorDA : ERP_VISTA_ESTADISTICAS_PROVEEDORTableAdapter {
+    public partial class EstadisticasProveedorDA : ERP_VISTA_ESTADISTICAS_PROVEEDORTableAdapter {
         public EstadisticasProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

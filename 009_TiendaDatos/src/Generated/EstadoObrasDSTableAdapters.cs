@@ -14,7 +14,7 @@ namespace TiendaDatos.EstadoObrasDSTableAdapters {
         public virtual int FillByID(global::TiendaDatos.EstadoObrasDS.ERP_ESTADO_OBRADataTable dataTable, int estObra_id) { return this.FillPor(2, dataTable, estObra_id); }
     }
 
-    public class EstadoObrasDA : ERP_ESTADO_OBRATableAdapter {
+    public partial class EstadoObrasDA : ERP_ESTADO_OBRATableAdapter {
         public EstadoObrasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

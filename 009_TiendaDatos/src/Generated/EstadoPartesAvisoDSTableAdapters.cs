@@ -14,7 +14,7 @@ namespace TiendaDatos.EstadoPartesAvisoDSTableAdapters {
         public virtual int FillByNombre(global::TiendaDatos.EstadoPartesAvisoDS.ERP_ESTADO_PARTESAVISODataTable dataTable, string estado_descripcion) { return this.FillPor(2, dataTable, estado_descripcion); }
     }
 
-    public class EstadoPartesAvisoDA : ERP_ESTADO_PARTESAVISOTableAdapter {
+    public partial class EstadoPartesAvisoDA : ERP_ESTADO_PARTESAVISOTableAdapter {
         public EstadoPartesAvisoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

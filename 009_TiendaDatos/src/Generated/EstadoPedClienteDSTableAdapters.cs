@@ -16,7 +16,7 @@ namespace TiendaDatos.EstadoPedClienteDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.EstadoPedClienteDS.ERP_ESTADO_PEDIDOS_CLIENTEDataTable dataTable, int estcli_id) { return this.FillPor(3, dataTable, estcli_id); }
     }
 
-    public class EstadoPedClienteDA : ERP_ESTADO_PEDIDOS_CLIENTETableAdapter {
+    public partial class EstadoPedClienteDA : ERP_ESTADO_PEDIDOS_CLIENTETableAdapter {
         public EstadoPedClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

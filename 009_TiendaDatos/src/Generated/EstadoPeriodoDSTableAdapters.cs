@@ -18,7 +18,7 @@ namespace TiendaDatos.EstadoPeriodoDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.EstadoPeriodoDS.ERP_ESTADO_PERIODODataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 
-    public class EstadoPeriodoDA : ERP_ESTADO_PERIODOTableAdapter {
+    public partial class EstadoPeriodoDA : ERP_ESTADO_PERIODOTableAdapter {
         public EstadoPeriodoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -14,7 +14,7 @@ namespace TiendaDatos.EtapaOportunidadDSTableAdapters {
         public virtual int FillByNombre(global::TiendaDatos.EtapaOportunidadDS.ERP_OPORTUNIDAD_ETAPADataTable dataTable, string oportEtapa_Nombre) { return this.FillPor(2, dataTable, oportEtapa_Nombre); }
     }
 
-    public class EtapaOportunidadDA : ERP_OPORTUNIDAD_ETAPATableAdapter {
+    public partial class EtapaOportunidadDA : ERP_OPORTUNIDAD_ETAPATableAdapter {
         public EtapaOportunidadDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

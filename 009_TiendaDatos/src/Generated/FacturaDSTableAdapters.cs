@@ -10,7 +10,7 @@ namespace TiendaDatos.FacturaDSTableAdapters {
         public virtual int LoadFacturaExiste(global::TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTEDataTable dataTable, string albaranCliente_serieFactura, int albaranCliente_numeroFactura, string albaranCliente_facturaEjercicio) { return this.FillPor(0, dataTable, albaranCliente_serieFactura, albaranCliente_numeroFactura, albaranCliente_facturaEjercicio); }
     }
 
-    public class FacturaDA : ERP_FACTURA_CLIENTETableAdapter {
+    public partial class FacturaDA : ERP_FACTURA_CLIENTETableAdapter {
         public FacturaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

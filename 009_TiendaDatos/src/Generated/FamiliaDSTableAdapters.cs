@@ -26,7 +26,7 @@ namespace TiendaDatos.FamiliaDSTableAdapters {
         public virtual int FillSubFamilias(global::TiendaDatos.FamiliaDS.ERP_FAMILIADataTable dataTable, int familia_principal_fk) { return this.FillPor(8, dataTable, familia_principal_fk); }
     }
 
-    public class FamiliaDA : ERP_FAMILIATableAdapter {
+    public partial class FamiliaDA : ERP_FAMILIATableAdapter {
         public FamiliaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

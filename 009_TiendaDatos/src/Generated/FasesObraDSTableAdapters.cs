@@ -10,7 +10,7 @@ namespace TiendaDatos.FasesObraDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.FasesObraDS.ERP_FASES_OBRADataTable dataTable) { return this.FillPor(0, dataTable); }
     }
 
-    public class FasesObraDA : ERP_FASES_OBRATableAdapter {
+    public partial class FasesObraDA : ERP_FASES_OBRATableAdapter {
         public FasesObraDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -18,7 +18,7 @@ namespace TiendaDatos.LocalidadDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.LocalidadDS.ERP_LOCALIDADDataTable dataTable) { return this.FillPor(4, dataTable); }
     }
 
-    public class LocalidadDA : ERP_LOCALIDADTableAdapter {
+    public partial class LocalidadDA : ERP_LOCALIDADTableAdapter {
         public LocalidadDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -16,7 +16,7 @@ namespace TiendaDatos.MarcaDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.MarcaDS.ERP_MARCASDataTable dataTable, int marca_id) { return this.FillPor(3, dataTable, marca_id); }
     }
 
-    public class MarcaDA : ERP_MARCASTableAdapter {
+    public partial class MarcaDA : ERP_MARCASTableAdapter {
         public MarcaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

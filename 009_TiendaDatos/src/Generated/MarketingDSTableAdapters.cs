@@ -14,7 +14,7 @@ namespace TiendaDatos.MarketingDSTableAdapters {
         public virtual int FillByPropietario(global::TiendaDatos.MarketingDS.ERP_MARKETINGDataTable dataTable, int marketing_propietario_fk) { return this.FillPor(2, dataTable, marketing_propietario_fk); }
     }
 
-    public class MarketingDA : ERP_MARKETINGTableAdapter {
+    public partial class MarketingDA : ERP_MARKETINGTableAdapter {
         public MarketingDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

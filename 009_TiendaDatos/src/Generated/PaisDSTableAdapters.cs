@@ -14,7 +14,7 @@ namespace TiendaDatos.PaisDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.PaisDS.ERP_PAISDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
-    public class PaisDA : ERP_PAISTableAdapter {
+    public partial class PaisDA : ERP_PAISTableAdapter {
         public PaisDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

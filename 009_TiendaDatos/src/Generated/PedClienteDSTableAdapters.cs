@@ -18,13 +18,13 @@ namespace TiendaDatos.PedClienteDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.PedClienteDS.ERP_PEDIDO_CLIENTEDataTable dataTable) { return this.FillPor(0, dataTable); }
     }
 
-    public class LineaPedClienteDA : ERP_PEDIDO_CLIENTE_LINEASTableAdapter {
+    public partial class LineaPedClienteDA : ERP_PEDIDO_CLIENTE_LINEASTableAdapter {
         public LineaPedClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class PedidoClienteDA : ERP_PEDIDO_CLIENTETableAdapter {
+    public partial class PedidoClienteDA : ERP_PEDIDO_CLIENTETableAdapter {
         public PedidoClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -18,13 +18,13 @@ namespace TiendaDatos.PedProveedorDSTableAdapters {
         public virtual int FillByID(global::TiendaDatos.PedProveedorDS.ERP_PEDIDO_PROVEEDORDataTable dataTable, string PedProveedor_Id) { return this.FillPor(0, dataTable, PedProveedor_Id); }
     }
 
-    public class LineaPedProveedorDA : ERP_PED_PROV_LINEASTableAdapter {
+    public partial class LineaPedProveedorDA : ERP_PED_PROV_LINEASTableAdapter {
         public LineaPedProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class PedidoProveedorDA : ERP_PEDIDO_PROVEEDORTableAdapter {
+    public partial class PedidoProveedorDA : ERP_PEDIDO_PROVEEDORTableAdapter {
         public PedidoProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -48,19 +48,19 @@ namespace TiendaDatos.PermisosDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.PermisosDS.ERP_PERMISOS_USUARIOSDataTable dataTable) { return this.FillPor(3, dataTable); }
     }
 
-    public class PermisosFormulariosDA : ERP_PERMISOS_FORMULARIOSTableAdapter {
+    public partial class PermisosFormulariosDA : ERP_PERMISOS_FORMULARIOSTableAdapter {
         public PermisosFormulariosDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
-    public class PermisosGruposDA : ERP_PERMISOS_GRUPOSTableAdapter {
+    public partial class PermisosGruposDA : ERP_PERMISOS_GRUPOSTableAdapter {
         public PermisosGruposDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
-    public class PermisosUsuariosDA : ERP_PERMISOS_USUARIOSTableAdapter {
+    public partial class PermisosUsuariosDA : ERP_PERMISOS_USUARIOSTableAdapter {
         public PermisosUsuariosDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -85,25 +85,25 @@ namespace TiendaDatos.PlantillaCostoDSTableAdapters {
         public virtual int FillByFiltro(global::TiendaDatos.PlantillaCostoDS.ERP_VISTA_PLANTILLAS_OBRASDataTable dataTable, string filtro) { return this.FillPor(1, dataTable, filtro); }
     }
 
-    public class PlantillaCostoDA : ERP_PLANTILLA_COSTOTableAdapter {
+    public partial class PlantillaCostoDA : ERP_PLANTILLA_COSTOTableAdapter {
         public PlantillaCostoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class PlantillaCostoDetalleDA : ERP_PLANTILLA_COSTO_DETALLETableAdapter {
+    public partial class PlantillaCostoDetalleDA : ERP_PLANTILLA_COSTO_DETALLETableAdapter {
         public PlantillaCostoDetalleDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class PlantillaCostoLineasDA : ERP_PLANTILLA_COSTO_LINEASTableAdapter {
+    public partial class PlantillaCostoLineasDA : ERP_PLANTILLA_COSTO_LINEASTableAdapter {
         public PlantillaCostoLineasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class VistaPlantillaCostoDA : ERP_VISTA_PLANTILLAS_OBRASTableAdapter {
+    public partial class VistaPlantillaCostoDA : ERP_VISTA_PLANTILLAS_OBRASTableAdapter {
         public VistaPlantillaCostoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

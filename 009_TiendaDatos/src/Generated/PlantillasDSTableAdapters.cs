@@ -24,13 +24,13 @@ namespace TiendaDatos.PlantillasDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.PlantillasDS.ERP_PLANTILLAS_LINEASDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
-    public class PlantillasDA : ERP_PLANTILLASTableAdapter {
+    public partial class PlantillasDA : ERP_PLANTILLASTableAdapter {
         public PlantillasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class PlantillasDetalleDA : ERP_PLANTILLAS_LINEASTableAdapter {
+    public partial class PlantillasDetalleDA : ERP_PLANTILLAS_LINEASTableAdapter {
         public PlantillasDetalleDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -35,7 +35,7 @@ namespace TiendaDatos.PresupuestoDSTableAdapters {
         public virtual int FillNumPresupuestoEjercicio(global::TiendaDatos.PresupuestoDS.ERP_PRESUPUESTODataTable dataTable, int presupuesto_Num, string presupuesto_Serie, string presupuesto_Ejercicio) { return this.FillPor(0, dataTable, presupuesto_Num, presupuesto_Serie, presupuesto_Ejercicio); }
     }
 
-    public class PresupuestosDA : ERP_PRESUPUESTOTableAdapter {
+    public partial class PresupuestosDA : ERP_PRESUPUESTOTableAdapter {
         public PresupuestosDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -16,7 +16,7 @@ namespace TiendaDatos.ProdAlmacenDSTableAdapters {
         public virtual int FillTodosStockAlmacen(global::TiendaDatos.ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENDataTable dataTable, string ejercicio, string periodo, string filtro, string acumulado_codAlmacen) { return this.FillPor(3, dataTable, ejercicio, periodo, filtro, acumulado_codAlmacen); }
     }
 
-    public class ProdAlmacenDA : ERP_VISTA_PRODC_ALMACENTableAdapter {
+    public partial class ProdAlmacenDA : ERP_VISTA_PRODC_ALMACENTableAdapter {
         public ProdAlmacenDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -52,13 +52,27 @@ namespace TiendaDatos.ProductosDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_CODBARRASDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
-    public class ProductoCodBarrasDA : ERP_PRODUCTO_CODBARRASTableAdapter {
+    public partial class ERP_PRODUCTO_SERIETableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProductosDS.ERP_PRODUCTO_SERIEDataTable> {
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string[] Consultas { get { return new string[] {
+            "SELECT * FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @prodSerie_CodProducto AND prodSerie_estado = @prodSerie_estado AND prodSerie_codAlmacen = @prodSerie_codAlmacen",
+        }; } }
+        public virtual int FillByCodAlmacenProdEstado(global::TiendaDatos.ProductosDS.ERP_PRODUCTO_SERIEDataTable dataTable, string prodSerie_CodProducto, int prodSerie_estado, string prodSerie_codAlmacen) { return this.FillPor(0, dataTable, prodSerie_CodProducto, prodSerie_estado, prodSerie_codAlmacen); }
+    }
+
+    public partial class ProductoCodBarrasDA : ERP_PRODUCTO_CODBARRASTableAdapter {
         public ProductoCodBarrasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class ProductosDA : ERP_PRODUCTOTableAdapter {
+    public partial class ProductoSerieDA : ERP_PRODUCTO_SERIETableAdapter {
+        public ProductoSerieDA() {
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+        }
+    }
+
+    public partial class ProductosDA : ERP_PRODUCTOTableAdapter {
         public ProductosDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -24,8 +24,22 @@ namespace TiendaDatos.ProveedorDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.ProveedorDS.ERP_PROVEEDORDataTable dataTable, int proveedor_id) { return this.FillPor(7, dataTable, proveedor_id); }
     }
 
-    public class ProveedorDA : ERP_PROVEEDORTableAdapter {
+    public partial class ERP_PROVEEDOR_BANCOTableAdapter : global::TiendaDatos.TableAdapterBase<global::TiendaDatos.ProveedorDS.ERP_PROVEEDOR_BANCODataTable> {
+        protected override string CadenaConexion { get { return global::TiendaComun.ConfigSQL.Empresa; } }
+        protected override string[] Consultas { get { return new string[] {
+            "SELECT * FROM ERP_PROVEEDOR_BANCO WHERE provBanco_proveedor_fk = @provBanco_proveedor_fk",
+        }; } }
+        public virtual int FillBy(global::TiendaDatos.ProveedorDS.ERP_PROVEEDOR_BANCODataTable dataTable, int provBanco_proveedor_fk) { return this.FillPor(0, dataTable, provBanco_proveedor_fk); }
+    }
+
+    public partial class ProveedorDA : ERP_PROVEEDORTableAdapter {
         public ProveedorDA() {
+            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
+        }
+    }
+
+    public partial class BancoProveedorDA : ERP_PROVEEDOR_BANCOTableAdapter {
+        public BancoProveedorDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }

@@ -16,7 +16,7 @@ namespace TiendaDatos.SeriesDSTableAdapters {
         public virtual int? ExisteSerie(string serie_codigo) { object r = this.Scalar(3, serie_codigo); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
     }
 
-    public class SeriesDA : ERP_SERIESTableAdapter {
+    public partial class SeriesDA : ERP_SERIESTableAdapter {
         public SeriesDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -12,7 +12,7 @@ namespace TiendaDatos.StockAlmacenDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.StockAlmacenDS.ERP_VISTA_STOCK_ALMDataTable dataTable) { return this.FillPor(1, dataTable); }
     }
 
-    public class ProdStockDA : ERP_VISTA_STOCK_ALMTableAdapter {
+    public partial class ProdStockDA : ERP_VISTA_STOCK_ALMTableAdapter {
         public ProdStockDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

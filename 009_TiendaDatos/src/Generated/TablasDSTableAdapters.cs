@@ -32,13 +32,13 @@ namespace TiendaDatos.TablasDSTableAdapters {
         public virtual int FillByVisibles(global::TiendaDatos.TablasDS.ERP_TABLASDataTable dataTable) { return this.FillPor(3, dataTable); }
     }
 
-    public class ColumnasTablaDA : ERP_COLUMNAS_TABLATableAdapter {
+    public partial class ColumnasTablaDA : ERP_COLUMNAS_TABLATableAdapter {
         public ColumnasTablaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
-    public class TablasDA : ERP_TABLASTableAdapter {
+    public partial class TablasDA : ERP_TABLASTableAdapter {
         public TablasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

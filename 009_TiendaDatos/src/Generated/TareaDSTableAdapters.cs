@@ -18,13 +18,13 @@ namespace TiendaDatos.TareaDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.TareaDS.ERP_TAREADataTable dataTable) { return this.FillPor(0, dataTable); }
     }
 
-    public class TareaClienteDA : ERP_TAREA_USUARIOTableAdapter {
+    public partial class TareaClienteDA : ERP_TAREA_USUARIOTableAdapter {
         public TareaClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class TareaDA : ERP_TAREATableAdapter {
+    public partial class TareaDA : ERP_TAREATableAdapter {
         public TareaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

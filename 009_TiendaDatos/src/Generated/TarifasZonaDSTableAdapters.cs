@@ -16,7 +16,7 @@ namespace TiendaDatos.TarifasZonaDSTableAdapters {
         public virtual int FillByID(global::TiendaDatos.TarifasZonaDS.ERP_TARIFAS_ZONASDataTable dataTable, int tarifa_zona_id) { return this.FillPor(3, dataTable, tarifa_zona_id); }
     }
 
-    public class TarifasZonaDA : ERP_TARIFAS_ZONASTableAdapter {
+    public partial class TarifasZonaDA : ERP_TARIFAS_ZONASTableAdapter {
         public TarifasZonaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -18,13 +18,13 @@ namespace TiendaDatos.TicketDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.TicketDS.ERP_TICKET_DETALLEDataTable dataTable) { return this.FillPor(0, dataTable); }
     }
 
-    public class TicketDA : ERP_TICKETTableAdapter {
+    public partial class TicketDA : ERP_TICKETTableAdapter {
         public TicketDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class TicketDetalleDA : ERP_TICKET_DETALLETableAdapter {
+    public partial class TicketDetalleDA : ERP_TICKET_DETALLETableAdapter {
         public TicketDetalleDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -14,7 +14,7 @@ namespace TiendaDatos.TipoCalleDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.TipoCalleDS.ERP_TIPO_CALLEDataTable dataTable, int calle_id) { return this.FillPor(2, dataTable, calle_id); }
     }
 
-    public class TipoCalleDA : ERP_TIPO_CALLETableAdapter {
+    public partial class TipoCalleDA : ERP_TIPO_CALLETableAdapter {
         public TipoCalleDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -14,7 +14,7 @@ namespace TiendaDatos.TipoIdentificacionTableAdapters {
         public virtual int Fill(global::TiendaDatos.TipoIdentificacion.ERP_TIPO_IDENTIFICACIONDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
-    public class TipoIdentificacionDA : ERP_TIPO_IDENTIFICACIONTableAdapter {
+    public partial class TipoIdentificacionDA : ERP_TIPO_IDENTIFICACIONTableAdapter {
         public TipoIdentificacionDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

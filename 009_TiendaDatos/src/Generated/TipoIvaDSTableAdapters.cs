@@ -18,7 +18,7 @@ namespace TiendaDatos.TipoIvaDSTableAdapters {
         public virtual int FillById(global::TiendaDatos.TipoIvaDS.ERP_TIPO_IVADataTable dataTable, int tipoIva_id) { return this.FillPor(4, dataTable, tipoIva_id); }
     }
 
-    public class TipoIvaDA : ERP_TIPO_IVATableAdapter {
+    public partial class TipoIvaDA : ERP_TIPO_IVATableAdapter {
         public TipoIvaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }

@@ -26,13 +26,13 @@ namespace TiendaDatos.UsuarioDSTableAdapters {
         public virtual int ObtenerUsuariosRol(global::TiendaDatos.UsuarioDS.ERP_USUARIODataTable dataTable, int usuario_rol) { return this.FillPor(8, dataTable, usuario_rol); }
     }
 
-    public class UsuarioDA : ERP_USUARIOTableAdapter {
+    public partial class UsuarioDA : ERP_USUARIOTableAdapter {
         public UsuarioDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Comun;
         }
     }
 
-    public class UsuarioEmpresaDA : ERP_USUARIOTableAdapter {
+    public partial class UsuarioEmpresaDA : ERP_USUARIOTableAdapter {
         public UsuarioEmpresaDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

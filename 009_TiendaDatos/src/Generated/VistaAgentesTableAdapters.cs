@@ -18,13 +18,13 @@ namespace TiendaDatos.VistaAgentesTableAdapters {
         public virtual int FillByIdAgente(global::TiendaDatos.VistaAgentes.ERP_VISTA_VENTASAGENTE_PRODUCTODataTable dataTable, int albaranCliente_Agente_fk) { return this.FillPor(0, dataTable, albaranCliente_Agente_fk); }
     }
 
-    public class VistaVentaAgentesClienteDA : ERP_VISTA_VENTASAGENTE_CLIENTETableAdapter {
+    public partial class VistaVentaAgentesClienteDA : ERP_VISTA_VENTASAGENTE_CLIENTETableAdapter {
         public VistaVentaAgentesClienteDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class VistaVentaAgentesProductoDA : ERP_VISTA_VENTASAGENTE_PRODUCTOTableAdapter {
+    public partial class VistaVentaAgentesProductoDA : ERP_VISTA_VENTASAGENTE_PRODUCTOTableAdapter {
         public VistaVentaAgentesProductoDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

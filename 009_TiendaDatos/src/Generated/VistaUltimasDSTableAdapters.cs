@@ -30,19 +30,19 @@ namespace TiendaDatos.VistaUltimasDSTableAdapters {
         public virtual int FillByModulo(global::TiendaDatos.VistaUltimasDS.ERP_VISTA_VENTASMODULODataTable dataTable, string PresLinea_CodArticulo) { return this.FillPor(1, dataTable, PresLinea_CodArticulo); }
     }
 
-    public class VistaUltimasComprasDA : ERP_VISTA_ULTIMAS_COMPRASTableAdapter {
+    public partial class VistaUltimasComprasDA : ERP_VISTA_ULTIMAS_COMPRASTableAdapter {
         public VistaUltimasComprasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class VistaUltimasVentasDA : ERP_VISTA_ULTIMAS_VENTASTableAdapter {
+    public partial class VistaUltimasVentasDA : ERP_VISTA_ULTIMAS_VENTASTableAdapter {
         public VistaUltimasVentasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class VistaUltimasVentasModuloDA : ERP_VISTA_VENTASMODULOTableAdapter {
+    public partial class VistaUltimasVentasModuloDA : ERP_VISTA_VENTASMODULOTableAdapter {
         public VistaUltimasVentasModuloDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

@@ -26,13 +26,13 @@ namespace TiendaDatos.ZonasDSTableAdapters {
         public virtual int Fill(global::TiendaDatos.ZonasDS.ERP_ZONASDataTable dataTable) { return this.FillPor(2, dataTable); }
     }
 
-    public class SeccionesDA : ERP_SECCIONESTableAdapter {
+    public partial class SeccionesDA : ERP_SECCIONESTableAdapter {
         public SeccionesDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
     }
 
-    public class ZonasDA : ERP_ZONASTableAdapter {
+    public partial class ZonasDA : ERP_ZONASTableAdapter {
         public ZonasDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }
