@@ -9,7 +9,7 @@ TIPOS = {'int': 'Int32', 'bigint': 'Int64', 'smallint': 'Int16', 'tinyint': 'Byt
          'image': 'Byte[]', 'uniqueidentifier': 'Guid'}
 
 def leer():
-    """{'Comun'|'Empresa': {TABLE_UPPER: dict(name, cols=[(name, Type, identity)], key=[names])}}"""
+    """{'Comun'|'Empresa': {TABLE_UPPER: dict(name, cols=[(name, Type, identity, default of a NOT NULL column)], key=[names])}}"""
     res = {}
     for f in sorted(os.listdir(DB)):
         if not f.endswith('.sql'):
@@ -25,6 +25,7 @@ def leer():
                 if k:
                     key = re.findall(r'\[(\w+)\]', k.group(1))
                 elif c:
-                    cols.append((c.group(1), TIPOS.get(c.group(2).lower(), 'String'), 'IDENTITY' in l))
+                    d = re.search(r"NOT NULL.*DEFAULT \(\(?(-?[\d.]+|'[^']*')\)?\)", l)
+                    cols.append((c.group(1), TIPOS.get(c.group(2).lower(), 'String'), 'IDENTITY' in l, d.group(1).strip("'") if d else None))
             tablas[m.group(1).upper()] = dict(name=m.group(1), cols=cols, key=key)
     return res

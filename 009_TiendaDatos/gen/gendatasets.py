@@ -92,15 +92,16 @@ def con_esquema(ds, t):
             c['name'] = db[n][0]
             if 't' not in f:
                 c['type'] = db[n][1]
+            c['defecto'] = db[n][3]
             if n in clave:
                 f += 'a' if db[n][2] else 'k'
             vistos.add(n)
         elif 'x' not in f:
             f += 'x'
         c['flags'] = f
-    for n, ty, ident in e['cols']:
+    for n, ty, ident, defecto in e['cols']:
         if n.lower() not in vistos:
-            cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else ''))
+            cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else '', defecto=defecto))
     t['cols'] = cols
 
 def fila(tn):
@@ -160,7 +161,8 @@ def gen_ds(ds):
     for t in ds['tables']:
         tn = t['name']; R = fila(tn)
         if not t['notable']:
-            spec = ','.join(c['name'] + ':' + c['type'] + ('*' if 'a' in c['flags'] else '!' if 'k' in c['flags'] else '') + ('-' if 'x' in c['flags'] else '') for c in t['cols'])
+            spec = ','.join(c['name'] + ':' + c['type'] + ('*' if 'a' in c['flags'] else '!' if 'k' in c['flags'] else '') + ('-' if 'x' in c['flags'] else '')
+                            + ('=' + c['defecto'] if c.get('defecto') is not None and 'a' not in c['flags'] else '') for c in t['cols'])
             L.append('')
             L.append(f'        public partial class {tn}DataTable : TablaTipada<{R}> {{')
             L.append(f'            public {tn}DataTable() : base("{tn}", {q(spec)}) {{ }}')

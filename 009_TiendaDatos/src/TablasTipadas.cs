@@ -15,7 +15,7 @@ namespace TiendaDatos
     /// <summary>
     /// A typed DataTable: its columns come from a list "name:Type" where a trailing '?' allows null,
     /// '*' marks the identity key, '!' a key column and '-' a column that is not stored in the table
-    /// (read from a join or computed), e.g. "usuario_id:Int32*,usuario_rol:Int32?".
+    /// (read from a join or computed), and "=value" gives a default, e.g. "usuario_id:Int32*,usuario_rol:Int32?,activo:Boolean=1".
     /// </summary>
     public abstract class TablaTipada<TRow> : TypedTableBase<TRow> where TRow : DataRow
     {
@@ -26,7 +26,9 @@ namespace TiendaDatos
             var clave = new List<DataColumn>();
             foreach (string def in columnas.Split(','))
             {
-                string[] p = def.Split(':');
+                // name:Type[marks][=default], the default being the database's for a NOT NULL column
+                int igual = def.IndexOf('=');
+                string[] p = (igual < 0 ? def : def.Substring(0, igual)).Split(':');
                 string tipo = p[1].TrimEnd('?', '*', '!', '-');
                 string marcas = p[1].Substring(tipo.Length);
                 var col = new DataColumn(p[0], Type.GetType("System." + tipo, true));
@@ -42,6 +44,12 @@ namespace TiendaDatos
                     clave.Add(col);
                 if (marcas.Contains('-'))
                     col.ExtendedProperties["NoAlmacenada"] = true;
+                if (igual >= 0)
+                {
+                    string valor = def.Substring(igual + 1);
+                    col.DefaultValue = col.DataType == typeof(bool) ? (object)(valor == "1")
+                        : Convert.ChangeType(valor, col.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                }
                 Columns.Add(col);
             }
             if (clave.Count > 0)

@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_AGENDADataTable : TablaTipada<ERP_AGENDARow> {
-            public ERP_AGENDADataTable() : base("ERP_AGENDA", "agendaID:Int32*,agenda_propiedades:Byte[],agenda_inicio:DateTime,agenda_fin:DateTime,agenda_asunto:String,agenda_todoslosdias:Boolean,agenda_idUsuario:Int32,agenda_idEmpresa:Int32,agenda_idGrupo:Int32,agenda_tipoaviso:Int32,agenda_usuario:String") { }
+            public ERP_AGENDADataTable() : base("ERP_AGENDA", "agendaID:Int32*,agenda_propiedades:Byte[],agenda_inicio:DateTime,agenda_fin:DateTime,agenda_asunto:String,agenda_todoslosdias:Boolean=0,agenda_idUsuario:Int32,agenda_idEmpresa:Int32,agenda_idGrupo:Int32,agenda_tipoaviso:Int32,agenda_usuario:String") { }
             internal ERP_AGENDADataTable(global::System.Data.DataTable table) : this() { }
             public ERP_AGENDARow NewERP_AGENDARow() { return this.NewTypedRow(); }
             public void AddERP_AGENDARow(ERP_AGENDARow row) { this.Add(row); }

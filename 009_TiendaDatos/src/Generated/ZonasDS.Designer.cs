@@ -24,7 +24,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_SECCIONESDataTable : TablaTipada<ERP_SECCIONESRow> {
-            public ERP_SECCIONESDataTable() : base("ERP_SECCIONES", "seccion_id:Int32*,seccion_descripcion:String,seccion_idzona:Int32,seccion_codigo:String") { }
+            public ERP_SECCIONESDataTable() : base("ERP_SECCIONES", "seccion_id:Int32*,seccion_descripcion:String,seccion_idzona:Int32,seccion_codigo:String=") { }
             internal ERP_SECCIONESDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn seccion_idColumn { get { return this.Columns["seccion_id"]; } }
             public global::System.Data.DataColumn seccion_descripcionColumn { get { return this.Columns["seccion_descripcion"]; } }
@@ -42,7 +42,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ZONASDataTable : TablaTipada<ERP_ZONASRow> {
-            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String,zona_id:Int32*,zona_codigo:String") { }
+            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String,zona_id:Int32*,zona_codigo:String=") { }
             internal ERP_ZONASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ZONASRow NewERP_ZONASRow() { return this.NewTypedRow(); }
             public void AddERP_ZONASRow(ERP_ZONASRow row) { this.Add(row); }
