@@ -252,7 +252,8 @@ def complemento(t, R):
     L = [f'        public partial class {tn}DataTable {{']
     for c in cols:
         L.append(f'            private global::System.Data.DataColumn column{c};')
-    L.append(f'            public {tn}DataTable() {{ this.TableName = "{tn}"; this.BeginInit(); this.InitClass(); this.EndInit(); }}')
+    # new rows number their identity -1, -2… as the generator writes it, so they never take an id the database hands out
+    L.append(f'            public {tn}DataTable() {{ this.TableName = "{tn}"; this.BeginInit(); this.InitClass(); this.EndInit(); global::TiendaDatos.TableAdapterComun.IdentidadNegativa(this); }}')
     L.append(f'            internal {tn}DataTable(global::System.Data.DataTable table) {{ this.TableName = table.TableName; }}')
     for c in cols:
         L.append(f'            public global::System.Data.DataColumn {c}Column {{ get {{ return this.column{c}; }} }}')
@@ -278,7 +279,7 @@ def complemento(t, R):
         L.append('            }')
     if 'InitExpressions()' in txt:
         L[3 + len(cols) - 1] = L[3 + len(cols) - 1]
-        L = [x.replace('this.InitClass(); this.EndInit(); }', 'this.InitClass(); this.EndInit(); this.InitExpressions(); }') for x in L]
+        L = [x.replace('this.InitClass(); this.EndInit(); ', 'this.InitClass(); this.EndInit(); this.InitExpressions(); ') for x in L]
     L.append('        }')
     L.append(f'        public delegate void {R}ChangeEventHandler(object sender, {R}ChangeEvent e);')
     L.append(f'        public class {R}ChangeEvent : global::System.EventArgs {{')

@@ -158,6 +158,17 @@ namespace TiendaDatos
             return a;
         }
 
+        /// <summary>The identity columns of the table number new rows -1, -2…</summary>
+        public static void IdentidadNegativa(DataTable tabla)
+        {
+            foreach (DataColumn c in tabla.Columns)
+                if (c.AutoIncrement)
+                {
+                    c.AutoIncrementSeed = -1;
+                    c.AutoIncrementStep = -1;
+                }
+        }
+
         static void Valores(SqlCommand c, object[] valores)
         {
             var entrada = c.Parameters.Cast<SqlParameter>().Where(p => p.Direction != ParameterDirection.ReturnValue).ToList();

@@ -93,6 +93,41 @@ namespace TiendaDatos.Tests
             // Another year starts again at 1.
             Assert.Equal(1, contador.SiguienteNumero(Enumerados.TipoContador.AlbaranCliente, "2027", "T", 1));
         }
+
+        [Fact]
+        public void InvoiceListShowsOneRowAnInvoiceWithItsNotesTotal()
+        {
+            // frmConciliacion / the customer card: the invoices of a customer, each summing its delivery notes.
+            AlbaranClienteDS albaranes = new AlbaranClienteDS();
+            foreach (decimal importe in new[] { 10m, 5m })
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran = albaranes.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+                albaran.albaranCliente_Serie = "F";
+                albaran.albaranCliente_Ejercicio = "2026";
+                albaran.albaranCliente_CodCliente = "777";
+                albaran.albaranCliente_Importe = importe;
+                albaran.albaranCliente_statusFacturado = 1;
+                albaran.albaranCliente_serieFactura = "FA";
+                albaran.albaranCliente_numeroFactura = 1;
+                albaran.albaranCliente_facturaEjercicio = "2026";
+                albaran.albaranCliente_FechaFactura = new DateTime(2026, 3, 1);
+                albaranes.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(albaran);
+            }
+            new TiendaDatos.AlbaranClienteDSTableAdapters.AlbaranClienteDA().Update(albaranes.ERP_ALBARAN_CLIENTE);
+
+            FacturaDS facturas = new FacturaDS();
+            facturas.FiltraEjercicio = false;
+            facturas.FiltroCliente = true;
+            facturas.CodigoCliente = "777";
+            facturas.CargarBusqueda();
+            Assert.Equal(1, facturas.ERP_FACTURA_CLIENTE.Count);
+            Assert.Equal(15m, facturas.ERP_FACTURA_CLIENTE[0]["albaranCliente_Importe"]);
+
+            facturas.FiltraImportes = true;
+            facturas.ImporteDesde = 20m;
+            facturas.CargarBusqueda();
+            Assert.Equal(0, facturas.ERP_FACTURA_CLIENTE.Count);
+        }
     }
 }
 

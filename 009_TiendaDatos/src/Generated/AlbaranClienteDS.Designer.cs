@@ -137,7 +137,7 @@ namespace TiendaDatos {
             private global::System.Data.DataColumn columnalbaranCliente_totalCobrar;
             private global::System.Data.DataColumn columnalbaranCliente_codzona;
             private global::System.Data.DataColumn columnalbaranCliente_nummovimiento;
-            public ERP_ALBARAN_CLIENTEDataTable() { this.TableName = "ERP_ALBARAN_CLIENTE"; this.BeginInit(); this.InitClass(); this.EndInit(); this.InitExpressions(); }
+            public ERP_ALBARAN_CLIENTEDataTable() { this.TableName = "ERP_ALBARAN_CLIENTE"; this.BeginInit(); this.InitClass(); this.EndInit(); this.InitExpressions(); global::TiendaDatos.TableAdapterComun.IdentidadNegativa(this); }
             internal ERP_ALBARAN_CLIENTEDataTable(global::System.Data.DataTable table) { this.TableName = table.TableName; }
             public global::System.Data.DataColumn albaranCliente_IdColumn { get { return this.columnalbaranCliente_Id; } }
             public global::System.Data.DataColumn albaranCliente_NumColumn { get { return this.columnalbaranCliente_Num; } }

@@ -128,7 +128,7 @@ namespace TiendaDatos {
             private global::System.Data.DataColumn columnproducto_declinacion;
             private global::System.Data.DataColumn columnproducto_ordenHijo;
             private global::System.Data.DataColumn columnproducto_desactivado;
-            public ERP_PRODUCTODataTable() { this.TableName = "ERP_PRODUCTO"; this.BeginInit(); this.InitClass(); this.EndInit(); }
+            public ERP_PRODUCTODataTable() { this.TableName = "ERP_PRODUCTO"; this.BeginInit(); this.InitClass(); this.EndInit(); global::TiendaDatos.TableAdapterComun.IdentidadNegativa(this); }
             internal ERP_PRODUCTODataTable(global::System.Data.DataTable table) { this.TableName = table.TableName; }
             public global::System.Data.DataColumn producto_idColumn { get { return this.columnproducto_id; } }
             public global::System.Data.DataColumn producto_codigoColumn { get { return this.columnproducto_codigo; } }
