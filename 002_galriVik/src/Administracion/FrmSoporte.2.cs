@@ -20,7 +20,6 @@ using TiendaImagen;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSpellChecker;
-using TiendaDatos.ERPDataSetTableAdapters;
 using BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
 using System.Net.Mail;

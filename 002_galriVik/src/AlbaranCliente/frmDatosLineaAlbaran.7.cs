@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TiendaDatos.AlbaranClienteDS;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;

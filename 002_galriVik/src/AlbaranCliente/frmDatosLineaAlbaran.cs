@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using TiendaDatos;
 using TiendaDatos.AlbaranClienteDSTableAdapters;
-using TiendaDatos.tablasFacturacionDSTableAdapters;
 using TiendaNegocio;
 using TiendaComun;
 using DevExpress.XtraEditors;

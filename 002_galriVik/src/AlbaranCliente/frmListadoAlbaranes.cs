@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TiendaComun;
 using TiendaComun.TARDOR;
 using TiendaDatos;
-using TiendaDatos.Datos.Database;
 using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocio.Comunes;

@@ -9,7 +9,6 @@ using ControlFormulario;
 using DevExpress.XtraSpellChecker;
 using EntitySpaces.Interfaces;
 using TiendaDatos;
-using TiendaDatos.Pool;
 using TiendaComun;
 using static TiendaComun.Enumerados;
 using EntitySpaces.Core;

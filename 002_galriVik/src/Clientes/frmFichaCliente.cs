@@ -12,7 +12,6 @@ using TiendaNegocioAlmacen;
 using Ionic.Zip;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using TiendaDatos.BDTableAdapters;
 using galriVik.Facturacion;
 using galriVik.Contratos;
 

@@ -11,7 +11,6 @@ using System.Timers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 
-using TiendaDatos.GenericDatabase;
 using TiendaNegocio;
 using TiendaComun;
 using Infragistics.Win;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 
 using ControlFormulario;
-using TiendaDatos.FacturaProveedorDSTableAdapters;
 using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;

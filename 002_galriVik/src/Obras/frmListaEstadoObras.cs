@@ -7,15 +7,9 @@ using System.Windows.Forms;
 using TiendaComun;
 using TiendaComun.DataBase;
 using TiendaDatos;
-using TiendaDatos.PresupuestosDSTableAdapters;
-using TiendaDatos.PresupuestoClienteDSTableAdapters;
-using TiendaDatos.ArticuloDSTableAdapters;
-using TiendaDatos.PendientesProvDSTableAdapters;
-using TiendaDatos.TiposIvaDSTableAdapters;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using Funciones = TiendaComun.Funciones;
-using TiendaDatos.FormasPagoDSTableAdapters;
 
 namespace galriVik.Obras
 {

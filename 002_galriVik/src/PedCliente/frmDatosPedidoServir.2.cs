@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TiendaDatos.HelpersDataSet;
 using System.Data;
 using System.Drawing;
 using TiendaNegocio;

@@ -24,7 +24,6 @@ using galriVik.pedidocliente;
 using DevExpress.XtraGrid.Views.Layout;
 using FormsDetalleRapidoPedCliente;
 using Infragistics.Win;
-using TiendaDatos.TiendaDSTableAdapters;
 using galriVik.carpetapersonal;
 using DevExpress.XtraTabbedMdi;
 using TiendaNegocioAlmacen;

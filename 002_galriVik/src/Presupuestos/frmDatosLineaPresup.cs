@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using TiendaNegocio;
-using TiendaDatos.InventarioDataSetTableAdapters;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Ionic.Zip;
@@ -17,7 +16,6 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using TiendaDatos;
 using TiendaDatos.PresupuestoDSTableAdapters;
-using TiendaDatos.InventarioDataSetTableAdapters;
 namespace galriVik.Presupuestos
 {
     public partial class frmDatosLineaPresup : ControlFormulario.FormBase

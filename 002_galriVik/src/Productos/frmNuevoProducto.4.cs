@@ -8,8 +8,6 @@ using System.IO;
 
 using GalriVik;
 using ControlFormulario;
-using TiendaDatos.ProductosDS;
-using TiendaDatos.RepresentantesDS;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Productos.PickersArticulos;

@@ -5,8 +5,6 @@ using BusinessObjects;
 using DevExpress.XtraPrinting;
 using EntitySpaces.Core;
 using TiendaComun;
-using TiendaDatos.ContratoDSTableAdapters;
-using TiendaDatos.ExtintoresDSTableAdapters;
 using TiendaDatos;
 using TiendaNegocio;
 using System.Drawing;

@@ -21,7 +21,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocio.ArticuloCN;
 using TiendaNegocioAlmacen;
-using TiendaDatos.DataSetPresupuestosTableAdapters;
 using TiendaImagen;
 using TiendaComun;
 using TiendaComun.Ticket;

@@ -8,7 +8,6 @@ using TiendaDatos.AlbaranClienteDSTableAdapters;
 using TiendaDatos;
 using ControlFormulario;
 using DataGridComboBox;
-using TiendaDatos.TarifasPreciosDSTableAdapters;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using BusinessObjects.CustomClasses;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using TiendaDatos;
-using TiendaDatos.ServerNotificaDS;
 using TiendaNegocio;
 using BusinessObjects;
 using TiendaNegocioAlmacen;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using TiendaDatos.ConfiguracionRejillaDSTableAdapters;
-using TiendaDatos.UtilidadesTiendaDSTableAdapters;
 using TiendaDatos.UsuarioDSTableAdapters;
 using TiendaNegocio;
 using TiendaComun;
