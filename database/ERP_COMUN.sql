@@ -413,8 +413,8 @@ CREATE TABLE [dbo].[ERP_PERMISOS_FORMULARIOS] (
 	[permisos_accion] nvarchar(50) NULL,
 	[permisos_padre] nvarchar(250) NULL,
 	[permisos_idPadre] int NULL,
-	[permisos_defecto_grupo] bit NULL,
-	[permisos_defecto_usuario] bit NULL,
+	[permisos_defecto_grupo] int NULL,
+	[permisos_defecto_usuario] int NULL,
 	CONSTRAINT [PK_ERP_PERMISOS_FORMULARIOS] PRIMARY KEY ([permisos_id])
 )
 GO
@@ -423,7 +423,7 @@ CREATE TABLE [dbo].[ERP_PERMISOS_GRUPOS] (
 	[permisos_idgrupo] int NOT NULL,
 	[permisos_idelto] int NOT NULL,
 	[permisos_accion] nvarchar(50) NULL,
-	[permisos_permisos] bit NULL,
+	[permisos_permisos] int NULL,
 	CONSTRAINT [PK_ERP_PERMISOS_GRUPOS] PRIMARY KEY ([permisos_idgrupo], [permisos_idelto])
 )
 GO
@@ -432,7 +432,7 @@ CREATE TABLE [dbo].[ERP_PERMISOS_USUARIOS] (
 	[permisos_idusuario] int NOT NULL,
 	[permisos_idelto] int NOT NULL,
 	[permisos_accion] nvarchar(50) NULL,
-	[permisos_permisos] bit NULL,
+	[permisos_permisos] int NULL,
 	CONSTRAINT [PK_ERP_PERMISOS_USUARIOS] PRIMARY KEY ([permisos_idusuario], [permisos_idelto])
 )
 GO
@@ -526,6 +526,28 @@ CREATE TABLE [dbo].[ERP_VENTANA_MAXIMIZACION] (
 	CONSTRAINT [PK_ERP_VENTANA_MAXIMIZACION] PRIMARY KEY ([id_max_ven])
 )
 GO
+
+CREATE TABLE [dbo].[ERP_TABLAS] (
+	[tabla_id] int IDENTITY(1,1) NOT NULL,
+	[tabla_nombre] nvarchar(150) NULL,
+	[tabla_alias] nvarchar(150) NULL,
+	[tabla_visible] bit NULL,
+	CONSTRAINT [PK_ERP_TABLAS] PRIMARY KEY ([tabla_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_COLUMNAS_TABLA] (
+	[columna_id] int IDENTITY(1,1) NOT NULL,
+	[columna_tabla_fk] int NULL,
+	[columna_descripcion] nvarchar(250) NULL,
+	[columna_tipo] nvarchar(50) NULL,
+	[columna_valor] nvarchar(250) NULL,
+	[columna_mostrar] bit NULL,
+	[columna_prevalencia] int NULL,
+	CONSTRAINT [PK_ERP_COLUMNAS_TABLA] PRIMARY KEY ([columna_id])
+)
+GO
+
 
 -- ---------------------------------------------------------------------------------------------
 -- Seed rows: one company (GALRIVIK), one user (login admin, password admin), its settings row,

@@ -4616,6 +4616,13 @@ CREATE TABLE [dbo].[ERP_OPCIONES_CONTENIDAS] (
 )
 GO
 
+CREATE TABLE [dbo].[ERP_ESTADO_OBRA] (
+	[estObra_id] int IDENTITY(1,1) NOT NULL,
+	[estObra_descripcion] nvarchar(50) NULL,
+	CONSTRAINT [PK_ERP_ESTADO_OBRA] PRIMARY KEY ([estObra_id])
+)
+GO
+
 CREATE TABLE [dbo].[ERP_OBRAS] (
 	[obra_id] int IDENTITY(1,1) NOT NULL,
 	[obra_Codigo] int NULL,
@@ -14108,6 +14115,8 @@ VALUES (1, N'Administrador', 1, 1, N'T', 0, 0, 0, 0, 0, 0)
 GO
 
 -- lookup rows the forms' combos read
+INSERT INTO [dbo].[ERP_ESTADO_OBRA] ([estObra_descripcion]) VALUES (N'ABIERTA')
+INSERT INTO [dbo].[ERP_ESTADO_OBRA] ([estObra_descripcion]) VALUES (N'CERRADA')
 INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
 VALUES (N'Pendiente', 1, 1, 0)
 
