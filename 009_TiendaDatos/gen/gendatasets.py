@@ -92,15 +92,16 @@ def con_esquema(ds, t):
             c['name'] = db[n][0]
             if 't' not in f:
                 c['type'] = db[n][1]
+            c['defecto'] = db[n][3]
             if n in clave:
                 f += 'a' if db[n][2] else 'k'
             vistos.add(n)
         elif 'x' not in f:
             f += 'x'
         c['flags'] = f
-    for n, ty, ident in e['cols']:
+    for n, ty, ident, defecto in e['cols']:
         if n.lower() not in vistos:
-            cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else ''))
+            cols.append(dict(name=n, type=ty, flags=('a' if ident else 'k') if n.lower() in clave else '', defecto=defecto))
     t['cols'] = cols
 
 def fila(tn):
@@ -160,7 +161,8 @@ def gen_ds(ds):
     for t in ds['tables']:
         tn = t['name']; R = fila(tn)
         if not t['notable']:
-            spec = ','.join(c['name'] + ':' + c['type'] + ('*' if 'a' in c['flags'] else '!' if 'k' in c['flags'] else '') + ('-' if 'x' in c['flags'] else '') for c in t['cols'])
+            spec = ','.join(c['name'] + ':' + c['type'] + ('*' if 'a' in c['flags'] else '!' if 'k' in c['flags'] else '') + ('-' if 'x' in c['flags'] else '')
+                            + ('=' + c['defecto'] if c.get('defecto') is not None and 'a' not in c['flags'] else '') for c in t['cols'])
             L.append('')
             L.append(f'        public partial class {tn}DataTable : TablaTipada<{R}> {{')
             L.append(f'            public {tn}DataTable() : base("{tn}", {q(spec)}) {{ }}')
@@ -250,7 +252,8 @@ def complemento(t, R):
     L = [f'        public partial class {tn}DataTable {{']
     for c in cols:
         L.append(f'            private global::System.Data.DataColumn column{c};')
-    L.append(f'            public {tn}DataTable() {{ this.TableName = "{tn}"; this.BeginInit(); this.InitClass(); this.EndInit(); }}')
+    # new rows number their identity -1, -2… as the generator writes it, so they never take an id the database hands out
+    L.append(f'            public {tn}DataTable() {{ this.TableName = "{tn}"; this.BeginInit(); this.InitClass(); this.EndInit(); global::TiendaDatos.TableAdapterComun.IdentidadNegativa(this); }}')
     L.append(f'            internal {tn}DataTable(global::System.Data.DataTable table) {{ this.TableName = table.TableName; }}')
     for c in cols:
         L.append(f'            public global::System.Data.DataColumn {c}Column {{ get {{ return this.column{c}; }} }}')
@@ -276,7 +279,7 @@ def complemento(t, R):
         L.append('            }')
     if 'InitExpressions()' in txt:
         L[3 + len(cols) - 1] = L[3 + len(cols) - 1]
-        L = [x.replace('this.InitClass(); this.EndInit(); }', 'this.InitClass(); this.EndInit(); this.InitExpressions(); }') for x in L]
+        L = [x.replace('this.InitClass(); this.EndInit(); ', 'this.InitClass(); this.EndInit(); this.InitExpressions(); ') for x in L]
     L.append('        }')
     L.append(f'        public delegate void {R}ChangeEventHandler(object sender, {R}ChangeEvent e);')
     L.append(f'        public class {R}ChangeEvent : global::System.EventArgs {{')
@@ -341,7 +344,7 @@ def gen_ad(ds):
         L.append('    }')
     for w in ds['wrappers']:
         L.append('')
-        L.append(f'    public class {w["name"]} : {w["adapter"]} {{')
+        L.append(f'    public partial class {w["name"]} : {w["adapter"]} {{')
         L.append(f'        public {w["name"]}() {{')
         L.append(f'            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.{w["conn"]};')
         L.append('        }')

@@ -93,5 +93,96 @@ namespace TiendaDatos.Tests
             // Another year starts again at 1.
             Assert.Equal(1, contador.SiguienteNumero(Enumerados.TipoContador.AlbaranCliente, "2027", "T", 1));
         }
+
+        [Fact]
+        public void InvoiceListShowsOneRowAnInvoiceWithItsNotesTotal()
+        {
+            // frmConciliacion / the customer card: the invoices of a customer, each summing its delivery notes.
+            AlbaranClienteDS albaranes = new AlbaranClienteDS();
+            foreach (decimal importe in new[] { 10m, 5m })
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran = albaranes.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+                albaran.albaranCliente_Serie = "F";
+                albaran.albaranCliente_Ejercicio = "2026";
+                albaran.albaranCliente_CodCliente = "777";
+                albaran.albaranCliente_Importe = importe;
+                albaran.albaranCliente_statusFacturado = 1;
+                albaran.albaranCliente_serieFactura = "FA";
+                albaran.albaranCliente_numeroFactura = 1;
+                albaran.albaranCliente_facturaEjercicio = "2026";
+                albaran.albaranCliente_FechaFactura = new DateTime(2026, 3, 1);
+                albaranes.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(albaran);
+            }
+            new TiendaDatos.AlbaranClienteDSTableAdapters.AlbaranClienteDA().Update(albaranes.ERP_ALBARAN_CLIENTE);
+
+            FacturaDS facturas = new FacturaDS();
+            facturas.FiltraEjercicio = false;
+            facturas.FiltroCliente = true;
+            facturas.CodigoCliente = "777";
+            facturas.CargarBusqueda();
+            Assert.Equal(1, facturas.ERP_FACTURA_CLIENTE.Count);
+            Assert.Equal(15m, facturas.ERP_FACTURA_CLIENTE[0]["albaranCliente_Importe"]);
+
+            facturas.FiltraImportes = true;
+            facturas.ImporteDesde = 20m;
+            facturas.CargarBusqueda();
+            Assert.Equal(0, facturas.ERP_FACTURA_CLIENTE.Count);
+        }
+    }
+}
+
+namespace TiendaDatos.Tests
+{
+    public class LineasTests
+    {
+        [Fact]
+        public void SalesLineTakesDiscountVatAndWithholding()
+        {
+            // frmDatosAlbaran: a delivery-note line recalculated with a 15 % withholding, prices without VAT.
+            KeyData.Iva_Inc_Precios = false;
+            EmpresaData.DECIMALES = 2;
+            var lineas = new AlbaranClienteDS().ERP_ALBARAN_CLIENTE_LINEAS;
+            var linea = lineas.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            linea.AlbCliLinea_Precio = 100m;
+            linea.AlbCliLinea_Cantidad = 2m;
+            linea.AlbCliLinea_PorcDto = 10m;
+            linea.AlbCliLinea_PorcIVA = 21m;
+            lineas.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+
+            Assert.Equal(27m, linea.RecalculaLinea(15m, false, 0m));
+            Assert.Equal(121m, linea.AlbCliLinea_PrecioIva);
+            Assert.Equal(180m, linea.AlbCliLinea_Total);
+            Assert.Equal(190.8m, linea.AlbCliLinea_TotalIva);
+            Assert.Equal(10.8m, linea.AlbCliLinea_CuotaIvaTotal);
+
+            // A rental line counts its quantity times the rental units.
+            linea.RecalculaLinea(0m, true, 3m);
+            Assert.Equal(540m, linea.AlbCliLinea_Total);
+            Assert.Equal(653.4m, linea.AlbCliLinea_TotalIva);
+        }
+
+        [Fact]
+        public void PricesWithVatGiveTheNetPrice()
+        {
+            KeyData.Iva_Inc_Precios = true;
+            EmpresaData.DECIMALES = 2;
+            try
+            {
+                var lineas = new AlbaranClienteDS().ERP_ALBARAN_CLIENTE_LINEAS;
+                var linea = lineas.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                linea.AlbCliLinea_PrecioIva = 121m;
+                linea.AlbCliLinea_Cantidad = 1m;
+                linea.AlbCliLinea_PorcIVA = 21m;
+                lineas.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+                linea.RecalculaLinea();
+                Assert.Equal(100m, linea.AlbCliLinea_Precio);
+                Assert.Equal(100m, linea.AlbCliLinea_Total);
+                Assert.Equal(121m, linea.AlbCliLinea_TotalIva);
+            }
+            finally
+            {
+                KeyData.Iva_Inc_Precios = false;
+            }
+        }
     }
 }
