@@ -1171,7 +1171,7 @@ namespace TiendaNegocio
                 // order. Copies are numbered from 1 in that same order, whatever the original
                 // order values were.
                 coll_componentes.Query.Where(coll_componentes.Query.MovimientosComponentesLineaAlb == idlineacargo
-                                                & coll_componentes.Query.MovimientosComponentesTipo == (int)Enumerados.Componentes.CargosMateriales);
+                                                & coll_componentes.Query.MovimientosComponentesTipo == (int)Enumerados.TiposMovimientoComponentes.CargosMateriales);
                 coll_componentes.Query.OrderBy(coll_componentes.Query.MovimientosComponentesOrden.Ascending);
                 if (coll_componentes.Query.Load())
                 {
@@ -1189,7 +1189,7 @@ namespace TiendaNegocio
                         movimiento_componente_new.MovimientosComponentesTarifa = componente.MovimientosComponentesTarifa;
                         // Each copy is retyped as a delivery-note component, tied to the new line
                         // and note, and given -1 as its movement.
-                        movimiento_componente_new.MovimientosComponentesTipo = (int)Enumerados.Componentes.AlbaranCliente;
+                        movimiento_componente_new.MovimientosComponentesTipo = (int)Enumerados.TiposMovimientoComponentes.AlbaranCliente;
                         movimiento_componente_new.MovimientosComponentesAlmacen = componente.MovimientosComponentesAlmacen;
                         movimiento_componente_new.MovimientosComponentesIdDoc = albaran_linea.AlbCliLineaAlbaranFk.GetValueOrDefault();
                         movimiento_componente_new.MovimientosComponentesIdMov = -1;
