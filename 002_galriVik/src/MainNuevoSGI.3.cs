@@ -518,7 +518,7 @@ namespace galriVik
             if (e.Item == bclientes || e.Item == balbaranes || e.Item == bfacturas || e.Item == btpv || String.IsNullOrEmpty(e.Item.Description))
                 return;
             Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
-            if (tipo == null || tipo.GetConstructor(Type.EmptyTypes) == null)
+            if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || tipo.GetConstructor(Type.EmptyTypes) == null)
             {
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;
