@@ -13,7 +13,8 @@ datasets.spec:  DS <Name> <Comun|Empresa> [nods]      nods: the DataSet class it
                   <Method>(<params>) [kind] = <SQL>   kind: fill (default), get, scalar:<type>, exec, cmd (the
                                                       command only, for a method the first commit's
                                                       fragment holds at that index); SQL - : no command
-                W <DA> <Adapter> [tx]                 wrapper with the DataSet's connection string (tx: transactions)
+                W <DA> <Adapter> [tx] [raiz]          wrapper with the DataSet's connection string (tx: transactions;
+                                                      raiz: in namespace TiendaDatos, where its callers look for it)
                 # comment
 """
 import os, re, sys
@@ -50,7 +51,7 @@ def parse(path):
             tc, expr = line[2:].split(' = ', 1)
             ds.setdefault('exprs', []).append((tc.split('.')[0], tc.split('.')[1], expr.strip()))
         elif line.startswith('W '):
-            ds['wrappers'].append(dict(name=w[1], adapter=w[2], tx='tx' in w[3:], conn=([x for x in w[3:] if x in ('Comun', 'Empresa')] or [ds['conn']])[0]))
+            ds['wrappers'].append(dict(name=w[1], adapter=w[2], tx='tx' in w[3:], raiz='raiz' in w[3:], conn=([x for x in w[3:] if x in ('Comun', 'Empresa')] or [ds['conn']])[0]))
         elif ad is not None:
             m = re.match(r'\s+(\w+)\(([^)]*)\)\s*([\w:?<>.\[\]]*)\s*=\s*(.*)$', line)
             if not m:
@@ -342,13 +343,18 @@ def gen_ad(ds):
             else:
                 sys.exit('kind ' + k)
         L.append('    }')
-    for w in ds['wrappers']:
-        L.append('')
-        L.append(f'    public partial class {w["name"]} : {w["adapter"]} {{')
-        L.append(f'        public {w["name"]}() {{')
-        L.append(f'            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.{w["conn"]};')
-        L.append('        }')
-        L.append('    }')
+    for raiz in (False, True):
+        if raiz and any(w['raiz'] for w in ds['wrappers']):
+            L += ['}', '', 'namespace TiendaDatos {']
+        for w in ds['wrappers']:
+            if w['raiz'] != raiz:
+                continue
+            L.append('')
+            L.append(f'    public partial class {w["name"]} : {"global::TiendaDatos." + n + "TableAdapters." if raiz else ""}{w["adapter"]} {{')
+            L.append(f'        public {w["name"]}() {{')
+            L.append(f'            this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.{w["conn"]};')
+            L.append('        }')
+            L.append('    }')
     L.append('}')
     return '\n'.join(L) + '\n'
 

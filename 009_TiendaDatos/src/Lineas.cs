@@ -145,4 +145,22 @@ namespace TiendaDatos
             }
         }
     }
+
+    public partial class TicketDS
+    {
+        public partial class ERP_TICKET_DETALLERow
+        {
+            /// <summary>The ticket the line belongs to (detalle_tick_fk).</summary>
+            public ERP_TICKETRow GetERP_TICKETPadre()
+            {
+                return (ERP_TICKETRow)this.GetParentRow(this.Table.ParentRelations["FK_ERP_TICKET_DETALLE_ERP_TICKET"]);
+            }
+
+            /// <summary>The stock movement the line had when it was loaded, also on a deleted line.</summary>
+            public int ObtenerIdMovimientoOriginal()
+            {
+                return (int)this["detalleTicket_movimiento_fk", global::System.Data.DataRowVersion.Original];
+            }
+        }
+    }
 }

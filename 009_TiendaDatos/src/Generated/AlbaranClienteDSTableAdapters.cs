@@ -25,7 +25,7 @@ namespace TiendaDatos.AlbaranClienteDSTableAdapters {
         private global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable GetDataPor(int i, params object[] v) { global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable t = new global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable(); global::TiendaDatos.TableAdapterComun.Fill(this.Adapter, this.CommandCollection[i], t, true, v); return t; }
         private object Scalar(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.Scalar(this.CommandCollection[i], v); }
         private int NonQuery(int i, params object[] v) { return global::TiendaDatos.TableAdapterComun.NonQuery(this.CommandCollection[i], v); }
-        public virtual int FillById(global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable dataTable, string albaranCliente_Id) { return this.FillPor(0, dataTable, albaranCliente_Id); }
+        public virtual int FillById(global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable dataTable, int albaranCliente_Id) { return this.FillPor(0, dataTable, albaranCliente_Id); }
         public virtual int FillNumAlbaranEjercicio(global::TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTEDataTable dataTable, int albaranCliente_Num, string albaranCliente_Serie, string albaranCliente_Ejercicio) { return this.FillPor(1, dataTable, albaranCliente_Num, albaranCliente_Serie, albaranCliente_Ejercicio); }
     }
 

@@ -8,7 +8,7 @@ namespace TiendaDatos.AlbaranProvDSTableAdapters {
             "SELECT * FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Id = @AlbProveedor_Id",
             "SELECT * FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Num = @AlbProveedor_Num AND AlbProveedor_Serie = @AlbProveedor_Serie AND AlbProveedor_Ejercicio = @AlbProveedor_Ejercicio",
         }; } }
-        public virtual int FillById(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, string AlbProveedor_Id) { return this.FillPor(0, dataTable, AlbProveedor_Id); }
+        public virtual int FillById(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, int AlbProveedor_Id) { return this.FillPor(0, dataTable, AlbProveedor_Id); }
         public virtual int FillNumAlbaranEjercicio(global::TiendaDatos.AlbaranProvDS.ERP_ALBARAN_PROVEEDORDataTable dataTable, int AlbProveedor_Num, string AlbProveedor_Serie, string AlbProveedor_Ejercicio) { return this.FillPor(1, dataTable, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio); }
     }
 

@@ -15,7 +15,7 @@ namespace TiendaDatos.PedProveedorDSTableAdapters {
         protected override string[] Consultas { get { return new string[] {
             "SELECT * FROM ERP_PEDIDO_PROVEEDOR WHERE PedProveedor_Id = @PedProveedor_Id",
         }; } }
-        public virtual int FillByID(global::TiendaDatos.PedProveedorDS.ERP_PEDIDO_PROVEEDORDataTable dataTable, string PedProveedor_Id) { return this.FillPor(0, dataTable, PedProveedor_Id); }
+        public virtual int FillByID(global::TiendaDatos.PedProveedorDS.ERP_PEDIDO_PROVEEDORDataTable dataTable, int PedProveedor_Id) { return this.FillPor(0, dataTable, PedProveedor_Id); }
     }
 
     public partial class LineaPedProveedorDA : ERP_PED_PROV_LINEASTableAdapter {

@@ -15,8 +15,11 @@ namespace TiendaDatos.SeriesDSTableAdapters {
         public virtual int FillBySerie(global::TiendaDatos.SeriesDS.ERP_SERIESDataTable dataTable, string serie_codigo) { return this.FillPor(2, dataTable, serie_codigo); }
         public virtual int? ExisteSerie(string serie_codigo) { object r = this.Scalar(3, serie_codigo); return r == null ? default(int?) : (int?)global::System.Convert.ChangeType(r, typeof(int)); }
     }
+}
 
-    public partial class SeriesDA : ERP_SERIESTableAdapter {
+namespace TiendaDatos {
+
+    public partial class SeriesDA : global::TiendaDatos.SeriesDSTableAdapters.ERP_SERIESTableAdapter {
         public SeriesDA() {
             this.Connection.ConnectionString = global::TiendaComun.ConfigSQL.Empresa;
         }

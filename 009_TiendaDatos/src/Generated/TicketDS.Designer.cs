@@ -17,6 +17,7 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_TICKET);
             this.tableERP_TICKET_DETALLE = new ERP_TICKET_DETALLEDataTable();
             base.Tables.Add(this.tableERP_TICKET_DETALLE);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_TICKET_DETALLE_ERP_TICKET", this.tableERP_TICKET.Columns["ticket_id"], this.tableERP_TICKET_DETALLE.Columns["detalle_tick_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_TICKET = ((ERP_TICKETDataTable)(base.Tables["ERP_TICKET"]));
@@ -56,6 +57,28 @@ namespace TiendaDatos {
 
         public partial class ERP_TICKET_DETALLERow : global::System.Data.DataRow {
             internal ERP_TICKET_DETALLERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public string detalleTicket_CodArticulo { get { return ((string)(this["detalleTicket_CodArticulo"])); } set { this["detalleTicket_CodArticulo"] = value; } }
+            public int detalleTicket_Atributo1 { get { return ((int)(this["detalleTicket_Atributo1"])); } set { this["detalleTicket_Atributo1"] = value; } }
+            public bool IsdetalleTicket_Atributo1Null() { return this.IsNull("detalleTicket_Atributo1"); }
+            public int detalleTicket_Atributo2 { get { return ((int)(this["detalleTicket_Atributo2"])); } set { this["detalleTicket_Atributo2"] = value; } }
+            public bool IsdetalleTicket_Atributo2Null() { return this.IsNull("detalleTicket_Atributo2"); }
+            public int detalleTicket_Caracteristica1 { get { return ((int)(this["detalleTicket_Caracteristica1"])); } set { this["detalleTicket_Caracteristica1"] = value; } }
+            public bool IsdetalleTicket_Caracteristica1Null() { return this.IsNull("detalleTicket_Caracteristica1"); }
+            public int detalleTicket_Caracteristica2 { get { return ((int)(this["detalleTicket_Caracteristica2"])); } set { this["detalleTicket_Caracteristica2"] = value; } }
+            public bool IsdetalleTicket_Caracteristica2Null() { return this.IsNull("detalleTicket_Caracteristica2"); }
+            public string detalleTicket_LoteProducto { get { return ((string)(this["detalleTicket_LoteProducto"])); } set { this["detalleTicket_LoteProducto"] = value; } }
+            public bool IsdetalleTicket_LoteProductoNull() { return this.IsNull("detalleTicket_LoteProducto"); }
+            public decimal detalleTicket_Precio { get { return ((decimal)(this["detalleTicket_Precio"])); } set { this["detalleTicket_Precio"] = value; } }
+            public decimal detalleTicket_Cantidad { get { return ((decimal)(this["detalleTicket_Cantidad"])); } set { this["detalleTicket_Cantidad"] = value; } }
+            public decimal detalleTicket_PorcDto { get { return ((decimal)(this["detalleTicket_PorcDto"])); } set { this["detalleTicket_PorcDto"] = value; } }
+            public bool IsdetalleTicket_PorcDtoNull() { return this.IsNull("detalleTicket_PorcDto"); }
+            public decimal detalleTicket_PorcIVA { get { return ((decimal)(this["detalleTicket_PorcIVA"])); } set { this["detalleTicket_PorcIVA"] = value; } }
+            public bool IsdetalleTicket_PorcIVANull() { return this.IsNull("detalleTicket_PorcIVA"); }
+            public global::System.DateTime detalleTicket_FechaCaducidad { get { return ((global::System.DateTime)(this["detalleTicket_FechaCaducidad"])); } set { this["detalleTicket_FechaCaducidad"] = value; } }
+            public bool IsdetalleTicket_FechaCaducidadNull() { return this.IsNull("detalleTicket_FechaCaducidad"); }
+            public decimal detalleTicket_DctoLineal { get { return ((decimal)(this["detalleTicket_DctoLineal"])); } set { this["detalleTicket_DctoLineal"] = value; } }
+            public bool IsdetalleTicket_DctoLinealNull() { return this.IsNull("detalleTicket_DctoLineal"); }
+            public int detalleTicket_movimiento_fk { get { return ((int)(this["detalleTicket_movimiento_fk"])); } set { this["detalleTicket_movimiento_fk"] = value; } }
         }
     }
 }

@@ -3,46 +3,28 @@
 namespace TiendaDatos {
 
     public partial class TicketXMLDS : global::System.Data.DataSet {
-        private DetalleTicketXMLDataTable tableDetalleTicketXML;
         private TicketXMLDataTable tableTicketXML;
+        private DetalleTicketXMLDataTable tableDetalleTicketXML;
         public TicketXMLDS() { this.BeginInit(); this.InitClass(); this.EndInit(); }
         [global::System.ComponentModel.Browsable(false)]
-        public DetalleTicketXMLDataTable DetalleTicketXML { get { return this.tableDetalleTicketXML; } }
-        [global::System.ComponentModel.Browsable(false)]
         public TicketXMLDataTable TicketXML { get { return this.tableTicketXML; } }
+        [global::System.ComponentModel.Browsable(false)]
+        public DetalleTicketXMLDataTable DetalleTicketXML { get { return this.tableDetalleTicketXML; } }
         public override global::System.Data.DataSet Clone() { TicketXMLDS cln = (TicketXMLDS)base.Clone(); cln.InitVars(); return cln; }
         private void InitClass() {
             this.DataSetName = "TicketXMLDS";
-            this.tableDetalleTicketXML = new DetalleTicketXMLDataTable();
-            base.Tables.Add(this.tableDetalleTicketXML);
             this.tableTicketXML = new TicketXMLDataTable();
             base.Tables.Add(this.tableTicketXML);
+            this.tableDetalleTicketXML = new DetalleTicketXMLDataTable();
+            base.Tables.Add(this.tableDetalleTicketXML);
         }
         internal void InitVars() {
-            this.tableDetalleTicketXML = ((DetalleTicketXMLDataTable)(base.Tables["DetalleTicketXML"]));
             this.tableTicketXML = ((TicketXMLDataTable)(base.Tables["TicketXML"]));
-        }
-
-        public partial class DetalleTicketXMLDataTable : TablaTipada<DetalleTicketXMLRow> {
-            public DetalleTicketXMLDataTable() : base("DetalleTicketXML", "Cantidad:Decimal,Importe:Decimal,TicketXML_fk:Int32,CodProducto:String") { }
-            internal DetalleTicketXMLDataTable(global::System.Data.DataTable table) : this() { }
-            public DetalleTicketXMLRow NewDetalleTicketXMLRow() { return this.NewTypedRow(); }
-            public void AddDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Add(row); }
-            public void RemoveDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Remove(row); }
-            protected override global::System.Data.DataTable CreateInstance() { return new DetalleTicketXMLDataTable(); }
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DetalleTicketXMLRow(builder); }
-        }
-
-        public partial class DetalleTicketXMLRow : global::System.Data.DataRow {
-            internal DetalleTicketXMLRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public decimal Cantidad { get { return ((decimal)(this["Cantidad"])); } set { this["Cantidad"] = value; } }
-            public decimal Importe { get { return ((decimal)(this["Importe"])); } set { this["Importe"] = value; } }
-            public int TicketXML_fk { get { return ((int)(this["TicketXML_fk"])); } set { this["TicketXML_fk"] = value; } }
-            public string CodProducto { get { return ((string)(this["CodProducto"])); } set { this["CodProducto"] = value; } }
+            this.tableDetalleTicketXML = ((DetalleTicketXMLDataTable)(base.Tables["DetalleTicketXML"]));
         }
 
         public partial class TicketXMLDataTable : TablaTipada<TicketXMLRow> {
-            public TicketXMLDataTable() : base("TicketXML", "Caja_fk:Int32,DetalleCaja_fk:Int32,ID:Int32,Importe:Decimal,NumLineas:String,NumTicket:String") { }
+            public TicketXMLDataTable() : base("TicketXML", "Caja_fk:String,DetalleCaja_fk:String,ID:String,Importe:String,NumLineas:String,NumTicket:String") { }
             internal TicketXMLDataTable(global::System.Data.DataTable table) : this() { }
             public TicketXMLRow NewTicketXMLRow() { return this.NewTypedRow(); }
             public void AddTicketXMLRow(TicketXMLRow row) { this.Add(row); }
@@ -53,12 +35,30 @@ namespace TiendaDatos {
 
         public partial class TicketXMLRow : global::System.Data.DataRow {
             internal TicketXMLRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public int Caja_fk { get { return ((int)(this["Caja_fk"])); } set { this["Caja_fk"] = value; } }
-            public int DetalleCaja_fk { get { return ((int)(this["DetalleCaja_fk"])); } set { this["DetalleCaja_fk"] = value; } }
-            public int ID { get { return ((int)(this["ID"])); } set { this["ID"] = value; } }
-            public decimal Importe { get { return ((decimal)(this["Importe"])); } set { this["Importe"] = value; } }
+            public string Caja_fk { get { return ((string)(this["Caja_fk"])); } set { this["Caja_fk"] = value; } }
+            public string DetalleCaja_fk { get { return ((string)(this["DetalleCaja_fk"])); } set { this["DetalleCaja_fk"] = value; } }
+            public string ID { get { return ((string)(this["ID"])); } set { this["ID"] = value; } }
+            public string Importe { get { return ((string)(this["Importe"])); } set { this["Importe"] = value; } }
             public string NumLineas { get { return ((string)(this["NumLineas"])); } set { this["NumLineas"] = value; } }
             public string NumTicket { get { return ((string)(this["NumTicket"])); } set { this["NumTicket"] = value; } }
+        }
+
+        public partial class DetalleTicketXMLDataTable : TablaTipada<DetalleTicketXMLRow> {
+            public DetalleTicketXMLDataTable() : base("DetalleTicketXML", "Cantidad:String,Importe:String,TicketXML_fk:String,CodProducto:String") { }
+            internal DetalleTicketXMLDataTable(global::System.Data.DataTable table) : this() { }
+            public DetalleTicketXMLRow NewDetalleTicketXMLRow() { return this.NewTypedRow(); }
+            public void AddDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Add(row); }
+            public void RemoveDetalleTicketXMLRow(DetalleTicketXMLRow row) { this.Remove(row); }
+            protected override global::System.Data.DataTable CreateInstance() { return new DetalleTicketXMLDataTable(); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DetalleTicketXMLRow(builder); }
+        }
+
+        public partial class DetalleTicketXMLRow : global::System.Data.DataRow {
+            internal DetalleTicketXMLRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public string Cantidad { get { return ((string)(this["Cantidad"])); } set { this["Cantidad"] = value; } }
+            public string Importe { get { return ((string)(this["Importe"])); } set { this["Importe"] = value; } }
+            public string TicketXML_fk { get { return ((string)(this["TicketXML_fk"])); } set { this["TicketXML_fk"] = value; } }
+            public string CodProducto { get { return ((string)(this["CodProducto"])); } set { this["CodProducto"] = value; } }
         }
     }
 }
