@@ -92,6 +92,7 @@ namespace TiendaCorreo
             CriteriaOperator.RegisterCustomFunction(new Normas_Datos());
 
             CriteriaOperator.RegisterCustomFunction(new Datos_Cobro_Factura());
+            CriteriaOperator.RegisterCustomFunction(new Datos_Cobro_Contrato());
 
             CriteriaOperator.RegisterCustomFunction(new Referencia_Por_Proveedor());
 
@@ -157,6 +158,7 @@ namespace TiendaCorreo
             CriteriaOperator.RegisterCustomFunction(new ToDecimal());
             
             CriteriaOperator.RegisterCustomFunction(new Devuelve_Codigo_qr());
+            CriteriaOperator.RegisterCustomFunction(new Fecha_Alquiler());
             
             CriteriaOperator.RegisterCustomFunction(new Devuelve_url_verifactu());
             // Set only after every registration above has returned, so it stays false if any
