@@ -1,4 +1,7 @@
+using System;
+using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Threading;
 using DevExpress.Data.Filtering;
 using Xunit;
@@ -25,6 +28,22 @@ namespace TiendaCorreo.Tests
         public void ImporteQueNoEsDecimalDaCadenaVacia()
         {
             Assert.Equal("", Evalua(new Numero_en_Letras(), 12));
+        }
+    
+        [Fact]
+        public void CodigoQrEsUnaImagenQueSeLeeConElTextoDado()
+        {
+            string html = (string)Evalua(new Devuelve_Codigo_qr(), "https://verifactu.example/v?nif=B00000000&num=F1", 200, 200);
+            const string inicio = "<img src=\"data:image/png;base64,";
+            Assert.StartsWith(inicio, html);
+            Assert.EndsWith("\" />", html);
+            byte[] png = Convert.FromBase64String(html.Substring(inicio.Length, html.Length - inicio.Length - 4));
+            using (Bitmap imagen = new Bitmap(new MemoryStream(png)))
+            {
+                Assert.Equal(200, imagen.Width);
+                Assert.Equal("https://verifactu.example/v?nif=B00000000&num=F1", new ZXing.BarcodeReader().Decode(imagen).Text);
+            }
+            Assert.Equal("Nº de parámetros erroneo", Evalua(new Devuelve_Codigo_qr(), "x", 200));
         }
     }
 }
