@@ -18,10 +18,19 @@ namespace TiendaCorreo.Tests
         [Fact]
         public void ImporteEnLetras()
         {
+            // The program runs under the Spanish culture the amount is formatted with
+            CultureInfo antes = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
-            ICustomFunctionOperator f = new Numero_en_Letras();
-            Assert.Equal("Devuelve_Importe_En_Letras", f.Name);
-            Assert.Equal("Mil doscientos treinta y cuatro  EUROS con cincuenta  CÉNTIMOS DE EURO", Evalua(f, 1234.50m));
+            try
+            {
+                ICustomFunctionOperator f = new Numero_en_Letras();
+                Assert.Equal("Devuelve_Importe_En_Letras", f.Name);
+                Assert.Equal("Mil doscientos treinta y cuatro  EUROS con cincuenta  CÉNTIMOS DE EURO", Evalua(f, 1234.50m));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = antes;
+            }
         }
 
         [Fact]
