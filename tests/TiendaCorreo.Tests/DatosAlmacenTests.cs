@@ -7,8 +7,11 @@ namespace TiendaCorreo.Tests
 {
     public class DatosAlmacenTests : IClassFixture<SqlStandIn>
     {
+        readonly SqlStandIn server;
+
         public DatosAlmacenTests(SqlStandIn server)
         {
+            this.server = server;
             // As the program's start names the company database for EntitySpaces
             if (esConfigSettings.ConnectionInfo.Default == "SQL") return;
             esConnectionElement conexion = new esConnectionElement();
@@ -30,6 +33,20 @@ namespace TiendaCorreo.Tests
             Assert.Equal("Almacén central", f.Evaluate("01", "almacen_nombre"));
             Assert.Equal("", f.Evaluate("99", "almacen_nombre"));
             Assert.Equal("", f.Evaluate("01"));
+        }
+
+        [Fact]
+        public void BasePresupuestoDevuelveLaBaseDeCadaTipoDeIvaEnOrdenAscendente()
+        {
+            server.Execute(server.Empresa, "INSERT INTO ERP_PRESUPUESTO (presupuesto_Num, presupuesto_Serie, presupuesto_cliaplicaRE) VALUES (9001, 'T', 0)");
+            int id = System.Convert.ToInt32(server.Execute(server.Empresa, "SELECT presupuesto_Id FROM ERP_PRESUPUESTO WHERE presupuesto_Num = 9001"));
+            server.Execute(server.Empresa, "INSERT INTO ERP_PRESUPUESTO_LINEAS (PresLinea_presupuesto_fk, PresLinea_CodArticulo, PresLinea_PorcIVA, PresLinea_Total, PresLinea_TotalIva) VALUES" +
+                " (" + id + ", 'A1', 21, 100, 121), (" + id + ", 'A2', 10, 50, 55), (" + id + ", 'A3', 21, 20, 24.2)");
+
+            ICustomFunctionOperator f = new Devuelve_Base_Presupuesto();
+            Assert.Equal(50m, f.Evaluate(id, 1));
+            Assert.Equal(120m, f.Evaluate(id, 2));
+            Assert.Equal(0m, f.Evaluate(id, 3));
         }
     }
 }
