@@ -430,7 +430,6 @@ namespace DevExpress.XtraBars
                 ToolStrip strip = bar == StatusBar ? new StatusStrip() : bar == MainMenu ? (ToolStrip)new MenuStrip() : new ToolStrip();
                 strip.Text = bar.Text; strip.Name = bar.BarName; strip.Visible = bar.Visible;
                 if (bar.BarAppearance.Normal.Options.UseBackColor) strip.BackColor = bar.BarAppearance.Normal.BackColor;
-                if (bar.BarAppearance.Normal.Options.UseForeColor) strip.ForeColor = bar.BarAppearance.Normal.ForeColor;
                 if (bar.Appearance.Options.UseFont && bar.Appearance.Font != null) strip.Font = bar.Appearance.Font;
                 FillDropDown(strip.Items, bar.ItemLinks, bar == MainMenu);
                 bar.ItemLinks.Changed += (s, e) => { strip.Items.Clear(); FillDropDown(strip.Items, bar.ItemLinks, bar == MainMenu); };
