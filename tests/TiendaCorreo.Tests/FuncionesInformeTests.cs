@@ -54,5 +54,13 @@ namespace TiendaCorreo.Tests
             }
             Assert.Equal("Nº de parámetros erroneo", Evalua(new Devuelve_Codigo_qr(), "x", 200));
         }
+
+        [Fact]
+        public void RegistrarFuncionesRegistraTodasLasFuncionesDeInforme()
+        {
+            // As CorreoCN does before it loads a layout: every function is created and registered
+            Registrar_Funciones.Registrar_Funciones_Personalizadas();
+            Assert.True(Registrar_Funciones.registro);
+        }
     }
 }
