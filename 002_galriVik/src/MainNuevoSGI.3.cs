@@ -35,7 +35,7 @@ namespace galriVik
         /// </summary>
         private void MainNuevoSGI_Load(object sender, EventArgs e)
         {
-            Registrar_Funciones.Registrar_Funciones_Personalizadas();
+            TiendaCorreo.Registrar_Funciones.Registrar_Funciones_Personalizadas();
             ControlFormulario.KeyData.cerrando_programa = false;
             try
             {
