@@ -2549,20 +2549,12 @@ GO
 
 CREATE TABLE [dbo].[ERP_DESGLOSE_FABRICACION] (
 	[fabricacion_id] int IDENTITY(1,1) NOT NULL,
-	[Id] int IDENTITY(1,1) NOT NULL,
 	[fabricacion_fecha_sistema] datetime NULL,
-	[IdPadre] int NOT NULL,
 	[fabricacion_fecha] datetime NULL,
-	[IdProductoHijo] int NOT NULL,
 	[fabricacion_obra] int NULL,
-	[UnidadesHijo] float NOT NULL,
 	[fabricacion_cargo] int NULL,
-	[PorMerma] float NOT NULL,
 	[fabricacion_parte] int NULL,
-	[IdAlmacenOrigen] int NOT NULL,
-	[Automatico] bit NOT NULL,
-	[PorcInsumo] int NOT NULL CONSTRAINT [DF_ERP_DESGLOSE_FABRICACION_PorcInsumo] DEFAULT ((0)),
-	CONSTRAINT [PK_ERP_DESGLOSE_FABRICACION] PRIMARY KEY ([fabricacion_id], [Id])
+	CONSTRAINT [PK_ERP_DESGLOSE_FABRICACION] PRIMARY KEY ([fabricacion_id])
 )
 GO
 
@@ -4620,6 +4612,55 @@ CREATE TABLE [dbo].[ERP_ESTADO_OBRA] (
 	[estObra_id] int IDENTITY(1,1) NOT NULL,
 	[estObra_descripcion] nvarchar(50) NULL,
 	CONSTRAINT [PK_ERP_ESTADO_OBRA] PRIMARY KEY ([estObra_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_UNIDAD_MEDIDA] (
+	[medida_id] int IDENTITY(1,1) NOT NULL,
+	[medida_codigo] nvarchar(50) NULL,
+	[medida_descripcion] nvarchar(150) NULL,
+	[medida_pieza_completa] bit NULL,
+	CONSTRAINT [PK_ERP_UNIDAD_MEDIDA] PRIMARY KEY ([medida_id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_HOJAS_INSTALACION_ANOTACIONES] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[hoja_instalacion_fk] int NULL,
+	[fecha] datetime NULL,
+	[anotacion] ntext NULL,
+	CONSTRAINT [PK_ERP_HOJAS_INSTALACION_ANOTACIONES] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_OPCIONES_BOTONES] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[id_usuario] int NULL,
+	[formulario] nvarchar(250) NULL,
+	[nombre_boton] nvarchar(250) NULL,
+	[habilitado] bit NULL,
+	CONSTRAINT [PK_ERP_OPCIONES_BOTONES] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_PLANTILLA_IMP_EXP_CAB] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[descripcion] nvarchar(150) NULL,
+	CONSTRAINT [PK_ERP_PLANTILLA_IMP_EXP_CAB] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_PREGUNTAS_FRECUENTES] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	CONSTRAINT [PK_ERP_PREGUNTAS_FRECUENTES] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[ERP_PLANTILLAS_MAIL_EMPLEADOS] (
+	[id_plantilla_emp] int IDENTITY(1,1) NOT NULL,
+	[emp_fk] int NULL,
+	[plantilla_fk] int NULL,
+	CONSTRAINT [PK_ERP_PLANTILLAS_MAIL_EMPLEADOS] PRIMARY KEY ([id_plantilla_emp])
 )
 GO
 
@@ -9473,8 +9514,7 @@ GO
 
 CREATE TABLE [dbo].[ERP_AREA_TRABAJO] (
 	[id] int IDENTITY(1,1) NOT NULL,
-	[area_descripcion] nvarchar(150) NULL,
-	[area_partefk] int NULL,
+	[NombreArea] nvarchar(150) NULL,
 	CONSTRAINT [PK_ERP_AREA_TRABAJO] PRIMARY KEY ([id])
 )
 GO
@@ -10341,7 +10381,7 @@ SELECT
 	[condicion_diafijo],
 	[condicion_servicio],
 	[condicion_a_fecha_registro_prov],
-	[condicion_id_gallaro],
+	[condicion_id_ceges],
 	[codicion_tipo_mov_fk],
 	[condicion_dita],
 	[codicion_empresa_fk],

@@ -50,7 +50,7 @@ namespace galriVik.CRM {
                 // check fails nothing is saved and the form stays open without a message.
                 if (decimal.Parse(this.lblPuntosDisponibles.Text) >= decimal.Parse(txtValorPuntos.Text)) {
 
-                    if (ErpProductoCollection.ExisteCodigo(txtCodigoProducto.Text)) {
+                    if (ErpProductoCollection.ExisteCodigoProducto(txtCodigoProducto.Text)) {
                         if (chkConfirmar.Checked == true) {
                             canje.AlmacenCanje = UsuarioData.Almacen;
                             canje.ClienteCRMId = int.Parse(txtCodigoTarjeta.Tag.ToString());
