@@ -7,6 +7,9 @@ using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 
+// The criteria parser is internal: only tests evaluate an expression by its text.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("TiendaCorreo.Tests")]
+
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }

@@ -56,11 +56,24 @@ namespace TiendaCorreo.Tests
         }
 
         [Fact]
-        public void RegistrarFuncionesRegistraTodasLasFuncionesDeInforme()
+        public void FuncionRegistradaSeEvaluaDentroDeUnaExpresionDelInforme()
         {
-            // As CorreoCN does before it loads a layout: every function is created and registered
+            // As CorreoCN does before it loads a layout: every function is created and registered,
+            // then a layout's expression calls one by name on the row's field
             Registrar_Funciones.Registrar_Funciones_Personalizadas();
             Assert.True(Registrar_Funciones.registro);
+            CultureInfo antes = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                CriteriaOperator expresion = CriteriaOperator.Parse("Iif([Importe] > 0, Devuelve_Importe_En_Letras([Importe]), 'Sin importe')");
+                Assert.Equal("Mil doscientos treinta y cuatro  EUROS con cincuenta  CÉNTIMOS DE EURO", expresion.Evaluate(campo => 1234.50m));
+                Assert.Equal("Sin importe", expresion.Evaluate(campo => 0m));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = antes;
+            }
         }
     }
 }
