@@ -2583,7 +2583,7 @@ namespace TiendaCorreo
                                     if (pa.ParteUsuarioCreaId.HasValue)
                                     {
                                         string datosempcre = "";
-                                        TiendaNegocio.EmpleadosCN.Devuelve_datos_empleado(pa.ParteUsuarioCreaId.GetValueOrDefault(), ref datosempcre);
+                                        TiendaNegocio.EmpleadosCN.Devuelve_datos_empleado(pa.ParteUsuarioCreaId.GetValueOrDefault(), out datosempcre);
                                         cuerpo = cuerpo.Replace("@_" + cabecerasplit[x] + "_@", datosempcre);
                                     }
                                     else
@@ -2593,7 +2593,7 @@ namespace TiendaCorreo
                                     if (pa.ParteUsuarioRealizaId.HasValue)
                                     {
                                         string datosemprel = "";
-                                        TiendaNegocio.EmpleadosCN.Devuelve_datos_empleado(pa.ParteUsuarioRealizaId.GetValueOrDefault(), ref datosemprel);
+                                        TiendaNegocio.EmpleadosCN.Devuelve_datos_empleado(pa.ParteUsuarioRealizaId.GetValueOrDefault(), out datosemprel);
                                         cuerpo = cuerpo.Replace("@_" + cabecerasplit[x] + "_@", datosemprel);
                                     }
                                     else
