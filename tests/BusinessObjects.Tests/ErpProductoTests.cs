@@ -12,19 +12,12 @@ namespace BusinessObjects.Tests
 {
     public class ErpProductoTests : IDisposable
     {
-        readonly Process server;
-        readonly string data = Path.Combine(Path.GetTempPath(), "bo-tests-" + Guid.NewGuid().ToString("N"));
+        // The SQL Server stand-in on a free port, loaded with the project's database/ scripts.
+        readonly TiendaComun.Tests.SqlStandIn server = new TiendaComun.Tests.SqlStandIn();
 
         public ErpProductoTests()
         {
-            // The SQL Server stand-in on a free port, loaded with the project's database/ scripts.
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-            server = Process.Start(new ProcessStartInfo("dotnet",
-                "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --data \"" + data + "\" --init \"" + Path.Combine(root, "database") + "\" --port " + port)
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            Assert.Equal("listening on 127.0.0.1:" + port, server.StandardOutput.ReadLine());
+            int port = server.Port;
 
             // The company connection as MainNuevoSGI.RefrescaEntity registers it.
             if (esConfigSettings.ConnectionInfo.Connections.Count == 1)
@@ -44,10 +37,7 @@ namespace BusinessObjects.Tests
 
         public void Dispose()
         {
-            SqlConnection.ClearAllPools();
-            if (!server.HasExited) server.Kill();
-            server.WaitForExit();
-            Directory.Delete(data, true);
+            server.Dispose();
         }
 
         [Fact]

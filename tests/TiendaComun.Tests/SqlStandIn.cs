@@ -12,6 +12,7 @@ namespace TiendaComun.Tests
     public class SqlStandIn : IDisposable
     {
         public readonly string Servidor;
+        public readonly int Port;
         /// <summary>The company database: the script in database/ beside ERP_COMUN.sql.</summary>
         public readonly string Empresa;
         readonly Process process;
@@ -20,7 +21,7 @@ namespace TiendaComun.Tests
         public SqlStandIn()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+            l.Start(); int port = Port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
             process = Process.Start(new ProcessStartInfo("dotnet",
                 "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --data \"" + dir + "\" --init \"" + Path.Combine(root, "database") + "\" --port " + port)

@@ -18,26 +18,11 @@ namespace TiendaNegocio.Tests
     /// database/, and connects the program's layers to it as its start does: ConfigSQL for the
     /// common and the company database, the EntitySpaces connection "SQL", the company id.
     /// </summary>
-    public class BaseDatos : IDisposable
+    public class BaseDatos : TiendaComun.Tests.SqlStandIn
     {
-        readonly Process process;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "tiendanegocio-tests-" + Guid.NewGuid().ToString("N"));
-
         public BaseDatos()
         {
-            int port;
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start(); port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-            process = Process.Start(new ProcessStartInfo("dotnet",
-                "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --data \"" + dir + "\" --init \"" + Path.Combine(root, "database") + "\" --port " + port)
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("listening on "))
-            {
-            }
-            Assert.Equal("listening on 127.0.0.1:" + port, line);
-            string servidor = "Data Source=127.0.0.1," + port + ";Connect Timeout=30;Persist Security Info=True;User ID=sa;Password=galrivik;Initial Catalog=";
+            string servidor = Servidor;
             ConfigSQL.Comun = servidor + "ERP_COMUN";
             ConfigSQL.Empresa = servidor + "GALRIVIK";
             EmpresaData.Empresa = 1;
@@ -60,14 +45,6 @@ namespace TiendaNegocio.Tests
                 cn.Open();
                 new SqlCommand(sql, cn).ExecuteNonQuery();
             }
-        }
-
-        public void Dispose()
-        {
-            SqlConnection.ClearAllPools();
-            if (!process.HasExited) process.Kill();
-            process.WaitForExit();
-            Directory.Delete(dir, true);
         }
     }
 

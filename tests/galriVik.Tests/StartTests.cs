@@ -15,25 +15,14 @@ namespace galriVik.Tests
     /// <summary>Starts the SQL Server stand-in on a free port with database/ in a temporary data folder, and
     /// writes the program's maquina.xml, pointing at it, beside the assemblies (where ConfigSQL and
     /// DBHelperBusiness read it).</summary>
-    public class Arranque : IDisposable
+    public class Arranque : TiendaComun.Tests.SqlStandIn
     {
         public readonly string Ruta = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-        readonly Process process;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "galrivik-tests-" + Guid.NewGuid().ToString("N"));
 
         public Arranque()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
             string root = Path.GetFullPath(Path.Combine(Ruta, "../../../../.."));
-            process = Process.Start(new ProcessStartInfo("dotnet",
-                "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --data \"" + dir + "\" --init \"" + Path.Combine(root, "database") + "\" --port " + port)
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("listening on "))
-            {
-            }
-            Assert.Equal("listening on 127.0.0.1:" + port, line);
+            int port = Port;
             File.WriteAllText(Path.Combine(Ruta, "maquina.xml"),
                 File.ReadAllText(Path.Combine(root, "002_galriVik/maquina.xml")).Replace("<servidor>127.0.0.1</servidor>", "<servidor>127.0.0.1," + port + "</servidor>"));
 
@@ -43,14 +32,6 @@ namespace galriVik.Tests
             ConfigSQL.Comun = ConfigSQL.DameSQL(Ruta) + "ERP_COMUN;";
             DBHelperBusiness.contra = ConfigSQL.PassBBDD;
             DBHelperBusiness.userbd = ConfigSQL.UsuarioBBDD;
-        }
-
-        public void Dispose()
-        {
-            SqlConnection.ClearAllPools();
-            if (!process.HasExited) process.Kill();
-            process.WaitForExit();
-            Directory.Delete(dir, true);
         }
     }
 
