@@ -24,7 +24,7 @@ namespace DevExpress.XtraBars
     public enum BarItemLinkAlignment { Default, Left, Right }
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph }
 
-    public class ItemClickEventArgs : EventArgs
+    public partial class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
         public BarItem Item { get; }
@@ -33,14 +33,14 @@ namespace DevExpress.XtraBars
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
 
-    public class BarShortcut
+    public partial class BarShortcut
     {
         public BarShortcut(Keys key) { Key = key; }
         public BarShortcut(Keys key1, Keys key2) { Key = key1 | key2; }
         public Keys Key { get; }
     }
 
-    public class BarItemAppearance
+    public partial class BarItemAppearance
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
         public AppearanceObject Hovered { get; } = new AppearanceObject();
@@ -48,7 +48,7 @@ namespace DevExpress.XtraBars
         public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
-    public class BarItemImageOptions
+    public partial class BarItemImageOptions
     {
         public Image Image { get; set; }
         public Image LargeImage { get; set; }
@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars
 
     /// <summary>A command of the bars; each place it shows is a BarItemLink.</summary>
     [DesignTimeVisible(false)]
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         string caption = "";
         bool enabled = true;
@@ -120,7 +120,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
         bool down;
         public BarButtonItem() { }
@@ -137,9 +137,9 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarLargeButtonItem : BarButtonItem { }
+    public partial class BarLargeButtonItem : BarButtonItem { }
 
-    public class BarCheckItem : BarItem
+    public partial class BarCheckItem : BarItem
     {
         bool check;
         public bool Checked { get => check; set { check = value; RaiseChanged(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
@@ -147,7 +147,7 @@ namespace DevExpress.XtraBars
         protected override void OnClick(ItemClickEventArgs e) { Checked = !Checked; }
     }
 
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
         public bool AutoSize { get; set; } = true;
@@ -163,7 +163,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>An editor on a bar: the repository item's editor hosted in the strip.</summary>
-    public class BarEditItem : BarItem
+    public partial class BarEditItem : BarItem
     {
         object editValue;
         public RepositoryItem Edit { get; set; }
@@ -180,7 +180,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class ListItemClickEventArgs : EventArgs
+    public partial class ListItemClickEventArgs : EventArgs
     {
         public ListItemClickEventArgs(BarListItem item, int index) { Item = item; Index = index; }
         public BarListItem Item { get; }
@@ -189,7 +189,7 @@ namespace DevExpress.XtraBars
     public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
     /// <summary>A menu of strings; a click on one raises ListItemClick with its index.</summary>
-    public class BarListItem : BarItem
+    public partial class BarListItem : BarItem
     {
         public List<string> Strings { get; } = new List<string>();
         public event ListItemClickEventHandler ListItemClick;
@@ -211,7 +211,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A sub-menu: its links open in a drop-down.</summary>
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarItem
     {
         public BarSubItem() { LinksPersistInfo = new LinksInfo(this); ItemLinks = new BarItemLinkCollection(); }
         public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; manager?.Items.Add(this); }
@@ -233,7 +233,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A place where an item shows (a bar or a sub-menu).</summary>
-    public class BarItemLink
+    public partial class BarItemLink
     {
         internal BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; item?.Links.Add(this); }
         public BarItem Item { get; }
@@ -243,11 +243,11 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public void Focus() { }
     }
-    public class BarButtonItemLink : BarItemLink { internal BarButtonItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { } }
-    public class BarSubItemLink : BarItemLink { internal BarSubItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { } }
+    public partial class BarButtonItemLink : BarItemLink { internal BarButtonItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { } }
+    public partial class BarSubItemLink : BarItemLink { internal BarSubItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { } }
     [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4, Glyph = 8 }
 
-    public class BarItemLinkCollection : IEnumerable
+    public partial class BarItemLinkCollection : IEnumerable
     {
         readonly List<BarItemLink> links = new List<BarItemLink>();
         internal event EventHandler Changed;
@@ -264,7 +264,7 @@ namespace DevExpress.XtraBars
         public IEnumerator GetEnumerator() => links.GetEnumerator();
     }
 
-    public class LinkPersistInfo
+    public partial class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
@@ -276,7 +276,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Links given by the designer: added to the owner's ItemLinks.</summary>
-    public class LinksInfo
+    public partial class LinksInfo
     {
         readonly Func<BarItemLinkCollection> links;
         internal LinksInfo(BarSubItem owner) { links = () => owner.ItemLinks; }
@@ -285,7 +285,7 @@ namespace DevExpress.XtraBars
         public void Add(LinkPersistInfo info) { links().Add(info.Item, info.BeginGroup); }
     }
 
-    public class BarOptions
+    public partial class BarOptions
     {
         public bool UseWholeRow { get; set; }
         public bool MultiLine { get; set; }
@@ -296,7 +296,7 @@ namespace DevExpress.XtraBars
         public bool RotateWhenVertical { get; set; } = true;
     }
 
-    public class BarAppearances
+    public partial class BarAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
         public AppearanceObject Hovered { get; } = new AppearanceObject();
@@ -305,7 +305,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A toolbar, the main menu or the status bar of a BarManager.</summary>
-    public class Bar : Component
+    public partial class Bar : Component
     {
         bool visible = true;
         public Bar() { LinksPersistInfo = new LinksInfo(this); }
@@ -334,17 +334,17 @@ namespace DevExpress.XtraBars
         public void ClearLinks() { ItemLinks.Clear(); }
     }
 
-    public class BarDockControl : Panel
+    public partial class BarDockControl : Panel
     {
         public BarDockControl() { AutoSize = true; AutoSizeMode = AutoSizeMode.GrowAndShrink; }
         public BarManager Manager { get; set; }
     }
 
-    public class BarManagerProperties { public bool AllowLinkLighting { get; set; } }
+    public partial class BarManagerProperties { public bool AllowLinkLighting { get; set; } }
 
-    public class BackstageViewAppearances { public AppearanceObject Tab { get; } = new AppearanceObject(); }
+    public partial class BackstageViewAppearances { public AppearanceObject Tab { get; } = new AppearanceObject(); }
 
-    public class BarAndDockingController : Component, ISupportInitialize
+    public partial class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
@@ -355,25 +355,25 @@ namespace DevExpress.XtraBars
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public class UserLookAndFeelColor : UserLookAndFeel { public object ColorScheme { get; set; } }
+    public partial class UserLookAndFeelColor : UserLookAndFeel { public object ColorScheme { get; set; } }
 
-    public class DefaultBarAndDockingController : Component
+    public partial class DefaultBarAndDockingController : Component
     {
         public DefaultBarAndDockingController() { }
         public DefaultBarAndDockingController(IContainer container) { container?.Add(this); }
         public BarAndDockingController Controller { get; } = new BarAndDockingController();
     }
 
-    public class BarCollection : List<Bar>
+    public partial class BarCollection : List<Bar>
     {
         public Bar this[string name] { get { foreach (var b in this) if (b.BarName == name) return b; return null; } }
     }
-    public class BarItems : List<BarItem>
+    public partial class BarItems : List<BarItem>
     {
     }
 
     /// <summary>Builds strips from the bars when its form is shown; raises ItemClick for every item.</summary>
-    public class BarManager : Component, ISupportInitialize
+    public partial class BarManager : Component, ISupportInitialize
     {
         Control form;
         bool built;
@@ -496,7 +496,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu made of item links.</summary>
-    public class PopupMenu : Component
+    public partial class PopupMenu : Component
     {
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
@@ -519,7 +519,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A panel shown on demand as a popup.</summary>
-    public class PopupControlContainer : Panel
+    public partial class PopupControlContainer : Panel
     {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public BarManager Manager { get; set; }
@@ -535,10 +535,10 @@ namespace DevExpress.XtraBars.Docking
     public enum DockVisibility { Visible, Hidden, AutoHide }
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
 
-    public class ControlContainer : Panel { }
+    public partial class ControlContainer : Panel { }
 
     /// <summary>A side panel docked to an edge of the form.</summary>
-    public class DockPanel : Panel
+    public partial class DockPanel : Panel
     {
         DockVisibility visibility;
         public DockPanel() { Controls.Add(ControlContainer); ControlContainer.Dock = System.Windows.Forms.DockStyle.Fill; }
@@ -556,13 +556,13 @@ namespace DevExpress.XtraBars.Docking
             : s == System.Windows.Forms.DockStyle.Left ? DockingStyle.Left : s == System.Windows.Forms.DockStyle.Right ? DockingStyle.Right : s == System.Windows.Forms.DockStyle.Fill ? DockingStyle.Fill : DockingStyle.Float;
     }
 
-    public class DockPanelOptions
+    public partial class DockPanelOptions
     {
         public bool ShowCloseButton { get; set; } = true;
     }
 
     /// <summary>Keeps the dock panels of a form.</summary>
-    public class DockManager : Component, ISupportInitialize
+    public partial class DockManager : Component, ISupportInitialize
     {
         public DockManager() { }
         public DockManager(IContainer container) { container?.Add(this); }
@@ -583,7 +583,7 @@ namespace DevExpress.XtraBars.Docking
 
 namespace DevExpress.XtraBars.Docking2010.Views
 {
-    public class BaseView : Component, ISupportInitialize
+    public partial class BaseView : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -593,16 +593,16 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 {
-    public class PageAppearances
+    public partial class PageAppearances
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
         public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
     }
-    public class DocumentProperties { public bool AllowFloat { get; set; } = true; public bool AllowClose { get; set; } = true; }
+    public partial class DocumentProperties { public bool AllowFloat { get; set; } = true; public bool AllowClose { get; set; } = true; }
 
-    public class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView
+    public partial class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView
     {
         public TabbedView() { }
         public TabbedView(IContainer container) { container?.Add(this); }
@@ -616,7 +616,7 @@ namespace DevExpress.XtraBars.Docking2010
     using DevExpress.XtraBars.Docking2010.Views;
 
     /// <summary>Shows the MDI children of MdiParent as tabs; a click on a tab activates its form.</summary>
-    public class DocumentManager : Component, ISupportInitialize
+    public partial class DocumentManager : Component, ISupportInitialize
     {
         Form mdiParent;
         MdiTabStrip strip;
@@ -636,7 +636,7 @@ namespace DevExpress.XtraBars.Docking2010
     }
 
     /// <summary>The tab strip over an MDI client: one tab a child form, kept in step with activation.</summary>
-    internal class MdiTabStrip
+    internal partial class MdiTabStrip
     {
         readonly Form parent;
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Top, Height = 24 };
@@ -684,7 +684,7 @@ namespace DevExpress.XtraBars.Docking2010
 
 namespace DevExpress.XtraTabbedMdi
 {
-    public class XtraTabbedMdiManager : Component
+    public partial class XtraTabbedMdiManager : Component
     {
         Form mdiParent;
         public XtraTabbedMdiManager() { }
@@ -704,7 +704,7 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
-    public class RibbonPageGroup : Component
+    public partial class RibbonPageGroup : Component
     {
         public string Name { get; set; }
         public string Text { get; set; }
@@ -712,7 +712,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
-    public class RibbonPage : Component
+    public partial class RibbonPage : Component
     {
         public string Name { get; set; }
         public string Text { get; set; }
@@ -721,7 +721,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>A ribbon shown as a menu strip: one drop-down a page, its groups' links inside.</summary>
-    public class RibbonControl : MenuStrip, ISupportInitialize
+    public partial class RibbonControl : MenuStrip, ISupportInitialize
     {
         public RibbonControl() { ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem" }; }
         public BarItems Items2 { get; } = new BarItems();
@@ -749,7 +749,7 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    public class RibbonItems
+    public partial class RibbonItems
     {
         readonly RibbonControl owner;
         internal RibbonItems(RibbonControl owner) { this.owner = owner; }
@@ -760,7 +760,7 @@ namespace DevExpress.XtraBars.Ribbon
 
 namespace DevExpress.XtraBars.ToastNotifications
 {
-    public class ToastNotificationsManager : Component
+    public partial class ToastNotificationsManager : Component
     {
         public ToastNotificationsManager() { }
         public ToastNotificationsManager(IContainer container) { container?.Add(this); }
@@ -770,21 +770,21 @@ namespace DevExpress.XtraBars.ToastNotifications
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavBarItemLinkEventArgs : EventArgs
+    public partial class NavBarItemLinkEventArgs : EventArgs
     {
         public NavBarItemLinkEventArgs(NavBarItemLink link) { Link = link; }
         public NavBarItemLink Link { get; }
     }
     public delegate void NavBarLinkEventHandler(object sender, NavBarItemLinkEventArgs e);
 
-    public class NavBarItemLink
+    public partial class NavBarItemLink
     {
         internal NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
         public string Caption => Item.Caption;
     }
 
-    public class NavBarItem : Component
+    public partial class NavBarItem : Component
     {
         public string Name { get; set; }
         public string Caption { get; set; }
@@ -798,13 +798,13 @@ namespace DevExpress.XtraNavBar
         internal void RaiseLinkClicked(NavBarItemLink link) { LinkClicked?.Invoke(this, new NavBarItemLinkEventArgs(link)); }
     }
 
-    public class NavBarItemLinkCollection : List<NavBarItemLink>
+    public partial class NavBarItemLinkCollection : List<NavBarItemLink>
     {
         public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item); base.Add(l); return l; }
         public void AddRange(NavBarItemLink[] links) { base.AddRange(links); }
     }
 
-    public class NavBarGroup : Component
+    public partial class NavBarGroup : Component
     {
         public string Name { get; set; }
         public string Caption { get; set; }
@@ -815,7 +815,7 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLinkCollection ItemLinks { get; } = new NavBarItemLinkCollection();
     }
 
-    public class NavBarGroupCollection : List<NavBarGroup>
+    public partial class NavBarGroupCollection : List<NavBarGroup>
     {
         public NavBarGroup Add(string caption) { var g = new NavBarGroup { Caption = caption }; base.Add(g); return g; }
         public void AddRange(NavBarGroup[] groups) { base.AddRange(groups); }

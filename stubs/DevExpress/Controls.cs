@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     /// <summary>A Form with the DevExpress skin settings.</summary>
-    public class XtraForm : Form
+    public partial class XtraForm : Form
     {
         public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -23,14 +23,14 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
     }
 
-    public class FormIconOptions
+    public partial class FormIconOptions
     {
         public Icon Icon { get; set; }
         public Image Image { get; set; }
         public bool ShowIcon { get; set; } = true;
     }
 
-    public class XtraUserControl : UserControl
+    public partial class XtraUserControl : UserControl
     {
         public XtraUserControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A Label whose Appearance sets its font, colours and alignment.</summary>
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
         public LabelControl()
@@ -73,7 +73,7 @@ namespace DevExpress.XtraEditors
     public enum LineStyle { Solid }
 
     /// <summary>A Button whose Appearance sets its font, colours and alignment.</summary>
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public SimpleButton()
         {
@@ -91,14 +91,14 @@ namespace DevExpress.XtraEditors
         public bool AllowHtmlDraw { get; set; }
     }
 
-    public class ButtonImageOptions
+    public partial class ButtonImageOptions
     {
         public Image Image { get; set; }
         public ImageLocation Location { get; set; }
         public object SvgImage { get; set; }
     }
 
-    public class CheckButton : CheckBox
+    public partial class CheckButton : CheckBox
     {
         public CheckButton() { Appearance = System.Windows.Forms.Appearance.Button; }
         public new System.Windows.Forms.Appearance Appearance { get => base.Appearance; set => base.Appearance = value; }
@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A GroupBox whose caption appearance sets the caption font.</summary>
-    public class GroupControl : GroupBox, ISupportInitialize
+    public partial class GroupControl : GroupBox, ISupportInitialize
     {
         public GroupControl()
         {
@@ -125,7 +125,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A Panel whose Appearance sets its colours.</summary>
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -143,14 +143,14 @@ namespace DevExpress.XtraEditors
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
-    public class SplitGroupPanel : Panel
+    public partial class SplitGroupPanel : Panel
     {
         public bool ShowCaption { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
 
     /// <summary>Two panels with a movable splitter, on a SplitContainer.</summary>
-    public class SplitContainerControl : Control, ISupportInitialize
+    public partial class SplitContainerControl : Control, ISupportInitialize
     {
         readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
@@ -212,13 +212,13 @@ namespace DevExpress.XtraEditors
     }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
-    public class SplitterControl : Splitter
+    public partial class SplitterControl : Splitter
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     /// <summary>A ListBox; items may be plain objects or rows of DataSource.</summary>
-    public class ListBoxControl : ListBox, ISupportInitialize
+    public partial class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -240,7 +240,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A CheckedListBox of CheckedListBoxItem or of rows of DataSource.</summary>
-    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
+    public partial class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
         public CheckedListBoxControl()
         {
@@ -271,7 +271,7 @@ namespace DevExpress.XtraEditors
 
     public enum NavigatorButtonType { First, PrevPage, Prev, Next, Last, Append, Remove, Edit, EndEdit, CancelEdit, Custom }
 
-    public class NavigatorButton
+    public partial class NavigatorButton
     {
         internal NavigatorButton(NavigatorButtonType type) { ButtonType = type; }
         public NavigatorButtonType ButtonType { get; }
@@ -279,14 +279,14 @@ namespace DevExpress.XtraEditors
         public bool Enabled { get; set; } = true;
     }
 
-    public class NavigatorButtonClickEventArgs : HandledEventArgs
+    public partial class NavigatorButtonClickEventArgs : HandledEventArgs
     {
         public NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
         public NavigatorButton Button { get; }
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 
-    public class NavigatorButtons
+    public partial class NavigatorButtons
     {
         readonly DataNavigator owner;
         internal NavigatorButtons(DataNavigator owner)
@@ -304,7 +304,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A record navigator over a CurrencyManager, drawn as a ToolStrip.</summary>
-    public class DataNavigator : ToolStrip
+    public partial class DataNavigator : ToolStrip
     {
         object dataSource; string dataMember = "";
         readonly ToolStripLabel position = new ToolStripLabel();
@@ -366,7 +366,7 @@ namespace DevExpress.XtraEditors
     public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
 
     /// <summary>Shows an HTML template as plain text (no HTML renderer is rebuilt).</summary>
-    public class HtmlContentControl : Panel
+    public partial class HtmlContentControl : Panel
     {
         public HtmlTemplate HtmlTemplate { get; } = new HtmlTemplate();
         public object HtmlImages { get; set; }
@@ -374,7 +374,7 @@ namespace DevExpress.XtraEditors
         public Size GetContentSize() => PreferredSize;
     }
 
-    public class HtmlTemplate
+    public partial class HtmlTemplate
     {
         public string Template { get; set; } = "";
         public string Styles { get; set; } = "";
@@ -385,7 +385,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Container
 {
-    public class EditorContainer : System.Windows.Forms.Control
+    public partial class EditorContainer : System.Windows.Forms.Control
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
     }
@@ -394,7 +394,7 @@ namespace DevExpress.XtraEditors.Container
 namespace DevExpress.XtraTab
 {
 
-    public class PageAppearance
+    public partial class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
@@ -402,14 +402,14 @@ namespace DevExpress.XtraTab
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
     }
 
-    public class XtraTabPage : TabPage
+    public partial class XtraTabPage : TabPage
     {
         public PageAppearance Appearance { get; } = new PageAppearance();
         public Image Image { get; set; }
         public bool ShowCloseButton { get; set; }
     }
 
-    public class XtraTabPageCollection : IEnumerable
+    public partial class XtraTabPageCollection : IEnumerable
     {
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
@@ -425,7 +425,7 @@ namespace DevExpress.XtraTab
         public IEnumerator GetEnumerator() => owner.BasePages.GetEnumerator();
     }
 
-    public class TabPageChangedEventArgs : EventArgs
+    public partial class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prev, XtraTabPage page) { PrevPage = prev; Page = page; }
         public XtraTabPage PrevPage { get; }
@@ -434,7 +434,7 @@ namespace DevExpress.XtraTab
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     /// <summary>A TabControl of XtraTabPage.</summary>
-    public class XtraTabControl : TabControl, ISupportInitialize
+    public partial class XtraTabControl : TabControl, ISupportInitialize
     {
         XtraTabPage last;
         public XtraTabControl()
@@ -460,7 +460,7 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public struct Padding
+    public partial struct Padding
     {
         public Padding(int all) { Left = Right = Top = Bottom = all; }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
@@ -480,7 +480,7 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     /// <summary>An element of a layout: it places its control at Location/Size inside the LayoutControl.</summary>
-    public class BaseLayoutItem : Component, ISupportInitialize
+    public partial class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public string Text { get; set; } = "";
@@ -500,7 +500,7 @@ namespace DevExpress.XtraLayout
         internal virtual void Place(Control host, Point origin) { }
     }
 
-    public class LayoutControlItem : BaseLayoutItem
+    public partial class LayoutControlItem : BaseLayoutItem
     {
         Label caption;
         public Control Control { get; set; }
@@ -526,9 +526,9 @@ namespace DevExpress.XtraLayout
     }
     public enum SizeConstraintsType { Default, Custom }
 
-    public class EmptySpaceItem : BaseLayoutItem { }
+    public partial class EmptySpaceItem : BaseLayoutItem { }
 
-    public class SimpleLabelItem : BaseLayoutItem
+    public partial class SimpleLabelItem : BaseLayoutItem
     {
         Label label;
         internal override void Place(Control host, Point origin)
@@ -540,15 +540,15 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class OptionsItemText
+    public partial class OptionsItemText
     {
         public TextAlignModeGroup TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; } = 5;
     }
 
-    public class BaseLayoutItemCollection : List<BaseLayoutItem> { }
+    public partial class BaseLayoutItemCollection : List<BaseLayoutItem> { }
 
-    public class LayoutGroup : BaseLayoutItem
+    public partial class LayoutGroup : BaseLayoutItem
     {
         public BaseLayoutItemCollection Items { get; } = new BaseLayoutItemCollection();
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
@@ -565,12 +565,12 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class LayoutControlGroup : LayoutGroup
+    public partial class LayoutControlGroup : LayoutGroup
     {
         public new LayoutControlGroupItems Items => new LayoutControlGroupItems(this);
     }
 
-    public class LayoutControlGroupItems
+    public partial class LayoutControlGroupItems
     {
         readonly LayoutGroup g;
         internal LayoutControlGroupItems(LayoutGroup g) { this.g = g; }
@@ -579,7 +579,7 @@ namespace DevExpress.XtraLayout
         public int Count => ((LayoutGroup)g).Items.Count;
     }
 
-    public class TabbedGroup : BaseLayoutItem
+    public partial class TabbedGroup : BaseLayoutItem
     {
         public List<LayoutControlGroup> TabPages { get; } = new List<LayoutControlGroup>();
         public LayoutControlGroup SelectedTabPage { get; set; }
@@ -591,12 +591,12 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class TabbedControlGroup : TabbedGroup
+    public partial class TabbedControlGroup : TabbedGroup
     {
         public new TabbedControlGroupPages TabPages => new TabbedControlGroupPages(this);
     }
 
-    public class TabbedControlGroupPages
+    public partial class TabbedControlGroupPages
     {
         readonly TabbedGroup g;
         internal TabbedControlGroupPages(TabbedGroup g) { this.g = g; }
@@ -604,13 +604,13 @@ namespace DevExpress.XtraLayout
         public int Count => ((TabbedGroup)g).TabPages.Count;
     }
 
-    public class OptionsCustomizationForm
+    public partial class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
     /// <summary>A panel that places its controls where the items of Root say.</summary>
-    public class LayoutControl : ContainerControl, ISupportInitialize
+    public partial class LayoutControl : ContainerControl, ISupportInitialize
     {
         public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
         public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();
@@ -629,7 +629,7 @@ namespace DevExpress.XtraLayout
 namespace DevExpress.XtraDataLayout
 {
     /// <summary>A LayoutControl bound to a data source.</summary>
-    public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
+    public partial class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
         public string DataMember { get; set; }

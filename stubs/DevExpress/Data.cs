@@ -18,7 +18,7 @@ namespace DevExpress.Data
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
     public enum CollectionChangeAction { Add, Remove, Refresh }
 
-    public class CustomSummaryEventArgs : EventArgs
+    public partial class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs(int rowHandle, object fieldValue, object item, CustomSummaryProcess process)
         { RowHandle = rowHandle; FieldValue = fieldValue; Item = item; SummaryProcess = process; }
@@ -31,7 +31,7 @@ namespace DevExpress.Data
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 
-    public class SelectionChangedEventArgs : EventArgs
+    public partial class SelectionChangedEventArgs : EventArgs
     {
         public SelectionChangedEventArgs() : this(System.ComponentModel.CollectionChangeAction.Refresh, -1) { }
         public SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction action, int controllerRow)
@@ -45,9 +45,9 @@ namespace DevExpress.Data
 namespace DevExpress.Data.Mask
 {
     /// <summary>Marker types named in MaskSettings.Set("MaskManagerType", typeof(...)).</summary>
-    public class MaskManager { }
-    public class NumericMaskManager : MaskManager { }
-    public class RegExpMaskManager : MaskManager { }
+    public partial class MaskManager { }
+    public partial class NumericMaskManager : MaskManager { }
+    public partial class RegExpMaskManager : MaskManager { }
 }
 
 namespace DevExpress.Data.Filtering
@@ -80,7 +80,7 @@ namespace DevExpress.Data.Filtering
     /// A parsed criteria expression ("[A] * [B]", "Iif(IsNull([X]), 0, [X])", "[Tipo]='FACTURA' AND PteCobro<>0").
     /// Evaluate takes a function that reads a field by name.
     /// </summary>
-    public abstract class CriteriaOperator
+    public abstract partial class CriteriaOperator
     {
         static readonly Dictionary<string, ICustomFunctionOperator> custom = new Dictionary<string, ICustomFunctionOperator>(StringComparer.OrdinalIgnoreCase);
 
@@ -106,7 +106,7 @@ namespace DevExpress.Data.Filtering
         internal static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
     }
 
-    internal class OperandProperty : CriteriaOperator
+    internal partial class OperandProperty : CriteriaOperator
     {
         public OperandProperty(string name) { PropertyName = name; }
         public string PropertyName { get; }
@@ -114,7 +114,7 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => "[" + PropertyName + "]";
     }
 
-    internal class OperandValue : CriteriaOperator
+    internal partial class OperandValue : CriteriaOperator
     {
         public OperandValue(object value) { Value = value; }
         public object Value { get; set; }
@@ -129,7 +129,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    internal class BinaryCriteria : CriteriaOperator
+    internal partial class BinaryCriteria : CriteriaOperator
     {
         public BinaryCriteria(string op, CriteriaOperator left, CriteriaOperator right) { Op = op; Left = left; Right = right; }
         public string Op { get; }
@@ -144,7 +144,7 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => "(" + Left + " " + Op + " " + Right + ")";
     }
 
-    internal class UnaryCriteria : CriteriaOperator
+    internal partial class UnaryCriteria : CriteriaOperator
     {
         public UnaryCriteria(string op, CriteriaOperator operand) { Op = op; Operand = operand; }
         public string Op { get; }
@@ -160,7 +160,7 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => Op == "IsNull" ? Operand + " Is Null" : Op + " " + Operand;
     }
 
-    internal class InCriteria : CriteriaOperator
+    internal partial class InCriteria : CriteriaOperator
     {
         public InCriteria(CriteriaOperator test, List<CriteriaOperator> values) { Test = test; Values = values; }
         public CriteriaOperator Test { get; }
@@ -174,7 +174,7 @@ namespace DevExpress.Data.Filtering
         public override string ToString() => Test + " In (" + string.Join(", ", Values) + ")";
     }
 
-    internal class FunctionCriteria : CriteriaOperator
+    internal partial class FunctionCriteria : CriteriaOperator
     {
         public FunctionCriteria(string name, List<CriteriaOperator> args) { Name = name; Args = args; }
         public string Name { get; }
@@ -197,7 +197,7 @@ namespace DevExpress.Data.Filtering
     }
 
     /// <summary>Arithmetic, comparison and built-in functions on loosely typed row values.</summary>
-    internal static class CriteriaValues
+    internal static partial class CriteriaValues
     {
         public static bool IsNull(object v) => v == null || v is DBNull;
         public static bool ToBool(object v)

@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical, DropDown }
 
     /// <summary>Shared appearance and look of the editors that name it.</summary>
-    public class StyleController : Component
+    public partial class StyleController : Component
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the editors: a control that hosts its WinForms twin and keeps EditValue.</summary>
     [DefaultEvent("EditValueChanged")]
-    public class BaseEdit : Control, ISupportInitialize
+    public partial class BaseEdit : Control, ISupportInitialize
     {
         static readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         RepositoryItem properties;
@@ -255,7 +255,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A single-line text editor on a TextBox; masks and display formats decide the value's type.</summary>
-    public class TextEdit : BaseEdit
+    public partial class TextEdit : BaseEdit
     {
         public TextEdit()
         {
@@ -348,7 +348,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text editor with buttons at its right; a click raises ButtonClick with the button.</summary>
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         readonly FlowLayoutPanel buttonPanel;
         public ButtonEdit()
@@ -409,7 +409,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A button editor whose first button opens a popup.</summary>
-    public class PopupBaseEdit : ButtonEdit
+    public partial class PopupBaseEdit : ButtonEdit
     {
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
@@ -431,7 +431,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A date editor: typed dates are parsed, the drop-down button opens a month calendar.</summary>
-    public class DateEdit : PopupBaseEdit
+    public partial class DateEdit : PopupBaseEdit
     {
         public DateEdit() { }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
@@ -487,7 +487,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A time editor: the typed time is parsed, Up/Down move it by a minute.</summary>
-    public class TimeEdit : ButtonEdit
+    public partial class TimeEdit : ButtonEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
@@ -521,7 +521,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A multi-line text editor.</summary>
-    public class MemoEdit : TextEdit
+    public partial class MemoEdit : TextEdit
     {
         public MemoEdit()
         {
@@ -544,7 +544,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down list of Properties.Items on a ComboBox; the text may be typed unless the style forbids it.</summary>
-    public class ComboBoxEdit : PopupBaseEdit
+    public partial class ComboBoxEdit : PopupBaseEdit
     {
         public ComboBoxEdit()
         {
@@ -623,7 +623,7 @@ namespace DevExpress.XtraEditors
 
 
     /// <summary>A text editor with a popup list of check boxes; EditValue is the checked values joined by the separator.</summary>
-    public class CheckedComboBoxEdit : PopupBaseEdit
+    public partial class CheckedComboBoxEdit : PopupBaseEdit
     {
         protected override void OnHandleCreated(EventArgs e) { if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo)); base.OnHandleCreated(e); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
@@ -678,7 +678,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A numeric editor on a NumericUpDown; Value and EditValue are decimals.</summary>
-    public class SpinEdit : BaseEdit
+    public partial class SpinEdit : BaseEdit
     {
         public SpinEdit()
         {
@@ -715,7 +715,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A numeric text editor whose button opens a small calculator; Value is a decimal.</summary>
-    public class CalcEdit : PopupBaseEdit
+    public partial class CalcEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
         public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
@@ -754,7 +754,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A colour editor: the button opens a ColorDialog.</summary>
-    public class ColorEdit : PopupBaseEdit
+    public partial class ColorEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
@@ -771,7 +771,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A check box; EditValue is Properties.ValueChecked or ValueUnchecked.</summary>
-    public class CheckEdit : BaseEdit
+    public partial class CheckEdit : BaseEdit
     {
         public CheckEdit()
         {
@@ -804,7 +804,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Shows an image; EditValue may be an Image or the bytes of one.</summary>
-    public class PictureEdit : BaseEdit
+    public partial class PictureEdit : BaseEdit
     {
         protected override Control CreateInnerControl() => new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
@@ -825,7 +825,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Radio buttons made from Properties.Items; EditValue is the checked item's Value.</summary>
-    public class RadioGroup : BaseEdit
+    public partial class RadioGroup : BaseEdit
     {
         int selected = -1;
         public RadioGroup() { Properties.Items.Changed += (s, e) => Build(); Size = new Size(100, 96); }
@@ -880,7 +880,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A progress bar.</summary>
-    public class ProgressBarControl : BaseEdit
+    public partial class ProgressBarControl : BaseEdit
     {
         protected override Control CreateInnerControl() => new ProgressBar();
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();

@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
-    public class GridSummaryItem
+    public partial class GridSummaryItem
     {
         public GridSummaryItem() { }
         public GridSummaryItem(SummaryItemType type, string fieldName, string format) { SummaryType = type; FieldName = fieldName; DisplayFormat = format; }
@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid
         public string Mode { get; set; }
     }
 
-    public class GridColumnSummaryItem : GridSummaryItem
+    public partial class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType type) { SummaryType = type; }
@@ -52,7 +52,7 @@ namespace DevExpress.XtraGrid
         public GridColumnSummaryItem(SummaryItemType type, string fieldName, string format, object tag) : base(type, fieldName, format) { Tag = tag; }
     }
 
-    public class GridGroupSummaryItem : GridSummaryItem
+    public partial class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType type, string fieldName, GridColumn showInColumn, string format) : base(type, fieldName, format) { ShowInGroupColumnFooter = showInColumn; }
@@ -60,14 +60,14 @@ namespace DevExpress.XtraGrid
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
-    public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
+    public partial class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
     {
         public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn column, string format)
         { var i = new GridGroupSummaryItem(type, fieldName, column, format); base.Add(i); return i; }
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) if (i is GridGroupSummaryItem g) base.Add(g); }
     }
 
-    public class StyleFormatCondition
+    public partial class StyleFormatCondition
     {
         public StyleFormatCondition() { }
         public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, string tag, object value1)
@@ -109,23 +109,23 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    public class StyleFormatConditionCollection : List<StyleFormatCondition>
+    public partial class StyleFormatConditionCollection : List<StyleFormatCondition>
     {
         public void AddRange(StyleFormatCondition[] items) { base.AddRange(items); }
     }
 
-    public class GridLevelNode
+    public partial class GridLevelNode
     {
         public string RelationName { get; set; }
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
 
-    public class ViewRepositoryCollection : List<BaseView>
+    public partial class ViewRepositoryCollection : List<BaseView>
     {
         public void AddRange(BaseView[] views) { base.AddRange(views); }
     }
 
-    public class GridControlNavigator
+    public partial class GridControlNavigator
     {
         public Padding Margin { get; set; }
         public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
@@ -134,7 +134,7 @@ namespace DevExpress.XtraGrid
     }
 
     /// <summary>Hosts the DataGridView on which its MainView shows the rows.</summary>
-    public class GridControl : Control, ISupportInitialize
+    public partial class GridControl : Control, ISupportInitialize
     {
         object dataSource; string dataMember = "";
         BaseView mainView;
@@ -221,7 +221,7 @@ namespace DevExpress.XtraGrid.Columns
     public enum FixedStyle { None, Left, Right }
     public enum FilterPopupMode { Default, List, DateSmart, Date, DateAlt, Excel }
 
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
@@ -237,7 +237,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowIncrementalSearch { get; set; } = true;
     }
 
-    public class OptionsColumnFilter
+    public partial class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
@@ -247,7 +247,7 @@ namespace DevExpress.XtraGrid.Columns
     }
     public enum AutoFilterCondition { Default, Like, Equals, Contains, EndsWith }
 
-    public class ColumnFilterInfo
+    public partial class ColumnFilterInfo
     {
         public ColumnFilterInfo() { }
         public ColumnFilterInfo(string filterString) { FilterString = filterString; }
@@ -257,7 +257,7 @@ namespace DevExpress.XtraGrid.Columns
         public CriteriaOperator FilterCriteria => CriteriaOperator.Parse(FilterString);
     }
 
-    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
+    public partial class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
     {
         public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string format)
         { var i = new GridColumnSummaryItem(type, fieldName, format); base.Add(i); return i; }
@@ -266,7 +266,7 @@ namespace DevExpress.XtraGrid.Columns
     }
 
     /// <summary>A column of a view: the field it shows, how, and where.</summary>
-    public class GridColumn : Component
+    public partial class GridColumn : Component
     {
         string fieldName = "", caption;
         bool visible;
@@ -337,7 +337,7 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() => Caption;
     }
 
-    public class GridColumnCollection : CollectionBase
+    public partial class GridColumnCollection : CollectionBase
     {
         readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
@@ -366,14 +366,14 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnClearComplete() { view.OnColumnsChanged(); }
     }
 
-    public class GridColumnSortInfo
+    public partial class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder order) { Column = column; SortOrder = order; }
         public GridColumn Column { get; }
         public ColumnSortOrder SortOrder { get; set; }
     }
 
-    public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
+    public partial class GridColumnSortInfoCollection : List<GridColumnSortInfo>
     {
         readonly ColumnView view;
         public GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
@@ -389,7 +389,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class LayoutViewColumn : GridColumn
+    public partial class LayoutViewColumn : GridColumn
     {
         public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
     }
@@ -401,7 +401,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public enum ShowButtonModeEnum { Default, ShowAlways }
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
-    public class FocusedRowChangedEventArgs : EventArgs
+    public partial class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prev, int focused) { PrevFocusedRowHandle = prev; FocusedRowHandle = focused; }
         public int PrevFocusedRowHandle { get; }
@@ -410,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
 
-    public class FocusedColumnChangedEventArgs : EventArgs
+    public partial class FocusedColumnChangedEventArgs : EventArgs
     {
         public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
         public GridColumn PrevFocusedColumn { get; }
@@ -418,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
-    public class CellValueChangedEventArgs : EventArgs
+    public partial class CellValueChangedEventArgs : EventArgs
     {
         public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
         public int RowHandle { get; }
@@ -427,7 +427,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
-    public class CustomColumnDataEventArgs : EventArgs
+    public partial class CustomColumnDataEventArgs : EventArgs
     {
         public CustomColumnDataEventArgs(GridColumn column, int listSourceRow, object row, object value, bool isGet)
         { Column = column; ListSourceRowIndex = listSourceRow; Row = row; Value = value; IsGetData = isGet; }
@@ -440,7 +440,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
-    public class CustomColumnDisplayTextEventArgs : EventArgs
+    public partial class CustomColumnDisplayTextEventArgs : EventArgs
     {
         public CustomColumnDisplayTextEventArgs(int rowHandle, GridColumn column, object value, string text, int listSourceRowIndex)
         { RowHandle = rowHandle; Column = column; Value = value; DisplayText = text; ListSourceRowIndex = listSourceRowIndex; }
@@ -454,27 +454,27 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
-    public class RowEventArgs : EventArgs
+    public partial class RowEventArgs : EventArgs
     {
         public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
     }
     public delegate void RowEventHandler(object sender, RowEventArgs e);
 
-    public class RowObjectEventArgs : RowEventArgs
+    public partial class RowObjectEventArgs : RowEventArgs
     {
         public RowObjectEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
         public object Row { get; }
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
-    public class RowAllowEventArgs : RowEventArgs
+    public partial class RowAllowEventArgs : RowEventArgs
     {
         public RowAllowEventArgs(int rowHandle, bool allow) : base(rowHandle) { Allow = allow; }
         public bool Allow { get; set; }
     }
 
-    public class ValidateRowEventArgs : RowObjectEventArgs
+    public partial class ValidateRowEventArgs : RowObjectEventArgs
     {
         public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
         public bool Valid { get; set; } = true;
@@ -482,7 +482,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public class InvalidRowExceptionEventArgs : RowObjectEventArgs
+    public partial class InvalidRowExceptionEventArgs : RowObjectEventArgs
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string error) : base(rowHandle, row) { ErrorText = error; }
         public string ErrorText { get; set; }
@@ -491,7 +491,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
-    public class RowCellCustomDrawEventArgs : EventArgs
+    public partial class RowCellCustomDrawEventArgs : EventArgs
     {
         public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object value, string text, Rectangle bounds, Graphics g, AppearanceObject appearance)
         { RowHandle = rowHandle; Column = column; CellValue = value; DisplayText = text; Bounds = bounds; Graphics = g; Appearance = appearance; }
@@ -507,7 +507,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
-    public class RowObjectCustomDrawEventArgs : EventArgs
+    public partial class RowObjectCustomDrawEventArgs : EventArgs
     {
         public RowObjectCustomDrawEventArgs(int rowHandle, Rectangle bounds, Graphics g) { RowHandle = rowHandle; Bounds = bounds; Graphics = g; }
         public int RowHandle { get; }
@@ -519,14 +519,14 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
 
-    public class FilterControlEventArgs : EventArgs
+    public partial class FilterControlEventArgs : EventArgs
     {
         public object FilterControl { get; set; }
         public bool ShowFilterEditor { get; set; } = true;
     }
     public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
 
-    public class ColumnViewOptionsBehavior
+    public partial class ColumnViewOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -539,14 +539,14 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click }
 
-    public class ColumnViewOptionsFilter
+    public partial class ColumnViewOptionsFilter
     {
         public bool AllowFilterEditor { get; set; } = true;
         public bool ShowAllTableValuesInFilterPopup { get; set; }
         public bool UseNewCustomFilterDialog { get; set; }
     }
 
-    public class ColumnViewOptionsSelection
+    public partial class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
@@ -557,19 +557,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UseIndicatorForSelection { get; set; } = true;
     }
 
-    public class ColumnViewOptionsLayout
+    public partial class ColumnViewOptionsLayout
     {
         public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
     }
-    public class OptionsColumnLayout
+    public partial class OptionsColumnLayout
     {
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
     }
 
-    public class ColumnViewOptionsView
+    public partial class ColumnViewOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
@@ -592,7 +592,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
     }
 
-    public class ColumnViewOptionsMenu
+    public partial class ColumnViewOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
@@ -602,7 +602,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
     }
 
-    public class ColumnViewOptionsCustomization
+    public partial class ColumnViewOptionsCustomization
     {
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
@@ -613,14 +613,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Views.Grid.CustomizationFormSearchBoxVisibility CustomizationFormSearchBoxVisibility { get; set; }
     }
 
-    public class ColumnViewOptionsNavigation
+    public partial class ColumnViewOptionsNavigation
     {
         public bool EnterMoveNextColumn { get; set; }
         public bool AutoFocusNewRow { get; set; }
         public bool AutoMoveRowFocus { get; set; } = true;
     }
 
-    public class ColumnViewOptionsDetail
+    public partial class ColumnViewOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
@@ -629,7 +629,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Views.Grid.DetailMode DetailMode { get; set; }
     }
 
-    public class ColumnViewOptionsPrint
+    public partial class ColumnViewOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;
         public bool UsePrintStyles { get; set; } = true;
@@ -640,13 +640,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ExpandAllGroups { get; set; } = true;
     }
 
-    public class ColumnViewOptionsFind
+    public partial class ColumnViewOptionsFind
     {
         public bool ShowCloseButton { get; set; } = true;
         public bool AllowFindPanel { get; set; } = true;
     }
 
-    public class GridViewAppearances
+    public partial class GridViewAppearances
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
@@ -666,7 +666,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>Base of the views.</summary>
-    public class BaseView : Component, ISupportInitialize
+    public partial class BaseView : Component, ISupportInitialize
     {
         GridControl grid;
         public string Name { get; set; }

@@ -23,7 +23,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ColumnView : BaseView
+    public partial class ColumnView : BaseView
     {
         IList list;
         PropertyDescriptorCollection props;
@@ -842,7 +842,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowRibbonPrintPreview() { Print(true); }
     }
 
-    public class ViewFilter
+    public partial class ViewFilter
     {
         readonly ColumnView view;
         internal ViewFilter(ColumnView view) { this.view = view; }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 
 
-    public class RowStyleEventArgs : EventArgs
+    public partial class RowStyleEventArgs : EventArgs
     {
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
@@ -33,10 +33,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
-    public class InitNewRowEventArgs : RowEventArgs { public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { } }
+    public partial class InitNewRowEventArgs : RowEventArgs { public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { } }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class PopupMenuShowingEventArgs : EventArgs
+    public partial class PopupMenuShowingEventArgs : EventArgs
     {
         public PopupMenuShowingEventArgs(GridMenuType type, DevExpress.Utils.Menu.DXPopupMenu menu, GridHitInfo hit) { MenuType = type; Menu = menu; HitInfo = hit; }
         public GridMenuType MenuType { get; }
@@ -47,7 +47,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class CustomMasterRowEventArgs : EventArgs
+    public partial class CustomMasterRowEventArgs : EventArgs
     {
         public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
         public int RowHandle { get; }
@@ -56,7 +56,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 
 
-    public class CustomRowCellEditEventArgs : EventArgs
+    public partial class CustomRowCellEditEventArgs : EventArgs
     {
         public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
         public int RowHandle { get; }
@@ -64,7 +64,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
     }
 
-    public class FooterCellCustomDrawEventArgs : EventArgs
+    public partial class FooterCellCustomDrawEventArgs : EventArgs
     {
         public GridColumn Column { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
 
-    public class ColumnHeaderCustomDrawEventArgs : EventArgs
+    public partial class ColumnHeaderCustomDrawEventArgs : EventArgs
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object Painter { get; set; }
@@ -88,17 +88,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
 
-    public class FilterPopupListBoxEventArgs : EventArgs
+    public partial class FilterPopupListBoxEventArgs : EventArgs
     {
         public GridColumn Column { get; set; }
         public List<object> ComboBox { get; } = new List<object>();
     }
     public delegate void FilterPopupListBoxEventHandler(object sender, FilterPopupListBoxEventArgs e);
 
-    public class GridOptionsMenu : ColumnViewOptionsMenu { }
+    public partial class GridOptionsMenu : ColumnViewOptionsMenu { }
 
     /// <summary>The grid view: columns in a DataGridView with the grid's events.</summary>
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView() { }
         public GridView(GridControl grid) : base(grid) { }
@@ -221,7 +221,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public enum GridHitTest { None, EmptyRow, Column, RowCell, RowIndicator, Row, Footer, GroupPanel, FilterPanel }
 
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; set; }
@@ -240,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool IsValid => true;
     }
 
-    public class GridGroupRowInfo
+    public partial class GridGroupRowInfo
     {
         public int RowHandle { get; set; }
         public string GroupText { get; set; }
@@ -261,24 +261,24 @@ namespace DevExpress.XtraGrid.Views.Layout
 {
     public enum LayoutViewMode { Row, Column, Carousel }
 
-    public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
+    public partial class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
         public int EditorPreferredWidth { get; set; }
         public LayoutViewColumn Column { get; set; }
     }
-    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
+    public partial class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
     {
         public GroupElementLocation ExpandButtonLocation { get; set; }
     }
 
-    public class LayoutViewOptionsView
+    public partial class LayoutViewOptionsView
     {
         public LayoutViewMode ViewMode { get; set; }
         public bool ShowCardExpandButton { get; set; } = true;
     }
 
     /// <summary>A card layout of the same rows; shown as the grid's rows.</summary>
-    public class LayoutView : DevExpress.XtraGrid.Views.Grid.GridView
+    public partial class LayoutView : DevExpress.XtraGrid.Views.Grid.GridView
     {
         public LayoutView() { }
         public LayoutView(GridControl grid) : base(grid) { }
@@ -292,7 +292,7 @@ namespace DevExpress.XtraGrid.Views.Layout
 
 namespace DevExpress.XtraGrid.Views.Card
 {
-    public class CardView : DevExpress.XtraGrid.Views.Grid.GridView
+    public partial class CardView : DevExpress.XtraGrid.Views.Grid.GridView
     {
         public CardView() { }
         public CardView(GridControl grid) : base(grid) { }
@@ -303,7 +303,7 @@ namespace DevExpress.XtraGrid.Views.Card
 
 namespace DevExpress.XtraGrid.Menu
 {
-    public class GridViewColumnMenu : DevExpress.Utils.Menu.DXPopupMenu
+    public partial class GridViewColumnMenu : DevExpress.Utils.Menu.DXPopupMenu
     {
         public GridViewColumnMenu(DevExpress.XtraGrid.Views.Grid.GridView view) { View = view; }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; }

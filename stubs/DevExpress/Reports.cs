@@ -15,7 +15,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Component
+    public partial class XtraReport : Component
     {
         byte[] layout = new byte[0];
         readonly PrintingSystem printingSystem = new PrintingSystem();
@@ -77,10 +77,10 @@ namespace DevExpress.XtraReports.UI
 
 namespace DevExpress.XtraPrinting
 {
-    public class PdfExportOptions { }
+    public partial class PdfExportOptions { }
 
     /// <summary>The created document: its text lines, written as a PDF.</summary>
-    public class PrintingSystem
+    public partial class PrintingSystem
     {
         internal readonly List<string> Lines = new List<string>();
 
@@ -124,7 +124,7 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.XtraReports.Configuration
 {
-    public class Settings
+    public partial class Settings
     {
         public static Settings Default { get; } = new Settings();
         public bool AllowCodeDomLayoutDeserialization { get; set; }
@@ -135,7 +135,7 @@ namespace DevExpress.XtraReports.Security
 {
     public enum ExecutionMode { Unrestricted }
 
-    public class ScriptPermissionManager
+    public partial class ScriptPermissionManager
     {
         // No layout script runs in the stand-in, so the mode permits or denies nothing.
         public ScriptPermissionManager(ExecutionMode executionMode) { }

@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors.Mask
     public enum AutoCompleteType { Default, None, Strong }
 
     /// <summary>The input mask of a text editor: Numeric masks accept only a number, RegEx masks a full match.</summary>
-    public class MaskProperties
+    public partial class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
@@ -46,7 +46,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum SearchMode { AutoComplete, AutoFilter }
 
     /// <summary>A button at the right of a ButtonEdit.</summary>
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class EditorButtonCollection : CollectionBase
+    public partial class EditorButtonCollection : CollectionBase
     {
         public event EventHandler Changed;
         public EditorButton this[int index] => (EditorButton)List[index];
@@ -101,14 +101,14 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class ButtonPressedEventArgs : EventArgs
+    public partial class ButtonPressedEventArgs : EventArgs
     {
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }
         public EditorButton Button { get; }
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ChangingEventArgs : CancelEventArgs
+    public partial class ChangingEventArgs : CancelEventArgs
     {
         public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
         public object OldValue { get; }
@@ -116,7 +116,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
-    public class ConvertEditValueEventArgs : EventArgs
+    public partial class ConvertEditValueEventArgs : EventArgs
     {
         public ConvertEditValueEventArgs(object value) { Value = value; }
         public object Value { get; set; }
@@ -124,14 +124,14 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
 
-    public class SpinEventArgs : HandledEventArgs
+    public partial class SpinEventArgs : HandledEventArgs
     {
         public SpinEventArgs(bool isSpinUp) { IsSpinUp = isSpinUp; }
         public bool IsSpinUp { get; }
     }
     public delegate void SpinEventHandler(object sender, SpinEventArgs e);
 
-    public class ItemCheckEventArgs : EventArgs
+    public partial class ItemCheckEventArgs : EventArgs
     {
         public ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
         public int Index { get; }
@@ -139,7 +139,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
 
-    public class OpenLinkEventArgs : EventArgs
+    public partial class OpenLinkEventArgs : EventArgs
     {
         public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
         public object EditValue { get; set; }
@@ -147,7 +147,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
-    public class BaseContainerValidateEditorEventArgs : EventArgs
+    public partial class BaseContainerValidateEditorEventArgs : EventArgs
     {
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
@@ -156,7 +156,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
-    public class CloseUpEventArgs : EventArgs
+    public partial class CloseUpEventArgs : EventArgs
     {
         public CloseUpEventArgs(object value, bool accept) { Value = value; AcceptValue = accept; }
         public object Value { get; set; }
@@ -164,7 +164,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
 
-    public class CustomDisplayTextEventArgs : EventArgs
+    public partial class CustomDisplayTextEventArgs : EventArgs
     {
         public CustomDisplayTextEventArgs(object value, string text) { Value = value; DisplayText = text; }
         public object Value { get; }
@@ -172,7 +172,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class ListBoxItem
+    public partial class ListBoxItem
     {
         public ListBoxItem() { }
         public ListBoxItem(object value) { Value = value; }
@@ -180,7 +180,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Convert.ToString(Value);
     }
 
-    public class CheckedListBoxItem : ListBoxItem
+    public partial class CheckedListBoxItem : ListBoxItem
     {
         public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) : base(value) { }
@@ -193,14 +193,14 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description ?? base.ToString();
     }
 
-    public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
+    public partial class CheckedListBoxItemCollection : List<CheckedListBoxItem>
     {
         public CheckedListBoxItem Add(object value) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
         public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
         public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
     }
 
-    public class RadioGroupItem
+    public partial class RadioGroupItem
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
@@ -211,7 +211,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description;
     }
 
-    public class RadioGroupItemCollection : CollectionBase
+    public partial class RadioGroupItemCollection : CollectionBase
     {
         public event EventHandler Changed;
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
@@ -226,7 +226,7 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class ComboBoxItemCollection : CollectionBase
+    public partial class ComboBoxItemCollection : CollectionBase
     {
         public event EventHandler Changed;
         public object this[int index] { get => List[index]; set { List[index] = value; Changed?.Invoke(this, EventArgs.Empty); } }
@@ -243,7 +243,7 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
@@ -264,12 +264,12 @@ namespace DevExpress.XtraEditors.Controls
         public HorzAlignment Alignment { get; set; }
     }
 
-    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
+    public partial class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] items) { base.AddRange(items); }
     }
 
-    public class ByteImageConverter
+    public partial class ByteImageConverter
     {
         public static byte[] ToByteArray(Image image, System.Drawing.Imaging.ImageFormat format)
         {
@@ -292,7 +292,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings of an editor, shared by a standalone editor and by the grid cells that use it.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         public event EventHandler PropertiesChanged;
         bool readOnly;
@@ -351,14 +351,14 @@ namespace DevExpress.XtraEditors.Repository
         public virtual BaseEdit CreateEditor() => new TextEdit();
     }
 
-    public class MaskSettings
+    public partial class MaskSettings
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
         public object Get(string name) { values.TryGetValue(name, out object v); return v; }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
         public RepositoryItemTextEdit() { DisplayFormat = new FormatInfo(); }
@@ -383,7 +383,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public RepositoryItemButtonEdit() { Buttons.Changed += (s, e) => OnPropertiesChanged(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
@@ -399,7 +399,7 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new ButtonEdit();
     }
 
-    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
@@ -409,7 +409,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaisePopup(object s) { Popup?.Invoke(s, EventArgs.Empty); }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { Items.Changed += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
@@ -422,7 +422,7 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new ComboBoxEdit();
     }
 
-    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemDateEdit() { DisplayFormat = new FormatInfo { FormatType = FormatType.DateTime, FormatString = "d" }; EditFormat = new FormatInfo { FormatType = FormatType.DateTime, FormatString = "d" }; }
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
@@ -433,7 +433,7 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new DateEdit();
     }
 
-    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit() { DisplayFormat = new FormatInfo { FormatType = FormatType.DateTime, FormatString = "t" }; EditFormat = new FormatInfo { FormatType = FormatType.DateTime, FormatString = "t" }; }
         public DevExpress.XtraEditors.Repository.TimeEditStyle TimeEditStyle { get; set; }
@@ -441,7 +441,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public enum TimeEditStyle { SpinButtons, TouchUI }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
@@ -451,13 +451,13 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new MemoEdit();
     }
 
-    public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemMemoExEdit : RepositoryItemPopupBase
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool ShowIcon { get; set; }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
@@ -466,13 +466,13 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new SpinEdit();
     }
 
-    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         public int Precision { get; set; } = 6;
         public override BaseEdit CreateEditor() => new CalcEdit();
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
@@ -488,12 +488,12 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
 
-    public class RepositoryItemColorEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public override BaseEdit CreateEditor() => new ColorEdit();
     }
 
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public bool SingleClick { get; set; }
         public string Caption { get; set; }
@@ -501,13 +501,13 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseOpenLink(object s, OpenLinkEventArgs e) { OpenLink?.Invoke(s, e); }
     }
 
-    public class RepositoryItemImageEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
         public object Images { get; set; }
         public PictureSizeMode SizeMode { get; set; }
     }
 
-    public class RepositoryItemPictureEdit : RepositoryItem
+    public partial class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
@@ -516,7 +516,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
 
-    public class RepositoryItemRichTextEdit : RepositoryItem
+    public partial class RepositoryItemRichTextEdit : RepositoryItem
     {
         public bool ShowCaretInReadOnly { get; set; }
         public object DocumentFormat { get; set; }
@@ -527,7 +527,7 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxHeight { get; set; }
     }
 
-    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    public partial class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
@@ -572,19 +572,19 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
     }
 
-    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    public partial class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public object View { get; set; }
     }
 
-    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public object DataSource { get; set; }
@@ -599,7 +599,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
+    public partial class RepositoryItemProgressBar : RepositoryItem
     {
         public int Maximum { get; set; } = 100;
         public int Minimum { get; set; }
@@ -607,7 +607,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
     }
 
-    public class RepositoryItemRadioGroup : RepositoryItem
+    public partial class RepositoryItemRadioGroup : RepositoryItem
     {
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
@@ -619,7 +619,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
 
-    public class RepositoryItemCollection : CollectionBase
+    public partial class RepositoryItemCollection : CollectionBase
     {
         public RepositoryItem this[int index] => (RepositoryItem)List[index];
         public int Add(RepositoryItem item) => List.Add(item);

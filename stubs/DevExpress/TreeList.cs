@@ -24,7 +24,7 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public enum FixedStyle { None, Left, Right }
 
-    public class TreeListOptionsColumn
+    public partial class TreeListOptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
@@ -35,7 +35,7 @@ namespace DevExpress.XtraTreeList.Columns
         public bool ShowInCustomizationForm { get; set; } = true;
     }
 
-    public class TreeListColumn : Component
+    public partial class TreeListColumn : Component
     {
         string caption; bool visible; int visibleIndex = -1;
         internal TreeList tree;
@@ -57,7 +57,7 @@ namespace DevExpress.XtraTreeList.Columns
         public override string ToString() => Caption;
     }
 
-    public class TreeListColumnCollection : List<TreeListColumn>
+    public partial class TreeListColumnCollection : List<TreeListColumn>
     {
         readonly TreeList tree;
         public TreeListColumnCollection(TreeList tree) { this.tree = tree; }
@@ -75,7 +75,7 @@ namespace DevExpress.XtraTreeList.Columns
 namespace DevExpress.XtraTreeList.Nodes
 {
     /// <summary>A node of a TreeList: one row of the data source (or one appended node).</summary>
-    public class TreeListNode
+    public partial class TreeListNode
     {
         internal readonly TreeNode view;
         internal object record;
@@ -149,7 +149,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public override string ToString() => view.Text;
     }
 
-    public class TreeListNodes : IEnumerable<TreeListNode>
+    public partial class TreeListNodes : IEnumerable<TreeListNode>
     {
         readonly TreeList tree; readonly TreeListNode owner;
         readonly List<TreeListNode> list = new List<TreeListNode>();
@@ -174,7 +174,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList.StyleFormatConditions
 {
-    public class StyleFormatCondition
+    public partial class StyleFormatCondition
     {
         public DevExpress.XtraGrid.FormatConditionEnum Condition { get; set; }
         public TreeListColumn Column { get; set; }
@@ -191,7 +191,7 @@ namespace DevExpress.XtraTreeList
 {
     public enum FilterMode { Default, ParentBranch, Extended, Standard }
 
-    public class FocusedNodeChangedEventArgs : EventArgs
+    public partial class FocusedNodeChangedEventArgs : EventArgs
     {
         public FocusedNodeChangedEventArgs(TreeListNode old, TreeListNode node) { OldNode = old; Node = node; }
         public TreeListNode OldNode { get; }
@@ -199,7 +199,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
-    public class CellValueChangedEventArgs : EventArgs
+    public partial class CellValueChangedEventArgs : EventArgs
     {
         public CellValueChangedEventArgs(TreeListNode node, TreeListColumn column, object value) { Node = node; Column = column; Value = value; }
         public TreeListNode Node { get; }
@@ -209,7 +209,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
-    public class ValidateNodeEventArgs : EventArgs
+    public partial class ValidateNodeEventArgs : EventArgs
     {
         public ValidateNodeEventArgs(TreeListNode node) { Node = node; }
         public TreeListNode Node { get; }
@@ -218,7 +218,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void ValidateNodeEventHandler(object sender, ValidateNodeEventArgs e);
 
-    public class CustomDrawNodeCellEventArgs : EventArgs
+    public partial class CustomDrawNodeCellEventArgs : EventArgs
     {
         public CustomDrawNodeCellEventArgs(TreeListNode node, TreeListColumn column, string text) { Node = node; Column = column; CellText = text; }
         public TreeListNode Node { get; }
@@ -232,7 +232,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
 
-    public class CustomDrawColumnHeaderEventArgs : EventArgs
+    public partial class CustomDrawColumnHeaderEventArgs : EventArgs
     {
         public TreeListColumn Column { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -242,19 +242,19 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void CustomDrawColumnHeaderEventHandler(object sender, CustomDrawColumnHeaderEventArgs e);
 
-    public class CalcNodeHeightEventArgs : EventArgs
+    public partial class CalcNodeHeightEventArgs : EventArgs
     {
         public TreeListNode Node { get; set; }
     }
 
-    public class CheckNodeEventArgs : EventArgs
+    public partial class CheckNodeEventArgs : EventArgs
     {
         public CheckNodeEventArgs(TreeListNode node, CheckState state) { Node = node; State = state; }
         public TreeListNode Node { get; }
         public CheckState State { get; set; }
     }
 
-    public class TreeListHitInfo
+    public partial class TreeListHitInfo
     {
         public TreeListNode Node { get; set; }
         public TreeListColumn Column { get; set; }
@@ -262,13 +262,13 @@ namespace DevExpress.XtraTreeList
         public bool InRowCell => Node != null;
     }
 
-    public class TreeListMultiSelection : List<TreeListNode>
+    public partial class TreeListMultiSelection : List<TreeListNode>
     {
         public new void Add(TreeListNode node) { if (!Contains(node)) base.Add(node); }
     }
-    public class TreeListSelection : TreeListMultiSelection { }
+    public partial class TreeListSelection : TreeListMultiSelection { }
 
-    public class TreeListOptionsSelection
+    public partial class TreeListOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
@@ -276,7 +276,7 @@ namespace DevExpress.XtraTreeList
         public bool UseIndicatorForSelection { get; set; }
         public bool InvertSelection { get; set; }
     }
-    public class TreeListOptionsBehavior
+    public partial class TreeListOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool AllowExpandOnDblClick { get; set; } = true;
@@ -286,7 +286,7 @@ namespace DevExpress.XtraTreeList
         public bool PopulateServiceColumns { get; set; }
         public bool AllowIncrementalSearch { get; set; }
     }
-    public class TreeListOptionsView
+    public partial class TreeListOptionsView
     {
         public bool AutoWidth { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
@@ -294,7 +294,7 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
     }
-    public class TreeListOptionsPrint
+    public partial class TreeListOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;
         public bool PrintAllNodes { get; set; }
@@ -306,9 +306,9 @@ namespace DevExpress.XtraTreeList
         public bool UsePrintStyles { get; set; }
         public bool PrintImages { get; set; } = true;
     }
-    public class TreeListOptionsFilter { public FilterMode FilterMode { get; set; } }
-    public class TreeListOptionsMenu { public bool EnableNodeMenu { get; set; } = true; public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; }
-    public class TreeListAppearanceCollection
+    public partial class TreeListOptionsFilter { public FilterMode FilterMode { get; set; } }
+    public partial class TreeListOptionsMenu { public bool EnableNodeMenu { get; set; } = true; public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; }
+    public partial class TreeListAppearanceCollection
     {
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
@@ -321,13 +321,13 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
     }
 
-    public class TreeListFormatConditions : List<DevExpress.XtraTreeList.StyleFormatConditions.StyleFormatCondition>
+    public partial class TreeListFormatConditions : List<DevExpress.XtraTreeList.StyleFormatConditions.StyleFormatCondition>
     {
         public void AddRange(DevExpress.XtraTreeList.StyleFormatConditions.StyleFormatCondition[] items) { base.AddRange(items); }
     }
 
     /// <summary>A tree of the data source's rows (key and parent fields) on a TreeView.</summary>
-    public class TreeList : TreeView, ISupportInitialize
+    public partial class TreeList : TreeView, ISupportInitialize
     {
         object dataSource;
         TreeListNode focused;
@@ -545,7 +545,7 @@ namespace DevExpress.XtraTreeList
         public void Print() { ShowPrintPreview(); }
     }
 
-    public class NodeEventArgs : EventArgs
+    public partial class NodeEventArgs : EventArgs
     {
         public NodeEventArgs(TreeListNode node) { Node = node; }
         public TreeListNode Node { get; }
@@ -557,7 +557,7 @@ namespace DevExpress.XtraWizard
 {
     public enum Direction { Forward, Backward }
 
-    public class BaseWizardPage : Panel
+    public partial class BaseWizardPage : Panel
     {
         bool allowNext = true, allowBack = true, allowCancel = true;
         internal event EventHandler Changed;
@@ -566,19 +566,19 @@ namespace DevExpress.XtraWizard
         public bool AllowCancel { get => allowCancel; set { allowCancel = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public string DescriptionText { get; set; }
     }
-    public class WizardPage : BaseWizardPage { }
-    public class WelcomeWizardPage : BaseWizardPage
+    public partial class WizardPage : BaseWizardPage { }
+    public partial class WelcomeWizardPage : BaseWizardPage
     {
         public string IntroductionText { get; set; }
         public string ProceedText { get; set; }
     }
-    public class CompletionWizardPage : BaseWizardPage
+    public partial class CompletionWizardPage : BaseWizardPage
     {
         public string FinishText { get; set; }
         public string ProceedText { get; set; }
     }
 
-    public class WizardPageChangedEventArgs : EventArgs
+    public partial class WizardPageChangedEventArgs : EventArgs
     {
         public WizardPageChangedEventArgs(BaseWizardPage prev, BaseWizardPage page, Direction direction) { PrevPage = prev; Page = page; Direction = direction; }
         public BaseWizardPage PrevPage { get; }
@@ -587,7 +587,7 @@ namespace DevExpress.XtraWizard
     }
     public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
 
-    public class WizardPageChangingEventArgs : WizardPageChangedEventArgs
+    public partial class WizardPageChangingEventArgs : WizardPageChangedEventArgs
     {
         public WizardPageChangingEventArgs(BaseWizardPage prev, BaseWizardPage page, Direction direction) : base(prev, page, direction) { }
         public bool Cancel { get; set; }
@@ -595,7 +595,7 @@ namespace DevExpress.XtraWizard
     }
     public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
 
-    public class WizardCommandButtonClickEventArgs : CancelEventArgs
+    public partial class WizardCommandButtonClickEventArgs : CancelEventArgs
     {
         public WizardCommandButtonClickEventArgs(BaseWizardPage page) { Page = page; }
         public BaseWizardPage Page { get; }
@@ -603,7 +603,7 @@ namespace DevExpress.XtraWizard
     }
     public delegate void WizardCommandButtonClickEventHandler(object sender, WizardCommandButtonClickEventArgs e);
 
-    public class WizardPageCollection : List<BaseWizardPage>
+    public partial class WizardPageCollection : List<BaseWizardPage>
     {
         readonly WizardControl owner;
         internal WizardPageCollection(WizardControl owner) { this.owner = owner; }
@@ -612,7 +612,7 @@ namespace DevExpress.XtraWizard
     }
 
     /// <summary>Shows one page at a time; Back and Next move through Pages, Finish and Cancel raise their events.</summary>
-    public class WizardControl : Control, ISupportInitialize
+    public partial class WizardControl : Control, ISupportInitialize
     {
         readonly Panel body = new Panel { Dock = DockStyle.Fill };
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };

@@ -22,7 +22,7 @@ namespace DevExpress.Utils
     public enum GroupElementLocation { Default, AfterText }
     public enum ToolTipType { Default, Standard, SuperTip }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         HorzAlignment hAlignment; VertAlignment vAlignment; WordWrap wordWrap; Trimming trimming;
         internal event EventHandler Changed;
@@ -48,7 +48,7 @@ namespace DevExpress.Utils
 
     public enum HotkeyPrefix { None, Show, Hide }
 
-    public class AppearanceOptions
+    public partial class AppearanceOptions
     {
         internal event EventHandler Changed;
         bool useFont, useBackColor, useForeColor, useTextOptions, useImage, useBorderColor, useImageAlign;
@@ -63,7 +63,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Colours, font and text layout of one visual state; raises Changed so the owner repaints.</summary>
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         Color backColor = Color.Empty, backColor2 = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
         Font font; Image image; LinearGradientMode gradientMode; ContentAlignment imageAlign = ContentAlignment.MiddleLeft;
@@ -124,10 +124,10 @@ namespace DevExpress.Utils
         }
     }
 
-    public class SerializableAppearanceObject : AppearanceObject { }
+    public partial class SerializableAppearanceObject : AppearanceObject { }
 
     /// <summary>Type and format string with which a value is turned into display text.</summary>
-    public class FormatInfo
+    public partial class FormatInfo
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
@@ -154,7 +154,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class KeyShortcut
+    public partial class KeyShortcut
     {
         public KeyShortcut() : this(Keys.None) { }
         public KeyShortcut(Keys key) { Key = key; }
@@ -164,14 +164,14 @@ namespace DevExpress.Utils
         public override string ToString() => Key == Keys.None ? "" : Key.ToString();
     }
 
-    public struct PointFloat
+    public partial struct PointFloat
     {
         public PointFloat(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
         public float Y { get; set; }
     }
 
-    public class DXMouseEventArgs : MouseEventArgs
+    public partial class DXMouseEventArgs : MouseEventArgs
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
@@ -181,19 +181,19 @@ namespace DevExpress.Utils
         }
     }
 
-    public class OptionsLayoutBase
+    public partial class OptionsLayoutBase
     {
         public static OptionsLayoutBase FullLayout { get; } = new OptionsLayoutBase();
     }
 
-    public static class DeserializationSettings
+    public static partial class DeserializationSettings
     {
         static readonly HashSet<Type> trusted = new HashSet<Type>();
         public static void RegisterTrustedClass(Type type) { trusted.Add(type); }
     }
 
     /// <summary>A list of images, reachable by index or by key.</summary>
-    public class ImageCollection : Component, ISupportInitialize
+    public partial class ImageCollection : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -210,12 +210,12 @@ namespace DevExpress.Utils
         protected override void Dispose(bool disposing) { if (disposing) list.Dispose(); base.Dispose(disposing); }
     }
 
-    public class ImageCollectionStreamer
+    public partial class ImageCollectionStreamer
     {
         public ImageCollectionStreamer(object owner) { }
     }
 
-    public class SvgImageCollection : Component, ISupportInitialize
+    public partial class SvgImageCollection : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -227,9 +227,9 @@ namespace DevExpress.Utils
         public int Count => items.Count;
     }
 
-    public class BaseToolTipItem { }
+    public partial class BaseToolTipItem { }
 
-    public class ToolTipItem : BaseToolTipItem
+    public partial class ToolTipItem : BaseToolTipItem
     {
         public string Text { get; set; } = "";
         public int LeftIndent { get; set; }
@@ -237,15 +237,15 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class ToolTipTitleItem : ToolTipItem { }
+    public partial class ToolTipTitleItem : ToolTipItem { }
 
-    public class ToolTipItemCollection : List<BaseToolTipItem>
+    public partial class ToolTipItemCollection : List<BaseToolTipItem>
     {
         public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Add(i); return i; }
     }
 
     /// <summary>A tooltip made of title and text items; shown as the plain text of its items.</summary>
-    public class SuperToolTip
+    public partial class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public bool AllowHtmlText { get; set; }
@@ -263,13 +263,13 @@ namespace DevExpress.Utils
         }
     }
 
-    public class SuperToolTipSetupArgs
+    public partial class SuperToolTipSetupArgs
     {
         public ToolTipItem Title { get; } = new ToolTipTitleItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
     }
 
-    public class ToolTipControlInfo
+    public partial class ToolTipControlInfo
     {
         public ToolTipControlInfo() { }
         public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
@@ -279,7 +279,7 @@ namespace DevExpress.Utils
         public ToolTipType ToolTipType { get; set; }
     }
 
-    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    public partial class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
         public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, Point position)
         { SelectedControl = control; SelectedObject = selectedObject; ControlMousePosition = position; }
@@ -291,7 +291,7 @@ namespace DevExpress.Utils
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
     /// <summary>Shows tooltips for the controls it is attached to, asking GetActiveObjectInfo for the text.</summary>
-    public class ToolTipController : Component
+    public partial class ToolTipController : Component
     {
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
@@ -323,7 +323,7 @@ namespace DevExpress.Utils.Menu
     using System.Windows.Forms;
 
     /// <summary>An item of a context menu; turns into a ToolStripMenuItem when the menu is shown.</summary>
-    public class DXMenuItem
+    public partial class DXMenuItem
     {
         public DXMenuItem() { }
         public DXMenuItem(string caption) { Caption = caption; }
@@ -346,9 +346,9 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXMenuItemCollection : List<DXMenuItem> { }
+    public partial class DXMenuItemCollection : List<DXMenuItem> { }
 
-    public class DXSubMenuItem : DXMenuItem
+    public partial class DXSubMenuItem : DXMenuItem
     {
         public DXSubMenuItem() { }
         public DXSubMenuItem(string caption) : base(caption) { }
@@ -365,7 +365,7 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXPopupMenu : DXSubMenuItem
+    public partial class DXPopupMenu : DXSubMenuItem
     {
         public void ShowPopup(Control control, System.Drawing.Point location)
         {
@@ -387,7 +387,7 @@ namespace DevExpress.Utils.Layout
 
     public enum TablePanelEntityStyle { Absolute, Relative, AutoSize }
 
-    public class TablePanelRow
+    public partial class TablePanelRow
     {
         public TablePanelRow() { }
         public TablePanelRow(TablePanelEntityStyle style, float height) { Style = style; Height = height; }
@@ -397,7 +397,7 @@ namespace DevExpress.Utils.Layout
         public bool Visible { get; set; } = true;
     }
 
-    public class TablePanelColumn
+    public partial class TablePanelColumn
     {
         public TablePanelColumn() { }
         public TablePanelColumn(TablePanelEntityStyle style, float width) { Style = style; Width = width; }
@@ -406,11 +406,11 @@ namespace DevExpress.Utils.Layout
         public bool Visible { get; set; } = true;
     }
 
-    public class TablePanelRowCollection : List<TablePanelRow> { }
-    public class TablePanelColumnCollection : List<TablePanelColumn> { }
+    public partial class TablePanelRowCollection : List<TablePanelRow> { }
+    public partial class TablePanelColumnCollection : List<TablePanelColumn> { }
 
     /// <summary>A table layout whose rows and columns are sized Absolute, Relative or AutoSize.</summary>
-    public class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
+    public partial class TablePanel : TableLayoutPanel, System.ComponentModel.ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -441,7 +441,7 @@ namespace DevExpress.LookAndFeel
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
     /// <summary>The skin settings of a control; kept, not drawn (the controls draw as plain WinForms).</summary>
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "DevExpress Style";
@@ -451,7 +451,7 @@ namespace DevExpress.LookAndFeel
         public void SetSkinStyle(string skinName) { SkinName = skinName; UseDefaultLookAndFeel = false; Style = LookAndFeelStyle.Skin; }
     }
 
-    public class DefaultLookAndFeel : System.ComponentModel.Component
+    public partial class DefaultLookAndFeel : System.ComponentModel.Component
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container?.Add(this); }
@@ -463,15 +463,15 @@ namespace DevExpress.Skins
 {
     using System.Collections.Generic;
 
-    public class SkinContainer
+    public partial class SkinContainer
     {
         public SkinContainer(string name) { SkinName = name; }
         public string SkinName { get; }
     }
 
-    public class SkinContainerCollection : List<SkinContainer> { }
+    public partial class SkinContainerCollection : List<SkinContainer> { }
 
-    public class SkinManager
+    public partial class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection { new SkinContainer("DevExpress Style") };
@@ -485,14 +485,14 @@ namespace DevExpress.Drawing
     [System.Flags] public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
     public enum DXGraphicsUnit { Display, Pixel, Point, Document, Millimeter }
 
-    public struct DXFontAdditionalProperty
+    public partial struct DXFontAdditionalProperty
     {
         public DXFontAdditionalProperty(string name, object value) { Name = name; Value = value; }
         public string Name { get; }
         public object Value { get; }
     }
 
-    public class DXFont
+    public partial class DXFont
     {
         public DXFont(string name, float size) : this(name, size, DXFontStyle.Regular) { }
         public DXFont(string name, float size, DXFontStyle style) { Name = name; Size = size; Style = style; }
@@ -506,7 +506,7 @@ namespace DevExpress.Drawing
         public static implicit operator DXFont(Font f) => f == null ? null : new DXFont(f.Name, f.Size, (DXFontStyle)f.Style);
     }
 
-    public class DXMargins
+    public partial class DXMargins
     {
         public DXMargins() { }
         public DXMargins(float left, float right, float top, float bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
