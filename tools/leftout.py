@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 """Grow or shrink a project's <Compile Remove> list until it builds.
-usage: python3 tools/leftout.py path/to/X.csproj [--reset] [--max N]
---reset empties the generated list first (so every file is tried again).
+usage: python3 tools/leftout.py path/to/X.csproj [--reset] [--retry PREFIX ...]
+--reset empties the generated list first (so every file is tried again);
+--retry lets only the files under the given folder prefixes (relative to the project) try again.
 Errors are read from `dotnet build`; each failing file of THIS project is left out with the
 first error as its reason, then the build is repeated until it is green.
 Only the block between <!-- LEFT OUT --> and <!-- /LEFT OUT --> is written."""
@@ -37,6 +38,9 @@ def reason(code, msg):
     return html.escape(r[:140], quote=True)
 _, entries = read()
 if reset: entries = {}
+if '--retry' in sys.argv:
+    prefixes = sys.argv[sys.argv.index('--retry') + 1:]
+    entries = {f: r for f, r in entries.items() if not any(f.startswith(p) for p in prefixes)}
 write(entries)
 first = True
 for it in range(60):
