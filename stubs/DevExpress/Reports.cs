@@ -15,12 +15,17 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-    public partial class XtraReport : Component
+    /// <summary>What a report and its detail reports share: the data they are bound to.</summary>
+    public partial class XtraReportBase : Component
+    {
+        public object DataSource { get; set; }
+    }
+
+    public partial class XtraReport : XtraReportBase
     {
         byte[] layout = new byte[0];
         readonly PrintingSystem printingSystem = new PrintingSystem();
 
-        public object DataSource { get; set; }
         public bool RequestParameters { get; set; }
         public PrintingSystem PrintingSystem => printingSystem;
 
