@@ -7,6 +7,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -136,7 +137,9 @@ namespace DevExpress.XtraPivotGrid
 
     public partial class PivotGridOptionsChartDataSource
     {
-        public bool ProvideDataByColumns { get; set; } = true;
+        bool porColumnas = true;
+        internal event EventHandler Cambiado;
+        public bool ProvideDataByColumns { get => porColumnas; set { porColumnas = value; Cambiado?.Invoke(this, EventArgs.Empty); } }
         public PivotChartFieldValuesProvideMode FieldValuesProvideMode { get; set; }
         public bool ProvideColumnCustomTotals { get; set; }
         public bool ProvideColumnGrandTotals { get; set; }
@@ -281,6 +284,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             Cells = new PivotGridCells(this);
+            OptionsChartDataSource.Cambiado += (s, e) => Recalculado?.Invoke(this, EventArgs.Empty);
             ReadOnly = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false; RowHeadersVisible = false;
             SelectionMode = DataGridViewSelectionMode.CellSelect;
             AutoGenerateColumns = false;
@@ -410,7 +414,32 @@ namespace DevExpress.XtraPivotGrid
             Comparison<object[]> orden = (a, b) => { for (int i = 0; i < a.Length; i++) { int c = CriteriaValues.Compare(a[i], b[i]); if (c != 0) return c; } return 0; };
             var filasOrden = claveFila.ToList(); filasOrden.Sort(orden); claveFila.Clear(); claveFila.AddRange(filasOrden);
             var colsOrden = claveColumna.ToList(); colsOrden.Sort(orden); claveColumna.Clear(); claveColumna.AddRange(colsOrden);
+            this.sumas = sumas;
             Pintar(sumas);
+            Recalculado?.Invoke(this, EventArgs.Empty);
+        }
+
+        Dictionary<string, decimal?[]> sumas = new Dictionary<string, decimal?[]>();
+        internal event EventHandler Recalculado;
+
+        /// <summary>The cells as chart rows: with ProvideDataByColumns the column values name the series and
+        /// the row values are the arguments (the other way round otherwise); one row per value of the first data field.</summary>
+        internal DataTable DatosGrafico()
+        {
+            var t = new DataTable();
+            t.Columns.Add("Series", typeof(string)); t.Columns.Add("Arguments", typeof(string)); t.Columns.Add("Values", typeof(decimal));
+            if (camposDato.Count == 0) return t;
+            bool texto = OptionsChartDataSource.FieldValuesProvideMode == PivotChartFieldValuesProvideMode.DisplayText;
+            Func<object[], List<PivotGridField>, string> nombre = (k, campos) => string.Join(" | ", k.Select((v, i) => texto ? campos[i].ValueFormat.GetDisplayText(v) : Convert.ToString(v, CultureInfo.CurrentCulture)));
+            foreach (var kf in claveFila)
+                foreach (var kc in claveColumna)
+                {
+                    if (!sumas.TryGetValue(Clave(kf) + "\u0002" + Clave(kc), out var acum) || acum[0] == null) continue;
+                    string fila = camposFila.Count == 0 ? camposDato[0].Titulo : nombre(kf, camposFila);
+                    string col = camposColumna.Count == 0 ? camposDato[0].Titulo : nombre(kc, camposColumna);
+                    if (OptionsChartDataSource.ProvideDataByColumns) t.Rows.Add(col, fila, acum[0]); else t.Rows.Add(fila, col, acum[0]);
+                }
+            return t;
         }
 
         void Pintar(Dictionary<string, decimal?[]> sumas)

@@ -14,8 +14,6 @@ namespace DevExpress.XtraPrinting
 {
     public enum TextAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, TopJustify, MiddleJustify, BottomJustify }
     public enum ImageSizeMode { Normal, StretchImage, AutoSize, ZoomImage, CenterImage, Squeeze, Cover }
-    public enum CommandVisibility { None = 0, Toolbar = 1, Menu = 2, All = 3 }
-    public enum ReportCommand { None, NewReport, NewReportWizard, OpenFile, SaveFile, SaveFileAs, SaveAll, AddNewDataSource, ShowPreviewTab }
 
     public partial struct PaddingInfo
     {

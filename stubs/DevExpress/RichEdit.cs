@@ -53,6 +53,20 @@ namespace DevExpress.XtraRichEdit
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
+    public partial class BeforeExportEventArgs : EventArgs
+    {
+        public BeforeExportEventArgs(DocumentFormat format) { DocumentFormat = format; }
+        public DocumentFormat DocumentFormat { get; }
+    }
+
+    public partial class CalculateDocumentVariableEventArgs : EventArgs
+    {
+        public CalculateDocumentVariableEventArgs(string variableName) { VariableName = variableName; }
+        public string VariableName { get; }
+        public object Value { get; set; }
+        public bool Handled { get; set; }
+    }
+
     /// <summary>Turns the box's content into simple HTML and back.</summary>
     internal static class Html
     {
@@ -208,6 +222,24 @@ namespace DevExpress.XtraRichEdit
             finally { File.Delete(tmp); }
         }
         protected override void Dispose(bool disposing) { if (disposing) editor.Dispose(); base.Dispose(disposing); }
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Commands
+{
+    /// <summary>Puts a field around the selection (an empty field at the caret): "{ selection }".</summary>
+    public partial class CreateFieldCommand
+    {
+        readonly RichEditControl control;
+        public CreateFieldCommand(RichEditControl control) { this.control = control; }
+        public void Execute()
+        {
+            if (control == null || control.ReadOnly) return;
+            int inicio = control.SelectionStart;
+            string texto = control.SelectedText;
+            control.SelectedText = "{ " + texto + " }";
+            control.Select(inicio + 2, texto.Length);
+        }
     }
 }
 
