@@ -47,5 +47,16 @@ namespace TiendaNegocio
             subordenes.MarkAllAsDeleted();
             subordenes.Save();
         }
+
+        /// <summary>
+        /// Article handled as wood (double unit of measure: it is sold by its unit and counted
+        /// by pieces): its producto_unidad_medida points at a unit of ERP_UNIDAD_MEDIDA.
+        /// </summary>
+        public static bool articulo_madera(string sCodArticulo)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0;
+        }
     }
 }

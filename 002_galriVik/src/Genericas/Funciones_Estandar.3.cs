@@ -17,35 +17,17 @@ using BusinessObjects;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Globalization;
-using galriVik.Pedidos;
 using TiendaComun;
-using ControlFormularioAjustes;
-using galriVik.Comin;
 
-using galriVik.Articulos;
 using galriVik.Familias;
-using galriVik.Familias.FamiliaGeneral;
-using galriVik.ArticulosWeb;
 using galriVik.Clientes;
 using galriVik.Presupuestos;
-using galriVik.Auditoria;
-using galriVik.Almacen;
-using galriVik.Interfaces;
-using galriVik.Series;
-using galriVik.registro;
-using galriVik.Pedidos_Clientes;
-using galriVik.Documental;
 using System.Net;
-using galriVik.Certificacion;
-using galriVik.Inventario;
 
 
  
-using galriVik.contabilidad;
-using galriVik.Contabilidad.PlanCuentas;
-using galriVik.referenciasalbaranes;
-using galriVik.Financiera.Remesas;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Genericas
 {

@@ -763,7 +763,7 @@ namespace galriVik.Genericas
                                     recor.NumRec = x + 1;
                                     recor.FechaInicio = fecha_primera_repetición + ts_hora_ini;
                                     recor.FechaFin = fecha_prima_rep + ts_hora_ini;
-                                    recor.FechaFin = recor.FechaFin.Value.AddHours(recordatorio.HorasEstimadas.GetValueOrDefault());
+                                    recor.FechaFin = recor.FechaFin.Value.AddHours((double)recordatorio.HorasEstimadas.GetValueOrDefault());
                                     recor.Texto = texto_cabecera;
                                     recor.Idcontrato = id_servicio;
                                     recor.CreaParte = recordatorio.EnlaceParte.GetValueOrDefault();

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using BusinessObjects.BusinessProcess;
 using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
-using BusinessService.BusinessProcess;
 using BusinessObjects;
 using System.IO;
 using System.Threading;
@@ -14,7 +12,6 @@ using TiendaComun;
 using System.Data;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;
-using MITyCLibAPI;
 using Newtonsoft.Json;
 using EntitySpaces.Core;
 

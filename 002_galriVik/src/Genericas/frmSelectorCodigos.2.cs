@@ -5,8 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using galriVik.Clases;
-using galriVik.Clases.Listados;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;
@@ -14,6 +12,7 @@ using TiendaDatos;
 using BusinessObjects;
 using ControlFormulario;
 using DevExpress.XtraReports.UI;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Genericas
 {

@@ -12,6 +12,7 @@ using EntitySpaces.Core;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Genericas

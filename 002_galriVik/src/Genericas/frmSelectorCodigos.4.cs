@@ -10,7 +10,7 @@ namespace galriVik.Genericas
     using TiendaComun;
     using TiendaNegocio;
     using galriVik.Productos;
-    using galriVik.Ventas;
+    using KeyData = TiendaComun.KeyData;
 
     public partial class frmSelectorCodigos : FormBase
     {

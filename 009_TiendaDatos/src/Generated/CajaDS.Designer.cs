@@ -32,6 +32,9 @@ namespace TiendaDatos {
         public partial class ERP_CAJADataTable : TablaTipada<ERP_CAJARow> {
             public ERP_CAJADataTable() : base("ERP_CAJA", "caja_id:Int32*,caja_codigo:String,caja_descripcion:String,caja_almacen:String,caja_fcreacion:DateTime,caja_fModificacion:DateTime,caja_userAlta:String,caja_userMod:String,caja_serie:String,caja_codclientecontado:String,caja_descuadre_permitido:Decimal,caja_codigo_contable:String,caja_serie_cliente:String,caja_serie_rectificativa:String,caja_clave_cobro_tarjerta:Int32,caja_clave_cobro_bizum:Int32,caja_texto_proteccion:String") { }
             internal ERP_CAJADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn caja_idColumn { get { return this.Columns["caja_id"]; } }
+            public global::System.Data.DataColumn caja_codigoColumn { get { return this.Columns["caja_codigo"]; } }
+            public global::System.Data.DataColumn caja_descripcionColumn { get { return this.Columns["caja_descripcion"]; } }
             public ERP_CAJARow NewERP_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_CAJARow(ERP_CAJARow row) { this.Add(row); }
             public void RemoveERP_CAJARow(ERP_CAJARow row) { this.Remove(row); }

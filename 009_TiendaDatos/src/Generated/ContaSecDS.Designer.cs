@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_CONTASECDataTable : TablaTipada<ERP_CONTASECRow> {
             public ERP_CONTASECDataTable() : base("ERP_CONTASEC", "seccion_codigo:String!,seccion_desc:String") { }
             internal ERP_CONTASECDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn seccion_codigoColumn { get { return this.Columns["seccion_codigo"]; } }
+            public global::System.Data.DataColumn seccion_descColumn { get { return this.Columns["seccion_desc"]; } }
             public ERP_CONTASECRow NewERP_CONTASECRow() { return this.NewTypedRow(); }
             public void AddERP_CONTASECRow(ERP_CONTASECRow row) { this.Add(row); }
             public void RemoveERP_CONTASECRow(ERP_CONTASECRow row) { this.Remove(row); }

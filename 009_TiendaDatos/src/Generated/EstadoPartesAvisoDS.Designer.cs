@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_PARTESAVISODataTable : TablaTipada<ERP_ESTADO_PARTESAVISORow> {
             public ERP_ESTADO_PARTESAVISODataTable() : base("ERP_ESTADO_PARTESAVISO", "estado_id:Int32*,estado_descripcion:String,estado_finalizado:Boolean,estado_creacion:Boolean,estado_no_iso:Boolean,estado_color:Int32,estado_fin_tecnico:Boolean,nombre:String") { }
             internal ERP_ESTADO_PARTESAVISODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estado_idColumn { get { return this.Columns["estado_id"]; } }
+            public global::System.Data.DataColumn estado_descripcionColumn { get { return this.Columns["estado_descripcion"]; } }
             public ERP_ESTADO_PARTESAVISORow NewERP_ESTADO_PARTESAVISORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PARTESAVISORow(ERP_ESTADO_PARTESAVISORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PARTESAVISORow(ERP_ESTADO_PARTESAVISORow row) { this.Remove(row); }

@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_PEDIDOS_CLIENTEDataTable : TablaTipada<ERP_ESTADO_PEDIDOS_CLIENTERow> {
             public ERP_ESTADO_PEDIDOS_CLIENTEDataTable() : base("ERP_ESTADO_PEDIDOS_CLIENTE", "estcli_desc:String,estcli_id:Int32*,estcli_defecto:Boolean,estcli_estadofinal:Boolean,estcli_cancelado:Boolean,estcli_prestashop:Boolean,estcli_no_mostrar:Boolean,estcli_parcial:Boolean,estcli_preparado:Boolean,estcli_color:Int32,estcli_fuente:Boolean") { }
             internal ERP_ESTADO_PEDIDOS_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estcli_descColumn { get { return this.Columns["estcli_desc"]; } }
+            public global::System.Data.DataColumn estcli_idColumn { get { return this.Columns["estcli_id"]; } }
             public ERP_ESTADO_PEDIDOS_CLIENTERow NewERP_ESTADO_PEDIDOS_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PEDIDOS_CLIENTERow(ERP_ESTADO_PEDIDOS_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PEDIDOS_CLIENTERow(ERP_ESTADO_PEDIDOS_CLIENTERow row) { this.Remove(row); }

@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_PEDIDOS_PROVEEDORDataTable : TablaTipada<ERP_ESTADO_PEDIDOS_PROVEEDORRow> {
             public ERP_ESTADO_PEDIDOS_PROVEEDORDataTable() : base("ERP_ESTADO_PEDIDOS_PROVEEDOR", "estprov_id:Int32*,estprob_desc:String,estprov_estadofinal:Boolean,estprov_estadodefecto:Boolean,estprov_estadocancelado:Boolean,estprov_estadoparcial:Boolean,estprov_color:Int32,estprov_fuente:String") { }
             internal ERP_ESTADO_PEDIDOS_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estprov_idColumn { get { return this.Columns["estprov_id"]; } }
+            public global::System.Data.DataColumn estprob_descColumn { get { return this.Columns["estprob_desc"]; } }
             public ERP_ESTADO_PEDIDOS_PROVEEDORRow NewERP_ESTADO_PEDIDOS_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PEDIDOS_PROVEEDORRow(ERP_ESTADO_PEDIDOS_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PEDIDOS_PROVEEDORRow(ERP_ESTADO_PEDIDOS_PROVEEDORRow row) { this.Remove(row); }

@@ -18,8 +18,10 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ESTADO_PRESUPUESTODataTable : TablaTipada<ERP_ESTADO_PRESUPUESTORow> {
-            public ERP_ESTADO_PRESUPUESTODataTable() : base("ERP_ESTADO_PRESUPUESTO", "estado_pres_aceptado:Boolean=0,estado_pres_id:Int32*,estado_pres_descripcion:String,estado_pres_cancelado:Boolean,estado_pres_finalizado:Boolean,estado_pres_defecto:Boolean,estado_pres_revisado:Boolean,estado_pres_enviado:Boolean,estado_pres_rechazado:Boolean,estado_pres_probable:Boolean,estado_pres_mes_sig:Boolean") { }
+            public ERP_ESTADO_PRESUPUESTODataTable() : base("ERP_ESTADO_PRESUPUESTO", "estado_pres_aceptado:Boolean=0,estado_pres_descripcion:String,estado_pres_id:Int32*,estado_pres_cancelado:Boolean,estado_pres_finalizado:Boolean,estado_pres_defecto:Boolean,estado_pres_revisado:Boolean,estado_pres_enviado:Boolean,estado_pres_rechazado:Boolean,estado_pres_probable:Boolean,estado_pres_mes_sig:Boolean") { }
             internal ERP_ESTADO_PRESUPUESTODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estado_pres_descripcionColumn { get { return this.Columns["estado_pres_descripcion"]; } }
+            public global::System.Data.DataColumn estado_pres_idColumn { get { return this.Columns["estado_pres_id"]; } }
             public ERP_ESTADO_PRESUPUESTORow NewERP_ESTADO_PRESUPUESTORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_PRESUPUESTORow(ERP_ESTADO_PRESUPUESTORow row) { this.Remove(row); }

@@ -50,6 +50,11 @@ namespace TiendaDatos {
         public partial class ERP_FACTURA_CLIENTEDataTable : TablaTipada<ERP_FACTURA_CLIENTERow> {
             public ERP_FACTURA_CLIENTEDataTable() : base("ERP_FACTURA_CLIENTE", "Ceconta_Contab:Boolean,albaranCliente_CodCliente:String,albaranCliente_Enviado:Boolean,albaranCliente_FechaFactura:DateTime,albaranCliente_Importe:Decimal,albaranCliente_Listado:Boolean,albaranCliente_cliaplicaRE:Boolean,albaranCliente_clibancoCodigo:String,albaranCliente_clicalleFact:String,albaranCliente_clicondicionPago_fk:String,albaranCliente_clilocalidadFact:String,albaranCliente_clinombre:String,albaranCliente_clioLocalidadFact:String,albaranCliente_clipaisFact:Int32,albaranCliente_cliprovinciaFact:String,albaranCliente_clirazonSocial:String,albaranCliente_clitipoCalleFact:Int32,albaranCliente_factCondPago_fk:String,albaranCliente_facturaEjercicio:String,albaranCliente_facturaPagada:Boolean,albaranCliente_importeRetencion:Decimal,albaranCliente_numeroFactura:Int32,albaranCliente_oConceptoImporte:Decimal,albaranCliente_serieFactura:String,albaranCliente_totalCobrar:Decimal") { }
             internal ERP_FACTURA_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn albaranCliente_CodClienteColumn { get { return this.Columns["albaranCliente_CodCliente"]; } }
+            public global::System.Data.DataColumn albaranCliente_facturaEjercicioColumn { get { return this.Columns["albaranCliente_facturaEjercicio"]; } }
+            public global::System.Data.DataColumn albaranCliente_numeroFacturaColumn { get { return this.Columns["albaranCliente_numeroFactura"]; } }
+            public global::System.Data.DataColumn albaranCliente_serieFacturaColumn { get { return this.Columns["albaranCliente_serieFactura"]; } }
+            public global::System.Data.DataColumn albaranCliente_totalCobrarColumn { get { return this.Columns["albaranCliente_totalCobrar"]; } }
             public ERP_FACTURA_CLIENTERow NewERP_FACTURA_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_FACTURA_CLIENTERow(ERP_FACTURA_CLIENTERow row) { this.Remove(row); }

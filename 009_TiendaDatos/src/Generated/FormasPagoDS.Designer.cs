@@ -18,8 +18,10 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_FORMA_PAGODataTable : TablaTipada<ERP_FORMA_PAGORow> {
-            public ERP_FORMA_PAGODataTable() : base("ERP_FORMA_PAGO", "fpago_id:Int32*,fpago_descripcion:String,recibo:Boolean,Efectivo:Boolean,Vale:Boolean,Tranferencia:Boolean,aplica_caja:Boolean,id_fpago_doc_caja:Int32,Cod_FPago:String,Nom_FPago:String,Clave:Int32,devolucion:Boolean,bizum:Boolean,pagare:Boolean,empresa_fk:Int32,id_clave_cobro:Int32,fpago_web:Boolean") { }
+            public ERP_FORMA_PAGODataTable() : base("ERP_FORMA_PAGO", "fpago_descripcion:String,fpago_id:Int32*,recibo:Boolean,Efectivo:Boolean,Vale:Boolean,Tranferencia:Boolean,aplica_caja:Boolean,id_fpago_doc_caja:Int32,Cod_FPago:String,Nom_FPago:String,Clave:Int32,devolucion:Boolean,bizum:Boolean,pagare:Boolean,empresa_fk:Int32,id_clave_cobro:Int32,fpago_web:Boolean") { }
             internal ERP_FORMA_PAGODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn fpago_descripcionColumn { get { return this.Columns["fpago_descripcion"]; } }
+            public global::System.Data.DataColumn fpago_idColumn { get { return this.Columns["fpago_id"]; } }
             public ERP_FORMA_PAGORow NewERP_FORMA_PAGORow() { return this.NewTypedRow(); }
             public void AddERP_FORMA_PAGORow(ERP_FORMA_PAGORow row) { this.Add(row); }
             public void RemoveERP_FORMA_PAGORow(ERP_FORMA_PAGORow row) { this.Remove(row); }

@@ -18,8 +18,10 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_GRUPO_CLIENTEDataTable : TablaTipada<ERP_GRUPO_CLIENTERow> {
-            public ERP_GRUPO_CLIENTEDataTable() : base("ERP_GRUPO_CLIENTE", "grupoCliente_id:Int32*,grupoCliente_codigo:String,grupoCliente_Nombre:String,grupoCliente_Observacion:String,grupocliente_descuento:Decimal,grupocliente_defecto:Boolean,grupocliente_mostrarimpuestos:Boolean,grupocliente_cliente_id:Int32") { }
+            public ERP_GRUPO_CLIENTEDataTable() : base("ERP_GRUPO_CLIENTE", "grupoCliente_id:Int32*,grupoCliente_Nombre:String,grupoCliente_codigo:String,grupoCliente_Observacion:String,grupocliente_descuento:Decimal,grupocliente_defecto:Boolean,grupocliente_mostrarimpuestos:Boolean,grupocliente_cliente_id:Int32") { }
             internal ERP_GRUPO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn grupoCliente_NombreColumn { get { return this.Columns["grupoCliente_Nombre"]; } }
+            public global::System.Data.DataColumn grupoCliente_codigoColumn { get { return this.Columns["grupoCliente_codigo"]; } }
             public ERP_GRUPO_CLIENTERow NewERP_GRUPO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_GRUPO_CLIENTERow(ERP_GRUPO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_GRUPO_CLIENTERow(ERP_GRUPO_CLIENTERow row) { this.Remove(row); }

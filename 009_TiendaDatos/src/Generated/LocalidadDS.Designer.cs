@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_LOCALIDADDataTable : TablaTipada<ERP_LOCALIDADRow> {
             public ERP_LOCALIDADDataTable() : base("ERP_LOCALIDAD", "localidad_codigo:String!,localidad_nombre:String,localidad_provincia_fk:String") { }
             internal ERP_LOCALIDADDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn localidad_codigoColumn { get { return this.Columns["localidad_codigo"]; } }
+            public global::System.Data.DataColumn localidad_nombreColumn { get { return this.Columns["localidad_nombre"]; } }
             public ERP_LOCALIDADRow NewERP_LOCALIDADRow() { return this.NewTypedRow(); }
             public void AddERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Add(row); }
             public void RemoveERP_LOCALIDADRow(ERP_LOCALIDADRow row) { this.Remove(row); }

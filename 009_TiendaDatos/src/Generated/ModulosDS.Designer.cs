@@ -26,6 +26,8 @@ namespace TiendaDatos {
         public partial class ERP_MODULODataTable : TablaTipada<ERP_MODULORow> {
             public ERP_MODULODataTable() : base("ERP_MODULO", "modulo_BaseImp:Decimal,modulo_Codigo:String,modulo_IVA:Decimal,modulo_Importe:Decimal,modulo_PorcIVA:Int32,modulo_id:Int32!,modulo_margen:Decimal,modulo_precio:Decimal,modulo_titulo:String,modulo_total_inmaterial:Decimal=0,modulo_total_material:Decimal=0,modulo_desc:String,modulo_Observaciones:String") { }
             internal ERP_MODULODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn modulo_CodigoColumn { get { return this.Columns["modulo_Codigo"]; } }
+            public global::System.Data.DataColumn modulo_tituloColumn { get { return this.Columns["modulo_titulo"]; } }
             public ERP_MODULORow NewERP_MODULORow() { return this.NewTypedRow(); }
             public void AddERP_MODULORow(ERP_MODULORow row) { this.Add(row); }
             public void RemoveERP_MODULORow(ERP_MODULORow row) { this.Remove(row); }

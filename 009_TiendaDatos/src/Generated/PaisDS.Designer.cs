@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_PAISDataTable : TablaTipada<ERP_PAISRow> {
             public ERP_PAISDataTable() : base("ERP_PAIS", "pais_id:Int32*,pais_nombre:String,pais_idioma:String") { }
             internal ERP_PAISDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn pais_idColumn { get { return this.Columns["pais_id"]; } }
+            public global::System.Data.DataColumn pais_nombreColumn { get { return this.Columns["pais_nombre"]; } }
             public ERP_PAISRow NewERP_PAISRow() { return this.NewTypedRow(); }
             public void AddERP_PAISRow(ERP_PAISRow row) { this.Add(row); }
             public void RemoveERP_PAISRow(ERP_PAISRow row) { this.Remove(row); }

@@ -18,8 +18,10 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_PERIODOS_FACTURACIONDataTable : TablaTipada<ERP_PERIODOS_FACTURACIONRow> {
-            public ERP_PERIODOS_FACTURACIONDataTable() : base("ERP_PERIODOS_FACTURACION", "id:Int32*") { }
+            public ERP_PERIODOS_FACTURACIONDataTable() : base("ERP_PERIODOS_FACTURACION", "id:Int32*,perfact_desc:String,perfact_id:String") { }
             internal ERP_PERIODOS_FACTURACIONDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn perfact_descColumn { get { return this.Columns["perfact_desc"]; } }
+            public global::System.Data.DataColumn perfact_idColumn { get { return this.Columns["perfact_id"]; } }
             public ERP_PERIODOS_FACTURACIONRow NewERP_PERIODOS_FACTURACIONRow() { return this.NewTypedRow(); }
             public void AddERP_PERIODOS_FACTURACIONRow(ERP_PERIODOS_FACTURACIONRow row) { this.Add(row); }
             public void RemoveERP_PERIODOS_FACTURACIONRow(ERP_PERIODOS_FACTURACIONRow row) { this.Remove(row); }

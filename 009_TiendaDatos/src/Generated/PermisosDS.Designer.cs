@@ -32,6 +32,8 @@ namespace TiendaDatos {
         public partial class ERP_PERMISOS_FORMULARIOSDataTable : TablaTipada<ERP_PERMISOS_FORMULARIOSRow> {
             public ERP_PERMISOS_FORMULARIOSDataTable() : base("ERP_PERMISOS_FORMULARIOS", "permisos_accion:String,permisos_defecto_grupo:Int32,permisos_defecto_usuario:Int32,permisos_descripcion:String,permisos_elemento:String,permisos_id:Int32*,permisos_idPadre:Int32,permisos_padre:String") { }
             internal ERP_PERMISOS_FORMULARIOSDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn permisos_elementoColumn { get { return this.Columns["permisos_elemento"]; } }
+            public global::System.Data.DataColumn permisos_idColumn { get { return this.Columns["permisos_id"]; } }
             public ERP_PERMISOS_FORMULARIOSRow NewERP_PERMISOS_FORMULARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Remove(row); }

@@ -26,6 +26,8 @@ namespace TiendaDatos {
         public partial class ERP_PLANTILLASDataTable : TablaTipada<ERP_PLANTILLASRow> {
             public ERP_PLANTILLASDataTable() : base("ERP_PLANTILLAS", "plantilla_descripcion:String,plantilla_id:Int32*,plantilla_nombre:String") { }
             internal ERP_PLANTILLASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn plantilla_idColumn { get { return this.Columns["plantilla_id"]; } }
+            public global::System.Data.DataColumn plantilla_nombreColumn { get { return this.Columns["plantilla_nombre"]; } }
             public ERP_PLANTILLASRow NewERP_PLANTILLASRow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLASRow(ERP_PLANTILLASRow row) { this.Add(row); }
             public void RemoveERP_PLANTILLASRow(ERP_PLANTILLASRow row) { this.Remove(row); }

@@ -18,8 +18,13 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_VISTA_PRODC_ALMACENDataTable : TablaTipada<ERP_VISTA_PRODC_ALMACENRow> {
-            public ERP_VISTA_PRODC_ALMACENDataTable() : base("ERP_VISTA_PRODC_ALMACEN", "acumulado_stockReal:Decimal") { }
+            public ERP_VISTA_PRODC_ALMACENDataTable() : base("ERP_VISTA_PRODC_ALMACEN", "acumulado_stockReal:Decimal,acumulado_codAlmacen:String,producto_codigo:String,producto_descripcion:String,producto_precioVenta1:String") { }
             internal ERP_VISTA_PRODC_ALMACENDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn acumulado_stockRealColumn { get { return this.Columns["acumulado_stockReal"]; } }
+            public global::System.Data.DataColumn acumulado_codAlmacenColumn { get { return this.Columns["acumulado_codAlmacen"]; } }
+            public global::System.Data.DataColumn producto_codigoColumn { get { return this.Columns["producto_codigo"]; } }
+            public global::System.Data.DataColumn producto_descripcionColumn { get { return this.Columns["producto_descripcion"]; } }
+            public global::System.Data.DataColumn producto_precioVenta1Column { get { return this.Columns["producto_precioVenta1"]; } }
             public ERP_VISTA_PRODC_ALMACENRow NewERP_VISTA_PRODC_ALMACENRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_PRODC_ALMACENRow(ERP_VISTA_PRODC_ALMACENRow row) { this.Add(row); }
             public void RemoveERP_VISTA_PRODC_ALMACENRow(ERP_VISTA_PRODC_ALMACENRow row) { this.Remove(row); }

@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_PROVINCIADataTable : TablaTipada<ERP_PROVINCIARow> {
             public ERP_PROVINCIADataTable() : base("ERP_PROVINCIA", "provincia_codigo:String!,provincia_nombre:String,provincia_pais_fk:Int32") { }
             internal ERP_PROVINCIADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn provincia_codigoColumn { get { return this.Columns["provincia_codigo"]; } }
+            public global::System.Data.DataColumn provincia_nombreColumn { get { return this.Columns["provincia_nombre"]; } }
             public ERP_PROVINCIARow NewERP_PROVINCIARow() { return this.NewTypedRow(); }
             public void AddERP_PROVINCIARow(ERP_PROVINCIARow row) { this.Add(row); }
             public void RemoveERP_PROVINCIARow(ERP_PROVINCIARow row) { this.Remove(row); }

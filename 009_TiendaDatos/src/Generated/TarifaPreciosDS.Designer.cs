@@ -26,6 +26,8 @@ namespace TiendaDatos {
         public partial class ERP_TARIFASDataTable : TablaTipada<ERP_TARIFASRow> {
             public ERP_TARIFASDataTable() : base("ERP_TARIFAS", "tarifa_id:Int32*,tarifa_codigo:String,tarifa_nombre:String,tarifa_anidada:Boolean") { }
             internal ERP_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tarifa_codigoColumn { get { return this.Columns["tarifa_codigo"]; } }
+            public global::System.Data.DataColumn tarifa_nombreColumn { get { return this.Columns["tarifa_nombre"]; } }
             public ERP_TARIFASRow NewERP_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFASRow(ERP_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_TARIFASRow(ERP_TARIFASRow row) { this.Remove(row); }

@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_TARIFAS_GRUPOSDataTable : TablaTipada<ERP_TARIFAS_GRUPOSRow> {
             public ERP_TARIFAS_GRUPOSDataTable() : base("ERP_TARIFAS_GRUPOS", "tarifa_grupo_id:Int32*,tarifa_grupo_nombre:String,tarifa_grupo_tarifa_fk:String") { }
             internal ERP_TARIFAS_GRUPOSDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tarifa_grupo_idColumn { get { return this.Columns["tarifa_grupo_id"]; } }
+            public global::System.Data.DataColumn tarifa_grupo_nombreColumn { get { return this.Columns["tarifa_grupo_nombre"]; } }
             public ERP_TARIFAS_GRUPOSRow NewERP_TARIFAS_GRUPOSRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFAS_GRUPOSRow(ERP_TARIFAS_GRUPOSRow row) { this.Add(row); }
             public void RemoveERP_TARIFAS_GRUPOSRow(ERP_TARIFAS_GRUPOSRow row) { this.Remove(row); }

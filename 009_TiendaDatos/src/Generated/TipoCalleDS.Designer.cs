@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_TIPO_CALLEDataTable : TablaTipada<ERP_TIPO_CTellaTow> {
             public ERP_TIPO_CALLEDataTable() : base("ERP_TIPO_CALLE", "calle_nombre:String,calle_id:Int32*") { }
             internal ERP_TIPO_CALLEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn calle_nombreColumn { get { return this.Columns["calle_nombre"]; } }
+            public global::System.Data.DataColumn calle_idColumn { get { return this.Columns["calle_id"]; } }
             public ERP_TIPO_CTellaTow NewERP_TIPO_CTellaTow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_CTellaTow(ERP_TIPO_CTellaTow row) { this.Add(row); }
             public void RemoveERP_TIPO_CTellaTow(ERP_TIPO_CTellaTow row) { this.Remove(row); }

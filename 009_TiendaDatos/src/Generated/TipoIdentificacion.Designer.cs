@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_TIPO_IDENTIFICACIONDataTable : TablaTipada<ERP_TIPO_IDENTIFICACIONRow> {
             public ERP_TIPO_IDENTIFICACIONDataTable() : base("ERP_TIPO_IDENTIFICACION", "tipoIden_id:Int32*,tipoIden_nombre:String") { }
             internal ERP_TIPO_IDENTIFICACIONDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tipoIden_idColumn { get { return this.Columns["tipoIden_id"]; } }
+            public global::System.Data.DataColumn tipoIden_nombreColumn { get { return this.Columns["tipoIden_nombre"]; } }
             public ERP_TIPO_IDENTIFICACIONRow NewERP_TIPO_IDENTIFICACIONRow() { return this.NewTypedRow(); }
             public void AddERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Add(row); }
             public void RemoveERP_TIPO_IDENTIFICACIONRow(ERP_TIPO_IDENTIFICACIONRow row) { this.Remove(row); }

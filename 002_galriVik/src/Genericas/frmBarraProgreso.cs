@@ -1,0 +1,44 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace galriVik.Genericas
+{
+    /// <summary>
+    /// Ventana de espera: el mensaje y una barra. Sin maximo la barra se mueve sola (la muestra
+    /// HiloNuevoCN mientras dura la tarea); con maximo avanza un paso en cada bprogreso.PerformStep().
+    /// </summary>
+    public class frmBarraProgreso : DevExpress.XtraEditors.XtraForm
+    {
+        public Label lmensaje;
+        public ProgressBar bprogreso;
+
+        public frmBarraProgreso(string mensaje)
+        {
+            this.lmensaje = new Label();
+            this.bprogreso = new ProgressBar();
+            this.lmensaje.Location = new Point(12, 12);
+            this.lmensaje.Size = new Size(376, 22);
+            this.lmensaje.Text = mensaje;
+            this.bprogreso.Location = new Point(12, 40);
+            this.bprogreso.Size = new Size(376, 22);
+            this.bprogreso.Style = ProgressBarStyle.Marquee;
+            this.ClientSize = new Size(400, 76);
+            this.Controls.Add(this.lmensaje);
+            this.Controls.Add(this.bprogreso);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.ControlBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.TopMost = true;
+            this.Text = mensaje;
+        }
+
+        public frmBarraProgreso(string mensaje, int maximo) : this(mensaje)
+        {
+            this.bprogreso.Style = ProgressBarStyle.Continuous;
+            this.bprogreso.Minimum = 0;
+            this.bprogreso.Maximum = maximo;
+            this.bprogreso.Step = 1;
+        }
+    }
+}

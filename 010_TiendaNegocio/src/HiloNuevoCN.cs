@@ -1,0 +1,57 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// Como HiloCN, pero la ventana de progreso se crea en su propio hilo (HiloDeCarga recibe la
+    /// funcion que la construye) y FinalizarHilo espera, como mucho los milisegundos dados, a que
+    /// se cierre.
+    /// </summary>
+    public class HiloNuevoCN
+    {
+        Func<Form> crear;
+        Form progreso;
+        Thread hilo;
+        volatile bool terminado = false;
+
+        public void HiloDeCarga(Func<Form> _crear)
+        {
+            crear = _crear;
+            hilo = new Thread(new ThreadStart(this.CargarDatosHilo));
+            hilo.IsBackground = true;
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+        }
+
+        void CargarDatosHilo()
+        {
+            try
+            {
+                progreso = crear();
+                progreso.Show();
+                while (!terminado)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                progreso.Close();
+                progreso.Dispose();
+            }
+            catch { }
+        }
+
+        public void FinalizarHilo()
+        {
+            terminado = true;
+        }
+
+        public void FinalizarHilo(int espera)
+        {
+            terminado = true;
+            if (hilo != null && hilo != Thread.CurrentThread)
+                hilo.Join(espera);
+        }
+    }
+}
