@@ -497,5 +497,135 @@ namespace TiendaNegocio
         }
 
         
+    
+        /// <summary>
+        /// Operation keys of an invoice (Tipo_Opera, as the AEAT's keys of the VAT regime), listed
+        /// by their number: entry n is key n, 0 being an invoice without a special key.
+        /// </summary>
+        public static readonly string[] Tipos_Operacion = new string[] {
+            "00 Sin clave especial",
+            "01 Operación de régimen general",
+            "02 Exportación",
+            "03 Régimen especial de bienes usados",
+            "04 Régimen especial del oro de inversión",
+            "05 Régimen especial de las agencias de viajes",
+            "06 Régimen especial grupo de entidades en IVA",
+            "07 Régimen especial del criterio de caja",
+            "08 Operaciones sujetas al IPSI / IGIC",
+            "09 Agencias de viaje mediadoras",
+            "10 Cobros por cuenta de terceros",
+            "11 Arrendamiento de local de negocio",
+            "12 Arrendamiento de local de negocio no sujeto a retención",
+            "13 Arrendamiento de local de negocio sujeto y no sujeto a retención",
+            "14 IVA pendiente de devengo en certificaciones de obra",
+            "15 IVA pendiente de devengo en operaciones de tracto sucesivo",
+            "16 Régimen de ventanilla única (OSS / IOSS)",
+            "17 Recargo de equivalencia" };
+
+        /// <summary>How many times an invoice is printed: with a marked copy when the company asks for one.</summary>
+        public static int copia_factura(int iEmpresa)
+        {
+            object copia = ConsultaCN.Escalar(ConfigSQL.Comun,
+                "SELECT empresa_factura_copia FROM ERP_EMPRESAS WHERE empresa_id = @p0", iEmpresa);
+            return copia != null && Convert.ToBoolean(copia) ? 2 : 1;
+        }
+
+        /// <summary>True when no delivery note is billed on the invoice (number, series, year).</summary>
+        public static bool Comprueba_Sin_Enlace(int iNumFactura, string sSerie, string sEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_numeroFactura = @p0 AND albaranCliente_serieFactura = @p1 AND albaranCliente_facturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio)) == 0;
+        }
+
+        /// <summary>Deletes the receipts of the invoice, cashed straight on it, with their invoice links.</summary>
+        public static void EliminarCobroDirecto(int iNumFactura, string sSerie, string sEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_FACTURA_RECIBO WHERE ERP_facturaRecibo_recibo IN (SELECT recibo_id FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2)",
+                iNumFactura, sSerie, sEjercicio);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio);
+        }
+
+        /// <summary>
+        /// Takes the invoice (number, series, year) off its delivery notes, which are no longer
+        /// invoiced, and deletes its due dates; the caller deletes the invoice's header.
+        /// </summary>
+        public static void EliminarFacturaCliente(int iNumFactura, string sSerie, string sEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE SET albaranCliente_statusFacturado = 0, albaranCliente_serieFactura = NULL, albaranCliente_numeroFactura = NULL, albaranCliente_facturaEjercicio = NULL, albaranCliente_FechaFactura = NULL, albaranCliente_factura_fk = NULL WHERE albaranCliente_numeroFactura = @p0 AND albaranCliente_serieFactura = @p1 AND albaranCliente_facturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM VENCIMIENTO_EMITIDAS WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio);
+        }
+
+        /// <summary>Frees the lots given out on the invoice's lines.</summary>
+        public static void Elimina_Enlace_Lotes_Lineas_Factura(ErpFacturasEmitidas factura)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALB_CLI_LINEA_LOTES SET LineaLote_IdLineaFac = NULL WHERE LineaLote_IdLineaFac IN (SELECT Id_Linea FROM ERP_FACTURAS_EMITIDAS_LINEAS WHERE Id_Cabecera_fk = @p0)",
+                factura.IdFactura.GetValueOrDefault());
+        }
+
+        /// <summary>An on-account invoice frees the advance payments it billed.</summary>
+        public static void Elimina_Enlace_Albaran_Lineas_Factura(ErpFacturasEmitidas factura, bool bAcuenta)
+        {
+            if (!bAcuenta) return;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ACUENTAS_PRESUPUESTO SET acuenta_factura_fk = NULL WHERE acuenta_factura_fk = @p0",
+                factura.IdFactura.GetValueOrDefault());
+        }
+
+        /// <summary>A deleted invoice that was the last of its series and year gives its number back.</summary>
+        public static void RestableceContador(ErpFacturasEmitidas factura)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.Factura, factura.SerieFactura,
+                factura.EjercicioFactura.GetValueOrDefault().ToString(), factura.NumeroFactura.GetValueOrDefault());
+        }
+
+        /// <summary>True when the invoice has a receipt not paid yet.</summary>
+        public static bool comprueba_recibos_impagados(string sSerie, int iNumFactura, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2 AND ISNULL(recibo_pagado, 0) = 0",
+                iNumFactura, sSerie, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>True when the invoice has a due date not collected yet.</summary>
+        public static bool comprueba_vencimientos_impagados(string sSerie, int iNumFactura, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_EMITIDAS WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iNumFactura, sSerie, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>What was cashed on the invoice through its paid receipts.</summary>
+        public static decimal cobros_factura_efectivo(string sSerie, int iNumFactura, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(recibo_cantidad) FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2 AND recibo_pagado = 1",
+                iNumFactura, sSerie, sEjercicio.Trim());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
+
+        /// <summary>Sets the invoice back to nothing collected: its receipts and due dates unpaid.</summary>
+        public static void RestablecerCobradoFacturaCliente(int iNumFactura, string sSerie, string sEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_FACTURAS_EMITIDAS SET Cobrado = 0 WHERE Numero_Factura = @p0 AND Serie_Factura = @p1 AND Ejercicio_Factura = @p2",
+                iNumFactura, sSerie, Convert.ToInt32(sEjercicio));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_RECIBO SET recibo_pagado = 0 WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE VENCIMIENTO_EMITIDAS SET Cobrado = 0 WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio);
+        }
     }
 }

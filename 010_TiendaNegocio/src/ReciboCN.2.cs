@@ -13,5 +13,19 @@ namespace TiendaNegocio
                 "SELECT * FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2 ORDER BY recibo_id",
                 iNumFactura, sSerieFactura, sEjercicioFactura);
         }
+            /// <summary>Loads the receipts of the invoice that are already paid.</summary>
+        public static void CargarRecibosFacturaPagados(ReciboDS recibos, int iNumFactura, string sSerieFactura, string sEjercicioFactura)
+        {
+            ConsultaCN.Rellenar(recibos.ERP_RECIBO, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2 AND recibo_pagado = 1 ORDER BY recibo_id",
+                iNumFactura, sSerieFactura, sEjercicioFactura);
+        }
+
+        /// <summary>Saves the customer's receipts (new, changed and deleted rows).</summary>
+        public static void ActualizarDatos(ReciboDS recibos, string sCodCliente)
+        {
+            using (TiendaDatos.ReciboDSTableAdapters.ReciboDA da = new TiendaDatos.ReciboDSTableAdapters.ReciboDA())
+                da.Update(recibos.ERP_RECIBO);
+        }
     }
 }

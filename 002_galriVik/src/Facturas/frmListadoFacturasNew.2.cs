@@ -10,7 +10,6 @@ using TiendaDatos;
 using System.Data;
 
 using TiendaNegocio;
-using Excepciones;
 using galriVik.Comunes;
 
 using galriVik.Facturas;
@@ -18,12 +17,7 @@ using galriVik.Presupuestos;
 using galriVik.Genericas;
 using TiendaComun;
 using Infragistics.Win.UltraWinEditors;
-using gVariables = galriVik.VariablesGlobales.gVariablesGlobales;
-using VariablesGlobales;
-using FuncionesComponentes;
-using BusinessObjects.CustomEntities;
 using EntitySpaces.Core;
-using WaitDialogForm = ControlFormulario.WaitDialogForm;
 
 namespace galriVik.Facturas
 {

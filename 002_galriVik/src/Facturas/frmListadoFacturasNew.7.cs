@@ -9,7 +9,6 @@ using ControlFormulario;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;

@@ -29,7 +29,6 @@ using galriVik.Informes2.ListadoFacturas;
 using CrystalDecisions.Shared;
 using Cursors = System.Windows.Forms.Cursors;
 using DevExpress.XtraGrid.Views.Grid;
-using galriVik.Informes2.FacturacionDetallado;
 
 namespace galriVik.Facturas
 {

@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+using TiendaComun;
+using TiendaDatos;
+
+namespace TiendaNegocio
+{
+    /// <summary>The links between receipts and the invoices they collect (ERP_FACTURA_RECIBO).</summary>
+    public static class FacturaReciboCN
+    {
+        /// <summary>Loads the invoice links of the receipt.</summary>
+        public static void cargarFacturasRecibo(FacturaReciboDS ds, int iReciboId)
+        {
+            ConsultaCN.Rellenar(ds.ERP_FACTURA_RECIBO, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_FACTURA_RECIBO WHERE ERP_facturaRecibo_recibo = @p0", iReciboId);
+        }
+
+        /// <summary>Saves the links (new, changed and deleted rows).</summary>
+        public static void ActualizarDatos(FacturaReciboDS ds)
+        {
+            using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
+                TableAdapterComun.CrearAdapter(ds.ERP_FACTURA_RECIBO, cn).Update(ds.ERP_FACTURA_RECIBO);
+        }
+    }
+}
