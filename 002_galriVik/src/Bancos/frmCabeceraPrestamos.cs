@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
-using TiendaComun.Excepciones;
-using TiendaComun.MyGridViews;
 using BusinessObjects;
 namespace galriVik.Bancos
 {

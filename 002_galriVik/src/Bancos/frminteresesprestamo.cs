@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TiendaNegocio.Tablas;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;

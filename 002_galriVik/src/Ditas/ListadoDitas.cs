@@ -9,9 +9,7 @@ using DevExpress.XtraReports.UserDesigner;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using System.IO;
-using galriVik.Informes2.Facturas;
 using TiendaNegocio;
-using galriVik.Genericas.CommandLines;
 using galriVik.Informes2.Ditas;
 
 namespace galriVik.Ditas

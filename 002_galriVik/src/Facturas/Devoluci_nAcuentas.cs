@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
 
 using BusinessObjects;

@@ -10,8 +10,6 @@ using TiendaNegocio;
 using TiendaComun;
 using EntitySpaces.DynamicQuery;
 using EntitySpaces.Core;
-using MITyCLibXADES.Factura_Electronica;
-using TiendaNegocio.ENTITY;
 using Ionic.Zip;
 
 namespace galriVik.Facturas

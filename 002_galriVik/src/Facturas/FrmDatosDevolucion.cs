@@ -6,8 +6,6 @@ using DevExpress.XtraEditors;
 
 using galriVik.Genericas;
 using BusinessObjects;
-using galriVik.Documentos;
-using BusinessObjects.TMPCONTABILIDAD;
 using TiendaDatos;
 using TiendaComun;
 using DevExpress.XtraReports.UI;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TiendaNegocio;
-using TiendaNegocio.Genericas;
 using galriVik.Genericas;
 using BusinessObjects;
 using TiendaComun;

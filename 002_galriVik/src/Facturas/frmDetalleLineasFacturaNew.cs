@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
-using galriVik.Informes2.FacturaClienteConSerie;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using galriVik.Administracion;

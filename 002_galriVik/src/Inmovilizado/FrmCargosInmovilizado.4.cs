@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaNegocio.SegMenu;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using Enumerados = TiendaComun.Enumerados;

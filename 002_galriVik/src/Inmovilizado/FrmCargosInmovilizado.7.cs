@@ -11,12 +11,10 @@ namespace galriVik.Inmovilizado
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraGrid.Views.Base;
     using TiendaComun;
-    using TiendaImagen;
     using TiendaNegocio;
     using BusinessObjects;
     using DevExpress.Data;
     using EntitySpaces.Interfaces;
-    using HelpFunc;
     using TiendaNegocioAlmacen;
     using galriVik.Genericas;
     using DevExpress.XtraEditors.Controls;

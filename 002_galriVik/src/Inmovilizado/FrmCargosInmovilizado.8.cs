@@ -13,18 +13,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
 
-using galriVik.Articulos;
 using EntitySpaces.Interfaces;
-using galriVik.Personas;
-using galriVik.Preferencias;
 using EntitySpaces.Core;
 using TiendaComun;
 using System.Xml.Serialization;
 using ControlFormulario;
 using Infragistics.Win.UltraWinDataSource;
 using System.Data.SqlClient;
-using TiendaNegocio.Articulos;
-using TiendaNegocio.Clases;
 using galriVik.Obras;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

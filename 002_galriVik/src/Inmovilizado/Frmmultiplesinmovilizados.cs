@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlFormulario;
-using InformesComun.Clases;
-using mbox = mainSGI.General.MessageBox;
 using BusinessObjects;
 
 

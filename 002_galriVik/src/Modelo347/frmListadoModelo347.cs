@@ -15,9 +15,7 @@ using EntitySpaces.Core;
 
 using galriVik.Genericas;
 using TiendaNegocio;
-using galriVik.Campañas;
 using galriVik.Clientes;
-using galriVik.Impresion;
 using DevExpress.XtraGrid.Views.Card;
 
 namespace galriVik.Modelo347

@@ -9,7 +9,6 @@ using TiendaNegocio;
 using ControlFormulario;
 using System.Net;
 using System.IO;
-using WinERP;
 
 namespace galriVik.ContabilidadNueva.CuentasContables
 {
