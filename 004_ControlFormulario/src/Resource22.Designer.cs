@@ -42,5 +42,28 @@ namespace ControlFormulario {
         public static System.Drawing.Bitmap system_search {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("system_search", resourceCulture))); }
         }
+            public static System.Drawing.Bitmap document_new {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("document_new", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap view_refresh {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("view_refresh", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap system_log_out {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("system_log_out", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap process_stop {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("process_stop", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap _1272919876_document_file_g38055_green_icon_2_22 {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1272919876_document_file_g38055_green_icon_2_22", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap _1272916389_edit_list_icon22 {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1272916389_edit_list_icon22", resourceCulture))); }
+        }
     }
 }

@@ -85,7 +85,7 @@ namespace galriVik.ContabilidadNueva.CentrosTrabajo
             int status = 0;
             string resultado = "";
 
-            BusinessObjects.Funciones_Contabilidad.peticionAPI(ref status, ref resultado, peticion);
+            BusinessObjects.Funciones_Contabilidad.peticionAPI(out status, out resultado, peticion);
 
             // The dialog stays open on any status other than 200, so the user can correct the data
             // and retry.
@@ -122,7 +122,7 @@ namespace galriVik.ContabilidadNueva.CentrosTrabajo
             int status = 0;
             string resultado = "";
 
-            BusinessObjects.Funciones_Contabilidad.peticionAPI(ref status, ref resultado, peticion);
+            BusinessObjects.Funciones_Contabilidad.peticionAPI(out status, out resultado, peticion);
 
             if (status == 200)
             {

@@ -69,7 +69,7 @@ namespace galriVik.ContabilidadNueva.ConceptosAutomaticos
 
             int statusCode = 0;
             string body = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref body, peticion);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out body, peticion);
 
             // Only HTTP 200 counts as success; on any other status the form stays open and
             // DialogResult is not set, so the caller sees no change.
@@ -100,7 +100,7 @@ namespace galriVik.ContabilidadNueva.ConceptosAutomaticos
 
             int statusCode = 0;
             string body = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref body, peticion);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out body, peticion);
 
             if (statusCode == (int)HttpStatusCode.OK)
             {

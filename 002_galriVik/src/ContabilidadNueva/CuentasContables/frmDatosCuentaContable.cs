@@ -989,7 +989,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
 
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
             if (statusCode == 202)
             {
 
@@ -1019,7 +1019,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
 
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
             if (statusCode == 200)
             {
 
@@ -1046,7 +1046,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
 
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
             if (statusCode == 200)
             {
 
@@ -1082,7 +1082,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
 
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
 
 
         }
@@ -1109,7 +1109,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
 
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
         }
 
         /// <summary>
@@ -1125,7 +1125,7 @@ namespace galriVik.ContabilidadNueva.CuentasContables
             myWebRequest.Headers["Authorization"] = "Bearer " + Funciones_Contabilidad.API_TOKEN;
             int statusCode = 0;
             string returnValue = "";
-            Funciones_Contabilidad.peticionAPI(ref statusCode, ref returnValue, myWebRequest);
+            Funciones_Contabilidad.peticionAPI(out statusCode, out returnValue, myWebRequest);
             if (statusCode == 200)
             {
                 DataSet ds = Funciones_Contabilidad.convertiraDataset(returnValue);

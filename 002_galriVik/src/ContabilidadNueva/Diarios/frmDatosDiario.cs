@@ -76,7 +76,7 @@ namespace galriVik.ContabilidadNueva.Diarios
             }
             Int32 codigoRetorno = 0;
             String Respuesta = "";
-            Funciones_Contabilidad.peticionAPI(ref codigoRetorno, ref Respuesta, request);
+            Funciones_Contabilidad.peticionAPI(out codigoRetorno, out Respuesta, request);
             // Only 200 or 204 close the dialog with OK. Any other code leaves it open with the
             // typed values kept.
             if (codigoRetorno == 200 || codigoRetorno == 204)
@@ -104,7 +104,7 @@ namespace galriVik.ContabilidadNueva.Diarios
             }
             Int32 codigoRetorno = 0;
             String Respuesta = "";
-            Funciones_Contabilidad.peticionAPI(ref codigoRetorno, ref Respuesta, request);
+            Funciones_Contabilidad.peticionAPI(out codigoRetorno, out Respuesta, request);
             // Same rule as in crear: only 200 or 204 close the dialog with OK.
             if (codigoRetorno == 200 || codigoRetorno == 204)
             {

@@ -198,7 +198,7 @@ namespace galriVik.ContabilidadNueva.Facturas
             int httpResult = 0;
             string httpResponse = "";
 
-            Funciones_Contabilidad.peticionAPI(ref httpResult, ref httpResponse, request);
+            Funciones_Contabilidad.peticionAPI(out httpResult, out httpResponse, request);
 
             // Only 202 Accepted counts as a found account. Any other status returns null, which
             // the caller treats as "account does not exist".

@@ -67,7 +67,7 @@ namespace galriVik.ContabilidadNueva.FormasPago{
 
             int codigoRespuesta = 0;
             string respuesta = "";
-            Funciones_Contabilidad.peticionAPI(ref codigoRespuesta, ref respuesta, request);
+            Funciones_Contabilidad.peticionAPI(out codigoRespuesta, out respuesta, request);
 
 
             // Only status 200 closes the form with OK; any other code keeps it open so the user
@@ -101,7 +101,7 @@ namespace galriVik.ContabilidadNueva.FormasPago{
 
             int codigoRespuesta = 0;
             string respuesta = "";
-            Funciones_Contabilidad.peticionAPI(ref codigoRespuesta, ref respuesta, request);
+            Funciones_Contabilidad.peticionAPI(out codigoRespuesta, out respuesta, request);
 
 
             if (codigoRespuesta == 200)

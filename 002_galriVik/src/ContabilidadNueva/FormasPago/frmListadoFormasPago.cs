@@ -112,7 +112,7 @@ namespace galriVik.ContabilidadNueva.FormasPago
             request.Headers["Authorization"] = "Bearer " + Funciones_Contabilidad.API_TOKEN;
             int code = 0;
             string response = "";
-            Funciones_Contabilidad.peticionAPI(ref code, ref response, request);
+            Funciones_Contabilidad.peticionAPI(out code, out response, request);
             // Only status 200 counts as a deletion. Any other code shows no message here and
             // leaves the list as it was.
             if (code == 200)
@@ -424,7 +424,7 @@ namespace galriVik.ContabilidadNueva.FormasPago
             request.Headers["Authorization"] = "Bearer " + Funciones_Contabilidad.API_TOKEN;
             int code = 0;
             string response = "";
-            Funciones_Contabilidad.peticionAPI(ref code, ref response, request);
+            Funciones_Contabilidad.peticionAPI(out code, out response, request);
             if (code == 200)
             {
                 DataSet ds = Funciones_Contabilidad.convertiraDataset(response);
