@@ -627,5 +627,37 @@ namespace TiendaNegocio
                 "UPDATE VENCIMIENTO_EMITIDAS SET Cobrado = 0 WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2",
                 iNumFactura, sSerie, sEjercicio);
         }
+    
+        /// <summary>Loads the invoice (number, series, year): the delivery notes billed on it.</summary>
+        public static void CargarFactura(TiendaDatos.FacturaDS ds, int iNumFactura, string sSerie, string sEjercicio)
+        {
+            using (TiendaDatos.FacturaDSTableAdapters.FacturaDA da = new TiendaDatos.FacturaDSTableAdapters.FacturaDA())
+                da.LoadFacturaExiste(ds.ERP_FACTURA_CLIENTE, sSerie, iNumFactura, sEjercicio);
+        }
+
+        /// <summary>As above, only the delivery notes of the customer.</summary>
+        public static void CargarFactura(TiendaDatos.FacturaDS ds, int iNumFactura, string sSerie, string sEjercicio, string sCodCliente)
+        {
+            CargarFactura(ds, iNumFactura, sSerie, sEjercicio);
+            foreach (TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow r in ds.ERP_FACTURA_CLIENTE.Select("albaranCliente_CodCliente <> '" + sCodCliente.Replace("'", "''") + "'"))
+                ds.ERP_FACTURA_CLIENTE.RemoveERP_FACTURA_CLIENTERow(r);
+        }
+
+        /// <summary>True when receipts were issued for the invoice.</summary>
+        public static bool tiene_recibos_generados(string sSerie, int iNumFactura, string sEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2",
+                iNumFactura, sSerie, sEjercicio)) > 0;
+        }
+    
+        /// <summary>The customer code of the invoice (series, number, year), or 0.</summary>
+        public static int Dev_Cliente_de_Factura(string sSerie, int iNumFactura, string sEjercicio)
+        {
+            object cod = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT Cod_Cliente FROM ERP_FACTURAS_EMITIDAS WHERE Serie_Factura = @p0 AND Numero_Factura = @p1 AND Ejercicio_Factura = @p2",
+                sSerie, iNumFactura, Convert.ToInt32(sEjercicio));
+            return cod == null ? 0 : Convert.ToInt32(cod);
+        }
     }
 }

@@ -27,5 +27,20 @@ namespace TiendaNegocio
             using (TiendaDatos.ReciboDSTableAdapters.ReciboDA da = new TiendaDatos.ReciboDSTableAdapters.ReciboDA())
                 da.Update(recibos.ERP_RECIBO);
         }
+    
+        /// <summary>
+        /// True when a receipt of the amount fits in what is left of the invoice to collect: its
+        /// total less the receipts already issued, which is handed back in pendiente.
+        /// </summary>
+        public static bool FacturaPermiteRecibo(int iIdFactura, decimal dImporte, ref decimal pendiente)
+        {
+            BusinessObjects.ErpFacturasEmitidas f = new BusinessObjects.ErpFacturasEmitidas();
+            if (!f.LoadByPrimaryKey(iIdFactura)) return false;
+            object emitido = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(recibo_cantidad) FROM ERP_RECIBO WHERE recibo_facturaNumero = @p0 AND recibo_facturaSerie = @p1 AND recibo_facturaEjercicio = @p2",
+                f.NumeroFactura.GetValueOrDefault(), f.SerieFactura, f.EjercicioFactura.GetValueOrDefault().ToString());
+            pendiente = f.TotalCobrar.GetValueOrDefault() - (emitido == null ? 0 : Convert.ToDecimal(emitido));
+            return Math.Abs(dImporte) <= Math.Abs(pendiente);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using BusinessObjects;
 using TiendaComun;
 
@@ -81,6 +82,213 @@ namespace TiendaNegocio
             }
             r.Save();
             return r.ReciboId.GetValueOrDefault();
+        }
+    
+        // ---- Collections and payments: each is booked as a cash movement (ERP_MOVIMIENTO_CAJA) with
+        // what the payment-method window gathered: "metodo" (payment method), "clave", "fecha",
+        // "caja", "detalle" (open till) and "cajero".
+
+        private static int Entero(Dictionary<string, string> datos, string clave)
+        {
+            int n;
+            string v;
+            return datos != null && datos.TryGetValue(clave, out v) && int.TryParse(v, out n) ? n : -1;
+        }
+
+        /// <summary>A collection (positive) or payment (negative) of the amount, booked in the till.</summary>
+        private static ErpMovimientoCaja Apunte(decimal dImporte, int iUsuario, string sConcepto, Dictionary<string, string> datos, int iIdAgrupa)
+        {
+            ErpMovimientoCajaCollection col = new ErpMovimientoCajaCollection();
+            ErpMovimientoCaja m = col.AddNew();
+            DateTime fecha;
+            string sFecha;
+            if (datos == null || !datos.TryGetValue("fecha", out sFecha) || !DateTime.TryParse(sFecha, out fecha)) fecha = DateTime.Now;
+            if (Entero(datos, "caja") > 0) m.MovCajaCajaFk = Entero(datos, "caja");
+            if (Entero(datos, "detalle") > 0) m.MovCajaDetalleCajaFk = Entero(datos, "detalle");
+            if (Entero(datos, "metodo") > 0) m.MovCajaFpagoFk = Entero(datos, "metodo");
+            string valor;
+            m.MovCajaCodCajero = datos != null && datos.TryGetValue("cajero", out valor) && valor != "" ? valor : iUsuario.ToString();
+            m.MovCajaClaveCobro = datos != null && datos.TryGetValue("clave", out valor) ? valor : "";
+            m.MovCajaTipo = (int)TiendaComun.Enumerados.AlContadoTipo.cobrosPagos;
+            m.MovCajaArqueo = false;
+            m.CecontaContab = false;
+            m.MovCajaFecha = fecha.ToShortDateString();
+            m.MovCajaHora = DateTime.Now.ToShortTimeString();
+            m.MovCajaFCreacion = DateTime.Now;
+            m.MovCajaEjercicio = fecha.Year.ToString();
+            m.MovCajaObservacion = sConcepto;
+            m.MovCajaCantidad = dImporte;
+            if (iIdAgrupa > 0) m.MovCajaIdAgrupa = iIdAgrupa;
+            return m;
+        }
+
+        /// <summary>Adds the amount to what the customer invoice (number, series, year) has collected.</summary>
+        private static void SumaCobrado(int iNumFactura, string sSerie, string sEjercicio, decimal dImporte)
+        {
+            int ejercicio;
+            if (!int.TryParse(sEjercicio, out ejercicio)) return;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_FACTURAS_EMITIDAS SET Cobrado = ISNULL(Cobrado, 0) + @p0 WHERE Numero_Factura = @p1 AND Serie_Factura = @p2 AND Ejercicio_Factura = @p3",
+                dImporte, iNumFactura, sSerie, ejercicio);
+        }
+
+        private static string Documento(string sSerie, int iNum, string sEjercicio)
+        {
+            return sSerie + "\\" + iNum + "\\" + sEjercicio;
+        }
+
+        /// <summary>
+        /// Collects the whole of what the invoice has left to collect (its total less what it has
+        /// collected), booked as one movement of the grouping.
+        /// </summary>
+        public static void Dar_Documento_Por_Pagado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa)
+        {
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            if (!f.LoadByPrimaryKey(iIdFactura)) return;
+            decimal pendiente = f.TotalCobrar.GetValueOrDefault() - f.Cobrado.GetValueOrDefault();
+            if (pendiente == 0) return;
+            ErpMovimientoCaja m = Apunte(pendiente, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.SerieFactura, f.NumeroFactura.GetValueOrDefault(), f.EjercicioFactura.GetValueOrDefault().ToString());
+            m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            m.MovCajaCodCliente = f.CodCliente.GetValueOrDefault().ToString();
+            m.Save();
+            f.Cobrado = f.TotalCobrar;
+            f.Save();
+        }
+
+        /// <summary>
+        /// Marks the invoice's due date collected (or, with bDevolucion, returned: no longer
+        /// collected) and books the collection, or its return, against the invoice.
+        /// </summary>
+        public static void Dar_Vencimiento_Por_Pagado(int iNumVto, int iNumFactura, string sSerie, string sEjercicio, int iUsuario, string sConcepto, bool bDevolucion, Dictionary<string, string> datos)
+        {
+            VencimientoEmitidas v = new VencimientoEmitidas();
+            if (!v.LoadByPrimaryKey(iNumVto)) return;
+            decimal importe = bDevolucion ? -v.Importe.GetValueOrDefault() : v.Importe.GetValueOrDefault();
+            ErpMovimientoCaja m = Apunte(importe, iUsuario, sConcepto, datos, 0);
+            m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
+            m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            m.MovCajaCodCliente = v.Cliente;
+            m.MovCajaVencimientofk = iNumVto;
+            m.Save();
+            v.Cobrado = !bDevolucion;
+            v.Save();
+            SumaCobrado(iNumFactura, sSerie, sEjercicio, importe);
+        }
+
+        /// <summary>A due date with no invoice (a quote's, a dita's) collected: booked to its customer.</summary>
+        public static void Dar_Vencimiento_Por_Pagado_Sin_Doc(int iNumVto, int iUsuario, string sConcepto, Dictionary<string, string> datos)
+        {
+            VencimientoSinDoc(iNumVto, iUsuario, sConcepto, datos, false);
+        }
+
+        /// <summary>A due date with no invoice returned: its collection undone.</summary>
+        public static void Dar_Vencimiento_Por_Devuelto_Sin_Doc(int iNumVto, int iUsuario, string sConcepto, Dictionary<string, string> datos)
+        {
+            VencimientoSinDoc(iNumVto, iUsuario, sConcepto, datos, true);
+        }
+
+        private static void VencimientoSinDoc(int iNumVto, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bDevolucion)
+        {
+            VencimientoEmitidas v = new VencimientoEmitidas();
+            if (!v.LoadByPrimaryKey(iNumVto)) return;
+            ErpMovimientoCaja m = Apunte(bDevolucion ? -v.Importe.GetValueOrDefault() : v.Importe.GetValueOrDefault(), iUsuario, sConcepto, datos, 0);
+            m.MovCajaCodCliente = v.Cliente;
+            m.MovCajaVencimientofk = iNumVto;
+            if (v.PresupFk.HasValue) m.MovcajaIdPre = v.PresupFk;
+            m.Save();
+            v.Cobrado = !bDevolucion;
+            v.Save();
+        }
+
+        /// <summary>The receipt collected (a remittance's, a direct one): paid, booked against its invoice.</summary>
+        public static void Dar_Recibo_Por_Pagado(int iReciboId, int iNumFactura, string sSerie, string sEjercicio, decimal dImporte, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado, int iIdAgrupa)
+        {
+            ErpMovimientoCaja m = Apunte(dImporte, iUsuario, sConcepto, datos, iIdAgrupa);
+            m.MovCajaIdRecibo = iReciboId;
+            m.CecontaContab = bContabilizado;
+            ErpRecibo r = new ErpRecibo();
+            r.Query.Where(r.Query.ReciboId == iReciboId);
+            bool hay = r.Query.Load();
+            if (hay && r.ReciboCodcli.HasValue) m.MovCajaCodCliente = r.ReciboCodcli.Value.ToString();
+            if (iNumFactura != 0)
+            {
+                m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
+                m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            }
+            m.Save();
+            if (hay)
+            {
+                r.ReciboPagado = true;
+                r.ReciboIdMovcajaCobro = m.MovCajaId;
+                r.ReciboFModificacion = DateTime.Now;
+                r.ReciboUserModifica = iUsuario.ToString();
+                r.Save();
+            }
+            if (iNumFactura != 0) SumaCobrado(iNumFactura, sSerie, sEjercicio, dImporte);
+        }
+
+        /// <summary>The receipt returned by the bank: unpaid again, its collection taken back.</summary>
+        public static void Dar_Recibo_Por_Devuelto(int iReciboId, int iNumFactura, string sSerie, string sEjercicio, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado)
+        {
+            ErpRecibo r = new ErpRecibo();
+            r.Query.Where(r.Query.ReciboId == iReciboId);
+            if (!r.Query.Load()) return;
+            decimal importe = -r.ReciboCantidad.GetValueOrDefault();
+            ErpMovimientoCaja m = Apunte(importe, iUsuario, sConcepto, datos, 0);
+            m.MovCajaIdRecibo = iReciboId;
+            m.CecontaContab = bContabilizado;
+            if (r.ReciboCodcli.HasValue) m.MovCajaCodCliente = r.ReciboCodcli.Value.ToString();
+            if (iNumFactura != 0)
+            {
+                m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
+                m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            }
+            m.Save();
+            r.ReciboPagado = false;
+            r.ReciboFModificacion = DateTime.Now;
+            r.ReciboUserModifica = iUsuario.ToString();
+            r.Save();
+            if (iNumFactura != 0) SumaCobrado(iNumFactura, sSerie, sEjercicio, importe);
+        }
+
+        /// <summary>The payroll due date paid (bPagar) or unpaid again: the payment booked, or taken back.</summary>
+        public static void Dar_Vencimiento_Nomina_Por_Pagado(int iIdVen, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bPagar, int iIdAgrupa)
+        {
+            ErpVencimientosNomina v = new ErpVencimientosNomina();
+            if (!v.LoadByPrimaryKey(iIdVen)) return;
+            decimal importe = v.Importe.GetValueOrDefault();
+            ErpMovimientoCaja m = Apunte(bPagar ? -importe : importe, iUsuario, sConcepto, datos, iIdAgrupa);
+            m.MovcajaIdnomina = v.NominaFk;
+            m.Save();
+            v.Pagado = bPagar;
+            v.FechaPago = bPagar ? (DateTime?)DateTime.Now : null;
+            v.Save();
+        }
+
+        /// <summary>The supplier invoice's due date paid (bPagar) or unpaid again, booked as a payment.</summary>
+        public static void Dar_Vencimiento_Recibido_Por_Pagado(int iNumVto, int iRegistro, string sSerie, string sEjercicio, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bPagar, int iIdAgrupa)
+        {
+            VencimientoRecibidas v = new VencimientoRecibidas();
+            if (!v.LoadByPrimaryKey(iNumVto)) return;
+            ErpMovimientoCaja m = Apunte(bPagar ? -v.Importe.GetValueOrDefault() : v.Importe.GetValueOrDefault(), iUsuario, sConcepto, datos, iIdAgrupa);
+            m.MovCajaCodProveedor = v.Proveedor;
+            m.MovCajaDoc = Documento(sSerie, iRegistro, sEjercicio);
+            m.Save();
+            v.Cobrado = bPagar;
+            v.Save();
+        }
+
+        /// <summary>A supplier due date with no invoice paid (bPagar) or unpaid again.</summary>
+        public static void Dar_Vencimiento_Recibido_Por_Pagado_Sin_Doc(int iNumVto, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bPagar, int iIdAgrupa)
+        {
+            VencimientoRecibidas v = new VencimientoRecibidas();
+            if (!v.LoadByPrimaryKey(iNumVto)) return;
+            ErpMovimientoCaja m = Apunte(bPagar ? -v.Importe.GetValueOrDefault() : v.Importe.GetValueOrDefault(), iUsuario, sConcepto, datos, iIdAgrupa);
+            m.MovCajaCodProveedor = v.Proveedor;
+            m.Save();
+            v.Cobrado = bPagar;
+            v.Save();
         }
     }
 }
