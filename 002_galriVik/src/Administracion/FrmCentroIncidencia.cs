@@ -17,6 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using System.Drawing.Imaging;
 using System.Drawing;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 using DevExpress.XtraGrid.Views.Base;  // Para usar CustomDrawEcventArgs
 
 namespace galriVik.Administracion

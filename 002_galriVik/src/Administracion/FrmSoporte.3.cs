@@ -36,6 +36,7 @@ using TiendaNegocioAlmacen;
 using galriVik.Genericas.Administracion;
 using EntitySpaces.Core;
 using System.Data.SqlTypes;
+using KeyData = TiendaComun.KeyData;
 #endregion
 namespace galriVik.Administracion
 {

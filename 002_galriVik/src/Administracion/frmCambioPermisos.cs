@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinTree;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion
 {

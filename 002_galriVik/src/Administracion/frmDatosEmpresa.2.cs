@@ -16,6 +16,7 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Facturas;
 using galriVik.Seagate;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion
 {

@@ -20,6 +20,7 @@ using ControlFormulario;
 
 using TiendaComun;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion
 {

@@ -31,6 +31,7 @@ using DevExpress.XtraGrid.Columns;
 using TiendaImagen.HttpCPC;
 using DevExpress.XtraPrinting;
 using System.Data;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion
 {

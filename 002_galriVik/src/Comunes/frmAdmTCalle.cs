@@ -5,6 +5,7 @@ using TiendaDatos;
 using ControlFormulario;
 using System.Drawing.Design;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Comunes
 {

@@ -15,6 +15,7 @@ using ControlFormulario;
 using DevExpress.XtraSpellChecker;
 using galriVik.Properties;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Comunes
 {
     public partial class frmCorreo : FormBase

@@ -12,6 +12,7 @@ using TiendaComun;
 using TiendaDatos;
 
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 
 

@@ -7,6 +7,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Comunes
 {

@@ -7,6 +7,7 @@ using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 // ==========================================================================
 // CLASE: frmNuevoBanco 

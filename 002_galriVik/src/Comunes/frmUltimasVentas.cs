@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Comunes

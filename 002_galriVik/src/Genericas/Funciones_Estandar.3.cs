@@ -19,7 +19,6 @@ using System.Collections;
 using System.Globalization;
 using TiendaComun;
 
-using galriVik.Familias;
 using galriVik.Clientes;
 using galriVik.Presupuestos;
 using System.Net;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 namespace galriVik.Genericas

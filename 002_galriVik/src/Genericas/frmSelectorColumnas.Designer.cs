@@ -10,6 +10,7 @@ using TiendaDatos;
 using Infragistics.Win.UltraWinGrid;
 using TiendaComun;
 using galriVik.Properties;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Genericas
 {

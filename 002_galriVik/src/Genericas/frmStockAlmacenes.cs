@@ -14,6 +14,7 @@ using ControlFormulario;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
 
 

@@ -13,6 +13,7 @@ using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Genericas
 {

@@ -12,6 +12,7 @@ namespace galriVik.Notificaciones
     using System.Windows.Forms;
     using EntitySpaces.Core;
     using TiendaComun;
+    using KeyData = TiendaComun.KeyData;
 
     /// <summary>
     /// Lists notifications read-only in VistaRejilla; new ones are created only through
