@@ -548,5 +548,39 @@ namespace TiendaNegocio
                 }
             }
         }
+
+        /// <summary>Whether the product has variants (some product names it as its parent, producto_padreId).</summary>
+        public static bool EsPadre(int idProducto)
+        {
+            ErpProductoCollection hijos = new ErpProductoCollection();
+            hijos.Query.Where(hijos.Query.ProductoPadreId == idProducto);
+            return hijos.Query.Load();
+        }
+
+        /// <summary>Breakdown components (ERP_MOVIMIENTOS_COMPONENTES) of a customer delivery-note line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
+        }
+
+        /// <summary>Breakdown components of a customer order line (the order's copy of the breakdown).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
+        }
+
+        /// <summary>Breakdown components of a quote line (kind 2, the one the BC3 import writes).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int idLinea)
+        {
+            return movimientos_desglose(idLinea, 2);
+        }
+
+        private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
+        {
+            ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();
+            movs.Query.Where(movs.Query.MovimientosComponentesLineaAlb == idLinea & movs.Query.MovimientosComponentesTipo == tipo);
+            movs.Query.Load();
+            return movs;
+        }
     }
 }
