@@ -116,6 +116,7 @@ namespace galriVik.Genericas
         public bool para_cesta = false;
         public string cod_cliente_dis = "";
         private bool lanvirex = TiendaComun.KeyData.Lanvirex;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private IContainer components = null;
 
         /// <summary>
