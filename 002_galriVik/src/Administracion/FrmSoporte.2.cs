@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 
 
 using DevExpress.XtraGrid.Columns;

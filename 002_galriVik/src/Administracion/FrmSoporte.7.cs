@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using galriVik.Helpers;
 
 using DevExpress.XtraRichEdit.API.Native;
 
@@ -18,7 +17,6 @@ using BusinessObjects;
 using TiendaNegocio;
 
 using galriVik.Informes2;
-using galriVik.Informes2.Obras;
 using DevExpress.XtraReports.UI;
 
 namespace galriVik.Administracion

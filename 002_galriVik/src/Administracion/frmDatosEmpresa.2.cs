@@ -15,7 +15,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Facturas;
-using galriVik.Seagate;
 using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using galriVik.Comunes;
 using galriVik.Genericas;
-using galriVik.Stocks;
 using galriVik.Productos;
 using TiendaNegocio.TarifasCN;
 

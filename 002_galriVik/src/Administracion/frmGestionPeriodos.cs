@@ -20,7 +20,6 @@ using System.Data.SqlClient;
 using System.IO;
 using EntitySpaces.Core;
 using System.Data.Common;
-using TiendaImagen;
 using galriVik.Genericas;
 using DevExpress.XtraEditors.Controls;
 using galriVik.Informes;

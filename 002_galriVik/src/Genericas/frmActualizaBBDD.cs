@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
-using galriVik.Clases;
 
 namespace galriVik.Genericas
 {

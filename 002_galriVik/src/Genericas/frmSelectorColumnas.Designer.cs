@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlFormulario;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaDatos;
 using Infragistics.Win.UltraWinGrid;
