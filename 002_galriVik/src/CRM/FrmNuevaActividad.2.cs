@@ -11,19 +11,10 @@ using Infragistics.Win.Misc;
 using galriVik.Genericas;
 using EntitySpaces.Interfaces;
 using Infragistics.Win.UltraWinGrid;
-using galriVik.Facturacion;
 using TiendaNegocio;
-using TiendaNegocio.Empleados;
 using Infragistics.Win;
 using System.Drawing.Drawing2D;
-using galriVik.Ofertas;
-using galriVik.Documen;
 using DevExpress.XtraReports.UI;
-using galriVik.Reportes;
-using DevExpress.XtraReports.Design;
-using sysFacturaDevengo;
-using galriVik.Tienda;
-using galriVik.Agr;
 
 
 namespace galriVik.CRM

@@ -7,13 +7,9 @@ using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
 using System.Data;
-using galriVik.Maestros;
 using galriVik.Clientes;
-using VelbeVex.MyControls;
 using galriVik.Presupuestos;
-using DevExpress.XtraSpellChecker;
 using ControlFormulario;
-using DevExpress.XtraRichEdit.API.Native;
 using System.Collections.Generic;
 
 namespace galriVik.CRM

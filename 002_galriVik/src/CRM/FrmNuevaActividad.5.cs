@@ -2,15 +2,10 @@ namespace galriVik.CRM
 {
 	using System;
 	using System.Windows.Forms;
-	using galriVik.FacturasCompras;
 	using System.ComponentModel;
 	using TiendaNegocio;
-	using TiendaImagen;
 	using TiendaComun;
-	using DevExpress.XtraSpellChecker;
 	using DevExpress.XtraBars;
-	using galriVik.Ventas;
-	using galriVik.Ventas.TPVDesk;
 
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using galriVik.ObrMaestroCliente;
 using galriVik.Genericas;
 
 using System.Drawing.Printing;
@@ -13,7 +12,6 @@ using BusinessObjects;
 using ControlFormulario;
 using galriVik.Comunes;
 using System.Net.Mail;
-using CeFactuPlus;
 using DevExpress.XtraReports.UI;
 
 namespace galriVik.CRM

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using galriVik.Genericas;
-using galriVik.Informes2.CRM;
 using galriVik.Clientes;
 using galriVik.Informes2;
 using TiendaComun;
-using Genericas;
 using ControlFormulario;
 
 namespace galriVik.CRM

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Collections.Generic;
 using galriVik.Genericas;
-using galriVik.Reclamaciones;
 
 namespace galriVik.CRM
 {

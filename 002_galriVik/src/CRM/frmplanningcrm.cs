@@ -9,8 +9,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using EntitySpaces.Interfaces;
 using TiendaNegocio;
 

@@ -9,7 +9,6 @@ using EntitySpaces.Interfaces;
 
 using TiendaNegocio;
 using TiendaComun;
-using TiendaImagen;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

@@ -7,6 +7,7 @@ using ControlFormulario;
 using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

@@ -8,17 +8,16 @@ using System.Data.OleDb;
 using TiendaComun;
 using TiendaDatos;
 using BusinessObjects;
-using BusinessObjects.Reports;
 using TiendaNegocio;
 using System.IO;
 using Ionic.Zip;
-using TiendaNegocio.Almacenes;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Layout;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

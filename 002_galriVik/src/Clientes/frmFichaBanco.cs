@@ -8,6 +8,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

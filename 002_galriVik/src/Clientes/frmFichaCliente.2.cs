@@ -96,7 +96,7 @@ namespace galriVik.Clientes
                     if (!_datosCliente.Iscliente_Zona_fkNull())
                     {
                         string stsdesc = "";
-                        if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(_datosCliente.cliente_Zona_fk, ref stsdesc))
+                        if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(_datosCliente.cliente_Zona_fk, out stsdesc))
                         {
                             TiendaDatos.TarifasZonaDS tds = new TiendaDatos.TarifasZonaDS();
                             TiendaNegocio.TarifasZonasCN.CargaZonas(tds, _datosCliente.cliente_Zona_fk);

@@ -9,6 +9,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using TiendaDatos;
 using TiendaNegocio;
-using galriVik.Oportunidades;
 using TiendaComun;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
@@ -12,7 +11,6 @@ using TiendaNegocioAlmacen;
 using Ionic.Zip;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using galriVik.Facturacion;
 using galriVik.Contratos;
 
 

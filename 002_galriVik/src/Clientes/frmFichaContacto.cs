@@ -366,7 +366,7 @@ namespace galriVik.Clientes
                 // Street-type and country codes are converted with int.Parse before the lookup.
                 // The "00" and "000" masks keep these boxes to digits. Province and town codes are
                 // passed to the lookup as text.
-                TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(contacto_tipoCalle1_fkComboBox.Text), ref qDescripcion);
+                TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(contacto_tipoCalle1_fkComboBox.Text), out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -391,7 +391,7 @@ namespace galriVik.Clientes
             if (contacto_tipoCalle2_fkComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(contacto_tipoCalle2_fkComboBox.Text), ref qDescripcion);
+                TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(contacto_tipoCalle2_fkComboBox.Text), out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -416,7 +416,7 @@ namespace galriVik.Clientes
             if (contacto_pais1ComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(contacto_pais1ComboBox.Text), ref qDescripcion);
+                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(contacto_pais1ComboBox.Text), out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -443,7 +443,7 @@ namespace galriVik.Clientes
                 string qDescripcion = "";
                 // Provinces are checked against the code alone, not against the country chosen
                 // above.
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(contacto_prov1ComboBox.Text, ref qDescripcion);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(contacto_prov1ComboBox.Text, out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -468,7 +468,7 @@ namespace galriVik.Clientes
             if (contacto_loc1ComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.LocalidadCN.ExisteCodigo(contacto_loc1ComboBox.Text, ref qDescripcion);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(contacto_loc1ComboBox.Text, out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -493,7 +493,7 @@ namespace galriVik.Clientes
             if (contacto_pais2ComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(contacto_pais2ComboBox.Text), ref qDescripcion);
+                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(contacto_pais2ComboBox.Text), out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -518,7 +518,7 @@ namespace galriVik.Clientes
             if (contacto_prov2ComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(contacto_prov2ComboBox.Text, ref qDescripcion);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(contacto_prov2ComboBox.Text, out qDescripcion);
 
                 if (qDescripcion != "")
                 {
@@ -543,7 +543,7 @@ namespace galriVik.Clientes
             if (contacto_loc2ComboBox.Text != "")
             {
                 string qDescripcion = "";
-                TiendaNegocio.LocalidadCN.ExisteCodigo(contacto_loc2ComboBox.Text, ref qDescripcion);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(contacto_loc2ComboBox.Text, out qDescripcion);
 
                 if (qDescripcion != "")
                 {

@@ -7,6 +7,7 @@ using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

@@ -9,7 +9,7 @@ using TiendaNegocio;
 using TiendaDatos;
 using TiendaComun;
 using BusinessObjects;
-using BusinessObjects.Dal;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

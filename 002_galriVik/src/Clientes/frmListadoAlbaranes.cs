@@ -10,13 +10,13 @@ using TiendaNegocio;
 using ControlFormulario;
 using System.IO;
 using galriVik.Genericas;
-using galriVik.Informes2.AlbaranCliente;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Clientes
 {
     public partial class frmListadoAlbaranes : ControlFormulario.FormBase

@@ -14,19 +14,12 @@ using ControlFormulario;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using EntitySpaceClass;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using UltraNET2005.Comun;
-using galriVik.TaquillaARC;
 using ZXing;
-using DevProject;
 using ZXing.QrCode;
 using ZXing.Common;
-using DevExpress.XtraScheduler;
-using galriVik.Internet;
 
-using galriVik.Ofertas;
 
 
 namespace galriVik.Clientes

@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Informes;

@@ -9,7 +9,6 @@ using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using galriVik.Genericas;
 using BusinessObjects;
-using galriVik.Informes2.FacturaCliente;
 using galriVik.Informes2;
 using galriVik.Facturas;
 using TiendaDatos;
@@ -17,7 +16,6 @@ using galriVik.Clientes;
 using ControlFormulario;
 using galriVik.TPV;
 using galriVik.Administracion;
-using galriVik.Facturas.FrmFacturacionProductoSuministrado;
 
 namespace galriVik.Clientes
 {

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using System.IO;
 using BusinessObjects;
 using TiendaNegocio;
-using TiendaNegocio.Facturacion;
 using ControlFormulario;
 using galriVik.Presupuestos;
 using galriVik.Informes2;
-using galriVik.Informes2.Estandar;
 using galriVik.Genericas;
-using galriVik.Informes2.ListadoFacturas;
-using TiendaNegocio.Utilidades;
 using galriVik.Facturas;
 using EntitySpaces.Interfaces;
 namespace galriVik.Clientes

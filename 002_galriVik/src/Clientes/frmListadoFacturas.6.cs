@@ -5,17 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using TiendaNegocio.Compras;
 using TiendaComun;
 using System.Linq;
-using TiendaNegocio.Informes;
-using galriVik.Clientes.FacturasElectronicas;
 using DevExpress.XtraReports.UI;
 using BusinessObjects;
-using MITyCLib.Basicas;
-using TiendaNegocio.Finanzas;
 using TiendaDatos;
-using BusinessObjects.Flujo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 

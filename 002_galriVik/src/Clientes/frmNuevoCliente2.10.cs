@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
-using ControlFormulario.Sgi;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -19,14 +18,11 @@ using Infragistics.Win.UltraWinGrid;
 using Image = System.Drawing.Image;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.Comun;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.Servicios;
-using galriVik.LogCorreos;
 using galriVik.Obras;
 using galriVik.Servicios;
-using galriVik.ClasesFijas.ClasesBelrinex;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 

@@ -8,7 +8,6 @@ using TiendaDatos;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using System.Data;
-using TiendaComun.Devices;
 using TiendaNegocio;
 using Infragistics.Win.UltraWinGrid;
 using TiendaNegocioAlmacen;
@@ -16,6 +15,7 @@ using galriVik.Genericas;
 using System.Collections;
 using System.Drawing.Printing;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Clientes
 {
     public partial class frmNuevoCliente2 : FormBase
@@ -531,7 +531,7 @@ namespace galriVik.Clientes
                     if (!dr.Iscliente_Zona_fkNull())
                     {
                         string sDescripcionTarifaZona = "";
-                        if (TarifasZonasCN.ExisteZonasTarifas(dr.cliente_Zona_fk, ref sDescripcionTarifaZona))
+                        if (TarifasZonasCN.ExisteZonasTarifas(dr.cliente_Zona_fk, out sDescripcionTarifaZona))
                         {
                             TarifasZonaDS tarifaZonaDS = new TarifasZonaDS();
                             TarifasZonasCN.CargaZonas(tarifaZonaDS, dr.cliente_Zona_fk);

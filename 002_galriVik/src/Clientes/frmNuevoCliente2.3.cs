@@ -13,8 +13,8 @@ using System.Linq;
 using BusinessObjects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using WinTiendaFactu;
 using DevExpress.XtraPrinting;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {
@@ -444,7 +444,7 @@ namespace galriVik.Clientes
                 if (!cliCurrent.Iscliente_Zona_fkNull())
                 {
                     string Zona_Cod = "";
-                    if (TarifasZonasCN.ExisteZonasTarifas(cliCurrent.cliente_Zona_fk, ref Zona_Cod))
+                    if (TarifasZonasCN.ExisteZonasTarifas(cliCurrent.cliente_Zona_fk, out Zona_Cod))
                     {
                         TarifasZonaDS TZones = new TarifasZonaDS();
                         TarifasZonasCN.CargaZonas(TZones, cliCurrent.cliente_Zona_fk);

@@ -9,6 +9,7 @@ using TiendaNegocio;
 using galriVik;
 using galriVik.Clientes;
 using galriVik.Presupuestos;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Clientes
 {

@@ -8,7 +8,6 @@ using TiendaDatos;
 using BusinessObjects;
 using galriVik.Genericas;
 using System.Linq;
-using galriVik.PedCliente;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 
@@ -149,7 +148,7 @@ namespace galriVik.Clientes
                             ((DataRowView)this.eRP_CLIENTEBindingSource.Current).Row["cliente_Zona_fk"] = Int32.Parse(tIDTarifaZona.Text);
                         string desc = "";
                         // With an empty id this Parse throws and the catch message is shown.
-                        if (TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(tIDTarifaZona.Text), ref desc))
+                        if (TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(tIDTarifaZona.Text), out desc))
                         {
                             TiendaDatos.TarifasZonaDS tarifazona = new TiendaDatos.TarifasZonaDS();
                             TarifasZonasCN.CargaZonas(tarifazona, Int32.Parse(tIDTarifaZona.Text));
@@ -337,7 +336,7 @@ namespace galriVik.Clientes
                     string existe = "";
                     // The country code must be numeric; a non-numeric value throws from this
                     // handler.
-                    PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), ref existe);
+                    PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), out existe);
                     if (existe != "")
                     {
                         tDescPaisFact.Text = existe;
@@ -369,7 +368,7 @@ namespace galriVik.Clientes
                 if (tCodProvFact.Text != "")
                 {
                     string existe = "";
-                    ProvinciaCN.ExisteCodigo(tCodProvFact.Text, ref existe);
+                    ProvinciaCN.ExisteCodigo(tCodProvFact.Text, out existe);
                     if (existe != "")
                     {
                         tDescProvFact.Text = existe;
@@ -401,7 +400,7 @@ namespace galriVik.Clientes
                 if (tCodLocFact.Text != "")
                 {
                     string existe = "";
-                    LocalidadCN.ExisteCodigo(tCodLocFact.Text, ref existe);
+                    LocalidadCN.ExisteCodigo(tCodLocFact.Text, out existe);
                     if (existe != "")
                     {
                         tDescLocFact.Text = existe;
@@ -501,7 +500,7 @@ namespace galriVik.Clientes
             if (tCodZonaTarifa.Text != "")
             {
                 string existe = "";
-                if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodZonaTarifa.Text, ref existe))
+                if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodZonaTarifa.Text, out existe))
                 {
                     TiendaDatos.TarifasZonaDS tarifazona = new TiendaDatos.TarifasZonaDS();
                     TarifasZonasCN.CargaZonasCodigo(tarifazona, tCodZonaTarifa.Text);
@@ -515,7 +514,7 @@ namespace galriVik.Clientes
                 }
                 else if (tIDTarifaZona.Text != "")
                 {
-                    if (TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(tIDTarifaZona.Text), ref existe))
+                    if (TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(tIDTarifaZona.Text), out existe))
                     {
                         TiendaDatos.TarifasZonaDS tarifazona = new TiendaDatos.TarifasZonaDS();
                         TarifasZonasCN.CargaZonas(tarifazona, Int32.Parse(tIDTarifaZona.Text));

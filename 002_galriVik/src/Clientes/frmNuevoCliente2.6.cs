@@ -14,32 +14,19 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpellChecker;
 
-using ControlGridColumnas;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.Ventas.Bbdd;
 using ControlFormulario;
 using galriVik.Genericas;
-using mySpellChecker;
-using galriVik.Ventas;
-using ControlImagen;
 using galriVik.Tarifas;
-using galriVik.Familias;
 using galriVik.Productos;
-using galriVik.Articulos;
-using galriVik.Precios;
 using galriVik.Almacenes;
 using BusinessObjects;
-using galriVik.Vendedores;
-using galriVik.Maestros;
 using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
-using TiendaNegocio.Ventas;
 
 namespace galriVik.Clientes
 {
@@ -118,7 +105,7 @@ namespace galriVik.Clientes
                 string desc = "";
                 // int.Parse throws on non-numeric text here. An empty desc after the call means
                 // the code was not found.
-                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), ref desc);
+                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), out desc);
                 if (desc != "")
                 {
                     tDescPaisEnv.Text = desc;
@@ -143,7 +130,7 @@ namespace galriVik.Clientes
             if (tCodProvEnv.Text != "")
             {
                 string desc = "";
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, ref desc);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, out desc);
                 if (desc != "")
                 {
                     tDescProvEnv.Text = desc;
@@ -167,7 +154,7 @@ namespace galriVik.Clientes
             if (tCodLocEnv.Text != "")
             {
                 string desc = "";
-                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref desc);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out desc);
                 if (desc != "")
                 {
                     tDescLocEnv.Text = desc;
@@ -282,7 +269,7 @@ namespace galriVik.Clientes
             if (tCodTipoIdentificacion.Text != "")
             {
                 string desc = "";
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), ref desc);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), out desc);
                 if (desc != "")
                 {
                     tDescTipoIdent.Text = desc;
@@ -535,7 +522,7 @@ namespace galriVik.Clientes
                 if (tCodTipoCalleEnv.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), ref desc);
+                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), out desc);
                     if (desc != "")
                     {
                         tDescTipoCalleEnv.Text = desc;
@@ -554,7 +541,7 @@ namespace galriVik.Clientes
                 if(tCodTipoCalleFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), ref desc);
+                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), out desc);
                     if (desc != "")
                     {
                         tDescTipoCalleFact.Text = desc;
@@ -579,7 +566,7 @@ namespace galriVik.Clientes
                 if (tCodPaisFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), ref desc);
+                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), out desc);
                     if (desc != "")
                     {
                         tDescPaisFact.Text = desc;
@@ -598,7 +585,7 @@ namespace galriVik.Clientes
                 if (tCodProvFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvFact.Text, ref desc);
+                    TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvFact.Text, out desc);
                     if (desc != "")
                     {
                         tDescProvFact.Text = desc;
@@ -621,7 +608,7 @@ namespace galriVik.Clientes
                 if (tCodLocFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocFact.Text, ref desc);
+                    TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocFact.Text, out desc);
                     if (desc != "")
                     {
                         tDescLocFact.Text = desc;

@@ -7,22 +7,16 @@ using System.Collections.Generic;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using BusinessObjects;
-using final.BusinessObjects;
 using TiendaNegocio;
 
 using TiendaComun;
 using mbox = ControlFormulario.mbox;
-using Formato = TiendaComun.Formato;
-using ctl_user = TiendaComun.globalinfo;
-using config = TiendaComun.gLBconf;
-using BusinessObjects.Base;
 
 using DevExpress.XtraPrinting;
 
 using galriVik.Delegaciones;
 
 
-using String_funciones;
 using ControlFormulario;
 
 namespace galriVik.Clientes
@@ -128,7 +122,7 @@ namespace galriVik.Clientes
                 {
                     String descr = "";
                     edttipoidentificacionres.Text = cli.ClienteTipoIndentificacionRepresentante.Value.ToString();
-                    TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(cli.ClienteTipoIndentificacionRepresentante.Value, ref descr);
+                    TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(cli.ClienteTipoIndentificacionRepresentante.Value, out descr);
                     edtnombretipores.Text = descr;
                 }
                 else

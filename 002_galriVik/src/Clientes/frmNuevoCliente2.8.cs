@@ -4,46 +4,24 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using galriVik;
-using galriVik.Articulos;
 using galriVik.Genericas;
-using galriVik.Repositorio;
 using Infragistics.Win;
 using System.Data.Common;
-using galriVik.Agencias;
 using galriVik.Clientes;
 using BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
-using MITyC.Firmador.Clases;
-using outil;
 using galriVik.AlbaranCliente;
 using galriVik.Facturas;
-using galriVik.Facturas.Vencimientos;
 using galriVik.Informes2;
-using galriVik.Informes2.FacturaCliente;
-using galriVik.Informes2.PresupuestoCliente;
-using galriVik.Informes2.HojaCliente;
-using galriVik.Informes2.EtiquetasCliente;
-using galriVik.Informes2.RutaBancaria;
-using galriVik.Informes2.AceptacionCliente;
-using galriVik.Informes2.RigorMortis;
-using galriVik.Informes2.Facturae;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
 using System.Data.SqlClient;
-using galriVik.Informes2.RankingClientes;
-using TiendaComun.ModelDocumento;
-using galriVik.Informes2.Pedidos;
 using galriVik.Servicios;
 using ControlFormulario;
-using galriVik.Informes2.ListadoClientes;
 using System.ComponentModel.Design;
-using galriVik.Pedidos;
-using CryptographyService;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Loader;
-using galriVik.Informes2.AlbaranCliente;
-using galriVik.TallasYColores;
 namespace galriVik.Clientes
 {
 	public partial class frmNuevoCliente2 : ControlFormulario.FormBase
@@ -255,7 +233,7 @@ namespace galriVik.Clientes
 
                 // ExisteCodigo fills the name by reference; an empty name means the type code does
                 // not exist, and validation is cancelled so focus stays on the code.
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(edttipoidentificacionres.Text), ref sTexto);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(edttipoidentificacionres.Text), out sTexto);
 				if (sTexto !="")
 				{
 					edtnombretipores.Text=sTexto;

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Native;
 
 using TiendaComun;
 using TiendaNegocio;
@@ -24,23 +22,11 @@ using TiendaDatos;
 using TiendaNegocioAlmacen;
 
 using BusinessObjects;
-using DevExpress.XtraRichEdit.Model;
-using BusinessObjects.Classes;
-using galriVik.TEF;
-using galriVik.Unnax;
-using galriVik.TEF.Ceca;
-using galriVik.TEF.RedsysTPV;
-using galriVik.TEF.RedsysTPVOK2017;
-using galriVik.Agenda;
-using galriVik.Ventas;
 using DevExpress.XtraReports.UI;
-using galriVik.TEF.Consorcio;
-using galriVik.TEF.Servired;
 using DevExpress.XtraPrinting;
 using Infragistics.Win;
 using System.Security.AccessControl;
 using System.Security.Policy;
-using galriVik.TEF.RedsysTPVOK2017SOAP.resources;
 using galriVik.Servicios;
 
 namespace galriVik.Clientes

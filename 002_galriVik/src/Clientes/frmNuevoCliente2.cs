@@ -4,17 +4,14 @@ using BusinessObjects;
 using galriVik.Informes;
 using TiendaDatos;
 using System.Drawing;
-using galriVik.Configuraciones;
 using Infragistics.Win;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraPrinting.Preview;
 using System.Data.SqlClient;
 using ControlFormulario;
-using galriVik.Herramientas;
 
 
 namespace galriVik.Clientes

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Globalization;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using DevExpress.XtraScheduler.Native;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils.Menu;

@@ -10,7 +10,6 @@ using BusinessObjects;
 using DevExpress.XtraGrid.Columns;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraEditors;
-using TiendaNegocio.ServicioTecnico;
 using DevExpress.XtraReports.UI;
 using EntitySpaces.Core;
 using galriVik.Genericas;

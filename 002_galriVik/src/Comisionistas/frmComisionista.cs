@@ -5,6 +5,7 @@ using ControlFormulario;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Comisionistas
 {

@@ -15,7 +15,7 @@ using CrystalDecisions.Shared;
 using galriVik.Genericas;
 using DevExpress.XtraEditors;
 using System.Security.Cryptography;
-using TiendaImagen;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Comisionistas
 {

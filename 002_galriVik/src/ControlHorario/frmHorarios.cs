@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
-using TiendaImagen;
 using ControlFormulario;
 using BusinessObjects;
 using TiendaNegocio;

@@ -932,7 +932,7 @@ namespace galriVik.Delegaciones
             if (this.tCodProvEnv.Text != "")
             {
                 string prov = "";
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, ref prov);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, out prov);
                 if (prov != "")
                 {
                     editprov.Text = prov;
@@ -961,7 +961,7 @@ namespace galriVik.Delegaciones
             if (this.tCodLocEnv.Text != "")
             {
                 string loc = "";
-                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref loc);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out loc);
                 if (loc != "")
                 {
                     editpob.Text = loc;

@@ -7,11 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.FacturasProv;
 using galriVik.Genericas;
 using galriVik.Obras;
 using EntitySpaces.Interfaces;
 using System.Collections.Generic;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Departamentos
 {

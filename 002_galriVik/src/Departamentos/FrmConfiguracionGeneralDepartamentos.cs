@@ -2,7 +2,6 @@ namespace galriVik.Departamentos
 {
     using BusinessObjects;
     using ControlFormulario;
-    using DataNavigator;
     using DevExpress.XtraEditors.Controls;
     using System;
     using System.ComponentModel;
@@ -12,7 +11,7 @@ namespace galriVik.Departamentos
     using TiendaNegocio;
     using galriVik.Facturas;
     using galriVik.Properties;
-    using galriVik.ToolBox;
+    using KeyData = TiendaComun.KeyData;
 
     public class FrmConfiguracionGeneralDepartamentos : FormBase
     {

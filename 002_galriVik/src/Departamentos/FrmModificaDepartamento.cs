@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Departamentos
 {

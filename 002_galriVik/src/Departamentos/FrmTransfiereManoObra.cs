@@ -13,14 +13,11 @@ using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using galriVik.CuadroPersonal;
-using galriVik.FacturasProv;
-using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraReports.UI;
 using Microsoft.Win32;
 using DevExpress.XtraGrid.Menu;
 using galriVik.Obras;
-using galriVik.Calidad;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Departamentos
 {

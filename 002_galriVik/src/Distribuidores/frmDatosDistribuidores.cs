@@ -597,7 +597,7 @@ namespace galriVik.Distribuidores
             {
                 string teDes = "";
 
-                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), ref teDes);
+                TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), out teDes);
 
                 if (teDes != "")
                 {
@@ -620,7 +620,7 @@ namespace galriVik.Distribuidores
             {
                 string teDes = "";
 
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvFact.Text, ref teDes);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvFact.Text, out teDes);
 
                 if (teDes != "")
                 {
@@ -643,7 +643,7 @@ namespace galriVik.Distribuidores
             {
                 string teDes = "";
 
-                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocFact.Text, ref teDes);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocFact.Text, out teDes);
 
                 if (teDes != "")
                 {
@@ -666,7 +666,7 @@ namespace galriVik.Distribuidores
             {
                 string teDes = "";
 
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), ref teDes);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), out teDes);
 
                 if (teDes != "")
                 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BusinessObjects;
 
-using galriVik.Utilidades;
-using galriVik.FacturasProv;
-using galriVik.OT;
-using galriVik.Proyecto;
 using galriVik;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;

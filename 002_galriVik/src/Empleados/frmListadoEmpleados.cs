@@ -11,7 +11,6 @@ using TiendaNegocio;
 using galriVik.TPV;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.Facturas;
 using galriVik.Administracion;
 using galriVik.Obras;
 using TiendaDatos;
@@ -23,6 +22,7 @@ using System.Linq;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Card;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Empleados
 {

@@ -18,13 +18,10 @@ using galriVik.Genericas;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
-using TiendaComun.Delegados;
-using ControlFormulario.WAITFORM;
 using System.Xml.Linq;
 using TiendaNegocioAlmacen;
 using ControlFormulario;
 using DevExpress.XtraEditors.Mask;
-using ExcelUtils;
 using System.IO;
 using System.Drawing.Text;
 using DevExpress.XtraGrid;
@@ -505,7 +502,7 @@ namespace galriVik.Nominas
             {
                 if (EMPLEADO.CodLocalidad.Trim() != "")
                 {
-                    LocalidadCN.ExisteCodigo(EMPLEADO.CodLocalidad, ref localidad);
+                    LocalidadCN.ExisteCodigo(EMPLEADO.CodLocalidad, out localidad);
                 }
             }
             string provincia = EMPLEADO.Provincia != null ? EMPLEADO.Provincia : "";

@@ -10,7 +10,6 @@ using galriVik.Genericas;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using TiendaComun;
-using TiendaImagen;
 using System.Globalization;
 using System.IO;
 

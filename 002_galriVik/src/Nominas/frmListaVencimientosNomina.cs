@@ -13,7 +13,6 @@ using C1.Win.C1FlexGrid;
 using Ionic.Zip;
 using EntitySpaces.Interfaces;
 using System.IO;
-using galriVik.Genericas.Correos;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 namespace galriVik.Nominas

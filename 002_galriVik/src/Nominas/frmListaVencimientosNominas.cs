@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
-using DevExpress.Printing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -9,7 +9,6 @@ using TiendaNegocio;
 
 using BusinessObjects;
 using DevExpress.XtraEditors;
-using WindowsFormsApplicationMain;
 using galriVik.Genericas;
 using galriVik.Administracion;
 using galriVik.Comunes;

@@ -10,23 +10,17 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraScheduler.Native;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.Remesa_Nomina;
-using galriVik.Tesoreria;
-using galriVik.Tesoreria.Remesas_de_Cobro;
-using galriVik.Tesoreria.Remesas_de_Pagos;
 using EntitySpaces.Core;
 using galriVik.Genericas;
-using galriVik.Informes2.Recibos;
 using System.IO;
 using TiendaDatos;
 using DevExpress.XtraGrid;
-using DevExpress.XtraScheduler;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Nominas
 {

@@ -9,6 +9,7 @@ namespace galriVik.Oportunidad
     using TiendaDatos;
     using TiendaNegocio;
     using galriVik.Properties;
+    using KeyData = TiendaComun.KeyData;
 
     public class frmlstEtapa : FormBase
     {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using ControlFormulario;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Proveedores
 {
     public partial class FrmCambioContrato : FormBase

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaComun.Negocio;
 using TiendaDatos.ProveedorDSTableAdapters;
 
 using DevExpress.XtraEditors;
@@ -15,7 +14,7 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraReports.UI;
 using ControlFormulario;
 using BusinessObjects;
-using BusinessObjects.CollectionsSQL;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Proveedores
 {

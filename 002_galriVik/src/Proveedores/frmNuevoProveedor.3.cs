@@ -17,7 +17,7 @@ namespace galriVik.Proveedores
                 string sResult = "";
                 // ExisteCodigo reports a miss by leaving sResult empty, not by returning a value.
                 // Non-numeric text throws at int.Parse.
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(proveedor_tipoIdentificacionComboBox.Text), ref sResult);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(proveedor_tipoIdentificacionComboBox.Text), out sResult);
                 if (sResult != "")
                 {
                     tDescTipoIdent.Text = sResult;
@@ -51,7 +51,7 @@ namespace galriVik.Proveedores
                 if (tCodTipoCalleEnv.Text != "")
                 {
                     String sResult = "";
-                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), ref sResult);
+                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), out sResult);
                     if (sResult != "")
                     {
                         tDescTipoCalleEnv.Text = sResult;
@@ -532,7 +532,7 @@ namespace galriVik.Proveedores
                 {
                     string s = "";
                     edttipoidentificacionres.Text = cliente.ProveedorTipoIndentificacionRepresentante.Value.ToString();
-                    TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(cliente.ProveedorTipoIndentificacionRepresentante.Value, ref s);
+                    TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(cliente.ProveedorTipoIndentificacionRepresentante.Value, out s);
                     edtnombretipores.Text = s;
 
                 }
@@ -645,7 +645,7 @@ namespace galriVik.Proveedores
 
                 try
                 {
-                    if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(int.Parse(edtbancoemp.Text), ref ccc, ref descr))
+                    if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(int.Parse(edtbancoemp.Text), out ccc, out descr))
                     {
                         edtnombrebancoemp.Text = descr;
                         edtbancocuenta.Text = ccc;
@@ -703,7 +703,7 @@ namespace galriVik.Proveedores
             if (edttipoidentificacionres.Text != "")
             {
                 string sResult = "";
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(edttipoidentificacionres.Text), ref sResult);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(edttipoidentificacionres.Text), out sResult);
                 if (sResult != "")
                 {
                     edtnombretipores.Text = sResult;

@@ -16,7 +16,6 @@ using galriVik.Clientes;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TiendaComun;
 using galriVik.Productos;
-using galriVik.LogCorreos;
 using galriVik.Administracion;
 
 
@@ -86,7 +85,7 @@ namespace galriVik.Proveedores
                 string Desc = "";
                 // int.Parse requires the country code to be numeric. Non-numeric text throws here
                 // instead of showing the field error.
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), ref Desc);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), out Desc);
                 if (Desc != "")
                 {
                     tDescPaisEnv.Text = Desc;
@@ -111,7 +110,7 @@ namespace galriVik.Proveedores
             if (tCodProvEnv.Text != "")
             {
                 string Desc = "";
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, ref Desc);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, out Desc);
                 if (Desc != "")
                 {
                     tDescProvEnv.Text = Desc;
@@ -134,7 +133,7 @@ namespace galriVik.Proveedores
             if (tCodLocEnv.Text != "")
             {
                 string Desc = "";
-                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref Desc);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out Desc);
                 if (Desc != "")
                 {
                     tDescLocEnv.Text = Desc;
@@ -238,7 +237,7 @@ namespace galriVik.Proveedores
             {
                 // An unknown VAT code is cleared and keeps focus. A known code shows its
                 // description, and the surcharge value returned by the lookup is not used here.
-                e.Cancel = !(TipoIvaCN.ExisteCodigo(edtiva.Text, ref Desc, ref Recargo));
+                e.Cancel = !(TipoIvaCN.ExisteCodigo(edtiva.Text, out Desc, out Recargo));
                 if (!e.Cancel) lblgrupoivaprov.Text = Desc;
                 else
                 {

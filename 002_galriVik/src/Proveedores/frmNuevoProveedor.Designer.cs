@@ -8,7 +8,6 @@ namespace galriVik.Proveedores
 	using BusinessObjects;
 	using TiendaComun;
 	using System.Xml.Serialization;
-	using TiendaImagen;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraGrid.Views.Grid;
 

@@ -20,8 +20,6 @@ using DevExpress.Data;
 using System.IO;
 using DevExpress.XtraGrid;
 using System.Linq;
-using galriVik.FacturasProv;
-using galriVik.FacturasProv.Vencimientos;
 using galriVik.TPV;
 using galriVik.AlbaranProveedor;
 using galriVik.Properties;

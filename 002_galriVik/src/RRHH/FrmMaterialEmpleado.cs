@@ -220,7 +220,7 @@ namespace galriVik.RRHH
                                                     tptipoPrecioMvto,
                                                     DateTime.MinValue,
                                                      fecha,
-                                                    ref id_mov,
+                                                    out id_mov,
                                                     AlmacenClass.enuOrigenMovimiento.Entrega_Material,
                                                     observaciones_movimiento,
                                                     "ERP_INMO_CARGOS_MATERIALES",

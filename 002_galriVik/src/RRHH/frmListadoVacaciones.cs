@@ -7,7 +7,6 @@ using ControlFormulario;
 using BusinessObjects;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraScheduler;
 namespace galriVik.RRHH
 {
     public partial class frmListadoVacaciones : FormBase

@@ -199,7 +199,7 @@ namespace galriVik.RRHH
           Precio_Pvp, DescuentoLinea, Referencia,
           Descripcion_Ref, 0, Lista_Series_Articulo,
           Tipo_Precio, DateTime.MinValue, fecha,
-          ref id_salida, (TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.Erp), observa, ref_ext, "", "", 0);
+          out id_salida, (TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.Erp), observa, ref_ext, "", "", 0);
 
         return id_salida;
     }

@@ -12,6 +12,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Rutas
 {

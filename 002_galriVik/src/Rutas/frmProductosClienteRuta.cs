@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaNegocio;
-using TiendaNegocio.Almacen;
-using TiendaNegocio.TarifasCN;
 using galriVik.Genericas;
 using galriVik.Comunes;
-using BusinessObjects.Almacen;
 
 namespace galriVik.Rutas
 {

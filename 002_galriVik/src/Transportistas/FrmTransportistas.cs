@@ -4,11 +4,7 @@ using BusinessObjects;
 using galriVik.Genericas;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.Almacen;
-using galriVik.Compartida;
 using System.Collections.Generic;
-using galriVik.Pedidos;
-using galriVik.Compras;
 using DevExpress.XtraEditors.Controls;
 
 namespace galriVik.Transportistas {

@@ -38,6 +38,7 @@ namespace TiendaDatos {
         public partial class ERP_AGENTESDataTable : TablaTipada<ERP_AGENTESRow> {
             public ERP_AGENTESDataTable() : base("ERP_AGENTES", "agente_id:Int32*,agente_localidad:String,agente_provincia:String") { }
             internal ERP_AGENTESDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn agente_idColumn { get { return this.Columns["agente_id"]; } }
             public ERP_AGENTESRow NewERP_AGENTESRow() { return this.NewTypedRow(); }
             public void AddERP_AGENTESRow(ERP_AGENTESRow row) { this.Add(row); }
             public void RemoveERP_AGENTESRow(ERP_AGENTESRow row) { this.Remove(row); }

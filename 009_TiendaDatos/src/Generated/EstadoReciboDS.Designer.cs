@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_RECIBODataTable : TablaTipada<ERP_ESTADO_RECIBORow> {
             public ERP_ESTADO_RECIBODataTable() : base("ERP_ESTADO_RECIBO", "estado_id:Int32*,estado_nombre:String,estado_puede_pagar:Boolean,estado_defecto_recibo:Boolean,estado_devolucion:Boolean") { }
             internal ERP_ESTADO_RECIBODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estado_idColumn { get { return this.Columns["estado_id"]; } }
+            public global::System.Data.DataColumn estado_nombreColumn { get { return this.Columns["estado_nombre"]; } }
             public ERP_ESTADO_RECIBORow NewERP_ESTADO_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_RECIBORow(ERP_ESTADO_RECIBORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_RECIBORow(ERP_ESTADO_RECIBORow row) { this.Remove(row); }

@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_ESTADO_TAREADataTable : TablaTipada<ERP_ESTADO_TAREARow> {
             public ERP_ESTADO_TAREADataTable() : base("ERP_ESTADO_TAREA", "estado_tarea_id:Int32*,estado_tarea_nombre:String,estado_tarea_imagen:Byte[],estado_tarea_puede_finalizar:Boolean") { }
             internal ERP_ESTADO_TAREADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn estado_tarea_idColumn { get { return this.Columns["estado_tarea_id"]; } }
+            public global::System.Data.DataColumn estado_tarea_nombreColumn { get { return this.Columns["estado_tarea_nombre"]; } }
             public ERP_ESTADO_TAREARow NewERP_ESTADO_TAREARow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_TAREARow(ERP_ESTADO_TAREARow row) { this.Add(row); }
             public void RemoveERP_ESTADO_TAREARow(ERP_ESTADO_TAREARow row) { this.Remove(row); }

@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_OPORTUNIDAD_ETAPADataTable : TablaTipada<ERP_OPORTUNIDAD_ETAPARow> {
             public ERP_OPORTUNIDAD_ETAPADataTable() : base("ERP_OPORTUNIDAD_ETAPA", "oportEtapa_id:Int32*,oportEtapa_Nombre:String") { }
             internal ERP_OPORTUNIDAD_ETAPADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn oportEtapa_idColumn { get { return this.Columns["oportEtapa_id"]; } }
             public ERP_OPORTUNIDAD_ETAPARow NewERP_OPORTUNIDAD_ETAPARow() { return this.NewTypedRow(); }
             public void AddERP_OPORTUNIDAD_ETAPARow(ERP_OPORTUNIDAD_ETAPARow row) { this.Add(row); }
             public void RemoveERP_OPORTUNIDAD_ETAPARow(ERP_OPORTUNIDAD_ETAPARow row) { this.Remove(row); }

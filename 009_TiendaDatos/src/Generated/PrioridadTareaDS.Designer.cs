@@ -20,6 +20,8 @@ namespace TiendaDatos {
         public partial class ERP_PRIORIDAD_TAREADataTable : TablaTipada<ERP_PRIORIDAD_TAREARow> {
             public ERP_PRIORIDAD_TAREADataTable() : base("ERP_PRIORIDAD_TAREA", "prioridad_tarea_id:Int32*,prioridad_tarea_nombre:String,prioridad_tarea_imagen:Byte[]") { }
             internal ERP_PRIORIDAD_TAREADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn prioridad_tarea_idColumn { get { return this.Columns["prioridad_tarea_id"]; } }
+            public global::System.Data.DataColumn prioridad_tarea_nombreColumn { get { return this.Columns["prioridad_tarea_nombre"]; } }
             public ERP_PRIORIDAD_TAREARow NewERP_PRIORIDAD_TAREARow() { return this.NewTypedRow(); }
             public void AddERP_PRIORIDAD_TAREARow(ERP_PRIORIDAD_TAREARow row) { this.Add(row); }
             public void RemoveERP_PRIORIDAD_TAREARow(ERP_PRIORIDAD_TAREARow row) { this.Remove(row); }

@@ -26,6 +26,8 @@ namespace TiendaDatos {
         public partial class ERP_PROVEEDORDataTable : TablaTipada<ERP_PROVEEDORRow> {
             public ERP_PROVEEDORDataTable() : base("ERP_PROVEEDOR", "proveedor_id:Int32*,proveedor_codigo:String=,proveedor_RowVersion:Byte[],proveedor_descuento:Decimal,proveedor_Activo:Boolean,proveedor_userAlta:String,proveedor_fechaAlta:DateTime,proveedor_userMod:String,proveedor_fechaMod:DateTime,proveedor_nombre:String,proveedor_razonSocial:String,proveedor_tipoIdentificacion:Int32,proveedor_identificacionFiscal:String,proveedor_tipoCalle:Int32,proveedor_calle:String,proveedor_localidad:String,proveedor_provincia:String,proveedor_pais:String,proveedor_oLocalidad:String,proveedor_codPostal:String,proveedor_email:String,proveedor_sitioWeb:String,proveedor_telefono1:String,proveedor_telefono2:String,proveedor_fax:String,proveedor_movil:String,proveedor_banco:String,proveedor_codigoContable:String,proveedor_bloqueoAlbaran:Boolean,proveedor_bloqueoPedido:Boolean,proveedor_condPago_fk:Int32,proveedor_obs:String,proveedor_GastosGestion:Decimal,proveedorBancoEmpresaFk:Int32,proveedor_representante:String,proveedor_identificacion_fiscal_Representante:String,proveedor_tipoIndentificacion_Representante:Int32,proveedor_personacontacto:String,proveedor_tipo_iva:Int32,proveedor_recargo_equival:Boolean,proveedor_cod_cliente:String,proveedor_adjuntar_zip:Boolean,proveedor_idcges:Int32,proveedor_Tipo_Opera:Int32,proveedor_Tipo_fac:Int32,proveedor_depar_fk:Int32,proveedor_tercero:Int32,proveedor_retencion:Decimal") { }
             internal ERP_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn proveedor_idColumn { get { return this.Columns["proveedor_id"]; } }
+            public global::System.Data.DataColumn proveedor_codigoColumn { get { return this.Columns["proveedor_codigo"]; } }
             public ERP_PROVEEDORRow NewERP_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_PROVEEDORRow(ERP_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_PROVEEDORRow(ERP_PROVEEDORRow row) { this.Remove(row); }
@@ -67,6 +69,7 @@ namespace TiendaDatos {
         public partial class ERP_PROVEEDOR_BANCODataTable : TablaTipada<ERP_PROVEEDOR_BANCORow> {
             public ERP_PROVEEDOR_BANCODataTable() : base("ERP_PROVEEDOR_BANCO", "provBanco_Cuenta:String,provBanco_DC:String,provBanco_banco:String,provBanco_defecto:Boolean,provBanco_id:Int32*,provBanco_oficina:String,provBanco_proveedor_fk:Int32,provBanco_Nota:String,provBanco_Desc:String,provBanco_iban:String") { }
             internal ERP_PROVEEDOR_BANCODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn provBanco_idColumn { get { return this.Columns["provBanco_id"]; } }
             public ERP_PROVEEDOR_BANCORow NewERP_PROVEEDOR_BANCORow() { return this.NewTypedRow(); }
             public void AddERP_PROVEEDOR_BANCORow(ERP_PROVEEDOR_BANCORow row) { this.Add(row); }
             public void RemoveERP_PROVEEDOR_BANCORow(ERP_PROVEEDOR_BANCORow row) { this.Remove(row); }
