@@ -20,6 +20,9 @@ namespace TiendaDatos {
         public partial class ERP_GRUPO_CLIENTEDataTable : TablaTipada<ERP_GRUPO_CLIENTERow> {
             public ERP_GRUPO_CLIENTEDataTable() : base("ERP_GRUPO_CLIENTE", "grupoCliente_id:Int32*,grupoCliente_codigo:String,grupoCliente_Nombre:String,grupoCliente_Observacion:String,grupocliente_descuento:Decimal,grupocliente_defecto:Boolean,grupocliente_mostrarimpuestos:Boolean,grupocliente_cliente_id:Int32") { }
             internal ERP_GRUPO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn grupoCliente_idColumn { get { return this.Columns["grupoCliente_id"]; } }
+            public global::System.Data.DataColumn grupoCliente_codigoColumn { get { return this.Columns["grupoCliente_codigo"]; } }
+            public global::System.Data.DataColumn grupoCliente_NombreColumn { get { return this.Columns["grupoCliente_Nombre"]; } }
             public ERP_GRUPO_CLIENTERow NewERP_GRUPO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_GRUPO_CLIENTERow(ERP_GRUPO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_GRUPO_CLIENTERow(ERP_GRUPO_CLIENTERow row) { this.Remove(row); }
@@ -31,6 +34,12 @@ namespace TiendaDatos {
         public partial class ERP_GRUPO_CLIENTERow : global::System.Data.DataRow {
             internal ERP_GRUPO_CLIENTERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int grupoCliente_id { get { return ((int)(this["grupoCliente_id"])); } set { this["grupoCliente_id"] = value; } }
+            public string grupoCliente_codigo { get { return ((string)(this["grupoCliente_codigo"])); } set { this["grupoCliente_codigo"] = value; } }
+            public bool IsgrupoCliente_codigoNull() { return this.IsNull("grupoCliente_codigo"); }
+            public string grupoCliente_Nombre { get { return ((string)(this["grupoCliente_Nombre"])); } set { this["grupoCliente_Nombre"] = value; } }
+            public bool IsgrupoCliente_NombreNull() { return this.IsNull("grupoCliente_Nombre"); }
+            public string grupoCliente_Observacion { get { return ((string)(this["grupoCliente_Observacion"])); } set { this["grupoCliente_Observacion"] = value; } }
+            public bool IsgrupoCliente_ObservacionNull() { return this.IsNull("grupoCliente_Observacion"); }
         }
     }
 }
