@@ -14200,3 +14200,25 @@ INSERT INTO [dbo].[ERP_PERIODO] ([codigo], [periodo], [dias], [servicio_mes])
 VALUES (N'A', N'Anual', 365, 0)
 
 GO
+
+-- Sales agents: the agent card (Comisionistas/frmComisionista) binds these columns.
+CREATE TABLE [dbo].[ERP_AGENTES] (
+	[agente_id] int IDENTITY(1,1) NOT NULL,
+	[agente_codigo] nvarchar(50) NULL,
+	[agente_nombre] nvarchar(150) NULL,
+	[agente_apellidos] nvarchar(150) NULL,
+	[agente_tipoIdetificacion] nvarchar(50) NULL,
+	[agente_Identificacion] nvarchar(50) NULL,
+	[agente_localidad] nvarchar(50) NULL,
+	[agente_provincia] nvarchar(50) NULL,
+	[agente_pais] int NULL,
+	[agente_CP] nvarchar(10) NULL,
+	[agente_Email] nvarchar(100) NULL,
+	[agente_telefono] nvarchar(50) NULL,
+	[agente_movil] nvarchar(50) NULL,
+	[agente_fax] nvarchar(50) NULL,
+	[agente_notaInterna] nvarchar(max) NULL,
+	[agente_comision_heredada] bit NULL,
+	CONSTRAINT [PK_ERP_AGENTES] PRIMARY KEY ([agente_id])
+)
+GO

@@ -76,7 +76,7 @@ namespace galriVik.CRM
             if (this.gridView1.SelectedRowsCount > 0)
             {
                 // Acts on the focused row, even when several rows are selected.
-                galriVik.CRM.BusinessObjects.CrmCliente  vistaproducto = (galriVik.CRM.BusinessObjects.CrmCliente)gridView1.GetFocusedRow();
+                BusinessObjects.CrmCliente  vistaproducto = (BusinessObjects.CrmCliente)gridView1.GetFocusedRow();
 
                 frmCRMnuevocliente a = new frmCRMnuevocliente(vistaproducto.Id.Value);
                 a.ShowDialog();
@@ -168,12 +168,12 @@ namespace galriVik.CRM
         {
             if (this.gridView1.SelectedRowsCount > 0)
             {
-                galriVik.CRM.BusinessObjects.CrmCliente a = (galriVik.CRM.BusinessObjects.CrmCliente)gridView1.GetFocusedRow();
+                BusinessObjects.CrmCliente a = (BusinessObjects.CrmCliente)gridView1.GetFocusedRow();
                 if (MessageBox.Show("Se va a eliminar el cliente , ¿Desea Continuar?", "Eliminar clientes CRM", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     try
                     {
-                        galriVik.CRM.BusinessObjects.CrmNegociosCollection negocios = new BusinessObjects.CrmNegociosCollection();
+                        BusinessObjects.CrmNegociosCollection negocios = new BusinessObjects.CrmNegociosCollection();
                         // A lead is only deleted if no deal rows of type "P" point to its Id.
                         // Activities are checked next with the same type.
                         negocios.Query.Where(negocios.Query.TipoCliente == "P" & negocios.Query.CodCliente == a.Id.GetValueOrDefault()); //Comprobamos que este cliente no esta asociado a ningún negocio
@@ -183,7 +183,7 @@ namespace galriVik.CRM
                             return;
                         }
 
-                        galriVik.CRM.BusinessObjects.CrmActividadesCollection activ = new BusinessObjects.CrmActividadesCollection();
+                        BusinessObjects.CrmActividadesCollection activ = new BusinessObjects.CrmActividadesCollection();
                         activ.Query.Where(activ.Query.TipoCli == "P" & activ.Query.CodCli == a.Id.GetValueOrDefault()); ; //Comprobamos que este cliente no esta asociado a ninguna actividad
                         if (activ.Query.Load()) //si el cliente está asociado a alguna actividad no puede eliminarse.
                         {

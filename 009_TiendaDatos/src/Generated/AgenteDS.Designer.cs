@@ -36,7 +36,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_AGENTESDataTable : TablaTipada<ERP_AGENTESRow> {
-            public ERP_AGENTESDataTable() : base("ERP_AGENTES", "agente_id:Int32*,agente_localidad:String,agente_provincia:String") { }
+            public ERP_AGENTESDataTable() : base("ERP_AGENTES", "agente_id:Int32*,agente_localidad:String,agente_provincia:String,agente_codigo:String,agente_nombre:String,agente_apellidos:String,agente_tipoIdetificacion:String,agente_Identificacion:String,agente_pais:Int32,agente_CP:String,agente_Email:String,agente_telefono:String,agente_movil:String,agente_fax:String,agente_notaInterna:String,agente_comision_heredada:Boolean") { }
             internal ERP_AGENTESDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn agente_idColumn { get { return this.Columns["agente_id"]; } }
             public ERP_AGENTESRow NewERP_AGENTESRow() { return this.NewTypedRow(); }

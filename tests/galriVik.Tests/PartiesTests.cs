@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    // Customers, suppliers, agents: what their cards (frmNuevoCliente2, frmNuevoProveedor, frmComisionista)
+    // do on save, through the calls they make, on the seeded company database.
+    public class PartiesTests : IClassFixture<Arranque>
+    {
+        public PartiesTests(Arranque a)
+        {
+            UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", a.Ruta);
+            UsuarioData.CargaUsuario(a.Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
+            EmpresaDS empresa = new EmpresaDS();
+            EmpresaCN.CargarEmpresa(empresa, UsuarioData.Empresa);
+        }
+
+        [Fact]
+        public void New_customer_saved_by_the_card_loads_by_code_and_its_code_is_then_taken()
+        {
+            ClienteDS ds = new ClienteDS();
+            ClienteDS.ERP_CLIENTERow row = ds.ERP_CLIENTE.NewERP_CLIENTERow();
+            row.cliente_codigo = "T18C";
+            row.cliente_nombre = "Cliente de prueba";
+            row.cliente_razonSocial = "Cliente de prueba S.L.";
+            ds.ERP_CLIENTE.AddERP_CLIENTERow(row);
+            ClienteCN.ActualizarDatos(ds);
+
+            ClienteDS leido = new ClienteDS();
+            ClienteCN.CargarCliente(leido, "T18C");
+            Assert.Equal(1, leido.ERP_CLIENTE.Count);
+            Assert.Equal("Cliente de prueba", leido.ERP_CLIENTE[0].cliente_nombre);
+            Assert.False(ClienteCN.CodigoCorrecto(-1, "T18C"));
+            Assert.True(ClienteCN.CodigoCorrecto(leido.ERP_CLIENTE[0].cliente_id, "T18C"));
+        }
+
+        [Fact]
+        public void New_supplier_saved_by_the_card_exists_by_code()
+        {
+            ProveedorDS ds = new ProveedorDS();
+            ProveedorDS.ERP_PROVEEDORRow row = ds.ERP_PROVEEDOR.NewERP_PROVEEDORRow();
+            row.proveedor_codigo = "T18P";
+            row.proveedor_nombre = "Proveedor de prueba";
+            ds.ERP_PROVEEDOR.AddERP_PROVEEDORRow(row);
+            ProveedorCN.ActualizarDatos(ds);
+
+            Assert.True(ProveedorCN.ExisteCodigo("T18P"));
+            Assert.Equal("Proveedor de prueba", ProveedorCN.ProveedorToString("T18P"));
+        }
+
+        [Fact]
+        public void Agent_added_on_the_agent_card_is_there_when_the_card_loads_again()
+        {
+            AgenteDS ds = new AgenteDS();
+            AgenteCN.CargarAgentes(ds);
+            int antes = ds.ERP_AGENTES.Count;
+            AgenteDS.ERP_AGENTESRow row = ds.ERP_AGENTES.NewERP_AGENTESRow();
+            row["agente_codigo"] = "T18A";
+            row["agente_nombre"] = "Agente de prueba";
+            ds.ERP_AGENTES.AddERP_AGENTESRow(row);
+            AgenteCN.ActualizarDatos(ds);
+
+            AgenteDS leido = new AgenteDS();
+            AgenteCN.CargarAgentes(leido);
+            Assert.Equal(antes + 1, leido.ERP_AGENTES.Count);
+            Assert.Single(leido.ERP_AGENTES.Select("agente_codigo = 'T18A'"));
+        }
+
+        [Fact]
+        public void Customer_group_code_is_checked_and_named_as_the_customer_card_does()
+        {
+            GrupoClienteDS ds = new GrupoClienteDS();
+            GrupoClienteDS.ERP_GRUPO_CLIENTERow row = ds.ERP_GRUPO_CLIENTE.NewERP_GRUPO_CLIENTERow();
+            row.grupoCliente_codigo = "T18G";
+            row.grupoCliente_Nombre = "Grupo de prueba";
+            ds.ERP_GRUPO_CLIENTE.AddERP_GRUPO_CLIENTERow(row);
+            GrupoClienteCN.ActualizarDatos(ds);
+
+            string nombre;
+            Assert.True(GrupoClienteCN.ExisteCodigo("T18G", out nombre));
+            Assert.Equal("Grupo de prueba", nombre);
+            Assert.False(GrupoClienteCN.ExisteCodigo("NO-EXISTE", out nombre));
+            Assert.Equal("", nombre);
+            Assert.False(GrupoClienteCN.CodigoCorrecto(-1, "T18G"));
+        }
+    }
+}
