@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
 using BusinessObjects;
 using ControlFormulario;
 using TiendaNegocio;
-using TiendaNegocio.Compras;
-using galriVik.Documentos;
-using TiendaNegocio.Razor;
 
 namespace galriVik.Almacenes 
 {

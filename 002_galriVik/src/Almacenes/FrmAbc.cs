@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ControlFormulario;
 using BusinessObjects;
 using System.IO;
-using galriVik.Almacenes.Reportes;
 using galriVik.Genericas;
 using TiendaComun;
 using DevExpress.XtraGrid;

@@ -24,7 +24,6 @@ using galriVik.Proveedores;
 using galriVik.Pactos.Compras;
 using EntitySpaces.Interfaces;
 using System.IO;
-using galriVik.Resource_Experimental;
 
 #endregion
 

@@ -5,14 +5,10 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Utils;
-using DataTransfer;
 using TiendaNegocio;
-using TiendaImagen;
 using ControlFormulario;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraEditors;
 
 namespace galriVik.Almacenes

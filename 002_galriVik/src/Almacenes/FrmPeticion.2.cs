@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
 using BusinessObjects;
 using Enumerados = TiendaComun.Enumerados;

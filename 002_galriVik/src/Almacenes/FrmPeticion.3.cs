@@ -12,7 +12,6 @@ using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using galriVik.Compras;
 using Control = System.Windows.Forms.Control;
 
 

@@ -5,14 +5,12 @@ using galriVik.Genericas;
 using TiendaComun;
 using BusinessObjects;
 using System.IO;
-using winTiendaControlador;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using galriVik.Ventas_Mesas;
 using System.Linq;
 using System.Collections.Generic;
 

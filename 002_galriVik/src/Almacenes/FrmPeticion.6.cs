@@ -11,7 +11,6 @@ using galriVik.Genericas;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
-using galriVik.Informes2.Almacen;
 using galriVik.Informes2;
 using DevExpress.XtraReports.UI;
 using Enumerados = TiendaComun.Enumerados;

@@ -9,12 +9,10 @@ using galriVik.Clientes;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
 using System.Linq;
-using TiendaNegocio.Comun;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using static galriVik.ctrlclientedatos;
 
 namespace galriVik.Almacenes
 {

@@ -1,20 +1,16 @@
 using System;
 using System.Collections.Generic;
-using mySystem;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using BusinessObjects;
-using galriVik.Compras;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using EntitySpaces.Interfaces;
 using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.CV;
 using galriVik.Almacenes;
-using galriVik.Gestiones;
 
 namespace galriVik.Almacenes
 {

@@ -14,9 +14,7 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using System.Linq;
-using TiendaNegocio.Almacen;
 using static TiendaNegocioAlmacen.AlmacenClass;
-using static TiendaNegocio.Lotes;
 namespace galriVik.Almacenes
 {
     public partial class FrmPeticionMadera : ControlFormulario.FormBase

@@ -9,7 +9,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using System.Drawing.Printing;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
 using Enumerados = TiendaComun.Enumerados;
 

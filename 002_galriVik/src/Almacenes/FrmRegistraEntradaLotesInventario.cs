@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
-using TiendaLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using galriVik.Genericas;
 using System.Collections;
 
-using galriVik.Articulos;
 using ControlFormulario;
 namespace galriVik.Almacenes
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using DevExpress.XtraGrid.Columns;
 using TiendaComun;
-using BusinessObjects.Conexiones;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using ControlFormulario;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using BusinessObjects;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraReports.Parameters;
 
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Printing;
@@ -18,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using ControlFormulario;
 using DevExpress.XtraEditors.Repository;
-using QuataLia;
 
 namespace galriVik.Almacenes
 {

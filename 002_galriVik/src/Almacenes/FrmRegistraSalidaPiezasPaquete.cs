@@ -22,10 +22,8 @@ using ControlFormulario;
 using TiendaComun;
 using System.Security.Cryptography;
 using System.Timers;
-using zxing;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
-using Miniproy;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
 using BusinessObjects;
 using galriVik.Genericas;
 

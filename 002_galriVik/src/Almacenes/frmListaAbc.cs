@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using BusinessObjects;
 using galriVik.Genericas;
-using galriVik.AlbaranClientes;
 
 namespace galriVik.Almacenes
 {

@@ -16,7 +16,6 @@ using galriVik.Genericas;
 using TiendaDatos;
 using TiendaDatos.UsuarioDSTableAdapters;
 using galriVik.Informes2;
-using galriVik.Informes2.Almacen;
 using DevExpress.Utils;
 
 

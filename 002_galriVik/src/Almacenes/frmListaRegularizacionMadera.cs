@@ -11,12 +11,9 @@ using galriVik.PedCliente;
 using galriVik.AlbaranCliente;
 using galriVik.DocumentoEntrega;
 
-using galriVik.Facturacion;
 using galriVik.AlbaranProveedor;
 
 using BusinessObjects;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 
 namespace galriVik.Almacenes
 {

@@ -8,14 +8,12 @@ using DevExpress.XtraEditors.Repository;
 using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using TiendaNegocio;
 using BusinessObjects;
 using TiendaComun;
 using DevExpress.XtraPrinting;
 
 using Printer = System.Drawing.Printing;
-using TiendaImagen;
 using DevExpress.XtraGrid.Views.Base;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;

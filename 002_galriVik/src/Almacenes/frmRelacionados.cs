@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using ControlFormulario;
 using EntitySpaces.Interfaces;
 using TiendaComun;
-using TiendaComun.Botones;
-using TiendaComun.Listados;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;

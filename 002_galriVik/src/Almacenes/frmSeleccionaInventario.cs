@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using galriVik.Genericas;
 using System.IO;
 using DevExpress.XtraGrid.Views.Base;
-using galriVik.Comun;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -17,7 +17,6 @@ using DevExpress.Utils;
 using System.Drawing;
 using ControlFormulario;
 using DevExpress.XtraEditors;
-using galriVik.Comun;
 using DevExpress.XtraGrid;
 
 namespace galriVik.Almacenes

@@ -9,21 +9,11 @@ using System.ComponentModel.Design;
 
 using galriVik;
 using galriVik.Genericas;
-using galriVik.Genericas.Reporting;
-using galriVik.ProductosMovimientos;
 using ControlFormulario;
 
-using TiendaImagenServicios;
-using TiendaImagenServicios.Comun;
-using TiendaImagenServicios.Comun.Utilidades;
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaNegocioAlmacen.AlmacenBSP;
 using BusinessObjects;
-using BusinessObjects.Agenda;
-using Core.TPV;
-using TiendaImagenServicios.Comun.Comunicacion;
-using TiendaImagenServicios.Comun.Dialogos;
 
 using TiendaNegocioAlmacen;
 using System.IO;

@@ -8,13 +8,11 @@ using TiendaNegocio;
 using TiendaDatos;
 using System.Drawing.Imaging;
 using TiendaComun;
-using TiendaNegocio.Configurador;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinEditors;
 using TiendaNegocioAlmacen;
 using C1.Win.C1FlexGrid;
 using Infragistics.Win.UltraWinGrid;
-using TiendaNegocio.Barras;
 
 namespace galriVik.Almacenes
 {

@@ -7,7 +7,6 @@ using BusinessObjects;
 using DevExpress.XtraGrid;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using System.Linq;

@@ -6,19 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
-using DevExpress.XtraSpellChecker;
 using EntitySpaces.Interfaces;
 using TiendaDatos;
 using TiendaComun;
 using static TiendaComun.Enumerados;
 using EntitySpaces.Core;
-using galriVik.Avisos;
 using galriVik.Genericas;
 using DevExpress.XtraEditors.Repository;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraNavBar;
-using galriVik.Ventas;
-using galriVik.Almacenes.Consulta;
 
 
 namespace galriVik.Almacenes

@@ -17,33 +17,6 @@ namespace galriVik.Almacenes
     public partial class frminventario : FormBase
 
     {
-        DateTime fecha_r;
-
-        private bool tipo_apertura;
-        private TextBox txtAlmacen;
-        private BindingSource bindingSourceInventarioLineasCol;
-        private Panel panelfamilias;
-        private DevExpress.XtraTreeList.TreeList treeList1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colFamiliaNombre;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colFamiliaCodigo;
-        private RadioButton rbstock;
-        private RadioButton rbcero;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCantidad;
-        private ErpInventarioCollection erpInventarioCollection1;
-        private ErpInventarioLineasCollection erpInventarioLineasCollection1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colid;
-        private DevExpress.XtraEditors.LabelControl lblformato;
-        /// <summary>
-        /// The order counter is never reset here, so numbering continues across successive imports.
-        /// </summary>
-        private int orden;
-        private CheckBox checkBoxapertura;
-        private ErpTipoRegularizacion apertura;
-        /// <summary>
-        /// A value of 0 disables the box multiplication in txtCantidad_KeyUp.
-        /// </summary>
-        private decimal unixcaja=0;
-        private ToolStripButton btnlote;
 
 
         

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using galriVik.RegistroSistema;
 using Infragistics.Win.UltraWinGrid;
-using galriVik.Clases;
 using galriVik.Genericas;
-using galriVik.Informes2.Almacen;
 using System.IO;
 using TiendaDatos;
 using TiendaNegocio;
@@ -22,7 +19,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Stream = System.IO.Stream;
-using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 namespace galriVik.Almacenes
 {

@@ -16,7 +16,6 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using static galriVik.Genericas.MensajesError;
 using DataTable = System.Data.DataTable;
 
 namespace galriVik.Almacenes

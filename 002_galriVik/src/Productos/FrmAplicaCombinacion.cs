@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.IO;
 
-using galriVik.Facturacion;
 
 using System.Collections.Generic;
 using System.Data;

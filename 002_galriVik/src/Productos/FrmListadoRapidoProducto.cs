@@ -12,7 +12,6 @@ using System.IO;
 using System.Windows.Forms;
 using galriVik.Almacenes;
 using galriVik.Clientes;
-using galriVik.Comun;
 using galriVik.Genericas;
 using galriVik.Informes;
 using BusinessObjects;
@@ -23,7 +22,6 @@ using TiendaNegocio;
 using galriVik.Informes2.Productos;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
-using TiendaNegocio.TarifasCN;
 #endregion
 
 namespace galriVik.Productos {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinListView;
 using BusinessObjects;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using DevExpress.XtraRichEdit.API.Native;
 
 
 namespace galriVik.Productos

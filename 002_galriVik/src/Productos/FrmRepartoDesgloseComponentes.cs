@@ -20,7 +20,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 
-using galriVik.Ventas.Series;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using BusinessObjects;

@@ -17,11 +17,9 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using TiendaComun;
 using DevExpress.Data;
-using base_datos;
 
 using galriVik.Properties;
 
-using galriVik.Components;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Productos

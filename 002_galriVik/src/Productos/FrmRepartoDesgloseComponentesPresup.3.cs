@@ -34,8 +34,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using Estructura_Datos;
-using BusinessObjects.Enumerados;
 using TiendaComun;
 using TiendaNegocio;
 

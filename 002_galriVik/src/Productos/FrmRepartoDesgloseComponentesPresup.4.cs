@@ -12,7 +12,6 @@ using EntitySpaces.Interfaces;
 using ControlFormulario;
 using TiendaComun;
 using static TiendaComun.Enumerados;
-using galriVik.Almacenes.Comprobaciones;
 using galriVik.Genericas;
 using galriVik.Productos;
 namespace galriVik.Productos

@@ -17,8 +17,6 @@ using Ionic.Zlib;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.Genericos;
-using TiendaNegocio.Presupuestos;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using Enumerados = TiendaComun.Enumerados;

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.Utils;
 using galriVik.Genericas;
-using galriVik.Utilidades;
-using galriVik.Consultas;
 using System.Text.RegularExpressions;
 using DevExpress.XtraGrid.Views.Layout;
 using BusinessObjects;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using TiendaComun.Diccionarios;
 using TiendaDatos;
 
 namespace galriVik.Productos

@@ -6,9 +6,7 @@ using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;
-using galriVik.Almacen.Mixto;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.Model;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 

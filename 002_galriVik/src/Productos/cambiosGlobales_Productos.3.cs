@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaComun.splash;
 using galriVik.Genericas;
 using BusinessObjects;
 using EntitySpaces.Interfaces;

@@ -5,11 +5,8 @@ using BusinessObjects;
 
 namespace galriVik.Productos
 {
-    public class cambiosGlobales_Productos : DevExpress.XtraEditors.XtraForm
+    public partial class cambiosGlobales_Productos : DevExpress.XtraEditors.XtraForm
     {
-        private ErpProductoCollection col;
-        private ComboBox cmbchangetarifa;
-        private DevExpress.XtraEditors.TextEdit edtuniporcaja;
 
         /// <summary>
         /// Changes only the tariff picked in cmbchangetarifa. Indexes 0 to 5 map to

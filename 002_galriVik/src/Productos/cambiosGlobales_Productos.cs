@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TiendaComun;
 using BusinessObjects;
-using TiendaNegocio.ERP;
 
 namespace galriVik.Productos
 {

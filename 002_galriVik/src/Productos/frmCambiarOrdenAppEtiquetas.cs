@@ -6,8 +6,6 @@ using TiendaDatos;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using System.Data.SqlClient;
-using TiendaComun.AgenciaDestino;
-using galriVik.Ventas;
 using TiendaComun;
 
 namespace galriVik.Productos

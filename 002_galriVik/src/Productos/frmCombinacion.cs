@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ControlFormulario;
-using TiendaImagen.FrmGeneric;
 using galriVik;
 using TiendaDatos;
 using DevExpress.XtraGrid.Columns;

@@ -8,7 +8,6 @@ using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsApplication3;
 using galriVik.Informes;
 using DevExpress.Data;
 using EntitySpaces.Core;
@@ -17,7 +16,6 @@ using System.IO;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Windows.Forms.VisualStyles;
-using BusinessObjects.Defs;
 using EntitySpaces.Interfaces;
 
 namespace galriVik.Productos

@@ -8,7 +8,6 @@ using System.IO;
 using System.Management;
 
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,22 +16,15 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraPrinting.BarCode;
 
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 using ControlFormulario;
-using galriVik.Utilidades.Herramientas;
 using galriVik.Informes;
 using galriVik.Informes2;
-using galriVik.Funciones;
 using galriVik.Genericas;
-using galriVik.Informes.Generadores;
-using galriVik.Productos.Mantenimiento;
-using galriVik.Productos.Limpieza;
 
 #pragma warning disable 3003,618
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using galriVik.Permisos;
-using GalriVik.Rutinas_Comunes;
 using ControlFormulario;
 using System.Drawing.Configuration;
 using galriVik.Clientes;

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EntitySpaces.Interfaces;
-using iTextSharp.text.pdf.qrcode;
 using ControlFormulario;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;
-using galriVik.Productos.comp;
-using galriVik.cls;
 using System.Drawing.Imaging;
 
 

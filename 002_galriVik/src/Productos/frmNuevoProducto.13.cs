@@ -19,7 +19,6 @@ using TiendaDatos;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using TiendaImagen;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 

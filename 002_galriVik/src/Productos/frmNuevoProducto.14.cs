@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using System;  
 using TiendaNegocioAlmacen;
 using System.Collections.Generic;
-using com.google.zxing;
 
 namespace galriVik.Productos
 {

@@ -8,7 +8,6 @@ using galriVik.Genericas;
 using TiendaComun;
 using TiendaDatos;
 using System.Drawing;
-using galriVik.Tags;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;

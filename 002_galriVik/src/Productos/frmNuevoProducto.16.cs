@@ -10,32 +10,12 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using Infragistics.Win.UltraWinDataSource;
-using DevExpress.XtraRichEdit.API.Native;
 using System.Windows.Forms;
 
 namespace galriVik.Productos
 {
     public partial class frmNuevoProducto : ControlFormulario.FormBase
     {
-        private int m_iProductoId;
-        private BindingSource eRP_PRODUCTOBindingSource;
-        private TextBox producto_codigoTextBox;
-        private ToolTip toolTip1;
-        private TextBox producto_codproveedorTextBox;
-        private TextBox lblProveedor;
-        private Infragistics.Win.Misc.UltraButton btnEscandallo;
-        private CheckBox chkEsFabricado;
-        private Button btnserie;
-        private CheckBox chkalquiler;
-        private ListView listView1;
-        private ImageList imageList1;
-        private LinkLabel lblmultifam;
-        private CheckBox chkdespiece;
-        private TextBox editmedidacorte;
-        private TextBox edtdesmedidacorte;
-        private DevExpress.XtraRichEdit.RichEditControl richEditControl4;
-        private Label labelminimounidad;
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Runs when focus leaves the cutting unit box. A known code loads that unit's detail rows

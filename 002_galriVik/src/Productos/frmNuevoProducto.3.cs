@@ -9,8 +9,6 @@ using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
 
-using galriVik.Genericas.Mensajes;
-using galriVik.Genericas.Inventario;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using EntitySpaces.DynamicQuery;

@@ -6,11 +6,9 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.IO;
 
-using GalriVik;
 using ControlFormulario;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.Productos.PickersArticulos;
 using galriVik.Genericas;
 using BusinessObjects;
 

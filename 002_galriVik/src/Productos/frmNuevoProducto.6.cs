@@ -7,11 +7,9 @@ using TiendaDatos;
 using TiendaComun;
 using galriVik.Genericas;
 using galriVik.Almacenes.Aprovisionamiento;
-using Configuraciones;
 using System.Data.SqlClient;
 using BusinessObjects;
 using EntitySpaces.DynamicQuery;
-using BusinessObjects.Conector.Datos.Bd;
 using EntitySpaces.Core;
 
 

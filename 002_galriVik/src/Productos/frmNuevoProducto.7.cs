@@ -1,6 +1,5 @@
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,18 +7,11 @@ using System.Data;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using galriVik.Genericas;
-using galriVik.informes;
-using galriVik.Ventanas;
-using galriVik.Logistica;
 using BusinessObjects;
-using galriVik.Dietas;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinGrid;
-using TiendaNegocio.TarifasCN;
-using galriVik.Ventanas.Impresion;
 using ControlFormulario;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using galriVik.Tpv;
 using Infragistics.Win.UltraWinToolbars;
 using Object = System.Object;
 

@@ -13,7 +13,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Ofertas;
 using galriVik.Fabricacion;
-using galriVik.Fabricantes;
 using galriVik.Proveedores;
 using System.Transactions;
 using Infragistics.Win.UltraWinListView;

@@ -11,22 +11,17 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 
 using TiendaComun;
-using TiendaCN;
 using TiendaDatos;
-using ControlFormulario.Objetos;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
-using TiendaNegocioPMC;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Mask;
 using System.Linq.Expressions;
 using System.Linq;
 using System.Xml.Serialization;
-using TiendaNegocioPadres;
 
 namespace galriVik.Productos
 {

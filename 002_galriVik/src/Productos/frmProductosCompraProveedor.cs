@@ -11,12 +11,10 @@ using galriVik.Genericas;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 using galriVik.Informes;
-using galriVik.VentasDirectas;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
-using DevExpress.XtraPrinting.BarCode.Native;
 
 namespace galriVik.Productos
 {

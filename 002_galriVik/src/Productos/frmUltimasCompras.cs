@@ -6,20 +6,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using EntitySpaces.Interfaces;
 using galriVik.Genericas;
-using Tienda;
 using TiendaNegocio;
 using TiendaComun;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using BusinessObjects;
 using TiendaDatos;
-using galriVik.Genericas.Mail;
 using TiendaNegocioAlmacen;
-using GenericasPlataformaWeb;
 using DevExpress.XtraEditors;
-using galriVik.ControlDisenho;
-using TiendaNegocio.Disenhador;
 using System.Data.OleDb;
 using System.IO;
 using DevExpress.Data.Filtering;
@@ -27,8 +21,6 @@ using DevExpress.Utils;
 using galriVik.Configuracion;
 using DevExpress.Skins;
 using galriVik.Familias;
-using galriVik.Familias.Familias;
-using TiendaNegocio.Disenho;
 
 namespace galriVik.Productos
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using TiendaComun;
 using static TiendaComun.Enumerados;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Informes;

@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpellChecker;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ControlFormulario;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 

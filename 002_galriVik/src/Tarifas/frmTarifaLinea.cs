@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.TarifasCN;
 
 namespace galriVik.Tarifas
 {

@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using TiendaNegocioAlmacen;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 #endregion
 

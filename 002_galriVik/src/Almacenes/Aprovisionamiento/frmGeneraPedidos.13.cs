@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraReports.UI;
 using TiendaNegocio;
-using TiendaImagen;
 namespace galriVik.Almacenes.Aprovisionamiento
 {
     public partial class frmGeneraPedidos : FormBase

@@ -6,15 +6,12 @@ using ControlFormulario;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocio;
 using BusinessObjects;
 using System.Linq;
 using Infragistics.Win.UltraWinToolbars;
 using C1.Win.C1FlexGrid;
-using galriVik.Almacenes.Aprovisionamiento.combos;
 using System.Management;
-using ControlesUsuario;
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

@@ -11,15 +11,9 @@ using TiendaComun;
 using TiendaDatos;
 using ControlFormulario;
 using TiendaNegocio;
-using Genericas;
-using TiendaImagen;
-using galriVik.Almacenes.Pedidos;
-using galriVik.Productos.PreciosProveedores;
-using galriVik.Compras;
 using galriVik.Genericas;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Filtros.Genericas; 
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

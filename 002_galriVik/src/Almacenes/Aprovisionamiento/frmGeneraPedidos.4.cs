@@ -10,11 +10,8 @@ using TiendaComun;
 using TiendaNegocio;
 using Infragistics.Win.UltraWinGrid;
 using CrystalDecisions.Shared;
-using galriVik.Utilidades;
 using DevExpress.XtraReports.UI;
-using TiendaImagen;
 using DevExpress.XtraEditors;
-using TiendaComun.Entidades;
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

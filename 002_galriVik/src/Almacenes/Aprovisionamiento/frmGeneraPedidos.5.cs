@@ -7,10 +7,8 @@ using TiendaComun;
 using TiendaNegocio;
 using Infragistics.Win.UltraWinGrid;
 using Modal = ControlFormulario.Modal;
-using iTextSharp.text.pdf;
 using Document = iTextSharp.text.Document;
 using TiendaDatos;
-using TiendaImagen;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 

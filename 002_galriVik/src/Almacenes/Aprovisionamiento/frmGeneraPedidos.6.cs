@@ -15,12 +15,8 @@ using TiendaNegocio;
 
 
 using TiendaComun;
-using DevExpress.XtraReports.UserDesigner;
 
-using DevExpress.XtraReports.Parameters;
-using static galriVik.Ventas.frmMantPedidosSB;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraScheduler.Drawing;
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

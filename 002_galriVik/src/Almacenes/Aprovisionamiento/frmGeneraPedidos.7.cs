@@ -3,27 +3,19 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using EstructurasComunes;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
 using EntitySpaces.Core;
-using ControlFormulario.EventArguments;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Infragistics.Win.UltraWinGrid;
-using schemasMicrosoftComSqlReportingservices;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraReports.Parameters;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraCharts;
-using ImageResizeGIF;
-using ManagerGeneral;
 using galriVik.Genericas;
 
 

@@ -1,12 +1,8 @@
 using System;
 using System.Drawing;
-using BusinessObjects.CustomMethods;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.Utils.Menu;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -24,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
 using galriVik.PedInternos;
 using galriVik.Genericas;
-using rgGenerales;
 using System.Runtime.Remoting.Contexts;
 using galriVik.Productos;
 
