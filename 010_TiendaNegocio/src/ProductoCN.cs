@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Collections.Generic;
 using TiendaDatos;
@@ -547,6 +547,187 @@ namespace TiendaNegocio
                     da.Update(productos.ERP_PRODUCTO);
                 }
             }
+        }
+            /// <summary>Gestión productos. Guarda altas, cambios y bajas de los productos (un código repetido se rechaza).</summary>
+        public static void ActualizarDatos(ProductosDS productos)
+        {
+            ValidarDatos((ProductosDS)productos.GetChanges());
+            foreach (ProductosDS.ERP_PRODUCTORow producto in productos.ERP_PRODUCTO)
+                if (producto.RowState == DataRowState.Modified)
+                    producto.producto_userMod = EmpresaData.Usuario;
+            ProductosDA da = new ProductosDA();
+            da.Update(productos.ERP_PRODUCTO);
+        }
+
+        /// <summary>True when the code is a product's, giving its description.</summary>
+        public static bool ExisteCodigo(string sCodProducto, out string sDescripcion)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            sDescripcion = p == null ? "" : p.ProductoDescripcion;
+            return p != null;
+        }
+
+        /// <summary>
+        /// The code of the product that already uses the text as its barcode (tipo 1), its
+        /// supplier reference (tipo 2) or one of its extra barcodes (tipo 3); "" when none does.
+        /// </summary>
+        public static string Existe_Articulo(string sCodigo, ref int tipo)
+        {
+            object cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_codigoBarras = @p0", sCodigo);
+            if (cod != null) { tipo = 1; return cod.ToString(); }
+            cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_refproveedor = @p0", sCodigo);
+            if (cod != null) { tipo = 2; return cod.ToString(); }
+            cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT prod_codbarra_codproducto FROM ERP_PRODUCTO_CODBARRAS WHERE prod_codbarra_codigo = @p0", sCodigo);
+            if (cod != null) { tipo = 3; return cod.ToString(); }
+            return "";
+        }
+
+        /// <summary>Removes the extra barcodes of the product.</summary>
+        public static void Borra_Codigos_Barras_miltiples_articulo(string sCodProducto)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PRODUCTO_CODBARRAS WHERE prod_codbarra_codproducto = @p0", sCodProducto);
+        }
+
+        /// <summary>How many products are placed in the zone (0: it may be deleted).</summary>
+        public static int ExisteZona(int iZona)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_zona = @p0", iZona));
+        }
+
+        /// <summary>The product's variants (producto_padreId) take its first sale price and margin.</summary>
+        public static void Actualiza_Precio_Hijos(int iProductoId, decimal dPrecio, decimal dPrecioSinIva, decimal dMargen)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO SET producto_precioVenta1 = @p0, producto_precioVenta1SinIva = @p1, producto_margenVenta1 = @p2 WHERE producto_padreId = @p3",
+                dPrecio, dPrecioSinIva, dMargen, iProductoId);
+        }
+
+        /// <summary>
+        /// Default rule of a product without a price rule: each rate (1 to 6, or -1 all of them)
+        /// keeps its price and its margin is worked out again from the last cost without VAT, on
+        /// cost or on sale price as the company sets (TIPOGANACIA).
+        /// </summary>
+        public static void Actualiza_Regla_Por_Defecto_Margen_A_Ultimo_Costo(int iProductoId, int iTarifa)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(iProductoId)) return;
+            decimal coste = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            for (int t = 1; t <= 6; t++)
+            {
+                if (iTarifa != -1 && iTarifa != t) continue;
+                decimal precio = Convert.ToDecimal(p.GetColumn("producto_precioVenta" + t + "SinIva") ?? 0m);
+                decimal margen = 0;
+                if (EmpresaData.TIPOGANACIA)
+                {
+                    if (coste != 0) margen = (precio - coste) / coste * 100m;
+                }
+                else if (precio != 0) margen = (precio - coste) / precio * 100m;
+                p.SetColumn("producto_margenVenta" + t, Math.Round(margen, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero));
+            }
+            p.Save();
+        }
+
+        /// <summary>
+        /// Default rule the other way round: each rate (1 to 6, or -1 all of them) keeps its
+        /// margin and its price without VAT is worked out again from the last cost.
+        /// </summary>
+        public static void Actualiza_Regla_Por_Defecto_Precio_A_Margen_Ultimo_Costo(int iProductoId, int iTarifa)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(iProductoId)) return;
+            decimal coste = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            for (int t = 1; t <= 6; t++)
+            {
+                if (iTarifa != -1 && iTarifa != t) continue;
+                decimal margen = Convert.ToDecimal(p.GetColumn("producto_margenVenta" + t) ?? 0m);
+                decimal precio = Convert.ToDecimal(p.GetColumn("producto_precioVenta" + t + "SinIva") ?? 0m);
+                if (EmpresaData.TIPOGANACIA) precio = coste * (1m + margen / 100m);
+                else if (margen != 100) precio = coste / (1m - margen / 100m);
+                switch (t)
+                {
+                    case 1: p.fijarPrecio_SinIva1(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                    case 2: p.fijarPrecio_SinIva2(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                    case 3: p.fijarPrecio_SinIva3(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                    case 4: p.fijarPrecio_SinIva4(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                    case 5: p.fijarPrecio_SinIva5(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                    case 6: p.fijarPrecio_SinIva6(precio, !EmpresaData.TIPOGANACIA, EmpresaData.DECIMALES); break;
+                }
+            }
+            p.Save();
+        }
+
+        /// <summary>Units counted on the lots of an inventory line.</summary>
+        public static decimal salida_consumo(ErpLoteInventarioCollection lotes)
+        {
+            decimal total = 0;
+            foreach (ErpLoteInventario l in lotes)
+                total += l.Cantidad.GetValueOrDefault();
+            return total;
+        }
+
+        /// <summary>Stores the lots counted on an inventory line, in place of those it had.</summary>
+        public static void entrada_linea_inventario_lote(int iLineaInventario, ErpLoteInventarioCollection lotes)
+        {
+            ErpLoteInventarioCollection antes = new ErpLoteInventarioCollection();
+            antes.Query.Where(antes.Query.LineaInventarioFk == iLineaInventario);
+            if (antes.Query.Load())
+            {
+                antes.MarkAllAsDeleted();
+                antes.Save();
+            }
+            foreach (ErpLoteInventario l in lotes)
+                l.LineaInventarioFk = iLineaInventario;
+            lotes.Save();
+        }
+
+        /// <summary>True when the serial number is in stock: of the product given, or of any with "".</summary>
+        public static bool existe_serie(string sNumSerie, string sCodProducto)
+        {
+            if (string.IsNullOrEmpty(sCodProducto))
+                return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_NumSerie = @p0", sNumSerie)) > 0;
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_NumSerie = @p0 AND prodSerie_CodProducto = @p1", sNumSerie, sCodProducto)) > 0;
+        }
+
+        /// <summary>The serial numbers of the product in the warehouse.</summary>
+        public static void ObtenerNumerosSerieProducto(ProductosDS.ERP_PRODUCTO_SERIEDataTable series, string sCodProducto, string sAlmacen)
+        {
+            ConsultaCN.Rellenar(series, ConfigSQL.Empresa, "SELECT * FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_codAlmacen = @p1 ORDER BY prodSerie_NumSerie", sCodProducto, sAlmacen);
+        }
+
+        /// <summary>Barcode of the product, or "".</summary>
+        public static string ProductoCodBarras(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p == null ? "" : p.ProductoCodigoBarras ?? "";
+        }
+
+        /// <summary>First sale price of the product, VAT included (0 when there is no product).</summary>
+        public static decimal ProductoPVP1IVAIncl(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p == null ? 0 : p.ProductoPrecioVenta1.GetValueOrDefault();
+        }
+
+        /// <summary>The product's stock in the warehouse this year (its row of ERP_ACUMULADO), or null.</summary>
+        public static ProdAlmacenDS.ERP_VISTA_PRODC_ALMACENRow DatosProductoAlmacen(string sCodProducto, string sAlmacen)
+        {
+            ProdAlmacenDS ds = new ProdAlmacenDS();
+            ConsultaCN.Rellenar(ds.ERP_VISTA_PRODC_ALMACEN, ConfigSQL.Empresa, "SELECT * FROM ERP_ACUMULADO WHERE acumulado_CodProducto = @p0 AND acumulado_codAlmacen = @p1 AND acumulado_ejercicio = @p2 AND acumulado_periodo = @p3",
+                sCodProducto, sAlmacen, DateTime.Now.Year.ToString(), Funciones.PERIODO_99);
+            return ds.ERP_VISTA_PRODC_ALMACEN.Count > 0 ? ds.ERP_VISTA_PRODC_ALMACEN[0] : null;
+        }
+
+        /// <summary>Sale price without VAT of the product's rate (1 to 6).</summary>
+        public static decimal dame_precio_sin_iva_tarifa(int iProductoId, int iTarifa)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(iProductoId) || iTarifa < 1 || iTarifa > 6) return 0;
+            return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa + "SinIva") ?? 0m);
+        }
+
+        /// <summary>Real and virtual stock of the product in all warehouses, or in the one given.</summary>
+        public static TiendaComun.Enumerados.StockRealVirtual ConsultarStockProducto(string sCodProducto, string sEjercicio, string sPeriodo, string sAlmacen = "-1")
+        {
+            return ConsultarStockProductoDetalle(sCodProducto, sEjercicio, sPeriodo, sAlmacen);
         }
     }
 }

@@ -3,6 +3,7 @@ namespace galriVik.Almacenes
     using ControlFormulario;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
+    using DevExpress.XtraRichEdit;
     using Infragistics.Win.UltraWinMaskedEdit;
     using System;
     using System.ComponentModel;

@@ -11,6 +11,7 @@ using BusinessObjects;
 using System.Data.SqlClient;
 using TiendaDatos;
 using System.Linq;
+using DevExpress.XtraSpellChecker.Native;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Almacenes

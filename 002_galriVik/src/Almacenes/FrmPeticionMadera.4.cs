@@ -15,6 +15,7 @@ using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using System.Linq;
 using static TiendaNegocioAlmacen.AlmacenClass;
+using static TiendaNegocio.Lotes;
 namespace galriVik.Almacenes
 {
     public partial class FrmPeticionMadera : ControlFormulario.FormBase

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using BusinessObjects;
 using DevExpress.Data.Filtering;
+using DevExpress.XtraReports.Parameters;
 
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Printing;

@@ -14,6 +14,8 @@ using galriVik.DocumentoEntrega;
 using galriVik.AlbaranProveedor;
 
 using BusinessObjects;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
 
 namespace galriVik.Almacenes
 {

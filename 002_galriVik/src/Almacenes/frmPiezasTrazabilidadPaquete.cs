@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.Repository;
 using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
+using DevExpress.XtraCharts;
 using TiendaNegocio;
 using BusinessObjects;
 using TiendaComun;

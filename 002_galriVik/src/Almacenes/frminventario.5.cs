@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
+using DevExpress.XtraSpellChecker;
 using EntitySpaces.Interfaces;
 using TiendaDatos;
 using TiendaComun;

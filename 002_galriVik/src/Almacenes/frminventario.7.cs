@@ -19,6 +19,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Stream = System.IO.Stream;
+using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 namespace galriVik.Almacenes
 {

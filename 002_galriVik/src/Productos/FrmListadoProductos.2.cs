@@ -12,7 +12,6 @@ using galriVik.Almacenes.Aprovisionamiento;
 using galriVik.Genericas;
 using ZXing;
 using ControlFormulario;
-using FuncionesComponentes = TiendaComun.FuncionesComponentes;
 using Infragistics.Win.UltraWinGrid;
 using TiendaDatos.UsuarioDSTableAdapters;
 using TiendaDatos;

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinListView;
 using BusinessObjects;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using DevExpress.XtraRichEdit.API.Native;
 
 
 namespace galriVik.Productos

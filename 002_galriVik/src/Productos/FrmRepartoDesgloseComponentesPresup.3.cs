@@ -33,7 +33,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList;
 using TiendaComun;
 using TiendaNegocio;
 

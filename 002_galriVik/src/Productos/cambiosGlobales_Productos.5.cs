@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ZXing.OneD;
 using ZXing;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using System.Linq.Expressions;

@@ -8,6 +8,7 @@ using System.IO;
 using System.Management;
 
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,6 +17,8 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraPrinting.BarCode;
 
 using TiendaComun;
 using TiendaNegocio;

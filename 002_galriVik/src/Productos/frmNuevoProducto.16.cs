@@ -10,6 +10,7 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using Infragistics.Win.UltraWinDataSource;
+using DevExpress.XtraRichEdit.API.Native;
 using System.Windows.Forms;
 
 namespace galriVik.Productos

@@ -10,6 +10,7 @@ using galriVik.Genericas;
 using BusinessObjects;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinGrid;
+using static TiendaNegocio.TarifasCN;
 using ControlFormulario;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;

@@ -12,6 +12,7 @@ using EntitySpaces.Interfaces;
 
 using TiendaComun;
 using TiendaDatos;
+using DevExpress.XtraSpellChecker;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
+using DevExpress.XtraPrinting.BarCode.Native;
 
 namespace galriVik.Productos
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using galriVik.Genericas;
 using Infragistics.Win.UltraWinTabControl;
+using DevExpress.XtraScheduler;
 
 namespace galriVik.Productos
 {

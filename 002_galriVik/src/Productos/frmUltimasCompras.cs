@@ -9,6 +9,7 @@ using galriVik.Genericas;
 using TiendaNegocio;
 using TiendaComun;
 using DevExpress.XtraReports;
+using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using BusinessObjects;
 using TiendaDatos;

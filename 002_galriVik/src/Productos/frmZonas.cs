@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraSpellChecker;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ControlFormulario;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaDatos;
 using TiendaNegocio;
+using static TiendaNegocio.TarifasCN;
 
 namespace galriVik.Tarifas
 {

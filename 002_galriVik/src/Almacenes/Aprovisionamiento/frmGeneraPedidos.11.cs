@@ -15,6 +15,7 @@ using DevExpress.Utils;
 using TiendaNegocioAlmacen;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 #endregion
 

@@ -15,8 +15,11 @@ using TiendaNegocio;
 
 
 using TiendaComun;
+using DevExpress.XtraReports.UserDesigner;
 
+using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraScheduler.Drawing;
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

@@ -13,9 +13,12 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing.Drawing2D;
+using DevExpress.XtraReports.Parameters;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
+using DevExpress.XtraCharts.Wizard;
+using DevExpress.XtraCharts;
 using galriVik.Genericas;
 
 
