@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Configuration;
 using System.Transactions;
@@ -161,6 +161,142 @@ namespace TiendaNegocio
                 BusinessObjects.Enumerados.TipoContador enuContador = (BusinessObjects.Enumerados.TipoContador)Enum.Parse(typeof(BusinessObjects.Enumerados.TipoContador), contador.ToString());
                 return ErpContadorCollection.siguienteNumero(enuContador, ejercicio, "");
             }
+        }
+
+        /// <summary>
+        /// Entry twin of GenerarSalidaAlmacen: records one stock entry under both transactions. A
+        /// sDOC of 0 draws a new entry-note number; sCodProveedor is the supplier (checked when
+        /// given); a numeric sPrecioCoste is the cost, else the cost kind _tipoPrecio gives it;
+        /// the serial numbers come into the warehouse. The result is the document text, or ""
+        /// with idMov -1 when the error is handled.
+        /// </summary>
+        public static string GenerarEntradaAlmacen(int sDOC, string sCodProducto, string AlmacenDestino, string sCodProveedor,
+                                                   string sAtributo1, string sAtributo2, string sCarac1, string sCarac2,
+                                                   string sComentarios, decimal dbUnidades, string[] asNumerosSerie,
+                                                   TiendaComun.Enumerados.TiposPrecioMvto _tipoPrecio, DateTime dtFCaducidad,
+                                                   string sPrecioCoste, DateTime fechaentrada, out int idMov,
+                                                   AlmacenClass.enuOrigenMovimiento enuTipoMovimiento, string _sOrigen)
+        {
+            bool completada = false;
+            SqlTransaction transaccion = null;
+            SqlTransaction transaccionComun = null;
+            SqlConnection cVisual = new SqlConnection(ConfigSQL.Empresa);
+            SqlConnection cComun = new SqlConnection(ConfigSQL.Comun);
+            decimal dbCoste;
+            if (!decimal.TryParse(sPrecioCoste, out dbCoste) || dbCoste == 0)
+                dbCoste = ProductoCN.Devuelve_Tipo_Precio(sCodProducto, AlmacenDestino, _tipoPrecio);
+            try
+            {
+                cVisual.Open();
+                transaccion = cVisual.BeginTransaction();
+                cComun.Open();
+                transaccionComun = cComun.BeginTransaction();
+
+                AlmacenClass movAlmacen = new AlmacenClass(transaccion, transaccionComun);
+                TiendaDatos.ContadorDSTableAdapters.ContadorDA ctadorDA = new TiendaDatos.ContadorDSTableAdapters.ContadorDA();
+                ctadorDA._estableceTransaccionAdapter(transaccionComun);
+
+                int iEmpresa = EmpresaData.Empresa;
+                int iMovimiento = 0;
+                string strEjercicio = fechaentrada.Year.ToString();
+                string strPeriodo = fechaentrada.Month.ToString();
+                string strDocumento = _sOrigen + sDOC.ToString();
+                string strContador;
+                if (sDOC == 0)
+                {
+                    int iContador;
+                    if (KeyData.Soy_Syvavo)
+                        iContador = ctadorDA.SiguienteNumero(TiendaComun.Enumerados.TipoContador.AlbaranesEntrada, strEjercicio, AlmacenDestino, iEmpresa);
+                    else
+                        iContador = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.EntradaAlmacen, strEjercicio, AlmacenDestino);
+                    strContador = String.Format("{0:#,###}", iContador);
+                }
+                else
+                    strContador = sDOC.ToString();
+
+                AlmacenClass.enuTipoEntrada resultado = movAlmacen.CrearEntradaReal(iEmpresa, sCodProducto, AlmacenDestino, dbUnidades, dbCoste, sCodProveedor ?? "",
+                    strEjercicio, strPeriodo, fechaentrada, enuTipoMovimiento, strDocumento, AlmacenToString(AlmacenDestino), dtFCaducidad, strContador, "", " ",
+                    sAtributo1, sAtributo2, sCarac1, sCarac2, sComentarios, ref iMovimiento);
+                if (resultado != AlmacenClass.enuTipoEntrada.enuEntradaCorrecta)
+                    throw new ErrorAccionDatos("No se ha podido dar entrada al producto " + sCodProducto + " en el almacén " + AlmacenDestino);
+                idMov = iMovimiento;
+
+                transaccionComun.Commit();
+                completada = true;
+                transaccion.Commit();
+
+                //Series: entran en ERP_PRODUCTO_SERIE y quedan con el movimiento
+                if (asNumerosSerie != null && asNumerosSerie.Length != 0 && asNumerosSerie[0] != null && asNumerosSerie[0].Length > 0)
+                {
+                    TiendaDatos.MovAlmacenDS.ERP_MOVIMIENTO_SERIEDataTable numerosSerie = new TiendaDatos.MovAlmacenDS.ERP_MOVIMIENTO_SERIEDataTable();
+                    foreach (string numser in asNumerosSerie)
+                    {
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PRODUCTO_SERIE (prodSerie_CodProducto, prodSerie_NumSerie, prodSerie_estado, prodSerie_codAlmacen, prodSerie_FechaEntrada) VALUES (@p0, @p1, 1, @p2, @p3)",
+                            sCodProducto, numser, AlmacenDestino, fechaentrada);
+                        TiendaDatos.MovAlmacenDS.ERP_MOVIMIENTO_SERIERow rowNumSer = numerosSerie.NewERP_MOVIMIENTO_SERIERow();
+                        rowNumSer.seriemovimiento_mov_fk = iMovimiento;
+                        rowNumSer.seriemovimiento_num = strDocumento;
+                        rowNumSer.seriemovimiento_numser = numser;
+                        numerosSerie.AddERP_MOVIMIENTO_SERIERow(rowNumSer);
+                    }
+                    MovimientoAlmCN.guardaNumeros(numerosSerie);
+                }
+                return strDocumento;
+            }
+            catch (Exception ex)
+            {
+                if (transaccionComun != null && !completada)
+                    transaccionComun.Rollback();
+                if (transaccion != null && !completada) transaccion.Rollback();
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+                idMov = -1;
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// Shares the product's real stock in the warehouse among its pending customer order
+        /// lines, oldest order first; a line with a fixed reservation keeps its own. The
+        /// warehouse panel's row of the product (ordered, served, reserved) is brought up to date.
+        /// </summary>
+        public static void Generar_Reservado_pedido(string sCodAlmacen, string sCodProducto)
+        {
+            DataTable lineas = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT l.PedCliLinea_Id, l.PedCliLinea_Cantidad, l.PedCliLinea_PdteRecibir, l.pedCliLinea_servido, l.pedCliLinea_reservado_fijo, l.pedClilinea_cantidad_reservada " +
+                "FROM ERP_PEDIDO_CLIENTE_LINEAS l INNER JOIN ERP_PEDIDO_CLIENTE p ON p.pedidoCliente_Id = l.PedCliLinea_pedido_fk " +
+                "WHERE l.PedCliLinea_CodArticulo = @p0 AND l.PedCliLinea_CodAlmacen = @p1 AND l.PedCliLinea_PdteRecibir > 0 ORDER BY p.pedidoCliente_Fecha, l.PedCliLinea_Id",
+                sCodProducto, sCodAlmacen);
+            decimal libre = ProductoCN.devuelve_stock_real_articulo(sCodProducto, sCodAlmacen);
+            foreach (DataRow l in lineas.Rows)
+                if (l["pedCliLinea_reservado_fijo"] != DBNull.Value && Convert.ToBoolean(l["pedCliLinea_reservado_fijo"]) && l["pedClilinea_cantidad_reservada"] != DBNull.Value)
+                    libre -= Convert.ToDecimal(l["pedClilinea_cantidad_reservada"]);
+            decimal pedida = 0, servida = 0, reservada = 0;
+            foreach (DataRow l in lineas.Rows)
+            {
+                decimal pendiente = Convert.ToDecimal(l["PedCliLinea_PdteRecibir"]);
+                decimal reserva;
+                if (l["pedCliLinea_reservado_fijo"] != DBNull.Value && Convert.ToBoolean(l["pedCliLinea_reservado_fijo"]))
+                    reserva = l["pedClilinea_cantidad_reservada"] == DBNull.Value ? 0 : Convert.ToDecimal(l["pedClilinea_cantidad_reservada"]);
+                else
+                {
+                    reserva = Math.Max(0, Math.Min(pendiente, libre));
+                    libre -= reserva;
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET pedClilinea_cantidad_reservada = @p0 WHERE PedCliLinea_Id = @p1", reserva, l["PedCliLinea_Id"]);
+                }
+                pedida += l["PedCliLinea_Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(l["PedCliLinea_Cantidad"]);
+                servida += l["pedCliLinea_servido"] == DBNull.Value ? 0 : Convert.ToDecimal(l["pedCliLinea_servido"]);
+                reservada += reserva;
+            }
+            ErpProducto producto = new ErpProducto();
+            producto.Query.Where(producto.Query.ProductoCodigo == sCodProducto);
+            bool hay = producto.Query.Load();
+            if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = @p0 AND Almacen = @p1", sCodProducto, sCodAlmacen)) == 0)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PANEL_ALMACEN (Cod_Articulo, Id_Articulo, Nombre, Cant_Pedida, Cant_Servida, Cant_Reservada, Almacen) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    sCodProducto, hay ? (object)producto.ProductoId : null, hay ? producto.ProductoDescripcion : null, pedida, servida, reservada, sCodAlmacen);
+            else
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PANEL_ALMACEN SET Cant_Pedida = @p0, Cant_Servida = @p1, Cant_Reservada = @p2 WHERE Cod_Articulo = @p3 AND Almacen = @p4",
+                    pedida, servida, reservada, sCodProducto, sCodAlmacen);
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Data.SqlClient;
 using TiendaComun;
+using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using Xunit;
 
@@ -42,6 +44,64 @@ namespace TiendaNegocio.Tests
             Assert.Equal(AlmacenClass.enuTipoEntrada.enuEntradaIncorrecta, e);
             Assert.Equal(0, id);
             Assert.Equal(0m, almacen.getStock("ZZ", "2032", "0001").dStockReal);
+        }
+            [Fact]
+        public void AWarehouseEntryBooksTheUnitsAndItsSerialNumbers()
+        {
+            AlmacenClass almacen = new AlmacenClass();
+            string ejercicio = DateTime.Now.Year.ToString();
+            decimal antes = almacen.getStock("01", ejercicio, "0001").dStockReal;
+            int idMov;
+            string documento = AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "Entrada de prueba", 2m,
+                new string[] { "NS-A1", "NS-A2" }, TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now,
+                out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            Assert.NotEqual("", documento);
+            Assert.True(idMov > 0);
+            Assert.Equal(antes + 2m, almacen.getStock("01", ejercicio, "0001").dStockReal);
+            Assert.True(ProductoCN.existe_serie("NS-A2", "0001"));
+            Assert.False(ProductoCN.existe_serie("NS-A3", ""));
+        }
+
+        [Fact]
+        public void StockIsReservedForTheOldestPendingOrdersFirst()
+        {
+            string ejercicio = DateTime.Now.Year.ToString();
+            BaseDatos.Ejecuta("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('RES-1', 'Reservable')");
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "RES-1", "01", "", "", "", "", "", "", 5m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            int viejo = Pedido(new DateTime(2020, 1, 1), 4m);
+            int nuevo = Pedido(new DateTime(2020, 2, 1), 3m);
+
+            AlmacenCN.Generar_Reservado_pedido("01", "RES-1");
+
+            Assert.Equal(4m, Reservado(viejo));
+            Assert.Equal(1m, Reservado(nuevo));
+            Assert.Equal(5m, Convert.ToDecimal(Valor("SELECT Cant_Reservada FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = 'RES-1' AND Almacen = '01'")));
+            Assert.Equal(7m, Convert.ToDecimal(Valor("SELECT Cant_Pedida FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = 'RES-1' AND Almacen = '01'")));
+        }
+
+        private static int Pedido(DateTime fecha, decimal cantidad)
+        {
+            BaseDatos.Ejecuta("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
+            int pedido = Convert.ToInt32(Valor("SELECT MAX(pedidoCliente_Id) FROM ERP_PEDIDO_CLIENTE"));
+            string c = cantidad.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            BaseDatos.Ejecuta("INSERT INTO ERP_PEDIDO_CLIENTE_LINEAS (PedCliLinea_pedido_fk, PedCliLinea_CodArticulo, PedCliLinea_CodAlmacen, PedCliLinea_Cantidad, PedCliLinea_PdteRecibir) VALUES (" + pedido + ", 'RES-1', '01', " + c + ", " + c + ")");
+            return Convert.ToInt32(Valor("SELECT MAX(PedCliLinea_Id) FROM ERP_PEDIDO_CLIENTE_LINEAS"));
+        }
+
+        private static decimal Reservado(int linea)
+        {
+            return Convert.ToDecimal(Valor("SELECT pedClilinea_cantidad_reservada FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_Id = " + linea));
+        }
+
+        private static object Valor(string sql)
+        {
+            using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
+            {
+                cn.Open();
+                return new SqlCommand(sql, cn).ExecuteScalar();
+            }
         }
     }
 }
