@@ -25,14 +25,9 @@ using TiendaNegocio;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 using ControlFormulario;
-using galriVik.Utilidades.Herramientas;
 using galriVik.Informes;
 using galriVik.Informes2;
-using galriVik.Funciones;
 using galriVik.Genericas;
-using galriVik.Informes.Generadores;
-using galriVik.Productos.Mantenimiento;
-using galriVik.Productos.Limpieza;
 
 #pragma warning disable 3003,618
 

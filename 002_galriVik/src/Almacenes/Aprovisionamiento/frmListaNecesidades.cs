@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using BusinessObjects.CustomMethods;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
@@ -24,7 +23,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using EntitySpaces.Interfaces;
 using galriVik.PedInternos;
 using galriVik.Genericas;
-using rgGenerales;
 using System.Runtime.Remoting.Contexts;
 using galriVik.Productos;
 
