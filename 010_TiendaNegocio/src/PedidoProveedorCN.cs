@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using BusinessObjects;
 using TiendaComun;
 using TiendaDatos;
 using TiendaDatos.PedProveedorDSTableAdapters;
@@ -19,11 +21,76 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(pedido.ERP_PED_PROV_LINEAS, ConfigSQL.Empresa, "SELECT * FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0 ORDER BY PPLinea_Id", iIdPedido);
         }
 
-        /// <summary>Saves the orders and, with bLineas, their lines.</summary>
+        /// <summary>The number the next supplier order of that series and year gets, skipping numbers taken.</summary>
+        public static int SiguienteNumPedido(string sEjercicio, string sSerie, int iEmpresaId)
+        {
+            int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoProveedor, sEjercicio, sSerie);
+            while (ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PedProveedor_Id FROM ERP_PEDIDO_PROVEEDOR WHERE PedProveedor_Serie = @p0 AND PedProveedor_Ejercicio = @p1 AND PedProveedor_Num = @p2", sSerie, sEjercicio, numero) != null)
+                numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoProveedor, sEjercicio, sSerie);
+            return numero;
+        }
+
+        /// <summary>True when some line of the order has been received in part or whole.</summary>
+        public static bool tiene_algo_recibido(int iIdPedido)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PPLinea_Id FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0 AND PPLinea_PdteRecibir < PPLinea_Cantidad", iIdPedido) != null;
+        }
+
+        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas)
+        {
+            decimal baseImponible, cuotaIva;
+            return ObtenerDesgloseIva(lineas, out baseImponible, out cuotaIva, true);
+        }
+
+        /// <summary>
+        /// The VAT breakdown of the lines (one row per VAT rate: base, VAT and total), and the
+        /// order's base and VAT. bRedondea rounds each rate's amounts to the purchase decimals.
+        /// </summary>
+        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, out decimal baseImponible, out decimal cuotaIva, bool bRedondea)
+        {
+            DataTable t = new DataTable("Desglose");
+            t.Columns.Add("% IVA", typeof(decimal));
+            t.Columns.Add("Base Imponible", typeof(decimal));
+            t.Columns.Add("Cuota IVA", typeof(decimal));
+            t.Columns.Add("Total", typeof(decimal));
+            t.PrimaryKey = new DataColumn[] { t.Columns[0] };
+            baseImponible = 0;
+            cuotaIva = 0;
+            foreach (PedProveedorDS.ERP_PED_PROV_LINEASRow l in lineas)
+            {
+                if (l.RowState == DataRowState.Deleted) continue;
+                decimal porc = l["PPLinea_PorcIVA"] == DBNull.Value ? 0 : l.PPLinea_PorcIVA;
+                decimal b = l["PPLinea_Total"] == DBNull.Value ? 0 : Convert.ToDecimal(l["PPLinea_Total"]);
+                decimal c = l["PPLinea_CuotaIvaTotal"] == DBNull.Value ? 0 : l.PPLinea_CuotaIvaTotal;
+                DataRow r = t.Rows.Find(porc);
+                if (r == null) r = t.Rows.Add(porc, 0m, 0m, 0m);
+                r[1] = (decimal)r[1] + b;
+                r[2] = (decimal)r[2] + c;
+            }
+            foreach (DataRow r in t.Rows)
+            {
+                if (bRedondea)
+                {
+                    r[1] = Math.Round((decimal)r[1], EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                    r[2] = Math.Round((decimal)r[2], EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                }
+                r[3] = (decimal)r[1] + (decimal)r[2];
+                baseImponible += (decimal)r[1];
+                cuotaIva += (decimal)r[2];
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        /// <summary>Saves the orders and, with bLineas, their lines; a new order without a number takes the next one of its series and year.</summary>
         public static void ActualizarDatos(PedProveedorDS pedido, bool bLineas)
         {
             try
             {
+                foreach (PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r in pedido.ERP_PEDIDO_PROVEEDOR)
+                    if (r.RowState == DataRowState.Added && (r["PedProveedor_Num"] == DBNull.Value || r.PedProveedor_Num <= 0))
+                        r.PedProveedor_Num = SiguienteNumPedido(r.PedProveedor_Ejercicio, r.PedProveedor_Serie, EmpresaData.Empresa);
                 PedidoProveedorDA cabeceras = new PedidoProveedorDA();
                 LineaPedProveedorDA lineas = new LineaPedProveedorDA();
                 if (bLineas)

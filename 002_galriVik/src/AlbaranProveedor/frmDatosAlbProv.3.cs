@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using ControlFormulario;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using BusinessObjects;
 using TiendaDatos;
 using TiendaNegocio;
@@ -10,17 +11,9 @@ using galriVik.Clientes;
 using galriVik.Genericas;
 using System.Transactions;
 using System.Collections.Generic;
-using galriVik.Informes2.AlbaranProveedor;
-using TiendaImagen;
 using galriVik.Informes2;
 using galriVik.Productos;
 using EntitySpaces.Interfaces;
-using galriVik.Factura;
-using galriVik.Presupuesto;
-using galriVik.Cobros_a_clientes;
-using galriVik.ZonaAlmacen;
-using Disenos;
-using galriVik.Pedidos;
 
 namespace galriVik.AlbaranProveedor
 {

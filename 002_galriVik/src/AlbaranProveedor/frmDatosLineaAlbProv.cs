@@ -6,15 +6,13 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq;
 
-using startup;
 
 using galriVik.Genericas;
 using galriVik.Productos;
-using galriVik.Personal;
 using galriVik.Almacenes;
 using Infragistics;
-using TiendaNegocio.TarifasCache;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using Infragistics.Win.UltraWinMaskedEdit;
 using ControlFormulario;
 using BusinessObjects;

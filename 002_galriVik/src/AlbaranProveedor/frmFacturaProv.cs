@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using TiendaNegocio;
 using ControlFormulario;

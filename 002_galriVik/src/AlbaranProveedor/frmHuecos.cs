@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BusinessObjects;
 using TiendaDatos;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaNegocio;
 using ControlFormulario;
 using System.ComponentModel;

@@ -12,6 +12,7 @@ using ControlFormulario;
 using galriVik.Obras;
 using galriVik.Departamentos;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using galriVik.Genericas;
 
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaDatos;
 using TiendaComun;
-using TiendaImagen;
+using KeyData = TiendaComun.KeyData;
 using TiendaNegocio;
 
 namespace galriVik.FacturasProv

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaDatos;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaNegocio;
 
 namespace galriVik.FacturasProv

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraReports.Parameters;
 using EntitySpaces.Interfaces;
-using galriVik.Genericas.clasesestaticas;
 namespace galriVik.FacturasProv
 {
     public partial class frmNuevaFacturaProveedor : ControlFormulario.FormBase

@@ -9,8 +9,6 @@ using EntitySpaces.Interfaces;
 using BusinessObjects;
 using galriVik.Genericas;
 using CrystalDecisions.Shared;
-using Utilidades;
-using galriVik.C1utilidades;
 using ControlFormulario;
 using C1.Win.C1FlexGrid;
 using CrystalDecisions.CrystalReports.Engine;

@@ -8,7 +8,6 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using galriVik._Clases;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace galriVik.FacturasProv

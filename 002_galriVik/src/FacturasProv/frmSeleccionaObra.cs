@@ -7,6 +7,7 @@ using galriVik.Obras;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using EntitySpaces.DynamicQuery;
 using To = BusinessObjects;
 using System.IO;

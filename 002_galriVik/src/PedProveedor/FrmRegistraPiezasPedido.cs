@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaImagen;
 using TiendaComun;
 using galriVik.Orden;
 

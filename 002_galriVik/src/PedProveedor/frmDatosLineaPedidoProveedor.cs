@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BusinessObjects;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;

@@ -19,30 +19,6 @@ namespace galriVik.PedProveedor
 {
     public partial class frmDatosPedidoProveedor : ControlFormulario.FormBase
     {
-        private PedProveedorDS pedProveedorDS;
-        private BindingSource eRP_PEDIDO_PROVEEDORBindingSource;
-        private TextBox pedProveedor_SerieTextBox;
-        private TextBox pedProveedor_EjercicioTextBox;
-        private TextBox pedProveedor_CodProveedorTextBox;
-        private BindingSource eRP_PED_PROV_LINEASBindingSource;
-        private DataGridView eRP_PED_PROV_LINEASDataGridView;
-        private ToolStripButton tsbttGuardarTodo;
-        private MaskedTextBox pedProveedor_FechaDateTimePicker;
-        private TextBox tEstado;
-        private TextBox tCodEstado;
-        private DevExpress.XtraEditors.ButtonEdit edtdep;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn PPLinea_PdteRecibir;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit edtdesc;
-        private ComboBox cmbapartados;
-        private TextBox nomdep;
-        private TextBox producto_marca_fkTextBox;
-        private ComboBox cmbTablaIVA;
-        private bool bNuevo = false;
-        private bool on_load = false;
-        private int id_departamento;
-        private int id_obra;
-        private string incompleto_estado;
 
         private void tsBttFacturar_Click(object sender, EventArgs e)
         {

@@ -8,7 +8,6 @@ using TiendaDatos.PedProveedorDSTableAdapters;
 using TiendaNegocio;
 using BusinessObjects;
 using ControlFormulario;
-using galriVik.InformesEstandar;
 using galriVik.Genericas;
 using galriVik.Administracion;
 using EntitySpaces.Interfaces;

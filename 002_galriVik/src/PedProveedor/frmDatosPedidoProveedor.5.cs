@@ -15,11 +15,8 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Administracion;
 using galriVik.Comunes;
-using galriVik.Compras.Recepciones;
-using galriVik.General;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.PedidoProveedor;
 using galriVik.Productos;
 
 namespace galriVik.PedProveedor

@@ -2,22 +2,11 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TiendaNegocio;
-using InstruccionesMVC;
 using TiendaComun;
-using InterfazUsuario;
 using TiendaDatos;
-using Ini;
-using UTILIDADES;
-using Impresion;
 using BusinessObjects;
 using EntitySpaces.Core;
-using galriVik.UtilidadesEdicionGrid;
-using galriVik.Documentos;
-using galriVik.Documentos.Dialogs;
-using galriVik.Utils;
 using ControlFormulario;
-using Diccionarios;
-using AplicacionBase;
 
 namespace galriVik.PedProveedor
 {

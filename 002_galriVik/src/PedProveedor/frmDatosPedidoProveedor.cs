@@ -9,31 +9,22 @@ using DevExpress.XtraEditors;
 using System.Data;
 using BusinessObjects;
 using TiendaNegocio;
-using TiendaImagen;
 using EntitySpaces;
 using EntitySpaces.Interfaces;
 using TiendaComun;
 using galriVik.Informes;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
-using DevExpress.XtraPrinting.Export;
 using System.Runtime;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using galriVik.pedidocliente;
 using DevExpress.XtraGrid.Views.Layout;
-using FormsDetalleRapidoPedCliente;
 using Infragistics.Win;
-using galriVik.carpetapersonal;
 using DevExpress.XtraTabbedMdi;
 using TiendaNegocioAlmacen;
-using galriVik.barras;
 using ZXing.Common;
 using ZXing;
 using ZXing.OneD;
 using ZXing.QrCode;
-using TiendaNegocio.importarpdf;
-using static TiendaNegocio.tenporales;
 
 
 namespace galriVik.PedProveedor

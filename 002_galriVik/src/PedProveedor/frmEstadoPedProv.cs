@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
 using TiendaDatos;
 using BusinessObjects;
 

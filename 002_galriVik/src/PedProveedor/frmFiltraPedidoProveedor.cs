@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using System.Globalization;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using BusinessObjects;
 using galriVik.Genericas;

@@ -2,19 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaNegocio;
 using TiendaDatos;
 using System.Configuration;
 using System.Drawing;
 using System.Data;
-using galriVik.Duro;
-using TiendaImagen;
 using ControlFormulario;
 using galriVik.PedProveedor;
 using TiendaDatos.PedProveedorDSTableAdapters;
 using System.IO;
 using galriVik.Genericas;
-using galriVik.PedVenta;
 using BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.Utils;
@@ -22,7 +20,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using galriVik.Almacenes.Aprovisionamiento;
-using galriVik.Calidad.Albaranes;
 
 namespace galriVik.PedProveedor
 {   

@@ -8,6 +8,7 @@ using ControlFormulario;
 using galriVik.Genericas;
 using EntitySpaces.Core;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using System.Drawing.Drawing2D;
 using System.Text.RegularExpressions;
 using DevExpress.XtraPrinting;

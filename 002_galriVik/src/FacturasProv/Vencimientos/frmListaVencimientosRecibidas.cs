@@ -9,12 +9,12 @@ using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using EntitySpaces.Interfaces;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using TiendaDatos.ConfiguracionRejillaDSTableAdapters;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.VencimientosRecibidas;
 using galriVik.Remesas;
 
 namespace galriVik.FacturasProv.Vencimientos

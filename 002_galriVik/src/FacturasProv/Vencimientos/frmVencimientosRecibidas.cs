@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Drawing;
 using galriVik.Genericas;
-using galriVik.Informes2.VencimientosRecibidas;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace galriVik.FacturasProv.Vencimientos

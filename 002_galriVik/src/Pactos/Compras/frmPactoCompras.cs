@@ -17,10 +17,10 @@ using galriVik.Genericas;
 using galriVik.Productos;
 using DevExpress.XtraEditors.Controls;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using DevExpress.XtraEditors;
 using System.IO;
-using DevExpress.XtraPrinting.Drawing;
 
 
 namespace galriVik.Pactos.Compras

@@ -1,0 +1,132 @@
+using System;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using TiendaNegocioAlmacen;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    /// <summary>The company's data on the SQL Server stand-in, connected as the start leaves it (ConfigSQL, EntitySpaces "SQL", company 1).</summary>
+    public class Compras : TiendaComun.Tests.SqlStandIn
+    {
+        public Compras()
+        {
+            ConfigSQL.Comun = Servidor + "ERP_COMUN";
+            ConfigSQL.Empresa = Servidor + Empresa;
+            EmpresaData.Empresa = 1;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "SQL";
+        }
+    }
+
+    // Purchases: supplier orders, their statuses, and delivery notes entering stock.
+    public class PurchasesTests : IClassFixture<Compras>
+    {
+        public PurchasesTests(Compras c) { }
+
+        [Fact]
+        public void A_new_supplier_order_is_numbered_saved_with_its_lines_and_totalled()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 3, 2);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            Linea(ds, r.PedProveedor_Id, 4, 10m, 21m);
+            Linea(ds, r.PedProveedor_Id, 1, 50m, 10m);
+
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+
+            int id = r.PedProveedor_Id;
+            Assert.True(id > 0);
+            PedProveedorDS leido = new PedProveedorDS();
+            PedidoProveedorCN.CargarPedido(leido, id);
+            PedidoProveedorCN.CargarLineasPedido(leido, id);
+            Assert.True(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num > 0);
+            Assert.Equal(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num + 1, PedidoProveedorCN.SiguienteNumPedido("2026", "P", 1));
+            Assert.Equal(2, leido.ERP_PED_PROV_LINEAS.Count);
+            decimal baseImponible, iva;
+            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, out baseImponible, out iva, true);
+            Assert.Equal(90m, baseImponible);
+            Assert.Equal(13.4m, iva);
+            Assert.Equal(2, desglose.Tables[0].Rows.Count);
+            Assert.False(PedidoProveedorCN.tiene_algo_recibido(id));
+        }
+
+        static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
+        {
+            PedProveedorDS.ERP_PED_PROV_LINEASRow l = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
+            l.PPLinea_PEDProveedor_fk = idPedido;
+            l.PPLinea_CodArticulo = "0001";
+            l.PPLinea_CodAlmacen = "01";
+            l.PPLinea_Cantidad = cantidad;
+            l.PPLinea_PdteRecibir = cantidad;
+            l.PPLinea_Precio = precio;
+            l.PPLinea_PorcIVA = iva;
+            l.RecalculaLinea();
+            ds.ERP_PED_PROV_LINEAS.AddERP_PED_PROV_LINEASRow(l);
+        }
+
+        [Fact]
+        public void Supplier_order_statuses_name_the_cancelled_one()
+        {
+            EstadoPedProveedorDS estados = new EstadoPedProveedorDS();
+            EstPedProvCN.CargarEstados(estados);
+            Assert.Equal(3, estados.ERP_ESTADO_PEDIDOS_PROVEEDOR.Count);
+            int cancelado = EstPedProvCN.Obtener_estado_cancelado();
+            Assert.Equal("Cancelado", EstPedProvCN.EstadoToString(cancelado));
+            Assert.True(EstPedProvCN.es_cancelado(cancelado.ToString()));
+            Assert.False(EstPedProvCN.es_cancelado(EstPedProvCN.CargarEstadoFinalId().ToString()));
+            Assert.False(EstPedProvCN.es_cancelado(""));
+        }
+
+        [Fact]
+        public void A_saved_supplier_delivery_note_enters_its_lines_into_stock()
+        {
+            AlmacenClass almacen = new AlmacenClass();
+            decimal antes = almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal;
+
+            AlbaranProvDS ds = new AlbaranProvDS();
+            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR.NewERP_ALBARAN_PROVEEDORRow();
+            c.AlbProveedor_Serie = "P";
+            c.AlbProveedor_Ejercicio = "2026";
+            c.AlbProveedor_periodo = "04";
+            c.AlbProveedor_Fecha = new DateTime(2026, 4, 6);
+            c.AlbProveedor_CodProveedor = "1";
+            ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(c);
+            AlbaranProvDS.ERP_ALB_PROV_LINEASRow l = ds.ERP_ALB_PROV_LINEAS.NewERP_ALB_PROV_LINEASRow();
+            l.APLinea_AlbProveedor_fk = c.AlbProveedor_Id;
+            l.APLinea_CodArticulo = "0001";
+            l.APLinea_CodAlmacen = "01";
+            l.APLinea_Cantidad = 5;
+            l.APLinea_Precio = 5m;
+            l.APLinea_PorcIVA = 21m;
+            ds.ERP_ALB_PROV_LINEAS.AddERP_ALB_PROV_LINEASRow(l);
+
+            AlbaranProveedorCN.ActualizarDatos(ds, true);
+
+            AlbaranProvDS leido = new AlbaranProvDS();
+            AlbaranProveedorCN.CargarAlbaran(leido, c.AlbProveedor_Id);
+            AlbaranProveedorCN.CargarLineasAlbaran(leido, c.AlbProveedor_Id);
+            Assert.True(leido.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Num > 0);
+            Assert.Equal(1, leido.ERP_ALB_PROV_LINEAS.Count);
+            Assert.True(leido.ERP_ALB_PROV_LINEAS[0].APLinea_Movimiento_fk > 0);
+            Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+
+            // Saving again books nothing twice.
+            AlbaranProveedorCN.ActualizarDatos(leido, true);
+            Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+        }
+    }
+}
