@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
@@ -16,6 +18,7 @@ namespace galriVik.Tests
             ConfigSQL.Comun = Servidor + "ERP_COMUN";
             ConfigSQL.Empresa = Servidor + Empresa;
             EmpresaData.Empresa = 1;
+            UsuarioData.Ejercicio = "2026";
             esConnectionElement conexion = new esConnectionElement();
             conexion.Name = "SQL";
             conexion.ConnectionString = ConfigSQL.Empresa;
@@ -97,24 +100,8 @@ namespace galriVik.Tests
             AlmacenClass almacen = new AlmacenClass();
             decimal antes = almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal;
 
-            AlbaranProvDS ds = new AlbaranProvDS();
-            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR.NewERP_ALBARAN_PROVEEDORRow();
-            c.AlbProveedor_Serie = "P";
-            c.AlbProveedor_Ejercicio = "2026";
-            c.AlbProveedor_periodo = "04";
-            c.AlbProveedor_Fecha = new DateTime(2026, 4, 6);
-            c.AlbProveedor_CodProveedor = "1";
-            ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(c);
-            AlbaranProvDS.ERP_ALB_PROV_LINEASRow l = ds.ERP_ALB_PROV_LINEAS.NewERP_ALB_PROV_LINEASRow();
-            l.APLinea_AlbProveedor_fk = c.AlbProveedor_Id;
-            l.APLinea_CodArticulo = "0001";
-            l.APLinea_CodAlmacen = "01";
-            l.APLinea_Cantidad = 5;
-            l.APLinea_Precio = 5m;
-            l.APLinea_PorcIVA = 21m;
-            ds.ERP_ALB_PROV_LINEAS.AddERP_ALB_PROV_LINEASRow(l);
-
-            AlbaranProveedorCN.ActualizarDatos(ds, true);
+            AlbaranProvDS ds = Albaran(new DateTime(2026, 4, 6), 5, 5m, 21m);
+            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR[0];
 
             AlbaranProvDS leido = new AlbaranProvDS();
             AlbaranProveedorCN.CargarAlbaran(leido, c.AlbProveedor_Id);
@@ -127,6 +114,59 @@ namespace galriVik.Tests
             // Saving again books nothing twice.
             AlbaranProveedorCN.ActualizarDatos(leido, true);
             Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+        }
+
+        // A delivery note of supplier 1 for product 0001 in warehouse 01, one line per quantity given, saved.
+        static AlbaranProvDS Albaran(DateTime fecha, decimal cantidad, decimal precio, params decimal[] ivas)
+        {
+            AlbaranProvDS ds = new AlbaranProvDS();
+            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR.NewERP_ALBARAN_PROVEEDORRow();
+            c.AlbProveedor_Serie = "P";
+            c.AlbProveedor_Ejercicio = fecha.Year.ToString();
+            c.AlbProveedor_periodo = fecha.Month.ToString("00");
+            c.AlbProveedor_Fecha = fecha;
+            c.AlbProveedor_CodProveedor = "1";
+            ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(c);
+            foreach (decimal iva in ivas)
+            {
+                AlbaranProvDS.ERP_ALB_PROV_LINEASRow l = ds.ERP_ALB_PROV_LINEAS.NewERP_ALB_PROV_LINEASRow();
+                l.APLinea_AlbProveedor_fk = c.AlbProveedor_Id;
+                l.APLinea_CodArticulo = "0001";
+                l.APLinea_CodAlmacen = "01";
+                l.APLinea_Cantidad = cantidad;
+                l.APLinea_Precio = precio;
+                l.APLinea_PorcIVA = iva;
+                l.APLinea_Total = cantidad * precio;
+                ds.ERP_ALB_PROV_LINEAS.AddERP_ALB_PROV_LINEASRow(l);
+            }
+            AlbaranProveedorCN.ActualizarDatos(ds, true);
+            return ds;
+        }
+
+        [Fact]
+        public void Delivery_notes_are_invoiced_under_the_next_register_of_the_series()
+        {
+            int registro = FacturasProveedorCN.devuelve_siguiente_en_centro("FP", 2026);
+            AlbaranProvDS a = Albaran(new DateTime(2026, 5, 4), 2, 50m, 21m, 10m);
+            AlbaranProvDS b = Albaran(new DateTime(2026, 5, 5), 1, 20m, 21m);
+            List<int> ids = new List<int> { a.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id, b.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id };
+
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, "FP", false);
+
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            Assert.True(f.LoadByPrimaryKey(id));
+            Assert.Equal(registro, f.Registro.Value);
+            Assert.Equal(registro + 1, FacturasProveedorCN.devuelve_siguiente_en_centro("FP", 2026));
+            Assert.Equal("1", f.Proveedor);
+            Assert.Equal(120m, f.Base1.Value);   // 21%: 100 + 20
+            Assert.Equal(25.2m, f.ImpIva1.Value);
+            Assert.Equal(100m, f.Base2.Value);   // 10%
+            Assert.Equal(10m, f.ImpIva2.Value);
+            Assert.Equal(255.2m, f.Total.Value);
+            ErpAlbaranProveedor albaran = new ErpAlbaranProveedor();
+            albaran.LoadByPrimaryKey(ids[1]);
+            Assert.Equal("FP/" + registro + "/2026", albaran.AlbProveedorFactProveedor);
+            Assert.Equal(1, albaran.AlbProveedorStatusFacturado.Value);
         }
     }
 }

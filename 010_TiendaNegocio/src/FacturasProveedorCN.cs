@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BusinessObjects;
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// Supplier invoices (ERP_FACTURAS_PROVEEDOR), registered by centre (series), register number
+    /// and year; a delivery note invoiced keeps "centre/register/year" in AlbProveedor_FactProveedor.
+    /// </summary>
+    public class FacturasProveedorCN
+    {
+        /// <summary>The next free register number of the centre in that year (1 for the first).</summary>
+        public static int devuelve_siguiente_en_centro(string centro, int ejercicio)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(Registro) FROM ERP_FACTURAS_PROVEEDOR WHERE Centro = @p0 AND Ejercicio = @p1", centro, ejercicio);
+            return o == null ? 1 : Convert.ToInt32(o) + 1;
+        }
+
+        /// <summary>
+        /// An invoice (not saved) holding the amounts of the delivery notes' lines: one base per
+        /// VAT rate (0% as exempt), its VAT and, with aplicaRE, its equivalence surcharge at the
+        /// rate ERP_TIPO_IVA gives; the total to pay is the whole.
+        /// </summary>
+        public static ErpFacturasProveedor importeFacturaDeAlbaranes(List<int> albaranes, bool aplicaRE)
+        {
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            factura.AddNew();
+            SortedDictionary<decimal, decimal> bases = new SortedDictionary<decimal, decimal>(Comparer<decimal>.Create((a, b) => b.CompareTo(a)));
+            foreach (int id in albaranes)
+                foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT APLinea_PorcIVA, SUM(APLinea_Total) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk = @p0 GROUP BY APLinea_PorcIVA", id).Rows)
+                {
+                    decimal porc = r[0] == DBNull.Value ? 0 : Convert.ToDecimal(r[0]);
+                    decimal importe = r[1] == DBNull.Value ? 0 : Convert.ToDecimal(r[1]);
+                    bases[porc] = (bases.ContainsKey(porc) ? bases[porc] : 0) + importe;
+                }
+            int decimales = EmpresaData.DECIMALES;
+            decimal total = 0, exenta = 0;
+            int hueco = 0;
+            foreach (KeyValuePair<decimal, decimal> b in bases)
+            {
+                decimal baseImp = Math.Round(b.Value, decimales, MidpointRounding.AwayFromZero);
+                if (b.Key == 0) { exenta += baseImp; total += baseImp; continue; }
+                decimal porcRe = 0;
+                if (aplicaRE)
+                {
+                    object re = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT tipoIva_porcRe FROM ERP_TIPO_IVA WHERE tipoIva_porcIva = @p0", b.Key);
+                    if (re != null) porcRe = Convert.ToDecimal(re);
+                }
+                decimal iva = Math.Round(baseImp * b.Key / 100, decimales, MidpointRounding.AwayFromZero);
+                decimal rec = Math.Round(baseImp * porcRe / 100, decimales, MidpointRounding.AwayFromZero);
+                hueco++;
+                string n = hueco.ToString();
+                factura.SetColumn("Base" + n, baseImp);
+                factura.SetColumn("Iva" + n, b.Key);
+                factura.SetColumn("Imp_Iva" + n, iva);
+                factura.SetColumn("Rec" + n, porcRe);
+                factura.SetColumn("Imp_Rec" + n, rec);
+                total += baseImp + iva + rec;
+            }
+            factura.Exenta = exenta;
+            factura.Total = total;
+            factura.TotalCobrar = total;
+            factura.Pagado = 0;
+            return factura;
+        }
+
+        public static int CreaFacturaDeAlbaranes(List<int> albaranes, string serie, bool aplicaRE)
+        {
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos.Add("Serie", serie);
+            datos.Add("Numero", "");
+            return CreaFacturaDeAlbaranes(albaranes, datos, aplicaRE);
+        }
+
+        /// <summary>
+        /// Registers the invoice of the delivery notes (all of one supplier) in the centre
+        /// DatosFactura["Serie"] of the working year, under DatosFactura["Numero"] or else the next
+        /// free number, dated today, and marks the notes as invoiced by it. Returns its id.
+        /// </summary>
+        public static int CreaFacturaDeAlbaranes(List<int> albaranes, Dictionary<string, string> DatosFactura, bool aplicaRE)
+        {
+            ErpAlbaranProveedor primero = new ErpAlbaranProveedor();
+            if (albaranes.Count == 0 || !primero.LoadByPrimaryKey(albaranes[0]))
+                throw new Exception("No hay albaranes que facturar");
+            ErpFacturasProveedor factura = importeFacturaDeAlbaranes(albaranes, aplicaRE);
+            int ejercicio = int.Parse(UsuarioData.Ejercicio);
+            string centro = DatosFactura["Serie"];
+            int registro;
+            if (!DatosFactura.ContainsKey("Numero") || !int.TryParse(DatosFactura["Numero"], out registro))
+                registro = devuelve_siguiente_en_centro(centro, ejercicio);
+            factura.Centro = centro;
+            factura.Registro = registro;
+            factura.Ejercicio = ejercicio;
+            factura.Fecha = DateTime.Today;
+            factura.FechaRegistro = DateTime.Today;
+            factura.FechaSistema = DateTime.Now;
+            factura.Proveedor = primero.AlbProveedorCodProveedor;
+            ErpProveedor proveedor = new ErpProveedor();
+            proveedor.Query.Where(proveedor.Query.ProveedorCodigo == primero.AlbProveedorCodProveedor);
+            if (proveedor.Query.Load())
+            {
+                factura.Nombre = proveedor.ProveedorRazonSocial;
+                factura.Cif = proveedor.ProveedorIdentificacionFiscal;
+            }
+            factura.Concepto = "Factura de albaranes";
+            factura.Save();
+
+            string referencia = centro + "/" + registro + "/" + ejercicio;
+            foreach (int id in albaranes)
+            {
+                ErpAlbaranProveedor albaran = new ErpAlbaranProveedor();
+                if (!albaran.LoadByPrimaryKey(id)) continue;
+                albaran.AlbProveedorFactProveedor = referencia;
+                albaran.AlbProveedorStatusFacturado = 1;
+                albaran.AlbProveedorFechaFactura = factura.Fecha;
+                albaran.AlbProveedorUserFactura = EmpresaData.Usuario;
+                albaran.AlbProveedorFechaUserFactura = DateTime.Now;
+                albaran.Save();
+            }
+            return factura.IdFactura.GetValueOrDefault();
+        }
+    }
+}
