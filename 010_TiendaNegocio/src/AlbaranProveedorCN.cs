@@ -82,5 +82,89 @@ namespace TiendaNegocio
                     throw;
             }
         }
+
+        /// <summary>True when a note numbered numero and dated fecha would break the date order of its series and year.</summary>
+        public static bool noConcuerda(int numero, string serie, string ejercicio, DateTime fecha)
+        {
+            object antes = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 AlbProveedor_Fecha FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Serie = @p0 AND AlbProveedor_Ejercicio = @p1 AND AlbProveedor_Num < @p2 ORDER BY AlbProveedor_Num DESC", serie, ejercicio, numero);
+            object despues = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 AlbProveedor_Fecha FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Serie = @p0 AND AlbProveedor_Ejercicio = @p1 AND AlbProveedor_Num > @p2 ORDER BY AlbProveedor_Num", serie, ejercicio, numero);
+            return (antes != null && Convert.ToDateTime(antes).Date > fecha.Date) || (despues != null && Convert.ToDateTime(despues).Date < fecha.Date);
+        }
+
+        /// <summary>When the note (about to be deleted) holds the last number given in its series and year, the counter steps back to the one before.</summary>
+        public static void RestableceContador(ErpAlbaranProveedor albaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.AlbaranProveedor, albaran.AlbProveedorSerie, albaran.AlbProveedorEjercicio, albaran.AlbProveedorNum.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// The VAT breakdown of the lines less the note's discount (a percentage): per VAT rate its
+        /// base, VAT and, with aplicaRE, the equivalence surcharge at the rate ERP_TIPO_IVA gives.
+        /// </summary>
+        public static DataSet ObtenerDesgloseIvaDcto(AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable lineas, decimal descuento, bool aplicaRE,
+            ref decimal baseImponible, ref decimal cuotaIva, ref decimal cuotaRE, decimal porcGastos, ref decimal importe)
+        {
+            DataTable t = new DataTable("Desglose");
+            t.Columns.Add("porcentaje_iva", typeof(decimal));
+            t.Columns.Add("base_imponible", typeof(decimal));
+            t.Columns.Add("cuota_iva", typeof(decimal));
+            t.Columns.Add("porcentaje_re", typeof(decimal));
+            t.Columns.Add("cuota_re", typeof(decimal));
+            t.Columns.Add("total", typeof(decimal));
+            t.PrimaryKey = new DataColumn[] { t.Columns[0] };
+            foreach (AlbaranProvDS.ERP_ALB_PROV_LINEASRow l in lineas)
+            {
+                if (l.RowState == DataRowState.Deleted) continue;
+                decimal porc = l["APLinea_PorcIVA"] == DBNull.Value ? 0 : l.APLinea_PorcIVA;
+                DataRow r = t.Rows.Find(porc) ?? t.Rows.Add(porc, 0m, 0m, 0m, 0m, 0m);
+                r[1] = (decimal)r[1] + (l["APLinea_Total"] == DBNull.Value ? 0 : l.APLinea_Total);
+            }
+            int decimales = EmpresaData.DECIMALES;
+            baseImponible = cuotaIva = cuotaRE = 0;
+            foreach (DataRow r in t.Rows)
+            {
+                decimal porc = (decimal)r[0];
+                decimal b = Math.Round((decimal)r[1] * (1 - descuento / 100), decimales, MidpointRounding.AwayFromZero);
+                decimal porcRe = 0;
+                if (aplicaRE && porc != 0)
+                {
+                    object re = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT tipoIva_porcRe FROM ERP_TIPO_IVA WHERE tipoIva_porcIva = @p0", porc);
+                    if (re != null) porcRe = Convert.ToDecimal(re);
+                }
+                r[1] = b;
+                r[2] = Math.Round(b * porc / 100, decimales, MidpointRounding.AwayFromZero);
+                r[3] = porcRe;
+                r[4] = Math.Round(b * porcRe / 100, decimales, MidpointRounding.AwayFromZero);
+                r[5] = b + (decimal)r[2] + (decimal)r[4];
+                baseImponible += b;
+                cuotaIva += (decimal)r[2];
+                cuotaRE += (decimal)r[4];
+            }
+            // The supplier's collection charges are a percentage of the whole.
+            decimal total = baseImponible + cuotaIva + cuotaRE;
+            importe = total + Math.Round(total * porcGastos / 100, decimales, MidpointRounding.AwayFromZero);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        public static DataSet ObtenerDesgloseIvaDcto(AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable lineas, decimal descuento, bool aplicaRE)
+        {
+            decimal b = 0, i = 0, re = 0, total = 0;
+            return ObtenerDesgloseIvaDcto(lineas, descuento, aplicaRE, ref b, ref i, ref re, 0, ref total);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal total)
+        {
+            decimal re = 0;
+            baseImponible = cuotaIva = total = 0;
+            return ObtenerDesgloseIvaDcto(lineas, 0, aplicaRE, ref baseImponible, ref cuotaIva, ref re, 0, ref total);
+        }
+
+        public static DataSet ObtenerDesgloseIvaInf(AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable lineas, bool aplicaRE)
+        {
+            return ObtenerDesgloseIvaDcto(lineas, 0, aplicaRE);
+        }
     }
 }

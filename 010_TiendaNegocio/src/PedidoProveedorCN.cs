@@ -49,10 +49,10 @@ namespace TiendaNegocio
         public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, out decimal baseImponible, out decimal cuotaIva, bool bRedondea)
         {
             DataTable t = new DataTable("Desglose");
-            t.Columns.Add("% IVA", typeof(decimal));
-            t.Columns.Add("Base Imponible", typeof(decimal));
-            t.Columns.Add("Cuota IVA", typeof(decimal));
-            t.Columns.Add("Total", typeof(decimal));
+            t.Columns.Add("porcentaje_iva", typeof(decimal));
+            t.Columns.Add("base_imponible", typeof(decimal));
+            t.Columns.Add("cuota_iva", typeof(decimal));
+            t.Columns.Add("total", typeof(decimal));
             t.PrimaryKey = new DataColumn[] { t.Columns[0] };
             baseImponible = 0;
             cuotaIva = 0;
@@ -104,6 +104,71 @@ namespace TiendaNegocio
                 if (Funciones.ProcesaExcepcionCNegocio(ex))
                     throw;
             }
+        }
+
+        /// <summary>
+        /// True when an order numbered numero and dated fecha would break the date order of its
+        /// series and year: the order numbered just below is later, or the one just above is earlier.
+        /// </summary>
+        public static bool noConcuerda(int numero, string serie, string ejercicio, DateTime fecha)
+        {
+            object antes = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 PedProveedor_Fecha FROM ERP_PEDIDO_PROVEEDOR WHERE PedProveedor_Serie = @p0 AND PedProveedor_Ejercicio = @p1 AND PedProveedor_Num < @p2 ORDER BY PedProveedor_Num DESC", serie, ejercicio, numero);
+            object despues = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 PedProveedor_Fecha FROM ERP_PEDIDO_PROVEEDOR WHERE PedProveedor_Serie = @p0 AND PedProveedor_Ejercicio = @p1 AND PedProveedor_Num > @p2 ORDER BY PedProveedor_Num", serie, ejercicio, numero);
+            return (antes != null && Convert.ToDateTime(antes).Date > fecha.Date) || (despues != null && Convert.ToDateTime(despues).Date < fecha.Date);
+        }
+
+        /// <summary>When the order (about to be deleted) holds the last number given in its series and year, the counter steps back to the one before.</summary>
+        public static void RestableceContador(ErpPedidoProveedor pedido)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.PedidoProveedor, pedido.PedProveedorSerie, pedido.PedProveedorEjercicio, pedido.PedProveedorNum.GetValueOrDefault());
+        }
+
+        /// <summary>The order's header row, loaded on its own (null when there is none).</summary>
+        public static PedProveedorDS.ERP_PEDIDO_PROVEEDORRow devuelve_pedido_prov(int iIdPedido)
+        {
+            PedProveedorDS pedido = new PedProveedorDS();
+            CargarPedido(pedido, iIdPedido);
+            return pedido.ERP_PEDIDO_PROVEEDOR.Count > 0 ? pedido.ERP_PEDIDO_PROVEEDOR[0] : null;
+        }
+
+        /// <summary>True when a delivery-note line was received against a line of the order.</summary>
+        public static bool ExisteAlbAsoc(PedProveedorDS.ERP_PEDIDO_PROVEEDORRow pedido)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT a.APLinea_Id FROM ERP_ALB_PROV_LINEAS a INNER JOIN ERP_PED_PROV_LINEAS p ON a.APLinea_PedidoLinea_id = p.PPLinea_Id WHERE p.PPLinea_PEDProveedor_fk = @p0", pedido.PedProveedor_Id) != null;
+        }
+
+        /// <summary>How many orders are in that status.</summary>
+        public static int ExisteEstado(int iIdEstado)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PEDIDO_PROVEEDOR WHERE PedProveedor_estado_fk = @p0", iIdEstado));
+        }
+
+        public static byte[] Devuelve_Rowversion_linea(int iIdLinea)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PPLinea_RowVersion FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea) as byte[];
+        }
+
+        /// <summary>What is still to be received of the line.</summary>
+        public static decimal RestoServir(int iIdLinea)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PPLinea_PdteRecibir FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea);
+            return o == null ? 0 : Convert.ToDecimal(o);
+        }
+
+        /// <summary>Nothing more is expected of the line: its pending quantity becomes 0.</summary>
+        public static void cancelar_linea_pedido(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_PdteRecibir = 0 WHERE PPLinea_Id = @p0", iIdLinea);
+        }
+
+        /// <summary>The order takes the cancelled status and nothing more is expected of its lines.</summary>
+        public static void cancelar_pedido(int iIdPedido)
+        {
+            int estado = EstPedProvCN.Obtener_estado_cancelado();
+            if (estado != -1)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PEDIDO_PROVEEDOR SET PedProveedor_estado_fk = @p0, PedProveedor_estado_desc = @p1 WHERE PedProveedor_Id = @p2", estado, EstPedProvCN.EstadoToString(estado), iIdPedido);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_PdteRecibir = 0 WHERE PPLinea_PEDProveedor_fk = @p0", iIdPedido);
         }
 
         /// <summary>The chained discounts of the list as one percentage, as for customer documents.</summary>
