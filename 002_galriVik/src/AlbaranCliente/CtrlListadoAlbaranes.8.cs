@@ -10,12 +10,9 @@ using TiendaDatos;
 using TiendaNegocio;
 using System.Linq;
 using galriVik.Genericas;
-using TiendaGenericas;
 using System.Drawing.Printing;
 using galriVik.Informes2;
 using System.Windows;
-using galriVik.Informes2.AlbaranCliente;
-using Frm_Clientes_Maquinas_Ofertas_precio;
 using TiendaComun;
 
 
@@ -33,7 +30,6 @@ namespace galriVik.AlbaranCliente
         /// hidden.
         /// </summary>
         decimal suma = 0;
-        public string CodCliente { set; private get; }
 
         private void BtnCambioCliente_Click(object sender, EventArgs e)
         {

@@ -9,8 +9,6 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using Genericas;
 using TiendaComun;
-using TiendaImagen;
-using Genericas.ControlForm;
 using galriVik.TPV;
 using EntitySpaces.Core;
 using galriVik.Clientes;

@@ -5,14 +5,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TiendaNegocio;
-using galriVik.Caja;
 using BusinessObjects;
 using TiendaComun;
 using System.IO;
-using MyWinFormsApp;
 using DevExpress.XtraPrinting;
 using ControlFormulario;
-using winTabla;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Menu;
@@ -23,8 +20,6 @@ using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
 using galriVik.Facturas;
 using galriVik.Genericas;
-using DevExpress.XtraSpellChecker;
-using MyFormatConditionLib;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace galriVik.AlbaranCliente

@@ -104,21 +104,6 @@ namespace galriVik.AlbaranCliente
             }
         }
 
-        ///<summary>
-        /// Limpia los recursos que esté utilizando el formulario en ese momento.
-        ///</summary>
-        ///<param name="disposing">true si se deben liberar los recursos administrados,
-        ///false en caso contrario.</param>
-        protected override void Dispose( bool disposing )
-        {
-            // Managed components are released only on an explicit dispose, not from the finalizer.
-            if( disposing )
-            {
-                if( components != null )
-                    components.Dispose();
-            }
-            base.Dispose( disposing );
-        }
     }
 
 }

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using TiendaNegocio;
-using Recursos;
-using ArticuloManager;
 using BusinessObjects;
-using estilosConfiguracion;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 using System.IO.Compression;

@@ -11,14 +11,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Tooltip;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using galriVik.SAT;
-using galriVik.Genericas.Objetos_De_Usuario;
-using galriVik.AlbaranCliente.Popups;
-using galriVik.Payments;
 
 using BusinessObjects;
 using System.Linq;

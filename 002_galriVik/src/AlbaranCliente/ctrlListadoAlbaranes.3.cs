@@ -9,18 +9,14 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
-using TiendaImagen;
 using TiendaNegocio;
 using galriVik.Genericas;
-using galriVik.Venta;
 using galriVik.Informes;
 using TiendaDatos;
 using galriVik.Ditas;
 using System.Linq;
 using galriVik.Facturas.Vencimientos;
-using galriVik.BasesDatos;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Configuracion;
 using BusinessObjects;
 
 namespace galriVik.AlbaranCliente

@@ -9,15 +9,10 @@ using EntitySpaces.Interfaces;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.Common;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using Infragistics.Win.UltraWinTabControl;
-using TiendaNegocio.Movimientos;
 using galriVik.Informes2;
 using TiendaComun;
-using galriVik.Informes2.AlbaranCliente;
 using System.Linq;
-using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraEditors;
 
 namespace galriVik.AlbaranCliente

@@ -3,27 +3,18 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using galriVik.Ventas;
 using TiendaNegocio;
 using BusinessObjects;
 using galriVik.Genericas;
 using TiendaDatos;
-using galriVik.PedCliente;
 using ControlFormulario;
 using System.IO.Compression;
 #endregion
 
 namespace galriVik.AlbaranCliente
 {
-    public class ctrlListadoAlbaranes : System.Windows.Forms.UserControl
+    public partial class ctrlListadoAlbaranes : System.Windows.Forms.UserControl
     {
-        System.Windows.Forms.BindingNavigator eRP_ALBARAN_CLIENTEBindingNavigator;
-        DevExpress.XtraGrid.GridControl gridControl1;
-        DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        DevExpress.XtraGrid.Columns.GridColumn colalbaranCliente_Id;
-        DevExpress.XtraGrid.Columns.GridColumn colidpedido;
-        DevExpress.XtraGrid.Columns.GridColumn docpedido;
-        DevExpress.XtraGrid.Columns.GridColumn colalbprov;
 
         /// <summary>
         /// Returns true only when the cashier code exists and, where the company requires it, the

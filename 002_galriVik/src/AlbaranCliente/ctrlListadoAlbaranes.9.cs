@@ -7,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using WinTiendaGenericControls.Forms.Parametrizacion.PortaPapeles;
 
 namespace galriVik.AlbaranCliente
 {

@@ -7,13 +7,11 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.Utils;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using DevExpress.Charts;
 using Infragistics.Win.UltraWinTabbedMdi;
 using TiendaDatos;
 
@@ -57,6 +55,11 @@ namespace galriVik.AlbaranCliente
             if (CambiarVistaAlbaranes != null) { CambiarVistaAlbaranes(this, e); }
         }
 
+        private void tsbttCbVista_Click(object sender, EventArgs e)
+        {
+            onCambiarVistaAlbaranes(EventArgs.Empty);
+        }
+
         /// <summary>
         /// CodCliente is write-only; it only feeds the customer filter used by CargarAlbaran in
         /// Cliente mode.
@@ -65,7 +68,6 @@ namespace galriVik.AlbaranCliente
         {
             set { m_sCodCliente = value; }
         }
-        decimal suma = 0;
         /// <summary>
         /// The load type must be given when the control is built; there is no setter for it
         /// afterwards.
@@ -247,7 +249,6 @@ namespace galriVik.AlbaranCliente
             return item;
         }
 
-        private System.ComponentModel.IContainer components = null;
         private TiendaDatos.AlbaranClienteDS albaranClienteDS;
         private System.Windows.Forms.BindingSource eRP_ALBARAN_CLIENTEBindingSource;
         private System.Windows.Forms.ToolStripButton bindingNavigatorMoveFirstItem;

@@ -13,7 +13,6 @@ using TiendaDatos;
 using BusinessObjects;
 using galriVik.FacturasProv;
 using EntitySpaces.Interfaces;
-using TiendaComun.Listados;
 
 namespace galriVik.AlbaranCliente
 {

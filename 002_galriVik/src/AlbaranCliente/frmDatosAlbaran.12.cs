@@ -14,14 +14,9 @@ using DevExpress.XtraEditors.Controls;
 using Infragistics.Win;
 using BusinessObjects;
 using galriVik.Genericas;
-using galriVik.Listados;
 using DevExpress.XtraReports.UI;
 using EntitySpaces.DynamicQuery;
 using TiendaComun;
-using winTiendaComun;
-using DevExpress.Printing;
-using DevExpress.XtraReports.Design;
-using DevExpress.XtraReports.Native;
 namespace galriVik.AlbaranCliente
 {
 	public partial class frmDatosAlbaran : ControlFormulario.FormBase

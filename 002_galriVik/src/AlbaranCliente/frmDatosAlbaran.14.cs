@@ -7,12 +7,10 @@ using ControlFormulario;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using TiendaComun;
-using galriVik.TiendaMensajeBox;
 using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using DevExpress.XtraSpellChecker.Native;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

@@ -5,21 +5,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using galriVik.Desarrollo;
 using TiendaComun;
 using galriVik.Genericas;
-using galriVik.Ejercicios;
 
 using BusinessObjects;
 using EntitySpaces.Core;
 using galriVik;
-using galriVik.Almacen;
-using galriVik.Catalogo;
 using System.Drawing.Printing;
-using galriVik.Tesoreria;
-using TpvGen.Utiles;
-using galriVik.Provedores;
-using galriVik.MoldeFormularios;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 

@@ -3,7 +3,6 @@ using System.Data;
 using ControlFormulario;
 using System.Windows.Forms;
 using TiendaNegocio;
-using TiendaImagen;
 using System.Collections.Generic;
 using TiendaDatos;
 

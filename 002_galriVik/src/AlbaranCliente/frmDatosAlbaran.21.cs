@@ -10,8 +10,6 @@ using BusinessObjects;
 using TiendaDatos;
 using TiendaComun;
 using galriVik.Genericas;
-using winTiendaModelos.FormaPago.Administracion;
-using Tienda.FuncionesAltura;
 using EntitySpaces.Core;
 using DevExpress.XtraEditors.Controls;
 using TiendaNegocio.Properties;
@@ -20,25 +18,11 @@ using DevExpress.LookAndFeel;
 using TiendaNegocioAlmacen;
 using Image = System.Drawing.Image;
 using ImageConverter = System.Drawing.ImageConverter;
-using TiendaNegocio.Botones;
 
 namespace galriVik.AlbaranCliente
 {
     public partial class frmDatosAlbaran : FormBase
     {
-        private BindingSource eRP_ALBARAN_CLIENTEBindingSource;
-        private AlbaranClienteDS albaranClienteDS;
-        private TextBox albaranCliente_CodClienteTextBox;
-        private TextBox albaranCliente_SerieTextBox;
-        private ComboBox comboBoxTarifa;
-        private TextBox tCodTarifa;
-        private Label lblDescTarifa;
-        private DevExpress.XtraEditors.TextEdit edtdesc;
-        private BindingSource bindingSourceVistaAlbaranLineas;
-        bool bNuevo = false;
-        private decimal cobrado = 0m;
-        private string cliente_ant = "";
-        bool iniciaTarifa = false;
         // Lo que se hace aquí es simplemente recalcular el precio de venta solo de los articulos que no
         // este manualmente establecido y la cabecera del albaran si calcula el cambio de descuento.
 

@@ -11,7 +11,6 @@ using TiendaDatos;
 using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaNegocio.CRM;
 using TiendaNegocioAlmacen;
 using galriVik.Alquiler;
 using galriVik.Genericas;

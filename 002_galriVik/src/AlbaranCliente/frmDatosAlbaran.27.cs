@@ -12,7 +12,6 @@ using TiendaNegocioAlmacen;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using BusinessObjects;
-using BusinessObjects.Dalc;
 using galriVik.Genericas;
 using System.Data.OleDb;
 using Ionic.Zip;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Data;
 using ControlFormulario;
-using ControlFormulario.Util;
 using System.ComponentModel;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
@@ -13,10 +10,6 @@ using System.Linq;
 using galriVik.Genericas;
 using galriVik.Productos;
 using galriVik.Paquetes;
-using galriVik.herramientas;
-using galriVik.gestiones.Vacaciones;
-using galriVik.PresupuestosTrabajos;
-using CE_Contabilidad;
 
 namespace galriVik.AlbaranCliente
 {
@@ -25,27 +18,6 @@ namespace galriVik.AlbaranCliente
 
         #region Declaraciones
 
-        private BindingSource eRP_ALBARAN_CLIENTEBindingSource;
-        private TiendaDatos.AlbaranClienteDS albaranClienteDS;
-        private TextBox albaranCliente_CodClienteTextBox;
-        private TextBox albaranCliente_SerieTextBox;
-        private DataGridViewTextBoxColumn AlbCliLinea_prodDescripcion;
-        private MaskedTextBox albaranCliente_FechaDateTimePicker;
-        private TextBox tCodAgente;
-        private TextBox internodelega;
-        private DevExpress.XtraTreeList.TreeList treeList1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colidlinea;
-        private MaskedTextBox edit_fechainifac;
-        private Panel panelalb;
-        private ComboBox comboBoxAlbaranes;
-        private Label labelalbaran;
-        private LinkLabel linkLabel4;
-        bool bNuevo;
-        decimal cobrado;
-        bool soloLectura;
-        bool es_alquiler;
-        int tipo_alq;
-        public int albaranprohibido;
 
         #endregion
 

@@ -11,26 +11,18 @@ using System.Collections.Generic;
 
 using TiendaComun;
 using galriVik.Genericas;
-using DatosBrutos;
 using TiendaNegocio;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Base;
 using CrystalDecisions.CrystalReports.Engine;
-using TiendaNegocioAlmacen.Genericos;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraGrid.Views.Layout;
 
-using DevExpress.XtraScheduler.Drawing;
-using TiendaBarras;
-using ControlFormulario.Painting;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using DevExpress.Utils;
-using insertados;
-using DevExpress.XtraReports.Localization;
 using BusinessObjects;
-using galriVik.alquileres;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

@@ -8,20 +8,14 @@ using TiendaNegocio;
 using DevExpress.XtraReports.UI;
 using ControlFormulario;
 using galriVik.Genericas;
-using DevExpress.XtraScheduler.Drawing;
 using TiendaComun;
-using galriVik.LibLiquidacion;
-using galriVik.Empresas;
 using EntitySpaces.Core;
-using DevExpress.XtraRichEdit.Model;
-using galriVik.Digitalizacion;
 using Ionic.Zip;
 
 namespace galriVik.AlbaranCliente
 {
     public partial class frmDatosAlbaran : FormBase
     {
-        private BindingSource eRP_ALBARAN_CLIENTEBindingSource;
         #region Métodos Propios
         /// <summary>
         /// Adds one line to the current delivery note and, on success, calls itself again with the
@@ -255,21 +249,6 @@ namespace galriVik.AlbaranCliente
         }
         #endregion
 
-        private TiendaDatos.AlbaranClienteDS albaranClienteDS;
-        private TextBox albaranCliente_CodClienteTextBox;
-        private ToolStripButton bImprimir;
-        private ToolStripButton bFacturar;
-        private ComboBox comboBoxTarifa;
-        private TextBox tCodTarifa;
-        private DevExpress.XtraEditors.TextEdit edtdesc;
-        private BindingSource bindingSourceVistaAlbaranLineas;
-        private ToolStripButton btnsolicitafirma;
-        private ToolStripButton bcobro;
-        private ComboBox cmbTablaIVA;
-		private decimal cobrado = 0;
-		private bool es_alquiler = false;
-		private bool madera = false;
-		private bool energetico = false;
 		/// <summary>
 		/// Removes the energy surcharge lines of type "Fija" and "Hoja", recomputes the order under
 		/// their former parents, then inserts them again at the end of the root level (parent 0).

@@ -11,7 +11,6 @@ using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using galriVik.Almacen;
 using galriVik.Genericas;
 
 namespace galriVik.AlbaranCliente

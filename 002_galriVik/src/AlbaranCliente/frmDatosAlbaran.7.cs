@@ -6,7 +6,6 @@ using ControlFormulario;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Columns;
-using ModTienda;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -21,7 +20,6 @@ using TiendaDatos;
 
 using System;
 using System.Drawing.Printing;
-using ModTienda;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -16,20 +16,11 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Buques;
 using galriVik.Clientes;
-using galriVik.Clientes.Albaran;
-using galriVik.Documental;
 using galriVik.Facturas.Vencimientos;
-using galriVik.General.Documental;
-using galriVik.Informes.AlbaranCliente;
 using galriVik.Informes2;
-using galriVik.Informes2.AlbaranCliente;
-using galriVik.Informes2.FacturaCliente;
-using galriVik.Informes2.TicketRectificativo;
 using System.IO.Compression;
 using galriVik.Ditas;
 using galriVik.Genericas;
-using galriVik.Mantenimiento;
-using galriVik.Pedidos;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace galriVik.AlbaranCliente

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using TiendaDatos;
 using ControlFormulario;
-using galriVik.Logistica;
 using galriVik.Informes;
 
 namespace galriVik.AlbaranCliente

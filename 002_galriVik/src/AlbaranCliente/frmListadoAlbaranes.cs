@@ -1,27 +1,15 @@
 using BusinessObjects;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using estandar;
-using mitycDAT_BBDD.Datos.Entidades;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TiendaComun;
-using TiendaComun.TARDOR;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
-using TiendaNegocio.Comunes;
-using TiendaNegocio.Ventas;
-using galriVik.Configuraciones;
 using galriVik.Genericas;
-using galriVik.Internet;
 using galriVik.Properties;
-using galriVik.Tablas_Auxiliares.Ventas;
-using ControlDatosDBMS;
 using ControlFormulario;
-using TiendaMVC.Negocio.Impresion;
-using galriVik.Impresion;
 using galriVik.Informes;
 using Enumerados = TiendaComun.Enumerados;
 
