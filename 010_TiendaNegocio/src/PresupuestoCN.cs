@@ -9,6 +9,18 @@ namespace TiendaNegocio
     public static partial class PresupuestoCN
     {
         /// <summary>
+        /// The number the next quote of that series and fiscal year gets: the quotes' counter
+        /// moves on, skipping any number a quote already has.
+        /// </summary>
+        public static int SiguienteNumPresupuesto(string sEjercicio, string sSerie, int iEmpresaId, DateTime dtFecha)
+        {
+            int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.Presupuesto, sEjercicio, sSerie);
+            while (ErpContadorCollection.ExisteNumeroDocumento(BusinessObjects.Enumerados.TipoContador.Presupuesto, sSerie, sEjercicio, numero))
+                numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.Presupuesto, sEjercicio, sSerie);
+            return numero;
+        }
+
+        /// <summary>
         /// Adds to the delivery note one line "varios" with the text and amount given, under the
         /// chapter line iCapitulo (-1 or 0 for none), VAT at the rate of that article.
         /// Returns the new line's id.

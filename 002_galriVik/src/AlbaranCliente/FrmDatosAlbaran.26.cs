@@ -7,7 +7,6 @@ using TiendaNegocio;
 using TiendaDatos;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using Genericas;
 using TiendaComun;
 using galriVik.TPV;
 using EntitySpaces.Core;

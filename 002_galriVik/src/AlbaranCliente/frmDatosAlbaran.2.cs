@@ -12,7 +12,6 @@ using System.IO;
 using DevExpress.XtraEditors;
 using EntitySpaces.Interfaces;
 using System.Management;
-using static DevExpress.XtraPrinting.BarCode.Native.BarCodeGenerator;
 using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;

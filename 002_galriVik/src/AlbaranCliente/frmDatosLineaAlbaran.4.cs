@@ -14,7 +14,6 @@ using TiendaNegocioAlmacen;
 using Infragistics.Win.UltraWinGrid;
 using C1.Win.C1FlexGrid;
 using galriVik.Comunes;
-using TiendaImagen;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using static TiendaDatos.AlbaranClienteDS;

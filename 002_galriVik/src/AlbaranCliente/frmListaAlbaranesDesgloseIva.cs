@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.Odbc;
 
-using TiendaComun.Funciones;
 using static TiendaComun.Enumerados;
 using TiendaDatos;
 using TiendaNegocio;
@@ -17,7 +16,6 @@ using DevExpress.XtraGrid;
 
 
 using galriVik.Configuracion;
-using galriVik.FuncionesComponentes;
 using galriVik.Genericas;
 using galriVik.Informes;
 using galriVik.Facturas.Vencimientos;

@@ -9,7 +9,6 @@ using TiendaDatos;
 using EntitySpaces.Interfaces;
 using System.Drawing.Printing;
 using galriVik.Informes2;
-using galriVik.Informes2.FacturaCliente;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

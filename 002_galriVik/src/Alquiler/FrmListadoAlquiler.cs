@@ -6,17 +6,9 @@ using galriVik.Genericas;
 using TiendaNegocio;
 using TiendaDatos;
 using TiendaComun;
-using galriVik.RTPV;
-using TiendaNegocio.Tickets;
-using DevExpress.Printing.Native;
-using galriVik.Herramientas;
-using galriVik.Articulos;
 using DevExpress.XtraPrinting;
-using TiendaNegocio.TicketBAI.ClasesBasicas;
 using BusinessObjects;
 using System.Xml.Linq;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraPrinting.Native;
 
 
 

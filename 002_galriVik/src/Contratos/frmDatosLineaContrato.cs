@@ -8,7 +8,6 @@ using System.ComponentModel;
 using TiendaNegocio;
 using galriVik.Comunes;
 using galriVik.Productos;
-using galriVik.Ventas;
 using TiendaNegocioAlmacen;
 
 namespace galriVik.Contratos

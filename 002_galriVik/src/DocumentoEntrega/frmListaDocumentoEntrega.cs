@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using galriVik.Informes2.DocumentoEntrega;
 using galriVik.Informes2;
 using BusinessObjects;
 using TiendaDatos.UsuarioDSTableAdapters;

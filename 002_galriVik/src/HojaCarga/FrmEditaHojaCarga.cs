@@ -8,11 +8,9 @@ using BusinessObjects;
 using galriVik.Genericas;
 using TiendaComun;
 using TiendaDatos.UsuarioDSTableAdapters;
-using galriVik.Informes2.AlbaranCliente;
 using galriVik.Informes2;
 using DevExpress.XtraGrid.Columns;
 using TiendaDatos;
-using galriVik.Informes2.HojaCarga;
 
 
 namespace galriVik.HojaCarga

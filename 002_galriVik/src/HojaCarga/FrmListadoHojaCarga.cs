@@ -17,7 +17,6 @@ namespace galriVik.HojaCarga
     using System.IO;
     using System.Windows.Forms;
     using TiendaDatos.UsuarioDSTableAdapters;
-    using Informes2.HojaCarga;
     using galriVik.Genericas;
     using TiendaNegocio;
     using TiendaComun;

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using BusinessObjects;
 using TiendaNegocio;
-using BusinessObjects.CustomEntities;
 using System.Data.OleDb;
-using TiendaNegocio.Common;
-using TiendaNegocio.HojaCarga;
 
 namespace galriVik.HojaCarga
 {

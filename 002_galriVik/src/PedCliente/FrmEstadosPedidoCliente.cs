@@ -1,14 +1,12 @@
 using ControlFormulario;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using ES.DevGridView;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using galriVik.Genericas;
-using GalriVik.Inventario;
 
 namespace galriVik.PedCliente
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using galriVik.Documentos.DocContabilidadMenu;
 using DevExpress.XtraGrid.Columns;
 using EntitySpaces.Interfaces;
 using EntitySpaces.DynamicQuery;
@@ -13,12 +12,10 @@ using System.Drawing;
 using System.Data.SqlClient;
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaComun.Importacion;
 using System.Xml.Serialization;
 using TiendaComun;
 using System.Configuration;
 using BusinessObjects;
-using TiendaNegocio.AlmacenCN;
 
 
 namespace galriVik.PedCliente {

@@ -9,7 +9,6 @@ using System.IO;
 using System.Windows.Forms;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
 using galriVik.Almacenes;
 using galriVik.Genericas;

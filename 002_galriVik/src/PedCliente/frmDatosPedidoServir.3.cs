@@ -10,7 +10,6 @@ namespace galriVik.PedCliente
     using System.Windows.Forms;
     using TiendaDatos.PedClienteDSTableAdapters;
     using Infragistics.Win.UltraWinGrid;
-    using TiendaNegocio.ConfigNeg;
 	using Infragistics.Win;
 
     public partial class frmDatosPedidoServir : ControlFormulario.FormBase

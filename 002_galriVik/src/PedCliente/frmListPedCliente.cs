@@ -16,18 +16,14 @@ using DevExpress.XtraGrid;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using CapaNegocio;
 using Microsoft.Win32;
 using galriVik.Comunes;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Informes;
 using System.Data;
-using galriVik.PedCliente.Datos;
-using TiendaImagen;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.IO;
-using galriVik.Informes2.PedidoCliente;
 using System.Configuration;
 using ERP_PEDIDO_CLIENTERow = TiendaDatos.PedClienteDS.ERP_PEDIDO_CLIENTERow;
 

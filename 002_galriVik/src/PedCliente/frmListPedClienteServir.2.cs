@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using galriVik.PedCliente;
-using galriVik.PedProveedor;
 using System.Linq;
 namespace galriVik.PedCliente
 {

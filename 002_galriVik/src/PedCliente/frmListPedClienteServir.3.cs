@@ -9,18 +9,6 @@ namespace galriVik.PedCliente
 {
     public partial class frmListPedClienteServir : ControlFormulario.FormBase
     {
-        private BindingSource eRP_PEDIDO_CLIENTEBindingSource;
-        private UltraGrid ugPedidosClientes;
-        private DevExpress.XtraGrid.GridControl gridControl1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private ToolStripMenuItem listaConfiguraciones;
-        private DevExpress.XtraGrid.Columns.GridColumn colPedidoClienteId;
-        private DevExpress.XtraGrid.Columns.GridColumn colPedidoClienteCliprovEnvio;
-        private DevExpress.XtraGrid.Columns.GridColumn Preparar;
-        private DevExpress.XtraGrid.Columns.GridColumn Servir;
-        private int _iPedidoSel;
-        private System.Collections.Hashtable Images;
-        private Stream str;
 
         /// <summary>
         /// Handles both grid actions on the current row of eRP_PEDIDO_CLIENTEBindingSource. accion

@@ -1,19 +1,7 @@
 namespace galriVik.PedCliente
 {
-    public class frmListPedClienteServir : ControlFormulario.FormBase
+    public partial class frmListPedClienteServir : ControlFormulario.FormBase
     {
-        private System.Collections.Generic.Dictionary<string, string> datos_alb;
-        private System.Windows.Forms.BindingSource eRP_PEDIDO_CLIENTEBindingSource;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn colPedidoClienteId;
-        private DevExpress.XtraGrid.Columns.GridColumn colPedidoClienteEstadoDesc;
-        private DevExpress.XtraGrid.Columns.GridColumn colnombreprioridad;
-        private System.Collections.Generic.List<int> albaranes;
-        private System.Collections.Generic.List<int> lista_ids;
-        private int estado;
-        private string descrip_est;
-        private bool manufactura;
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// Turns each order in lista_ids into its own delivery note and collects the new note ids
         /// in albaranes. Expects lista_ids, estado, descrip_est, manufactura and datos_alb (with

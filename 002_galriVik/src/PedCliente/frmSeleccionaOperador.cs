@@ -1,21 +1,16 @@
 using System;
 using TiendaComun;
-using TiendaImagen;
 using System.Windows.Forms;
 using galriVik.Genericas;
 using Ionic.Zip;
 using System.Net.Mail;
 using ControlFormulario;
-using galriVik.Cobros;
-using galriVik.Genericas.Filtros;
 using EntitySpaces.Interfaces;
-using galriVik.Compras;
 using galriVik.Informes;
 using BusinessObjects;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
-using galriVik.ProgIntercambio;
 using System.Xml.XPath;
 namespace galriVik.PedCliente
 

@@ -6,8 +6,6 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using TiendaComun;
 using System.Data.SqlClient;
-using galriVik.Compras;
-using galriVik.Ventas;
 using DevExpress.XtraEditors;
 using galriVik;
 using DevExpress.XtraEditors.Controls;

@@ -5,18 +5,15 @@ using System.Data;
 using System.Windows.Forms;
 using TiendaComun;
 using BusinessObjects;
-using BusinessObjects.RecordSets;
 using TiendaDatos;
 using System.Linq;
 using galriVik.Genericas;
 using Infragistics.Win.UltraWinGrid;
 using System.IO;
-using galriVik.Informes2.Pedidos;
 using galriVik.Informes2;
 using EntitySpaces.Interfaces;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
-using galriVik.Ventas.Pedidos;
 
 namespace galriVik.Presupuestos
 {

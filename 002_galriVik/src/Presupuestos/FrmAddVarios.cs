@@ -4,14 +4,11 @@ using EntitySpaces.Interfaces;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using TiendaComun;
-using galriVik.Ventas;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using galriVik;
 using Infragistics.Win.UltraWinGrid;
-using galriVik.ayuda;
 using galriVik.Informes;
-using DevExpress.XtraScheduler;
 using DevExpress.Utils;
 using DevExpress.XtraReports;
 

@@ -13,7 +13,6 @@ using galriVik.Clientes;
 using TiendaNegocio;
 using TiendaDatos;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
 
 namespace galriVik.Presupuestos

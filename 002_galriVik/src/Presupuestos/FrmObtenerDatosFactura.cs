@@ -9,7 +9,6 @@ using TiendaComun;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using galriVik.Genericas;
-using galriVik.GestionClientes.Clientes;
 
 
 namespace galriVik.Presupuestos

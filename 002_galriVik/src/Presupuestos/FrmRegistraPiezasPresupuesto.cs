@@ -10,7 +10,6 @@ using TiendaDatos;
 using ControlFormulario;
 using Ionic.Zlib;
 using DevExpress.XtraLayout;
-using TiendaImagen;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using BusinessObjects;
 using TiendaNegocio;
-using TiendaNegocio.TarifasCN;
 using static TiendaComun.Enumerados;
 using System.Drawing.Drawing2D;
-using win_tbar_formulario;
 using galriVik.Genericas;
-using TiendaNegocio.BonosAhorro;
-using TiendaNegocio.OfertasCN;
 using TiendaNegocioAlmacen;
 
 namespace galriVik.Presupuestos

@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using TiendaDatos;
-using Particular.Dialogos;
-using Certificate;
 using BusinessObjects;
 using galriVik.Genericas;
 

@@ -13,7 +13,6 @@ using BusinessObjects;
 
 using System.Data.OleDb;
 using galriVik.Genericas;
-using galriVik.Pedidos;
 using galriVik.Clientes;
 using System.Linq;
 using System.Data.SqlClient;

@@ -12,10 +12,7 @@ using System.Data;
 using C1.Win.C1FlexGrid;
 using BusinessObjects;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Native;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpellChecker.Native;
 
 namespace galriVik.Presupuestos
 {

@@ -15,8 +15,6 @@ using galriVik.CRM;
 using EntitySpaces.Interfaces;
 using TiendaNegocioAlmacen;
 using galriVik.Clientes;
-using galriVik.Auxiliares;
-using galriVik.articulos;
 namespace galriVik.Presupuestos
 {
     public partial class frmDatosPresup : ControlFormulario.FormBase

@@ -6,19 +6,13 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using System.Linq;
 
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraGrid;
 
 using BusinessObjects;
 using galriVik.Genericas;
-using galriVik.Presupuestos.Modalidades;
-using galriVik.ImpresionDocs.RegIVA;
-using galriVik.Presupuestos.Modificaciones;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
-using galriVik.Trazabilidad;
 using galriVik.Obras;
 using DevExpress.XtraTreeList;
 using galriVik.Productos;

@@ -10,24 +10,16 @@ using System.Windows.Forms;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
 using BusinessObjects;
-using galriVik.Articulos;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Clientes;
 using System.Data.Odbc;
-using Utilidades;
 using Infragistics.Win.UltraWinTabControl;
 using galriVik.Genericas;
-using galriVik.Tiempo;
 using ZXing;
 using System.Security.Cryptography.X509Certificates;
-using TiendaImagen;
 using DevExpress.XtraEditors;
-using galriVik.Contabilidad;
-using galriVik.Carpinteria;
-using Utilidades.Administracion.Licencias;
 using DevExpress.XtraEditors.Mask;
-using IKVM;
 using System.Linq;
 #endregion
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Design;
 using System.Runtime.InteropServices;
 using System.Linq;
 using TiendaDatos;
@@ -13,12 +12,9 @@ using TiendaNegocio;
 using Ionic.Zip;
 using Ionic.Zlib;
 using TiendaComun;
-using TiendaNegocio.Facturas_Electronicas;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 using System.Text.RegularExpressions;
-using galriVik.Configuraciones;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Presupuestos
@@ -26,15 +22,6 @@ namespace galriVik.Presupuestos
     public partial class frmDatosPresup : ControlFormulario.FormBase
     {
         private PresupuestoDS presupuestoDS = null;
-        private System.Windows.Forms.ComboBox comboBoxTarifa;
-        private System.Windows.Forms.TextBox tCodTarifa;
-        private DevExpress.XtraTreeList.TreeList treeList1;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colidlinea;
-        private System.Windows.Forms.BindingSource eRP_PRESUPUESTO_LINEASBindingSource;
-        private bool _bCambioPresupuesto;
-        private bool soloLectura = false;
-        private bool edicion_en_rejilla = false;
-        private bool recalcula_obra = true;
         #region eventosMenus
         /// <summary>
         /// Swaps the product code prefix on the selected lines and their child chapters, and then

@@ -4,74 +4,35 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
-using ControlFormulario.Controles;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TiendaComun;
-using TiendaComun.Reports;
-using TiendaComun.Reports.Ticket;
 using TiendaDatos;
 using galriVik;
 using galriVik.AlbaranCliente;
-using galriVik.Caja;
-using galriVik.Caja.Clientes;
-using galriVik.Compras.Gestion_Proveedores;
 using galriVik.Facturas;
-using galriVik.Facturas.Vencimientos;
 using galriVik.Genericas;
 using galriVik.Informes;
-using galriVik.Informes.Tickets;
 using galriVik.Presupuestos;
-using galriVik.Ventas.Comisiones;
 using TiendaNegocio;
 using DevExpress.XtraEditors.Repository;
-using BusinessObjects.TiendaVirtual;
 using EntitySpaces.Interfaces;
 using galriVik.Informes2;
-using galriVik.Ventas;
 using DevExpress.XtraGrid;
-using TiendaNegocio.BBDD;
-using galriVik.Caja.Clientes.utilidades;
-using galriVik.Ventas.TrasAlmacen;
-using TiendaImagen.Informes;
-using galriVik.Informes3.PresupuestosReporteam;
-using BusinessObjects.Module;
-using galriVik.Informes2.Ofertas;
-using galriVik.Informes.Ofertas.Generacion;
-using DevExpress.XtraSpellChecker.Forms;
-using galriVik.texto;
 using TiendaNegocioAlmacen;
-using galriVik.AutoPedido;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using galriVik.wPanel;
-using galriVik.Ventas.politicaComercial;
 using DevExpress.XtraGrid.Views.Layout;
-using galriVik.Informes.Generacion;
 
 namespace galriVik.Presupuestos
 {
     public partial class frmDatosPresup : FormBase
     {
-        private BindingSource eRP_PRESUPUESTOBindingSource;
 
-        private PresupuestoDS presupuestoDS;
-        private TextBox presupuesto_SerieTextBox;
-        private ToolStripButton bAlbaran;
-        private ButtonEdit edtdep;
-        private TextBox tCodTarifa;
-        private BindingSource bindingSourceLineasPresupuestoVista;
-        private TextEdit txtacuenta;
-        private ToolStripMenuItem crearVencimientosPresupuestoToolStripMenuItem;
-        private ToolStripMenuItem verVencimientosPresupuestosToolStripMenuItem;
 
-        private bool bNuevo;
-        private string serie_ant;
 
-        private bool es_alquiler = false;
 
-        private int id_departamento;
 
         /// <summary>
         /// Takes an advance payment against the quote. The quote is saved first, then a chain of

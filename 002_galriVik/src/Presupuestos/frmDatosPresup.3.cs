@@ -7,24 +7,17 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Resources;
 using System.Windows.Forms;
-using Genericas;
-using winTipovIVA;
-using Datos;
-using CeFactuPlus;
 using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using ControlFormulario;
 using DevExpress.XtraEditors;
 using galriVik.Genericas;
-using winTipovIVA.Genericas;
 using TiendaComun;
 using DevExpress.XtraBars;
-using DevExpress.Printing;
 using TiendaNegocio;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using System.Xml.Serialization;
-using DevExpress.XtraRichEdit;
 using EntitySpaces.Interfaces;
 
 #endregion

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraScheduler;
 using BusinessObjects;
 using TiendaDatos;
 using TiendaNegocio;
 using CrystalDecisions.CrystalReports.Engine;
-using TiendaImagen;
 using System.ComponentModel.Design;
 using TiendaComun;
 using DevExpress.XtraTreeList.Nodes;
@@ -22,35 +20,6 @@ namespace galriVik.Presupuestos
 {
     public partial class frmDatosPresup : ControlFormulario.FormBase
     {
-        BindingSource eRP_PRESUPUESTOBindingSource;
-        PresupuestoDS presupuestoDS;
-        TextBox presupuesto_CodClienteTextBox;
-        DataGridView dataGridView1;
-        TextBox edtBenSegunCostoMedio;
-        TextBox edtTotalCostoMedio;
-        TextBox edtBenSegunVenta;
-        TextBox edtBenSegunVentaUlt;
-        TextBox edtTotalCostoUlt;
-        TextBox edtBenSegunCostoUlt;
-        ComboBox comboBoxTarifa;
-        TextBox tCodTarifa;
-        DevExpress.XtraEditors.TextEdit edtdesc;
-        BindingSource eRP_PRESUPUESTO_LINEASBindingSource;
-        DevExpress.XtraEditors.TextEdit editgarantia;
-        TextBox edtliquido;
-        Label labelliquido;
-        BindingSource bindingSourceLineasPresupuestoVista;
-        TextBox editbeneficioultimocosto;
-        TextBox edtbeneficiocostomedio;
-        DevExpress.XtraEditors.TextEdit txtacuenta;
-        bool _bCambioPresupuesto = false;
-        bool soloLectura = false;
-        Dictionary<int, bool> expandedNodes = new Dictionary<int, bool>(); // Diccionario para almacenar el estado de expansión
-        bool edicion_en_rejilla;
-        bool recalcula_obra = false;
-        bool es_alquiler = false;
-        bool madera = false;
-        bool energetico = false;
 
         /// <summary>
         /// Removes the energy surcharge lines and adds them again so that they match the current

@@ -24,8 +24,6 @@ using TiendaNegocioAlmacen;
 using TiendaComun;
 using galriVik.Genericas;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using Ionic.Zip;
 using DevExpress.XtraEditors.Repository;
 using Infragistics.Win.UltraWinTabControl;

@@ -14,7 +14,6 @@ using ControlFormulario;
 using TiendaComun;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;
-using mbdll;
 using DevExpress.XtraPrinting;
 using galriVik.PartesAviso;
 

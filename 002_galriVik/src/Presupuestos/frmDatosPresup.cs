@@ -42,7 +42,6 @@ namespace galriVik.Presupuestos
         /// Typed dataset that backs the header binding. The header fields read from it and write
         /// back to it.
         /// </summary>
-        private PresupuestoDS presupuestoDS;
         private TextBox presupuesto_CodClienteTextBox;
         private TextBox presupuesto_EjercicioTextBox;
         private TextBox presupuesto_SerieTextBox;

@@ -9,7 +9,6 @@ namespace galriVik.Presupuestos
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using galriVik.Properties;
-    using galriVik.Pedidos;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinMaskedEdit;

@@ -8,7 +8,6 @@ using TiendaComun;
 using static TiendaComun.Enumerados;
 using BusinessObjects;
 using System.Data;
-using galriVik.Comun;
 using galriVik.Informes2 ;  
 using Infragistics.Win.UltraWinGrid;
 

@@ -17,11 +17,7 @@ using TiendaComun;
 using ControlFormulario;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using TiendaNegocio.Utilidades;
-using TiendaNegocio.Utilidades.IntercambioDatos;
 using galriVik.Informes2;
-using DevExpress.XtraReports.UserDesigner;
-using galriVik.Informes2.FacturaCliente;
 using Ionic.Zip;
 
 

@@ -1,0 +1,151 @@
+using System;
+using System.Data;
+using System.Linq;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    /// <summary>The start up to the main window: the seeded user logs in and its company is loaded and
+    /// connected (MainNuevoSGI_Load, CargaEmpresa), as the sales forms find it.</summary>
+    public class Ventas : Arranque
+    {
+        public Ventas()
+        {
+            UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", Ruta);
+            UsuarioData.CargaUsuario(Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
+            EmpresaDS empresa = new EmpresaDS();
+            EmpresaCN.CargarEmpresa(empresa, UsuarioData.Empresa);
+            ConfigSQL.Empresa = Servidor + Empresa;
+            EmpresaData.Usuario = "admin";
+            EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
+            EmpresaData.DECIMALES = 2;
+            Funciones.WorkYear = DateTime.Today.Year.ToString();
+            UsuarioData.Ejercicio = Funciones.WorkYear;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = UsuarioData.Empresa;
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = UsuarioData.Empresa;
+        }
+    }
+
+    // Ventas > Albaranes / Presupuestos / Pedidos: a new document typed in its card (header, then a
+    // line) is saved as the card saves it, and the list form's search finds it again.
+    public class SalesTests : IClassFixture<Ventas>
+    {
+        public SalesTests(Ventas v) { }
+
+        static string Ejercicio { get { return Funciones.WorkYear; } }
+
+        [Fact]
+        public void New_delivery_note_with_a_line_is_saved_and_listed_again()
+        {
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow c = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            c["albaranCliente_traspasado"] = false;
+            c["albaranCliente_Ejercicio"] = Ejercicio;
+            c["albaranCliente_Serie"] = "A";
+            c["albaranCliente_Fecha"] = DateTime.Today;
+            c["albaranCliente_Periodo"] = DateTime.Today.Month.ToString("00");
+            c["albaranCliente_CodCliente"] = "1";
+            c["albaranCliente_clirazonSocial"] = "CLIENTE DE PRUEBA ALBARAN";
+            ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(c);
+            AlbaranClienteCN.ActualizarDatos(ds, 1);
+            int id = ds.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
+            Assert.True(id > 0);
+            Assert.True(ds.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num > 0);
+
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            l["AlbCliLinea_albaran_fk"] = id;
+            l["AlbCliLinea_CodArticulo"] = "0001";
+            l["AlbCliLinea_prodDescripcion"] = "ARTICULO TECLEADO";
+            l["AlbCliLinea_Cantidad"] = 2m;
+            l["AlbCliLinea_Precio"] = 10m;
+            l["AlbCliLinea_Total"] = 20m;
+            ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(l);
+            AlbaranClienteCN.ActualizarDatos(ds, 1);
+
+            AlbaranClienteDS lista = new AlbaranClienteDS();
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_ALBARAN_CLIENTE.Cast<AlbaranClienteDS.ERP_ALBARAN_CLIENTERow>(), r => r.albaranCliente_Id == id && (string)r["albaranCliente_clirazonSocial"] == "CLIENTE DE PRUEBA ALBARAN");
+            AlbaranClienteDS ficha = new AlbaranClienteDS();
+            AlbaranClienteCN.CargarLineasAlbaran(ficha, id);
+            Assert.Equal(1, ficha.ERP_ALBARAN_CLIENTE_LINEAS.Count);
+            Assert.Equal(20m, ficha.ERP_ALBARAN_CLIENTE_LINEAS[0].AlbCliLinea_Total);
+        }
+
+        [Fact]
+        public void New_quote_with_a_line_is_saved_and_listed_again()
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = Ejercicio;
+            c["presupuesto_Serie"] = "A";
+            c["presupuesto_Fecha"] = DateTime.Today;
+            c["presupuesto_Num"] = PresupuestoCN.SiguienteNumPresupuesto(Ejercicio, "A", EmpresaData.Empresa, DateTime.Today);
+            c["presupuesto_CodCliente"] = "1";
+            c["presupuesto_clirazonSocial"] = "CLIENTE DE PRUEBA PRESUPUESTO";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
+            PresupuestoDS.ERP_PRESUPUESTO_LINEASRow l = ds.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
+            l["PresLinea_presupuesto_fk"] = c.presupuesto_Id;
+            l["PresLinea_CodArticulo"] = "0001";
+            l["PresLinea_Cantidad"] = 3m;
+            l["PresLinea_Precio"] = 5m;
+            l["PresLinea_Total"] = 15m;
+            ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(l);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            int id = ds.ERP_PRESUPUESTO[0].presupuesto_Id;
+            Assert.True(id > 0);
+
+            PresupuestoDS lista = new PresupuestoDS();
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_PRESUPUESTO.Cast<PresupuestoDS.ERP_PRESUPUESTORow>(), r => r.presupuesto_Id == id && r.presupuesto_clirazonSocial == "CLIENTE DE PRUEBA PRESUPUESTO");
+            PresupuestoDS ficha = new PresupuestoDS();
+            PresupuestoCN.CargarLineasPresupuesto(ficha, id);
+            Assert.Equal(1, ficha.ERP_PRESUPUESTO_LINEAS.Count);
+            Assert.Equal(15m, ficha.ERP_PRESUPUESTO_LINEAS[0].PresLinea_Total);
+        }
+
+        [Fact]
+        public void New_customer_order_with_a_line_is_saved_and_listed_again()
+        {
+            PedClienteDS ds = new PedClienteDS();
+            PedClienteDS.ERP_PEDIDO_CLIENTERow c = ds.ERP_PEDIDO_CLIENTE.NewERP_PEDIDO_CLIENTERow();
+            c["pedidoCliente_Ejercicio"] = Ejercicio;
+            c["pedidoCliente_Serie"] = "A";
+            c["pedidoCliente_Fecha"] = DateTime.Today;
+            c["pedidoCliente_Num"] = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, Ejercicio, "A");
+            c["pedidoCliente_CodCliente"] = "1";
+            c["pedidoCliente_clirazonSocial"] = "CLIENTE DE PRUEBA PEDIDO";
+            ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(c);
+            PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+            l["PedCliLinea_pedido_fk"] = c.pedidoCliente_Id;
+            l["PedCliLinea_CodArticulo"] = "0001";
+            l["PedCliLinea_prodDescripcion"] = "ARTICULO PEDIDO";
+            l["PedCliLinea_Cantidad"] = 4m;
+            l["PedCliLinea_Precio"] = 2.5m;
+            l["PedCliLinea_Total"] = 10m;
+            ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(l);
+            PedClienteCN.ActualizarDatos(ds, true);
+            int id = ds.ERP_PEDIDO_CLIENTE[0].pedidoCliente_Id;
+            Assert.True(id > 0);
+
+            PedClienteDS lista = new PedClienteDS();
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_PEDIDO_CLIENTE.Cast<PedClienteDS.ERP_PEDIDO_CLIENTERow>(), r => r.pedidoCliente_Id == id && r.pedidoCliente_clirazonSocial == "CLIENTE DE PRUEBA PEDIDO");
+            PedClienteDS ficha = new PedClienteDS();
+            PedClienteCN.CargarLineasPedido(ficha, id, true);
+            Assert.Equal(1, ficha.ERP_PEDIDO_CLIENTE_LINEAS.Count);
+            Assert.Equal(10m, ficha.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Total);
+        }
+    }
+}
