@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -7,7 +8,6 @@ using ControlFormulario;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocioTactil;
 using galriVik.Genericas;
 using Enumerados = TiendaComun.Enumerados;
 

@@ -1,18 +1,16 @@
 #region
 
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
-using ControlFormulario.cControles;
-using ControlFormulario.TextoHTML;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using Infragistics.Win.Misc;
@@ -23,28 +21,8 @@ using Infragistics.Win.UltraWinToolbars;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.Diccionarios;
-using galriVik.Almacen;
-using galriVik.Aplicacion;
 using galriVik.Clientes;
-using galriVik.DevExpress;
-using galriVik.Exportar;
-using galriVik.Flecos;
-using galriVik.Generico;
-using galriVik.Historicos;
-using galriVik.Impresion;
-using galriVik.Listados;
-using galriVik.Preferencias;
 using galriVik.Productos;
-using galriVik.Seguridad;
-using galriVik.TPV.BusquedaInteligente;
-using galriVik.TPV.Conversion;
-using galriVik.TPV.Forms.Preferencias;
-using galriVik.TPV.Historicos;
-using galriVik.TPV.InformesMenu;
-using galriVik.business.Helpers;
-using galriVik.utilidades.converters;
-using galriVik.useful;
 
 #endregion
 

@@ -2,6 +2,7 @@ namespace galriVik.TPV
 {
     #region NAMESPACES
     using System;
+    using KeyData = TiendaComun.KeyData;
     using System.Data;
     using System.ComponentModel;
     using System.Windows.Forms;
@@ -14,7 +15,6 @@ namespace galriVik.TPV
     using EntitySpaces.Core;
     using ControlFormulario;
     using galriVik.Genericas;
-    using DevExpress.XtraScheduler;
     #endregion
 
     public partial class frmGenTicket2 : FormBase

@@ -10,7 +10,6 @@ using BusinessObjects;
 using galriVik.TPV;
 using galriVik.Genericas;
 using TiendaComun;
-using galriVik.Compras;
 using ControlFormulario;
 using galriVik.Alquiler;
 

@@ -1,6 +1,7 @@
 #region DECLARACIN DE NAMESPACES
 
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
@@ -9,10 +10,8 @@ using System.ComponentModel;
 using System.Runtime;
 using System.Resources;
 using System.Windows.Forms;
-using NetReusables;
 using ControlFormulario;
 
-using Transversal;
 using Infragistics.Win.UltraWinGrid;
 
 using BusinessObjects;
@@ -24,7 +23,6 @@ using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes;
 using System.Management;
-using zxing;
 using Enumerados = TiendaComun.Enumerados;
 
 #endregion

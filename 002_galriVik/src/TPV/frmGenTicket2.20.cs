@@ -10,16 +10,10 @@ using ControlFormulario;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraReports.UI;
 using TiendaNegocio;
-using TblValoresClave = BusinessObjects.TblValoresClave;
-using Product = BusinessObjects.Product;
-using cfgWin;
 using C1.Win.C1FlexGrid;
 using TiendaComun;
 using galriVik.TPV;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraRichEdit.References;
 #endregion
 
 namespace galriVik.TPV
@@ -476,18 +470,8 @@ namespace galriVik.TPV
         private ToolStripMenuItem BPegarLineas;
         private TextBox tCodTarifa;
         private ComboBox comboBoxTarifa;
-        private int delegaciones;
-        private string identif_virtual;
-        private string sCodCajero;
         #region Atributos de COMBINACIONES FIN
         #endregion
-        public Dictionary<int, BusinessObjects.ErpMovimientosComponentesCollection> desglose;
-        public Dictionary<int, Dictionary<int, List<string>>> seleccionados_desglose;
-        public Dictionary<int, Dictionary<int, List<TiendaNegocio.Lotes>>> seleccionados_lotes;
-        public Dictionary<int, int> ids_retal;
-        public Dictionary<TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, BusinessObjects.ErpSubOrdenTrabajo> sub_ordenes;
-        public Dictionary<TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, List<BusinessObjects.ErpPiezasRegularizacion>> lista_regularizacion;
-        public Dictionary<BusinessObjects.ErpSubOrdenTrabajo, BusinessObjects.ErpConsumoSubOrdenCollection> suborden_consumo;
 
         private void button4_Click(object sender, EventArgs e)
         {
@@ -729,8 +713,5 @@ namespace galriVik.TPV
 
 
 
-        private bool retal;
-        private bool madera;
-        private bool pregunta;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -7,15 +8,11 @@ using System.Windows.Forms;
 using TiendaDatos.AlbaranClienteDSTableAdapters;
 using TiendaDatos;
 using ControlFormulario;
-using DataGridComboBox;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using BusinessObjects.CustomClasses;
 using TiendaNegocio;
-using TiendaNegocio.Common;
 using TiendaComun;
 using TiendaDatos.CajaDSTableAdapters;
-using LibDevWrappers;
 using DevExpress.XtraEditors;
 
 namespace galriVik.TPV

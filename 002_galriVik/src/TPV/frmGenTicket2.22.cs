@@ -11,15 +11,10 @@ using TiendaNegocio;
 using System.Data.SqlClient;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using galriVik.Documentos;
-using TiendaComun.AlbaranClienteFunciones;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BusinessObjects;
-using TiendaNegocio.TpvMasterCN;
 using System.Data.SqlTypes;
-using TiendaComun.plugins.TiendaBalanza;
 using TiendaDatos;
-using TiendaImagen.Productos;
 
 namespace galriVik.TPV
 {

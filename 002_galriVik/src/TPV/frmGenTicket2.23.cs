@@ -1,10 +1,10 @@
 using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Windows.Forms; using ControlFormulario;
 using System.Threading; using System.Globalization; using System.Drawing; using System.IO; using System.Diagnostics; using System.Drawing.Printing;
 using galriVik.Genericas; using TiendaDatos; using TiendaNegocio; using BusinessObjects; using C1.Win.C1FlexGrid; 
-using System.Xml; using TPV.Conexion; using galriVik.TPV.Vales; using DevExpress.XtraEditors.Repository; using DevExpress.XtraEditors; using EntitySpaces.Core;
-using System.Collections; using System.Data; using galriVik.TPV.DaliAPI; using System.ComponentModel; using Infragistics.Win.UltraWinGrid; using DevExpress.XtraEditors.Mask; using DevExpress.Utils; using galriVik.TPV.Valoraciones;
-using galriVik.Seguimiento; using TiendaComun.POSPrinterManager; using galriVik.RC; using Ionic.Zip; using DevExpress.XtraReports.UI; using galriVik.Ventas.TPV.TPV.Vales; 
-using galriVik.TPV.DaliCEPSA; using DevExpress.XtraPrinting; using galriVik.Ventas; using DevExpress.XtraScheduler.Exchange;
+using System.Xml; using DevExpress.XtraEditors.Repository; using DevExpress.XtraEditors; using EntitySpaces.Core;
+using System.Collections; using System.Data; using System.ComponentModel; using Infragistics.Win.UltraWinGrid; using DevExpress.XtraEditors.Mask; using DevExpress.Utils;
+ using Ionic.Zip; using DevExpress.XtraReports.UI; 
+ using DevExpress.XtraPrinting;
 
 namespace galriVik.TPV
 {

@@ -14,7 +14,6 @@ using ControlFormulario;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
-using TiendaNegocio.Almacen;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.TPV

@@ -11,17 +11,13 @@ using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
 using BusinessObjects;
-using galriVik.General.Clientes;
-using galriVik.Parametros;
 using galriVik.Genericas;
 using C1.Win.C1FlexGrid;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using DevExpress.Skins;
-using MITyCLibAPI;
 using System.Net.Mail;
 using System.Drawing.Drawing2D;
-using TiendaNegocio.Comun;
 namespace galriVik.TPV
 {
 	public partial class frmGenTicket2 : ControlFormulario.FormBase

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using C1.Win.C1FlexGrid;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaDatos;
 using BusinessObjects;

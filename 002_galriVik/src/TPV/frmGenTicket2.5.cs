@@ -12,7 +12,6 @@ using EntitySpaces.Interfaces;
 using System.Data.SqlClient;
 using DevExpress.XtraLayout;
 using System.Drawing.Printing;
-using galriVik.Ventas;
 using System.Linq;
 using galriVik.Facturas;
 using System.Security.Policy;

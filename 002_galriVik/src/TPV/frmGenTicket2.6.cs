@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -17,14 +18,9 @@ using DevExpress.Utils;
 using BusinessObjects;
 using DevExpress.XtraNavBar;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraSpellChecker;
-using galriVik.Informes2.Raltaria;
 using DevExpress.XtraTreeList.Nodes;
 using TiendaComun;
 using TiendaDatos;
-using galriVik.PME;
-using galriVik.Compras;
-using galriVik.Informes2.AlbaranCliente;
 using galriVik.Clientes;
 using TiendaNegocio;
 

@@ -8,7 +8,6 @@ using BusinessObjects;
 using TiendaNegocioAlmacen;
 using TiendaComun;
 using ControlFormulario;
-using MITyC.WinServices;
 using System.Linq;
 using System.Data;
 using Enumerados = TiendaComun.Enumerados;

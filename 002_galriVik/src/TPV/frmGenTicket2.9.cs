@@ -5,12 +5,8 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using BusinessObjects;
-using TiendaCommunWindows;
 using System.Data;
-using galriVik.Socios;
 using galriVik.Clientes;
-using galriVik.Productos.VariasPaginasTablas;
-using galriVik.Albaranes.Proveedor;
 
 namespace galriVik.TPV
 {

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// A lot (batch) of a product taken by a document line: its number, the quantity taken from
+    /// it, its expiry date, location, boxes and the entry it came from. While a sale is open the
+    /// chosen lots are kept in memory under a temporary id (id_temporal, the line's lot field);
+    /// once the delivery note is saved they are written to ERP_ALB_CLI_LINEA_LOTES. The stock of
+    /// each lot is the year's ERP_ACUMULADO row (period "99") of the product, warehouse and lot.
+    /// </summary>
+    public class Lotes
+    {
+        public string N_Lote = "";
+        public decimal Cantidad;
+        public DateTime F_Caducidad = DateTime.MinValue;
+        public string id_temporal = "";
+        public string ubica = "";
+        public int cajas;
+        public int id_entrada;
+
+        /// <summary>The lots kept in memory under that temporary id.</summary>
+        public static List<Lotes> Rellena_Datos_Temporales(string id_temporal, List<Lotes> todos)
+        {
+            return todos.FindAll(l => l.id_temporal == id_temporal);
+        }
+
+        /// <summary>The quantity the lots add up to.</summary>
+        public static decimal Cantidad_Lotes(List<Lotes> lotes)
+        {
+            decimal total = 0;
+            foreach (Lotes l in lotes)
+                total += l.Cantidad;
+            return total;
+        }
+
+        /// <summary>The lots of the product in the warehouse that have stock this year, soonest expiry first.</summary>
+        private static List<Lotes> Lotes_Con_Stock(string codArticulo, string codAlmacen)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT acumulado_lote, acumulado_stockReal, acumulado_fechaCaducidad FROM ERP_ACUMULADO WHERE acumulado_CodProducto = @p0 AND acumulado_codAlmacen = @p1 AND acumulado_ejercicio = @p2 AND acumulado_periodo = N'99' AND acumulado_stockReal > 0 ORDER BY acumulado_fechaCaducidad, acumulado_fechaUltEntrada",
+                codArticulo, codAlmacen, DateTime.Now.Year.ToString());
+            List<Lotes> res = new List<Lotes>();
+            foreach (DataRow r in t.Rows)
+            {
+                string lote = r[0] == DBNull.Value ? "" : r[0].ToString();
+                if (lote.Trim() == "") continue;
+                Lotes l = new Lotes();
+                l.N_Lote = lote;
+                l.Cantidad = Convert.ToDecimal(r[1]);
+                if (r[2] != DBNull.Value) l.F_Caducidad = Convert.ToDateTime(r[2]);
+                res.Add(l);
+            }
+            res.Sort((a, b) => (a.F_Caducidad == DateTime.MinValue ? DateTime.MaxValue : a.F_Caducidad).CompareTo(b.F_Caducidad == DateTime.MinValue ? DateTime.MaxValue : b.F_Caducidad));
+            return res;
+        }
+
+        /// <summary>
+        /// Takes the quantity from the product's lots in the warehouse, the soonest to expire
+        /// first; the list holds what each lot gives (less than the quantity when the stock of
+        /// the lots does not reach it).
+        /// </summary>
+        public static List<Lotes> Asigna_Lotes_Automaticamente_Por_Fecha_Caducidad(string codArticulo, string codAlmacen, decimal cantidad)
+        {
+            List<Lotes> res = new List<Lotes>();
+            decimal falta = cantidad;
+            foreach (Lotes l in Lotes_Con_Stock(codArticulo, codAlmacen))
+            {
+                if (falta <= 0) break;
+                l.Cantidad = Math.Min(l.Cantidad, falta);
+                falta -= l.Cantidad;
+                res.Add(l);
+            }
+            return res;
+        }
+
+        /// <summary>Whether the product's lots in the warehouse hold stock enough for the quantity.</summary>
+        public static bool Comprueba_Lotes_Automaticamente_Por_Fecha_Caducidad(string codArticulo, string codAlmacen, decimal cantidad)
+        {
+            return Cantidad_Lotes(Lotes_Con_Stock(codArticulo, codAlmacen)) >= cantidad;
+        }
+
+        /// <summary>Writes the lots of a delivery note line, replacing those it had.</summary>
+        public static void Actualiza_Lotes_Asignados_Alb_Cli(int idLinea, List<Lotes> lotes, DateTime fecha)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdLinea = @p0", idLinea);
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                    idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha, l.id_entrada);
+        }
+    }
+}
