@@ -1,11 +1,61 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using BusinessObjects;
+using TiendaComun;
+using TiendaDatos;
+using TiendaDatos.AlbaranClienteDSTableAdapters;
 
 namespace TiendaNegocio
 {
     /// <summary>Till movements (ERP_MOVIMIENTO_CAJA): payments taken for quotes, notes, invoices.</summary>
     public static partial class MovimientoCajaCN
     {
+        /// <summary>
+        /// Saves a till sale: the ticket (delivery note with its lines, numbered in its series
+        /// when new), then the payments taken for it, each naming the ticket
+        /// ("serie\num\ejercicio") and the customer, then the links between ticket and payments.
+        /// Returns the ticket's id, or -1 when it could not be saved.
+        /// </summary>
+        public static int ProcesarEntregaTicket(AlbaranClienteDS albaran, MovCajaDS movimientos, int iEmpresaId)
+        {
+            try
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
+                int dependiente;
+                int.TryParse(cab.IsNull("albaranCliente_cajeroAlta") ? "" : cab["albaranCliente_cajeroAlta"].ToString(), out dependiente);
+                AlbaranClienteCN.ActualizarDatos(albaran, dependiente);
+                string doc = cab.albaranCliente_Serie + "\\" + cab.albaranCliente_Num + "\\" + cab.albaranCliente_Ejercicio;
+
+                foreach (MovCajaDS.ERP_MOVIMIENTO_CAJARow m in movimientos.ERP_MOVIMIENTO_CAJA)
+                {
+                    if (m.RowState != DataRowState.Added) continue;
+                    if (m.IsNull("movCaja_TipoDoc") || m.movCaja_TipoDoc == (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran) m.movCaja_Doc = doc;
+                    if (m.IsNull("movCaja_CodCliente")) m.movCaja_CodCliente = cab.albaranCliente_CodCliente;
+                }
+                // the links name each payment by its id before saving; they follow it afterwards
+                Dictionary<int, MovCajaDS.ERP_MOVIMIENTO_CAJARow> porId = new Dictionary<int, MovCajaDS.ERP_MOVIMIENTO_CAJARow>();
+                foreach (MovCajaDS.ERP_MOVIMIENTO_CAJARow m in movimientos.ERP_MOVIMIENTO_CAJA)
+                    if (m.RowState != DataRowState.Deleted) porId[m.movCaja_id] = m;
+                ActualizarDatos(movimientos);
+
+                foreach (AlbaranClienteDS.ERP_ALB_CLIENTE_MOV_CAJARow e in albaran.ERP_ALB_CLIENTE_MOV_CAJA)
+                {
+                    if (e.RowState != DataRowState.Added) continue;
+                    e.albaranCliente_fk = cab.albaranCliente_Id;
+                    if (porId.ContainsKey(e.albCliCaja_movimiento_fk)) e.albCliCaja_movimiento_fk = porId[e.albCliCaja_movimiento_fk].movCaja_id;
+                }
+                new AlbaranMovimientoDA().Update(albaran.ERP_ALB_CLIENTE_MOV_CAJA);
+                return cab.albaranCliente_Id;
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+                return -1;
+            }
+        }
+
         /// <summary>
         /// Moves what was collected on a quote onto the delivery note made from it: each payment
         /// registered against the quote ("serie\num\ejercicio" in movCaja_DocPresu) and not yet on

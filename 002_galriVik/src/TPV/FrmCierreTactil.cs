@@ -3,13 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BusinessObjects;
-using galriVik.Utilidades;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
-using BusinessObjects.Validaciones;
 using System.Collections.Generic;
-using galriVik.Clases;
 
 namespace galriVik.TPV
 {

@@ -1,28 +1,21 @@
 using System;
+using DevExpress.XtraScheduler;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using galriVik.Genericas;
-using galriVik.Informes2.MovimientosCaja;
 using galriVik.Informes2;
 using galriVik.AlbaranCliente;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using BusinessObjects.Custom;
 using TiendaComun;
-using galriVik.Historico;
 using galriVik;
 using Ionic.Zip;
 using ControlFormulario;
-using galriVik.Configuraciones;
-using TiendaImagen;
 using EntitySpaces;
-using DevExpress.XtraScheduler;
-using galriVik.InicioSesion;
-using galriVik.Operaciones;
 
 namespace galriVik.TPV
 {

@@ -10,12 +10,10 @@ using TiendaDatos;
 using BusinessObjects;
 using ControlFormulario;
 using galriVik.Informes;
-using galriVik.Informes2.AlbaranCliente;
 using DevExpress.XtraReports.UI;
 using System.Security.AccessControl;
 using System.Security.Policy;
 using DevExpress.XtraEditors;
-using galriVik.Informes2.FacturaCliente;
 using galriVik.Genericas;
 
 namespace galriVik.TPV

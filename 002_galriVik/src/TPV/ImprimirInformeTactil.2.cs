@@ -1,8 +1,8 @@
 using System;
+using DevExpress.XtraPrinting.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ControlFormulario;
-using ControlFormulario.Formularios;
 using System.Drawing;
 using System.Windows.Forms;
 using galriVik.Genericas;
@@ -15,25 +15,17 @@ using DevExpress.XtraReports.UI;
 
 using System.Resources;
 using DevExpress.XtraPrinting;
-using ControlFormulario.ReportDesigner;
 using DevExpress.Drawing;
 using System.IO;
 using BusinessObjects;
 using TiendaComun;
 using System.Linq.Expressions;
 using galriVik.Informes2;
-using ControlFormulario.Correo;
-using ControlFormulario.Correo.Gmail;
-using TiendaNegocio.Common;
-using TiendaNegocio.ERP;
-using TiendaNegocio.Facturacion;
 using DevExpress.XtraReports;
 using System.CodeDom.Compiler;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
 using EntitySpaces.Interfaces;
-using clibPlusProject;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.Skins;
 

@@ -8,11 +8,6 @@ using ControlFormulario;
 using BusinessObjects;
 using galriVik.Comunes;
 using TiendaCorreo;
-using galriVik.Informes2.Presupuestos;
-using galriVik.Informes2.Facturacion;
-using galriVik.Informes2.Presupuestos_compra;
-using galriVik.Informes2.FacturaCliente;
-using TiendaImagen;
 using galriVik.Genericas;
 namespace galriVik.TPV
 {

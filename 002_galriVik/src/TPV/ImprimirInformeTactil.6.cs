@@ -10,7 +10,6 @@ using Ionic.Zip;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using ControlFormulario;
-using galriVik.Clases;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using TiendaDatos;

@@ -1,6 +1,7 @@
 #define TRACE 
 
 using System.Resources;
+using DevExpress.XtraPrinting.Preview;
 using System.Windows.Forms;
 using ControlFormulario;
 
@@ -9,7 +10,6 @@ using EntitySpaces.Core;
 using Ionic.Zip;
 using System.IO;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UserDesigner;
 

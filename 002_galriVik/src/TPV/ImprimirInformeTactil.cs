@@ -1,6 +1,8 @@
 #region
 
 using System;
+using DevExpress.Printing.Core;
+using DevExpress.Printing.Core.PdfExport.Metafile;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -10,8 +12,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
 using Ionic.Zip;
-using DevExpress.Printing.Core;
-using DevExpress.Printing.Core.PdfExport.Metafile;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -27,16 +27,11 @@ using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraSpellChecker;
 using TiendaComun;
 using TiendaNegocio;
-using Validaciones;
-using galriVik.Informes.Digital;
 using galriVik.Informes2;
 using galriVik.Genericas;
-using galriVik.GestionEquipos;
 using galriVik.Informes;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Parameters;
-using galriVik.Informes.Digital.Datasets;
-using galriVik.Informes2.AlbaranEnvio;
 
 #endregion
 

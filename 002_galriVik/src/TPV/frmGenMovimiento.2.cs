@@ -2,23 +2,14 @@
 
 using BusinessObjects;
 using ControlFormulario;
-using ControlFormulario.Formularios;
 using EntitySpaces.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using TiendaNegocio;
-using Utilidades;
-using Utilidades.Ficheros;
-using galriVik.Albaranes;
-using galriVik.Almacen;
 using Infragistics.Win.UltraWinGrid;
-using Utilidades.Tactil_y_Moviles;
-using System.Windows.Forms.Integration;
-using galriVik.TPV.TPVTactil;
 using galriVik.Configuracion;
-using SWA;
 #endregion
 
 namespace galriVik.TPV

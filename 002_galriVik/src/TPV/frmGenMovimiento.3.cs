@@ -7,11 +7,6 @@ using TiendaNegocio;
 using TiendaDatos;
 using TiendaComun;
 using galriVik.Informes2;
-using galriVik.Informes2.MovimientosCaja;
-using galriVik.Informes2.Facturas;
-using galriVik.Informes2.Pedidos;
-using galriVik.Informes2.Albaranes;
-using galriVik.Informes2.Presupuestos;
 namespace galriVik.TPV {
     public partial class frmGenMovimiento : ControlFormulario.FormBase {
         /// <summary>

@@ -8,7 +8,6 @@ using TiendaNegocio;
 using TiendaComun;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using TiendaNegocio.prestasShop;
 using DevExpress.XtraGrid.Views.Base;
 using galriVik.Genericas;
 using TiendaNegocioAlmacen;

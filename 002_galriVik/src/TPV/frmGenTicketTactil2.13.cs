@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using ControlFormulario;
 using TiendaNegocio;
-using TiendaImagen;
 using TiendaComun;
 using TiendaDatos;
 using BusinessObjects;

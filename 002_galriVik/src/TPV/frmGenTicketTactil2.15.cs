@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using DevExpress.XtraReports.UI;
 using TiendaNegocio;
 using EntitySpaces.Core;
-using galriVik.Clases;
 using System.Management;
 
 #endregion

@@ -19,7 +19,6 @@ using Infragistics.Win.UltraWinEditors;
 using BusinessObjects;
 using System.Linq;
 using TiendaNegocio;
-using galriVik.ver;
 
 namespace galriVik.TPV
 {

@@ -7,7 +7,6 @@ using TiendaNegocio;
 using BusinessObjects;
 using System.Data;
 using TiendaDatos;
-using TiendaImagen;
 using galriVik.Genericas;
 using DevExpress.XtraReports.UI;
 using Infragistics.Win.UltraWinGrid;

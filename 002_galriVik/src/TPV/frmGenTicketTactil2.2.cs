@@ -1,4 +1,8 @@
 using System;
+using DevExpress.XtraScheduler;
+using DevExpress.XtraScheduler.Commands;
+using DevExpress.XtraCharts.Native;
+using DevExpress.XtraCharts.UI;
 using System.Drawing;
 using System.Threading;
 using System.ComponentModel;
@@ -11,27 +15,17 @@ using DevExpress.XtraEditors;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using galriVik.Genericas;
-using galriVik.Comprar;
 using galriVik.Administracion;
 using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaNegocio.ProveedorCN;
-using TiendaNegocio.ClienteTipoIvaCN;
-using galriVik.Genericas.Consultas;
 using DevExpress.XtraEditors.Repository;
-using TiendaNegocio.ProveedorProductoCN;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
-using TiendaNegocio.ProductoStockCN;
-using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraScheduler.Commands;
 using System.Media;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Views.Grid;
 using Ionic.Zip;
-using DevExpress.XtraCharts.UI;
 using CrystalDecisions.CrystalReports.Engine;
 
 

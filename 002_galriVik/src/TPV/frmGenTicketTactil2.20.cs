@@ -2,26 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using System.Deployment.Application;
 using ControlFormulario;
 using galriVik.Properties;
 using galriVik.Genericas;
-using galriVik.Ficheros;
 using BusinessObjects;
 using galriVik.Clientes;
-using galriVik.Comun;
 using DevExpress.XtraEditors;
 using static TiendaComun.Variables_Globales;
-using ControlFormulario.FormBase;
-using galriVik.Historico.EntitySpaces;
-using galriVik.SistemaRaltanex;
-using TiendaNegocio.Tablas;
-using galriVik.Raltanex3p.TPV;
 using System.Drawing;
 using TiendaComun;
 using Infragistics.Win;
 using System.ComponentModel;
-using galriVik.TiendaWebAPI;
 using static galriVik.VenderProductoBuscado.frmVenderProducto;
 
 namespace galriVik.TPV

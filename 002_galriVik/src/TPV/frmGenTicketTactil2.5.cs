@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraCharts;
 using System.Windows.Forms;
 using ControlFormulario;
 using TiendaComun;
@@ -9,7 +10,6 @@ using Ionic.Zip;
 using System.ComponentModel;
 using System.Data.OleDb;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
 using System.Management;
 
 namespace galriVik.TPV 

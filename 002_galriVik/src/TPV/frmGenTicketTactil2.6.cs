@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraPrinting.Control;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -8,25 +9,17 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaImagen;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using TiendaComun;
-using galriVik.TPV.Tactil;
 using DevExpress.XtraReports;
 using System.Net.Sockets;
-using TiendaNegocioCaja;
-using galriVik.Consultas;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid;
 using System.IO.Ports;
 using galriVik.Clientes;
-using TiendaNegocio.Radar;
-using TiendaNegocio.Devolucion;
-using galriVik.Albaranes;
-using DevExpress.XtraPrinting.Control;
 using ControlFormulario;
 
 namespace galriVik.TPV

@@ -7,12 +7,9 @@ using ZXing;
 using TiendaComun;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
-using galriVik.Documentos;
-using galriVik.Compras;
 using galriVik.Genericas;
 using galriVik.Clientes;
 using galriVik.Productos;
-using galriVik.Albaranes;
 using galriVik.Facturas;
 using galriVik.TPV;
 

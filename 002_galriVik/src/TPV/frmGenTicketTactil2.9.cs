@@ -10,13 +10,10 @@ using Infragistics.Win.UltraWinGrid;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraEditors;
-using galriVik.TPV.Reportes;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using BusinessObjects;
 using galriVik.Genericas;
-using TiendaImagen;
-using BusinessObjects.Custom;
 
 namespace galriVik.TPV
 {

@@ -1,27 +1,16 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ControlFormulario.Clases;
 using ControlFormulario;
 using DevExpress.XtraEditors;
 using BusinessObjects;
-using BusinessObjects.Clases;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.Clases;
 using TiendaComun;
-using TiendaComun.Clases;
-using galriVik.procesos.devoluciones;
-using galriVik.Informes.Presupuestos;
 using galriVik.Genericas;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
-using MITyC.UnivWin.IngresoUnico;
 using System.Web;
-using winTiendaMaterialEléctrico.ctrls;
-using galriVik.ctrls;
 using System.Diagnostics;
-using galriVik.class_TIKECRM;
 
 #pragma warning disable 612
 #pragma warning disable 618

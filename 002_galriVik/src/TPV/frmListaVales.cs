@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraPrinting.Drawing;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -8,10 +9,8 @@ using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
 using TiendaDatos;
-using galriVik.Operaciones;
 using System.IO;
 using EntitySpaces.Core;
-using DevExpress.XtraPrinting.Drawing;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 

@@ -8,7 +8,6 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using galriVik.Informes;
-using galriVik.Informes2.ListadoCaja;
 
 namespace galriVik.TPV
 {

@@ -14,7 +14,6 @@ using BusinessObjects;
 
 
 
-using TiendaImagen ;
 
 
 using System.Drawing.Printing;

@@ -65,6 +65,7 @@ namespace TiendaDatos {
 
         public partial class ERP_CAJA_DETTellaTow : global::System.Data.DataRow {
             internal ERP_CAJA_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public int detalleCaja_id { get { return ((int)(this["detalleCaja_id"])); } set { this["detalleCaja_id"] = value; } }
             public global::System.DateTime detalleCaja_fApertura { get { return ((global::System.DateTime)(this["detalleCaja_fApertura"])); } set { this["detalleCaja_fApertura"] = value; } }
             public int detalleCaja_arqueada { get { return ((int)(this["detalleCaja_arqueada"])); } set { this["detalleCaja_arqueada"] = value; } }
             public decimal detalleCaja_CambioInical { get { return ((decimal)(this["detalleCaja_CambioInical"])); } set { this["detalleCaja_CambioInical"] = value; } }

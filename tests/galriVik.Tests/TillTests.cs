@@ -1,0 +1,99 @@
+using System;
+using System.Data.SqlClient;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    /// <summary>The till's company database on the SQL Server stand-in, connected as the start connects it.</summary>
+    public class Caja : TiendaComun.Tests.SqlStandIn
+    {
+        public Caja()
+        {
+            ConfigSQL.Comun = Servidor + "ERP_COMUN";
+            ConfigSQL.Empresa = Servidor + Empresa;
+            EmpresaData.Empresa = 1;
+            EmpresaData.DECIMALES = 2;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "SQL";
+        }
+
+        public object Valor(string sql) { return Execute(Empresa, sql); }
+    }
+
+    // The till (TPV): a ticket of typed lines is totalled, paid in cash and stored with its payment.
+    public class TillTests : IClassFixture<Caja>
+    {
+        readonly Caja caja;
+        public TillTests(Caja c) { caja = c; }
+
+        [Fact]
+        public void A_ticket_paid_in_cash_is_stored_with_its_lines_payment_and_link()
+        {
+            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            cab.albaranCliente_Serie = "T";
+            cab.albaranCliente_Ejercicio = DateTime.Now.Year.ToString();
+            cab.albaranCliente_Fecha = DateTime.Now;
+            cab.albaranCliente_CodCliente = "1";
+            cab["albaranCliente_cajeroAlta"] = "1";
+            albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
+
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            linea["AlbCliLinea_albaran_fk"] = cab.albaranCliente_Id;
+            linea.AlbCliLinea_CodArticulo = "0001";
+            linea.AlbCliLinea_CodAlmacen = "01";
+            linea.AlbCliLinea_Cantidad = 2;
+            linea.AlbCliLinea_Precio = 10;
+            linea.AlbCliLinea_PorcIVA = 21;
+            linea.AlbCliLinea_PorcDto = 0;
+            linea.AlbCliLinea_DctoLineal = 0;
+            albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+            linea.RecalculaLinea(0, false, 0);
+            Assert.Equal(20m, linea.AlbCliLinea_Total);
+            Assert.Equal(24.2m, linea.AlbCliLinea_TotalIva);
+            cab.albaranCliente_Importe = linea.AlbCliLinea_TotalIva;
+
+            // frmPagar2: 50 handed over for 24.20, change 25.80, one cash movement tied to the ticket
+            MovCajaDS mov = new MovCajaDS();
+            MovCajaDS.ERP_MOVIMIENTO_CAJARow pago = mov.ERP_MOVIMIENTO_CAJA.NewERP_MOVIMIENTO_CAJARow();
+            pago.movCaja_caja_fk = 1;
+            pago.movCaja_cantidadEntregada = 50;
+            pago.movCaja_cantidadCambio = 50 - cab.albaranCliente_Importe;
+            pago.movCaja_cantidad = pago.movCaja_cantidadEntregada - pago.movCaja_cantidadCambio;
+            pago.movCaja_fpago_fk = 1;
+            pago.movCaja_TipoDoc = (int)Enumerados.TipoDocMovimientoCaja.Albaran;
+            pago.movCaja_fCreacion = DateTime.Now;
+            mov.ERP_MOVIMIENTO_CAJA.AddERP_MOVIMIENTO_CAJARow(pago);
+            AlbaranClienteDS.ERP_ALB_CLIENTE_MOV_CAJARow enlace = albaran.ERP_ALB_CLIENTE_MOV_CAJA.NewERP_ALB_CLIENTE_MOV_CAJARow();
+            enlace.fPago_fk = 1;
+            enlace.albaranCliente_fk = cab.albaranCliente_Id;
+            enlace.albCliCaja_cantidad = pago.movCaja_cantidad;
+            enlace.albCliCaja_fecha = DateTime.Now;
+            enlace.albCliCaja_movimiento_fk = pago.movCaja_id;
+            albaran.ERP_ALB_CLIENTE_MOV_CAJA.AddERP_ALB_CLIENTE_MOV_CAJARow(enlace);
+
+            int id = MovimientoCajaCN.ProcesarEntregaTicket(albaran, mov, EmpresaData.Empresa);
+
+            Assert.True(id > 0);
+            Assert.True(cab.albaranCliente_Num > 0);
+            Assert.Equal(1L, Convert.ToInt64(caja.Valor("SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = " + id)));
+            Assert.Equal(24.2m, Convert.ToDecimal(caja.Valor("SELECT albaranCliente_Importe FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = " + id)));
+            string doc = "T\\" + cab.albaranCliente_Num + "\\" + cab.albaranCliente_Ejercicio;
+            Assert.Equal(24.2m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidad FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = '" + doc + "'")));
+            object idMov = caja.Valor("SELECT movCaja_id FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = '" + doc + "'");
+            Assert.Equal(Convert.ToInt64(idMov), Convert.ToInt64(caja.Valor("SELECT albCliCaja_movimiento_fk FROM ERP_ALB_CLIENTE_MOV_CAJA WHERE albaranCliente_fk = " + id)));
+            Assert.True(MovimientoCajaCN.AlbaranTieneMovimientos(id));
+        }
+    }
+}
