@@ -10,6 +10,10 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
+// Every class starts the program's statics (connection strings, maquina.xml beside the assemblies) against its own
+// stand-in: the classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace galriVik.Tests
 {
     /// <summary>Starts the SQL Server stand-in on a free port with database/ in a temporary data folder, and
