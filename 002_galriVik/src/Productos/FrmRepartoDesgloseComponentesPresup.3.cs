@@ -33,9 +33,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList;
-using Estructura_Datos;
-using BusinessObjects.Enumerados;
 using TiendaComun;
 using TiendaNegocio;
 
