@@ -794,7 +794,7 @@ namespace galriVik {
                     if (column != null && column.DisplayFormat.FormatType == DevExpress.Utils.FormatType.DateTime)
                     {
                         // Mostrar una caja de entrada para que el usuario ingrese el filtro
-                        string filterText = InputBox1.showInputBox("Filtrar Fecha", "Introduzca el Filtro a Asignar:", "", 10, false, false, false, false);
+                        string filterText = Genericas.InputBox.showInputBox("Filtrar Fecha", "Introduzca el Filtro a Asignar:", "", 10, false, false, false, false);
                         // A null result (a cancelled dialog) and blank input both leave the
                         // current filter unchanged.
                         if (filterText != null)
