@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_BANCODataTable : TablaTipada<ERP_BANCORow> {
             public ERP_BANCODataTable() : base("ERP_BANCO", "banco_id:Int32*,banco_nombre:String,banco_codigo:String,banco_bic:String") { }
             internal ERP_BANCODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn banco_idColumn { get { return this.Columns["banco_id"]; } }
             public global::System.Data.DataColumn banco_nombreColumn { get { return this.Columns["banco_nombre"]; } }
             public global::System.Data.DataColumn banco_codigoColumn { get { return this.Columns["banco_codigo"]; } }
             public ERP_BANCORow NewERP_BANCORow() { return this.NewTypedRow(); }

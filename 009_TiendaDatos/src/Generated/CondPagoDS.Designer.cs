@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_CONDICION_PLAZODataTable : TablaTipada<ERP_CONDICION_PLAZORow> {
             public ERP_CONDICION_PLAZODataTable() : base("ERP_CONDICION_PLAZO", "condicion_cuentasbanco:String,condicion_diasEntrePlazo:Int32,condicion_diasPrimerPlazo:Int32,condicion_id:Int32*,condicion_necesitabanco:Boolean,condicion_nombre:String,condicion_numeroplazos:Int32,condicion_codigo:String,condicion_formaPago:String,condicion_bacno:String,condicion_necesitaDocumentoCobro:String,condicion_tipoDocumentoCobro:String,condicion_diafijo:Int32,condicion_servicio:Boolean,condicion_a_fecha_registro_prov:Boolean,condicion_id_gallaro:Int32,codicion_tipo_mov_fk:Int32,condicion_dita:Boolean,codicion_empresa_fk:Int32,Desactivada:Boolean,condicion_id_ceges:Int32") { }
             internal ERP_CONDICION_PLAZODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn condicion_idColumn { get { return this.Columns["condicion_id"]; } }
             public global::System.Data.DataColumn condicion_nombreColumn { get { return this.Columns["condicion_nombre"]; } }
             public global::System.Data.DataColumn condicion_codigoColumn { get { return this.Columns["condicion_codigo"]; } }
             public ERP_CONDICION_PLAZORow NewERP_CONDICION_PLAZORow() { return this.NewTypedRow(); }

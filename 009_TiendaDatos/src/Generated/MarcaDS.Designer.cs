@@ -21,6 +21,7 @@ namespace TiendaDatos {
             public ERP_MARCASDataTable() : base("ERP_MARCAS", "marca_codigo:String,marca_dto:Decimal,marca_id:Int32*,marca_nombre:String,marca_Observacion:String") { }
             internal ERP_MARCASDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn marca_codigoColumn { get { return this.Columns["marca_codigo"]; } }
+            public global::System.Data.DataColumn marca_idColumn { get { return this.Columns["marca_id"]; } }
             public global::System.Data.DataColumn marca_nombreColumn { get { return this.Columns["marca_nombre"]; } }
             public ERP_MARCASRow NewERP_MARCASRow() { return this.NewTypedRow(); }
             public void AddERP_MARCASRow(ERP_MARCASRow row) { this.Add(row); }

@@ -32,8 +32,12 @@ namespace TiendaDatos {
         public partial class ERP_PERMISOS_FORMULARIOSDataTable : TablaTipada<ERP_PERMISOS_FORMULARIOSRow> {
             public ERP_PERMISOS_FORMULARIOSDataTable() : base("ERP_PERMISOS_FORMULARIOS", "permisos_accion:String,permisos_defecto_grupo:Int32,permisos_defecto_usuario:Int32,permisos_descripcion:String,permisos_elemento:String,permisos_id:Int32*,permisos_idPadre:Int32,permisos_padre:String") { }
             internal ERP_PERMISOS_FORMULARIOSDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn permisos_accionColumn { get { return this.Columns["permisos_accion"]; } }
+            public global::System.Data.DataColumn permisos_defecto_grupoColumn { get { return this.Columns["permisos_defecto_grupo"]; } }
+            public global::System.Data.DataColumn permisos_descripcionColumn { get { return this.Columns["permisos_descripcion"]; } }
             public global::System.Data.DataColumn permisos_elementoColumn { get { return this.Columns["permisos_elemento"]; } }
             public global::System.Data.DataColumn permisos_idColumn { get { return this.Columns["permisos_id"]; } }
+            public global::System.Data.DataColumn permisos_idPadreColumn { get { return this.Columns["permisos_idPadre"]; } }
             public ERP_PERMISOS_FORMULARIOSRow NewERP_PERMISOS_FORMULARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_FORMULARIOSRow(ERP_PERMISOS_FORMULARIOSRow row) { this.Remove(row); }

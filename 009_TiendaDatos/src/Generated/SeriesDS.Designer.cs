@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_SERIESDataTable : TablaTipada<ERP_SERIESRow> {
             public ERP_SERIESDataTable() : base("ERP_SERIES", "serie_codigo:String!,serie_descripcion:String,serie_visible:String=S,serie_alquiler:Boolean,serie_idceges:Int32,serie_proforma:Boolean,serie_facturacion:String,serie_unidad_negocio:Int32,serie_cod_tarifa:String,serie_rectificativa:Boolean,serie_cod_almacen:String,serie_contado:Boolean") { }
             internal ERP_SERIESDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn serie_codigoColumn { get { return this.Columns["serie_codigo"]; } }
             public ERP_SERIESRow NewERP_SERIESRow() { return this.NewTypedRow(); }
             public void AddERP_SERIESRow(ERP_SERIESRow row) { this.Add(row); }
             public void RemoveERP_SERIESRow(ERP_SERIESRow row) { this.Remove(row); }

@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_TIPO_IVADataTable : TablaTipada<ERP_TIPO_IVARow> {
             public ERP_TIPO_IVADataTable() : base("ERP_TIPO_IVA", "tipoIva_id:Int32*,tipoIva_nombre:String,tipoIva_porcIva:Decimal,tipoIva_porcRe:Decimal,tipoIva_codigo:String") { }
             internal ERP_TIPO_IVADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tipoIva_idColumn { get { return this.Columns["tipoIva_id"]; } }
             public global::System.Data.DataColumn tipoIva_nombreColumn { get { return this.Columns["tipoIva_nombre"]; } }
             public global::System.Data.DataColumn tipoIva_codigoColumn { get { return this.Columns["tipoIva_codigo"]; } }
             public ERP_TIPO_IVARow NewERP_TIPO_IVARow() { return this.NewTypedRow(); }

@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_TIPO_PRODUCTODataTable : TablaTipada<ERP_TIPO_PRODUCTORow> {
             public ERP_TIPO_PRODUCTODataTable() : base("ERP_TIPO_PRODUCTO", "tipoProducto_id:Int32*,tipoProducto_nombre:String,tipoProducto_Codigo:String,tipoProducto_Observacion:String,tipoProducto_controlaStock:Boolean") { }
             internal ERP_TIPO_PRODUCTODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tipoProducto_idColumn { get { return this.Columns["tipoProducto_id"]; } }
             public global::System.Data.DataColumn tipoProducto_nombreColumn { get { return this.Columns["tipoProducto_nombre"]; } }
             public global::System.Data.DataColumn tipoProducto_CodigoColumn { get { return this.Columns["tipoProducto_Codigo"]; } }
             public ERP_TIPO_PRODUCTORow NewERP_TIPO_PRODUCTORow() { return this.NewTypedRow(); }
