@@ -33,6 +33,26 @@ namespace DevExpress.XtraPrinting
     }
     public delegate void PrintDocumentEventHandler(object sender, PrintDocumentEventArgs e);
 
+    /// <summary>The printed document as a page sees it.</summary>
+    public partial class PrintingDocument
+    {
+        internal PrintingDocument(int pageCount) { PageCount = pageCount; }
+        public int PageCount { get; }
+    }
+
+    public partial class Page
+    {
+        internal Page(PrintingDocument document, int index) { Document = document; Index = index; }
+        public PrintingDocument Document { get; }
+        public int Index { get; }
+    }
+
+    public partial class PagePaintEventArgs : EventArgs
+    {
+        public PagePaintEventArgs(Page page) { Page = page; }
+        public Page Page { get; }
+    }
+
     /// <summary>What a printable component gives to the printing system: its text, line by line.</summary>
     internal interface ILineasImprimibles
     {
