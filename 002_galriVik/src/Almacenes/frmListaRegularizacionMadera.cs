@@ -11,7 +11,6 @@ using galriVik.PedCliente;
 using galriVik.AlbaranCliente;
 using galriVik.DocumentoEntrega;
 
-using galriVik.Facturacion;
 using galriVik.AlbaranProveedor;
 
 using BusinessObjects;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using ControlFormulario;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaNegocio.TarifasCN;
+using static TiendaNegocio.TarifasCN;
 
 namespace galriVik.Tarifas
 {
