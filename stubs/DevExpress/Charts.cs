@@ -1,5 +1,5 @@
-// Stand-in for DevExpress XtraCharts (DevExpress is not served by any registry): the chart on the
-// System.Windows.Forms.DataVisualization chart. Its series are built from the bound rows (a table,
+// Stand-in for DevExpress XtraCharts (DevExpress is not served by any registry): the chart drawn
+// with ZedGraph (Mono's DataVisualization chart is not implemented). Its series are built from the bound rows (a table,
 // a list, or a pivot grid's "Series"/"Arguments"/"Values" cells): the explicit series read their
 // argument and value members, the series template makes one series per value of SeriesDataMember.
 // The layout (series, template, annotations, titles) is saved to and loaded from XML; the wizard is
@@ -17,7 +17,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Utils;
-using MSChart = System.Windows.Forms.DataVisualization.Charting;
+using ZedGraph;
 
 namespace DevExpress.XtraCharts
 {
@@ -42,15 +42,17 @@ namespace DevExpress.XtraCharts
     }
     public partial class SideBySideBarSeriesLabel : SeriesLabelBase { }
 
+    internal enum TipoSerie { Barras, Lineas, Curvas }
+
     /// <summary>How a series is drawn.</summary>
     public partial class SeriesViewBase : ISupportInitialize
     {
-        internal virtual MSChart.SeriesChartType Tipo => MSChart.SeriesChartType.Column;
+        internal virtual TipoSerie Tipo => TipoSerie.Barras;
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public partial class LineSeriesView : SeriesViewBase { internal override MSChart.SeriesChartType Tipo => MSChart.SeriesChartType.Line; }
-    public partial class SplineSeriesView : LineSeriesView { internal override MSChart.SeriesChartType Tipo => MSChart.SeriesChartType.Spline; }
+    public partial class LineSeriesView : SeriesViewBase { internal override TipoSerie Tipo => TipoSerie.Lineas; }
+    public partial class SplineSeriesView : LineSeriesView { internal override TipoSerie Tipo => TipoSerie.Curvas; }
     public partial class SideBySideBarSeriesView : SeriesViewBase { }
 
     public partial class LegendPointOptions { public PointView PointView { get; set; } }
@@ -154,18 +156,20 @@ namespace DevExpress.XtraCharts
         public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
-    /// <summary>The chart control: a DataVisualization chart redrawn from the bound data and the series settings.</summary>
+    /// <summary>The chart control: a ZedGraph chart redrawn from the bound data and the series settings.</summary>
     public partial class ChartControl : Control, ISupportInitialize
     {
-        readonly MSChart.Chart chart = new MSChart.Chart { Dock = DockStyle.Fill };
+        readonly ZedGraphControl chart = new ZedGraphControl { Dock = DockStyle.Fill, IsShowPointValues = true };
         object dataSource;
         string seriesDataMember = "";
         readonly List<Series> series = new List<Series>();
+        static readonly Color[] Colores = { Color.SteelBlue, Color.DarkOrange, Color.SeaGreen, Color.Firebrick, Color.MediumPurple, Color.SaddleBrown, Color.HotPink, Color.Gray, Color.Olive, Color.DarkCyan };
 
         public ChartControl()
         {
-            chart.ChartAreas.Add(new MSChart.ChartArea("Area"));
-            chart.Legends.Add(new MSChart.Legend("Leyenda"));
+            var p = chart.GraphPane;
+            p.Title.Text = ""; p.XAxis.Title.Text = ""; p.YAxis.Title.Text = "";
+            p.XAxis.Type = AxisType.Text;
             Controls.Add(chart);
             Annotations = new AnnotationCollection(Redibujar);
         }
@@ -215,55 +219,63 @@ namespace DevExpress.XtraCharts
         /// <summary>Rebuilds the chart's series, titles and annotations from the data and the settings.</summary>
         internal void Redibujar()
         {
-            chart.Series.Clear(); chart.Titles.Clear(); chart.Annotations.Clear();
-            foreach (var t in Titles) if (t.Visible) chart.Titles.Add(t.Text);
+            var pane = chart.GraphPane;
+            pane.CurveList.Clear(); pane.GraphObjList.Clear();
+            pane.Title.Text = string.Join(Environment.NewLine, Titles.Where(t => t.Visible).Select(t => t.Text));
+            pane.Title.IsVisible = pane.Title.Text.Length > 0;
             foreach (Annotation a in Annotations)
-                if (a.Visible && a is TextAnnotation ta) chart.Annotations.Add(new MSChart.TextAnnotation { Name = ta.Name, Text = ta.Text, X = a.AnchorPoint.X, Y = a.AnchorPoint.Y });
-            var leyenda = chart.Legends[0];
-            leyenda.Docking = Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Left || Legend.AlignmentHorizontal == LegendAlignmentHorizontal.LeftOutside ? MSChart.Docking.Left : MSChart.Docking.Right;
-            leyenda.MaximumAutoSize = (float)Math.Min(100, Legend.MaxHorizontalPercentage);
+                if (a.Visible && a is TextAnnotation ta && !string.IsNullOrEmpty(ta.Text))
+                    pane.GraphObjList.Add(new TextObj(ta.Text, Math.Min(0.95, a.AnchorPoint.X / 100.0), Math.Min(0.95, a.AnchorPoint.Y / 100.0), CoordType.PaneFraction, AlignH.Left, AlignV.Top));
+            pane.Legend.Position = Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Left || Legend.AlignmentHorizontal == LegendAlignmentHorizontal.LeftOutside ? LegendPos.Left : LegendPos.Right;
+            var datos = new List<KeyValuePair<string, List<KeyValuePair<string, double>>>>();
             var filas = Filas(out var props);
-            if (filas == null) return;
-            Func<object, string, object> leer = (fila, m) => string.IsNullOrEmpty(m) ? null : props.Find(m, true)?.GetValue(fila);
-            foreach (var s in series)
+            if (filas != null)
             {
-                var ms = Nueva(s.Name, s);
-                foreach (object fila in filas)
-                    foreach (string vm in s.ValueDataMembers.Take(1))
+                Func<object, string, object> leer = (fila, m) => string.IsNullOrEmpty(m) ? null : props.Find(m, true)?.GetValue(fila);
+                var tipos = new List<SeriesBase>();
+                foreach (var s in series)
+                {
+                    var puntos = new List<KeyValuePair<string, double>>();
+                    foreach (object fila in filas)
                     {
-                        double? y = Numero(leer(fila, vm));
-                        if (y != null) ms.Points.AddXY(Convert.ToString(leer(fila, s.ArgumentDataMember), CultureInfo.CurrentCulture), y.Value);
+                        double? y = s.ValueDataMembers.Count > 0 ? Numero(leer(fila, s.ValueDataMembers[0])) : null;
+                        if (y != null) puntos.Add(new KeyValuePair<string, double>(Convert.ToString(leer(fila, s.ArgumentDataMember), CultureInfo.CurrentCulture) ?? "", y.Value));
                     }
-            }
-            string miembro = string.IsNullOrEmpty(seriesDataMember) ? SeriesTemplate.SeriesDataMember : seriesDataMember;
-            if (!string.IsNullOrEmpty(miembro) && !string.IsNullOrEmpty(SeriesTemplate.ArgumentDataMember) && SeriesTemplate.ValueDataMembers.Count > 0)
-            {
-                var grupos = new Dictionary<string, MSChart.Series>();
-                var orden = new List<string>();
-                foreach (object fila in filas)
-                {
-                    string nombre = Convert.ToString(leer(fila, miembro), CultureInfo.CurrentCulture) ?? "";
-                    if (!grupos.ContainsKey(nombre)) { grupos[nombre] = new MSChart.Series(nombre); orden.Add(nombre); }
-                    double? y = Numero(leer(fila, SeriesTemplate.ValueDataMembers[0]));
-                    if (y != null) grupos[nombre].Points.AddXY(Convert.ToString(leer(fila, SeriesTemplate.ArgumentDataMember), CultureInfo.CurrentCulture), y.Value);
+                    datos.Add(new KeyValuePair<string, List<KeyValuePair<string, double>>>(s.Name, puntos)); tipos.Add(s);
                 }
-                if (SeriesSorting == SortingMode.Ascending) orden.Sort(StringComparer.CurrentCulture);
-                else if (SeriesSorting == SortingMode.Descending) orden.Sort((a, b) => -StringComparer.CurrentCulture.Compare(a, b));
-                foreach (string nombre in orden)
+                string miembro = string.IsNullOrEmpty(seriesDataMember) ? SeriesTemplate.SeriesDataMember : seriesDataMember;
+                if (!string.IsNullOrEmpty(miembro) && !string.IsNullOrEmpty(SeriesTemplate.ArgumentDataMember) && SeriesTemplate.ValueDataMembers.Count > 0)
                 {
-                    var ms = Nueva(nombre, SeriesTemplate);
-                    foreach (var pt in grupos[nombre].Points) ms.Points.Add(pt.Clone());
+                    var grupos = new Dictionary<string, List<KeyValuePair<string, double>>>();
+                    var orden = new List<string>();
+                    foreach (object fila in filas)
+                    {
+                        string nombre = Convert.ToString(leer(fila, miembro), CultureInfo.CurrentCulture) ?? "";
+                        if (!grupos.ContainsKey(nombre)) { grupos[nombre] = new List<KeyValuePair<string, double>>(); orden.Add(nombre); }
+                        double? y = Numero(leer(fila, SeriesTemplate.ValueDataMembers[0]));
+                        if (y != null) grupos[nombre].Add(new KeyValuePair<string, double>(Convert.ToString(leer(fila, SeriesTemplate.ArgumentDataMember), CultureInfo.CurrentCulture) ?? "", y.Value));
+                    }
+                    if (SeriesSorting == SortingMode.Ascending) orden.Sort(StringComparer.CurrentCulture);
+                    else if (SeriesSorting == SortingMode.Descending) orden.Sort((a, b) => -StringComparer.CurrentCulture.Compare(a, b));
+                    foreach (string nombre in orden) { datos.Add(new KeyValuePair<string, List<KeyValuePair<string, double>>>(nombre, grupos[nombre])); tipos.Add(SeriesTemplate); }
+                }
+                // One text axis holding every argument, in the order they first appear.
+                var argumentos = new List<string>();
+                foreach (var d in datos) foreach (var pt in d.Value) if (!argumentos.Contains(pt.Key)) argumentos.Add(pt.Key);
+                pane.XAxis.Scale.TextLabels = argumentos.ToArray();
+                for (int i = 0; i < datos.Count; i++)
+                {
+                    var y = Enumerable.Repeat(PointPairBase.Missing, argumentos.Count).ToArray();
+                    foreach (var pt in datos[i].Value) { int k = argumentos.IndexOf(pt.Key); y[k] = y[k] == PointPairBase.Missing ? pt.Value : y[k] + pt.Value; }
+                    var x = Enumerable.Range(1, argumentos.Count).Select(n => (double)n).ToArray();
+                    Color color = Colores[i % Colores.Length];
+                    var tipo = tipos[i].View?.Tipo ?? TipoSerie.Barras;
+                    if (tipo == TipoSerie.Barras) pane.AddBar(datos[i].Key, x, y, color).Bar.Fill = new Fill(color);
+                    else { var c = pane.AddCurve(datos[i].Key, x, y, color, SymbolType.Circle); c.Line.IsSmooth = tipo == TipoSerie.Curvas; c.Line.Width = 2; }
                 }
             }
-        }
-
-        MSChart.Series Nueva(string nombre, SeriesBase s)
-        {
-            string n = nombre; int i = 2;
-            while (chart.Series.IndexOf(n) >= 0) n = nombre + " (" + i++ + ")";
-            var ms = new MSChart.Series(n) { ChartType = s.View?.Tipo ?? MSChart.SeriesChartType.Column, ChartArea = "Area", Legend = "Leyenda", IsValueShownAsLabel = s.Label != null && s.Label.Visible };
-            chart.Series.Add(ms);
-            return ms;
+            chart.AxisChange();
+            chart.Invalidate();
         }
 
         // ---- layout ----
@@ -319,12 +331,12 @@ namespace DevExpress.XtraCharts
         }
 
         /// <summary>The colour schemes the chart can be drawn with.</summary>
-        public string[] GetAppearanceNames() => Enum.GetNames(typeof(MSChart.ChartColorPalette)).Where(n => n != "None").ToArray();
+        public string[] GetAppearanceNames() => new[] { "Default" };
 
-        public void ExportToImage(string path, ImageFormat format) { chart.SaveImage(path, format); }
+        public void ExportToImage(string path, ImageFormat format) { using (var img = chart.GraphPane.GetImage()) img.Save(path, format); }
 
-        public void ShowPrintPreview(DevExpress.XtraCharts.Printing.PrintSizeMode sizeMode) { chart.Printing.PrintPreview(); }
-        public void ShowPrintPreview() { chart.Printing.PrintPreview(); }
+        public void ShowPrintPreview(DevExpress.XtraCharts.Printing.PrintSizeMode sizeMode) { chart.DoPrintPreview(); }
+        public void ShowPrintPreview() { chart.DoPrintPreview(); }
     }
 }
 
@@ -352,7 +364,7 @@ namespace DevExpress.XtraCharts.Wizard
                 Func<string, string, ComboBox> campo = (titulo, valor) =>
                 {
                     var c = new ComboBox { Width = 300, Text = valor }; c.Items.AddRange(columnas.ToArray());
-                    tabla.Controls.Add(new Label { Text = titulo, AutoSize = true, Anchor = AnchorStyles.Left }); tabla.Controls.Add(c);
+                    tabla.Controls.Add(new System.Windows.Forms.Label { Text = titulo, AutoSize = true, Anchor = AnchorStyles.Left }); tabla.Controls.Add(c);
                     return c;
                 };
                 var serie = campo("Series", chart.SeriesDataMember);
@@ -361,7 +373,7 @@ namespace DevExpress.XtraCharts.Wizard
                 var tipo = new ComboBox { Width = 300, DropDownStyle = ComboBoxStyle.DropDownList };
                 tipo.Items.AddRange(new object[] { "Barras", "Líneas", "Curvas" });
                 tipo.SelectedIndex = chart.SeriesTemplate.View is SplineSeriesView ? 2 : chart.SeriesTemplate.View is LineSeriesView ? 1 : 0;
-                tabla.Controls.Add(new Label { Text = "Tipo", AutoSize = true, Anchor = AnchorStyles.Left }); tabla.Controls.Add(tipo);
+                tabla.Controls.Add(new System.Windows.Forms.Label { Text = "Tipo", AutoSize = true, Anchor = AnchorStyles.Left }); tabla.Controls.Add(tipo);
                 var notas = new DataGridView { Dock = DockStyle.Fill, RowHeadersVisible = false };
                 notas.Columns.Add("Nombre", "Nombre"); notas.Columns.Add("Texto", "Texto");
                 notas.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
