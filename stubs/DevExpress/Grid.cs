@@ -183,7 +183,7 @@ namespace DevExpress.XtraGrid
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public bool IsFocused => Grid.Focused || ContainsFocus;
-        public int NewItemRowHandle => GridControl.NewItemRowHandleValue;
+        public const int NewItemRowHandle = NewItemRowHandleValue;
         public const int InvalidRowHandle = int.MinValue + 1;
         public const int NewItemRowHandleValue = int.MinValue + 2;
         public const int AutoFilterRowHandle = int.MinValue + 3;

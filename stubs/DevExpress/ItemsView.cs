@@ -90,35 +90,3 @@ namespace DevExpress.XtraGrid.Views.Items
         }
     }
 }
-
-namespace DevExpress.XtraEditors
-{
-    /// <summary>An editor that can grow with its content.</summary>
-    public interface IAutoHeightControlEx
-    {
-        bool AutoHeightEnabled { get; set; }
-        event EventHandler HeightChanged;
-    }
-
-    /// <summary>With AutoHeightEnabled the memo takes the height of its lines as they are typed and raises HeightChanged.</summary>
-    public partial class MemoEdit : IAutoHeightControlEx
-    {
-        bool autoAltura;
-        EventHandler alturaCambiada;
-        bool IAutoHeightControlEx.AutoHeightEnabled
-        {
-            get => autoAltura;
-            set { autoAltura = value; TextBox.TextChanged -= AjustarAltura; if (value) { TextBox.TextChanged += AjustarAltura; AjustarAltura(this, EventArgs.Empty); } }
-        }
-        event EventHandler IAutoHeightControlEx.HeightChanged { add => alturaCambiada += value; remove => alturaCambiada -= value; }
-
-        void AjustarAltura(object sender, EventArgs e)
-        {
-            int lineas = Math.Max(1, TextBox.GetLineFromCharIndex(Math.Max(0, TextBox.TextLength)) + 1);
-            int alto = lineas * TextBox.Font.Height + (Height - TextBox.ClientSize.Height) + 6;
-            if (alto == Height) return;
-            Height = alto;
-            alturaCambiada?.Invoke(this, EventArgs.Empty);
-        }
-    }
-}
