@@ -1,6 +1,7 @@
 // Stand-in for DevExpress WinForms (DevExpress is not served by any registry): members of existing
 // stand-in controls that the program calls and their files lacked: the memo editor that grows with
-// its lines, the tree list's first node in view. Each does its work on the WinForms twin.
+// its lines, the tree list's first node in view, the grid filter cleared as a collection,
+// the links of a bar item enumerated as objects (the code casts each to the item type it expects). Each does its work on the WinForms twin.
 using System;
 
 namespace DevExpress.XtraEditors
@@ -58,5 +59,25 @@ namespace DevExpress.XtraTreeList
                 if (n != null) TopNode = n;
             }
         }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>The view's filter is also a collection: clearing it clears the view's filter.</summary>
+    public partial class ViewFilter : System.Collections.CollectionBase
+    {
+        protected override void OnClear() { view.ActiveFilterString = ""; }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>The links that show a bar item; enumerated as objects.</summary>
+    public partial class BarItemLinkReadOnlyCollection : System.Collections.ReadOnlyCollectionBase
+    {
+        public BarItemLink this[int index] => (BarItemLink)InnerList[index];
+        internal void Add(BarItemLink link) { InnerList.Add(link); }
+        internal void Remove(BarItemLink link) { InnerList.Remove(link); }
     }
 }

@@ -86,7 +86,7 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarItemCaptionAlignment CaptionAlignment { get; set; }
         public Size Size { get; set; }
-        public List<BarItemLink> Links { get; } = new List<BarItemLink>();
+        public BarItemLinkReadOnlyCollection Links { get; } = new BarItemLinkReadOnlyCollection();
 
         /// <summary>Raises ItemClick on the item and then on its manager, as a click on it does.</summary>
         public void PerformClick() { PerformClick(Links.Count > 0 ? Links[0] : null); }

@@ -522,7 +522,7 @@ namespace DevExpress.XtraEditors.Repository
         public object DocumentFormat { get; set; }
         public int VerticalIndent { get; set; }
         public int HorizontalIndent { get; set; }
-        public bool AllowHtmlDraw { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public int CustomHeight { get; set; }
         public int MaxHeight { get; set; }
     }
