@@ -4,7 +4,22 @@
 // a layout without bands, its parameters and then a header of field names and a line per row),
 // printed through the printing system and written as PDF, RTF or tab-separated text. The layout is
 // XML of the parameters and bands (what the stand-in designer edits); a layout in another format is
-// kept as its bytes and saved back unchanged. Only the members the program calls.
+// kept as its bytes and saved back unchanged. Only the members the program calls. The layout:
+//
+//   <XtraReport Name="Albaran" DataMember="">
+//     <Parameter Name="Cliente" Description="Cliente" Type="String" Value="" Visible="true" />
+//     <Band Kind="GroupHeaderBand" Name="GroupHeader1" Fields="AlbaranNumero">
+//       <Label Name="lblNum" Text="" X="0" Y="0" Field="AlbaranNumero" Format="Albarán {0}" />
+//     </Band>
+//     <Band Kind="DetailBand" Name="Detail" Fields="">
+//       <Label Name="lblArt" Text="" X="0" Y="0" Field="CodArticulo" Format="" />
+//       <Label Name="lblImp" Text="" X="400" Y="0" Field="Importe" Format="{0:n2}" />
+//     </Band>
+//   </XtraReport>
+//
+// (Kind is one of TopMarginBand, ReportHeaderBand, GroupHeaderBand, DetailBand, ReportFooterBand,
+// BottomMarginBand; Fields are the group or sort fields, ';'-separated; a Field of the form
+// "Parameters.X" prints parameter X.)
 using System;
 using System.Collections;
 using System.Collections.Generic;
