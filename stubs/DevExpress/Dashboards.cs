@@ -117,7 +117,9 @@ namespace DevExpress.DashboardWin
             foreach (var ds in dashboard.DataSources)
             {
                 var pagina = new TabPage(string.IsNullOrEmpty(ds.Name) ? ds.ComponentName : ds.Name);
-                var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = ds.DataSource, RowHeadersVisible = false };
+                var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
+                object origen = ds.DataSource;
+                grid.HandleCreated += (s, e) => grid.DataSource = origen;
                 if (colores.Count > 0) grid.ColumnHeadersDefaultCellStyle.BackColor = colores[i++ % colores.Count];
                 grid.EnableHeadersVisualStyles = false;
                 pagina.Controls.Add(grid);

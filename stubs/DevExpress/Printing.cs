@@ -1,7 +1,8 @@
 // Stand-in for DevExpress XtraPrinting (DevExpress is not served by any registry): the printing
 // system as a list of text lines that is previewed and printed through System.Drawing.Printing
 // (raising StartPrint with the PrintDocument, so the caller can set the copies) and written as PDF,
-// and the link that prints a component's text. Only the members the program calls.
+// the link that prints a component's text (a rich-text document or a grid's shown rows), and the
+// page-paint event arguments. Only the members the program calls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
