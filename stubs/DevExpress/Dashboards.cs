@@ -80,6 +80,8 @@ namespace DevExpress.DashboardWin
     {
         public Dashboard Dashboard { get; set; }
     }
+    public delegate void DashboardOpeningEventHandler(object sender, DashboardOpeningEventArgs e);
+    public delegate void DashboardConfigureDataConnectionEventHandler(object sender, DashboardConfigureDataConnectionEventArgs e);
 
     public partial class DashboardConfigureDataConnectionEventArgs : EventArgs
     {
@@ -129,5 +131,21 @@ namespace DevExpress.DashboardWin
 
         public void BeginInit() { }
         public void EndInit() { Appearance.ApplyTo(this); }
+    }
+
+    /// <summary>The dashboard editor window's surface: shows the dashboard as the viewer does and raises
+    /// DashboardOpening when one is set. Its data sources are objects, so no SQL connection is configured.</summary>
+    public partial class DashboardDesigner : DashboardViewer
+    {
+        public DashboardDesigner() { }
+        public DashboardDesigner(IContainer container) : base(container) { }
+        public event DashboardOpeningEventHandler DashboardOpening;
+        public event DashboardConfigureDataConnectionEventHandler ConfigureDataConnection;
+
+        public new Dashboard Dashboard
+        {
+            get => base.Dashboard;
+            set { DashboardOpening?.Invoke(this, new DashboardOpeningEventArgs { Dashboard = value }); base.Dashboard = value; }
+        }
     }
 }
