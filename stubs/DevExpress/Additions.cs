@@ -1,7 +1,8 @@
 // Stand-in for DevExpress WinForms (DevExpress is not served by any registry): members of existing
 // stand-in controls that the program calls and their files lacked: the memo editor that grows with
 // its lines, the tree list's first node in view, the grid filter cleared as a collection,
-// the links of a bar item enumerated as objects (the code casts each to the item type it expects). Each does its work on the WinForms twin.
+// the links of a bar item enumerated as objects (the code casts each to the item type it expects),
+// and ISupportInitialize on the controls whose designer code brackets their set-up with it. Each does its work on the WinForms twin.
 using System;
 
 namespace DevExpress.XtraEditors
@@ -79,5 +80,32 @@ namespace DevExpress.XtraBars
         public BarItemLink this[int index] => (BarItemLink)InnerList[index];
         internal void Add(BarItemLink link) { InnerList.Add(link); }
         internal void Remove(BarItemLink link) { InnerList.Remove(link); }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    public partial class PopupControlContainer : System.ComponentModel.ISupportInitialize
+    {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { SuspendLayout(); }
+        void System.ComponentModel.ISupportInitialize.EndInit() { ResumeLayout(); }
+    }
+}
+
+namespace DevExpress.XtraBars.ToastNotifications
+{
+    public partial class ToastNotificationsManager : System.ComponentModel.ISupportInitialize
+    {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class HtmlContentControl : System.ComponentModel.ISupportInitialize
+    {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { SuspendLayout(); }
+        void System.ComponentModel.ISupportInitialize.EndInit() { ResumeLayout(); }
     }
 }

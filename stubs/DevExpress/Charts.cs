@@ -93,7 +93,11 @@ namespace DevExpress.XtraCharts
         public AxisRange Range { get; } = new AxisRange();
         public string VisibleInPanesSerializable { get; set; }
     }
-    public partial class Diagram { }
+    public partial class Diagram : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
     public partial class XYDiagram : Diagram
     {
         public Axis AxisX { get; } = new Axis();
