@@ -338,6 +338,7 @@ namespace DevExpress.XtraCharts
         public string[] GetAppearanceNames() => new[] { "Default" };
 
         public void ExportToImage(string path, ImageFormat format) { using (var img = chart.GraphPane.GetImage()) img.Save(path, format); }
+        public void ExportToImage(Stream stream, ImageFormat format) { using (var img = chart.GraphPane.GetImage()) img.Save(stream, format); }
 
         public void ShowPrintPreview(DevExpress.XtraCharts.Printing.PrintSizeMode sizeMode) { chart.DoPrintPreview(); }
         public void ShowPrintPreview() { chart.DoPrintPreview(); }

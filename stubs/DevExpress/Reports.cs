@@ -176,6 +176,8 @@ namespace DevExpress.XtraReports.UI
         public string PrinterName { get => printingSystem.PrinterName ?? ""; set => printingSystem.PrinterName = value; }
         public bool ShowPrintMarginsWarning { get; set; } = true;
         public string DataSourceSchema { get; set; } = "";
+        /// <summary>The version of the designer that wrote the report (kept, not used).</summary>
+        public string Version { get; set; } = "";
         public DXMargins Margins { get; set; } = new DXMargins(100, 100, 100, 100);
         public DevExpress.XtraPrinting.Drawing.Watermark Watermark { get; } = new DevExpress.XtraPrinting.Drawing.Watermark();
 
