@@ -1128,5 +1128,121 @@ namespace TiendaNegocio
             return linea;
         }
 
+            #region Till (TPV)
+
+        /// <summary>Loads a ticket: its header, its lines and the links to the payments taken for it.</summary>
+        public static void CargarDatosTicket(TiendaDatos.AlbaranClienteDS albaran, int iIdAlbaran)
+        {
+            albaran.Clear();
+            CargarAlbaran(albaran, iIdAlbaran);
+            CargarLineasAlbaran(albaran, iIdAlbaran);
+            cargarDatosMovCajaTickectSoloPagos(albaran, iIdAlbaran);
+        }
+
+        /// <summary>Loads the links between the ticket and the payments taken for it.</summary>
+        public static void cargarDatosMovCajaTickectSoloPagos(TiendaDatos.AlbaranClienteDS albaran, int iIdAlbaran)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALB_CLIENTE_MOV_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_ALB_CLIENTE_MOV_CAJA WHERE albaranCliente_fk = @p0", iIdAlbaran);
+        }
+
+        /// <summary>Id of the delivery note of that series, number and year; -1 when there is none.</summary>
+        public static int Dev_Id_albaran(string sSerie, int iNum, string sEjercicio)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT albaranCliente_Id FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Num = @p1 AND albaranCliente_Ejercicio = @p2", sSerie, iNum, sEjercicio);
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
+
+        /// <summary>Id of the last sale of the series and year made at the till; -1 when it has none.</summary>
+        public static int numUltimaVentaCaja(string sSerie, string sEjercicio, int iCajaId)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(albaranCliente_Id) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Caja = @p2", sSerie, sEjercicio, iCajaId);
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
+
+        /// <summary>Copies of a sale the company prints (empresa_num_copia_venta, one when unset).</summary>
+        public static int Numero_copia_venta(int iEmpresaId, int iTipo, int iIdAlbaran)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_num_copia_venta FROM ERP_EMPRESAS WHERE empresa_id = @p0", iEmpresaId);
+            int n = o == null ? 0 : Convert.ToInt32(o);
+            return n > 0 ? n : 1;
+        }
+
+        /// <summary>Opens the cash drawer of the user's till.</summary>
+        public static void IAbreCajon()
+        {
+            TiendaComun.Ticket.App.AbreCajon(ImpresoraData.ImpresoraTicket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja));
+        }
+
+        /// <summary>Name of the street type (Calle, Avenida …) of that id.</summary>
+        public static string ObtenerNombreCalle(int iTipoCalle)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT calle_nombre FROM ERP_TIPO_CALLE WHERE calle_id = @p0", iTipoCalle);
+            return o == null ? "" : o.ToString().Trim();
+        }
+
+        /// <summary>
+        /// Prints the sale on the ticket printer: the shop's heading, document, date and customer,
+        /// one row per line (quantity, description, unit price, total), the totals with VAT, what
+        /// was handed over and the change, and the series' footer.
+        /// </summary>
+        public static void Imprimir_Albaran_Factura(TiendaDatos.AlbaranClienteDS albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a = albaran.ERP_ALBARAN_CLIENTE[0];
+            List<object[]> lineas = new List<object[]>();
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l in albaran.ERP_ALBARAN_CLIENTE_LINEAS)
+                if (l.RowState != DataRowState.Deleted)
+                    lineas.Add(new object[] { l["AlbCliLinea_Cantidad"], l["AlbCliLinea_ProdDescripcion"], l["AlbCliLinea_PrecioIva"], l["AlbCliLinea_TotalIva"] });
+            ImprimeTicket(a.albaranCliente_Serie, a.albaranCliente_Num, a.albaranCliente_Fecha, a["albaranCliente_clirazonSocial"], a["albaranCliente_BaseImp"], a["albaranCliente_IVA"], a["albaranCliente_Importe"], lineas, sCaja, dEntrega, dCambio, true);
+        }
+
+        public static void Imprimir_Albaran_Factura(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            List<object[]> lineas = new List<object[]>();
+            foreach (ErpAlbaranClienteLineas l in albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk)
+                lineas.Add(new object[] { l.AlbCliLineaCantidad, l.AlbCliLineaProdDescripcion, l.AlbCliLineaPrecioIva, l.AlbCliLineaTotalIva });
+            ImprimeTicket(albaran.AlbaranClienteSerie, albaran.AlbaranClienteNum.GetValueOrDefault(), albaran.AlbaranClienteFecha.GetValueOrDefault(), albaran.AlbaranClienteClirazonSocial,
+                albaran.AlbaranClienteBaseImp, albaran.AlbaranClienteIVA, albaran.AlbaranClienteImporte, lineas, sCaja, dEntrega, dCambio, true);
+        }
+
+        /// <summary>The gift ticket: the same sale without prices or totals.</summary>
+        public static void Imprimir_ticket_Regalo(TiendaDatos.AlbaranClienteDS albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a = albaran.ERP_ALBARAN_CLIENTE[0];
+            List<object[]> lineas = new List<object[]>();
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l in albaran.ERP_ALBARAN_CLIENTE_LINEAS)
+                if (l.RowState != DataRowState.Deleted)
+                    lineas.Add(new object[] { l["AlbCliLinea_Cantidad"], l["AlbCliLinea_ProdDescripcion"], "", "" });
+            ImprimeTicket(a.albaranCliente_Serie, a.albaranCliente_Num, a.albaranCliente_Fecha, a["albaranCliente_clirazonSocial"], null, null, null, lineas, sCaja, 0, 0, false);
+        }
+
+        private static string Importe(object o)
+        {
+            return o == null || o == DBNull.Value || o is string ? (o as string ?? "") : Convert.ToDecimal(o).ToString("N2");
+        }
+
+        private static void ImprimeTicket(string serie, int num, DateTime fecha, object cliente, object baseImp, object iva, object importe,
+            List<object[]> lineas, string caja, decimal entrega, decimal cambio, bool conPrecios)
+        {
+            Ticket.Ticket t = new Ticket.Ticket();
+            cabeceraTicket(t, EmpresaData.Empresa, UsuarioData.Almacen);
+            t.FontName = TickectData.tipoletramonospace;
+            if (TickectData.TamFuenteTicket > 0) t.FontSize = (int)TickectData.TamFuenteTicket;
+            t.AddSubHeaderLine("Ticket: " + serie + "/" + num + "  " + fecha.ToString("dd/MM/yyyy HH:mm"));
+            if (cliente != null && cliente != DBNull.Value && cliente.ToString().Trim() != "") t.AddSubHeaderLine("Cliente: " + cliente.ToString().Trim());
+            foreach (object[] l in lineas)
+                t.AddItem(Importe(l[0]), l[1] == null || l[1] == DBNull.Value ? "" : l[1].ToString().Trim(), Importe(l[2]), Importe(l[3]));
+            if (conPrecios)
+            {
+                t.AddTotal("BASE", Importe(baseImp));
+                t.AddTotal("IVA", Importe(iva));
+                t.AddTotal("TOTAL", Importe(importe));
+                t.AddTotal("ENTREGADO", entrega.ToString("N2"));
+                t.AddTotal("CAMBIO", cambio.ToString("N2"));
+            }
+            if (!string.IsNullOrEmpty(TickectData.PieTicket)) t.AddFooterLine(TickectData.PieTicket);
+            t.pr_imprimedirecto(caja);
+        }
+
+        #endregion
     }
 }

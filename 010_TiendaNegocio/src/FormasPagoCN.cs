@@ -138,5 +138,14 @@ namespace TiendaNegocio
             if (col.Query.Load())
                 TiendaComun.Ticket.App.AbreCajon(ImpresoraData.ImpresoraTicket, CajaCN.devuelve_codigo_caja(UsuarioData.Caja));
         }
+
+        /// <summary>Whether any movement of the document (serie, number, year, kind) was paid in cash.</summary>
+        public static bool hay_que_abrir_cajon(string serie, int num, string ejercicio, int tipoDoc)
+        {
+            foreach (ErpMovimientoCaja m in Movimientos(serie, num, ejercicio, tipoDoc))
+                if (m.MovCajaFpagoFk.GetValueOrDefault() == FormaPagoEfectivo())
+                    return true;
+            return false;
+        }
     }
 }

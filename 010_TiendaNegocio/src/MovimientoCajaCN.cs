@@ -11,6 +11,12 @@ namespace TiendaNegocio
     /// <summary>Till movements (ERP_MOVIMIENTO_CAJA): payments taken for quotes, notes, invoices.</summary>
     public static partial class MovimientoCajaCN
     {
+        /// <summary>A payment on a credit delivery note: saved as a ticket's payment is, the note kept as it is.</summary>
+        public static void ProcesarEntregaAlbaranCredito(AlbaranClienteDS albaran, MovCajaDS movimientos, int iEmpresaId)
+        {
+            ProcesarEntregaTicket(albaran, movimientos, iEmpresaId);
+        }
+
         /// <summary>
         /// Saves a till sale: the ticket (delivery note with its lines, numbered in its series
         /// when new), then the payments taken for it, each naming the ticket

@@ -294,7 +294,7 @@ namespace galriVik.TPV
                                                             componente.MovimientosComponentesCantidad = Math.Round((desg.Cantidad.GetValueOrDefault() * alb.AlbCliLinea_Cantidad), 0, MidpointRounding.AwayFromZero);
                                                         
                                                         //Precio
-                                                        componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, ref dtoarticulo, ref preciodtoarticulo,ref totalarticulo,ref preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
+                                                        componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, out dtoarticulo, out preciodtoarticulo, out totalarticulo, out preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
 
                                                         // The component is tied to the line's temporary id.
                                                         // Once the line is saved, the link is re-pointed to
@@ -421,7 +421,7 @@ namespace galriVik.TPV
                                                     else
                                                         componente.MovimientosComponentesCantidad = Math.Round((desg.Cantidad.GetValueOrDefault() * alb.AlbCliLinea_Cantidad), 0, MidpointRounding.AwayFromZero);
                                                     //Precio
-                                                    componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, ref dtoarticulo, ref preciodtoarticulo, ref totalarticulo, ref preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
+                                                    componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, out dtoarticulo, out preciodtoarticulo, out totalarticulo, out preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
 
                                                     componente.MovimientosComponentesLineaAlb = alb.AlbCliLinea_Id;
                                                     componente.MovimientosComponentesTarifa = codigo_tarifa;

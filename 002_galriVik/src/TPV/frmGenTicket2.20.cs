@@ -198,10 +198,10 @@ namespace galriVik.TPV
                     }
                 }
 
-                decimal precio1;
-                decimal iva;
-                decimal precio2;
-                decimal dto;
+                decimal precio1 = 0;
+                decimal iva = 0;
+                decimal precio2 = 0;
+                decimal dto = 0;
 
                 // Pending grid edits are committed before the collected rows are repriced, so that
                 // the changes made below are not overwritten by an open edit.
@@ -233,7 +233,7 @@ namespace galriVik.TPV
                                         case 2: mo = TiendaNegocio.TarifasCN.ModoTarifa.PVP_Recargo; break;
                                     }
 
-                                    TiendaNegocio.TarifaPreciosCN.DamePrecioTarifa(lin.AlbCliLinea_CodArticulo, tCodTarifa.Text, out precio1, out iva, out precio2, out dto, mo, lin.AlbCliLinea_CodAlmacen);
+                                    TiendaNegocio.TarifaPreciosCN.DamePrecioTarifa(lin.AlbCliLinea_CodArticulo, tCodTarifa.Text, ref precio1, ref iva, ref precio2, ref dto, mo, lin.AlbCliLinea_CodAlmacen);
 
                                     
 
@@ -377,10 +377,10 @@ namespace galriVik.TPV
 
             }
 
-            decimal precio1;
-            decimal iva;
-            decimal precio2;
-            decimal dto;
+            decimal precio1 = 0;
+            decimal iva = 0;
+            decimal precio2 = 0;
+            decimal dto = 0;
 
             eRP_ALBARAN_CLIENTE_LINEASBindingSource.EndEdit();
 
@@ -435,7 +435,7 @@ namespace galriVik.TPV
                                     }
                                 }
 
-                                TiendaNegocio.TarifaPreciosCN.DamePrecioTarifa(prod, tCodTarifa.Text, out precio1, out iva, out precio2, out dto, mo, lin.AlbCliLinea_CodAlmacen);
+                                TiendaNegocio.TarifaPreciosCN.DamePrecioTarifa(prod, tCodTarifa.Text, ref precio1, ref iva, ref precio2, ref dto, mo, lin.AlbCliLinea_CodAlmacen);
 
                                 if (lin.IsAlbCliLinea_codseccionNull() || lin.AlbCliLinea_codseccion.Trim().Length == 0)
                                 {
