@@ -30,7 +30,7 @@ namespace TiendaNegocio
         /// <param name="idZonaTarifa"></param>
         /// <param name="sDesc"></param>
         /// <returns></returns>
-        public static bool ExisteZonasTarifas(int idZonaTarifa, ref string sDesc)
+        public static bool ExisteZonasTarifas(int idZonaTarifa, out string sDesc)
         {
             TarifasZonaDS dsTarifasZonas = new TarifasZonaDS();
             CargaZonas(dsTarifasZonas, idZonaTarifa);
@@ -49,7 +49,7 @@ namespace TiendaNegocio
 
 
 
-        public static bool ExisteZonasTarifasCodigo(string codigo, ref string sDesc)
+        public static bool ExisteZonasTarifasCodigo(string codigo, out string sDesc)
         {
             TarifasZonaDS dsTarifasZonas = new TarifasZonaDS();
             TiendaDatos.TarifasZonaDSTableAdapters.TarifasZonaDA TarifasZonaDA = new TiendaDatos.TarifasZonaDSTableAdapters.TarifasZonaDA();

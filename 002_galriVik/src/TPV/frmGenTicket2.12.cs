@@ -456,7 +456,7 @@ namespace galriVik.TPV
                             if (zona.Trim().Length > 0)
                             {
                                 string descripcion = "";
-                                if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(int.Parse(zona), ref descripcion))
+                                if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(int.Parse(zona), out descripcion))
                                 {
                                     TiendaDatos.TarifasZonaDS tzds = new TarifasZonaDS();
 

@@ -292,7 +292,7 @@ namespace galriVik.TPV
                     // looks up tariff groups and 2 looks up price tariffs. Each has its own
                     // existence check.
                     case 0:
-                        if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodTarifa.Text, ref denominacion))
+                        if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodTarifa.Text, out denominacion))
                         {
                             lblDescTarifa.Text = denominacion;
                         }
