@@ -177,7 +177,7 @@ def gen_ds(ds):
             keys = [c for c in t['cols'] if 'k' in c['flags'] or 'a' in c['flags']]
             if keys:
                 args = ', '.join(CS[c['type']] + ' ' + c['name'] for c in keys)
-                L.append(f'            public {R} FindBy{"_".join(c["name"] for c in keys)}({args}) {{ return (({R})(this.Rows.Find(new object[] {{ {", ".join(c["name"] for c in keys)} }}))); }}')
+                L.append(f'            public {R} FindBy{"".join(c["name"] for c in keys)}({args}) {{ return (({R})(this.Rows.Find(new object[] {{ {", ".join(c["name"] for c in keys)} }}))); }}')
             L.append(f'            protected override global::System.Data.DataTable CreateInstance() {{ return new {tn}DataTable(); }}')
             L.append(f'            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {{ return new {R}(builder); }}')
             L.append('        }')

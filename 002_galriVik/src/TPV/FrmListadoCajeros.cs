@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;

@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using DevExpress.XtraPrinting.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;

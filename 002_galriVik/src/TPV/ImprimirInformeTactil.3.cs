@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

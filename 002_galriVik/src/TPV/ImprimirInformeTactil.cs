@@ -1,6 +1,7 @@
 #region
 
 using System;
+using KeyData = TiendaComun.KeyData;
 using DevExpress.Printing.Core;
 using DevExpress.Printing.Core.PdfExport.Metafile;
 using System.Collections.Generic;

@@ -41,7 +41,7 @@ namespace galriVik.TPV
         List<int> marcados = new List<int>();
         List<int> descartados = new List<int>();
         
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         #endregion
 
         #region  metodos generales

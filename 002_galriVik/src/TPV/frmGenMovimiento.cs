@@ -14,7 +14,7 @@ namespace galriVik.TPV
     {
         private string m_sCodCajero;
         private int m_iCodCaja;
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
 
         private int id_doc = -1;
         private bool cobro = false;

@@ -20,7 +20,7 @@ namespace galriVik.TPV
 			{
 				// Tecla is set before each message box shown by this form.
 				this.Tecla = true;
-				global::mbox.msgbox("La serie especificada no existe", false);
+				mbox.msgbox("La serie especificada no existe", false);
 				e.Handled = true;
 				this.albaranCliente_SerieTextBox.Focus();
 				return;
@@ -279,7 +279,7 @@ namespace galriVik.TPV
 							}
 							// Printing the ticket is optional here and needs a Yes answer. The
 							// wording changes for one key setting.
-							if (global::mbox.msgbox(mensaje, "TPV", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::System.Windows.Forms.MessageBoxIcon.Question, false) == global::System.Windows.Forms.DialogResult.Yes)
+							if (mbox.msgbox(mensaje, "TPV", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::System.Windows.Forms.MessageBoxIcon.Question, false) == global::System.Windows.Forms.DialogResult.Yes)
 							{
 								global::galriVik.Informes.frmImpresoras frmImpresoras5 = new global::galriVik.Informes.frmImpresoras(true);
 								frmImpresoras5.ShowDialog();
@@ -395,7 +395,7 @@ namespace galriVik.TPV
 			else
 			{
 				this.Tecla = true;
-				global::mbox.msgbox("Seleccione la caja", "Generar Movimiento", false);
+				mbox.msgbox("Seleccione la caja", "Generar Movimiento", false);
 			}
 			// This runs on every exit path: success, cancelled payment, failed validation and
 			// missing till. It forces the form back to sale mode on the first tab with all action

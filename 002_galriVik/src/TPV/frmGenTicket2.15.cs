@@ -1032,7 +1032,7 @@ namespace galriVik.TPV
                                 Actualiza_Datos_Descuento_y_Tarifas_y_otras_variables(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, delegaciones);
 
                                 //Actualiza Comisiones todas las lineas con el dependiente actual
-                                TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Dependiente(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, TiendaComun.mainSGI.DependActual);
+                                TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Dependiente(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, mainSGI.DependActual);
 
                                 //Actualiza Comisiones Distribuidor
                                 TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Distribuidores(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id);
@@ -1189,7 +1189,7 @@ namespace galriVik.TPV
                                         }
                                     }
                                     if(hay_retal){
-                                        TiendaNegocio.AlbaranClienteCN.ActualizarDatos(tmp, TiendaComun.mainSGI.DependActual);
+                                        TiendaNegocio.AlbaranClienteCN.ActualizarDatos(tmp, mainSGI.DependActual);
                                     }
                                     foreach (KeyValuePair<int, Dictionary<int, Dictionary<int, decimal>>> keyPair in medidas_)
                                     {

@@ -663,13 +663,13 @@ namespace galriVik.TPV
             string usuario = "";
 
             BusinessObjects.ErpDependientes dependi_actual = new BusinessObjects.ErpDependientes();
-            dependi_actual.Query.Where(dependi_actual.Query.Codigo == galriVik.TPV.mainSGI.DependActual);
+            dependi_actual.Query.Where(dependi_actual.Query.Codigo == mainSGI.DependActual);
 			bool cajero_selec_admin=false;		
             if(dependi_actual.Query.Load())
             {
                 // A missing or non-cashier dependant leaves cajero_selec_admin false, which routes
                 // to picking an administrator.
-                if(dependi_actual.EsCajero.GetValueOrDefault())  cajero_selec_admin=TiendaNegocio.UsuarioCN.devuelve_rol_Usuario_codigo(galriVik.TPV.mainSGI.DependActual.ToString()) == 2;
+                if(dependi_actual.EsCajero.GetValueOrDefault())  cajero_selec_admin=TiendaNegocio.UsuarioCN.devuelve_rol_Usuario_codigo(mainSGI.DependActual.ToString()) == 2;
             }
 
 
@@ -677,7 +677,7 @@ namespace galriVik.TPV
 
             if (cajero_selec_admin)
             {
-                usuario = galriVik.TPV.mainSGI.DependActual.ToString();
+                usuario = mainSGI.DependActual.ToString();
                 if(Comprueba_Pass(usuario)==false)
                 {
                     return;

@@ -1,6 +1,7 @@
 #region Using
 
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;

@@ -47,10 +47,10 @@ namespace galriVik.TPV
         bool procesando_clik = false;
         string puerto_visor = "";
         /// <summary>
-        /// Read once when the form is built, so a change to KeyData.Trinfinity afterwards does not
+        /// Read once when the form is built, so a change to ControlFormulario.KeyData.Trinfinity afterwards does not
         /// reach this form.
         /// </summary>
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         ErpVistaDevolucionCollection devoluciones = new ErpVistaDevolucionCollection();
         /// <summary>
         /// Keys are return lines of the document being built and values the source rows they came

@@ -1,4 +1,5 @@
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,7 @@ namespace galriVik.TPV
 {
     public class frmPagar2 : ControlFormulario.FormBase
     {
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private TiendaDatos.AlbaranClienteDS _albaran;
         private decimal m_dbCambio = 0;
         private decimal m_dbEntrega = 0;

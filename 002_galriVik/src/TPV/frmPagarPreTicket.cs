@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -22,7 +23,7 @@ namespace galriVik.TPV
         private decimal m_dbCambio = 0;
         private decimal m_dbEntrega = 0;
         MovCajaDS mov;
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         int m_iCajaId;
         CajaDS.ERP_CAJA_DETTellaTow _contabilidadCaja;
         decimal m_total = 0;

@@ -1,4 +1,5 @@
 using System;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -20,7 +21,7 @@ namespace galriVik.TPV
         decimal m_dbCambio = 0, m_dbEntrega = 0;
         Enumerados.AccionPostPago _accion;
         public string sCodContado;
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         bool bRapido = false;
 
         public decimal Cambio

@@ -23,7 +23,7 @@ namespace TiendaDatos {
             public ERP_ACUMULADORow NewERP_ACUMULADORow() { return this.NewTypedRow(); }
             public void AddERP_ACUMULADORow(ERP_ACUMULADORow row) { this.Add(row); }
             public void RemoveERP_ACUMULADORow(ERP_ACUMULADORow row) { this.Remove(row); }
-            public ERP_ACUMULADORow FindByacumulado_id_acumulado_CodProducto_acumulado_ejercicio_acumulado_periodo_acumulado_codAlmacen(int acumulado_id, string acumulado_CodProducto, string acumulado_ejercicio, string acumulado_periodo, string acumulado_codAlmacen) { return ((ERP_ACUMULADORow)(this.Rows.Find(new object[] { acumulado_id, acumulado_CodProducto, acumulado_ejercicio, acumulado_periodo, acumulado_codAlmacen }))); }
+            public ERP_ACUMULADORow FindByacumulado_idacumulado_CodProductoacumulado_ejercicioacumulado_periodoacumulado_codAlmacen(int acumulado_id, string acumulado_CodProducto, string acumulado_ejercicio, string acumulado_periodo, string acumulado_codAlmacen) { return ((ERP_ACUMULADORow)(this.Rows.Find(new object[] { acumulado_id, acumulado_CodProducto, acumulado_ejercicio, acumulado_periodo, acumulado_codAlmacen }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ACUMULADODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ACUMULADORow(builder); }
         }

@@ -530,7 +530,7 @@ namespace TiendaDatos {
             public ERP_ALB_CLIENTE_MOV_CAJARow NewERP_ALB_CLIENTE_MOV_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Add(row); }
             public void RemoveERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Remove(row); }
-            public ERP_ALB_CLIENTE_MOV_CAJARow FindByalbaranCliente_fk_albCliCaja_movimiento_fk(int albaranCliente_fk, int albCliCaja_movimiento_fk) { return ((ERP_ALB_CLIENTE_MOV_CAJARow)(this.Rows.Find(new object[] { albaranCliente_fk, albCliCaja_movimiento_fk }))); }
+            public ERP_ALB_CLIENTE_MOV_CAJARow FindByalbaranCliente_fkalbCliCaja_movimiento_fk(int albaranCliente_fk, int albCliCaja_movimiento_fk) { return ((ERP_ALB_CLIENTE_MOV_CAJARow)(this.Rows.Find(new object[] { albaranCliente_fk, albCliCaja_movimiento_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ALB_CLIENTE_MOV_CAJADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ALB_CLIENTE_MOV_CAJARow(builder); }
         }
@@ -569,7 +569,7 @@ namespace TiendaDatos {
             public ERP_PRESUP_ALBARAN_CLIENTERow NewERP_PRESUP_ALBARAN_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Remove(row); }
-            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fk_presupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
+            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fkpresupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PRESUP_ALBARAN_CLIENTEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PRESUP_ALBARAN_CLIENTERow(builder); }
         }
@@ -584,7 +584,7 @@ namespace TiendaDatos {
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
-            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fk_albCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
+            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fkalbCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PEDIDO_ALBARAN_CLIENTeDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PEDIDO_ALBARAN_CLIENTeRow(builder); }
         }

@@ -156,7 +156,7 @@ namespace TiendaDatos {
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
-            public ERP_RECIBORow FindByrecibo_id_recibo_facturaNumero_recibo_facturaSerie_recibo_facturaEjercicio(int recibo_id, int recibo_facturaNumero, string recibo_facturaSerie, string recibo_facturaEjercicio) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_id, recibo_facturaNumero, recibo_facturaSerie, recibo_facturaEjercicio }))); }
+            public ERP_RECIBORow FindByrecibo_idrecibo_facturaNumerorecibo_facturaSerierecibo_facturaEjercicio(int recibo_id, int recibo_facturaNumero, string recibo_facturaSerie, string recibo_facturaEjercicio) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_id, recibo_facturaNumero, recibo_facturaSerie, recibo_facturaEjercicio }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_RECIBODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_RECIBORow(builder); }
         }

@@ -20,8 +20,11 @@ namespace TiendaDatos {
         public partial class ERP_MOVIMIENTO_CAJADataTable : TablaTipada<ERP_MOVIMIENTO_CAJARow> {
             public ERP_MOVIMIENTO_CAJADataTable() : base("ERP_MOVIMIENTO_CAJA", "movCaja_CodCajero:String,movCaja_CodCliente:String,movCaja_Doc:String,movCaja_Fecha:String,movCaja_TipoDoc:Int32,movCaja_arqueo:Boolean,movCaja_caja_fk:Int32,movCaja_cantidad:Decimal,movCaja_cantidadCambio:Decimal,movCaja_cantidadEntregada:Decimal,movCaja_detalleCaja_fk:Int32,movCaja_ejercicio:String,movCaja_fCreacion:DateTime,movCaja_fpagoNombre:String-,movCaja_fpago_fk:Int32,movCaja_hora:String,movCaja_id:Int32*,movCaja_observacion:String,movCaja_tipo:Int32,Ceconta_Contab:Boolean,movCaja_CodProveedor:String,movCaja_DocPresu:String,movCaja_ClaveCobro:String,movCaja_Empleado:Int32,movCaja_CajaOperacion:Int32,movCaja_Banco:Int32,movCaja_IdRecibo:Int32,movcaja_IdFacturaOtroClt:Int32,movcaja_idnomina:Int32,movcaja_es_anticipo:Boolean,movcaja_abonado:Boolean,movcaja_Banco_Orig:Int32,movcaja_id_impuesto:Int32,movCaja_idReciboPago:Int32,movCaja_idAgrupa:Int32,movCaja_vencimientofk:Int32,movCaja_id_ped:Int32,movcaja_id_pre:Int32,movcaja_rectifica_prov:Int32,movcaja_id_contrato:Int32,movcaja_acuenta_tactil:Boolean") { }
             internal ERP_MOVIMIENTO_CAJADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn movCaja_cantidadColumn { get { return this.Columns["movCaja_cantidad"]; } }
             public global::System.Data.DataColumn movCaja_cantidadCambioColumn { get { return this.Columns["movCaja_cantidadCambio"]; } }
             public global::System.Data.DataColumn movCaja_cantidadEntregadaColumn { get { return this.Columns["movCaja_cantidadEntregada"]; } }
+            public global::System.Data.DataColumn movCaja_fpagoNombreColumn { get { return this.Columns["movCaja_fpagoNombre"]; } }
+            public global::System.Data.DataColumn movCaja_idColumn { get { return this.Columns["movCaja_id"]; } }
             public ERP_MOVIMIENTO_CAJARow NewERP_MOVIMIENTO_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_MOVIMIENTO_CAJARow(ERP_MOVIMIENTO_CAJARow row) { this.Add(row); }
             public void RemoveERP_MOVIMIENTO_CAJARow(ERP_MOVIMIENTO_CAJARow row) { this.Remove(row); }

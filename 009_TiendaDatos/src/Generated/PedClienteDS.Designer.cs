@@ -141,7 +141,7 @@ namespace TiendaDatos {
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
-            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fk_albCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
+            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fkalbCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PEDIDO_ALBARAN_CLIENTeDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PEDIDO_ALBARAN_CLIENTeRow(builder); }
         }
@@ -156,7 +156,7 @@ namespace TiendaDatos {
             public ERP_PRESUP_PEDIDO_CLIENTERow NewERP_PRESUP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Remove(row); }
-            public ERP_PRESUP_PEDIDO_CLIENTERow FindBypresupuesto_fk_pedido_fk(int presupuesto_fk, int pedido_fk) { return ((ERP_PRESUP_PEDIDO_CLIENTERow)(this.Rows.Find(new object[] { presupuesto_fk, pedido_fk }))); }
+            public ERP_PRESUP_PEDIDO_CLIENTERow FindBypresupuesto_fkpedido_fk(int presupuesto_fk, int pedido_fk) { return ((ERP_PRESUP_PEDIDO_CLIENTERow)(this.Rows.Find(new object[] { presupuesto_fk, pedido_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PRESUP_PEDIDO_CLIENTEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PRESUP_PEDIDO_CLIENTERow(builder); }
         }

@@ -61,7 +61,7 @@ namespace TiendaDatos {
             public ERP_PERMISOS_GRUPOSRow NewERP_PERMISOS_GRUPOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_GRUPOSRow(ERP_PERMISOS_GRUPOSRow row) { this.Remove(row); }
-            public ERP_PERMISOS_GRUPOSRow FindBypermisos_idelto_permisos_idgrupo(int permisos_idelto, int permisos_idgrupo) { return ((ERP_PERMISOS_GRUPOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idgrupo }))); }
+            public ERP_PERMISOS_GRUPOSRow FindBypermisos_ideltopermisos_idgrupo(int permisos_idelto, int permisos_idgrupo) { return ((ERP_PERMISOS_GRUPOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idgrupo }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PERMISOS_GRUPOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PERMISOS_GRUPOSRow(builder); }
         }
@@ -80,7 +80,7 @@ namespace TiendaDatos {
             public ERP_PERMISOS_USUARIOSRow NewERP_PERMISOS_USUARIOSRow() { return this.NewTypedRow(); }
             public void AddERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Add(row); }
             public void RemoveERP_PERMISOS_USUARIOSRow(ERP_PERMISOS_USUARIOSRow row) { this.Remove(row); }
-            public ERP_PERMISOS_USUARIOSRow FindBypermisos_idelto_permisos_idusuario(int permisos_idelto, int permisos_idusuario) { return ((ERP_PERMISOS_USUARIOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idusuario }))); }
+            public ERP_PERMISOS_USUARIOSRow FindBypermisos_ideltopermisos_idusuario(int permisos_idelto, int permisos_idusuario) { return ((ERP_PERMISOS_USUARIOSRow)(this.Rows.Find(new object[] { permisos_idelto, permisos_idusuario }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PERMISOS_USUARIOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PERMISOS_USUARIOSRow(builder); }
         }

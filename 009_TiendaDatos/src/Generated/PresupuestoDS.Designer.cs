@@ -148,7 +148,7 @@ namespace TiendaDatos {
             public ERP_PRESUP_ALBARAN_CLIENTERow NewERP_PRESUP_ALBARAN_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Remove(row); }
-            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fk_presupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
+            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fkpresupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PRESUP_ALBARAN_CLIENTEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PRESUP_ALBARAN_CLIENTERow(builder); }
         }
@@ -163,7 +163,7 @@ namespace TiendaDatos {
             public ERP_PRESUP_PEDIDO_CLIENTERow NewERP_PRESUP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_PEDIDO_CLIENTERow(ERP_PRESUP_PEDIDO_CLIENTERow row) { this.Remove(row); }
-            public ERP_PRESUP_PEDIDO_CLIENTERow FindBypresupuesto_fk_pedido_fk(int presupuesto_fk, int pedido_fk) { return ((ERP_PRESUP_PEDIDO_CLIENTERow)(this.Rows.Find(new object[] { presupuesto_fk, pedido_fk }))); }
+            public ERP_PRESUP_PEDIDO_CLIENTERow FindBypresupuesto_fkpedido_fk(int presupuesto_fk, int pedido_fk) { return ((ERP_PRESUP_PEDIDO_CLIENTERow)(this.Rows.Find(new object[] { presupuesto_fk, pedido_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PRESUP_PEDIDO_CLIENTEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PRESUP_PEDIDO_CLIENTERow(builder); }
         }

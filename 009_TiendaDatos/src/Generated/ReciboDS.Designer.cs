@@ -24,7 +24,7 @@ namespace TiendaDatos {
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
-            public ERP_RECIBORow FindByrecibo_facturaEjercicio_recibo_facturaNumero_recibo_facturaSerie_recibo_id(string recibo_facturaEjercicio, int recibo_facturaNumero, string recibo_facturaSerie, int recibo_id) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_facturaEjercicio, recibo_facturaNumero, recibo_facturaSerie, recibo_id }))); }
+            public ERP_RECIBORow FindByrecibo_facturaEjerciciorecibo_facturaNumerorecibo_facturaSerierecibo_id(string recibo_facturaEjercicio, int recibo_facturaNumero, string recibo_facturaSerie, int recibo_id) { return ((ERP_RECIBORow)(this.Rows.Find(new object[] { recibo_facturaEjercicio, recibo_facturaNumero, recibo_facturaSerie, recibo_id }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_RECIBODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_RECIBORow(builder); }
         }

@@ -56,7 +56,7 @@ namespace TiendaDatos {
             public ERP_TAREA_USUARIORow NewERP_TAREA_USUARIORow() { return this.NewTypedRow(); }
             public void AddERP_TAREA_USUARIORow(ERP_TAREA_USUARIORow row) { this.Add(row); }
             public void RemoveERP_TAREA_USUARIORow(ERP_TAREA_USUARIORow row) { this.Remove(row); }
-            public ERP_TAREA_USUARIORow FindBytarea_fk_usuario_fk(int tarea_fk, int usuario_fk) { return ((ERP_TAREA_USUARIORow)(this.Rows.Find(new object[] { tarea_fk, usuario_fk }))); }
+            public ERP_TAREA_USUARIORow FindBytarea_fkusuario_fk(int tarea_fk, int usuario_fk) { return ((ERP_TAREA_USUARIORow)(this.Rows.Find(new object[] { tarea_fk, usuario_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_TAREA_USUARIODataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_TAREA_USUARIORow(builder); }
         }
