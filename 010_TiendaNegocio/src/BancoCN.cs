@@ -177,7 +177,8 @@ namespace TiendaNegocio
         /// The explicit values 0 and 1 are persisted or compared as numbers, so they must not be
         /// renumbered.
         /// </summary>
-        public enum SeleccionBanco { defecto = 0, defecto_servicio = 1 };
+        // RIESGO: the receipts the due-date list issues against the customer's risk; they go to its default account.
+        public enum SeleccionBanco { defecto = 0, defecto_servicio = 1, RIESGO = 2 };
 
         /// <summary>
         /// On a miss the method returns false and both outputs stay as empty strings, never null,
