@@ -30,6 +30,12 @@ namespace BusinessObjects
                 this.Add(ceContFormaPago);
             }
         }
+        /// <summary>Empties the list before it is filled again from the accounting service (nothing is deleted there).</summary>
+        public void DeleteAll()
+        {
+            foreach (ContFormaPago f in new List<ContFormaPago>(this)) DetachEntity(f);
+        }
+
         private ContFormaPagoQuery query;
         public ContFormaPagoCollection()
 		{

@@ -10,6 +10,7 @@ using galriVik.Genericas;
 using galriVik.AlbaranCliente;
 using System.Data.OleDb;
 using System.Configuration;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Contabilidad
 {

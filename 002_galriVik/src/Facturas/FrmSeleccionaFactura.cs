@@ -19,6 +19,7 @@ using TiendaDatos;
 using TiendaDatos.UsuarioDSTableAdapters;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Facturas
 {
 	public class FrmSeleccionaFactura : FormBase

@@ -8,6 +8,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Facturas

@@ -10,6 +10,7 @@ using galriVik.Genericas;
 using TiendaNegocio;
 using galriVik.Informes;
 using TiendaDatos;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Facturas
 {

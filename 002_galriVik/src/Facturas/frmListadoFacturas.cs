@@ -29,6 +29,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ControlFormulario;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Facturas
 {

@@ -16,6 +16,7 @@ using EntitySpaces.Interfaces;
 using System.Data.SqlClient;
 using galriVik.Facturas.Vencimientos;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Facturas

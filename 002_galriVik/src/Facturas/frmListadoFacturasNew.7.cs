@@ -13,6 +13,7 @@ using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
 using galriVik.TPV;
+using KeyData = TiendaComun.KeyData;
 
 #endregion "Librerias"
 

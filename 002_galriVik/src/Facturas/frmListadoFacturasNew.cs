@@ -29,6 +29,7 @@ using galriVik.Informes2.ListadoFacturas;
 using CrystalDecisions.Shared;
 using Cursors = System.Windows.Forms.Cursors;
 using DevExpress.XtraGrid.Views.Grid;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Facturas
 {

@@ -16,6 +16,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Inmovilizado
 {

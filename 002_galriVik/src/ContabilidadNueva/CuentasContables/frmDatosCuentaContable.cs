@@ -9,6 +9,7 @@ using TiendaNegocio;
 using ControlFormulario;
 using System.Net;
 using System.IO;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.ContabilidadNueva.CuentasContables
 {

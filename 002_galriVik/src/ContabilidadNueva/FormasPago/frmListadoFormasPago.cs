@@ -16,6 +16,7 @@ namespace galriVik.ContabilidadNueva.FormasPago
     using System.Net;
     using System.Windows.Forms;
     using galriVik.Properties;
+    using Resources = galriVik.Properties.Resources;
 
     /// <summary>
     /// Lists the current company's payment methods, read from the accounting web API, and opens the
