@@ -14158,13 +14158,13 @@ GO
 INSERT INTO [dbo].[ERP_ESTADO_OBRA] ([estObra_descripcion]) VALUES (N'ABIERTA')
 INSERT INTO [dbo].[ERP_ESTADO_OBRA] ([estObra_descripcion]) VALUES (N'CERRADA')
 INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
-VALUES (N'Pendiente', 1, 1, 0)
+VALUES (N'Pendiente', 0, 1, 0)
 
 INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_defecto_recibo], [estado_devolucion])
-VALUES (N'Cobrado', 0, 0, 0)
+VALUES (N'Cobrado', 1, 0, 0)
 
 INSERT INTO [dbo].[ERP_ESTADO_RECIBO] ([estado_nombre], [estado_puede_pagar], [estado_devolucion], [estado_defecto_recibo])
-VALUES (N'Devuelto', 1, 1, 0)
+VALUES (N'Devuelto', 0, 1, 0)
 
 INSERT INTO [dbo].[ERP_ESTADO_PRESUPUESTO] ([estado_pres_descripcion], [estado_pres_aceptado], [estado_pres_defecto], [estado_pres_cancelado], [estado_pres_finalizado], [estado_pres_revisado], [estado_pres_enviado], [estado_pres_rechazado], [estado_pres_probable], [estado_pres_mes_sig])
 VALUES (N'Pendiente', 0, 1, 0, 0, 0, 0, 0, 0, 0)

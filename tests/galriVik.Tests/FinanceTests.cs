@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+// The fixtures of this assembly point the program's static connections (ConfigSQL, EntitySpaces)
+// at their own stand-in, so their tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace galriVik.Tests
+{
+    /// <summary>The company database on the stand-in, connected as the program's start connects it.</summary>
+    public class Finanzas : TiendaComun.Tests.SqlStandIn
+    {
+        public Finanzas()
+        {
+            ConfigSQL.Comun = Servidor + "ERP_COMUN";
+            ConfigSQL.Empresa = Servidor + Empresa;
+            EmpresaData.Empresa = 1;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "Finanzas";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "Finanzas";
+        }
+
+        public object Valor(string sql, params object[] valores)
+        {
+            using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
+            {
+                cn.Open();
+                SqlCommand cmd = new SqlCommand(sql, cn);
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A customer invoice of the series with the next number, as the invoicing saves it.</summary>
+        public ErpFacturasEmitidas Factura(string serie, decimal total)
+        {
+            int numero = FacturasCN.SiguienteNumFactura("2026", serie);
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            f.AddNew();
+            f.SerieFactura = serie;
+            f.NumeroFactura = numero;
+            f.EjercicioFactura = 2026;
+            f.FechaFactura = new DateTime(2026, 3, 2);
+            f.CodCliente = 1;
+            f.TotalCobrar = total;
+            f.Cobrado = 0;
+            f.Save();
+            return f;
+        }
+
+        public int Recibo(ErpFacturasEmitidas f, decimal importe)
+        {
+            ErpRecibo r = new ErpRecibo();
+            r.AddNew();
+            r.ReciboFacturaNumero = f.NumeroFactura;
+            r.ReciboFacturaSerie = f.SerieFactura;
+            r.ReciboFacturaEjercicio = f.EjercicioFactura.ToString();
+            r.ReciboCantidad = importe;
+            r.ReciboPagado = false;
+            r.ReciboCodcli = 1;
+            r.Save();
+            return r.ReciboId.Value;
+        }
+    }
+
+    public class FinanceTests : IClassFixture<Finanzas>
+    {
+        readonly Finanzas db;
+        public FinanceTests(Finanzas f) { db = f; }
+
+        static Dictionary<string, string> Movimiento()
+        {
+            // What the payment-method window hands back (FrmSeleccionaMetodoPago.DatosMovimiento).
+            return new Dictionary<string, string> { { "metodo", "1" }, { "clave", "" }, { "fecha", "02/03/2026" }, { "detalle", "-1" }, { "cajero", "" }, { "caja", "-1" } };
+        }
+
+        // Invoice list > delete: an invoice with no delivery note goes with its receipts, and its
+        // number, the last of the series, is given back.
+        [Fact]
+        public void Deleting_an_unlinked_invoice_removes_its_receipts_and_gives_its_number_back()
+        {
+            ErpFacturasEmitidas f = db.Factura("FD", 121);
+            db.Recibo(f, 121);
+            string ejercicio = f.EjercicioFactura.ToString();
+
+            Assert.True(FacturasCN.Comprueba_Sin_Enlace(f.NumeroFactura.Value, f.SerieFactura, ejercicio));
+            FacturasCN.EliminarCobroDirecto(f.NumeroFactura.Value, f.SerieFactura, ejercicio);
+            FacturasCN.RestableceContador(f);
+
+            Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_RECIBO WHERE recibo_facturaSerie = 'FD'")));
+            Assert.Equal(f.NumeroFactura.Value, FacturasCN.SiguienteNumFactura("2026", "FD"));
+        }
+
+        // Remittances: a receipt of a remittance collected, then returned by the bank.
+        [Fact]
+        public void A_receipt_collected_then_returned_leaves_the_invoice_unpaid_with_both_movements()
+        {
+            ErpFacturasEmitidas f = db.Factura("FR", 100);
+            int recibo = db.Recibo(f, 100);
+            string ejercicio = f.EjercicioFactura.ToString();
+
+            ReciboCN.Dar_Recibo_Por_Pagado(recibo, f.NumeroFactura.Value, "FR", ejercicio, 100, 1, "REM. 1", Movimiento(), false, 0);
+            Assert.Equal(100m, Convert.ToDecimal(db.Valor("SELECT Cobrado FROM ERP_FACTURAS_EMITIDAS WHERE Id_Factura = @p0", f.IdFactura.Value)));
+            Assert.True(Convert.ToBoolean(db.Valor("SELECT recibo_pagado FROM ERP_RECIBO WHERE recibo_id = @p0", recibo)));
+
+            ReciboCN.Dar_Recibo_Por_Devuelto(recibo, f.NumeroFactura.Value, "FR", ejercicio, 1, "DEVOLUCIÓN", Movimiento(), false);
+            Assert.Equal(0m, Convert.ToDecimal(db.Valor("SELECT Cobrado FROM ERP_FACTURAS_EMITIDAS WHERE Id_Factura = @p0", f.IdFactura.Value)));
+            Assert.False(Convert.ToBoolean(db.Valor("SELECT recibo_pagado FROM ERP_RECIBO WHERE recibo_id = @p0", recibo)));
+            Assert.Equal(0m, Convert.ToDecimal(db.Valor("SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo = @p0", recibo)));
+            Assert.Equal(2, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo = @p0", recibo)));
+        }
+
+        // Customer due dates > new due date: a receipt above what is left of the invoice is refused.
+        [Fact]
+        public void A_receipt_above_what_the_invoice_has_left_is_refused()
+        {
+            ErpFacturasEmitidas f = db.Factura("FV", 300);
+            db.Recibo(f, 200);
+            decimal pendiente = 0;
+
+            Assert.False(ReciboCN.FacturaPermiteRecibo(f.IdFactura.Value, 150, ref pendiente));
+            Assert.Equal(100m, pendiente);
+            Assert.True(ReciboCN.FacturaPermiteRecibo(f.IdFactura.Value, 100, ref pendiente));
+        }
+
+        // Customer due dates: collecting a due date of the invoice books it and marks it collected.
+        [Fact]
+        public void Collecting_a_due_date_marks_it_and_adds_to_the_invoice()
+        {
+            ErpFacturasEmitidas f = db.Factura("FC", 80);
+            VencimientoEmitidas v = new VencimientoEmitidas();
+            v.AddNew();
+            v.Cliente = "1";
+            v.FacturaNum = f.NumeroFactura;
+            v.FacturaSerie = "FC";
+            v.FacturaEjercicio = "2026";
+            v.Importe = 80;
+            v.Cobrado = false;
+            v.Save();
+
+            Assert.True(FacturasCN.comprueba_vencimientos_impagados("FC", f.NumeroFactura.Value, 2026));
+            ReciboCN.Dar_Vencimiento_Por_Pagado(v.NumVto.Value, f.NumeroFactura.Value, "FC", "2026", 1, "COBRO VCTO", false, Movimiento());
+
+            Assert.False(FacturasCN.comprueba_vencimientos_impagados("FC", f.NumeroFactura.Value, 2026));
+            Assert.Equal(80m, Convert.ToDecimal(db.Valor("SELECT Cobrado FROM ERP_FACTURAS_EMITIDAS WHERE Id_Factura = @p0", f.IdFactura.Value)));
+        }
+
+        // Remittances > new: the amount of a remittance is what its receipts add up to.
+        [Fact]
+        public void A_remittance_adds_up_its_receipts_and_takes_the_next_code()
+        {
+            ErpFacturasEmitidas f = db.Factura("FM", 50);
+            int r1 = db.Recibo(f, 20), r2 = db.Recibo(f, 30);
+            db.Valor("INSERT INTO ERP_REMESAS_COBROS (Cod_Remesa, Importe_Remesa, Pagada_Remesa) VALUES (7, 0, 0)");
+            int id = Convert.ToInt32(db.Valor("SELECT Id_Remesa FROM ERP_REMESAS_COBROS WHERE Cod_Remesa = 7"));
+            db.Valor("UPDATE ERP_RECIBO SET recibo_id_remesa = @p0 WHERE recibo_id IN (@p1, @p2)", id, r1, r2);
+
+            Assert.Equal(50m, RemesasCN.devuelve_Importe_Remesa(id));
+            Assert.Equal(8, RemesasCN.devuelve_Nuevo_Nunmero_Remesa());
+        }
+
+        // Receipt states: the seeded "Cobrado" marks a receipt paid, "Devuelto" returned.
+        [Fact]
+        public void Receipt_states_say_which_is_paid_and_which_returned()
+        {
+            int cobrado = Convert.ToInt32(db.Valor("SELECT estado_id FROM ERP_ESTADO_RECIBO WHERE estado_nombre = 'Cobrado'"));
+            int devuelto = Convert.ToInt32(db.Valor("SELECT estado_id FROM ERP_ESTADO_RECIBO WHERE estado_nombre = 'Devuelto'"));
+
+            Assert.True(EstadoRecibosCN.SePuedePagar(new EstadoReciboDS(), cobrado));
+            Assert.False(EstadoRecibosCN.SePuedePagar(new EstadoReciboDS(), devuelto));
+            Assert.True(EstadoRecibosCN.devolucion(devuelto));
+            Assert.False(EstadoRecibosCN.pagado(devuelto));
+        }
+    }
+}
