@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using ControlFormulario;
 using DevExpress.XtraEditors.Repository;
-using QuataLia;
 
 namespace galriVik.Almacenes
 {
