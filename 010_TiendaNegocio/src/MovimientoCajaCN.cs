@@ -31,7 +31,7 @@ namespace TiendaNegocio
                 {
                     if (m.RowState != DataRowState.Added) continue;
                     if (m.IsNull("movCaja_TipoDoc") || m.movCaja_TipoDoc == (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran) m.movCaja_Doc = doc;
-                    if (m.IsNull("movCaja_CodCliente")) m.movCaja_CodCliente = cab.albaranCliente_CodCliente;
+                    if (m.IsNull("movCaja_CodCliente")) m.movCaja_CodCliente = Convert.ToInt32(cab.albaranCliente_CodCliente);
                 }
                 // the links name each payment by its id before saving; they follow it afterwards
                 Dictionary<int, MovCajaDS.ERP_MOVIMIENTO_CAJARow> porId = new Dictionary<int, MovCajaDS.ERP_MOVIMIENTO_CAJARow>();
