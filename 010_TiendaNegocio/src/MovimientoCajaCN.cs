@@ -80,5 +80,50 @@ namespace TiendaNegocio
             }
             col.Save();
         }
+    
+        /// <summary>
+        /// True when a payment of the delivery note is already in a closed till count (arqueo):
+        /// the note can no longer be deleted with its payments.
+        /// </summary>
+        public static bool AlbaranArqueadoElimina(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return false;
+            string doc = a.AlbaranClienteSerie + "\\" + a.AlbaranClienteNum + "\\" + a.AlbaranClienteEjercicio;
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_TipoDoc = @p1 AND movCaja_arqueo = 1",
+                doc, (int)TipoDocCaja.Albaran)) > 0;
+        }
+
+        /// <summary>Loads the till movement.</summary>
+        public static void CargarMovimiento(MovCajaDS ds, int iIdMovimiento)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = @p0", iIdMovimiento);
+        }
+
+        /// <summary>
+        /// A receipt with no invoice collected in the management of collections (it does not go
+        /// through the till's cash): the movement, for the customer, naming the receipt; its id.
+        /// </summary>
+        public static int Apunte_En_Gestion_de_Cobros_Facturas_Sin_Doc(string sCodCliente, decimal dCantidad, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado, int iReciboId, int iIdAgrupa)
+        {
+            ErpMovimientoCaja m = ReciboCN.Apunte(dCantidad, iUsuario, sConcepto, datos, iIdAgrupa);
+            m.MovCajaCodCliente = sCodCliente;
+            m.MovCajaIdRecibo = iReciboId;
+            m.CecontaContab = bContabilizado;
+            m.Save();
+            return m.MovCajaId.GetValueOrDefault(-1);
+        }
+
+        /// <summary>The same receipt returned: the collection taken back; the movement's id.</summary>
+        public static int Apunte_En_Gestion_de_Cobros_Facturas_Devolucion_SinDoc(int iCodCliente, decimal dCantidad, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado, int iReciboId)
+        {
+            ErpMovimientoCaja m = ReciboCN.Apunte(-dCantidad, iUsuario, sConcepto, datos, 0);
+            m.MovCajaCodCliente = iCodCliente.ToString();
+            m.MovCajaIdRecibo = iReciboId;
+            m.CecontaContab = bContabilizado;
+            m.Save();
+            return m.MovCajaId.GetValueOrDefault(-1);
+        }
     }
 }

@@ -96,7 +96,7 @@ namespace TiendaNegocio
         }
 
         /// <summary>A collection (positive) or payment (negative) of the amount, booked in the till.</summary>
-        private static ErpMovimientoCaja Apunte(decimal dImporte, int iUsuario, string sConcepto, Dictionary<string, string> datos, int iIdAgrupa)
+        internal static ErpMovimientoCaja Apunte(decimal dImporte, int iUsuario, string sConcepto, Dictionary<string, string> datos, int iIdAgrupa)
         {
             ErpMovimientoCajaCollection col = new ErpMovimientoCajaCollection();
             ErpMovimientoCaja m = col.AddNew();

@@ -632,7 +632,7 @@ namespace galriVik.Facturas.Vencimientos
             }
             else
             {
-                frmRecibosEmitidas frmRecibosEmitidas1 = new frmRecibosEmitidas();
+                galriVik.RecibosEmi.frmListadoRecibosImp frmRecibosEmitidas1 = new galriVik.RecibosEmi.frmListadoRecibosImp();
                 frmRecibosEmitidas1.Show();
             }
 		}

@@ -1,0 +1,23 @@
+using System;
+using TiendaComun;
+using TiendaDatos;
+
+namespace TiendaNegocio
+{
+    /// <summary>The certifications of a job (ERP_CERTIFICACION), each billed on an invoice named in cert_factura.</summary>
+    public static class CertificacionCN
+    {
+        /// <summary>The certification billed on the invoice written "serie/num/ejercicio", or 0.</summary>
+        public static int DameIDCertificacionFactura(string sFactura)
+        {
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cert_id FROM ERP_CERTIFICACION WHERE cert_factura = @p0", sFactura);
+            return id == null ? 0 : Convert.ToInt32(id);
+        }
+
+        /// <summary>Loads the certification.</summary>
+        public static void CargaCertificacion(CertificacionDS ds, int iCertId)
+        {
+            ConsultaCN.Rellenar(ds.ERP_CERTIFICACION, ConfigSQL.Empresa, "SELECT * FROM ERP_CERTIFICACION WHERE cert_id = @p0", iCertId);
+        }
+    }
+}
