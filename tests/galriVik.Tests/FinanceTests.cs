@@ -184,5 +184,21 @@ namespace galriVik.Tests
             Assert.True(EstadoRecibosCN.devolucion(devuelto));
             Assert.False(EstadoRecibosCN.pagado(devuelto));
         }
+            // Tablas Auxiliares > Secciones: a new section saved from the list is found by its name.
+        [Fact]
+        public void A_new_accounting_section_is_saved_and_found()
+        {
+            ContaSecDS ds = new ContaSecDS();
+            ContaSecDS.ERP_CONTASECRow r = ds.ERP_CONTASEC.NewERP_CONTASECRow();
+            r["seccion_codigo"] = "TL";
+            r["seccion_desc"] = "Taller";
+            ds.ERP_CONTASEC.AddERP_CONTASECRow(r);
+            ContaSecCN.ActualizarDatos(ds);
+
+            Assert.True(ContaSecCN.ExisteSeccion("TL"));
+            ContaSecDS leidas = new ContaSecDS();
+            ContaSecCN.CargaTodas(leidas, "Tall");
+            Assert.Equal(1, leidas.ERP_CONTASEC.Count);
+        }
     }
 }
