@@ -1024,5 +1024,17 @@ namespace TiendaNegocio
             }
         }
         #endregion
+    
+        /// <summary>
+        /// The change of year: when the company has not got the current year yet, it gets its
+        /// twelve monthly periods, open.
+        /// </summary>
+        public static void detectarCambioEjercicio(int iEmpresa)
+        {
+            string ejercicio = System.DateTime.Today.Year.ToString();
+            if (EstadoPeriodoCN.existeEjercicio(iEmpresa, ejercicio)) return;
+            for (int mes = 1; mes <= 12; mes++)
+                EstadoPeriodoCN.NuevoEjercicio(iEmpresa, ejercicio, mes.ToString());
+        }
     }
 }

@@ -200,5 +200,24 @@ namespace galriVik.Tests
             ContaSecCN.CargaTodas(leidas, "Tall");
             Assert.Equal(1, leidas.ERP_CONTASEC.Count);
         }
+            // Nuevo ejercicio > crear ejercicio: a company without the current year gets its twelve periods, open.
+        [Fact]
+        public void Creating_the_new_year_opens_its_twelve_periods()
+        {
+            string ejercicio = DateTime.Today.Year.ToString();
+            using (SqlConnection cn = new SqlConnection(ConfigSQL.Comun))
+            {
+                cn.Open();
+                SqlCommand cmd = new SqlCommand("DELETE FROM ERP_ESTADO_PERIODO WHERE EstadoPeriodo_Ejercicio = @p0 AND EstadoPeriodo_empresa_fk = 1", cn);
+                cmd.Parameters.AddWithValue("@p0", ejercicio);
+                cmd.ExecuteNonQuery();
+            }
+            Assert.False(EstadoPeriodoCN.existeEjercicio(1, ejercicio));
+
+            AlmacenCN.detectarCambioEjercicio(1);
+
+            Assert.True(EstadoPeriodoCN.existeEjercicio(1, ejercicio));
+            Assert.Equal(TiendaComun.Enumerados.EstadoPeriodo.Abierto, EstadoPeriodoCN.ObtenerEstadoPeriodo(1, "12", ejercicio));
+        }
     }
 }

@@ -28,3 +28,10 @@ namespace galriVik.Informes2.Ditas
     {
     }
 }
+
+namespace galriVik.Informes2.ResumenFacturasClientes
+{
+    public class FacturaResumen : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
