@@ -125,6 +125,7 @@ namespace galriVik.Tests
             c["pedidoCliente_Fecha"] = DateTime.Today;
             c["pedidoCliente_Num"] = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, Ejercicio, "A");
             c["pedidoCliente_CodCliente"] = "1";
+            c["pedidoCliente_estado_fk"] = EstadoPedClienteCN.Obtener_estado_defecto();
             c["pedidoCliente_clirazonSocial"] = "CLIENTE DE PRUEBA PEDIDO";
             ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(c);
             PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
