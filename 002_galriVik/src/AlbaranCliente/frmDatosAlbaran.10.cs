@@ -11,6 +11,7 @@ using TiendaComun;
 using galriVik.Genericas;
 using galriVik.TPV;
 using Ionic.Zip;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.AlbaranCliente

@@ -17,6 +17,7 @@ using galriVik.Genericas;
 using DevExpress.XtraReports.UI;
 using EntitySpaces.DynamicQuery;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.AlbaranCliente
 {
 	public partial class frmDatosAlbaran : ControlFormulario.FormBase

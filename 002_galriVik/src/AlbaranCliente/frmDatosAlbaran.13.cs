@@ -33,6 +33,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Productos;
+using KeyData = TiendaComun.KeyData;
 using MessageBox = System.Windows.Forms.MessageBox;
 using NumberStyles = System.Globalization.NumberStyles;
 

@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

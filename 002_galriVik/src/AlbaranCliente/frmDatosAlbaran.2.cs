@@ -16,6 +16,7 @@ using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;
 using Infragistics.Win.UltraWinToolTip;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.AlbaranCliente
 {

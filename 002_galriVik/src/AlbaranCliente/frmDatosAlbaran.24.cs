@@ -16,6 +16,7 @@ using galriVik.Genericas;
 using ControlFormulario;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.AlbaranCliente
 {

@@ -10,6 +10,7 @@ using TiendaComun;
 using System.Data;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 

@@ -15,6 +15,7 @@ using BusinessObjects;
 using galriVik.Genericas;
 using System.Data.OleDb;
 using Ionic.Zip;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.AlbaranCliente

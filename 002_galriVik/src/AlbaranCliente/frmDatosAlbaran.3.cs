@@ -23,6 +23,7 @@ using EntitySpaces.Interfaces;
 using ControlFormulario;
 using DevExpress.Utils;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

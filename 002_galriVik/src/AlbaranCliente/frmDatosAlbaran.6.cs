@@ -12,6 +12,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.AlbaranCliente
 {

@@ -22,6 +22,7 @@ using System.IO.Compression;
 using galriVik.Ditas;
 using galriVik.Genericas;
 using DevExpress.XtraTreeList.Nodes;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.AlbaranCliente
 {

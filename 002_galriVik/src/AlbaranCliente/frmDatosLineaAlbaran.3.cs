@@ -18,6 +18,7 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using Infragistics.Win.UltraWinGrid;
 using galriVik.Almacenes.Aprovisionamiento;
+using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
 namespace galriVik.AlbaranCliente
 {

@@ -6,6 +6,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente

@@ -12,6 +12,8 @@ namespace galriVik.Alquiler
     using EntitySpaces.Interfaces;
     using TiendaComun;
     using galriVik;
+    using KeyData = TiendaComun.KeyData;
+    using Resource22 = galriVik.Resource22;
 
     /// <summary>
     /// Dialog that records who collects or returns goods for one customer. Callers read Acreditado,

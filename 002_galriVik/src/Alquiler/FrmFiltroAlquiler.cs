@@ -7,6 +7,7 @@ using System.Drawing;
 using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Alquiler
 {

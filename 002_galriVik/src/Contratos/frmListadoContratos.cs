@@ -6,6 +6,7 @@ using TiendaComun;
 using EntitySpaces.Interfaces;
 using TiendaNegocio;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Contratos
 {

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TiendaNegocio;
 using galriVik.Properties;
+using Resources = galriVik.Properties.Resources;
 
 namespace galriVik.DocumentoEntrega
 {

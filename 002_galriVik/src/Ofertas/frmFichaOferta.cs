@@ -10,6 +10,7 @@ using BusinessObjects;
 using EntitySpaces.Core;
 using ControlFormulario;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Ofertas
 {

@@ -18,6 +18,7 @@ using TiendaComun;
 using galriVik.Genericas;
 using System.Data;
 using TiendaDatos;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Ofertas
 {

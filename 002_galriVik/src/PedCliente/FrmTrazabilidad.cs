@@ -17,6 +17,7 @@ using galriVik.Informes2.Productos;
 using galriVik.Productos;
 using galriVik.Proveedores;
 using System.Linq;
+using KeyData = TiendaComun.KeyData;
 using galriVik.Pactos.Compras;
 
 namespace galriVik.PedCliente

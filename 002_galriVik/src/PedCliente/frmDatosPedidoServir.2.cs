@@ -12,6 +12,7 @@ using galriVik;
 using System.Drawing.Drawing2D;
 using BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.PedCliente
 {

@@ -19,6 +19,7 @@ using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using galriVik.PedCliente;
 using System.Linq;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.PedCliente
 {
     /// <summary>

@@ -9,6 +9,7 @@ using TiendaComun;
 using EntitySpaces.Interfaces;
 using ControlFormulario;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Presupuestos

@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Orden;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Presupuestos
 {

@@ -11,6 +11,7 @@ using Ionic.Zip;
 using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Presupuestos
 {

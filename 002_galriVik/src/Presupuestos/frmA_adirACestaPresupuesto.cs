@@ -18,6 +18,7 @@ using galriVik.Productos;
 using galriVik.Proveedores;
 using EntitySpaces.Interfaces;
 using DevExpress.Utils;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 

@@ -16,6 +16,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Presupuestos
 {

@@ -20,6 +20,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using Infragistics.Win.Misc;
 using Ionic.Zip;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Presupuestos
 {

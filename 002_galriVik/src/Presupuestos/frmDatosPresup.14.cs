@@ -15,6 +15,7 @@ using galriVik.CRM;
 using EntitySpaces.Interfaces;
 using TiendaNegocioAlmacen;
 using galriVik.Clientes;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Presupuestos
 {
     public partial class frmDatosPresup : ControlFormulario.FormBase

@@ -19,6 +19,7 @@ using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using System.Xml.Serialization;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 

@@ -16,6 +16,7 @@ using BusinessObjects;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using galriVik.PartesAviso;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Presupuestos
 {

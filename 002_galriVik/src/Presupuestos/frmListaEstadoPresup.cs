@@ -14,6 +14,7 @@ namespace galriVik.Presupuestos
     using TiendaNegocio;
     using galriVik;
     using galriVik.Genericas;
+    using Resource22 = galriVik.Resource22;
 
     public class frmListaEstadoPresup : FormBase
     {

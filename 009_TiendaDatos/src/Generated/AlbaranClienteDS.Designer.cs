@@ -419,7 +419,9 @@ namespace TiendaDatos {
             public int albaranCliente_TipoVenta { get { return ((int)(this["albaranCliente_TipoVenta"])); } set { this["albaranCliente_TipoVenta"] = value; } }
             public decimal albaranCliente_Pendiente { get { return ((decimal)(this["albaranCliente_Pendiente"])); } set { this["albaranCliente_Pendiente"] = value; } }
             public bool albaranCliente_Listado { get { return ((bool)(this["albaranCliente_Listado"])); } set { this["albaranCliente_Listado"] = value; } }
+            public bool IsalbaranCliente_ListadoNull() { return this.IsNull("albaranCliente_Listado"); }
             public bool albaranCliente_Enviado { get { return ((bool)(this["albaranCliente_Enviado"])); } set { this["albaranCliente_Enviado"] = value; } }
+            public bool IsalbaranCliente_EnviadoNull() { return this.IsNull("albaranCliente_Enviado"); }
             public int albaranCliente_Agente_fk { get { return ((int)(this["albaranCliente_Agente_fk"])); } set { this["albaranCliente_Agente_fk"] = value; } }
             public int albaranCliente_detallecaja_fk { get { return ((int)(this["albaranCliente_detallecaja_fk"])); } set { this["albaranCliente_detallecaja_fk"] = value; } }
             public bool albaranCliente_arqueado { get { return ((bool)(this["albaranCliente_arqueado"])); } set { this["albaranCliente_arqueado"] = value; } }
@@ -502,6 +504,7 @@ namespace TiendaDatos {
             public bool AlbCliLinea_prodNumSerie { get { return ((bool)(this["AlbCliLinea_prodNumSerie"])); } set { this["AlbCliLinea_prodNumSerie"] = value; } }
             public bool IsAlbCliLinea_prodNumSerieNull() { return this.IsNull("AlbCliLinea_prodNumSerie"); }
             public decimal AlbCliLinea_precioCosto { get { return ((decimal)(this["AlbCliLinea_precioCosto"])); } set { this["AlbCliLinea_precioCosto"] = value; } }
+            public bool IsAlbCliLinea_precioCostoNull() { return this.IsNull("AlbCliLinea_precioCosto"); }
             public string AlbCliLinea_tipoProducto { get { return ((string)(this["AlbCliLinea_tipoProducto"])); } set { this["AlbCliLinea_tipoProducto"] = value; } }
             public bool IsAlbCliLinea_tipoProductoNull() { return this.IsNull("AlbCliLinea_tipoProducto"); }
             public bool AlbCliLinea_oferta { get { return ((bool)(this["AlbCliLinea_oferta"])); } set { this["AlbCliLinea_oferta"] = value; } }

@@ -26,6 +26,7 @@ namespace TiendaDatos {
         public partial class ERP_OFERTASDataTable : TablaTipada<ERP_OFERTASRow> {
             public ERP_OFERTASDataTable() : base("ERP_OFERTAS", "oferta_PVP:Decimal,oferta_PorcDcto:Decimal,oferta_Precio:Decimal,oferta_almacen:String,oferta_cantRegalo:Decimal,oferta_cantVenta:Decimal,oferta_codRegalo:String,oferta_codVenta:String,oferta_descripcion:String,oferta_extra:String,oferta_ffin:DateTime,oferta_finicio:DateTime,oferta_id:Int32*,oferta_tipodctoprecio:Boolean,oferta_tipooferta:Boolean,oferta_activa_Apli:Boolean,oferta_activa_web:Boolean,oferta_marca_agua:Boolean,oferta_marca_agua_act_web:Int32,oferta_grupo_cliente:String,oferta_no_bloque:Boolean") { }
             internal ERP_OFERTASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn oferta_idColumn { get { return this.Columns["oferta_id"]; } }
             public ERP_OFERTASRow NewERP_OFERTASRow() { return this.NewTypedRow(); }
             public void AddERP_OFERTASRow(ERP_OFERTASRow row) { this.Add(row); }
             public void RemoveERP_OFERTASRow(ERP_OFERTASRow row) { this.Remove(row); }

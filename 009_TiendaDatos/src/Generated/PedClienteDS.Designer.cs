@@ -37,6 +37,8 @@ namespace TiendaDatos {
         public partial class ERP_PEDIDO_CLIENTEDataTable : TablaTipada<ERP_PEDIDO_CLIENTERow> {
             public ERP_PEDIDO_CLIENTEDataTable() : base("ERP_PEDIDO_CLIENTE", "pedidoCliente_Id:Int32*,pedidoCliente_Num:Int32,pedidoCliente_Fecha:DateTime,pedidoCliente_Serie:String,pedidoCliente_FCreacion:DateTime,pedidoCliente_FMod:DateTime,pedidoCliente_Activo:Int16,pedidoCliente_BaseImp:Decimal,pedidoCliente_IVA:Decimal,pedidoCliente_Importe:Decimal,pedidoCliente_Ejercicio:String,pedidoCliente_Periodo:String,pedidoCliente_RowVersion:Byte[],pedidoCliente_CodCliente:String,pedidoCliente_cligrupo_fk:String,pedidoCliente_clinombre:String,pedidoCliente_clirazonSocial:String,pedidoCliente_clitipoIdentificacion_fk:Int32,pedidoCliente_cliidentificacionFiscal:String,pedidoCliente_clitipoCalleEnv:Int32,pedidoCliente_clicalleEnv:String,pedidoCliente_clilocalidadEnv:String,pedidoCliente_cliprovEnvio:String,pedidoCliente_clipaisEnvio:Int32,pedidoCliente_clicalleFact:String,pedidoCliente_clilocalidadFact:String,pedidoCliente_cliprovinciaFact:String,pedidoCliente_clipaisFact:Int32,pedidoCliente_clicodPostalEnvio:String,pedidoCliente_clicodPostalFact:String,pedidoCliente_clitelefono:String,pedidoCliente_clitipoCalleFact:Int32,pedidoCliente_clioLocalidadEnv:String,pedidoCliente_clioLocalidadFact:String,pedidoCliente_cligrupoIva:String,pedidoCliente_clicondicionPago_fk:Int32,pedidoCliente_clibancoCodigo:String,pedidoCliente_clibancoOficina:String,pedidoCliente_clibancoDC:String,pedidoCliente_clibancoCuenta:String,pedidoCliente_userAlta:String,pedidoCliente_userMod:String,pedidoCliente_observacion:String,pedidoCliente_notaInterna:String,pedidoCliente_presupuesto_fk:Int32,pedidoCliente_cliaplicaRE:Boolean,pedidoCliente_estado_fk:Int32,pedidoCliente_estado_desc:String,pedidoCliente_albaranSinValorar:Boolean,pedidoCliente_envioPorAgencia:Boolean,pedidoCliente_operador_fk:Int32,pedidoCliente_operador_nombre:String,pedidoCliente_prioridad:Int32,pedidoCliente_FormaPagoWeb:String,pedidoCliente_CodDep:Int32,pedidoCliente_NombreDep:String,pedidoCliente_IdDelegacion:Int32,pedidoCliente_Fllegada:DateTime,pedidoCliente_Fsalida:DateTime,pedidoCliente_PuertoCod:Int32,pedidoCliente_PuertoNombre:String,pedidoCliente_obra_fk:Int32,pedidoCliente_codTarifa:String,pedidoCliente_modoTarifa:Int32,pedidoCliente_desGlobal:Decimal,pedidoCliente_fprev_recogida:DateTime,pedidoCliente_fprev_entrega:DateTime,pedidoCliente_id_departamento:Int32,pedidocliente_transportista_fk:Int32,pedidocliente_camion_fk:Int32,pedidocliente_conductor_fk:Int32,pedidocliente_generaprov:Boolean,pedidocliente_seguimiento:String,pedidocliente_prefijo_env:String,pedidocliente_prefijo_fac:String,pedidocliente_impservir:Decimal,pedidocliente_idremolque:Int32,pedidocliente_preparado:Boolean,pedidocliente_alb_anticipo:Int32,pedidocliente_prioridad_fk:Int32,pedidocliente_trasporte:Boolean,pedidocliente_ruta_fk:Int32,pedidocliente_fecha_carga:DateTime,pedidocliente_freal_ent:DateTime,pedidocliente_fprv_inst:DateTime,pedidocliente_freal_inst:DateTime") { }
             internal ERP_PEDIDO_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn pedidoCliente_IdColumn { get { return this.Columns["pedidoCliente_Id"]; } }
+            public global::System.Data.DataColumn pedidoCliente_clicalleEnvColumn { get { return this.Columns["pedidoCliente_clicalleEnv"]; } }
             public ERP_PEDIDO_CLIENTERow NewERP_PEDIDO_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_CLIENTERow(ERP_PEDIDO_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_CLIENTERow(ERP_PEDIDO_CLIENTERow row) { this.Remove(row); }
@@ -48,6 +50,7 @@ namespace TiendaDatos {
         public partial class ERP_PEDIDO_CLIENTERow : global::System.Data.DataRow {
             internal ERP_PEDIDO_CLIENTERow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int pedidoCliente_Id { get { return ((int)(this["pedidoCliente_Id"])); } set { this["pedidoCliente_Id"] = value; } }
+            public int pedidoCliente_Num { get { return ((int)(this["pedidoCliente_Num"])); } set { this["pedidoCliente_Num"] = value; } }
             public global::System.DateTime pedidoCliente_Fecha { get { return ((global::System.DateTime)(this["pedidoCliente_Fecha"])); } set { this["pedidoCliente_Fecha"] = value; } }
             public string pedidoCliente_Serie { get { return ((string)(this["pedidoCliente_Serie"])); } set { this["pedidoCliente_Serie"] = value; } }
             public global::System.DateTime pedidoCliente_FCreacion { get { return ((global::System.DateTime)(this["pedidoCliente_FCreacion"])); } set { this["pedidoCliente_FCreacion"] = value; } }
@@ -61,10 +64,16 @@ namespace TiendaDatos {
             public bool IspedidoCliente_CodClienteNull() { return this.IsNull("pedidoCliente_CodCliente"); }
             public string pedidoCliente_clirazonSocial { get { return ((string)(this["pedidoCliente_clirazonSocial"])); } set { this["pedidoCliente_clirazonSocial"] = value; } }
             public string pedidoCliente_cliidentificacionFiscal { get { return ((string)(this["pedidoCliente_cliidentificacionFiscal"])); } set { this["pedidoCliente_cliidentificacionFiscal"] = value; } }
+            public int pedidoCliente_clitipoCalleEnv { get { return ((int)(this["pedidoCliente_clitipoCalleEnv"])); } set { this["pedidoCliente_clitipoCalleEnv"] = value; } }
+            public bool IspedidoCliente_clitipoCalleEnvNull() { return this.IsNull("pedidoCliente_clitipoCalleEnv"); }
+            public string pedidoCliente_clicalleEnv { get { return ((string)(this["pedidoCliente_clicalleEnv"])); } set { this["pedidoCliente_clicalleEnv"] = value; } }
+            public bool IspedidoCliente_clicalleEnvNull() { return this.IsNull("pedidoCliente_clicalleEnv"); }
             public string pedidoCliente_clilocalidadEnv { get { return ((string)(this["pedidoCliente_clilocalidadEnv"])); } set { this["pedidoCliente_clilocalidadEnv"] = value; } }
             public bool IspedidoCliente_clilocalidadEnvNull() { return this.IsNull("pedidoCliente_clilocalidadEnv"); }
             public string pedidoCliente_cliprovEnvio { get { return ((string)(this["pedidoCliente_cliprovEnvio"])); } set { this["pedidoCliente_cliprovEnvio"] = value; } }
             public bool IspedidoCliente_cliprovEnvioNull() { return this.IsNull("pedidoCliente_cliprovEnvio"); }
+            public int pedidoCliente_clipaisEnvio { get { return ((int)(this["pedidoCliente_clipaisEnvio"])); } set { this["pedidoCliente_clipaisEnvio"] = value; } }
+            public bool IspedidoCliente_clipaisEnvioNull() { return this.IsNull("pedidoCliente_clipaisEnvio"); }
             public string pedidoCliente_clilocalidadFact { get { return ((string)(this["pedidoCliente_clilocalidadFact"])); } set { this["pedidoCliente_clilocalidadFact"] = value; } }
             public bool IspedidoCliente_clilocalidadFactNull() { return this.IsNull("pedidoCliente_clilocalidadFact"); }
             public string pedidoCliente_cliprovinciaFact { get { return ((string)(this["pedidoCliente_cliprovinciaFact"])); } set { this["pedidoCliente_cliprovinciaFact"] = value; } }
@@ -75,6 +84,8 @@ namespace TiendaDatos {
             public bool IspedidoCliente_presupuesto_fkNull() { return this.IsNull("pedidoCliente_presupuesto_fk"); }
             public int pedidoCliente_estado_fk { get { return ((int)(this["pedidoCliente_estado_fk"])); } set { this["pedidoCliente_estado_fk"] = value; } }
             public string pedidoCliente_estado_desc { get { return ((string)(this["pedidoCliente_estado_desc"])); } set { this["pedidoCliente_estado_desc"] = value; } }
+            public bool pedidoCliente_envioPorAgencia { get { return ((bool)(this["pedidoCliente_envioPorAgencia"])); } set { this["pedidoCliente_envioPorAgencia"] = value; } }
+            public bool IspedidoCliente_envioPorAgenciaNull() { return this.IsNull("pedidoCliente_envioPorAgencia"); }
             public int pedidoCliente_operador_fk { get { return ((int)(this["pedidoCliente_operador_fk"])); } set { this["pedidoCliente_operador_fk"] = value; } }
         }
 
