@@ -1,3 +1,4 @@
+using TiendaDatos;
 #region
 
 using System;
@@ -1128,5 +1129,151 @@ namespace TiendaNegocio
             return linea;
         }
 
+        /// <summary>The name of the street type with that code ("" when none).</summary>
+        public static string ObtenerNombreCalle(int iTipoCalle)
+        {
+            return TipoCalleCN.TipoCalleToString(iTipoCalle);
+        }
+
+        /// <summary>The same, for documents that keep the street type's code as text.</summary>
+        public static string ObtenerNombreCalle(string sTipoCalle)
+        {
+            int iTipo;
+            return int.TryParse(sTipoCalle, out iTipo) ? ObtenerNombreCalle(iTipo) : "";
+        }
+
+        /// <summary>True when a note numbered numero and dated fecha would break the date order of its series and year.</summary>
+        public static bool noConcuerda(int numero, string serie, string ejercicio, DateTime fecha)
+        {
+            object antes = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 albaranCliente_Fecha FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Num < @p2 ORDER BY albaranCliente_Num DESC", serie, ejercicio, numero);
+            object despues = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 albaranCliente_Fecha FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Num > @p2 ORDER BY albaranCliente_Num", serie, ejercicio, numero);
+            return (antes != null && Convert.ToDateTime(antes).Date > fecha.Date) || (despues != null && Convert.ToDateTime(despues).Date < fecha.Date);
+        }
+
+        /// <summary>True when a note of that series and year already holds the number the user forces.</summary>
+        public static bool Existe_albaran_forzado(int numero, short ejercicio, string serie)
+        {
+            return ErpContadorCollection.ExisteNumeroDocumento(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, serie, ejercicio.ToString(), numero);
+        }
+
+        /// <summary>When the note (about to be deleted) holds the last number given in its series and year, the counter steps back to the one before.</summary>
+        public static void RestableceContador(ErpAlbaranCliente albaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.AlbaranCliente, albaran.AlbaranClienteSerie, albaran.AlbaranClienteEjercicio, albaran.AlbaranClienteNum.GetValueOrDefault());
+        }
+
+        /// <summary>The line's row version as stored now, to tell whether someone else changed it meanwhile.</summary>
+        public static byte[] Devuelve_Rowversion_linea(int iIdLinea)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT AlbcliLinea_Rowversion FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_Id = @p0", iIdLinea) as byte[];
+        }
+
+        /// <summary>The withholding base of the note's lines (see the collection overload).</summary>
+        public static decimal Devuelve_Base_ret_Albaran(int iIdAlbaran)
+        {
+            ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == iIdAlbaran);
+            lineas.Query.Load();
+            return Devuelve_Base_ret_Albaran(lineas);
+        }
+
+        /// <summary>The withholding percentage of the note: the one its withheld lines carry (0 when none).</summary>
+        public static decimal Devuelve_porcent_ret_Albaran(int iIdAlbaran)
+        {
+            object porc = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(AlbCliLinea_porcentRet) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0", iIdAlbaran);
+            return porc == null ? 0 : Convert.ToDecimal(porc);
+        }
+
+        /// <summary>The amount withheld on the note: what its lines withhold.</summary>
+        public static decimal Devuelve_Importe_Retencion(int iIdAlbaran)
+        {
+            object imp = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(AlbCliLinea_ImpRetencion) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0", iIdAlbaran);
+            return imp == null ? 0 : Convert.ToDecimal(imp);
+        }
+
+        /// <summary>
+        /// The VAT breakdown of a document's lines, one row per VAT rate (gross, base, VAT, surcharge
+        /// rate and amount, total), and the document's base, VAT and surcharge. Chapter lines only
+        /// repeat the lines below them and are left out; aplicaRE adds the equivalence surcharge at
+        /// the rate ERP_TIPO_IVA gives; bRedondea rounds each rate's amounts to the company decimals.
+        /// </summary>
+        internal static DataSet Desglose(IEnumerable<decimal[]> lineas, bool aplicaRE, bool bRedondea, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE)
+        {
+            DataTable t = new DataTable("Desglose");
+            t.Columns.Add("porcentaje_iva", typeof(decimal));
+            t.Columns.Add("bruto", typeof(decimal));
+            t.Columns.Add("base_imponible", typeof(decimal));
+            t.Columns.Add("cuota_iva", typeof(decimal));
+            t.Columns.Add("porcentaje_re", typeof(decimal));
+            t.Columns.Add("cuota_re", typeof(decimal));
+            t.Columns.Add("total", typeof(decimal));
+            t.PrimaryKey = new DataColumn[] { t.Columns[0] };
+            // each line: VAT rate, gross (quantity by price), net total
+            foreach (decimal[] l in lineas)
+            {
+                DataRow r = t.Rows.Find(l[0]) ?? t.Rows.Add(l[0], 0m, 0m, 0m, 0m, 0m, 0m);
+                r[1] = (decimal)r[1] + l[1];
+                r[2] = (decimal)r[2] + l[2];
+            }
+            int dec = EmpresaData.DECIMALES;
+            baseImponible = cuotaIva = cuotaRE = 0;
+            foreach (DataRow r in t.Rows)
+            {
+                decimal porc = (decimal)r[0];
+                decimal porcRe = 0;
+                if (aplicaRE && porc != 0)
+                {
+                    object re = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT tipoIva_porcRe FROM ERP_TIPO_IVA WHERE tipoIva_porcIva = @p0", porc);
+                    if (re != null && re != DBNull.Value) porcRe = Convert.ToDecimal(re);
+                }
+                decimal b = (decimal)r[2], iva = b * porc / 100, rec = b * porcRe / 100;
+                if (bRedondea)
+                {
+                    b = Math.Round(b, dec, MidpointRounding.AwayFromZero);
+                    iva = Math.Round(iva, dec, MidpointRounding.AwayFromZero);
+                    rec = Math.Round(rec, dec, MidpointRounding.AwayFromZero);
+                }
+                r[2] = b; r[3] = iva; r[4] = porcRe; r[5] = rec; r[6] = b + iva + rec;
+                baseImponible += b; cuotaIva += iva; cuotaRE += rec;
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        private static decimal Dec(DataRow r, string col) { return r.Table.Columns.Contains(col) && r[col] != DBNull.Value ? Convert.ToDecimal(r[col]) : 0; }
+
+        private static IEnumerable<decimal[]> Lineas(DataTable lineas, string prefijo, string colCapitulo)
+        {
+            foreach (DataRow l in lineas.Rows)
+            {
+                if (l.RowState == DataRowState.Deleted) continue;
+                if (l.Table.Columns.Contains(colCapitulo) && l[colCapitulo] != DBNull.Value && Convert.ToBoolean(l[colCapitulo])) continue;
+                yield return new decimal[] { Dec(l, prefijo + "PorcIVA"), Dec(l, prefijo + "Cantidad") * Dec(l, prefijo + "Precio"), Dec(l, prefijo + "Total") };
+            }
+        }
+
+        internal static IEnumerable<decimal[]> LineasTabla(DataTable lineas, string prefijo, string colCapitulo) { return Lineas(lineas, prefijo, colCapitulo); }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea)
+        {
+            return Desglose(Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"), aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea)
+        {
+            decimal b, i, re;
+            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea);
+        }
+
+        public static DataSet ObtenerDesgloseIva(ErpAlbaranClienteLineasCollection lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea)
+        {
+            List<decimal[]> l = new List<decimal[]>();
+            foreach (ErpAlbaranClienteLineas linea in lineas)
+                if (!linea.AlbcliLineaEsCapitulo.GetValueOrDefault())
+                    l.Add(new decimal[] { linea.AlbCliLineaPorcIVA.GetValueOrDefault(), linea.AlbCliLineaCantidad.GetValueOrDefault() * linea.AlbCliLineaPrecio.GetValueOrDefault(), linea.AlbCliLineaTotal.GetValueOrDefault() });
+            return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using BusinessObjects;
+using System.Data;
 using System;
 using TiendaComun;
 using TiendaDatos;
@@ -43,6 +45,66 @@ namespace TiendaNegocio
                 if (Funciones.ProcesaExcepcionCNegocio(ex))
                     throw;
             }
+        }
+
+        /// <summary>The name of the street type with that code ("" when none).</summary>
+        public static string ObtenerNombreCalle(int iTipoCalle)
+        {
+            return TipoCalleCN.TipoCalleToString(iTipoCalle);
+        }
+
+        /// <summary>True when an order numbered numero and dated fecha would break the date order of its series and year.</summary>
+        public static bool noConcuerda(int numero, string serie, string ejercicio, DateTime fecha)
+        {
+            object antes = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 pedidoCliente_Fecha FROM ERP_PEDIDO_CLIENTE WHERE pedidoCliente_Serie = @p0 AND pedidoCliente_Ejercicio = @p1 AND pedidoCliente_Num < @p2 ORDER BY pedidoCliente_Num DESC", serie, ejercicio, numero);
+            object despues = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 pedidoCliente_Fecha FROM ERP_PEDIDO_CLIENTE WHERE pedidoCliente_Serie = @p0 AND pedidoCliente_Ejercicio = @p1 AND pedidoCliente_Num > @p2 ORDER BY pedidoCliente_Num", serie, ejercicio, numero);
+            return (antes != null && Convert.ToDateTime(antes).Date > fecha.Date) || (despues != null && Convert.ToDateTime(despues).Date < fecha.Date);
+        }
+
+        /// <summary>When the order (about to be deleted) holds the last number given in its series and year, the counter steps back to the one before.</summary>
+        public static void RestableceContador(ErpPedidoCliente pedido)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.PedidoCliente, pedido.PedidoClienteSerie, pedido.PedidoClienteEjercicio.ToString(), pedido.PedidoClienteNum.GetValueOrDefault());
+        }
+
+        /// <summary>The delegation the order is for, 0 when none (or no such order).</summary>
+        public static int Devuelve_delegacion_pedido(int iIdPedido)
+        {
+            ErpPedidoCliente p = new ErpPedidoCliente();
+            return p.LoadByPrimaryKey(iIdPedido) ? p.PedidoClienteIdDelegacion.GetValueOrDefault() : 0;
+        }
+
+        /// <summary>True when delivery notes were made from the order.</summary>
+        public static bool ExisteAlbAsoc(PedClienteDS.ERP_PEDIDO_CLIENTERow pedido)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PEDIDO_ALBARAN_CLIENTe WHERE pedCliente_fk = @p0", pedido.pedidoCliente_Id)) > 0;
+        }
+
+        /// <summary>True when some line of the order was already served (delivered) in part or whole.</summary>
+        public static bool tiene_algo_recibido(int iIdPedido)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0 AND ISNULL(PedCliLinea_Recibido, 0) <> 0", iIdPedido)) > 0;
+        }
+
+        /// <summary>The id of the order with that series, number and year, -1 when none.</summary>
+        public static int devuelve_id_Pedido_Cliente(string sSerie, int iNumero, string sEjercicio)
+        {
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT pedidoCliente_Id FROM ERP_PEDIDO_CLIENTE WHERE pedidoCliente_Serie = @p0 AND pedidoCliente_Num = @p1 AND pedidoCliente_Ejercicio = @p2", sSerie, iNumero, sEjercicio);
+            return id == null ? -1 : Convert.ToInt32(id);
+        }
+
+        /// <summary>The VAT breakdown of the order's lines (as the delivery notes'), and its base and VAT.</summary>
+        public static DataSet ObtenerDesgloseIva(PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASDataTable lineas, out decimal baseImponible, out decimal cuotaIva, bool bRedondea)
+        {
+            decimal re;
+            return AlbaranClienteCN.Desglose(AlbaranClienteCN.LineasTabla(lineas, "PedCliLinea_", ""), false, bRedondea, out baseImponible, out cuotaIva, out re);
+        }
+
+        public static DataSet ObtenerDesgloseIva(PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASDataTable lineas, bool bRedondea)
+        {
+            decimal b, i;
+            return ObtenerDesgloseIva(lineas, out b, out i, bRedondea);
         }
     }
 }

@@ -1,3 +1,5 @@
+using TiendaDatos;
+using System.Data;
 using System;
 using System.Collections.Generic;
 using BusinessObjects;
@@ -96,6 +98,50 @@ namespace TiendaNegocio
                 p.Save();
                 hechos.Add(p.PresupuestoId.GetValueOrDefault());
             }
+        }
+
+        /// <summary>When the quote (about to be deleted) holds the last number given in its series and year, the counter steps back to the one before.</summary>
+        public static void RestableceContador(ErpPresupuesto presupuesto)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_CONTADOR SET contdocum_numero = contdocum_numero - 1 WHERE contdocum_tipo = @p0 AND contdocum_serie = @p1 AND contdocum_ejercicio = @p2 AND contdocum_numero = @p3",
+                (int)BusinessObjects.Enumerados.TipoContador.Presupuesto, presupuesto.PresupuestoSerie, presupuesto.PresupuestoEjercicio, presupuesto.PresupuestoNum.GetValueOrDefault());
+        }
+
+        /// <summary>How many quotes are in that status (0: the status may be deleted).</summary>
+        public static int ExisteEstado(int iEstado)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRESUPUESTO WHERE presupuesto_estado = @p0", iEstado));
+        }
+
+        /// <summary>The delegation the quote is for, 0 when none (or no such quote).</summary>
+        public static int Devuelve_delegacion_presupuesto(int iIdPresupuesto)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            return p.LoadByPrimaryKey(iIdPresupuesto) ? p.PresupuestoIdDelegacion.GetValueOrDefault() : 0;
+        }
+
+        /// <summary>The line's row version as stored now, to tell whether someone else changed it meanwhile.</summary>
+        public static byte[] Devuelve_Rowversion_linea(int iIdLinea)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Preslinea_Rowversion FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_Id = @p0", iIdLinea) as byte[];
+        }
+
+        /// <summary>The VAT breakdown of the quote's lines (as the delivery notes'), and its base and VAT.</summary>
+        public static DesGloseDS ObtenerDesgloseIva(PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable lineas, ref decimal baseImponible, ref decimal cuotaIva, bool bRedondea)
+        {
+            decimal re;
+            DesGloseDS ds = new DesGloseDS();
+            DataSet d = AlbaranClienteCN.Desglose(AlbaranClienteCN.LineasTabla(lineas, "PresLinea_", "Preslinea_es_capitulo"), false, bRedondea, out baseImponible, out cuotaIva, out re);
+            DataTable t = d.Tables[0];
+            d.Tables.Remove(t);
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        public static DesGloseDS ObtenerDesgloseIva(PresupuestoDS.ERP_PRESUPUESTO_LINEASDataTable lineas, bool bRedondea)
+        {
+            decimal b = 0, i = 0;
+            return ObtenerDesgloseIva(lineas, ref b, ref i, bRedondea);
         }
     }
 }

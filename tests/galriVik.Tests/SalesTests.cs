@@ -148,5 +148,71 @@ namespace galriVik.Tests
             Assert.Equal(1, ficha.ERP_PEDIDO_CLIENTE_LINEAS.Count);
             Assert.Equal(10m, ficha.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Total);
         }
+
+        // Tablas Auxiliares > Documentos > Estados de presupuestos (frmListaEstadoPresup / frmEstadoPresup).
+        [Fact]
+        public void New_quote_status_is_saved_and_its_kind_guards_the_quote_card()
+        {
+            EstadoPresupuestoDS estados = new EstadoPresupuestoDS();
+            EstadoPresupuestoCN.cargarTodos(estados);
+            int antes = estados.ERP_ESTADO_PRESUPUESTO.Count;
+            DataRow nuevo = estados.ERP_ESTADO_PRESUPUESTO.NewRow();
+            nuevo["estado_pres_descripcion"] = "ENVIADO AL CLIENTE";
+            nuevo["estado_pres_aceptado"] = false;
+            nuevo["estado_pres_enviado"] = true;
+            estados.ERP_ESTADO_PRESUPUESTO.Rows.Add(nuevo);
+            EstadoPresupuestoCN.guradarEstados(estados);
+
+            EstadoPresupuestoDS lista = new EstadoPresupuestoDS();
+            EstadoPresupuestoCN.cargarTodos(lista);
+            Assert.Equal(antes + 1, lista.ERP_ESTADO_PRESUPUESTO.Count);
+            DataRow guardado = lista.ERP_ESTADO_PRESUPUESTO.Select("estado_pres_descripcion = 'ENVIADO AL CLIENTE'")[0];
+            int id = Convert.ToInt32(guardado["estado_pres_id"]);
+            string descripcion;
+            Assert.True(EstadoPresupuestoCN.ExisteCodigo(id.ToString(), out descripcion));
+            Assert.Equal("ENVIADO AL CLIENTE", descripcion);
+            Assert.False(EstadoPresupuestoCN.ExisteCodigo("999999", out descripcion));
+            // A sent status is of that kind only; the seeded accepted one is the only accepted one.
+            Assert.Equal(id, EstadoPresupuestoCN.DameEnviado(id));
+            Assert.Equal(-1, EstadoPresupuestoCN.DameFinalizado(id));
+            int aceptado = EstadoPresupuestoCN.DameAceptado();
+            Assert.NotEqual(-1, aceptado);
+            Assert.True(EstadoPresupuestoCN.ExisteAceptado(id));
+            Assert.False(EstadoPresupuestoCN.ExisteAceptado(aceptado));
+            // No quote is in the new status, so it may be deleted.
+            Assert.Equal(0, PresupuestoCN.ExisteEstado(id));
+        }
+
+        // The card's totals: one row per VAT rate; chapter lines only repeat the lines below them.
+        [Fact]
+        public void Delivery_note_VAT_breakdown_adds_its_lines_by_rate_leaving_chapters_out()
+        {
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            Linea(ds, 21m, 2m, 50m, 100m, false);
+            Linea(ds, 21m, 1m, 60m, 50m, false);
+            Linea(ds, 10m, 1m, 40m, 40m, false);
+            Linea(ds, 0m, 1m, 190m, 190m, true);
+            decimal b, iva, re;
+            DataTable t = AlbaranClienteCN.ObtenerDesgloseIva(ds.ERP_ALBARAN_CLIENTE_LINEAS, false, out b, out iva, out re, true).Tables[0];
+            Assert.Equal(2, t.Rows.Count);
+            DataRow r21 = t.Rows.Find(21m);
+            Assert.Equal(160m, (decimal)r21["bruto"]);
+            Assert.Equal(150m, (decimal)r21["base_imponible"]);
+            Assert.Equal(31.5m, (decimal)r21["cuota_iva"]);
+            Assert.Equal(190m, b);
+            Assert.Equal(35.5m, iva);
+            Assert.Equal(0m, re);
+        }
+
+        private static void Linea(AlbaranClienteDS ds, decimal iva, decimal cantidad, decimal precio, decimal total, bool capitulo)
+        {
+            DataRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewRow();
+            l["AlbCliLinea_PorcIVA"] = iva;
+            l["AlbCliLinea_Cantidad"] = cantidad;
+            l["AlbCliLinea_Precio"] = precio;
+            l["AlbCliLinea_Total"] = total;
+            l["AlbcliLinea_es_capitulo"] = capitulo;
+            ds.ERP_ALBARAN_CLIENTE_LINEAS.Rows.Add(l);
+        }
     }
 }
