@@ -106,5 +106,27 @@ namespace TiendaNegocio
             decimal b, i;
             return ObtenerDesgloseIva(lineas, out b, out i, bRedondea);
         }
+
+        /// <summary>The customer's orders, as the orders' list shows them (the DataSet's search by customer).</summary>
+        public static void ObtenerPedidosCliente(PedClienteDS pedido, string sCodCliente)
+        {
+            pedido.CargarBusqueda(sCodCliente);
+        }
+
+        /// <summary>
+        /// Nothing more is to be served of the order's lines (the caller then gives the order the
+        /// cancelled status). The table keeps no record of the assistant who cancels.
+        /// </summary>
+        public static void cancelar_pedido(int iIdPedido, int iDependiente)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_PdteRecibir = 0 WHERE PedCliLinea_pedido_fk = @p0", iIdPedido);
+        }
+
+        /// <summary>The works (obra) the order is for, -1 when none.</summary>
+        public static int obtener_obra(int iIdPedido)
+        {
+            ErpPedidoCliente p = new ErpPedidoCliente();
+            return p.LoadByPrimaryKey(iIdPedido) && p.PedidoClienteObraFk.HasValue ? p.PedidoClienteObraFk.Value : -1;
+        }
     }
 }
