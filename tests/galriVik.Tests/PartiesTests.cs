@@ -1,9 +1,14 @@
 using System;
 using System.Data;
+using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
+
+// Each class fixture writes maquina.xml beside the assemblies and the program keeps its connections in
+// statics, so the classes of this assembly run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace galriVik.Tests
 {
@@ -11,12 +16,26 @@ namespace galriVik.Tests
     // do on save, through the calls they make, on the seeded company database.
     public class PartiesTests : IClassFixture<Arranque>
     {
+        // What the start does after the login: the user's company, its database for ConfigSQL and
+        // EntitySpaces (MainNuevoSGI.CargaEmpresa, Program.Main).
         public PartiesTests(Arranque a)
         {
             UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", a.Ruta);
             UsuarioData.CargaUsuario(a.Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
             EmpresaDS empresa = new EmpresaDS();
             EmpresaCN.CargarEmpresa(empresa, UsuarioData.Empresa);
+            ConfigSQL.Empresa = ConfigSQL.DameSQL(a.Ruta) + UsuarioData.Empresa + ";";
+            EmpresaData.Usuario = "admin";
+            EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "SQL";
         }
 
         [Fact]
@@ -45,11 +64,13 @@ namespace galriVik.Tests
             ProveedorDS.ERP_PROVEEDORRow row = ds.ERP_PROVEEDOR.NewERP_PROVEEDORRow();
             row.proveedor_codigo = "T18P";
             row.proveedor_nombre = "Proveedor de prueba";
+            row.proveedor_razonSocial = "Proveedor de prueba S.A.";
             ds.ERP_PROVEEDOR.AddERP_PROVEEDORRow(row);
             ProveedorCN.ActualizarDatos(ds);
 
             Assert.True(ProveedorCN.ExisteCodigo("T18P"));
-            Assert.Equal("Proveedor de prueba", ProveedorCN.ProveedorToString("T18P"));
+            Assert.Equal("Proveedor de prueba S.A.", ProveedorCN.ProveedorToString("T18P"));
+            Assert.Equal("Sin Proveedor", ProveedorCN.ProveedorToString("NO-EXISTE"));
         }
 
         [Fact]
