@@ -40,6 +40,22 @@ namespace ControlFormulario
         /// <summary>The colour that marks an informative value.</summary>
         public Color ColorINFO { get; set; } = SystemColors.Info;
 
+        /// <summary>
+        /// Empties the informative values under the control: the read-only, unbound editors that show
+        /// the description beside a code field, so that the form's recargar fills them again for the
+        /// record now shown.
+        /// </summary>
+        public void LimpiaInformativos(Control contenedor)
+        {
+            foreach (Control c in contenedor.Controls)
+            {
+                DevExpress.XtraEditors.BaseEdit editor = c as DevExpress.XtraEditors.BaseEdit;
+                bool soloLectura = editor != null ? editor.Properties.ReadOnly : c is TextBoxBase && ((TextBoxBase)c).ReadOnly;
+                if (soloLectura && c.DataBindings.Count == 0) c.Text = "";
+                if (editor == null) LimpiaInformativos(c);
+            }
+        }
+
         /// <summary>Shows the error beside the control; an empty text clears it.</summary>
         public void PonError(Control qControl, string error)
         {

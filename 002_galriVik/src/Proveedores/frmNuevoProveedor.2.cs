@@ -765,7 +765,7 @@ namespace galriVik.Proveedores
             if (this.eRP_PROVEEDORBindingSource.Current != null)
             {
                 ProveedorDS.ERP_PROVEEDORRow dr = (ProveedorDS.ERP_PROVEEDORRow)((System.Data.DataRowView)this.eRP_PROVEEDORBindingSource.Current).Row;
-                galriVik.frmlistadoalbaranesProv frma = new galriVik.frmlistadoalbaranesProv(dr.proveedor_codigo);
+                galriVik.Proveedores.frmlistadoalbaranesProv frma = new galriVik.Proveedores.frmlistadoalbaranesProv(dr.proveedor_codigo);
                 frma.MdiParent = this.MdiParent;
                 frma.Show();
             }

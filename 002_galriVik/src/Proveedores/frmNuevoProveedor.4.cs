@@ -17,6 +17,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using TiendaComun;
 using galriVik.Productos;
 using galriVik.Administracion;
+using galriVik.LogCorreos;
 
 
 namespace galriVik.Proveedores
@@ -329,7 +330,7 @@ namespace galriVik.Proveedores
                     //Comprobacion de digitos de la cuenta contable para la cuenta en cuestion
                     if (nuevo_valor.Length != TiendaComun.EmpresaData.LONCODCONTABLE)
                     {
-                        BusinessObjects.mbox.msgbox("Digitos Contables No Correctos", false);
+                        mbox.msgbox("Digitos Contables No Correctos", false);
                         proveedor_codigoContableTextBox.Text = "";
                         e.Cancel = true;
 
@@ -349,7 +350,7 @@ namespace galriVik.Proveedores
                         {
                             // A duplicate account is allowed if the user confirms. Answering No
                             // clears the field and keeps focus in it.
-                            if (BusinessObjects.mbox.msgbox("Ya existe un proveedor con la Cuenta Contable, " + nuevo_valor +
+                            if (mbox.msgbox("Ya existe un proveedor con la Cuenta Contable, " + nuevo_valor +
                                 ". Proveedor: " + proveedor.ProveedorCodigo + ", " + proveedor.ProveedorRazonSocial +
                                 ". ¿Desea continuar con esta Cuenta contable?",
                                 "Atención",
