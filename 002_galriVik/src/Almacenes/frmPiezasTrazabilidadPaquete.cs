@@ -15,7 +15,6 @@ using TiendaComun;
 using DevExpress.XtraPrinting;
 
 using Printer = System.Drawing.Printing;
-using TiendaImagen;
 using DevExpress.XtraGrid.Views.Base;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;

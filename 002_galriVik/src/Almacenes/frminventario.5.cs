@@ -12,13 +12,10 @@ using TiendaDatos;
 using TiendaComun;
 using static TiendaComun.Enumerados;
 using EntitySpaces.Core;
-using galriVik.Avisos;
 using galriVik.Genericas;
 using DevExpress.XtraEditors.Repository;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraNavBar;
-using galriVik.Ventas;
-using galriVik.Almacenes.Consulta;
 
 
 namespace galriVik.Almacenes

@@ -28,6 +28,8 @@ namespace TiendaDatos {
             internal ERP_CLIENTEDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn cliente_codigoColumn { get { return this.Columns["cliente_codigo"]; } }
             public global::System.Data.DataColumn cliente_idColumn { get { return this.Columns["cliente_id"]; } }
+            public global::System.Data.DataColumn cliente_identificacionFiscalColumn { get { return this.Columns["cliente_identificacionFiscal"]; } }
+            public global::System.Data.DataColumn cliente_razonSocialColumn { get { return this.Columns["cliente_razonSocial"]; } }
             public ERP_CLIENTERow NewERP_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_CLIENTERow(ERP_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_CLIENTERow(ERP_CLIENTERow row) { this.Remove(row); }

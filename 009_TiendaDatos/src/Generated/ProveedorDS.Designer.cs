@@ -28,6 +28,8 @@ namespace TiendaDatos {
             internal ERP_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn proveedor_idColumn { get { return this.Columns["proveedor_id"]; } }
             public global::System.Data.DataColumn proveedor_codigoColumn { get { return this.Columns["proveedor_codigo"]; } }
+            public global::System.Data.DataColumn proveedor_razonSocialColumn { get { return this.Columns["proveedor_razonSocial"]; } }
+            public global::System.Data.DataColumn proveedor_identificacionFiscalColumn { get { return this.Columns["proveedor_identificacionFiscal"]; } }
             public ERP_PROVEEDORRow NewERP_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_PROVEEDORRow(ERP_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_PROVEEDORRow(ERP_PROVEEDORRow row) { this.Remove(row); }

@@ -18,7 +18,6 @@ using TiendaComun;
 using DevExpress.XtraReports.UserDesigner;
 
 using DevExpress.XtraReports.Parameters;
-using static galriVik.Ventas.frmMantPedidosSB;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler.Drawing;
 

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using TiendaNegocioAlmacen;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    /// <summary>The company's data on the SQL Server stand-in, connected as the start leaves it (ConfigSQL, EntitySpaces "SQL", company 1).</summary>
+    public class Compras : TiendaComun.Tests.SqlStandIn
+    {
+        public Compras()
+        {
+            ConfigSQL.Comun = Servidor + "ERP_COMUN";
+            ConfigSQL.Empresa = Servidor + Empresa;
+            EmpresaData.Empresa = 1;
+            UsuarioData.Ejercicio = "2026";
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "SQL";
+        }
+    }
+
+    // Purchases: supplier orders, their statuses, and delivery notes entering stock.
+    public class PurchasesTests : IClassFixture<Compras>
+    {
+        public PurchasesTests(Compras c) { }
+
+        [Fact]
+        public void A_new_supplier_order_is_numbered_saved_with_its_lines_and_totalled()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 3, 2);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            Linea(ds, r.PedProveedor_Id, 4, 10m, 21m);
+            Linea(ds, r.PedProveedor_Id, 1, 50m, 10m);
+
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+
+            int id = r.PedProveedor_Id;
+            Assert.True(id > 0);
+            PedProveedorDS leido = new PedProveedorDS();
+            PedidoProveedorCN.CargarPedido(leido, id);
+            PedidoProveedorCN.CargarLineasPedido(leido, id);
+            Assert.True(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num > 0);
+            Assert.Equal(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num + 1, PedidoProveedorCN.SiguienteNumPedido("2026", "P", 1));
+            Assert.Equal(2, leido.ERP_PED_PROV_LINEAS.Count);
+            decimal baseImponible, iva;
+            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, out baseImponible, out iva, true);
+            Assert.Equal(90m, baseImponible);
+            Assert.Equal(13.4m, iva);
+            Assert.Equal(2, desglose.Tables[0].Rows.Count);
+            Assert.False(PedidoProveedorCN.tiene_algo_recibido(id));
+        }
+
+        static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
+        {
+            PedProveedorDS.ERP_PED_PROV_LINEASRow l = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
+            l.PPLinea_PEDProveedor_fk = idPedido;
+            l.PPLinea_CodArticulo = "0001";
+            l.PPLinea_CodAlmacen = "01";
+            l.PPLinea_Cantidad = cantidad;
+            l.PPLinea_PdteRecibir = cantidad;
+            l.PPLinea_Precio = precio;
+            l.PPLinea_PorcIVA = iva;
+            l.RecalculaLinea();
+            ds.ERP_PED_PROV_LINEAS.AddERP_PED_PROV_LINEASRow(l);
+        }
+
+        [Fact]
+        public void Supplier_order_statuses_name_the_cancelled_one()
+        {
+            EstadoPedProveedorDS estados = new EstadoPedProveedorDS();
+            EstPedProvCN.CargarEstados(estados);
+            Assert.Equal(3, estados.ERP_ESTADO_PEDIDOS_PROVEEDOR.Count);
+            int cancelado = EstPedProvCN.Obtener_estado_cancelado();
+            Assert.Equal("Cancelado", EstPedProvCN.EstadoToString(cancelado));
+            Assert.True(EstPedProvCN.es_cancelado(cancelado.ToString()));
+            Assert.False(EstPedProvCN.es_cancelado(EstPedProvCN.CargarEstadoFinalId().ToString()));
+            Assert.False(EstPedProvCN.es_cancelado(""));
+        }
+
+        [Fact]
+        public void A_saved_supplier_delivery_note_enters_its_lines_into_stock()
+        {
+            AlmacenClass almacen = new AlmacenClass();
+            decimal antes = almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal;
+
+            AlbaranProvDS ds = Albaran(new DateTime(2026, 4, 6), 5, 5m, 21m);
+            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR[0];
+
+            AlbaranProvDS leido = new AlbaranProvDS();
+            AlbaranProveedorCN.CargarAlbaran(leido, c.AlbProveedor_Id);
+            AlbaranProveedorCN.CargarLineasAlbaran(leido, c.AlbProveedor_Id);
+            Assert.True(leido.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Num > 0);
+            Assert.Equal(1, leido.ERP_ALB_PROV_LINEAS.Count);
+            Assert.True(leido.ERP_ALB_PROV_LINEAS[0].APLinea_Movimiento_fk > 0);
+            Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+
+            // Saving again books nothing twice.
+            AlbaranProveedorCN.ActualizarDatos(leido, true);
+            Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+        }
+
+        // A delivery note of supplier 1 for product 0001 in warehouse 01, one line per quantity given, saved.
+        static AlbaranProvDS Albaran(DateTime fecha, decimal cantidad, decimal precio, params decimal[] ivas)
+        {
+            AlbaranProvDS ds = new AlbaranProvDS();
+            AlbaranProvDS.ERP_ALBARAN_PROVEEDORRow c = ds.ERP_ALBARAN_PROVEEDOR.NewERP_ALBARAN_PROVEEDORRow();
+            c.AlbProveedor_Serie = "P";
+            c.AlbProveedor_Ejercicio = fecha.Year.ToString();
+            c.AlbProveedor_periodo = fecha.Month.ToString("00");
+            c.AlbProveedor_Fecha = fecha;
+            c.AlbProveedor_CodProveedor = "1";
+            ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(c);
+            foreach (decimal iva in ivas)
+            {
+                AlbaranProvDS.ERP_ALB_PROV_LINEASRow l = ds.ERP_ALB_PROV_LINEAS.NewERP_ALB_PROV_LINEASRow();
+                l.APLinea_AlbProveedor_fk = c.AlbProveedor_Id;
+                l.APLinea_CodArticulo = "0001";
+                l.APLinea_CodAlmacen = "01";
+                l.APLinea_Cantidad = cantidad;
+                l.APLinea_Precio = precio;
+                l.APLinea_PorcIVA = iva;
+                l.APLinea_Total = cantidad * precio;
+                ds.ERP_ALB_PROV_LINEAS.AddERP_ALB_PROV_LINEASRow(l);
+            }
+            AlbaranProveedorCN.ActualizarDatos(ds, true);
+            return ds;
+        }
+
+        [Fact]
+        public void Delivery_notes_are_invoiced_under_the_next_register_of_the_series()
+        {
+            int registro = FacturasProveedorCN.devuelve_siguiente_en_centro("FP", 2026);
+            AlbaranProvDS a = Albaran(new DateTime(2026, 5, 4), 2, 50m, 21m, 10m);
+            AlbaranProvDS b = Albaran(new DateTime(2026, 5, 5), 1, 20m, 21m);
+            List<int> ids = new List<int> { a.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id, b.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id };
+
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, "FP", false);
+
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            Assert.True(f.LoadByPrimaryKey(id));
+            Assert.Equal(registro, f.Registro.Value);
+            Assert.Equal(registro + 1, FacturasProveedorCN.devuelve_siguiente_en_centro("FP", 2026));
+            Assert.Equal("1", f.Proveedor);
+            Assert.Equal(120m, f.Base1.Value);   // 21%: 100 + 20
+            Assert.Equal(25.2m, f.ImpIva1.Value);
+            Assert.Equal(100m, f.Base2.Value);   // 10%
+            Assert.Equal(10m, f.ImpIva2.Value);
+            Assert.Equal(255.2m, f.Total.Value);
+            ErpAlbaranProveedor albaran = new ErpAlbaranProveedor();
+            albaran.LoadByPrimaryKey(ids[1]);
+            Assert.Equal("FP/" + registro + "/2026", albaran.AlbProveedorFactProveedor);
+            Assert.Equal(1, albaran.AlbProveedorStatusFacturado.Value);
+        }
+    }
+}
