@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using BusinessObjects;
 using TiendaComun;
@@ -36,6 +36,13 @@ namespace TiendaNegocio
         public static string devuelveNombre(string sCodigo)
         {
             ErpDepartamentos d = PorCodigo(sCodigo);
+            return d == null ? "" : d.Nombre;
+        }
+
+        /// <summary>Name of the department with that id, or "".</summary>
+        public static string devuelveNombre(int iId)
+        {
+            ErpDepartamentos d = PorId(iId);
             return d == null ? "" : d.Nombre;
         }
 

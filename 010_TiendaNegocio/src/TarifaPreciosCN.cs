@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using BusinessObjects;
 using TiendaComun;
@@ -162,6 +162,14 @@ namespace TiendaNegocio
             dDto1 = dto;
             dDto2 = c.ClienteDescuento.GetValueOrDefault();
             dDto3 = 0;
+        }
+            /// <summary>Saves the price lists and their lines (the lines of a new list take its id).</summary>
+        public static void ActualizarDatos(TiendaDatos.TarifaPreciosDS tarifas)
+        {
+            TiendaDatos.TarifaPreciosDSTableAdapters.ERP_TARIFASTableAdapter cabeceras = new TiendaDatos.TarifaPreciosDSTableAdapters.ERP_TARIFASTableAdapter();
+            TiendaDatos.TarifaPreciosDSTableAdapters.ERP_TARIFAS_DETALLETableAdapter lineas = new TiendaDatos.TarifaPreciosDSTableAdapters.ERP_TARIFAS_DETALLETableAdapter();
+            ConsultaCN.GuardarDocumento(tarifas.ERP_TARIFAS, "tarifa_id", tarifas.ERP_TARIFAS_DETALLE, "tarifadet_Tarifa_fk",
+                filas => cabeceras.Update(filas), filas => lineas.Update(filas));
         }
     }
 }

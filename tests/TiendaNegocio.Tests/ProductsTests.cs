@@ -87,5 +87,33 @@ namespace TiendaNegocio.Tests
                 EmpresaData.TIPOGANACIA = sobreCoste;
             }
         }
+            [Fact]
+        public void ANewPriceListIsSavedWithItsLines()
+        {
+            TarifaPreciosDS ds = new TarifaPreciosDS();
+            TarifaPreciosDS.ERP_TARIFASRow tarifa = ds.ERP_TARIFAS.NewERP_TARIFASRow();
+            tarifa["tarifa_codigo"] = "TP1";
+            tarifa.tarifa_nombre = "Tarifa de prueba";
+            ds.ERP_TARIFAS.AddERP_TARIFASRow(tarifa);
+            foreach (string familia in new[] { "01", "02" })
+            {
+                TarifaPreciosDS.ERP_TARIFAS_DETTellaTow linea = ds.ERP_TARIFAS_DETALLE.NewERP_TARIFAS_DETTellaTow();
+                linea.tarifadet_Tarifa_fk = tarifa.tarifa_id;
+                linea.tarifadet_CodFamIni = familia;
+                linea.tarifadet_Precio = "P1";
+                linea.tarifadet_Operacion = "%";
+                linea.tarifadet_Valor = 10m;
+                ds.ERP_TARIFAS_DETALLE.AddERP_TARIFAS_DETTellaTow(linea);
+            }
+            TarifaPreciosCN.ActualizarDatos(ds);
+
+            string nombre;
+            Assert.True(TarifaPreciosCN.ExisteTarifa("TP1", out nombre));
+            TarifaPreciosDS leida = new TarifaPreciosDS();
+            TarifaPreciosCN.CargarTarifa(leida, "TP1");
+            TarifaPreciosCN.CargaDetalleTarifa(leida, leida.ERP_TARIFAS[0].tarifa_id);
+            Assert.Equal(2, leida.ERP_TARIFAS_DETALLE.Count);
+            Assert.Equal("02", leida.ERP_TARIFAS_DETALLE[1].tarifadet_CodFamIni);
+        }
     }
 }

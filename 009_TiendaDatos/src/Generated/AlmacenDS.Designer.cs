@@ -20,6 +20,9 @@ namespace TiendaDatos {
         public partial class ERP_ALMACENDataTable : TablaTipada<ERP_ALMACENRow> {
             public ERP_ALMACENDataTable() : base("ERP_ALMACEN", "almacen_id:Int32*,almacen_codigo:String,almacen_nombre:String,almacen_RowVersion:Byte[],almacen_encargado:String,almacen_direccion:String,almacen_localidad:String,almacen_provincia:String,almacen_pais:String,almacen_telefono:String,almacen_telefono2:String,almacen_fax:String,almacen_movil:String,almacen_observacion:String,almacen_predeterminado:Boolean,almacen_pra:Boolean,almacen_pra_orden:String,almacen_tipo_regularizacion_fk:Int32,almacen_es_virtual:Boolean,almacen_emp_virtual:String,almacen_virt_cent_real:String,almacen_virt_busca:Int32,almacen_serie_pedcli:String,almacen_cliente_pedcli:String,almacen_serie_pedpro:String,almacen_prov_pedpro:String,almacen_tarifa:Int32,almacen_alm_pedclipro:String,almacen_unidad_negocio:Int32") { }
             internal ERP_ALMACENDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn almacen_idColumn { get { return this.Columns["almacen_id"]; } }
+            public global::System.Data.DataColumn almacen_codigoColumn { get { return this.Columns["almacen_codigo"]; } }
+            public global::System.Data.DataColumn almacen_nombreColumn { get { return this.Columns["almacen_nombre"]; } }
             public ERP_ALMACENRow NewERP_ALMACENRow() { return this.NewTypedRow(); }
             public void AddERP_ALMACENRow(ERP_ALMACENRow row) { this.Add(row); }
             public void RemoveERP_ALMACENRow(ERP_ALMACENRow row) { this.Remove(row); }

@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_CONFIGURACION_REJILLADataTable : TablaTipada<ERP_CONFIGURACION_REJILLARow> {
             public ERP_CONFIGURACION_REJILLADataTable() : base("ERP_CONFIGURACION_REJILLA", "configuracion_rejilla_ventana:String,configuracion_rejilla_rejilla:String,configuracion_rejilla_usuario:Int32,configuracion_rejilla_defecto:Boolean,ID_CONFIGURACION:Int32*,configuracion_rejilla_nombre:String,configuracion_rejilla_xml:Byte[],configuracion_rejilla_row:Int32") { }
             internal ERP_CONFIGURACION_REJILLADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn configuracion_rejilla_xmlColumn { get { return this.Columns["configuracion_rejilla_xml"]; } }
             public ERP_CONFIGURACION_REJILLARow NewERP_CONFIGURACION_REJILLARow() { return this.NewTypedRow(); }
             public void AddERP_CONFIGURACION_REJILLARow(ERP_CONFIGURACION_REJILLARow row) { this.Add(row); }
             public void RemoveERP_CONFIGURACION_REJILLARow(ERP_CONFIGURACION_REJILLARow row) { this.Remove(row); }

@@ -21,6 +21,9 @@ namespace TiendaDatos {
         public partial class ERP_FAMILIADataTable : TablaTipada<ERP_FAMILIARow> {
             public ERP_FAMILIADataTable() : base("ERP_FAMILIA", "familia_id:Int32*,familia_nombre:String,familia_principal_fk:Int32,familia_observacion:String,familia_alta:DateTime,familia_modifica:DateTime,familia_codigo:String,familia_margen:Decimal=0,familia_margen2:Decimal=0,familia_margen3:Decimal=0,familia_imagen:Byte[],familia_tactil:Boolean,familia_orden_tactil:Int32") { }
             internal ERP_FAMILIADataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn familia_idColumn { get { return this.Columns["familia_id"]; } }
+            public global::System.Data.DataColumn familia_altaColumn { get { return this.Columns["familia_alta"]; } }
+            public global::System.Data.DataColumn familia_codigoColumn { get { return this.Columns["familia_codigo"]; } }
             public ERP_FAMILIARow NewERP_FAMILIARow() { return this.NewTypedRow(); }
             public void AddERP_FAMILIARow(ERP_FAMILIARow row) { this.Add(row); }
             public void RemoveERP_FAMILIARow(ERP_FAMILIARow row) { this.Remove(row); }

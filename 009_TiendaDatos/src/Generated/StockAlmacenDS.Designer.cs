@@ -18,8 +18,13 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_VISTA_STOCK_ALMDataTable : TablaTipada<ERP_VISTA_STOCK_ALMRow> {
-            public ERP_VISTA_STOCK_ALMDataTable() : base("ERP_VISTA_STOCK_ALM", "Almacen_Nombre:String,acumulado_codAlmacen:String,acumulado_stockReal:Decimal,acumulado_StockVirtual:Decimal,acumulado_precioMedioEntrada:Decimal,acumulado_CodProducto:String,acumulado_ejercicio:String,acumulado_periodo:String,acumulado_StockDisponible:Decimal") { }
+            public ERP_VISTA_STOCK_ALMDataTable() : base("ERP_VISTA_STOCK_ALM", "almacen_nombre:String,acumulado_codAlmacen:String,acumulado_stockReal:Decimal,acumulado_StockVirtual:Decimal,acumulado_precioMedioEntrada:Decimal,acumulado_CodProducto:String,acumulado_ejercicio:String,acumulado_periodo:String,acumulado_StockDisponible:Decimal") { }
             internal ERP_VISTA_STOCK_ALMDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn almacen_nombreColumn { get { return this.Columns["almacen_nombre"]; } }
+            public global::System.Data.DataColumn acumulado_codAlmacenColumn { get { return this.Columns["acumulado_codAlmacen"]; } }
+            public global::System.Data.DataColumn acumulado_stockRealColumn { get { return this.Columns["acumulado_stockReal"]; } }
+            public global::System.Data.DataColumn acumulado_StockVirtualColumn { get { return this.Columns["acumulado_StockVirtual"]; } }
+            public global::System.Data.DataColumn acumulado_StockDisponibleColumn { get { return this.Columns["acumulado_StockDisponible"]; } }
             public ERP_VISTA_STOCK_ALMRow NewERP_VISTA_STOCK_ALMRow() { return this.NewTypedRow(); }
             public void AddERP_VISTA_STOCK_ALMRow(ERP_VISTA_STOCK_ALMRow row) { this.Add(row); }
             public void RemoveERP_VISTA_STOCK_ALMRow(ERP_VISTA_STOCK_ALMRow row) { this.Remove(row); }

@@ -17,6 +17,7 @@ namespace TiendaDatos {
             base.Tables.Add(this.tableERP_TARIFAS);
             this.tableERP_TARIFAS_DETALLE = new ERP_TARIFAS_DETALLEDataTable();
             base.Tables.Add(this.tableERP_TARIFAS_DETALLE);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ERP_TARIFAS_DETALLE_ERP_TARIFAS", this.tableERP_TARIFAS.Columns["tarifa_id"], this.tableERP_TARIFAS_DETALLE.Columns["tarifadet_Tarifa_fk"], false));
         }
         internal void InitVars() {
             this.tableERP_TARIFAS = ((ERP_TARIFASDataTable)(base.Tables["ERP_TARIFAS"]));
@@ -26,6 +27,7 @@ namespace TiendaDatos {
         public partial class ERP_TARIFASDataTable : TablaTipada<ERP_TARIFASRow> {
             public ERP_TARIFASDataTable() : base("ERP_TARIFAS", "tarifa_id:Int32*,tarifa_codigo:String,tarifa_nombre:String,tarifa_anidada:Boolean") { }
             internal ERP_TARIFASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tarifa_idColumn { get { return this.Columns["tarifa_id"]; } }
             public ERP_TARIFASRow NewERP_TARIFASRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFASRow(ERP_TARIFASRow row) { this.Add(row); }
             public void RemoveERP_TARIFASRow(ERP_TARIFASRow row) { this.Remove(row); }
@@ -54,6 +56,22 @@ namespace TiendaDatos {
 
         public partial class ERP_TARIFAS_DETTellaTow : global::System.Data.DataRow {
             internal ERP_TARIFAS_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public int tarifadet_Id { get { return ((int)(this["tarifadet_Id"])); } set { this["tarifadet_Id"] = value; } }
+            public int tarifadet_Tarifa_fk { get { return ((int)(this["tarifadet_Tarifa_fk"])); } set { this["tarifadet_Tarifa_fk"] = value; } }
+            public string tarifadet_CodProdIni { get { return ((string)(this["tarifadet_CodProdIni"])); } set { this["tarifadet_CodProdIni"] = value; } }
+            public bool Istarifadet_CodProdIniNull() { return this.IsNull("tarifadet_CodProdIni"); }
+            public string tarifadet_CodProdFin { get { return ((string)(this["tarifadet_CodProdFin"])); } set { this["tarifadet_CodProdFin"] = value; } }
+            public bool Istarifadet_CodProdFinNull() { return this.IsNull("tarifadet_CodProdFin"); }
+            public string tarifadet_CodFamIni { get { return ((string)(this["tarifadet_CodFamIni"])); } set { this["tarifadet_CodFamIni"] = value; } }
+            public string tarifadet_CodFamFin { get { return ((string)(this["tarifadet_CodFamFin"])); } set { this["tarifadet_CodFamFin"] = value; } }
+            public bool Istarifadet_CodFamFinNull() { return this.IsNull("tarifadet_CodFamFin"); }
+            public string tarifadet_Precio { get { return ((string)(this["tarifadet_Precio"])); } set { this["tarifadet_Precio"] = value; } }
+            public string tarifadet_Operacion { get { return ((string)(this["tarifadet_Operacion"])); } set { this["tarifadet_Operacion"] = value; } }
+            public decimal tarifadet_Valor { get { return ((decimal)(this["tarifadet_Valor"])); } set { this["tarifadet_Valor"] = value; } }
+            public string tarifadet_Clase { get { return ((string)(this["tarifadet_Clase"])); } set { this["tarifadet_Clase"] = value; } }
+            public string tarifadet_DescFamIni { get { return ((string)(this["tarifadet_DescFamIni"])); } set { this["tarifadet_DescFamIni"] = value; } }
+            public bool Istarifadet_DescFamIniNull() { return this.IsNull("tarifadet_DescFamIni"); }
+            public ERP_TARIFASRow ERP_TARIFASRow { get { return ((ERP_TARIFASRow)(this.GetParentRow(this.Table.ParentRelations["FK_ERP_TARIFAS_DETALLE_ERP_TARIFAS"]))); } set { this.SetParentRow(value, this.Table.ParentRelations["FK_ERP_TARIFAS_DETALLE_ERP_TARIFAS"]); } }
         }
     }
 }

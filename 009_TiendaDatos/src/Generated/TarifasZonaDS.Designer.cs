@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_TARIFAS_ZONASDataTable : TablaTipada<ERP_TARIFAS_ZONASRow> {
             public ERP_TARIFAS_ZONASDataTable() : base("ERP_TARIFAS_ZONAS", "tarifa_zona_id:Int32*,tarifa_zona_nombre:String,tarifa_zona_tarifa_fk:String,tarifa_zona_codigo:String") { }
             internal ERP_TARIFAS_ZONASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn tarifa_zona_idColumn { get { return this.Columns["tarifa_zona_id"]; } }
             public ERP_TARIFAS_ZONASRow NewERP_TARIFAS_ZONASRow() { return this.NewTypedRow(); }
             public void AddERP_TARIFAS_ZONASRow(ERP_TARIFAS_ZONASRow row) { this.Add(row); }
             public void RemoveERP_TARIFAS_ZONASRow(ERP_TARIFAS_ZONASRow row) { this.Remove(row); }

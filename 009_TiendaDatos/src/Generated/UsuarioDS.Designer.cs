@@ -20,6 +20,7 @@ namespace TiendaDatos {
         public partial class ERP_USUARIODataTable : TablaTipada<ERP_USUARIORow> {
             public ERP_USUARIODataTable() : base("ERP_USUARIO", "usuario_id:Int32*,usuario_nombre:String,usuario_login:String,usuario_password:String,usuario_rol:Int32,usuario_codCajero:String,usuario_alias:String,usuario_almacen:String,usuario_empresa_fk:Int32,usuario_caja_fk:Int32,usuario_windows:String,usuario_maquina:String,usuario_veo:Boolean,usuario_vendedor:Boolean,usuario_filtro_fecha:Int32,usuario_escaner:String,usuario_carperta_personal:String,usuario_id_plantilla:Int32,usuario_ejerini:Int32,usuario_ejerfin:Int32,usuario_token_contabilidad:String,usuario_puerto_visor:String,usuario_carpeta_temporal:String,usuario_acceso:Boolean,usuario_no_change_ejercicio:Boolean,usuario_regula:Boolean,usuario_seguridad:Boolean") { }
             internal ERP_USUARIODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn usuario_idColumn { get { return this.Columns["usuario_id"]; } }
             public global::System.Data.DataColumn usuario_passwordColumn { get { return this.Columns["usuario_password"]; } }
             public ERP_USUARIORow NewERP_USUARIORow() { return this.NewTypedRow(); }
             public void AddERP_USUARIORow(ERP_USUARIORow row) { this.Add(row); }

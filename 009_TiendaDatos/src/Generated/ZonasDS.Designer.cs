@@ -42,8 +42,9 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ZONASDataTable : TablaTipada<ERP_ZONASRow> {
-            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_descripcion:String,zona_id:Int32*,zona_codigo:String=") { }
+            public ERP_ZONASDataTable() : base("ERP_ZONAS", "zona_id:Int32*,zona_descripcion:String,zona_codigo:String=") { }
             internal ERP_ZONASDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn zona_idColumn { get { return this.Columns["zona_id"]; } }
             public ERP_ZONASRow NewERP_ZONASRow() { return this.NewTypedRow(); }
             public void AddERP_ZONASRow(ERP_ZONASRow row) { this.Add(row); }
             public void RemoveERP_ZONASRow(ERP_ZONASRow row) { this.Remove(row); }
