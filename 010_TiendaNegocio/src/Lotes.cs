@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using TiendaComun;
@@ -21,6 +21,7 @@ namespace TiendaNegocio
         public string ubica = "";
         public int cajas;
         public int id_entrada;
+        public int id_propio;
 
         /// <summary>The lots kept in memory under that temporary id.</summary>
         public static List<Lotes> Rellena_Datos_Temporales(string id_temporal, List<Lotes> todos)
@@ -91,6 +92,50 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa,
                     "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha, l.id_entrada);
+        }
+            /// <summary>The lots a warehouse entry movement brings in (as the lots of an entry, tied to the movement).</summary>
+        public static void Inserta_Lotes_Entrada_Almacen(int idMovimiento, List<Lotes> lotes, DateTime fecha)
+        {
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_PROV_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_IdMovimiento, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, idMovimiento, l.ubica, l.cajas, fecha);
+        }
+
+        /// <summary>The lots a warehouse exit movement takes out, each from the entry it came from.</summary>
+        public static void Inserta_Lotes_Salida_Almacen(int idMovimiento, List<Lotes> lotes, DateTime fecha)
+        {
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_IdMovimiento, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                    l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, idMovimiento, fecha, l.id_entrada);
+        }
+
+        /// <summary>
+        /// The lot of the product that came into the warehouse last, for the quantity given (an
+        /// empty entry, without IDEntrada, when the product has no lot there).
+        /// </summary>
+        public static BusinessObjects.ErpVistaStockLotes Lotes_Obtener_Ultima_entrada_Almacen(string codArticulo, string codAlmacen, decimal cantidad)
+        {
+            BusinessObjects.ErpVistaStockLotesCollection col = new BusinessObjects.ErpVistaStockLotesCollection();
+            BusinessObjects.ErpVistaStockLotes ultima = null;
+            if (col.CustomStockLotesVistaCaducidad(codArticulo, codAlmacen, "", ""))
+                foreach (BusinessObjects.ErpVistaStockLotes l in col)
+                    if (l.IDEntrada != null && (ultima == null || l.FEntrada.GetValueOrDefault() > ultima.FEntrada.GetValueOrDefault()
+                        || (l.FEntrada == ultima.FEntrada && l.IDEntrada > ultima.IDEntrada)))
+                        ultima = l;
+            if (ultima == null) return new BusinessObjects.ErpVistaStockLotes();
+            ultima.Cantidad = cantidad;
+            return ultima;
+        }
+
+        /// <summary>The lots counted in an inventory come into the warehouse with the movement that regularises it.</summary>
+        public static void inserta_inventario_articulo(string codAlmacen, string codArticulo, int idMovimiento, BusinessObjects.ErpLoteInventarioCollection lotes)
+        {
+            foreach (BusinessObjects.ErpLoteInventario l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_PROV_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_IdMovimiento, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    l.Lote ?? "", l.Cantidad.GetValueOrDefault(), l.FechaCaducidad, idMovimiento, l.Ubicacion, l.Cajas, l.FechaEntrada ?? DateTime.Now);
         }
     }
 }

@@ -81,6 +81,22 @@ namespace TiendaNegocio.Tests
             Assert.Equal(7m, Convert.ToDecimal(Valor("SELECT Cant_Pedida FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = 'RES-1' AND Almacen = '01'")));
         }
 
+        [Fact]
+        public void TheLotsOfAnEntryAreTheLastInTheWarehouse()
+        {
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "", 6m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            Lotes.Inserta_Lotes_Entrada_Almacen(idMov, new System.Collections.Generic.List<Lotes> {
+                new Lotes { N_Lote = "L-2031", Cantidad = 6m, F_Caducidad = new DateTime(2031, 6, 30), ubica = "A1", cajas = 1 } }, DateTime.Now);
+
+            BusinessObjects.ErpVistaStockLotes ultima = Lotes.Lotes_Obtener_Ultima_entrada_Almacen("0001", "01", 2m);
+            Assert.NotNull(ultima.IDEntrada);
+            Assert.Equal("L-2031", ultima.NumLote);
+            Assert.Equal(2m, ultima.Cantidad);
+            Assert.Null(Lotes.Lotes_Obtener_Ultima_entrada_Almacen("0001", "ZZ", 2m).IDEntrada);
+        }
+
         private static int Pedido(DateTime fecha, decimal cantidad)
         {
             BaseDatos.Ejecuta("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
