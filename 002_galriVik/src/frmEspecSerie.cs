@@ -27,6 +27,7 @@ using TiendaNegocio;
 
 using DevExpress.XtraEditors;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik .Genericas
 {

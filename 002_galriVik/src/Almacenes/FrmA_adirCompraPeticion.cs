@@ -11,6 +11,7 @@ using TiendaNegocio;
 using ControlFormulario;
 using System.IO.Ports;
 using BusinessObjects;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -22,6 +22,7 @@ using System.Timers;
 using Infragistics.Win.UltraWinGrid;
 
 using DevExpress.XtraGrid.Columns;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

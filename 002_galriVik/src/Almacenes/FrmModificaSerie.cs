@@ -12,6 +12,8 @@ namespace galriVik.Almacenes
     using TiendaComun;
     using galriVik;
     using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
+using Resource22 = galriVik.Resource22;
 
     /// <summary>
     /// Dialog that edits one stock serial record, loaded by its ProdSerieId, plus its

@@ -11,6 +11,7 @@ using EntitySpaces.Interfaces;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

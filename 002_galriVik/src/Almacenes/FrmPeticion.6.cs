@@ -14,6 +14,7 @@ using TiendaComun;
 using galriVik.Informes2;
 using DevExpress.XtraReports.UI;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes {
     public partial class FrmPeticion :FormBase {

@@ -13,6 +13,7 @@ using TiendaDatos;
 using System.Linq;
 using DevExpress.XtraSpellChecker.Native;
 using Enumerados = TiendaComun.Enumerados;
+using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

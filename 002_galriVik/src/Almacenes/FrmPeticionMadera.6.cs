@@ -12,6 +12,7 @@ using TiendaComun;
 using galriVik.Genericas;
 
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

@@ -15,6 +15,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 using ControlFormulario;
 using DevExpress.XtraEditors.Repository;
 using System.Collections;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

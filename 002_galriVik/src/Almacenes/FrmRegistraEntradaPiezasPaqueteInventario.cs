@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using ControlFormulario;
 using DevExpress.XtraEditors.Repository;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

@@ -26,6 +26,7 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using System.Linq;
 using DevExpress.XtraReports.UI;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

@@ -22,6 +22,7 @@ using TiendaNegocio;
 using galriVik.AlbaranProveedor;
 using galriVik.Genericas;
 using mbox = ControlFormulario.mensaje;
+using KeyData = TiendaComun.KeyData;
 
 #endregion
 

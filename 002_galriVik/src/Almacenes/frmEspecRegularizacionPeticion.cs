@@ -12,6 +12,8 @@ using DevExpress.XtraGrid;
 using System.Linq;
 using galriVik.Genericas;
 using DevExpress.Utils;
+using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

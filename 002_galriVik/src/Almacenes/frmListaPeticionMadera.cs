@@ -17,6 +17,7 @@ using TiendaDatos;
 using TiendaDatos.UsuarioDSTableAdapters;
 using galriVik.Informes2;
 using DevExpress.Utils;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Almacenes

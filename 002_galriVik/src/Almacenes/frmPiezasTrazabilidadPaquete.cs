@@ -19,6 +19,8 @@ using DevExpress.XtraGrid.Views.Base;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 
 namespace galriVik.Almacenes

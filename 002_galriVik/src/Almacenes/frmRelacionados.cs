@@ -6,6 +6,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Almacenes

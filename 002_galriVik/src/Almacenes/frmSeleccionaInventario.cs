@@ -17,6 +17,8 @@ using TiendaNegocio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TiendaDatos;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -18,6 +18,8 @@ using System.Drawing;
 using ControlFormulario;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -18,6 +18,7 @@ using BusinessObjects;
 using TiendaNegocioAlmacen;
 using System.IO;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes
 {

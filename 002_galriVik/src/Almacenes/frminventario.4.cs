@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Almacenes

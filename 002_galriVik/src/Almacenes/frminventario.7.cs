@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Stream = System.IO.Stream;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraGrid.Views.Base;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 namespace galriVik.Almacenes
 {
     public partial class frminventario : ControlFormulario.FormBase

@@ -17,6 +17,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 using Infragistics.Win.UltraWinTabbedMdi;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Familias
 {
     public partial class frmNuevaFamilia : ControlFormulario.FormBase

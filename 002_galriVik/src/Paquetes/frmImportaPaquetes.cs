@@ -16,6 +16,7 @@ using galriVik.Genericas;
 using System.Linq;
 using System.Xml.XPath;
 using DevExpress.XtraEditors.Repository;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Paquetes

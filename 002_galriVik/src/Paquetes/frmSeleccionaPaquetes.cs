@@ -16,6 +16,7 @@ using galriVik.Genericas;
 using TiendaComun;
 using TiendaNegocio;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Paquetes

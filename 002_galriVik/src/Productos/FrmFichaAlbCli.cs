@@ -10,6 +10,7 @@ namespace galriVik.Productos
   using DevExpress.XtraEditors;
   using ControlFormulario;
   using galriVik.Properties;
+using KeyData = TiendaComun.KeyData;
 
   /// <summary>
   /// Descripción breve de frmFichaAlbCli.

@@ -18,6 +18,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Productos

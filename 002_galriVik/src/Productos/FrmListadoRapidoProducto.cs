@@ -22,6 +22,7 @@ using TiendaNegocio;
 using galriVik.Informes2.Productos;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
+using KeyData = TiendaComun.KeyData;
 using static TiendaNegocio.TarifasCN;
 #endregion
 

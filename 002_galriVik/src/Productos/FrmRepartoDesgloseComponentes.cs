@@ -28,6 +28,7 @@ using galriVik.Genericas.Configuración;
 using TiendaComun;
 using TiendaNegocio;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

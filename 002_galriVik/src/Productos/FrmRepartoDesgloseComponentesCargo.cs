@@ -14,6 +14,7 @@ using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos;
 

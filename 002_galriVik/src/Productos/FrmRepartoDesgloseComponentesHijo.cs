@@ -21,6 +21,7 @@ using DevExpress.Data;
 using galriVik.Properties;
 
 using Enumerados = TiendaComun.Enumerados;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

@@ -7,6 +7,7 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using System.Data.SqlClient;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

@@ -12,6 +12,7 @@ using BusinessObjects;
 using DevExpress.XtraGrid;
 using System.Linq;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

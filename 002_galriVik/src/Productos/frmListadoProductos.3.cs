@@ -28,6 +28,7 @@ using ControlFormulario;
 using galriVik.Informes;
 using galriVik.Informes2;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 #pragma warning disable 3003,618
 

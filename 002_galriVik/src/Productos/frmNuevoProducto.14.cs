@@ -8,7 +8,6 @@ using TiendaDatos;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinCalcManager;
 using BusinessObjects;
-using MITyCLibAPI1= MITyCLibAPI;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;

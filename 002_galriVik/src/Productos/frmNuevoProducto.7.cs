@@ -15,6 +15,7 @@ using ControlFormulario;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using Object = System.Object;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

@@ -16,6 +16,7 @@ using galriVik.Fabricacion;
 using galriVik.Proveedores;
 using System.Transactions;
 using Infragistics.Win.UltraWinListView;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

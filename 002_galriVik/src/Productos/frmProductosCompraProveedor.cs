@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting.BarCode.Native;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

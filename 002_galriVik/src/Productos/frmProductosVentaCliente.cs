@@ -10,6 +10,7 @@ using EntitySpaces.Interfaces;
 using DevExpress.XtraGrid.Columns;
 using BusinessObjects;
 using ControlFormulario;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

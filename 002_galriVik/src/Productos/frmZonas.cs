@@ -11,6 +11,7 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos
 {

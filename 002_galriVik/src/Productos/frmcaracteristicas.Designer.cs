@@ -19,6 +19,7 @@ namespace galriVik.Productos
     using galriVik.Genericas;
     using galriVik.Informes;
     using galriVik.Properties;
+using Resources = galriVik.Properties.Resources;
 
     public class frmcaracteristicas : FormBase
     {

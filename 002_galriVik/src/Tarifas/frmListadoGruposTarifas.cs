@@ -9,6 +9,8 @@ using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {

@@ -8,6 +8,8 @@ using galriVik.Genericas;
 using TiendaComun;
 using ControlFormulario;
 using DevExpress.XtraEditors;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {

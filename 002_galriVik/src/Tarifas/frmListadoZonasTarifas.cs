@@ -7,6 +7,8 @@ using TiendaDatos;
 using TiendaComun;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
+using KeyData = TiendaComun.KeyData;
+using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {

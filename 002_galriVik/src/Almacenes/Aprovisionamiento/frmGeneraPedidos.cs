@@ -25,6 +25,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using galriVik.Productos;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Almacenes.Aprovisionamiento
 {

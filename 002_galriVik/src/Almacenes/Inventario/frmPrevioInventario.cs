@@ -12,6 +12,7 @@ namespace galriVik.Almacenes.Inventario
     using galriVik.Properties;
     using galriVik.Genericas;
     using galriVik.Productos;
+using Resources = galriVik.Properties.Resources;
 
     public class frmPrevioInventario : FormBase
     {

@@ -18,6 +18,8 @@ namespace galriVik.Almacenes.Inventario
     using TiendaNegocioAlmacen;
     using TiendaDatos;
     using galriVik.Genericas;
+using Enumerados = TiendaComun.Enumerados;
+using HiloNuevoCN = TiendaNegocio.HiloNuevoCN;
 
     public partial class frmRecuentos : DevExpress.XtraEditors.XtraForm
     {
