@@ -654,7 +654,7 @@ namespace galriVik.Almacenes
             this.groupControl7.SuspendLayout();
             this.panel6.SuspendLayout();
             this.gridControl2.BeginInit();
-            this.bindingSource1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.gridView4.BeginInit();
             this.gridView1.BeginInit();
             this.panel3.SuspendLayout();
@@ -667,7 +667,7 @@ namespace galriVik.Almacenes
             this.groupControlalmacen.SuspendLayout();
             this.panel5.SuspendLayout();
             this.gridControl5.BeginInit();
-            this.bindingSourcealmacen.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourcealmacen)).BeginInit();
             this.gridView9.BeginInit();
             this.gridView10.BeginInit();
             this.toolStrip2.SuspendLayout();
@@ -1186,7 +1186,7 @@ namespace galriVik.Almacenes
             this.groupControl7.ResumeLayout(false);
             this.panel6.ResumeLayout(false);
             this.gridControl2.EndInit();
-            this.bindingSource1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             this.gridView4.EndInit();
             this.gridView1.EndInit();
             this.panel3.ResumeLayout(false);
@@ -1200,7 +1200,7 @@ namespace galriVik.Almacenes
             this.groupControlalmacen.ResumeLayout(false);
             this.panel5.ResumeLayout(false);
             this.gridControl5.EndInit();
-            this.bindingSourcealmacen.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourcealmacen)).EndInit();
             this.gridView9.EndInit();
             this.gridView10.EndInit();
             this.toolStrip2.ResumeLayout(false);

@@ -151,7 +151,7 @@ namespace galriVik.Almacenes
 
         private bool nuevo = false;
         private decimal unixcaja = 1; private ErpTipoRegularizacion apertura = new ErpTipoRegularizacion();
-        private bool tipo_apertura = false; bool madera = false; bool trinfinity = KeyData.Trinfinity;
+        private bool tipo_apertura = false; bool madera = false; bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private System.ComponentModel.IContainer components = null;
         public frminventario()
         {

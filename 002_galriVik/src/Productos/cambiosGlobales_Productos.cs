@@ -59,7 +59,7 @@ namespace galriVik.Productos
         /// constructor body. If KeyData.Trinfinity changes while the form is open, this copy does
         /// not follow it.
         /// </summary>
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         /// <summary>
         /// Starts as an empty collection, so an instance always has a non-null set of labels to add
         /// to.

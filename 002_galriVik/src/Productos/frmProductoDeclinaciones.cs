@@ -90,7 +90,7 @@ namespace galriVik.Productos
 
 
 
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         int profundidadMaxima = 0;
         //tabla donde guardo las declinaciones y sus datos particulares
         System.Data.DataSet ds = new System.Data.DataSet();

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 
@@ -638,6 +638,7 @@ namespace TiendaComun
             Compra = PrecioCompra, COMPRA = PrecioCompra, Compra_Act = PrecioCompra, precioCompra = PrecioCompra, precio_compra = PrecioCompra,
             COSTE = PrecioCompra, PCoste = PrecioCompra, PrecioCoste = PrecioCompra, CosteCompra = PrecioCompra,
             Costo = PrecioCompra, COSTO = PrecioCompra, CostoCompra = PrecioCompra, tpmPrecioCoste = PrecioCompra,
+            PeticionAlmacenSalida = PrecioMedioCompra,
             CompraMedio = PrecioMedioCompra, MEDIO = PrecioMedioCompra, MedioPonderado = PrecioMedioCompra, pmp = PrecioMedioCompra,
             AVERAGE_COST = PrecioMedioCompra, coste_medio = PrecioMedioCompra, COSTE_MEDIO = PrecioMedioCompra, eCosteMedio = PrecioMedioCompra,
             PCosteMedio = PrecioMedioCompra, tpmPrecioCosteMedio = PrecioMedioCompra, costomedio = PrecioMedioCompra, COSTO_MEDIO = PrecioMedioCompra,
