@@ -115,5 +115,17 @@ namespace TiendaNegocio.Tests
             Assert.Equal(2, leida.ERP_TARIFAS_DETALLE.Count);
             Assert.Equal("02", leida.ERP_TARIFAS_DETALLE[1].tarifadet_CodFamIni);
         }
+            [Fact]
+        public void ABreakdownIsFoundByItsLineAndTheKindOfDocument()
+        {
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 0, '0001', 2)");
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 2, '0001', 5)");
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 3, '0001', 7)");
+
+            Assert.Equal(2m, Assert.Single(ProductoCN.devuelve_movimientos_desglose(9101)).MovimientosComponentesCantidad);
+            Assert.Equal(5m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_presupuesto(9101)).MovimientosComponentesCantidad);
+            Assert.Equal(7m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_pedido(9101)).MovimientosComponentesCantidad);
+            Assert.Empty(ProductoCN.devuelve_movimientos_desglose(9102));
+        }
     }
 }
