@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using BusinessObjects;
@@ -374,6 +374,11 @@ namespace TiendaNegocio
         public static void InsertarDatosBancariosClientePresupuesto(int iBancoClienteId, DataRow fila)
         {
             InsertarDatosBancariosClienteAlbaran(iBancoClienteId, fila);
+        }
+            /// <summary>True when some customer belongs to the group of price lists (it cannot be deleted then).</summary>
+        public static bool ExisteGrupoTarifas(int idGrupoTarifa)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_GrupoTarifa_fk = @p0", idGrupoTarifa.ToString())) > 0;
         }
     }
 }

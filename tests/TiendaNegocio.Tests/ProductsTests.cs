@@ -127,5 +127,27 @@ namespace TiendaNegocio.Tests
             Assert.Equal(7m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_pedido(9101)).MovimientosComponentesCantidad);
             Assert.Empty(ProductoCN.devuelve_movimientos_desglose(9102));
         }
+            [Fact]
+        public void AGroupOfPriceListsIsSavedAndCannotGoWhileACustomerUsesIt()
+        {
+            TarifasGruposDS ds = new TarifasGruposDS();
+            TarifasGruposDS.ERP_TARIFAS_GRUPOSRow grupo = ds.ERP_TARIFAS_GRUPOS.NewERP_TARIFAS_GRUPOSRow();
+            grupo.tarifa_grupo_nombre = "Mayoristas";
+            grupo.tarifa_grupo_tarifa_fk = "TP1";
+            ds.ERP_TARIFAS_GRUPOS.AddERP_TARIFAS_GRUPOSRow(grupo);
+            TarifasGruposCN.ActualizarDatos(ds);
+
+            TarifasGruposDS leidos = new TarifasGruposDS();
+            TarifasGruposCN.ObtenerGruposFiltro(leidos, "Mayor");
+            int id = Assert.Single(leidos.ERP_TARIFAS_GRUPOS).tarifa_grupo_id;
+            string nombre = "";
+            Assert.True(TarifasGruposCN.ExisteGrupoTarifas(id, ref nombre));
+            Assert.Equal("Mayoristas", nombre);
+            Assert.False(TarifasGruposCN.ExisteGrupoTarifas(id + 1000, ref nombre));
+
+            Assert.False(ClienteCN.ExisteGrupoTarifas(id));
+            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_GrupoTarifa_fk = '" + id + "' WHERE cliente_codigo = '1'");
+            Assert.True(ClienteCN.ExisteGrupoTarifas(id));
+        }
     }
 }

@@ -33,6 +33,8 @@ namespace TiendaDatos {
         public partial class ERP_TARIFAS_GRUPOSRow : global::System.Data.DataRow {
             internal ERP_TARIFAS_GRUPOSRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int tarifa_grupo_id { get { return ((int)(this["tarifa_grupo_id"])); } set { this["tarifa_grupo_id"] = value; } }
+            public string tarifa_grupo_nombre { get { return ((string)(this["tarifa_grupo_nombre"])); } set { this["tarifa_grupo_nombre"] = value; } }
+            public string tarifa_grupo_tarifa_fk { get { return ((string)(this["tarifa_grupo_tarifa_fk"])); } set { this["tarifa_grupo_tarifa_fk"] = value; } }
         }
     }
 }
