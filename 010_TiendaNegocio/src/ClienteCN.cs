@@ -380,5 +380,22 @@ namespace TiendaNegocio
         {
             return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_GrupoTarifa_fk = @p0", idGrupoTarifa.ToString())) > 0;
         }
+            /// <summary>True when some customer buys at the price list (it cannot be deleted then).</summary>
+        public static bool ExisteTarifa(string sCodTarifa)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_Tarifa_fk = @p0", (sCodTarifa ?? "").Trim())) > 0;
+        }
+
+        /// <summary>The customers that buy at the price list.</summary>
+        public static void ObtenerClientesTarifaAsoc(TiendaDatos.ClienteDS clientes, string sCodTarifa)
+        {
+            ConsultaCN.Rellenar(clientes.ERP_CLIENTE, ConfigSQL.Empresa, "SELECT * FROM ERP_CLIENTE WHERE cliente_Tarifa_fk = @p0 ORDER BY cliente_codigo", (sCodTarifa ?? "").Trim());
+        }
+
+        /// <summary>The customers that do not buy at the price list (another one, or none).</summary>
+        public static void ObtenerClientesNoTarifaAsoc(TiendaDatos.ClienteDS clientes, string sCodTarifa)
+        {
+            ConsultaCN.Rellenar(clientes.ERP_CLIENTE, ConfigSQL.Empresa, "SELECT * FROM ERP_CLIENTE WHERE cliente_Tarifa_fk IS NULL OR cliente_Tarifa_fk <> @p0 ORDER BY cliente_codigo", (sCodTarifa ?? "").Trim());
+        }
     }
 }

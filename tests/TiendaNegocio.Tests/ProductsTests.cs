@@ -149,5 +149,18 @@ namespace TiendaNegocio.Tests
             BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_GrupoTarifa_fk = '" + id + "' WHERE cliente_codigo = '1'");
             Assert.True(ClienteCN.ExisteGrupoTarifas(id));
         }
+            [Fact]
+        public void APriceListShowsItsCustomersAndCannotGoWhileOneBuysAtIt()
+        {
+            Assert.False(ClienteCN.ExisteTarifa("TP9"));
+            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_Tarifa_fk = 'TP9' WHERE cliente_codigo = '1'");
+            Assert.True(ClienteCN.ExisteTarifa("TP9"));
+            ClienteDS asociados = new ClienteDS();
+            ClienteCN.ObtenerClientesTarifaAsoc(asociados, "TP9");
+            Assert.Equal("1", Assert.Single(asociados.ERP_CLIENTE).cliente_codigo);
+            ClienteDS resto = new ClienteDS();
+            ClienteCN.ObtenerClientesNoTarifaAsoc(resto, "TP9");
+            Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
+        }
     }
 }
