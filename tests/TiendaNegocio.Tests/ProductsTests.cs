@@ -87,5 +87,80 @@ namespace TiendaNegocio.Tests
                 EmpresaData.TIPOGANACIA = sobreCoste;
             }
         }
+            [Fact]
+        public void ANewPriceListIsSavedWithItsLines()
+        {
+            TarifaPreciosDS ds = new TarifaPreciosDS();
+            TarifaPreciosDS.ERP_TARIFASRow tarifa = ds.ERP_TARIFAS.NewERP_TARIFASRow();
+            tarifa["tarifa_codigo"] = "TP1";
+            tarifa.tarifa_nombre = "Tarifa de prueba";
+            ds.ERP_TARIFAS.AddERP_TARIFASRow(tarifa);
+            foreach (string familia in new[] { "01", "02" })
+            {
+                TarifaPreciosDS.ERP_TARIFAS_DETTellaTow linea = ds.ERP_TARIFAS_DETALLE.NewERP_TARIFAS_DETTellaTow();
+                linea.tarifadet_Tarifa_fk = tarifa.tarifa_id;
+                linea.tarifadet_CodFamIni = familia;
+                linea.tarifadet_Precio = "P1";
+                linea.tarifadet_Operacion = "%";
+                linea.tarifadet_Valor = 10m;
+                ds.ERP_TARIFAS_DETALLE.AddERP_TARIFAS_DETTellaTow(linea);
+            }
+            TarifaPreciosCN.ActualizarDatos(ds);
+
+            string nombre;
+            Assert.True(TarifaPreciosCN.ExisteTarifa("TP1", out nombre));
+            TarifaPreciosDS leida = new TarifaPreciosDS();
+            TarifaPreciosCN.CargarTarifa(leida, "TP1");
+            TarifaPreciosCN.CargaDetalleTarifa(leida, leida.ERP_TARIFAS[0].tarifa_id);
+            Assert.Equal(2, leida.ERP_TARIFAS_DETALLE.Count);
+            Assert.Equal("02", leida.ERP_TARIFAS_DETALLE[1].tarifadet_CodFamIni);
+        }
+            [Fact]
+        public void ABreakdownIsFoundByItsLineAndTheKindOfDocument()
+        {
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 0, '0001', 2)");
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 2, '0001', 5)");
+            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 3, '0001', 7)");
+
+            Assert.Equal(2m, Assert.Single(ProductoCN.devuelve_movimientos_desglose(9101)).MovimientosComponentesCantidad);
+            Assert.Equal(5m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_presupuesto(9101)).MovimientosComponentesCantidad);
+            Assert.Equal(7m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_pedido(9101)).MovimientosComponentesCantidad);
+            Assert.Empty(ProductoCN.devuelve_movimientos_desglose(9102));
+        }
+            [Fact]
+        public void AGroupOfPriceListsIsSavedAndCannotGoWhileACustomerUsesIt()
+        {
+            TarifasGruposDS ds = new TarifasGruposDS();
+            TarifasGruposDS.ERP_TARIFAS_GRUPOSRow grupo = ds.ERP_TARIFAS_GRUPOS.NewERP_TARIFAS_GRUPOSRow();
+            grupo.tarifa_grupo_nombre = "Mayoristas";
+            grupo.tarifa_grupo_tarifa_fk = "TP1";
+            ds.ERP_TARIFAS_GRUPOS.AddERP_TARIFAS_GRUPOSRow(grupo);
+            TarifasGruposCN.ActualizarDatos(ds);
+
+            TarifasGruposDS leidos = new TarifasGruposDS();
+            TarifasGruposCN.ObtenerGruposFiltro(leidos, "Mayor");
+            int id = Assert.Single(leidos.ERP_TARIFAS_GRUPOS).tarifa_grupo_id;
+            string nombre = "";
+            Assert.True(TarifasGruposCN.ExisteGrupoTarifas(id, ref nombre));
+            Assert.Equal("Mayoristas", nombre);
+            Assert.False(TarifasGruposCN.ExisteGrupoTarifas(id + 1000, ref nombre));
+
+            Assert.False(ClienteCN.ExisteGrupoTarifas(id));
+            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_GrupoTarifa_fk = '" + id + "' WHERE cliente_codigo = '1'");
+            Assert.True(ClienteCN.ExisteGrupoTarifas(id));
+        }
+            [Fact]
+        public void APriceListShowsItsCustomersAndCannotGoWhileOneBuysAtIt()
+        {
+            Assert.False(ClienteCN.ExisteTarifa("TP9"));
+            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_Tarifa_fk = 'TP9' WHERE cliente_codigo = '1'");
+            Assert.True(ClienteCN.ExisteTarifa("TP9"));
+            ClienteDS asociados = new ClienteDS();
+            ClienteCN.ObtenerClientesTarifaAsoc(asociados, "TP9");
+            Assert.Equal("1", Assert.Single(asociados.ERP_CLIENTE).cliente_codigo);
+            ClienteDS resto = new ClienteDS();
+            ClienteCN.ObtenerClientesNoTarifaAsoc(resto, "TP9");
+            Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
+        }
     }
 }
