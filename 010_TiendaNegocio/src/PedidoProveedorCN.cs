@@ -149,13 +149,6 @@ namespace TiendaNegocio
             return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PPLinea_RowVersion FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea) as byte[];
         }
 
-        /// <summary>What is still to be received of the line.</summary>
-        public static decimal RestoServir(int iIdLinea)
-        {
-            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT PPLinea_PdteRecibir FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea);
-            return o == null ? 0 : Convert.ToDecimal(o);
-        }
-
         /// <summary>Nothing more is expected of the line: its pending quantity becomes 0.</summary>
         public static void cancelar_linea_pedido(int iIdLinea)
         {
