@@ -6,7 +6,6 @@ using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;
-using galriVik.Almacen.Mixto;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit.Model;
 using EntitySpaces.Interfaces;

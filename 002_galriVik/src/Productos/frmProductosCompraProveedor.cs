@@ -11,7 +11,6 @@ using galriVik.Genericas;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 using galriVik.Informes;
-using galriVik.VentasDirectas;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
