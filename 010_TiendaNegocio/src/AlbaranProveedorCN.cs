@@ -29,6 +29,13 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(albaran.ERP_ALBARAN_PROVEEDOR, ConfigSQL.Empresa, SelectAlbaranes + " WHERE AlbProveedor_CodProveedor = @p0 ORDER BY AlbProveedor_Fecha DESC, AlbProveedor_Num DESC", sCodigoProveedor);
         }
 
+        /// <summary>The notes of the series and year dated between desde and hasta, by number (the numbering gaps lie between them).</summary>
+        public static void ObtenerAlbaranesHuecos(AlbaranProvDS albaran, DateTime desde, DateTime hasta, string ejercicio, string serie)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_PROVEEDOR, ConfigSQL.Empresa, SelectAlbaranes + " WHERE AlbProveedor_Serie = @p0 AND AlbProveedor_Ejercicio = @p1 AND AlbProveedor_Fecha >= @p2 AND AlbProveedor_Fecha < @p3 ORDER BY AlbProveedor_Num",
+                serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
+        }
+
         /// <summary>The number the next supplier delivery note of that series and year gets, skipping numbers taken.</summary>
         public static int SiguienteNumAlbaran(string sEjercicio, string sSerie)
         {

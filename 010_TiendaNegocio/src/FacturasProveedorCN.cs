@@ -20,6 +20,25 @@ namespace TiendaNegocio
             return o == null ? 1 : Convert.ToInt32(o) + 1;
         }
 
+        private static string Referencia(string centro, int registro, int ejercicio)
+        {
+            return centro + "/" + registro + "/" + ejercicio;
+        }
+
+        /// <summary>The delivery notes the invoice covered are no longer invoiced.</summary>
+        public static void EliminaEnlaceFactura(string centro, int registro, int ejercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_PROVEEDOR SET AlbProveedor_FactProveedor = NULL, AlbProveedor_statusFacturado = 0, AlbProveedor_FechaFactura = NULL WHERE AlbProveedor_FactProveedor = @p0",
+                Referencia(centro, registro, ejercicio));
+        }
+
+        /// <summary>True when every delivery note of the invoice carries that contract (-1: none).</summary>
+        public static bool CompruebaContratoFactura(string centro, int registro, int ejercicio, int contrato)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT AlbProveedor_Id FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_FactProveedor = @p0 AND ISNULL(albproveedor_contrato, -1) <> @p1",
+                Referencia(centro, registro, ejercicio), contrato) == null;
+        }
+
         /// <summary>
         /// An invoice (not saved) holding the amounts of the delivery notes' lines: one base per
         /// VAT rate (0% as exempt), its VAT and, with aplicaRE, its equivalence surcharge at the
@@ -109,7 +128,7 @@ namespace TiendaNegocio
             factura.Concepto = "Factura de albaranes";
             factura.Save();
 
-            string referencia = centro + "/" + registro + "/" + ejercicio;
+            string referencia = Referencia(centro, registro, ejercicio);
             foreach (int id in albaranes)
             {
                 ErpAlbaranProveedor albaran = new ErpAlbaranProveedor();

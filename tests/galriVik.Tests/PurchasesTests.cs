@@ -167,6 +167,13 @@ namespace galriVik.Tests
             albaran.LoadByPrimaryKey(ids[1]);
             Assert.Equal("FP/" + registro + "/2026", albaran.AlbProveedorFactProveedor);
             Assert.Equal(1, albaran.AlbProveedorStatusFacturado.Value);
+            // Its notes carry no contract; unlinking the invoice leaves them to invoice again.
+            Assert.True(FacturasProveedorCN.CompruebaContratoFactura("FP", registro, 2026, -1));
+            Assert.False(FacturasProveedorCN.CompruebaContratoFactura("FP", registro, 2026, 5));
+            FacturasProveedorCN.EliminaEnlaceFactura("FP", registro, 2026);
+            albaran = new ErpAlbaranProveedor();
+            albaran.LoadByPrimaryKey(ids[1]);
+            Assert.Null(albaran.AlbProveedorFactProveedor);
         }
     }
 }
