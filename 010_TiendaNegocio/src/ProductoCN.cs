@@ -548,6 +548,41 @@ namespace TiendaNegocio
                 }
             }
         }
+
+        /// <summary>Whether the product has variants (some product names it as its parent, producto_padreId).</summary>
+        public static bool EsPadre(int idProducto)
+        {
+            ErpProductoCollection hijos = new ErpProductoCollection();
+            hijos.Query.Where(hijos.Query.ProductoPadreId == idProducto);
+            return hijos.Query.Load();
+        }
+
+        /// <summary>Breakdown components (ERP_MOVIMIENTOS_COMPONENTES) of a customer delivery-note line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
+        }
+
+        /// <summary>Breakdown components of a customer order line (the order's copy of the breakdown).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
+        }
+
+        /// <summary>Breakdown components of a quote line (kind 2, the one the BC3 import writes).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int idLinea)
+        {
+            return movimientos_desglose(idLinea, 2);
+        }
+
+        private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
+        {
+            ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();
+            movs.Query.Where(movs.Query.MovimientosComponentesLineaAlb == idLinea & movs.Query.MovimientosComponentesTipo == tipo);
+            movs.Query.Load();
+            return movs;
+        }
+
             /// <summary>Gestión productos. Guarda altas, cambios y bajas de los productos (un código repetido se rechaza).</summary>
         public static void ActualizarDatos(ProductosDS productos)
         {
@@ -722,6 +757,40 @@ namespace TiendaNegocio
             ErpProducto p = new ErpProducto();
             if (!p.LoadByPrimaryKey(iProductoId) || iTarifa < 1 || iTarifa > 6) return 0;
             return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa + "SinIva") ?? 0m);
+        }
+
+        /// <summary>True when the product has variants (products whose producto_padreId is its id).</summary>
+        public static bool EsPadre(int iProductoId)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_padreId = @p0", iProductoId)) > 0;
+        }
+
+        /// <summary>The breakdown (component) movements of a document line of the kind given (TiposMovimientoComponentes, 2 a quote line).</summary>
+        private static ErpMovimientosComponentesCollection MovimientosDesglose(int iIdLinea, int iTipo)
+        {
+            ErpMovimientosComponentesCollection col = new ErpMovimientosComponentesCollection();
+            col.Query.Where(col.Query.MovimientosComponentesLineaAlb == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
+            col.Query.OrderBy(col.Query.MovimientosComponentesIdLinea.Ascending);
+            col.Query.Load();
+            return col;
+        }
+
+        /// <summary>The breakdown movements of a delivery note line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int iIdLinea)
+        {
+            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
+        }
+
+        /// <summary>The breakdown movements of a customer order line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int iIdLinea)
+        {
+            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
+        }
+
+        /// <summary>The breakdown movements of a quote line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int iIdLinea)
+        {
+            return MovimientosDesglose(iIdLinea, 2);
         }
 
         /// <summary>Real and virtual stock of the product in all warehouses, or in the one given.</summary>
