@@ -759,40 +759,6 @@ namespace TiendaNegocio
             return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa + "SinIva") ?? 0m);
         }
 
-        /// <summary>True when the product has variants (products whose producto_padreId is its id).</summary>
-        public static bool EsPadre(int iProductoId)
-        {
-            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_padreId = @p0", iProductoId)) > 0;
-        }
-
-        /// <summary>The breakdown (component) movements of a document line of the kind given (TiposMovimientoComponentes, 2 a quote line).</summary>
-        private static ErpMovimientosComponentesCollection MovimientosDesglose(int iIdLinea, int iTipo)
-        {
-            ErpMovimientosComponentesCollection col = new ErpMovimientosComponentesCollection();
-            col.Query.Where(col.Query.MovimientosComponentesLineaAlb == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
-            col.Query.OrderBy(col.Query.MovimientosComponentesIdLinea.Ascending);
-            col.Query.Load();
-            return col;
-        }
-
-        /// <summary>The breakdown movements of a delivery note line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
-        }
-
-        /// <summary>The breakdown movements of a customer order line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
-        }
-
-        /// <summary>The breakdown movements of a quote line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, 2);
-        }
-
         /// <summary>Real and virtual stock of the product in all warehouses, or in the one given.</summary>
         public static TiendaComun.Enumerados.StockRealVirtual ConsultarStockProducto(string sCodProducto, string sEjercicio, string sPeriodo, string sAlmacen = "-1")
         {
