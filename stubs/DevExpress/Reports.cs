@@ -91,14 +91,46 @@ namespace DevExpress.XtraReports.UI
             return null;
         }
 
+        /// <summary>The plain text of an RTF document (paragraphs as new lines), read without a window.</summary>
+        internal static string TextoDeRtf(string rtf)
+        {
+            var sb = new StringBuilder();
+            int nivel = 0, ignorarHasta = -1;
+            for (int i = 0; i < rtf.Length; i++)
+            {
+                char c = rtf[i];
+                if (c == '{') { nivel++; if (ignorarHasta < 0 && i + 2 < rtf.Length && rtf[i + 1] == '\\' && rtf[i + 2] == '*') ignorarHasta = nivel; continue; }
+                if (c == '}') { if (nivel == ignorarHasta) ignorarHasta = -1; nivel--; continue; }
+                if (c == '\\')
+                {
+                    int j = i + 1;
+                    if (j < rtf.Length && (rtf[j] == '\\' || rtf[j] == '{' || rtf[j] == '}')) { if (ignorarHasta < 0) sb.Append(rtf[j]); i = j; continue; }
+                    if (j < rtf.Length && rtf[j] == '\'' && j + 2 < rtf.Length) { if (ignorarHasta < 0) sb.Append(Encoding.GetEncoding(1252).GetString(new[] { Convert.ToByte(rtf.Substring(j + 1, 2), 16) })); i = j + 2; continue; }
+                    while (j < rtf.Length && char.IsLetter(rtf[j])) j++;
+                    string palabra = rtf.Substring(i + 1, j - i - 1);
+                    int k = j; while (k < rtf.Length && (char.IsDigit(rtf[k]) || rtf[k] == '-')) k++;
+                    string numero = rtf.Substring(j, k - j);
+                    if (k < rtf.Length && rtf[k] == ' ') k++;
+                    i = k - 1;
+                    if (ignorarHasta >= 0) continue;
+                    if (palabra == "par" || palabra == "line") sb.Append('\n');
+                    else if (palabra == "tab") sb.Append('\t');
+                    else if (palabra == "u" && int.TryParse(numero, out int u)) { sb.Append((char)(u < 0 ? u + 65536 : u)); if (i + 1 < rtf.Length && rtf[i + 1] == '?') i++; }
+                    else if (palabra == "fonttbl" || palabra == "colortbl" || palabra == "stylesheet" || palabra == "info" || palabra == "pict") ignorarHasta = nivel;
+                    continue;
+                }
+                if (ignorarHasta < 0 && c != '\r' && c != '\n') sb.Append(c);
+            }
+            return sb.ToString().Trim();
+        }
+
         internal virtual string TextoImpreso(Func<string, object> campo)
         {
             var b = DataBindings.FirstOrDefault(x => x.PropertyName == "Text" || x.PropertyName == "Rtf");
             if (b == null) return Text;
             object v = campo(b.DataMember);
             if (v == null || v is DBNull) return "";
-            if (b.PropertyName == "Rtf" && v is string rtf && rtf.TrimStart().StartsWith("{\\rtf"))
-                using (var box = new RichTextBox()) { try { box.Rtf = rtf; return box.Text; } catch (ArgumentException) { return rtf; } }
+            if (b.PropertyName == "Rtf" && v is string rtf && rtf.TrimStart().StartsWith("{\\rtf")) return TextoDeRtf(rtf);
             if (!string.IsNullOrEmpty(b.FormatString)) try { return string.Format(CultureInfo.CurrentCulture, b.FormatString, v); } catch (FormatException) { }
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
