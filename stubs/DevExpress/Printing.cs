@@ -1,7 +1,8 @@
 // Stand-in for DevExpress XtraPrinting (DevExpress is not served by any registry): the printing
 // system as a list of text lines that is previewed and printed through System.Drawing.Printing
 // (raising StartPrint with the PrintDocument, so the caller can set the copies) and written as PDF,
-// and the link that prints a component's text. Only the members the program calls.
+// the link that prints a component's text (a rich-text document or a grid's shown rows), and the
+// page-paint event arguments. Only the members the program calls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -32,6 +33,26 @@ namespace DevExpress.XtraPrinting
         public PrintDocument PrintDocument { get; }
     }
     public delegate void PrintDocumentEventHandler(object sender, PrintDocumentEventArgs e);
+
+    /// <summary>The printed document as a page sees it.</summary>
+    public partial class PrintingDocument
+    {
+        internal PrintingDocument(int pageCount) { PageCount = pageCount; }
+        public int PageCount { get; }
+    }
+
+    public partial class Page
+    {
+        internal Page(PrintingDocument document, int index) { Document = document; Index = index; }
+        public PrintingDocument Document { get; }
+        public int Index { get; }
+    }
+
+    public partial class PagePaintEventArgs : EventArgs
+    {
+        public PagePaintEventArgs(Page page) { Page = page; }
+        public Page Page { get; }
+    }
 
     /// <summary>What a printable component gives to the printing system: its text, line by line.</summary>
     internal interface ILineasImprimibles
