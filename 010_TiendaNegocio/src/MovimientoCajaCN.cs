@@ -11,6 +11,43 @@ namespace TiendaNegocio
     /// <summary>Till movements (ERP_MOVIMIENTO_CAJA): payments taken for quotes, notes, invoices.</summary>
     public static partial class MovimientoCajaCN
     {
+        /// <summary>
+        /// Saves a till sale as a paid invoice: the sale and its payments as a ticket's are, then
+        /// the sale invoiced in its invoice series (the header's, else the series' invoicing
+        /// series, else its own) under the next number, the payments now naming the invoice;
+        /// a rectifying invoice (rectifica the invoice's sale, tipo and whole or part) is tied to
+        /// the one it rectifies. Returns the sale's id, or -1 when it could not be saved.
+        /// </summary>
+        public static int ProcesarEntregaFactura(AlbaranClienteDS albaran, MovCajaDS movimientos, int iEmpresaId, int rectifica, int tipoRectifica, bool completo)
+        {
+            int id = ProcesarEntregaTicket(albaran, movimientos, iEmpresaId);
+            if (id <= 0) return id;
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
+            string serie = cab.IsNull("albaranCliente_serieFactura") ? "" : cab.albaranCliente_serieFactura.Trim();
+            if (serie == "")
+            {
+                object s = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_facturacion FROM ERP_SERIES WHERE serie_codigo = @p0", cab.albaranCliente_Serie);
+                serie = s == null || s.ToString().Trim() == "" ? cab.albaranCliente_Serie : s.ToString().Trim();
+            }
+            int num = cab.IsNull("albaranCliente_numeroFactura") ? 0 : cab.albaranCliente_numeroFactura;
+            string referencia = "";
+            int cliente;
+            int.TryParse(cab.albaranCliente_CodCliente, out cliente);
+            FacturasCN.FacturarAlbaranCliente(ref num, cab.albaranCliente_Fecha, serie, ref referencia, null, cliente, new int[] { id });
+            if (rectifica > 0)
+                AlbaranClienteCN.Actualiza_rectificativa(id, rectifica, tipoRectifica, completo);
+
+            string doc = cab.albaranCliente_Serie + "\\" + cab.albaranCliente_Num + "\\" + cab.albaranCliente_Ejercicio;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MOVIMIENTO_CAJA SET movCaja_Doc = @p0, movCaja_TipoDoc = @p1 WHERE movCaja_Doc = @p2 AND movCaja_TipoDoc = @p3",
+                referencia, (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura, doc, (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran);
+            cab.albaranCliente_serieFactura = serie;
+            cab.albaranCliente_numeroFactura = num;
+            cab.albaranCliente_facturaEjercicio = cab.albaranCliente_Fecha.Year.ToString();
+            cab.albaranCliente_statusFacturado = 1;
+            cab.AcceptChanges();
+            return id;
+        }
+
         /// <summary>A payment on a credit delivery note: saved as a ticket's payment is, the note kept as it is.</summary>
         public static void ProcesarEntregaAlbaranCredito(AlbaranClienteDS albaran, MovCajaDS movimientos, int iEmpresaId)
         {

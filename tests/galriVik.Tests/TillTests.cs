@@ -6,14 +6,16 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
+// The fixtures write the program's maquina.xml beside the assemblies, each for its own stand-in.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace galriVik.Tests
 {
     /// <summary>The till's company database on the SQL Server stand-in, connected as the start connects it.</summary>
-    public class Caja : TiendaComun.Tests.SqlStandIn
+    public class Caja : Arranque
     {
         public Caja()
         {
-            ConfigSQL.Comun = Servidor + "ERP_COMUN";
             ConfigSQL.Empresa = Servidor + Empresa;
             EmpresaData.Empresa = 1;
             EmpresaData.DECIMALES = 2;
@@ -37,16 +39,18 @@ namespace galriVik.Tests
         readonly Caja caja;
         public TillTests(Caja c) { caja = c; }
 
-        [Fact]
-        public void A_ticket_paid_in_cash_is_stored_with_its_lines_payment_and_link()
+        // A sale of two units of the seeded product at 10 + 21% VAT, totalled by its line, paid
+        // with 50 in cash (change 25.80) as frmPagar2 books it: one movement tied to the ticket.
+        static void Venta(out AlbaranClienteDS albaran, out MovCajaDS mov)
         {
-            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            albaran = new AlbaranClienteDS();
             AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
             cab.albaranCliente_Serie = "T";
             cab.albaranCliente_Ejercicio = DateTime.Now.Year.ToString();
             cab.albaranCliente_Fecha = DateTime.Now;
             cab.albaranCliente_CodCliente = "1";
             cab["albaranCliente_cajeroAlta"] = "1";
+            ClienteCN.InsertarDatosClienteAlbaran("1", cab);
             albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
 
             AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
@@ -55,6 +59,7 @@ namespace galriVik.Tests
             linea.AlbCliLinea_CodAlmacen = "01";
             linea.AlbCliLinea_Cantidad = 2;
             linea.AlbCliLinea_Precio = 10;
+            linea["AlbCliLinea_PrecioCosto"] = 5m;
             linea.AlbCliLinea_PorcIVA = 21;
             linea.AlbCliLinea_PorcDto = 0;
             linea.AlbCliLinea_DctoLineal = 0;
@@ -62,10 +67,9 @@ namespace galriVik.Tests
             linea.RecalculaLinea(0, false, 0);
             Assert.Equal(20m, linea.AlbCliLinea_Total);
             Assert.Equal(24.2m, linea.AlbCliLinea_TotalIva);
-            cab.albaranCliente_Importe = linea.AlbCliLinea_TotalIva;
+            cab.albaranCliente_Importe = cab.albaranCliente_totalCobrar = linea.AlbCliLinea_TotalIva;
 
-            // frmPagar2: 50 handed over for 24.20, change 25.80, one cash movement tied to the ticket
-            MovCajaDS mov = new MovCajaDS();
+            mov = new MovCajaDS();
             MovCajaDS.ERP_MOVIMIENTO_CAJARow pago = mov.ERP_MOVIMIENTO_CAJA.NewERP_MOVIMIENTO_CAJARow();
             pago.movCaja_caja_fk = 1;
             pago.movCaja_cantidadEntregada = 50;
@@ -82,6 +86,15 @@ namespace galriVik.Tests
             enlace.albCliCaja_fecha = DateTime.Now;
             enlace.albCliCaja_movimiento_fk = pago.movCaja_id;
             albaran.ERP_ALB_CLIENTE_MOV_CAJA.AddERP_ALB_CLIENTE_MOV_CAJARow(enlace);
+        }
+
+        [Fact]
+        public void A_ticket_paid_in_cash_is_stored_with_its_lines_payment_and_link()
+        {
+            AlbaranClienteDS albaran;
+            MovCajaDS mov;
+            Venta(out albaran, out mov);
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
 
             int id = MovimientoCajaCN.ProcesarEntregaTicket(albaran, mov, EmpresaData.Empresa);
 
@@ -94,6 +107,23 @@ namespace galriVik.Tests
             object idMov = caja.Valor("SELECT movCaja_id FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = '" + doc + "'");
             Assert.Equal(Convert.ToInt64(idMov), Convert.ToInt64(caja.Valor("SELECT albCliCaja_movimiento_fk FROM ERP_ALB_CLIENTE_MOV_CAJA WHERE albaranCliente_fk = " + id)));
             Assert.True(MovimientoCajaCN.AlbaranTieneMovimientos(id));
+        }
+
+        [Fact]
+        public void A_ticket_paid_as_invoice_is_invoiced_and_its_payment_names_the_invoice()
+        {
+            AlbaranClienteDS albaran;
+            MovCajaDS mov;
+            Venta(out albaran, out mov);
+
+            int id = MovimientoCajaCN.ProcesarEntregaFactura(albaran, mov, EmpresaData.Empresa, -1, 0, true);
+
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
+            Assert.True(id > 0);
+            Assert.True(cab.albaranCliente_numeroFactura > 0);
+            Assert.Equal(cab.albaranCliente_numeroFactura, Convert.ToInt32(caja.Valor("SELECT albaranCliente_numeroFactura FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = " + id)));
+            string factura = cab.albaranCliente_serieFactura + "\\" + cab.albaranCliente_numeroFactura + "\\" + cab.albaranCliente_facturaEjercicio;
+            Assert.Equal(24.2m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidad FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_TipoDoc = 3 AND movCaja_Doc = '" + factura + "'")));
         }
     }
 }
