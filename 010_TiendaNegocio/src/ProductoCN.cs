@@ -729,5 +729,50 @@ namespace TiendaNegocio
         {
             return ConsultarStockProductoDetalle(sCodProducto, sEjercicio, sPeriodo, sAlmacen);
         }
+            /// <summary>
+        /// Fills a till line from the product typed: code, description, VAT, cost, and the price
+        /// with and without VAT and the discount of the customer's price list (sCodTarifa, in the
+        /// way modo asks for), a quantity of one when it has none; bRecalcula works out the line's
+        /// totals afterwards.
+        /// </summary>
+        public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            string almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? "" : linea["AlbCliLinea_CodAlmacen"].ToString();
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["AlbCliLinea_CodArticulo"] = p.ProductoCodigo;
+            linea["AlbCliLinea_ProdDescripcion"] = p.ProductoDescripcion ?? "";
+            linea["AlbCliLinea_PorcIVA"] = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            if (linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["AlbCliLinea_Precio"] = precio;
+            linea["AlbCliLinea_PrecioIva"] = precioIva;
+            linea["AlbCliLinea_PorcDto"] = dto;
+            linea["AlbCliLinea_ProdCaracteristica2Nombre"] = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
+            if (linea.IsNull("AlbCliLinea_Cantidad") || (decimal)linea["AlbCliLinea_Cantidad"] == 0) linea["AlbCliLinea_Cantidad"] = 1m;
+            if (bRecalcula) linea.RecalculaLinea();
+        }
+
+        /// <summary>The same for a line kept as a business object (the touch till's lines).</summary>
+        public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, ErpAlbaranClienteLineas linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, linea.AlbCliLineaCodAlmacen ?? "");
+            linea.AlbCliLineaCodArticulo = p.ProductoCodigo;
+            linea.AlbCliLineaProdDescripcion = p.ProductoDescripcion ?? "";
+            linea.AlbCliLineaPorcIVA = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea.AlbCliLineaPrecioCosto = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea.AlbCliLineaPrecio = precio;
+            linea.AlbCliLineaPrecioIva = precioIva;
+            linea.AlbCliLineaPorcDto = dto;
+            linea.AlbCliLineaProdCaracteristica2Nombre = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
+            if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
+            if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
+        }
     }
 }

@@ -39,8 +39,9 @@ namespace galriVik.Tests
         readonly Caja caja;
         public TillTests(Caja c) { caja = c; }
 
-        // A sale of two units of the seeded product at 10 + 21% VAT, totalled by its line, paid
-        // with 50 in cash (change 25.80) as frmPagar2 books it: one movement tied to the ticket.
+        // A sale of two units of the seeded product (10 + 21% VAT in its price list), totalled by
+        // its line, paid with 50 in cash (change 25.80) as frmPagar2 books it: one movement tied
+        // to the ticket.
         static void Venta(out AlbaranClienteDS albaran, out MovCajaDS mov)
         {
             albaran = new AlbaranClienteDS();
@@ -55,16 +56,14 @@ namespace galriVik.Tests
 
             AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
             linea["AlbCliLinea_albaran_fk"] = cab.albaranCliente_Id;
-            linea.AlbCliLinea_CodArticulo = "0001";
             linea.AlbCliLinea_CodAlmacen = "01";
             linea.AlbCliLinea_Cantidad = 2;
-            linea.AlbCliLinea_Precio = 10;
-            linea["AlbCliLinea_PrecioCosto"] = 5m;
-            linea.AlbCliLinea_PorcIVA = 21;
-            linea.AlbCliLinea_PorcDto = 0;
             linea.AlbCliLinea_DctoLineal = 0;
             albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
-            linea.RecalculaLinea(0, false, 0);
+            // the code typed in the grid: the product's data and its price-list price fill the line
+            ProductoCN.InsertaDatosEnAlbaranClienteTPV("0001", linea, "1", "", TarifasCN.ModoTarifa.NORMAL, true);
+            Assert.Equal("Producto de ejemplo", linea["AlbCliLinea_prodDescripcion"]);
+            Assert.Equal(10m, linea.AlbCliLinea_Precio);
             Assert.Equal(20m, linea.AlbCliLinea_Total);
             Assert.Equal(24.2m, linea.AlbCliLinea_TotalIva);
             cab.albaranCliente_Importe = cab.albaranCliente_totalCobrar = linea.AlbCliLinea_TotalIva;
