@@ -17,7 +17,6 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaDatos.PresupuestoDSTableAdapters;
 using TiendaDatos.UsuarioDSTableAdapters;
-using TiendaImagen.Properties;
 using TiendaNegocio;
 using galriVik;
 using DevExpress.XtraReports.UI;
@@ -25,7 +24,6 @@ using DevExpress.XtraGrid.Columns;
 using galriVik.Genericas;
 using galriVik.Facturas;
 using galriVik.Facturas.Vencimientos;
-using galriVik.Albaranes;
 using galriVik.Presupuestos;
 using galriVik.Obras;
 using galriVik.PartesAviso;
@@ -33,9 +31,9 @@ using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
 using Ionic.Zip;
 using TiendaNegocioAlmacen;
-using galriVik.Genericas.Administracion;
 using EntitySpaces.Core;
 using System.Data.SqlTypes;
+using KeyData = TiendaComun.KeyData;
 #endregion
 namespace galriVik.Administracion
 {
