@@ -6,9 +6,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
-// The fixtures write the program's maquina.xml beside the assemblies, each for its own stand-in.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace galriVik.Tests
 {
     /// <summary>The till's company database on the SQL Server stand-in, connected as the start connects it.</summary>
