@@ -8,10 +8,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
-// The fixtures of this assembly point the program's static connections (ConfigSQL, EntitySpaces)
-// at their own stand-in, so their tests run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace galriVik.Tests
 {
     /// <summary>The company database on the stand-in, connected as the program's start connects it.</summary>
