@@ -149,7 +149,7 @@ namespace TiendaNegocio
             if (pendiente == 0) return;
             ErpMovimientoCaja m = Apunte(pendiente, iUsuario, sObservaciones, datos, iIdAgrupa);
             m.MovCajaDoc = Documento(f.SerieFactura, f.NumeroFactura.GetValueOrDefault(), f.EjercicioFactura.GetValueOrDefault().ToString());
-            m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
             m.MovCajaCodCliente = f.CodCliente.GetValueOrDefault().ToString();
             m.Save();
             f.Cobrado = f.TotalCobrar;
@@ -167,7 +167,7 @@ namespace TiendaNegocio
             decimal importe = bDevolucion ? -v.Importe.GetValueOrDefault() : v.Importe.GetValueOrDefault();
             ErpMovimientoCaja m = Apunte(importe, iUsuario, sConcepto, datos, 0);
             m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
-            m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
             m.MovCajaCodCliente = v.Cliente;
             m.MovCajaVencimientofk = iNumVto;
             m.Save();
@@ -214,7 +214,7 @@ namespace TiendaNegocio
             if (iNumFactura != 0)
             {
                 m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
-                m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+                m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
             }
             m.Save();
             if (hay)
@@ -242,7 +242,7 @@ namespace TiendaNegocio
             if (iNumFactura != 0)
             {
                 m.MovCajaDoc = Documento(sSerie, iNumFactura, sEjercicio);
-                m.MovCajaTipoDoc = (int)TipoDocCaja.Factura;
+                m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
             }
             m.Save();
             r.ReciboPagado = false;
