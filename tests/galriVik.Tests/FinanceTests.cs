@@ -215,5 +215,22 @@ namespace galriVik.Tests
             Assert.True(EstadoPeriodoCN.existeEjercicio(1, ejercicio));
             Assert.Equal(TiendaComun.Enumerados.EstadoPeriodo.Abierto, EstadoPeriodoCN.ObtenerEstadoPeriodo(1, "12", ejercicio));
         }
+            // Impuestos > IVA > Borrador de Liquidaciones: the settlement's invoices add up by VAT rate.
+        [Fact]
+        public void The_settlement_draft_adds_up_its_invoices_by_VAT_rate()
+        {
+            ErpFacturasEmitidas a = db.Factura("FL", 121), b = db.Factura("FL", 60.5m);
+            a.Base1 = 100; a.Iva1 = 21; a.ImpIva1 = 21; a.IdLiquidacion = 77; a.Save();
+            b.Base2 = 50; b.Iva2 = 21; b.ImpIva2 = 10.5m; b.IdLiquidacion = 77; b.Save();
+
+            ErpFacturasEmitidasCollection resumen = new ErpFacturasEmitidasCollection();
+            resumen.Custom_Facturas_Desglose_Iva_liquidacion_Tipos_Iva(77);
+
+            decimal base21 = 0;
+            foreach (ErpFacturasEmitidas r in resumen)
+                if (r.GetColumn("Iva") != null && r.GetColumn("Iva") != DBNull.Value && Convert.ToDecimal(r.GetColumn("Iva")) == 21)
+                    base21 = Convert.ToDecimal(r.GetColumn("Base"));
+            Assert.Equal(150m, base21);
+        }
     }
 }
