@@ -1275,5 +1275,19 @@ namespace TiendaNegocio
                     l.Add(new decimal[] { linea.AlbCliLineaPorcIVA.GetValueOrDefault(), linea.AlbCliLineaCantidad.GetValueOrDefault() * linea.AlbCliLineaPrecio.GetValueOrDefault(), linea.AlbCliLineaTotal.GetValueOrDefault() });
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
+
+        /// <summary>The order a new line of the note takes: after its last line.</summary>
+        public static decimal devuelve_siguiente_order(int iIdAlbaran)
+        {
+            object orden = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(AlbCliLinea_orden) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0", iIdAlbaran);
+            return orden == null || orden == DBNull.Value ? 1 : Convert.ToDecimal(orden) + 1;
+        }
+
+        /// <summary>The note's rental type (0 normal, 1 rental, 2 rental return, 3 periodic rental invoicing).</summary>
+        public static int devuelve_tipo_alquiler(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranclienteTipoalq.GetValueOrDefault() : 0;
+        }
     }
 }

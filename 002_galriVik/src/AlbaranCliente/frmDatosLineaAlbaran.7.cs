@@ -8,6 +8,7 @@ using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using TiendaNegocio;
 using ControlFormulario;
+using static TiendaDatos.AlbaranClienteDS;
 
 namespace galriVik.AlbaranCliente
 {

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using ControlFormulario;
 using BusinessObjects;
 using Infragistics.Win.UltraWinMaskedEdit;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.AlbaranCliente
 {
@@ -75,6 +76,7 @@ namespace galriVik.AlbaranCliente
         bool lanvirex = KeyData.Lanvirex;
 
         private AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow lineaAlbaran_;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private System.ComponentModel.IContainer components = null;
 
         private BindingSource albaranClienteDS_ERP_ALBARAN_CLIENTE_LINEASRowBindingSource;
@@ -274,18 +276,6 @@ namespace galriVik.AlbaranCliente
             }
             this.StartPosition = FormStartPosition.CenterParent;
         }
-        /// <summary>
-        /// On save the VAT box shows the line's tax total, or "0" for an exempt client, whatever
-        /// the total box holds.
-        /// </summary>
-        private void albaranClienteDS_ERP_ALBARAN_CLIENTE_LINEASRowBindingNavigatorSaveItem_Click(object sender, EventArgs e)
-        {
-            if (!this.Cliente_exento_iva)
-                this.tIVA.Text = this.tTotalIva.Text;
-            else
-                this.tIVA.Text = "0";
-        }
-
         /// <summary>
         /// The warehouse code must be non-empty, must not be "-1" and must exist; any failure
         /// cancels validation, so focus stays in the box and the stock label is cleared.
