@@ -204,6 +204,49 @@ namespace galriVik.Tests
             Assert.Equal(0m, re);
         }
 
+        // Deleting the last quote of a series gives its number back; a number in use is skipped.
+        [Fact]
+        public void Quote_numbers_move_on_and_step_back_when_the_last_quote_goes()
+        {
+            string ejercicio = "2040";
+            int primero = PresupuestoCN.SiguienteNumPresupuesto(ejercicio, "B", EmpresaData.Empresa, new DateTime(2040, 3, 1));
+            int segundo = PresupuestoCN.SiguienteNumPresupuesto(ejercicio, "B", EmpresaData.Empresa, new DateTime(2040, 3, 1));
+            Assert.Equal(primero + 1, segundo);
+            ErpPresupuesto ultimo = new ErpPresupuesto();
+            ultimo.PresupuestoSerie = "B";
+            ultimo.PresupuestoEjercicio = ejercicio;
+            ultimo.PresupuestoNum = segundo;
+            PresupuestoCN.RestableceContador(ultimo);
+            Assert.Equal(segundo, PresupuestoCN.SiguienteNumPresupuesto(ejercicio, "B", EmpresaData.Empresa, new DateTime(2040, 3, 1)));
+        }
+
+        // A number forced on a delivery note must keep the series' notes in date order.
+        [Fact]
+        public void Forced_delivery_note_number_must_keep_the_date_order()
+        {
+            string ejercicio = "2041";
+            Nota(ejercicio, 10, new DateTime(2041, 2, 10));
+            Nota(ejercicio, 20, new DateTime(2041, 2, 20));
+            Assert.False(AlbaranClienteCN.noConcuerda(15, "A", ejercicio, new DateTime(2041, 2, 15)));
+            Assert.True(AlbaranClienteCN.noConcuerda(15, "A", ejercicio, new DateTime(2041, 2, 25)));
+            Assert.True(AlbaranClienteCN.noConcuerda(15, "A", ejercicio, new DateTime(2041, 2, 5)));
+            Assert.True(AlbaranClienteCN.Existe_albaran_forzado(20, 2041, "A"));
+            Assert.False(AlbaranClienteCN.Existe_albaran_forzado(15, 2041, "A"));
+        }
+
+        private static void Nota(string ejercicio, int numero, DateTime fecha)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.AddNew();
+            a.AlbaranClienteSerie = "A";
+            a.AlbaranClienteEjercicio = ejercicio;
+            a.AlbaranClienteNum = numero;
+            a.AlbaranClienteFecha = fecha;
+            a.AlbaranClientePeriodo = fecha.Month.ToString("00");
+            a.AlbaranClienteCodCliente = "1";
+            a.Save();
+        }
+
         private static void Linea(AlbaranClienteDS ds, decimal iva, decimal cantidad, decimal precio, decimal total, bool capitulo)
         {
             DataRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewRow();
