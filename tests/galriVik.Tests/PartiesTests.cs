@@ -6,10 +6,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
-// Each class fixture writes maquina.xml beside the assemblies and the program keeps its connections in
-// statics, so the classes of this assembly run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace galriVik.Tests
 {
     // Customers, suppliers, agents: what their cards (frmNuevoCliente2, frmNuevoProveedor, frmComisionista)
