@@ -161,5 +161,43 @@ namespace TiendaNegocio
         {
             return compuesto(iDepartamento, sCodArticulo, false);
         }
+
+        /// <summary>Adds to hijos the ids of every node below iId (FrmAdmDepartamentos, on removing a
+        /// department or turning its control off).</summary>
+        public static void obten_nodo_hijo_presupuesto(int iId, ref List<int> hijos)
+        {
+            foreach (int h in devuelve_hijos(iId))
+                if (!hijos.Contains(h)) hijos.Add(h);
+        }
+
+        /// <summary>
+        /// Copies the nodes below iOrigen, at every depth, under iDestino: the copy of a node keeps its
+        /// name, accounts and flags, and its code starts with sCodDestino where the original's started
+        /// with sCodOrigen (FrmAdmDepartamentos, copying a business unit).
+        /// </summary>
+        public static void inserta_hijos(int iOrigen, int iDestino, string sCodOrigen, string sCodDestino)
+        {
+            ErpDepartamentosCollection hijos = new ErpDepartamentosCollection();
+            hijos.Query.Where(hijos.Query.IdPadre == iOrigen);
+            if (!hijos.Query.Load()) return;
+            foreach (ErpDepartamentos h in hijos)
+            {
+                string codigo = h.Codigo ?? "";
+                if (!string.IsNullOrEmpty(sCodOrigen) && codigo.StartsWith(sCodOrigen))
+                    codigo = sCodDestino + codigo.Substring(sCodOrigen.Length);
+                ErpDepartamentos copia = new ErpDepartamentos();
+                copia.Codigo = codigo;
+                copia.Nombre = h.Nombre;
+                copia.CuentaCIngresos = h.CuentaCIngresos;
+                copia.CuentaC = h.CuentaC;
+                copia.CentroContable = h.CentroContable;
+                copia.DiarioContable = h.DiarioContable;
+                copia.ControlDepartamental = h.ControlDepartamental;
+                copia.UnidadNegocio = h.UnidadNegocio;
+                copia.IdPadre = iDestino;
+                copia.Save();
+                inserta_hijos(h.IdDepart.GetValueOrDefault(), copia.IdDepart.GetValueOrDefault(), sCodOrigen, sCodDestino);
+            }
+        }
     }
 }
