@@ -55,6 +55,8 @@ namespace galriVik.Productos
         private List<int> ids_reglas = new List<int>();
         private bool manufactura = false;
         private string ficheroDrop = "";
+        private int _decimales;
+        private int _decimales_compra;
         private System.ComponentModel.IContainer components = null;
 
         public frmNuevoProducto()

@@ -11,6 +11,7 @@ using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using BusinessObjects;
+using TiendaDatos;
 using KeyData = TiendaComun.KeyData;
 
 
