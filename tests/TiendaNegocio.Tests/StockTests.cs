@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.SqlClient;
 using TiendaComun;
 using TiendaNegocio;
@@ -95,6 +96,32 @@ namespace TiendaNegocio.Tests
             Assert.Equal("L-2031", ultima.NumLote);
             Assert.Equal(2m, ultima.Cantidad);
             Assert.Null(Lotes.Lotes_Obtener_Ultima_entrada_Almacen("0001", "ZZ", 2m).IDEntrada);
+        }
+
+        [Fact]
+        public void TheMovementsOfAProductAreListedByDirection()
+        {
+            BaseDatos.Ejecuta("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('MOV-1', 'Con movimientos')");
+            AlmacenClass almacen = new AlmacenClass();
+            int entrada = 0, salida = 0;
+            almacen.CrearEntradaReal(EmpresaData.Empresa, "MOV-1", "01", 8m, 2m, "", "2033", "05", new DateTime(2033, 5, 2),
+                AlmacenClass.enuOrigenMovimiento.enuEntrada, "", "", DateTime.MinValue, "", "", " ", "", "", "", "", "", ref entrada);
+            almacen.CrearSalidaReal(EmpresaData.Empresa, "MOV-1", "01", 3m, 4m, "2033", "05", new DateTime(2033, 5, 9), "", "",
+                AlmacenClass.enuOrigenMovimiento.enuSalida, DateTime.MinValue, "", "", " ", "", "", "", "", "", ref salida);
+
+            System.Collections.Hashtable todos = new System.Collections.Hashtable();
+            todos["prodcto"] = "MOV-1";
+            System.Data.DataView v = almacen.movimientosAlmacen(todos);
+            Assert.Equal(2, v.Count);
+            Assert.Equal(8m, Convert.ToDecimal(v[0]["movimiento_unidadEntrada"]));
+
+            System.Collections.Hashtable salidas = new System.Collections.Hashtable();
+            salidas["prodcto"] = "MOV-1";
+            salidas["out"] = true;
+            salidas["fechaI"] = new DateTime(2033, 5, 5);
+            salidas["fechaF"] = new DateTime(2033, 5, 31);
+            v = almacen.movimientosAlmacen(salidas);
+            Assert.Equal(3m, Convert.ToDecimal(Assert.Single(v.Cast<System.Data.DataRowView>())["movimiento_unidadSalida"]));
         }
 
         private static int Pedido(DateTime fecha, decimal cantidad)

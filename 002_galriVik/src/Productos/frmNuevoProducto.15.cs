@@ -348,7 +348,7 @@ namespace galriVik.Productos
             TiendaDatos.ProductosDS.ERP_PRODUCTORow eProd = productosDS.ERP_PRODUCTO.FindByproducto_id(m_iProductoId);
             if (ProductoCN.ExisteCodigo(eProd.producto_codigo))
             {
-                frmMovimientosAlmacen frm = new frmMovimientosAlmacen(eProd.producto_codigo);
+                frmMovimientosProducto frm = new frmMovimientosProducto(eProd.producto_codigo);
                 frm.ShowDialog();
                 frm.Dispose();
             }
