@@ -148,6 +148,14 @@ namespace TiendaDatos
                 b.Y("PedProveedor_CodProveedor = {0}", CodigoProveedor);
             b.Cargar(this, ERP_PEDIDO_PROVEEDOR, "PedProveedor_Fecha DESC");
         }
+
+        /// <summary>The supplier's orders, whatever the other filters say (the list opened from the supplier's card).</summary>
+        public void CargarBusqueda(string proveedor)
+        {
+            var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_PEDIDO_PROVEEDOR");
+            b.Y("PedProveedor_CodProveedor = {0}", proveedor.Trim());
+            b.Cargar(this, ERP_PEDIDO_PROVEEDOR, "PedProveedor_Fecha DESC");
+        }
     }
 }
 
