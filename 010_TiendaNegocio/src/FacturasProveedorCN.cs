@@ -87,18 +87,11 @@ namespace TiendaNegocio
             return factura;
         }
 
-        public static int CreaFacturaDeAlbaranes(List<int> albaranes, string serie, bool aplicaRE)
-        {
-            Dictionary<string, string> datos = new Dictionary<string, string>();
-            datos.Add("Serie", serie);
-            datos.Add("Numero", "");
-            return CreaFacturaDeAlbaranes(albaranes, datos, aplicaRE);
-        }
-
         /// <summary>
         /// Registers the invoice of the delivery notes (all of one supplier) in the centre
         /// DatosFactura["Serie"] of the working year, under DatosFactura["Numero"] or else the next
-        /// free number, dated today, and marks the notes as invoiced by it. Returns its id.
+        /// free number, dated DatosFactura["Fecha"] or else today, and marks the notes as invoiced
+        /// by it. Returns its id.
         /// </summary>
         public static int CreaFacturaDeAlbaranes(List<int> albaranes, Dictionary<string, string> DatosFactura, bool aplicaRE)
         {
@@ -114,7 +107,8 @@ namespace TiendaNegocio
             factura.Centro = centro;
             factura.Registro = registro;
             factura.Ejercicio = ejercicio;
-            factura.Fecha = DateTime.Today;
+            DateTime fecha;
+            factura.Fecha = DatosFactura.ContainsKey("Fecha") && DateTime.TryParse(DatosFactura["Fecha"], out fecha) ? fecha : DateTime.Today;
             factura.FechaRegistro = DateTime.Today;
             factura.FechaSistema = DateTime.Now;
             factura.Proveedor = primero.AlbProveedorCodProveedor;

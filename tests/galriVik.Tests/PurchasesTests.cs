@@ -151,7 +151,8 @@ namespace galriVik.Tests
             AlbaranProvDS b = Albaran(new DateTime(2026, 5, 5), 1, 20m, 21m);
             List<int> ids = new List<int> { a.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id, b.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id };
 
-            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, "FP", false);
+            Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "FP" }, { "Numero", "" } };
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, datos, false);
 
             ErpFacturasProveedor f = new ErpFacturasProveedor();
             Assert.True(f.LoadByPrimaryKey(id));
