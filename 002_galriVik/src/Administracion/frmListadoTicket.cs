@@ -18,19 +18,17 @@ using galriVik.AlbaranCliente;
 using galriVik.Clientes;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
-using galriVik.Informes2.Obras;
 using galriVik.Obras;
 using galriVik.Oportunidad.PartesAviso;
 using galriVik.Presupuestos;
 using galriVik.Servicios;
-using galriVik.winUsuario.frmGenericaImportar;
 using galriVik.Facturas.Vencimientos;
 using SD = galriVik.Oportunidad.PartesAviso;
 using galriVik.Genericas;
 using DevExpress.XtraGrid.Columns;
-using TiendaImagen.HttpCPC;
 using DevExpress.XtraPrinting;
 using System.Data;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Administracion
 {

@@ -419,7 +419,9 @@ namespace TiendaDatos {
             public int albaranCliente_TipoVenta { get { return ((int)(this["albaranCliente_TipoVenta"])); } set { this["albaranCliente_TipoVenta"] = value; } }
             public decimal albaranCliente_Pendiente { get { return ((decimal)(this["albaranCliente_Pendiente"])); } set { this["albaranCliente_Pendiente"] = value; } }
             public bool albaranCliente_Listado { get { return ((bool)(this["albaranCliente_Listado"])); } set { this["albaranCliente_Listado"] = value; } }
+            public bool IsalbaranCliente_ListadoNull() { return this.IsNull("albaranCliente_Listado"); }
             public bool albaranCliente_Enviado { get { return ((bool)(this["albaranCliente_Enviado"])); } set { this["albaranCliente_Enviado"] = value; } }
+            public bool IsalbaranCliente_EnviadoNull() { return this.IsNull("albaranCliente_Enviado"); }
             public int albaranCliente_Agente_fk { get { return ((int)(this["albaranCliente_Agente_fk"])); } set { this["albaranCliente_Agente_fk"] = value; } }
             public int albaranCliente_detallecaja_fk { get { return ((int)(this["albaranCliente_detallecaja_fk"])); } set { this["albaranCliente_detallecaja_fk"] = value; } }
             public bool albaranCliente_arqueado { get { return ((bool)(this["albaranCliente_arqueado"])); } set { this["albaranCliente_arqueado"] = value; } }
@@ -502,6 +504,7 @@ namespace TiendaDatos {
             public bool AlbCliLinea_prodNumSerie { get { return ((bool)(this["AlbCliLinea_prodNumSerie"])); } set { this["AlbCliLinea_prodNumSerie"] = value; } }
             public bool IsAlbCliLinea_prodNumSerieNull() { return this.IsNull("AlbCliLinea_prodNumSerie"); }
             public decimal AlbCliLinea_precioCosto { get { return ((decimal)(this["AlbCliLinea_precioCosto"])); } set { this["AlbCliLinea_precioCosto"] = value; } }
+            public bool IsAlbCliLinea_precioCostoNull() { return this.IsNull("AlbCliLinea_precioCosto"); }
             public string AlbCliLinea_tipoProducto { get { return ((string)(this["AlbCliLinea_tipoProducto"])); } set { this["AlbCliLinea_tipoProducto"] = value; } }
             public bool IsAlbCliLinea_tipoProductoNull() { return this.IsNull("AlbCliLinea_tipoProducto"); }
             public bool AlbCliLinea_oferta { get { return ((bool)(this["AlbCliLinea_oferta"])); } set { this["AlbCliLinea_oferta"] = value; } }
@@ -530,7 +533,7 @@ namespace TiendaDatos {
             public ERP_ALB_CLIENTE_MOV_CAJARow NewERP_ALB_CLIENTE_MOV_CAJARow() { return this.NewTypedRow(); }
             public void AddERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Add(row); }
             public void RemoveERP_ALB_CLIENTE_MOV_CAJARow(ERP_ALB_CLIENTE_MOV_CAJARow row) { this.Remove(row); }
-            public ERP_ALB_CLIENTE_MOV_CAJARow FindByalbaranCliente_fk_albCliCaja_movimiento_fk(int albaranCliente_fk, int albCliCaja_movimiento_fk) { return ((ERP_ALB_CLIENTE_MOV_CAJARow)(this.Rows.Find(new object[] { albaranCliente_fk, albCliCaja_movimiento_fk }))); }
+            public ERP_ALB_CLIENTE_MOV_CAJARow FindByalbaranCliente_fkalbCliCaja_movimiento_fk(int albaranCliente_fk, int albCliCaja_movimiento_fk) { return ((ERP_ALB_CLIENTE_MOV_CAJARow)(this.Rows.Find(new object[] { albaranCliente_fk, albCliCaja_movimiento_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ALB_CLIENTE_MOV_CAJADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ALB_CLIENTE_MOV_CAJARow(builder); }
         }
@@ -569,7 +572,7 @@ namespace TiendaDatos {
             public ERP_PRESUP_ALBARAN_CLIENTERow NewERP_PRESUP_ALBARAN_CLIENTERow() { return this.NewTypedRow(); }
             public void AddERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Add(row); }
             public void RemoveERP_PRESUP_ALBARAN_CLIENTERow(ERP_PRESUP_ALBARAN_CLIENTERow row) { this.Remove(row); }
-            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fk_presupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
+            public ERP_PRESUP_ALBARAN_CLIENTERow FindByalbaranCliente_fkpresupCliente_fk(int albaranCliente_fk, int presupCliente_fk) { return ((ERP_PRESUP_ALBARAN_CLIENTERow)(this.Rows.Find(new object[] { albaranCliente_fk, presupCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PRESUP_ALBARAN_CLIENTEDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PRESUP_ALBARAN_CLIENTERow(builder); }
         }
@@ -584,7 +587,7 @@ namespace TiendaDatos {
             public ERP_PEDIDO_ALBARAN_CLIENTeRow NewERP_PEDIDO_ALBARAN_CLIENTeRow() { return this.NewTypedRow(); }
             public void AddERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Add(row); }
             public void RemoveERP_PEDIDO_ALBARAN_CLIENTeRow(ERP_PEDIDO_ALBARAN_CLIENTeRow row) { this.Remove(row); }
-            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fk_albCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
+            public ERP_PEDIDO_ALBARAN_CLIENTeRow FindBypedCliente_fkalbCliente_fk(int pedCliente_fk, int albCliente_fk) { return ((ERP_PEDIDO_ALBARAN_CLIENTeRow)(this.Rows.Find(new object[] { pedCliente_fk, albCliente_fk }))); }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PEDIDO_ALBARAN_CLIENTeDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PEDIDO_ALBARAN_CLIENTeRow(builder); }
         }
