@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraSpellChecker (DevExpress is not served by any registry): a word-list
 // checker. A Hunspell dictionary contributes the words of its .dic file (affix rules are not
-// applied), a custom dictionary the words added to it; Check goes through the words of a text
+// applied), a custom dictionary the words added to it (without a language dictionary nothing is
+// reported); Check goes through the words of a text
 // control, raises BeforeCheckWord for each and lists the unknown ones, selecting the first.
 // Only the members the program calls.
 using System;
@@ -95,11 +96,12 @@ namespace DevExpress.XtraSpellChecker
         public void SetSpellCheckerOptions(Control control, OptionsSpelling options) { if (control != null) opciones[control] = options; }
         public void SetShowSpellCheckMenu(Control control, bool show) { if (control == null) return; if (show) conMenu.Add(control); else conMenu.Remove(control); }
 
-        /// <summary>The words of the text that no dictionary knows (none when no dictionary has words).</summary>
+        /// <summary>The words of the text that no dictionary knows (none without a loaded language dictionary).</summary>
         internal List<Match> Desconocidas(object control, string texto)
         {
             var malas = new List<Match>();
-            if (string.IsNullOrEmpty(texto) || !Dictionaries.Exists(d => d.TienePalabras)) return malas;
+            // Only a language dictionary says what is spelt right; the user's own words only add to it.
+            if (string.IsNullOrEmpty(texto) || !Dictionaries.Exists(d => d is HunspellDictionary && d.TienePalabras)) return malas;
             var saltar = new List<Match>();
             foreach (Match m in Ignorable.Matches(texto)) saltar.Add(m);
             foreach (Match m in Palabra.Matches(texto))
