@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ControlFormulario;
 using System.Collections.Generic;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;

@@ -13,18 +13,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.IO;
 using DevExpress.XtraReports;
-using DevExpress.RichEdit;
 
 using galriVik.Genericas;
 using System.Globalization;
-using DevExpress.XtraRichEdit.Layout;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Internal;
-using DevExpress.XtraPrintingLinks;
 using System.Collections;
 using DevExpress.XtraEditors.Repository;
 

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
-using DevExpress.XtraPrintingLinks;
 using TiendaNegocioAlmacen;
 
 namespace galriVik.AlbaranProveedor

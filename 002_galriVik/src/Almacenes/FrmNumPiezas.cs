@@ -8,9 +8,7 @@ using DevExpress.Utils;
 using TiendaNegocio;
 using ControlFormulario;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraEditors;
 
 namespace galriVik.Almacenes

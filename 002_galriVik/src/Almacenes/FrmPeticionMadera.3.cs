@@ -11,7 +11,6 @@ using BusinessObjects;
 using System.Data.SqlClient;
 using TiendaDatos;
 using System.Linq;
-using DevExpress.XtraSpellChecker.Native;
 using Enumerados = TiendaComun.Enumerados;
 using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
 

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Stream = System.IO.Stream;
-using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 namespace galriVik.Almacenes

@@ -22,7 +22,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using BusinessObjects;
-using DevExpress.XtraPrintingLinks;
 namespace galriVik.Bancos
 {
     public partial class FrmBancos : FormBase

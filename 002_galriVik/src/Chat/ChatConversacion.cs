@@ -1,6 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.Utils.Html;
 using DevExpress.Utils.Layout;
+using DevExpress.XtraGrid.Views.Items;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

@@ -56,7 +56,7 @@ namespace galriVik.Comunes
         /// </summary>
         string ObtenerPalabraSeleccionada()
         {
-            Document doc = webBrowser1.Document;
+            DevExpress.XtraRichEdit.API.Native.Document doc = webBrowser1.Document;
 
             DocumentPosition caretPos = doc.CaretPosition;
             int docLength = doc.Range.End.ToInt();

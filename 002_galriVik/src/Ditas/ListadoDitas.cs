@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BusinessObjects;
-using DevExpress.XtraReports.Native.Navigation;
 using DevExpress.XtraReports.UserDesigner;
 using galriVik.Genericas;
 using galriVik.Informes2;

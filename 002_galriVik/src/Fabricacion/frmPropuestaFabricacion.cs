@@ -10,7 +10,6 @@ using TiendaNegocio;
 using System.Security.Permissions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.BarCodes;
 using DevExpress.Utils;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

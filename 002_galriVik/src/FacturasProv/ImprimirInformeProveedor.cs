@@ -19,8 +19,6 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraReports.Parameters;
 using TiendaCorreo;
 using Ionic.Zip;
-using DevExpress.XtraSpellChecker.Parser;
-using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraSpellChecker;
 using TiendaNegocio;
 using galriVik.Informes;

@@ -28,11 +28,8 @@ using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Printing;
 using ControlFormulario.C1GridClases;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.Preview;
 
 namespace galriVik.Informes2
 {

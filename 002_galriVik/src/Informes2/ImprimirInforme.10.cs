@@ -6,7 +6,6 @@ using System.ComponentModel;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.UI;
 using System.Resources;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BusinessObjects;
 using ControlFormulario;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using EntitySpaces.Core;

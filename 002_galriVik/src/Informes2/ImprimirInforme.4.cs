@@ -13,7 +13,6 @@ using System.Linq;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrintingLinks;
 using Ionic.Zip;
 
 

@@ -14,15 +14,12 @@ using TiendaNegocioFinanzas;
 using DevExpress.XtraScheduler;
 using System.Management;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting.Preview;
 using System.Windows.Forms.VisualStyles;
 using ControlesDevexpress;
-using DevExpress.XtraReportsLocalization;
 using DevExpress.XtraPrinting;
 using galriVik.Comunes;
 using TiendaCorreo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraPrintingLinks;
 using BusinessObjects;
 using Ionic.Zip;
 

@@ -11,7 +11,6 @@ using galriVik.Modulos;
 using BusinessObjects.BLL.EntitySpaces;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSpellChecker.Native;
 using TiendaComun;
 using BusinessObjects;
 

@@ -17,7 +17,6 @@ using ZXing.QrCode.Internal;
 
 using TiendaDatos;
 using TiendaComun;
-using DevExpress.Printing;
 using galriVik.Agenda;
 using galriVik.Administracion;
 using galriVik.Obras.Albaranes_ventas;

@@ -12,7 +12,6 @@ using BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using System.Drawing.Printing;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
 using Infragistics.Win.UltraWinGrid;
 

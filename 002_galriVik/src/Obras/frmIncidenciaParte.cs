@@ -9,8 +9,6 @@ using BusinessObjects;
 using TiendaNegocio;
 using System.IO;
 using System.Web;
-using DevExpress.XtraPrinting.Interop;
-using DevExpress.XtraPrinting.Export.Text;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using TiendaComun;

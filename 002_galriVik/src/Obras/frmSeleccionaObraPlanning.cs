@@ -23,8 +23,6 @@ using galriVik.FacturaCompra.Socios.DocumentosScan;
 using galriVik.Common;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
-using DevExpress.XtraCharts.Designer.Native;
-using DevExpress.Printing.Native;
 using System.Dynamic;
 using TiendaNegocio.LexNet;
 using galriVik.Genericas.PDF;

@@ -11,7 +11,6 @@ namespace galriVik.Orden
     using DevExpress.XtraEditors.Repository;
     using ControlFormulario;
     using TiendaComun;
-    using DevExpress.Printing;
     using System.IO.Ports;
     using System.Management;
     using DevExpress.XtraTreeList.Columns;

@@ -4,7 +4,6 @@ using galriVik.Genericas;
 using System.Windows.Forms;
 using ControlFormulario;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 using TiendaComun;

@@ -18,7 +18,6 @@ using BusinessObjects.Busquedas;
 using System.Drawing.Design;
 using galriVik.Almacen;
 using galriVik.Orden;
-using DevExpress.XtraReports.Printing;
 
 namespace galriVik.Orden
 {

@@ -9,8 +9,6 @@ using TiendaComun;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Design;
-using DevExpress.XtraReports.Native;
 using System.IO.Compression;
 using BusinessObjects.Schedule;
 

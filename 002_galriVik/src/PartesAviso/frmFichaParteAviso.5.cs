@@ -1,4 +1,3 @@
-using DevExpress.XtraPrintingLinks;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

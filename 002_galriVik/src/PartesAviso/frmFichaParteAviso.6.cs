@@ -22,7 +22,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraSpellChecker.Parser;
 using DevExpress.XtraEditors.Repository;
 
 

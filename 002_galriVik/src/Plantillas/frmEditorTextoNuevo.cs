@@ -244,7 +244,7 @@ namespace galriVik.Plantillas
 
         private string ObtenerPalabraSeleccionada()
         {
-            Document doc = richEditControl1.Document;
+            DevExpress.XtraRichEdit.API.Native.Document doc = richEditControl1.Document;
             DocumentPosition caret = doc.CaretPosition;
             int docEnd = doc.Range.End.ToInt();
 

@@ -7,7 +7,6 @@ using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.Model;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 

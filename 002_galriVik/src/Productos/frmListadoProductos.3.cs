@@ -17,8 +17,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraPrinting.BarCode;
 
 using TiendaComun;
 using TiendaNegocio;

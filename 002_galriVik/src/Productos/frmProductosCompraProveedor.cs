@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
-using DevExpress.XtraPrinting.BarCode.Native;
 using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Productos

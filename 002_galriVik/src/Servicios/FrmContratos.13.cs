@@ -35,7 +35,6 @@ using EntitySpaces.Core;
 using System.Xml.Serialization;
 using galriVik.Generales;
 using C1.Win.C1FlexGrid;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -13,7 +13,6 @@ using EntitySpaces.Core;
 using TiendaComun;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraReports.Printing;
 using BusinessObjects.Vistas;
 
 namespace galriVik.Servicios

@@ -11,7 +11,6 @@ using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using System.ComponentModel;
-using DevExpress.XtraCharts.Functions;
 
 namespace galriVik.Servicios
 {

@@ -24,7 +24,6 @@ using System.Linq.Expressions;
 using galriVik.Informes2;
 using DevExpress.XtraReports;
 using System.CodeDom.Compiler;
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
 using EntitySpaces.Interfaces;
 using DevExpress.XtraTreeList.Columns;

@@ -1,7 +1,6 @@
 #define TRACE 
 
 using System.Resources;
-using DevExpress.XtraPrinting.Preview;
 using System.Windows.Forms;
 using ControlFormulario;
 

@@ -2,8 +2,6 @@
 
 using System;
 using KeyData = TiendaComun.KeyData;
-using DevExpress.Printing.Core;
-using DevExpress.Printing.Core.PdfExport.Metafile;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

@@ -1,9 +1,7 @@
 #region Using directives
 using System;
 using DevExpress.XtraPrinting.Drawing;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraRichEdit;
-using DevExpress.Printing;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using ControlFormulario;

@@ -1,8 +1,5 @@
 using System;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Commands;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.UI;
 using System.Drawing;
 using System.Threading;
 using System.ComponentModel;

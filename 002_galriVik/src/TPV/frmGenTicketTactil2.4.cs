@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Charts.Model;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -32,7 +31,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using ZXing;
 using DevExpress.XtraGrid.Views.Base;
 using System.Media;
-using DevExpress.XtraSpellChecker.Native;
 
 namespace galriVik.TPV
 {

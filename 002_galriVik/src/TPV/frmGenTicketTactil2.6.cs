@@ -1,6 +1,5 @@
 using System;
 using KeyData = TiendaComun.KeyData;
-using DevExpress.XtraPrinting.Control;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

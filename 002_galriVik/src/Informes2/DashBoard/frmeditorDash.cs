@@ -9,7 +9,6 @@ using BusinessObjects;
 using DevExpress.DashboardCommon;
 using DevExpress.DashboardWin;
 using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 
