@@ -61,6 +61,40 @@ namespace galriVik.AlbaranCliente
         }
 
         /// <summary>
+        /// Once the control sits in a container, the grid's column header menu gets the rename entry
+        /// and its filter editor the operand icons (attached once).
+        /// </summary>
+        private void OnParentChanged(object sender, EventArgs e)
+        {
+            gridView1.PopupMenuShowing -= Mostrando_Menu;
+            gridView1.PopupMenuShowing += Mostrando_Menu;
+            gridView1.FilterEditorCreated -= evento_filtro;
+            gridView1.FilterEditorCreated += evento_filtro;
+        }
+
+        /// <summary>
+        /// The user's button rights apply to the navigator, then the notes load once; only then may
+        /// the selection handlers act (cargado).
+        /// </summary>
+        private void ctrlListadoAlbaranes_Load(object sender, EventArgs e)
+        {
+            cargar_botones_habilitados();
+            habilita_deshabilita_botonera();
+            CargarAlbaran();
+            cargado = true;
+        }
+
+        /// <summary>The column header menu's rename entry: the column takes the caption the user types.</summary>
+        private void PulsaItem(object sender, EventArgs e)
+        {
+            DevExpress.Utils.Menu.DXMenuItem item = sender as DevExpress.Utils.Menu.DXMenuItem;
+            MenuColumnInfo info = item == null ? null : item.Tag as MenuColumnInfo;
+            if (info == null || info.Column == null) return;
+            string c = galriVik.Genericas.InputBox.showInputBox("Cambiar Descripción", "Nueva Descripción:", info.Column.Caption);
+            if (c != null && c != "") info.Column.Caption = c;
+        }
+
+        /// <summary>
         /// CodCliente is write-only; it only feeds the customer filter used by CargarAlbaran in
         /// Cliente mode.
         /// </summary>
