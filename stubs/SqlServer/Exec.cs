@@ -102,8 +102,8 @@ namespace SqlServer
                 case ProcedureStatementBody p:
                     SaveObject(p.ProcedureReference.Name.BaseIdentifier.Value, "P", Text(p));
                     return;
-                case ViewStatementBody v: CreateView(v, rw); dateColumns = null; return;
-                case CreateTableStatement ct: Store.Exec(conn, CreateTable(ct, rw)); dateColumns = null; Done(ctx, 0, 0, false); return;
+                case ViewStatementBody v: CreateView(v, rw); dateColumns = null; tableColumns.Clear(); return;
+                case CreateTableStatement ct: Store.Exec(conn, CreateTable(ct, rw)); dateColumns = null; tableColumns.Clear(); Done(ctx, 0, 0, false); return;
                 case DropDatabaseStatement dd:
                     foreach (var db in dd.Databases) DropDatabase(db.Value);
                     return;

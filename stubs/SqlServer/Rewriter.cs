@@ -16,6 +16,8 @@ namespace SqlServer
         string Attach(string database);
         /// <summary>Whether a column of that name is declared date or datetime in the current or an attached database.</summary>
         bool IsDateColumn(string column);
+        /// <summary>Whether that table or view of the current database has a column of that name.</summary>
+        bool HasColumn(string table, string column);
     }
 
     class Rewriter
@@ -26,6 +28,8 @@ namespace SqlServer
         readonly HashSet<TSqlFragment> active = new HashSet<TSqlFragment>();
         readonly HashSet<TSqlFragment> bareColumns = new HashSet<TSqlFragment>();
         readonly HashSet<TSqlFragment> dateLiterals = new HashSet<TSqlFragment>();
+        /// <summary>Bare columns of a JOIN's ON clause with the one joined table (alias) that holds them.</summary>
+        readonly Dictionary<TSqlFragment, string> onColumns = new Dictionary<TSqlFragment, string>();
         /// <summary>Variables assigned by `SELECT @v = …` while rendering, in select-list order.</summary>
         public List<string> Assigned = new List<string>();
 
@@ -69,6 +73,7 @@ namespace SqlServer
             public override void Visit(SelectStarExpression n) { if (n.Qualifier != null && n.Qualifier.Count >= 2) r.Add(n); }
             public override void Visit(DeleteSpecification n) { if (n.OutputClause != null) r.Add(n); }
             public override void Visit(SelectSetVariable n) => r.Add(n);
+            public override void Visit(QualifiedJoin n) => r.OnClause(n);
             // a dd/MM/yyyy literal compared with a date column is a date, as SQL Server converts it
             public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); }
             public override void Visit(BooleanTernaryExpression n) { r.DateOperand(n.SecondExpression, n.FirstExpression); r.DateOperand(n.ThirdExpression, n.FirstExpression); }
@@ -76,6 +81,38 @@ namespace SqlServer
             {
                 if (n.Column != null && n.Column.MultiPartIdentifier != null && n.Column.MultiPartIdentifier.Count >= 2) { r.bareColumns.Add(n.Column); r.Add(n.Column); }
             }
+        }
+
+        // SQL Server resolves a bare column of an ON clause among the tables of that join only; SQLite looks at the
+        // whole FROM list, where a table joined twice makes it ambiguous: such a column is written with its table.
+        void OnClause(QualifiedJoin join)
+        {
+            var tables = new List<NamedTableReference>();
+            void Tables(TableReference t)
+            {
+                if (t is NamedTableReference nt) tables.Add(nt);
+                else if (t is JoinTableReference j) { Tables(j.FirstTableReference); Tables(j.SecondTableReference); }
+                else if (t is JoinParenthesisTableReference p) Tables(p.Join);
+            }
+            Tables(join.FirstTableReference); Tables(join.SecondTableReference);
+            var columns = new List<ColumnReferenceExpression>();
+            join.SearchCondition?.Accept(new BareColumns(columns));
+            foreach (var c in columns)
+            {
+                string name = c.MultiPartIdentifier.Identifiers[0].Value;
+                var holders = tables.Where(t => t.SchemaObject.DatabaseIdentifier == null && ctx.HasColumn(t.SchemaObject.BaseIdentifier.Value, name)).ToList();
+                if (holders.Count != 1) continue;
+                onColumns[c] = holders[0].Alias != null ? Q(holders[0].Alias) : Q(holders[0].SchemaObject.BaseIdentifier);
+                Add(c);
+            }
+        }
+
+        class BareColumns : TSqlFragmentVisitor
+        {
+            readonly List<ColumnReferenceExpression> found;
+            public BareColumns(List<ColumnReferenceExpression> found) { this.found = found; }
+            public override void Visit(ColumnReferenceExpression n) { if (n.ColumnType == ColumnType.Regular && n.MultiPartIdentifier != null && n.MultiPartIdentifier.Count == 1) found.Add(n); }
+            public override void ExplicitVisit(ScalarSubquery n) { }
         }
 
         void DateOperand(ScalarExpression literal, ScalarExpression other)
@@ -163,6 +200,8 @@ namespace SqlServer
                         var date = Values.DateLiteral(lit.Value);
                         return date != null ? "'" + date + "'" : Default(n);
                     }
+                case ColumnReferenceExpression c when onColumns.ContainsKey(c):
+                    return onColumns[c] + "." + Q(c.MultiPartIdentifier.Identifiers[0]);
                 case ColumnReferenceExpression c when bareColumns.Contains(c):
                     return Q(c.MultiPartIdentifier.Identifiers.Last());
                 case ColumnReferenceExpression c:

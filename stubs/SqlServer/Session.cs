@@ -131,7 +131,7 @@ namespace SqlServer
         {
             conn?.Dispose();
             attached.Clear();
-            dateColumns = null;
+            dateColumns = null; tableColumns.Clear();
             string file = Store.FileOf(db) ?? Path.Combine(Store.DataDir, db + Store.Ext);
             conn = Store.Open(file);
             Database = Store.NameOf(file);
@@ -150,7 +150,7 @@ namespace SqlServer
             var v = Vars(); v["@f"] = new Var { Value = Store.FileOf(db) };
             Store.Run(conn, "ATTACH DATABASE @f AS [" + db + "]", v);
             attached.Add(db);
-            dateColumns = null;
+            dateColumns = null; tableColumns.Clear();
         }
 
         public string Attach(string db)
@@ -177,6 +177,19 @@ namespace SqlServer
                         dateColumns.Add((string)row[0]);
             }
             return dateColumns.Contains(column);
+        }
+
+        readonly Dictionary<string, HashSet<string>> tableColumns = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
+
+        public bool HasColumn(string table, string column)
+        {
+            if (!tableColumns.TryGetValue(table, out var columns))
+            {
+                var v = Vars(); v["@t"] = new Var { Value = table };
+                columns = new HashSet<string>(Store.Run(conn, "SELECT name FROM pragma_table_info(@t)", v).Rows.Select(row => (string)row[0]), StringComparer.OrdinalIgnoreCase);
+                tableColumns[table] = columns;
+            }
+            return columns.Contains(column);
         }
 
         static Dictionary<string, Var> Vars() => new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
