@@ -15,6 +15,8 @@ using EntitySpaces.Interfaces;
 using System.Linq;
 using galriVik.Genericas;
 using DevExpress.XtraSpellChecker;
+using DevExpress.XtraGrid.Views.Items;
+using DevExpress.Utils.Html;
 
 namespace galriVik.Chat {
 	public partial class ChatConversacion : DevExpress.XtraEditors.XtraUserControl {
