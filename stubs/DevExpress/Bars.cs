@@ -429,6 +429,7 @@ namespace DevExpress.XtraBars
                 bar.Manager = this;
                 ToolStrip strip = bar == StatusBar ? new StatusStrip() : bar == MainMenu ? (ToolStrip)new MenuStrip() : new ToolStrip();
                 strip.Text = bar.Text; strip.Name = bar.BarName; strip.Visible = bar.Visible;
+                if (bar.OptionsBar.MultiLine) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
                 if (bar.BarAppearance.Normal.Options.UseBackColor) strip.BackColor = bar.BarAppearance.Normal.BackColor;
                 if (bar.Appearance.Options.UseFont && bar.Appearance.Font != null) strip.Font = bar.Appearance.Font;
                 FillDropDown(strip.Items, bar.ItemLinks, bar == MainMenu);

@@ -22,6 +22,12 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical, DropDown }
 
+    /// <summary>The filter editor a view's filter dialog shows; ShowOperandTypeIcon shows the operand kind beside each value.</summary>
+    public partial class FilterControl : Control
+    {
+        public bool ShowOperandTypeIcon { get; set; }
+    }
+
     /// <summary>Shared appearance and look of the editors that name it.</summary>
     public partial class StyleController : Component
     {

@@ -521,7 +521,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class FilterControlEventArgs : EventArgs
     {
-        public object FilterControl { get; set; }
+        public DevExpress.XtraEditors.FilterControl FilterControl { get; set; }
         public bool ShowFilterEditor { get; set; } = true;
     }
     public delegate void FilterControlEventHandler(object sender, FilterControlEventArgs e);
