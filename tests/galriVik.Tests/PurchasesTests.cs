@@ -65,6 +65,10 @@ namespace galriVik.Tests
             Assert.Equal(13.4m, iva);
             Assert.Equal(2, desglose.Tables[0].Rows.Count);
             Assert.False(PedidoProveedorCN.tiene_algo_recibido(id));
+            // The supplier's order list (frmListPedProveedor opened from the supplier) shows it.
+            PedProveedorDS lista = new PedProveedorDS();
+            lista.CargarBusqueda("1");
+            Assert.Contains(lista.ERP_PEDIDO_PROVEEDOR, p => p.PedProveedor_Id == id);
         }
 
         static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
@@ -110,6 +114,11 @@ namespace galriVik.Tests
             Assert.Equal(1, leido.ERP_ALB_PROV_LINEAS.Count);
             Assert.True(leido.ERP_ALB_PROV_LINEAS[0].APLinea_Movimiento_fk > 0);
             Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+            // The delivery-note list (frmListadoAlbProv) finds it among the year's notes.
+            AlbaranProvDS lista = new AlbaranProvDS();
+            lista.ejerDesde = lista.ejerHasta = "2026";
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_ALBARAN_PROVEEDOR, a => a.AlbProveedor_Id == c.AlbProveedor_Id);
 
             // Saving again books nothing twice.
             AlbaranProveedorCN.ActualizarDatos(leido, true);
