@@ -38,15 +38,15 @@ namespace TiendaNegocio
 
         public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas)
         {
-            decimal baseImponible, cuotaIva;
-            return ObtenerDesgloseIva(lineas, out baseImponible, out cuotaIva, true);
+            decimal baseImponible = 0, cuotaIva = 0;
+            return ObtenerDesgloseIva(lineas, ref baseImponible, ref cuotaIva, true);
         }
 
         /// <summary>
         /// The VAT breakdown of the lines (one row per VAT rate: base, VAT and total), and the
         /// order's base and VAT. bRedondea rounds each rate's amounts to the purchase decimals.
         /// </summary>
-        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, out decimal baseImponible, out decimal cuotaIva, bool bRedondea)
+        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, ref decimal baseImponible, ref decimal cuotaIva, bool bRedondea)
         {
             DataTable t = new DataTable("Desglose");
             t.Columns.Add("porcentaje_iva", typeof(decimal));

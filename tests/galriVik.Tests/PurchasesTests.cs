@@ -59,8 +59,8 @@ namespace galriVik.Tests
             Assert.True(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num > 0);
             Assert.Equal(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num + 1, PedidoProveedorCN.SiguienteNumPedido("2026", "P", 1));
             Assert.Equal(2, leido.ERP_PED_PROV_LINEAS.Count);
-            decimal baseImponible, iva;
-            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, out baseImponible, out iva, true);
+            decimal baseImponible = 0, iva = 0;
+            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, ref baseImponible, ref iva, true);
             Assert.Equal(90m, baseImponible);
             Assert.Equal(13.4m, iva);
             Assert.Equal(2, desglose.Tables[0].Rows.Count);

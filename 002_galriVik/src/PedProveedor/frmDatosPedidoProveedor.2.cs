@@ -29,11 +29,11 @@ namespace galriVik.PedProveedor
             {
                 return;
             }
-            decimal bIm;
-            decimal impiva;
+            decimal bIm = 0;
+            decimal impiva = 0;
             // The base and tax come back from the full set of lines in the dataset. The total is
             // base plus tax, so a base of 100 with 21 in tax gives 121.
-            DataSet ds = PedidoProveedorCN.ObtenerDesgloseIva(pedProveedorDS.ERP_PED_PROV_LINEAS, out bIm, out impiva,true);
+            DataSet ds = PedidoProveedorCN.ObtenerDesgloseIva(pedProveedorDS.ERP_PED_PROV_LINEAS, ref bIm, ref impiva,true);
             dataGridView1.DataSource = ds.Tables[0];
             pedido.PedProveedor_BaseImp = bIm;
             pedido.PedProveedor_IVA = impiva;
