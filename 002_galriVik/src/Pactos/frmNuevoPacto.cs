@@ -57,7 +57,7 @@ namespace galriVik.Pactos
 		private string codigo_art = "";
         private int id_pacto = -1;
         private bool nuevo = true;
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         private System.ComponentModel.IContainer components = null;
         public frmNuevoPacto(int _prov, string _codigo="")
         {
