@@ -9,8 +9,22 @@ namespace TiendaDatos
     /// </summary>
     public partial class AlbaranClienteDS
     {
+        public partial class ERP_ALBARAN_CLIENTE_LINEASDataTable
+        {
+            /// <summary>
+            /// Whether the lines' amounts are worked out from the price with VAT (the till sets it
+            /// from its own setting); unset, the company's Iva_Inc_Precios decides.
+            /// </summary>
+            public bool? CalculaDctoConIva { get; set; }
+        }
+
         public partial class ERP_ALBARAN_CLIENTE_LINEASRow
         {
+            bool IvaIncluido()
+            {
+                return ((ERP_ALBARAN_CLIENTE_LINEASDataTable)Table).CalculaDctoConIva ?? KeyData.Iva_Inc_Precios;
+            }
+
             public bool LineaInsertada { get; set; }
             public bool LineaTicketOriginal { get; set; }
             public bool NumSerieInsertados { get; set; }
@@ -19,7 +33,7 @@ namespace TiendaDatos
             /// <summary>Recalculates the line with its own withholding percentage.</summary>
             public decimal RecalculaLinea()
             {
-                return CalculoLinea.Venta(this, "AlbCliLinea_", KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES, 1, Porcentaje("AlbCliLinea_PorcentRet"));
+                return CalculoLinea.Venta(this, "AlbCliLinea_", IvaIncluido(), EmpresaData.DECIMALES, 1, Porcentaje("AlbCliLinea_PorcentRet"));
             }
 
             public decimal RecalculaLinea(decimal porcRetencion, bool alquiler)
@@ -36,7 +50,7 @@ namespace TiendaDatos
                 this["AlbCliLinea_PorcentRet"] = porcRetencion;
                 if (alquiler)
                     this["AlbcliLinea_Undes_Alquiler"] = unidadesAlquiler;
-                return CalculoLinea.Venta(this, "AlbCliLinea_", KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES, alquiler ? unidadesAlquiler : 1, porcRetencion);
+                return CalculoLinea.Venta(this, "AlbCliLinea_", IvaIncluido(), EmpresaData.DECIMALES, alquiler ? unidadesAlquiler : 1, porcRetencion);
             }
 
             /// <summary>Recalculates the line from its price with VAT.</summary>

@@ -530,6 +530,17 @@ namespace TiendaNegocio
             return copia != null && Convert.ToBoolean(copia) ? 2 : 1;
         }
 
+        /// <summary>
+        /// Copies of an invoice the till prints: the company's number of copies of an invoice
+        /// (empresa_num_copia_factura), one when it sets none.
+        /// </summary>
+        public static int Numero_copia_Factura(int iEmpresa, string sSerieFactura, int iCajaId, int iTipo, int iIdAlbaran)
+        {
+            object n = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_num_copia_factura FROM ERP_EMPRESAS WHERE empresa_id = @p0", iEmpresa);
+            int copias = n == null ? 0 : Convert.ToInt32(n);
+            return copias > 0 ? copias : 1;
+        }
+
         /// <summary>True when no delivery note is billed on the invoice (number, series, year).</summary>
         public static bool Comprueba_Sin_Enlace(int iNumFactura, string sSerie, string sEjercicio)
         {
