@@ -1140,6 +1140,18 @@ namespace TiendaNegocio
             cargarDatosMovCajaTickectSoloPagos(albaran, iIdAlbaran);
         }
 
+        /// <summary>Loads the ticket of that number, series and year.</summary>
+        public static void CargarTicket(TiendaDatos.AlbaranClienteDS albaran, int iNum, string sSerie, string sEjercicio)
+        {
+            CargarDatosTicket(albaran, Dev_Id_albaran(sSerie, iNum, sEjercicio));
+        }
+
+        /// <summary>Prints the ticket on the ticket printer (as Imprimir_Albaran_Factura does).</summary>
+        public static void Imprimir_ticket(TiendaDatos.AlbaranClienteDS albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura(albaran, sCaja, dEntrega, dCambio);
+        }
+
         /// <summary>Loads the links between the ticket and the payments taken for it.</summary>
         public static void cargarDatosMovCajaTickectSoloPagos(TiendaDatos.AlbaranClienteDS albaran, int iIdAlbaran)
         {

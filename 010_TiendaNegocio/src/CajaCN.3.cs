@@ -24,5 +24,12 @@ namespace TiendaNegocio
             }
             return ds.ERP_CAJA_DETALLE[0];
         }
+            /// <summary>The session (ERP_CAJA_DETALLE) of the till with that id.</summary>
+        public static CajaDS.ERP_CAJA_DETTellaTow ObtenerDetalleCaja(int iCajaId, int iDetalleId)
+        {
+            CajaDS ds = new CajaDS();
+            ConsultaCN.Rellenar(ds.ERP_CAJA_DETALLE, ConfigSQL.Empresa, "SELECT * FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND detalleCaja_id = @p1", iCajaId, iDetalleId);
+            return ds.ERP_CAJA_DETALLE.Count > 0 ? ds.ERP_CAJA_DETALLE[0] : null;
+        }
     }
 }

@@ -41,5 +41,12 @@ namespace TiendaNegocio
                     throw;
             }
         }
+            /// <summary>Loads the quote of that number, series and year, with its lines.</summary>
+        public static void CargaPresupuestoEjercicio(PresupuestoDS presupuesto, int iNum, string sSerie, string sEjercicio)
+        {
+            ConsultaCN.Rellenar(presupuesto.ERP_PRESUPUESTO, ConfigSQL.Empresa, "SELECT * FROM ERP_PRESUPUESTO WHERE presupuesto_Num = @p0 AND presupuesto_Serie = @p1 AND presupuesto_Ejercicio = @p2", iNum, sSerie, sEjercicio);
+            if (presupuesto.ERP_PRESUPUESTO.Count > 0)
+                CargarLineasPresupuesto(presupuesto, presupuesto.ERP_PRESUPUESTO[0].presupuesto_Id);
+        }
     }
 }
