@@ -121,5 +121,23 @@ namespace galriVik.Tests
             string factura = cab.albaranCliente_serieFactura + "\\" + cab.albaranCliente_numeroFactura + "\\" + cab.albaranCliente_facturaEjercicio;
             Assert.Equal(24.2m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidad FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_TipoDoc = 3 AND movCaja_Doc = '" + factura + "'")));
         }
+            [Fact]
+        public void A_saved_ticket_prints_its_lines_and_payment_on_the_ticket_printer()
+        {
+            AlbaranClienteDS albaran;
+            MovCajaDS mov;
+            Venta(out albaran, out mov);
+            MovimientoCajaCN.ProcesarEntregaTicket(albaran, mov, EmpresaData.Empresa);
+            ImpresoraData.ImpresoraTicket = "TicketTest";
+            string archivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "impresoras", "TicketTest.prn");
+            if (System.IO.File.Exists(archivo)) System.IO.File.Delete(archivo);
+
+            AlbaranClienteCN.Imprimir_Albaran_Factura(albaran, "1", 50, 25.8m);
+
+            string impreso = System.IO.File.ReadAllText(archivo);
+            Assert.Contains("TICKET: T/" + albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Num, impreso.ToUpper());
+            Assert.Contains("PRODUCTO DE EJEMPLO", impreso.ToUpper());
+            Assert.Contains(25.8m.ToString("N2"), impreso);
+        }
     }
 }

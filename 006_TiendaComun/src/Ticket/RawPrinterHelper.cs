@@ -19,6 +19,8 @@ namespace Ticket
 		/// </summary>
 		public static bool SendBytesToPrinter(string szPrinterName, IntPtr pBytes, Int32 dwCount)
 		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix || Environment.OSVersion.Platform == PlatformID.MacOSX)
+				return ImpresoraEnArchivo(szPrinterName, pBytes, dwCount);
 			IntPtr hPrinter = IntPtr.Zero;
 			Int32 dwWritten = 0;
 			DOCINFO di = new DOCINFO();
@@ -35,6 +37,25 @@ namespace Ticket
 			PrintDirect.EndDocPrinter(hPrinter);
 			PrintDirect.ClosePrinter(hPrinter);
 			return dwWritten == dwCount;
+		}
+
+		/// <summary>
+		/// Stand-in for a ticket printer where there is no Windows spooler (Mono on Linux): the
+		/// raw bytes are appended, as the printer would receive them, to one file per printer
+		/// name in the "impresoras" folder beside the program ("ticket" when no name is set).
+		/// </summary>
+		private static bool ImpresoraEnArchivo(string szPrinterName, IntPtr pBytes, Int32 dwCount)
+		{
+			string nombre = string.IsNullOrEmpty(szPrinterName) ? "ticket" : szPrinterName;
+			foreach (char c in Path.GetInvalidFileNameChars())
+				nombre = nombre.Replace(c, '_');
+			string carpeta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "impresoras");
+			Directory.CreateDirectory(carpeta);
+			byte[] bytes = new byte[dwCount];
+			Marshal.Copy(pBytes, bytes, 0, dwCount);
+			using (FileStream f = new FileStream(Path.Combine(carpeta, nombre + ".prn"), FileMode.Append, FileAccess.Write))
+				f.Write(bytes, 0, bytes.Length);
+			return true;
 		}
 
 		/// <summary>
