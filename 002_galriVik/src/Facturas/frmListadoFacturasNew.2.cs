@@ -335,7 +335,7 @@ namespace galriVik.Facturas
                                                 // Takes the delivery note's total off the customer's
                                                 // pending balance. For example, a total of 150 is
                                                 // passed as -150.
-                                                TiendaNegocio.ClienteCN.ActualizarPendienteCliente((int)r.albaranCliente_CodCliente, -1 * r.albaranCliente_totalCobrar);
+                                                TiendaNegocio.ClienteCN.ActualizarPendienteCliente(r.albaranCliente_CodCliente, -1 * r.albaranCliente_totalCobrar);
 
                                                 BusinessObjects.ErpMovimientoCajaCollection mccoll = new ErpMovimientoCajaCollection();
                                                 // Matches type 2 cash movements whose document is
