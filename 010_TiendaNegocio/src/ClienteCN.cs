@@ -397,5 +397,63 @@ namespace TiendaNegocio
         {
             ConsultaCN.Rellenar(clientes.ERP_CLIENTE, ConfigSQL.Empresa, "SELECT * FROM ERP_CLIENTE WHERE cliente_Tarifa_fk IS NULL OR cliente_Tarifa_fk <> @p0 ORDER BY cliente_codigo", (sCodTarifa ?? "").Trim());
         }
+
+        /// <summary>
+        /// Counts the customer's delivery notes, invoices, quotes and orders; true when there is any
+        /// (the customer card refuses to delete such a customer).
+        /// </summary>
+        public static bool Hay_Documentos_del_Cliente(int iCodCliente, ref int albaranes, ref int facturas, ref int presupuestos, ref int pedidos)
+        {
+            string codigo = iCodCliente.ToString();
+            ErpAlbaranClienteCollection alb = new ErpAlbaranClienteCollection();
+            alb.Query.Where(alb.Query.AlbaranClienteCodCliente == codigo);
+            albaranes = alb.Query.Load() ? alb.Count : 0;
+            ErpFacturasEmitidasCollection fac = new ErpFacturasEmitidasCollection();
+            fac.Query.Where(fac.Query.CodCliente == iCodCliente);
+            facturas = fac.Query.Load() ? fac.Count : 0;
+            ErpPresupuestoCollection pre = new ErpPresupuestoCollection();
+            pre.Query.Where(pre.Query.PresupuestoCodCliente == codigo);
+            presupuestos = pre.Query.Load() ? pre.Count : 0;
+            ErpPedidoClienteCollection ped = new ErpPedidoClienteCollection();
+            ped.Query.Where(ped.Query.PedidoClienteCodCliente == codigo);
+            pedidos = ped.Query.Load() ? ped.Count : 0;
+            return albaranes + facturas + presupuestos + pedidos > 0;
+        }
+
+        /// <summary>
+        /// Creates the CRM contact (CRM_CLIENTE) of the customer with its name, tax id, phones, e-mail
+        /// and billing address, linked to it by its code. 0 when created, 1 when the CRM already holds
+        /// a contact with that code, null when the customer does not exist or cannot be saved.
+        /// </summary>
+        public static int? Crear_Cliente_en_CRM(int iClienteId)
+        {
+            ErpCliente c = new ErpCliente();
+            if (!c.LoadByPrimaryKey(iClienteId)) return null;
+            CrmCliente existe = new CrmCliente();
+            existe.Query.Where(existe.Query.ClienteGestionCodigo == c.ClienteCodigo);
+            if (existe.Query.Load()) return 1;
+            try
+            {
+                CrmCliente crm = new CrmCliente();
+                crm.Nombre = string.IsNullOrEmpty(c.ClienteRazonSocial) ? c.ClienteNombre : c.ClienteRazonSocial;
+                crm.Dni = c.ClienteIdentificacionFiscal;
+                crm.Telefono = c.ClienteTelefono1;
+                crm.Movil = c.ClienteMovil;
+                crm.Email = c.ClienteEmail;
+                crm.Domicilio = c.ClienteCalleFact;
+                crm.Poblacion = c.ClienteLocalidadFact;
+                crm.Provincia = c.ClienteProvinciaFact;
+                crm.CodigoPostal = c.ClienteCodPostalFact;
+                crm.ClienteGestionCodigo = c.ClienteCodigo;
+                crm.FechaAlta = DateTime.Now;
+                crm.Activo = true;
+                crm.Save();
+                return 0;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
     }
 }

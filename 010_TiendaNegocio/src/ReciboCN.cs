@@ -290,5 +290,16 @@ namespace TiendaNegocio
             v.Cobrado = bPagar;
             v.Save();
         }
+
+        /// <summary>
+        /// True when the company counts the possible refund of recently collected receipts in the
+        /// customers' balance (its saldo devolución setting).
+        /// </summary>
+        public static bool Tiene_Saldo_Devolucion()
+        {
+            ErpVistaEmpresa empresa = new ErpVistaEmpresa();
+            empresa.Query.Where(empresa.Query.EmpresaId == DBHelperBusiness.empresa_id);
+            return empresa.Query.Load() && empresa.EmpresaSaldoDevolucion.GetValueOrDefault();
+        }
     }
 }

@@ -104,5 +104,21 @@ namespace galriVik.Tests
             Assert.Equal("", nombre);
             Assert.False(GrupoClienteCN.CodigoCorrecto(-1, "T18G"));
         }
+
+        [Fact]
+        public void Customer_is_created_once_in_the_CRM_from_its_card()
+        {
+            ClienteDS ds = new ClienteDS();
+            ClienteCN.CargarCliente(ds, "1");
+            int id = ds.ERP_CLIENTE[0].cliente_id;
+
+            Assert.Equal(0, ClienteCN.Crear_Cliente_en_CRM(id));
+            Assert.Equal(1, ClienteCN.Crear_Cliente_en_CRM(id));
+            Assert.Null(ClienteCN.Crear_Cliente_en_CRM(-5));
+            BusinessObjects.CrmCliente crm = new BusinessObjects.CrmCliente();
+            crm.Query.Where(crm.Query.ClienteGestionCodigo == "1");
+            Assert.True(crm.Query.Load());
+            Assert.Equal(ds.ERP_CLIENTE[0].cliente_razonSocial, crm.Nombre);
+        }
     }
 }

@@ -128,7 +128,7 @@ namespace galriVik.Clientes
 									}
 									bCambioCliente = false;
 									modo_nuevo = false;
-									barraMenu(modo_nuevo: false);
+									barraMenu(false);
 								}
 								else
 								{
@@ -360,7 +360,7 @@ namespace galriVik.Clientes
 				// customer, and the change flag is cleared again because loading itself can set
 				// it.
 				recarga_cliente(m_iClienteId);
-				Cargar_Datos_Bussines(m_iClienteId, soloLectura: false);
+				Cargar_Datos_Bussines(m_iClienteId, false);
 				bCambioCliente = false;
 			}
 		}
@@ -379,7 +379,7 @@ namespace galriVik.Clientes
 				}
 				bCambioCliente = false;
 				recarga_cliente(m_iClienteId);
-				Cargar_Datos_Bussines(m_iClienteId, soloLectura: false);
+				Cargar_Datos_Bussines(m_iClienteId, false);
 				bCambioCliente = false;
 			}
 		}
@@ -408,7 +408,7 @@ namespace galriVik.Clientes
 					}
 					bCambioCliente = false;
 					modo_nuevo = false;
-					barraMenu(modo_nuevo: false);
+					barraMenu(false);
 					Cursor = Cursors.Default;
 					e.Cancel = false;
 					onCambioDatosClientes(e);
@@ -480,7 +480,7 @@ namespace galriVik.Clientes
 										onCambioDatosClientes(e);
 										bCambioCliente = false;
 										modo_nuevo = false;
-										barraMenu(modo_nuevo: false);
+										barraMenu(false);
 										tsbttPresup.Visible = true;
 										tsbttVerAlbaranes.Visible = true;
 									}
@@ -536,7 +536,7 @@ namespace galriVik.Clientes
 				}
 				bCambioCliente = false;
 				recarga_cliente(m_iClienteId);
-				Cargar_Datos_Bussines(m_iClienteId, soloLectura: false);
+				Cargar_Datos_Bussines(m_iClienteId, false);
 				bCambioCliente = false;
 			}
 		}
