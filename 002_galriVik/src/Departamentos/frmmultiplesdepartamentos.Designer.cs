@@ -103,7 +103,7 @@ namespace galriVik.Departamentos
             this.lblTitulo.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(58)))), ((int)(((byte)(158)))), ((int)(((byte)(184)))));
             this.lblTitulo.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblTitulo.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.lblTitulo.Appearance.Image = resources.GetObject("lblTitulo.Appearance.Image");
+            this.lblTitulo.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("lblTitulo.Appearance.Image")));
             this.lblTitulo.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTitulo.Size = new System.Drawing.Size(510, 33);
             this.lblTitulo.Text = "Asignación de Departamentos Múltiples";
