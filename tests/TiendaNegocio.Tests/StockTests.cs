@@ -124,6 +124,24 @@ namespace TiendaNegocio.Tests
             Assert.Equal(3m, Convert.ToDecimal(Assert.Single(v.Cast<System.Data.DataRowView>())["movimiento_unidadSalida"]));
         }
 
+        [Fact]
+        public void ATransferTakesTheUnitsFromOneWarehouseToTheOther()
+        {
+            BaseDatos.Ejecuta("INSERT INTO ERP_ALMACEN (almacen_codigo, almacen_nombre) VALUES ('T2', 'Almacén de traspasos')");
+            BaseDatos.Ejecuta("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('TRA-1', 'Traspasable')");
+            AlmacenClass almacen = new AlmacenClass();
+            string ejercicio = DateTime.Now.Year.ToString();
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "TRA-1", "01", "", "", "", "", "", "", 5m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+
+            string documento = AlmacenCN.GenerarMovimientoInternoAlmacen(0, "TRA-1", "01", "T2", " ", "", "", "", "", "Traspaso de prueba", 2m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, DateTime.Now);
+            Assert.NotEqual("", documento);
+            Assert.Equal(3m, almacen.getStock("01", ejercicio, "TRA-1").dStockReal);
+            Assert.Equal(2m, almacen.getStock("T2", ejercicio, "TRA-1").dStockReal);
+        }
+
         private static int Pedido(DateTime fecha, decimal cantidad)
         {
             BaseDatos.Ejecuta("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
