@@ -548,6 +548,41 @@ namespace TiendaNegocio
                 }
             }
         }
+
+        /// <summary>Whether the product has variants (some product names it as its parent, producto_padreId).</summary>
+        public static bool EsPadre(int idProducto)
+        {
+            ErpProductoCollection hijos = new ErpProductoCollection();
+            hijos.Query.Where(hijos.Query.ProductoPadreId == idProducto);
+            return hijos.Query.Load();
+        }
+
+        /// <summary>Breakdown components (ERP_MOVIMIENTOS_COMPONENTES) of a customer delivery-note line.</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
+        }
+
+        /// <summary>Breakdown components of a customer order line (the order's copy of the breakdown).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int idLinea)
+        {
+            return movimientos_desglose(idLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
+        }
+
+        /// <summary>Breakdown components of a quote line (kind 2, the one the BC3 import writes).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int idLinea)
+        {
+            return movimientos_desglose(idLinea, 2);
+        }
+
+        private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
+        {
+            ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();
+            movs.Query.Where(movs.Query.MovimientosComponentesLineaAlb == idLinea & movs.Query.MovimientosComponentesTipo == tipo);
+            movs.Query.Load();
+            return movs;
+        }
+
             /// <summary>Gestión productos. Guarda altas, cambios y bajas de los productos (un código repetido se rechaza).</summary>
         public static void ActualizarDatos(ProductosDS productos)
         {
@@ -724,44 +759,55 @@ namespace TiendaNegocio
             return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa + "SinIva") ?? 0m);
         }
 
-        /// <summary>True when the product has variants (products whose producto_padreId is its id).</summary>
-        public static bool EsPadre(int iProductoId)
-        {
-            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_padreId = @p0", iProductoId)) > 0;
-        }
-
-        /// <summary>The breakdown (component) movements of a document line of the kind given (TiposMovimientoComponentes, 2 a quote line).</summary>
-        private static ErpMovimientosComponentesCollection MovimientosDesglose(int iIdLinea, int iTipo)
-        {
-            ErpMovimientosComponentesCollection col = new ErpMovimientosComponentesCollection();
-            col.Query.Where(col.Query.MovimientosComponentesLineaAlb == iIdLinea & col.Query.MovimientosComponentesTipo == iTipo);
-            col.Query.OrderBy(col.Query.MovimientosComponentesIdLinea.Ascending);
-            col.Query.Load();
-            return col;
-        }
-
-        /// <summary>The breakdown movements of a delivery note line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.AlbaranCliente);
-        }
-
-        /// <summary>The breakdown movements of a customer order line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_pedido(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO);
-        }
-
-        /// <summary>The breakdown movements of a quote line.</summary>
-        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_presupuesto(int iIdLinea)
-        {
-            return MovimientosDesglose(iIdLinea, 2);
-        }
-
         /// <summary>Real and virtual stock of the product in all warehouses, or in the one given.</summary>
         public static TiendaComun.Enumerados.StockRealVirtual ConsultarStockProducto(string sCodProducto, string sEjercicio, string sPeriodo, string sAlmacen = "-1")
         {
             return ConsultarStockProductoDetalle(sCodProducto, sEjercicio, sPeriodo, sAlmacen);
+        }
+            /// <summary>
+        /// Fills a till line from the product typed: code, description, VAT, cost, and the price
+        /// with and without VAT and the discount of the customer's price list (sCodTarifa, in the
+        /// way modo asks for), a quantity of one when it has none; bRecalcula works out the line's
+        /// totals afterwards.
+        /// </summary>
+        public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            string almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? "" : linea["AlbCliLinea_CodAlmacen"].ToString();
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["AlbCliLinea_CodArticulo"] = p.ProductoCodigo;
+            linea["AlbCliLinea_ProdDescripcion"] = p.ProductoDescripcion ?? "";
+            linea["AlbCliLinea_PorcIVA"] = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            if (linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["AlbCliLinea_Precio"] = precio;
+            linea["AlbCliLinea_PrecioIva"] = precioIva;
+            linea["AlbCliLinea_PorcDto"] = dto;
+            linea["AlbCliLinea_ProdCaracteristica2Nombre"] = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
+            if (linea.IsNull("AlbCliLinea_Cantidad") || (decimal)linea["AlbCliLinea_Cantidad"] == 0) linea["AlbCliLinea_Cantidad"] = 1m;
+            if (bRecalcula) linea.RecalculaLinea();
+        }
+
+        /// <summary>The same for a line kept as a business object (the touch till's lines).</summary>
+        public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, ErpAlbaranClienteLineas linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, linea.AlbCliLineaCodAlmacen ?? "");
+            linea.AlbCliLineaCodArticulo = p.ProductoCodigo;
+            linea.AlbCliLineaProdDescripcion = p.ProductoDescripcion ?? "";
+            linea.AlbCliLineaPorcIVA = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea.AlbCliLineaPrecioCosto = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea.AlbCliLineaPrecio = precio;
+            linea.AlbCliLineaPrecioIva = precioIva;
+            linea.AlbCliLineaPorcDto = dto;
+            linea.AlbCliLineaProdCaracteristica2Nombre = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
+            if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
+            if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
         }
     }
 }

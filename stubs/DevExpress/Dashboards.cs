@@ -80,6 +80,8 @@ namespace DevExpress.DashboardWin
     {
         public Dashboard Dashboard { get; set; }
     }
+    public delegate void DashboardOpeningEventHandler(object sender, DashboardOpeningEventArgs e);
+    public delegate void DashboardConfigureDataConnectionEventHandler(object sender, DashboardConfigureDataConnectionEventArgs e);
 
     public partial class DashboardConfigureDataConnectionEventArgs : EventArgs
     {
@@ -117,7 +119,9 @@ namespace DevExpress.DashboardWin
             foreach (var ds in dashboard.DataSources)
             {
                 var pagina = new TabPage(string.IsNullOrEmpty(ds.Name) ? ds.ComponentName : ds.Name);
-                var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = ds.DataSource, RowHeadersVisible = false };
+                var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
+                object origen = ds.DataSource;
+                grid.HandleCreated += (s, e) => grid.DataSource = origen;
                 if (colores.Count > 0) grid.ColumnHeadersDefaultCellStyle.BackColor = colores[i++ % colores.Count];
                 grid.EnableHeadersVisualStyles = false;
                 pagina.Controls.Add(grid);
@@ -127,5 +131,21 @@ namespace DevExpress.DashboardWin
 
         public void BeginInit() { }
         public void EndInit() { Appearance.ApplyTo(this); }
+    }
+
+    /// <summary>The dashboard editor window's surface: shows the dashboard as the viewer does and raises
+    /// DashboardOpening when one is set. Its data sources are objects, so no SQL connection is configured.</summary>
+    public partial class DashboardDesigner : DashboardViewer
+    {
+        public DashboardDesigner() { }
+        public DashboardDesigner(IContainer container) : base(container) { }
+        public event DashboardOpeningEventHandler DashboardOpening;
+        public event DashboardConfigureDataConnectionEventHandler ConfigureDataConnection;
+
+        public new Dashboard Dashboard
+        {
+            get => base.Dashboard;
+            set { DashboardOpening?.Invoke(this, new DashboardOpeningEventArgs { Dashboard = value }); base.Dashboard = value; }
+        }
     }
 }

@@ -151,7 +151,8 @@ namespace galriVik.Tests
             AlbaranProvDS b = Albaran(new DateTime(2026, 5, 5), 1, 20m, 21m);
             List<int> ids = new List<int> { a.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id, b.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id };
 
-            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, "FP", false);
+            Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "FP" }, { "Numero", "" } };
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, datos, false);
 
             ErpFacturasProveedor f = new ErpFacturasProveedor();
             Assert.True(f.LoadByPrimaryKey(id));
@@ -167,6 +168,13 @@ namespace galriVik.Tests
             albaran.LoadByPrimaryKey(ids[1]);
             Assert.Equal("FP/" + registro + "/2026", albaran.AlbProveedorFactProveedor);
             Assert.Equal(1, albaran.AlbProveedorStatusFacturado.Value);
+            // Its notes carry no contract; unlinking the invoice leaves them to invoice again.
+            Assert.True(FacturasProveedorCN.CompruebaContratoFactura("FP", registro, 2026, -1));
+            Assert.False(FacturasProveedorCN.CompruebaContratoFactura("FP", registro, 2026, 5));
+            FacturasProveedorCN.EliminaEnlaceFactura("FP", registro, 2026);
+            albaran = new ErpAlbaranProveedor();
+            albaran.LoadByPrimaryKey(ids[1]);
+            Assert.Null(albaran.AlbProveedorFactProveedor);
         }
     }
 }

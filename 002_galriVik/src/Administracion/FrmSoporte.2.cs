@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ControlFormulario;
 using System.Collections.Generic;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
@@ -15,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 
 
 using DevExpress.XtraGrid.Columns;

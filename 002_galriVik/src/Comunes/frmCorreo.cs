@@ -15,6 +15,7 @@ using ControlFormulario;
 using DevExpress.XtraSpellChecker;
 using galriVik.Properties;
 using TiendaNegocioAlmacen;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Comunes
 {
     public partial class frmCorreo : FormBase
@@ -55,7 +56,7 @@ namespace galriVik.Comunes
         /// </summary>
         string ObtenerPalabraSeleccionada()
         {
-            Document doc = webBrowser1.Document;
+            DevExpress.XtraRichEdit.API.Native.Document doc = webBrowser1.Document;
 
             DocumentPosition caretPos = doc.CaretPosition;
             int docLength = doc.Range.End.ToInt();

@@ -4,12 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlFormulario;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaDatos;
 using Infragistics.Win.UltraWinGrid;
 using TiendaComun;
 using galriVik.Properties;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Genericas
 {

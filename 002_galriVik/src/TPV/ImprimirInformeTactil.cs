@@ -1,8 +1,7 @@
 #region
 
 using System;
-using DevExpress.Printing.Core;
-using DevExpress.Printing.Core.PdfExport.Metafile;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;

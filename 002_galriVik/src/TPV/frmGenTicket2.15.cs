@@ -294,7 +294,7 @@ namespace galriVik.TPV
                                                             componente.MovimientosComponentesCantidad = Math.Round((desg.Cantidad.GetValueOrDefault() * alb.AlbCliLinea_Cantidad), 0, MidpointRounding.AwayFromZero);
                                                         
                                                         //Precio
-                                                        componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, ref dtoarticulo, ref preciodtoarticulo,ref totalarticulo,ref preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
+                                                        componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, out dtoarticulo, out preciodtoarticulo, out totalarticulo, out preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
 
                                                         // The component is tied to the line's temporary id.
                                                         // Once the line is saved, the link is re-pointed to
@@ -421,7 +421,7 @@ namespace galriVik.TPV
                                                     else
                                                         componente.MovimientosComponentesCantidad = Math.Round((desg.Cantidad.GetValueOrDefault() * alb.AlbCliLinea_Cantidad), 0, MidpointRounding.AwayFromZero);
                                                     //Precio
-                                                    componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, ref dtoarticulo, ref preciodtoarticulo, ref totalarticulo, ref preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
+                                                    componente.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(prodhijo.ProductoCodigo, codigo_tarifa, out dtoarticulo, out preciodtoarticulo, out totalarticulo, out preciosindto, modotarifa, alb.AlbCliLinea_CodAlmacen);
 
                                                     componente.MovimientosComponentesLineaAlb = alb.AlbCliLinea_Id;
                                                     componente.MovimientosComponentesTarifa = codigo_tarifa;
@@ -1032,7 +1032,7 @@ namespace galriVik.TPV
                                 Actualiza_Datos_Descuento_y_Tarifas_y_otras_variables(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, delegaciones);
 
                                 //Actualiza Comisiones todas las lineas con el dependiente actual
-                                TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Dependiente(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, TiendaComun.mainSGI.DependActual);
+                                TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Dependiente(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id, mainSGI.DependActual);
 
                                 //Actualiza Comisiones Distribuidor
                                 TiendaNegocio.AlbaranClienteCN.Actualiza_Comisiones_Distribuidores(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id);
@@ -1189,7 +1189,7 @@ namespace galriVik.TPV
                                         }
                                     }
                                     if(hay_retal){
-                                        TiendaNegocio.AlbaranClienteCN.ActualizarDatos(tmp, TiendaComun.mainSGI.DependActual);
+                                        TiendaNegocio.AlbaranClienteCN.ActualizarDatos(tmp, mainSGI.DependActual);
                                     }
                                     foreach (KeyValuePair<int, Dictionary<int, Dictionary<int, decimal>>> keyPair in medidas_)
                                     {

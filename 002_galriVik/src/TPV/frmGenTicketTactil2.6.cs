@@ -1,5 +1,5 @@
 using System;
-using DevExpress.XtraPrinting.Control;
+using KeyData = TiendaComun.KeyData;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
