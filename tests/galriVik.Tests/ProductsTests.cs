@@ -5,12 +5,13 @@ using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
 
-namespace TiendaNegocio.Tests
+namespace galriVik.Tests
 {
-    /// <summary>The product card's save (ProductoCN.ActualizarDatos) and the checks the card makes around it.</summary>
-    public class ProductsTests : IClassFixture<BaseDatos>
+    /// <summary>Jobs of the products and price lists area (product card, price lists and their groups), through the calls their forms make.</summary>
+    public class ProductsTests : IClassFixture<Finanzas>
     {
-        public ProductsTests(BaseDatos db) { }
+        private readonly Finanzas db;
+        public ProductsTests(Finanzas f) { db = f; }
 
         private static ProductosDS Nuevo(string codigo, string descripcion)
         {
@@ -45,7 +46,7 @@ namespace TiendaNegocio.Tests
             ds.ERP_PRODUCTO[0].producto_codigoBarras = "8412345678905";
             ds.ERP_PRODUCTO[0].producto_refproveedor = "REF-PT-200";
             ProductoCN.ActualizarDatos(ds);
-            BaseDatos.Ejecuta("INSERT INTO ERP_PRODUCTO_CODBARRAS (prod_codbarra_codproducto, prod_codbarra_codigo) VALUES ('PT-200', '8499999999994')");
+            db.Valor("INSERT INTO ERP_PRODUCTO_CODBARRAS (prod_codbarra_codproducto, prod_codbarra_codigo) VALUES ('PT-200', '8499999999994')");
 
             int tipo = -1;
             Assert.Equal("PT-200", ProductoCN.Existe_Articulo("8412345678905", ref tipo));
@@ -118,9 +119,9 @@ namespace TiendaNegocio.Tests
             [Fact]
         public void ABreakdownIsFoundByItsLineAndTheKindOfDocument()
         {
-            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 0, '0001', 2)");
-            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 2, '0001', 5)");
-            BaseDatos.Ejecuta("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 3, '0001', 7)");
+            db.Valor("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 0, '0001', 2)");
+            db.Valor("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 2, '0001', 5)");
+            db.Valor("INSERT INTO ERP_MOVIMIENTOS_COMPONENTES (movimientos_componentes_linea_alb, movimientos_componentes_tipo, movimientos_componentes_codarticulo, movimientos_componentes_cantidad) VALUES (9101, 3, '0001', 7)");
 
             Assert.Equal(2m, Assert.Single(ProductoCN.devuelve_movimientos_desglose(9101)).MovimientosComponentesCantidad);
             Assert.Equal(5m, Assert.Single(ProductoCN.devuelve_movimientos_desglose_presupuesto(9101)).MovimientosComponentesCantidad);
@@ -146,14 +147,14 @@ namespace TiendaNegocio.Tests
             Assert.False(TarifasGruposCN.ExisteGrupoTarifas(id + 1000, ref nombre));
 
             Assert.False(ClienteCN.ExisteGrupoTarifas(id));
-            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_GrupoTarifa_fk = '" + id + "' WHERE cliente_codigo = '1'");
+            db.Valor("UPDATE ERP_CLIENTE SET cliente_GrupoTarifa_fk = '" + id + "' WHERE cliente_codigo = '1'");
             Assert.True(ClienteCN.ExisteGrupoTarifas(id));
         }
             [Fact]
         public void APriceListShowsItsCustomersAndCannotGoWhileOneBuysAtIt()
         {
             Assert.False(ClienteCN.ExisteTarifa("TP9"));
-            BaseDatos.Ejecuta("UPDATE ERP_CLIENTE SET cliente_Tarifa_fk = 'TP9' WHERE cliente_codigo = '1'");
+            db.Valor("UPDATE ERP_CLIENTE SET cliente_Tarifa_fk = 'TP9' WHERE cliente_codigo = '1'");
             Assert.True(ClienteCN.ExisteTarifa("TP9"));
             ClienteDS asociados = new ClienteDS();
             ClienteCN.ObtenerClientesTarifaAsoc(asociados, "TP9");

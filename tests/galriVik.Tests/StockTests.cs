@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Data.SqlClient;
+using TiendaComun;
+using TiendaNegocio;
+using TiendaNegocioAlmacen;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    /// <summary>Jobs of the warehouses and stock area (entries, exits, transfers, reservations, lots, movements query), through the calls their forms make.</summary>
+    public class StockTests : IClassFixture<Finanzas>
+    {
+        public StockTests(Finanzas f) { }
+
+        [Fact]
+        public void AWarehouseEntryBooksTheUnitsAndItsSerialNumbers()
+        {
+            AlmacenClass almacen = new AlmacenClass();
+            string ejercicio = DateTime.Now.Year.ToString();
+            decimal antes = almacen.getStock("01", ejercicio, "0001").dStockReal;
+            int idMov;
+            string documento = AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "Entrada de prueba", 2m,
+                new string[] { "NS-A1", "NS-A2" }, TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now,
+                out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            Assert.NotEqual("", documento);
+            Assert.True(idMov > 0);
+            Assert.Equal(antes + 2m, almacen.getStock("01", ejercicio, "0001").dStockReal);
+            Assert.True(ProductoCN.existe_serie("NS-A2", "0001"));
+            Assert.False(ProductoCN.existe_serie("NS-A3", ""));
+        }
+
+        [Fact]
+        public void StockIsReservedForTheOldestPendingOrdersFirst()
+        {
+            string ejercicio = DateTime.Now.Year.ToString();
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('RES-1', 'Reservable')");
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "RES-1", "01", "", "", "", "", "", "", 5m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            int viejo = Pedido(new DateTime(2020, 1, 1), 4m);
+            int nuevo = Pedido(new DateTime(2020, 2, 1), 3m);
+
+            AlmacenCN.Generar_Reservado_pedido("01", "RES-1");
+
+            Assert.Equal(4m, Reservado(viejo));
+            Assert.Equal(1m, Reservado(nuevo));
+            Assert.Equal(5m, Convert.ToDecimal(Valor("SELECT Cant_Reservada FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = 'RES-1' AND Almacen = '01'")));
+            Assert.Equal(7m, Convert.ToDecimal(Valor("SELECT Cant_Pedida FROM ERP_PANEL_ALMACEN WHERE Cod_Articulo = 'RES-1' AND Almacen = '01'")));
+        }
+
+        [Fact]
+        public void TheLotsOfAnEntryAreTheLastInTheWarehouse()
+        {
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "", 6m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            Lotes.Inserta_Lotes_Entrada_Almacen(idMov, new System.Collections.Generic.List<Lotes> {
+                new Lotes { N_Lote = "L-2031", Cantidad = 6m, F_Caducidad = new DateTime(2031, 6, 30), ubica = "A1", cajas = 1 } }, DateTime.Now);
+
+            BusinessObjects.ErpVistaStockLotes ultima = Lotes.Lotes_Obtener_Ultima_entrada_Almacen("0001", "01", 2m);
+            Assert.NotNull(ultima.IDEntrada);
+            Assert.Equal("L-2031", ultima.NumLote);
+            Assert.Equal(2m, ultima.Cantidad);
+            Assert.Null(Lotes.Lotes_Obtener_Ultima_entrada_Almacen("0001", "ZZ", 2m).IDEntrada);
+        }
+
+        [Fact]
+        public void TheMovementsOfAProductAreListedByDirection()
+        {
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('MOV-1', 'Con movimientos')");
+            AlmacenClass almacen = new AlmacenClass();
+            int entrada = 0, salida = 0;
+            almacen.CrearEntradaReal(EmpresaData.Empresa, "MOV-1", "01", 8m, 2m, "", "2033", "05", new DateTime(2033, 5, 2),
+                AlmacenClass.enuOrigenMovimiento.enuEntrada, "", "", DateTime.MinValue, "", "", " ", "", "", "", "", "", ref entrada);
+            almacen.CrearSalidaReal(EmpresaData.Empresa, "MOV-1", "01", 3m, 4m, "2033", "05", new DateTime(2033, 5, 9), "", "",
+                AlmacenClass.enuOrigenMovimiento.enuSalida, DateTime.MinValue, "", "", " ", "", "", "", "", "", ref salida);
+
+            System.Collections.Hashtable todos = new System.Collections.Hashtable();
+            todos["prodcto"] = "MOV-1";
+            System.Data.DataView v = almacen.movimientosAlmacen(todos);
+            Assert.Equal(2, v.Count);
+            Assert.Equal(8m, Convert.ToDecimal(v[0]["movimiento_unidadEntrada"]));
+
+            System.Collections.Hashtable salidas = new System.Collections.Hashtable();
+            salidas["prodcto"] = "MOV-1";
+            salidas["out"] = true;
+            salidas["fechaI"] = new DateTime(2033, 5, 5);
+            salidas["fechaF"] = new DateTime(2033, 5, 31);
+            v = almacen.movimientosAlmacen(salidas);
+            Assert.Equal(3m, Convert.ToDecimal(Assert.Single(v.Cast<System.Data.DataRowView>())["movimiento_unidadSalida"]));
+        }
+
+        [Fact]
+        public void ATransferTakesTheUnitsFromOneWarehouseToTheOther()
+        {
+            Valor("INSERT INTO ERP_ALMACEN (almacen_codigo, almacen_nombre) VALUES ('T2', 'Almacén de traspasos')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('TRA-1', 'Traspasable')");
+            AlmacenClass almacen = new AlmacenClass();
+            string ejercicio = DateTime.Now.Year.ToString();
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "TRA-1", "01", "", "", "", "", "", "", 5m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+
+            string documento = AlmacenCN.GenerarMovimientoInternoAlmacen(0, "TRA-1", "01", "T2", " ", "", "", "", "", "Traspaso de prueba", 2m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, DateTime.Now);
+            Assert.NotEqual("", documento);
+            Assert.Equal(3m, almacen.getStock("01", ejercicio, "TRA-1").dStockReal);
+            Assert.Equal(2m, almacen.getStock("T2", ejercicio, "TRA-1").dStockReal);
+        }
+
+        private static int Pedido(DateTime fecha, decimal cantidad)
+        {
+            Valor("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
+            int pedido = Convert.ToInt32(Valor("SELECT MAX(pedidoCliente_Id) FROM ERP_PEDIDO_CLIENTE"));
+            string c = cantidad.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            Valor("INSERT INTO ERP_PEDIDO_CLIENTE_LINEAS (PedCliLinea_pedido_fk, PedCliLinea_CodArticulo, PedCliLinea_CodAlmacen, PedCliLinea_Cantidad, PedCliLinea_PdteRecibir) VALUES (" + pedido + ", 'RES-1', '01', " + c + ", " + c + ")");
+            return Convert.ToInt32(Valor("SELECT MAX(PedCliLinea_Id) FROM ERP_PEDIDO_CLIENTE_LINEAS"));
+        }
+
+        private static decimal Reservado(int linea)
+        {
+            return Convert.ToDecimal(Valor("SELECT pedClilinea_cantidad_reservada FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_Id = " + linea));
+        }
+
+        private static object Valor(string sql)
+        {
+            using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
+            {
+                cn.Open();
+                return new SqlCommand(sql, cn).ExecuteScalar();
+            }
+        }
+    }
+}
