@@ -32,7 +32,7 @@ namespace galriVik.Productos
                 lblpedidosinternos.Text = "0";
 
                 // Stock comes from a separate lookup, not from the loaded row.
-                ErpAcumuladoCollection.Stocks(producto, almacen,ref real, ref virtualStock);
+                ErpAcumuladoCollection.Stocks(producto, almacen, out real, out virtualStock);
                 lblstock.Text = real.ToString("n0");
                 lblstockvirtual.Text = virtualStock.ToString("n0");
 
