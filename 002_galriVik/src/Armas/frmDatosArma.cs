@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using galriVik.TransferenciasStock;
 using galriVik.Genericas;
 using TiendaNegocio;
 using TiendaDatos;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BusinessObjects;
-using TiendaImagen;
 using ControlFormulario;
 using TiendaNegocio;
 

@@ -25,7 +25,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
 using galriVik.Informes;
 
 #endregion

@@ -4,14 +4,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ControlFormulario;
 using DevExpress.XtraPrinting;
-using galriVik.Clases;
 using galriVik.Informes;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
-using galriVik.Documentos;
 using TiendaNegocioAlmacen;
 
 namespace galriVik.Fabricacion

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using TiendaNegocio;
-using BusinessObjects.Enums;
 using ControlFormulario;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

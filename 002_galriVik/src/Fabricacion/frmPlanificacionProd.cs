@@ -17,6 +17,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using galriVik;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace galriVik.Fabricacion
 {

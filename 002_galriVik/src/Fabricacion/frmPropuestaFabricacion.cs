@@ -18,8 +18,6 @@ using DevExpress.XtraRichEdit;
 using System.Net.Mail;
 using System.Xml.Schema;
 using ControlFormulario;
-using galriVik.FuncionesGenericas;
-using galriVik.Documentacion;
 
 
 

@@ -5,17 +5,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 
 using galriVik.Comunes;
-using galriVik.Generica;
 using galriVik.NormasISO;
 using galriVik.Genericas;
 
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaNegocio.Utilidades;
-using TiendaNegocio.Comunes;
 using TiendaComun;
 
-using TiendaComun.Utiles;
 
 
 using galriVik.Genericas;

@@ -7,7 +7,6 @@ using ControlFormulario;
 using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
 using galriVik.Genericas;
 
 #endregion

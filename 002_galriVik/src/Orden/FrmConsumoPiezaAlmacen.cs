@@ -11,7 +11,6 @@ using ControlFormulario;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using System.Management;
-using Winapi.Lorraro;
 using System.Collections;
 using TiendaComun;
 namespace galriVik.Orden

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Mask;
 using TiendaNegocio;
 using TiendaComun;
 using BusinessObjects;
-using galriVik.Clases;
 using System.Drawing ;
 using galriVik ;
 using galriVik.Orden ;

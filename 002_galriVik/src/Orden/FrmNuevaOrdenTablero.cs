@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using galriVik.Genericas;
-using galriVik.Clases;
-using Mensajes;
 using TiendaNegocio;
 using TiendaComun;
 using TiendaNegocioAlmacen;

@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList.Nodes;
 using BusinessObjects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using galriVik.Inspecciones;
 using galriVik.Genericas;
 
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using System.IO.Ports;
-using TiendaNegocio.Ventas;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -15,8 +14,6 @@ using DevExpress.XtraEditors;
 using BusinessObjects;
 using galriVik.Genericas;
 
-using galriVik.Ventas;
-using TiendaNegocio.Common;
 using EntitySpaces.Core;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

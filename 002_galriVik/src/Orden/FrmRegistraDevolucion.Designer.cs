@@ -15,12 +15,6 @@ using DevExpress.XtraPrinting;
 using ControlFormulario;
 
 using BusinessObjects;
-using BusinessObjects.FKCollection;
-using BusinessObjects.Relacion;
-using BusinessObjects.ReportRelacion;
-using BusinessObjects.Data;
-using BusinessObjects.Report.Relacion;
-using BusinessObjects.Videowallrelacion;
 
 using TiendaNegocio;
 using TiendaComun;

@@ -5,8 +5,6 @@ using BusinessObjects;
 using System.Windows.Forms;
 using TiendaComun;
 using TiendaNegocio;
-using TiendaImagen;
-using galriVik.Piezas;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using EntitySpaces.Interfaces;

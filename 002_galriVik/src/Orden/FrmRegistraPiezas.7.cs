@@ -10,7 +10,6 @@ using TiendaNegocio;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
-using BusinessObjects.CustomTypes;
 
 
 namespace galriVik.Orden

@@ -21,7 +21,6 @@ namespace galriVik.Orden
     using DevExpress.XtraNavBar;
     using System.Linq.Expressions;
     using EntitySpaces.Core;
-    using TiendaImagen;
     using BusinessObjects;
 
     public partial class FrmRegistraPiezasTactil : FormBase

@@ -7,7 +7,6 @@ using BusinessObjects;
 using TiendaNegocio;
 using EntitySpaces.Core;
 using TiendaDatos;
-using galriVik.Tactil;
 
 namespace galriVik.Orden
 {

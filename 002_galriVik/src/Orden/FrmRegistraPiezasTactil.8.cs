@@ -13,7 +13,6 @@ namespace galriVik.Orden
     using System.Windows.Forms;
     using TiendaComun;
     using TiendaDatos;
-    using TiendaImagen;
     using TiendaNegocio;
     using TiendaNegocioAlmacen;
 

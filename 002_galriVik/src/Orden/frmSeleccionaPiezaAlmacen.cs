@@ -7,16 +7,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
-using Resource16;
-using Resource22;
-using Resource32;
-using Resource48;
-using Resource256;
 using ControlFormulario;
 using BusinessObjects;
-using BusinessObjects.Busquedas;
 using System.Drawing.Design;
-using galriVik.Almacen;
 using galriVik.Orden;
 
 namespace galriVik.Orden

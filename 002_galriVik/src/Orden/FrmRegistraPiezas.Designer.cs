@@ -1,0 +1,348 @@
+namespace galriVik.Orden
+{
+    // Layout of FrmRegistraPiezas: the fields the pieces declare, placed and wired to the handlers the pieces hold.
+    public partial class FrmRegistraPiezas
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.eRP_CLIENTEBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.btnguardar = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btncrearorden = new System.Windows.Forms.ToolStripButton();
+            this.btnverorden = new System.Windows.Forms.ToolStripButton();
+            this.btneliminarorden = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.bSalir = new System.Windows.Forms.ToolStripButton();
+            this.groupControlalmacen = new DevExpress.XtraEditors.GroupControl();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.paneltotal = new System.Windows.Forms.Panel();
+            this.panelresultado = new System.Windows.Forms.Panel();
+            this.panelalmacen = new System.Windows.Forms.Panel();
+            this.panelaviso = new System.Windows.Forms.Panel();
+            this.label4 = new System.Windows.Forms.Label();
+            this.labelordent = new System.Windows.Forms.Label();
+            this.labelsolicitud = new System.Windows.Forms.Label();
+            this.labelmm1 = new System.Windows.Forms.Label();
+            this.labelmm2 = new System.Windows.Forms.Label();
+            this.labelmm3 = new System.Windows.Forms.Label();
+            this.labelprimeramadera = new System.Windows.Forms.Label();
+            this.labelsegundamadera = new System.Windows.Forms.Label();
+            this.labelterceramadera = new System.Windows.Forms.Label();
+            this.editfija1 = new DevExpress.XtraEditors.TextEdit();
+            this.editfija2 = new DevExpress.XtraEditors.TextEdit();
+            this.editfija3 = new DevExpress.XtraEditors.TextEdit();
+            this.editcod = new DevExpress.XtraEditors.TextEdit();
+            this.editdes = new DevExpress.XtraEditors.TextEdit();
+            this.bindingSourceAlmacen = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourceSeleccionadas = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourceConsumo = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSourceSolicitud = new System.Windows.Forms.BindingSource(this.components);
+            this.erpVistaAlmacenPiezasCollection1 = new BusinessObjects.ErpVistaAlmacenPiezasCollection();
+            this.erpVistaSeleccionPiezasCollection1 = new BusinessObjects.ErpVistaSeleccionPiezasCollection();
+            this.erpVistaDetalleConsumoCollection1 = new BusinessObjects.ErpVistaDetalleConsumoCollection();
+            this.erpPiezasSolicitudCollection1 = new BusinessObjects.ErpPiezasSolicitudCollection();
+            this.repositoryItemPictureEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+            this.repositoryItemPictureEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+            this.gridControl2 = new DevExpress.XtraGrid.GridControl();
+            this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colpiezas = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colreservado = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldisponible = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprontodisponible = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colvariable = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colquitar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colvariableseleccion = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridControl3 = new DevExpress.XtraGrid.GridControl();
+            this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView6 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colvariableconsumo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colpaquete = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldestino = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridControl4 = new DevExpress.XtraGrid.GridControl();
+            this.gridView7 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView8 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colquitasolicitud = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.btnconsumo = new System.Windows.Forms.ToolStripButton();
+            this.btnsolicitud = new System.Windows.Forms.ToolStripButton();
+            this.btnserparapaquete = new System.Windows.Forms.ToolStripSeparator();
+            this.btnabrirpaquete = new System.Windows.Forms.ToolStripButton();
+            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.bNuevoDetalle = new System.Windows.Forms.ToolStripButton();
+            this.bModificarDetalle = new System.Windows.Forms.ToolStripButton();
+            this.btndepartamentoalb = new System.Windows.Forms.ToolStripButton();
+            this.btnasignasolicitud = new System.Windows.Forms.ToolStrip();
+            this.btnasignacion = new System.Windows.Forms.ToolStripButton();
+            this.SuspendLayout();
+            // 
+            // eRP_CLIENTEBindingNavigator: save, work order buttons, exit
+            // 
+            this.eRP_CLIENTEBindingNavigator.AddNewItem = null;
+            this.eRP_CLIENTEBindingNavigator.CountItem = null;
+            this.eRP_CLIENTEBindingNavigator.DeleteItem = null;
+            this.eRP_CLIENTEBindingNavigator.MoveFirstItem = null;
+            this.eRP_CLIENTEBindingNavigator.MoveLastItem = null;
+            this.eRP_CLIENTEBindingNavigator.MoveNextItem = null;
+            this.eRP_CLIENTEBindingNavigator.MovePreviousItem = null;
+            this.eRP_CLIENTEBindingNavigator.PositionItem = null;
+            this.eRP_CLIENTEBindingNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnguardar, this.toolStripSeparator1, this.btncrearorden, this.btnverorden, this.btneliminarorden, this.toolStripSeparator2, this.bSalir});
+            this.btnguardar.Text = "Aceptar";
+            this.btnguardar.Click += new System.EventHandler(this.eRP_CLIENTEBindingNavigatorSaveItem_Click);
+            this.btncrearorden.Text = "F7 Crear Orden de Trabajo";
+            this.btncrearorden.Click += new System.EventHandler(this.btncrearorden_Click);
+            this.btnverorden.Text = "Ver Orden de Trabajo";
+            this.btnverorden.Click += new System.EventHandler(this.btnverorden_Click);
+            this.btneliminarorden.Text = "Eliminar Orden de Trabajo";
+            this.btneliminarorden.Click += new System.EventHandler(this.btneliminarorden_Click);
+            this.bSalir.Text = "Salir";
+            this.bSalir.Click += new System.EventHandler(this.bSalir_Click);
+            // 
+            // product header and fixed measures
+            // 
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel3.Height = 64;
+            this.editcod.Location = new System.Drawing.Point(8, 8);
+            this.editcod.Size = new System.Drawing.Size(120, 20);
+            this.editcod.Properties.ReadOnly = true;
+            this.editdes.Location = new System.Drawing.Point(136, 8);
+            this.editdes.Size = new System.Drawing.Size(420, 20);
+            this.editdes.Properties.ReadOnly = true;
+            this.labelprimeramadera.Location = new System.Drawing.Point(8, 38);
+            this.labelprimeramadera.AutoSize = true;
+            this.editfija1.Location = new System.Drawing.Point(90, 35);
+            this.editfija1.Size = new System.Drawing.Size(60, 20);
+            this.labelmm1.Location = new System.Drawing.Point(152, 38);
+            this.labelmm1.AutoSize = true;
+            this.labelmm1.Text = "mm";
+            this.labelsegundamadera.Location = new System.Drawing.Point(190, 38);
+            this.labelsegundamadera.AutoSize = true;
+            this.editfija2.Location = new System.Drawing.Point(272, 35);
+            this.editfija2.Size = new System.Drawing.Size(60, 20);
+            this.labelmm2.Location = new System.Drawing.Point(334, 38);
+            this.labelmm2.AutoSize = true;
+            this.labelmm2.Text = "mm";
+            this.labelterceramadera.Location = new System.Drawing.Point(372, 38);
+            this.labelterceramadera.AutoSize = true;
+            this.editfija3.Location = new System.Drawing.Point(454, 35);
+            this.editfija3.Size = new System.Drawing.Size(60, 20);
+            this.labelmm3.Location = new System.Drawing.Point(516, 38);
+            this.labelmm3.AutoSize = true;
+            this.labelmm3.Text = "mm";
+            this.labelordent.Location = new System.Drawing.Point(580, 8);
+            this.labelordent.AutoSize = true;
+            this.labelordent.Text = "Con Orden de Trabajo";
+            this.labelsolicitud.Location = new System.Drawing.Point(580, 38);
+            this.labelsolicitud.AutoSize = true;
+            this.labelsolicitud.Text = "Piezas solicitadas por el cliente";
+            this.panel3.Controls.AddRange(new System.Windows.Forms.Control[] { this.editcod, this.editdes, this.labelprimeramadera, this.editfija1, this.labelmm1,
+                this.labelsegundamadera, this.editfija2, this.labelmm2, this.labelterceramadera, this.editfija3, this.labelmm3, this.labelordent, this.labelsolicitud });
+            this.panelaviso.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelaviso.Height = 40;
+            this.label4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelaviso.Controls.Add(this.label4);
+            // 
+            // gridControl2 / gridView4: the warehouse's pieces by measure
+            // 
+            this.bindingSourceAlmacen.DataSource = this.erpVistaAlmacenPiezasCollection1;
+            this.gridControl2.DataSource = this.bindingSourceAlmacen;
+            this.gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl2.MainView = this.gridView4;
+            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView4, this.gridView1 });
+            this.gridView4.GridControl = this.gridControl2;
+            this.gridView4.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colvariable, this.colpiezas, this.colreservado, this.coldisponible, this.colprontodisponible });
+            this.gridView4.OptionsBehavior.Editable = false;
+            this.gridView4.OptionsView.ShowGroupPanel = false;
+            this.gridView4.DoubleClick += new System.EventHandler(this.gridView4_DoubleClick);
+            this.gridView1.GridControl = this.gridControl2;
+            this.colvariable.Caption = "Medida";
+            this.colvariable.FieldName = "Variable";
+            this.colvariable.Visible = true;
+            this.colvariable.VisibleIndex = 0;
+            this.colpiezas.Caption = "Piezas";
+            this.colpiezas.FieldName = "Piezas";
+            this.colpiezas.Visible = true;
+            this.colpiezas.VisibleIndex = 1;
+            this.colreservado.Caption = "Reservadas";
+            this.colreservado.FieldName = "Reservadas";
+            this.colreservado.Visible = true;
+            this.colreservado.VisibleIndex = 2;
+            this.coldisponible.Caption = "Disponible";
+            this.coldisponible.FieldName = "Disponible";
+            this.coldisponible.Visible = true;
+            this.coldisponible.VisibleIndex = 3;
+            this.colprontodisponible.Caption = "Pronto Disponible";
+            this.colprontodisponible.FieldName = "Pdis";
+            this.colprontodisponible.Visible = true;
+            this.colprontodisponible.VisibleIndex = 4;
+            this.toolStrip2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.toolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.bNuevoDetalle, this.bModificarDetalle, this.btndepartamentoalb });
+            this.bNuevoDetalle.Text = "Más Medidas";
+            this.bNuevoDetalle.Click += new System.EventHandler(this.bNuevoDetalle_Click);
+            this.bModificarDetalle.Text = "Seleccionar";
+            this.bModificarDetalle.Click += new System.EventHandler(this.bModificarDetalle_Click);
+            this.btndepartamentoalb.Text = "Otro Almacén";
+            this.btndepartamentoalb.Click += new System.EventHandler(this.btndepartamentoalb_Click);
+            this.panelalmacen.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelalmacen.Controls.Add(this.gridControl2);
+            this.panelalmacen.Controls.Add(this.toolStrip2);
+            this.tabPage1.Text = "Almacén";
+            this.tabPage1.Controls.Add(this.panelalmacen);
+            // 
+            // gridControl3 / gridView5: the consumption detail (packages and destination)
+            // 
+            this.bindingSourceConsumo.DataSource = this.erpVistaDetalleConsumoCollection1;
+            this.gridControl3.DataSource = this.bindingSourceConsumo;
+            this.gridControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl3.MainView = this.gridView5;
+            this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView5, this.gridView6 });
+            this.gridView5.GridControl = this.gridControl3;
+            this.gridView5.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colvariableconsumo, this.gridColumn5, this.colpaquete, this.coldestino });
+            this.gridView5.OptionsBehavior.Editable = false;
+            this.gridView5.OptionsView.ShowGroupPanel = false;
+            this.gridView6.GridControl = this.gridControl3;
+            this.colvariableconsumo.Caption = "Medida";
+            this.colvariableconsumo.FieldName = "Variable";
+            this.colvariableconsumo.Visible = true;
+            this.colvariableconsumo.VisibleIndex = 0;
+            this.gridColumn5.Caption = "Piezas";
+            this.gridColumn5.FieldName = "Piezas";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 1;
+            this.colpaquete.Caption = "Paquete";
+            this.colpaquete.FieldName = "Paquete";
+            this.colpaquete.Visible = true;
+            this.colpaquete.VisibleIndex = 2;
+            this.coldestino.Caption = "Destino";
+            this.coldestino.FieldName = "Destino";
+            this.coldestino.Visible = true;
+            this.coldestino.VisibleIndex = 3;
+            this.tabPage2.Text = "Consumo";
+            this.tabPage2.Controls.Add(this.gridControl3);
+            // 
+            // gridControl4 / gridView7: the customer's piece requests
+            // 
+            this.bindingSourceSolicitud.DataSource = this.erpPiezasSolicitudCollection1;
+            this.gridControl4.DataSource = this.bindingSourceSolicitud;
+            this.gridControl4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl4.MainView = this.gridView7;
+            this.gridControl4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView7, this.gridView8 });
+            this.gridView7.GridControl = this.gridControl4;
+            this.gridView7.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colquitasolicitud, this.gridColumn3, this.gridColumn4 });
+            this.gridView7.OptionsBehavior.Editable = false;
+            this.gridView7.OptionsView.ShowGroupPanel = false;
+            this.gridView7.Click += new System.EventHandler(this.gridView7_Click);
+            this.gridView7.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridView7_CustomUnboundColumnData);
+            this.gridView8.GridControl = this.gridControl4;
+            this.colquitasolicitud.Caption = "Quitar";
+            this.colquitasolicitud.FieldName = "colquitasolicitud";
+            this.colquitasolicitud.ColumnEdit = this.repositoryItemPictureEdit3;
+            this.colquitasolicitud.UnboundType = DevExpress.Data.UnboundColumnType.Object;
+            this.colquitasolicitud.Visible = true;
+            this.colquitasolicitud.VisibleIndex = 0;
+            this.gridColumn3.Caption = "Medida";
+            this.gridColumn3.FieldName = "SolicitudMedida";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 1;
+            this.gridColumn4.Caption = "Piezas";
+            this.gridColumn4.FieldName = "SolicitudCantidad";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 2;
+            this.btnasignasolicitud.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnasignasolicitud.Items.Add(this.btnasignacion);
+            this.btnasignacion.Text = "Asignar Solicitud";
+            this.btnasignacion.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.tabPage3.Text = "Solicitud";
+            this.tabPage3.Controls.Add(this.gridControl4);
+            this.tabPage3.Controls.Add(this.btnasignasolicitud);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.groupControlalmacen.Text = "Disponible en Almacén";
+            this.groupControlalmacen.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControlalmacen.Controls.Add(this.tabControl1);
+            // 
+            // gridControl1 / gridView2: the pieces chosen for the line
+            // 
+            this.bindingSourceSeleccionadas.DataSource = this.erpVistaSeleccionPiezasCollection1;
+            this.gridControl1.DataSource = this.bindingSourceSeleccionadas;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView2;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView2, this.gridView3 });
+            this.gridView2.GridControl = this.gridControl1;
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colquitar, this.colvariableseleccion, this.gridColumn2 });
+            this.gridView2.OptionsBehavior.Editable = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.Click += new System.EventHandler(this.gridView2_Click);
+            this.gridView3.GridControl = this.gridControl1;
+            this.colquitar.Caption = "Sin Stock";
+            this.colquitar.FieldName = "SinStock";
+            this.colquitar.Visible = true;
+            this.colquitar.VisibleIndex = 0;
+            this.colvariableseleccion.Caption = "Medida";
+            this.colvariableseleccion.FieldName = "Variable";
+            this.colvariableseleccion.Visible = true;
+            this.colvariableseleccion.VisibleIndex = 1;
+            this.gridColumn2.Caption = "Piezas";
+            this.gridColumn2.FieldName = "Piezas";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 2;
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnconsumo, this.btnsolicitud, this.btnserparapaquete, this.btnabrirpaquete });
+            this.btnconsumo.Text = "Consumo";
+            this.btnconsumo.Click += new System.EventHandler(this.btnconsumo_Click_1);
+            this.btnsolicitud.Text = "Añadir Piezas";
+            this.btnsolicitud.Click += new System.EventHandler(this.btnsolicitud1_Click);
+            this.btnabrirpaquete.Text = "Abrir Paquete";
+            this.btnabrirpaquete.Click += new System.EventHandler(this.btnabrirpaquete_Click);
+            this.panelresultado.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelresultado.Controls.Add(this.gridControl1);
+            this.panelresultado.Controls.Add(this.toolStrip1);
+            this.groupControl1.Text = "Piezas Seleccionadas";
+            this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl1.Controls.Add(this.panelresultado);
+            this.paneltotal.Dock = System.Windows.Forms.DockStyle.Right;
+            this.paneltotal.Width = 360;
+            this.paneltotal.Controls.Add(this.groupControl1);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel4.Controls.Add(this.groupControlalmacen);
+            this.panel4.Controls.Add(this.paneltotal);
+            this.groupControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl3.Controls.Add(this.panel4);
+            this.panel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel6.Controls.Add(this.groupControl3);
+            // 
+            // FrmRegistraPiezas
+            // 
+            this.ClientSize = new System.Drawing.Size(960, 600);
+            this.Controls.Add(this.panel6);
+            this.Controls.Add(this.panelaviso);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.eRP_CLIENTEBindingNavigator);
+            this.Name = "FrmRegistraPiezas";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Registro de Piezas";
+            this.Load += new System.EventHandler(this.FrmRegistraPiezas_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
