@@ -57,7 +57,7 @@ namespace galriVik {
             // barButtonIteminmovilizado
             // 
             this.barButtonIteminmovilizado.Caption = "Gestión de Inmovilizados";
-            this.barButtonIteminmovilizado.Description = "galriVik.Inmovilizado.FrmListaInmovilizados";
+            this.barButtonIteminmovilizado.Description = "galriVik.Inmovilizado.FrmListadoInmovilizado";
             this.barButtonIteminmovilizado.Id = 375;
             this.barButtonIteminmovilizado.Name = "barButtonIteminmovilizado";
             // 

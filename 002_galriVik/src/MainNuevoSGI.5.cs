@@ -228,7 +228,7 @@ namespace galriVik
 			this.banalisisdeventas.Id = 65;
 			this.banalisisdeventas.Name = "banalisisdeventas";
 			this.barButtonItem8.Caption = "Análisis de ventas por semana";
-			this.barButtonItem8.Description = "galriVik.Analiticas.frmTablaDinamicaMes";
+			this.barButtonItem8.Description = "galriVik.Analiticas.frmTablaDinamica";
 			this.barButtonItem8.Id = 97;
 			this.barButtonItem8.Name = "barButtonItem8";
 			this.barButtonItem16.Caption = "Acumular Estadísticas";
