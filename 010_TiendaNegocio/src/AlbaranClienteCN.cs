@@ -1306,6 +1306,24 @@ namespace TiendaNegocio
             return porc == null ? 0 : Convert.ToDecimal(porc);
         }
 
+        /// <summary>The withholding percentage the lines carry: the highest of them (0 when none is withheld).</summary>
+        public static decimal Devuelve_porcent_ret_Albaran(ErpAlbaranClienteLineasCollection lineas)
+        {
+            decimal porc = 0;
+            foreach (ErpAlbaranClienteLineas l in lineas)
+                porc = Math.Max(porc, l.AlbCliLineaPorcentRet.GetValueOrDefault());
+            return porc;
+        }
+
+        /// <summary>The amount the lines withhold.</summary>
+        public static decimal Devuelve_Importe_Retencion(ErpAlbaranClienteLineasCollection lineas)
+        {
+            decimal imp = 0;
+            foreach (ErpAlbaranClienteLineas l in lineas)
+                imp += l.AlbCliLineaImpRetencion.GetValueOrDefault();
+            return imp;
+        }
+
         /// <summary>The amount withheld on the note: what its lines withhold.</summary>
         public static decimal Devuelve_Importe_Retencion(int iIdAlbaran)
         {

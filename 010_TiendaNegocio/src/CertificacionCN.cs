@@ -1,6 +1,7 @@
 using System;
 using TiendaComun;
 using TiendaDatos;
+using TiendaDatos.CertificacionDSTableAdapters;
 
 namespace TiendaNegocio
 {
@@ -18,6 +19,20 @@ namespace TiendaNegocio
         public static void CargaCertificacion(CertificacionDS ds, int iCertId)
         {
             ConsultaCN.Rellenar(ds.ERP_CERTIFICACION, ConfigSQL.Empresa, "SELECT * FROM ERP_CERTIFICACION WHERE cert_id = @p0", iCertId);
+        }
+
+        /// <summary>Saves the certification's lines and header: deleted lines go before their header.</summary>
+        public static void ActualizarDatos(CertificacionDS ds)
+        {
+            try
+            {
+                new CertificacionLineasDA().Update(ds.ERP_CERTIFICACION_LINEAS);
+                new CertificacionDA().Update(ds.ERP_CERTIFICACION);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex)) throw;
+            }
         }
     }
 }

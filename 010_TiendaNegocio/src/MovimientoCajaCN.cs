@@ -48,6 +48,77 @@ namespace TiendaNegocio
             return id;
         }
 
+        /// <summary>
+        /// The entity twin of the DataSet overload, for a sale built as ErpAlbaranCliente (albaranes
+        /// holds it and the notes made with it): the notes are saved with their lines; with TPV the
+        /// payments taken at the till are saved naming the sale and the customer and tied to it;
+        /// then the sale is invoiced in its invoice series (the header's, else the series'
+        /// invoicing series, else its own) under the next number, and the payments name the
+        /// invoice. Returns the sale's id, or -1 when it could not be saved.
+        /// </summary>
+        public static int ProcesarEntregaFactura(ErpAlbaranCliente albaran, ErpMovimientoCajaCollection movimientos, int iEmpresaId, ErpAlbaranClienteCollection albaranes, bool TPV)
+        {
+            try
+            {
+                albaranes.Save();
+                if (albaran.IsDirty) albaran.Save();
+                int id = albaran.AlbaranClienteId.GetValueOrDefault();
+                string doc = albaran.AlbaranClienteSerie + "\\" + albaran.AlbaranClienteNum + "\\" + albaran.AlbaranClienteEjercicio;
+
+                if (TPV)
+                {
+                    foreach (ErpMovimientoCaja m in movimientos)
+                    {
+                        if (!m.es.IsAdded) continue;
+                        if (m.MovCajaTipoDoc == null || m.MovCajaTipoDoc == (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran) m.MovCajaDoc = doc;
+                        if (m.MovCajaCodCliente == null) m.MovCajaCodCliente = albaran.AlbaranClienteCodCliente;
+                    }
+                    List<ErpMovimientoCaja> nuevos = new List<ErpMovimientoCaja>();
+                    foreach (ErpMovimientoCaja m in movimientos)
+                        if (m.es.IsAdded) nuevos.Add(m);
+                    movimientos.Save();
+                    foreach (ErpMovimientoCaja m in nuevos)
+                    {
+                        ErpAlbClienteMovCaja enlace = new ErpAlbClienteMovCaja();
+                        enlace.AddNew();
+                        enlace.AlbaranClienteFk = id;
+                        enlace.AlbCliCajaMovimientoFk = m.MovCajaId;
+                        enlace.FPagoFk = m.MovCajaFpagoFk;
+                        enlace.AlbCliCajaCantidad = m.MovCajaCantidad;
+                        enlace.AlbCliCajaFecha = DateTime.Now;
+                        enlace.Save();
+                    }
+                }
+
+                string serie = (albaran.AlbaranClienteSerieFactura ?? "").Trim();
+                if (serie == "")
+                {
+                    object s = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_facturacion FROM ERP_SERIES WHERE serie_codigo = @p0", albaran.AlbaranClienteSerie);
+                    serie = s == null || s.ToString().Trim() == "" ? albaran.AlbaranClienteSerie : s.ToString().Trim();
+                }
+                List<int> ids = new List<int>();
+                foreach (ErpAlbaranCliente a in albaranes)
+                    if (a.AlbaranClienteId.HasValue && !ids.Contains(a.AlbaranClienteId.Value)) ids.Add(a.AlbaranClienteId.Value);
+                if (!ids.Contains(id)) ids.Add(id);
+                int num = albaran.AlbaranClienteNumeroFactura.GetValueOrDefault();
+                string referencia = "";
+                int cliente;
+                int.TryParse(albaran.AlbaranClienteCodCliente, out cliente);
+                FacturasCN.FacturarAlbaranCliente(ref num, albaran.AlbaranClienteFecha.GetValueOrDefault(DateTime.Now), serie, ref referencia, albaran.AlbaranClienteFactCondPagoFk, cliente, ids);
+
+                if (TPV)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MOVIMIENTO_CAJA SET movCaja_Doc = @p0, movCaja_TipoDoc = @p1 WHERE movCaja_Doc = @p2 AND movCaja_TipoDoc = @p3",
+                        referencia, (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura, doc, (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran);
+                return id;
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+                return -1;
+            }
+        }
+
         /// <summary>A payment on a credit delivery note: saved as a ticket's payment is, the note kept as it is.</summary>
         public static void ProcesarEntregaAlbaranCredito(AlbaranClienteDS albaran, MovCajaDS movimientos, int iEmpresaId)
         {
