@@ -670,5 +670,110 @@ namespace TiendaNegocio
                 sSerie, iNumFactura, Convert.ToInt32(sEjercicio));
             return cod == null ? 0 : Convert.ToInt32(cod);
         }
+
+        /// <summary>
+        /// Credits whole invoices, each named "numero|serie|ejercicio|cliente": every delivery note
+        /// of the invoice is copied as a credit note (today's date, next number of its series, the
+        /// amounts and line quantities negated, marked as the total rectification of the invoice)
+        /// and the credit notes are invoiced in the invoice's series under its next number. With
+        /// recrearAlbaranes the original notes are also copied again, not invoiced, to be edited
+        /// and invoiced anew. Returns false when an invoice could not be credited.
+        /// </summary>
+        public static bool AbonarFactura(List<string> facturas, bool recrearAlbaranes, int iDependiente)
+        {
+            bool ok = true;
+            foreach (string doc in facturas)
+            {
+                try
+                {
+                    string[] f = doc.Split('|');
+                    int numero = int.Parse(f[0]);
+                    string serie = f[1];
+                    string ejercicio = f[2];
+                    ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
+                    factura.Query.Where(factura.Query.SerieFactura.Equal(serie) & factura.Query.NumeroFactura.Equal(numero) & factura.Query.EjercicioFactura.Equal(int.Parse(ejercicio)));
+                    if (!factura.Query.Load()) { ok = false; continue; }
+
+                    ErpAlbaranClienteCollection originales = new ErpAlbaranClienteCollection();
+                    originales.Query.Where(originales.Query.AlbaranClienteSerieFactura.Equal(serie) & originales.Query.AlbaranClienteNumeroFactura.Equal(numero) & originales.Query.AlbaranClienteFacturaEjercicio.Equal(ejercicio));
+                    if (!originales.Query.Load()) { ok = false; continue; }
+
+                    List<int> abonos = new List<int>();
+                    foreach (ErpAlbaranCliente original in originales)
+                    {
+                        abonos.Add(CopiaAlbaran(original.AlbaranClienteId.GetValueOrDefault(), true, factura.IdFactura));
+                        if (recrearAlbaranes) CopiaAlbaran(original.AlbaranClienteId.GetValueOrDefault(), false, null);
+                    }
+                    int num = 0;
+                    string referencia = "";
+                    FacturarAlbaranCliente(ref num, DateTime.Now, serie, ref referencia, originales[0].AlbaranClienteFactCondPagoFk, factura.CodCliente.GetValueOrDefault(-1), abonos);
+                }
+                catch (Exception ex)
+                {
+                    ok = false;
+                    if (Funciones.ProcesaExcepcionCNegocio(ex)) throw;
+                }
+            }
+            return ok;
+        }
+
+        /// <summary>
+        /// A copy of a delivery note and its lines under the next number of its series, dated today
+        /// and not invoiced; as a credit note (abono) its amounts and quantities are negated and it
+        /// rectifies the invoice given, wholly. Returns the new note's id.
+        /// </summary>
+        private static int CopiaAlbaran(int iIdAlbaran, bool abono, int? iRectificaFk)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.LoadByPrimaryKey(iIdAlbaran);
+            ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == iIdAlbaran);
+            lineas.Query.Load();
+
+            a.MarkAllColumnsAsDirty(System.Data.DataRowState.Added);
+            DateTime hoy = DateTime.Now;
+            a.AlbaranClienteFecha = hoy;
+            a.AlbaranClienteFalta = hoy;
+            a.AlbaranClienteFmodifica = hoy;
+            a.AlbaranClienteEjercicio = hoy.Year.ToString();
+            a.AlbaranClienteNum = AlbaranClienteCN.SiguienteNumAlbaran(a.AlbaranClienteEjercicio, a.AlbaranClienteSerie, EmpresaData.Empresa, hoy);
+            a.AlbaranClienteStatusFacturado = 0;
+            a.AlbaranClienteSerieFactura = null;
+            a.AlbaranClienteNumeroFactura = null;
+            a.AlbaranClienteFacturaEjercicio = null;
+            a.AlbaranClienteFacturaPeriodo = null;
+            a.AlbaranClienteFechaFactura = null;
+            a.AlbaranClienteFacturaFk = null;
+            if (abono)
+            {
+                foreach (System.Reflection.PropertyInfo p in typeof(ErpAlbaranCliente).GetProperties())
+                    if (p.PropertyType == typeof(decimal?) && p.CanWrite && p.Name.IndexOf("Porc", StringComparison.OrdinalIgnoreCase) < 0)
+                    {
+                        decimal? v = (decimal?)p.GetValue(a, null);
+                        if (v.HasValue) p.SetValue(a, -v.Value, null);
+                    }
+                a.AlbaranclienteRectificaFk = iRectificaFk;
+                a.AlbaranclienteTipoRectifica = (int)TiendaComun.Enumerados.TipoPagoRectificativa.Total;
+                a.AlbaranclienteTotalRectifica = true;
+            }
+            a.Save();
+            int id = a.AlbaranClienteId.GetValueOrDefault();
+
+            foreach (ErpAlbaranClienteLineas l in lineas)
+            {
+                l.MarkAllColumnsAsDirty(System.Data.DataRowState.Added);
+                l.AlbCliLineaAlbaranFk = id;
+                if (abono)
+                {
+                    l.AlbCliLineaCantidad = -l.AlbCliLineaCantidad.GetValueOrDefault();
+                    l.AlbCliLineaTotal = -l.AlbCliLineaTotal.GetValueOrDefault();
+                    l.AlbCliLineaCuotaIvaTotal = -l.AlbCliLineaCuotaIvaTotal.GetValueOrDefault();
+                    l.AlbCliLineaTotalIva = -l.AlbCliLineaTotalIva.GetValueOrDefault();
+                    l.AlbCliLineaImpRetencion = -l.AlbCliLineaImpRetencion.GetValueOrDefault();
+                }
+            }
+            lineas.Save();
+            return id;
+        }
     }
 }
