@@ -93,7 +93,11 @@ namespace DevExpress.XtraCharts
         public AxisRange Range { get; } = new AxisRange();
         public string VisibleInPanesSerializable { get; set; }
     }
-    public partial class Diagram { }
+    public partial class Diagram : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
     public partial class XYDiagram : Diagram
     {
         public Axis AxisX { get; } = new Axis();
@@ -334,6 +338,7 @@ namespace DevExpress.XtraCharts
         public string[] GetAppearanceNames() => new[] { "Default" };
 
         public void ExportToImage(string path, ImageFormat format) { using (var img = chart.GraphPane.GetImage()) img.Save(path, format); }
+        public void ExportToImage(Stream stream, ImageFormat format) { using (var img = chart.GraphPane.GetImage()) img.Save(stream, format); }
 
         public void ShowPrintPreview(DevExpress.XtraCharts.Printing.PrintSizeMode sizeMode) { chart.DoPrintPreview(); }
         public void ShowPrintPreview() { chart.DoPrintPreview(); }

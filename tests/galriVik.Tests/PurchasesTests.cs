@@ -59,12 +59,16 @@ namespace galriVik.Tests
             Assert.True(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num > 0);
             Assert.Equal(leido.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_Num + 1, PedidoProveedorCN.SiguienteNumPedido("2026", "P", 1));
             Assert.Equal(2, leido.ERP_PED_PROV_LINEAS.Count);
-            decimal baseImponible, iva;
-            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, out baseImponible, out iva, true);
+            decimal baseImponible = 0, iva = 0;
+            var desglose = PedidoProveedorCN.ObtenerDesgloseIva(leido.ERP_PED_PROV_LINEAS, ref baseImponible, ref iva, true);
             Assert.Equal(90m, baseImponible);
             Assert.Equal(13.4m, iva);
             Assert.Equal(2, desglose.Tables[0].Rows.Count);
             Assert.False(PedidoProveedorCN.tiene_algo_recibido(id));
+            // The supplier's order list (frmListPedProveedor opened from the supplier) shows it.
+            PedProveedorDS lista = new PedProveedorDS();
+            lista.CargarBusqueda("1");
+            Assert.Contains(lista.ERP_PEDIDO_PROVEEDOR, p => p.PedProveedor_Id == id);
         }
 
         static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
@@ -110,6 +114,11 @@ namespace galriVik.Tests
             Assert.Equal(1, leido.ERP_ALB_PROV_LINEAS.Count);
             Assert.True(leido.ERP_ALB_PROV_LINEAS[0].APLinea_Movimiento_fk > 0);
             Assert.Equal(antes + 5, almacen.getStock("01", "2026", Funciones.PERIODO_99, "0001").dStockReal);
+            // The delivery-note list (frmListadoAlbProv) finds it among the year's notes.
+            AlbaranProvDS lista = new AlbaranProvDS();
+            lista.ejerDesde = lista.ejerHasta = "2026";
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_ALBARAN_PROVEEDOR, a => a.AlbProveedor_Id == c.AlbProveedor_Id);
 
             // Saving again books nothing twice.
             AlbaranProveedorCN.ActualizarDatos(leido, true);
@@ -151,7 +160,8 @@ namespace galriVik.Tests
             AlbaranProvDS b = Albaran(new DateTime(2026, 5, 5), 1, 20m, 21m);
             List<int> ids = new List<int> { a.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id, b.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_Id };
 
-            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, "FP", false);
+            Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "FP" }, { "Numero", "" } };
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(ids, datos, false);
 
             ErpFacturasProveedor f = new ErpFacturasProveedor();
             Assert.True(f.LoadByPrimaryKey(id));

@@ -1,6 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.Utils.Html;
 using DevExpress.Utils.Layout;
+using DevExpress.XtraGrid.Views.Items;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
@@ -15,6 +17,8 @@ using EntitySpaces.Interfaces;
 using System.Linq;
 using galriVik.Genericas;
 using DevExpress.XtraSpellChecker;
+using DevExpress.XtraGrid.Views.Items;
+using DevExpress.Utils.Html;
 
 namespace galriVik.Chat {
 	public partial class ChatConversacion : DevExpress.XtraEditors.XtraUserControl {

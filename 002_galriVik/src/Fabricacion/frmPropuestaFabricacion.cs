@@ -10,7 +10,6 @@ using TiendaNegocio;
 using System.Security.Permissions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.BarCodes;
 using DevExpress.Utils;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -19,8 +18,6 @@ using DevExpress.XtraRichEdit;
 using System.Net.Mail;
 using System.Xml.Schema;
 using ControlFormulario;
-using galriVik.FuncionesGenericas;
-using galriVik.Documentacion;
 
 
 
