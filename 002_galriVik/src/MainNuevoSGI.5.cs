@@ -179,7 +179,7 @@ namespace galriVik
 			this.btpv.Name = "btpv";
 			this.btpv.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btpv_ItemClick);
 			this.btpvtactil.Caption = "Tpv Táctil";
-			this.btpvtactil.Description = "galriVik.TPV.frmGenTicketTactil";
+			this.btpvtactil.Description = "galriVik.TPV.frmGenTicketTactil2";
 			this.btpvtactil.Id = 373;
 			this.btpvtactil.Name = "btpvtactil";
 			this.bcontroldecajas.Caption = "Control de cajas";
