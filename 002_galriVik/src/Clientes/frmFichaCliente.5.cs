@@ -7,6 +7,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinDataSource;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Clientes

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ControlFormulario;
 using TiendaComun;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Expedientes
 {

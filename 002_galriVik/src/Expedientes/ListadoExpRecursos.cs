@@ -17,6 +17,7 @@ using TiendaNegocio;
 using galriVik.Genericas;
 using DevExpress.XtraGrid.Views.Base;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Expedientes
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using TiendaImagen;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.Data.Filtering;
-using TiendaImagen;
 using TiendaComun;
 using TiendaNegocio;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using DevExpress.Data.Filtering;
-using TiendaImagen;
 using TiendaComun;
 using TiendaNegocio;
 using System.Windows.Forms;

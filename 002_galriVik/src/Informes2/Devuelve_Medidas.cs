@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Data.Filtering;
-using TiendaImagen;
 using TiendaComun;
 using TiendaNegocio;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using System.IO;
 using TiendaCorreo;
 using TiendaNegocioAlmacen;
 using galriVik.Informes2.RutaClientes;
-using TiendaImagen;
 using Ionic.Zip;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;

@@ -13,6 +13,7 @@ using TiendaNegocio;
 using galriVik.Productos;
 using galriVik.Genericas;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {

@@ -9,7 +9,6 @@ using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraGrid;

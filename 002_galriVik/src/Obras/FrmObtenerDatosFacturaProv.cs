@@ -6,6 +6,7 @@ using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {

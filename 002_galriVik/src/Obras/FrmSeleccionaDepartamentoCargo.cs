@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using TiendaNegocio;
 using TiendaComun;
 using galriVik.Almacen;
-using TiendaImagen;
 using DevExpress.XtraReports.UI;
 using galriVik.Reports;
 using DevExpress.XtraEditors;

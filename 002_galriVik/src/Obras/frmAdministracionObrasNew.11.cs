@@ -8,7 +8,6 @@ using galriVik.Administracion;
 using TiendaNegocio;
 using TiendaComun;
 using Infragistics.Win.UltraWinEditors;
-using TiendaImagen;
 using Infragistics.Win;
 using TiendaNegocio.Informes;
 using TiendaNegocio.Clases;

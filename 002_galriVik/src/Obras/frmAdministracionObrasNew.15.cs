@@ -11,7 +11,6 @@ using exUltraWinGrid = Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaImagen;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 

@@ -23,7 +23,6 @@ using galriVik.Obras.Albaranes_ventas;
 using DevExpress.XtraReports.UI;
 using galriVik.Obras.Presupuestos;
 using System.Net.Mail;
-using TiendaImagen;
 using Ionic.Zip;
 using galriVik.Genericas;
 using galriVik.Pedidos.Presupuestos;

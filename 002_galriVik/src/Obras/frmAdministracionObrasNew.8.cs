@@ -6,7 +6,6 @@ using System.ComponentModel.Design;
 using TiendaComun;
 using TiendaNegocio;
 
-using TiendaImagen;
 using galriVik.Sistema;
 using EntitySpaces.Core;
 using DevExpress.XtraEditors;

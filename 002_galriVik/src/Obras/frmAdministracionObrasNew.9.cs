@@ -8,7 +8,6 @@ using TiendaComun;
 using TiendaComun.Conexiones;
 using BusinessObjects;
 using System.Collections.Generic;
-using TiendaImagen;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
 using TiendaComun;
-using TiendaImagen;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using TiendaDatos;

@@ -13,6 +13,7 @@ using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios;
 

@@ -3,7 +3,6 @@ namespace galriVik.Servicios
     using System.ComponentModel;
     using System.Windows.Forms;
     using ControlFormulario;
-    using TiendaImagen;
     using DevExpress.Utils;
     using TiendaComun;
     using System.Drawing;

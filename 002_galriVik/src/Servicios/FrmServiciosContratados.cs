@@ -25,7 +25,6 @@ using EntitySpaces.Interfaces;
 using System.Xml.Linq;
 
 using TiendaNegocio;
-using TiendaImagen;
 using galriVik.Agenda;
 
 namespace galriVik.Servicios

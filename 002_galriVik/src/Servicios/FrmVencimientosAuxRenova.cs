@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Management;
 using TiendaComun;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {

@@ -10,7 +10,6 @@ using galriVik.Facturacion;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using galriVik.DocGestion;
-using TiendaImagen;
 using EntitySpaces.DynamicQuery;
 using galriVik.Genericas.General;
 using ControlFormulario;

@@ -4,7 +4,6 @@ using System.Drawing;
 using TiendaNegocio;
 using BusinessObjects;
 using TiendaComun;
-using TiendaImagen;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using C1.Win.C1FlexGrid;

@@ -24,7 +24,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using TiendaComun;
-using TiendaImagen;
 using TiendaNegocio;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Resource22 = galriVik.Properties.Resources;

@@ -7,7 +7,6 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaImagen;
 
 namespace galriVik.Oportunidad.PartesAviso
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using  ControlFormulario;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Oportunidad.PartesAviso
 {
