@@ -93,6 +93,13 @@ namespace TiendaNegocio
                     "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha, l.id_entrada);
         }
+        /// <summary>Removes the lots assigned to the lines of a delivery note (when the note is deleted or unbilled).</summary>
+        public static void Elimina_Lotes_albaran_cliente(int idAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdLinea IN (SELECT AlbCliLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0)", idAlbaran);
+        }
+
             /// <summary>The lots a warehouse entry movement brings in (as the lots of an entry, tied to the movement).</summary>
         public static void Inserta_Lotes_Entrada_Almacen(int idMovimiento, List<Lotes> lotes, DateTime fecha)
         {
