@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using System.Resources;
 
 
-using TiendaImagen;
 using TiendaComun;
 using DevExpress.Utils;
 using BusinessObjects;

@@ -12,6 +12,7 @@ using DevExpress.XtraReports.UI;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Informes2
 {

@@ -5,7 +5,6 @@ using TiendaComun;
 using TiendaCorreo;
 using TiendaDatos;
 using TiendaNegocio;
-using galriVik.Ficheros;
 using BusinessObjects;
 
 namespace galriVik.Informes2

@@ -5,31 +5,19 @@ using System.IO;
 using System.Windows.Forms;
 using BusinessObjects;
 using DevExpress.XtraReports.UI;
-using ExcelKit;
 using Ionic.Zip;
 using galriVik.Facturas;
-using galriVik.Informes2.Presupuesto;
-using galriVik.Informes2.Presupuesto.Comun;
-using galriVik.Opciones;
-using galriVik.Pedidos;
 using galriVik.Presupuestos;
-using galriVik.Seguimiento;
-using galriVik.tpv;
-using galriVik.Compras;
+using galriVik.Informes2.Presupuesto;
 using DevExpress.XtraPrinting;
 using galriVik.Comunes;
 using TiendaNegocio;
 using galriVik.Genericas;
 using TiendaComun;
-using galriVik.Almacenes.Etiquetas;
-using TiendaEntrada;
 using TiendaCorreo;
 using System.Security.Policy;
 using TiendaNegocioAlmacen;
 using galriVik.Almacenes;
-using galriVik.Pedidos_y_Albaranes;
-using galriVik.Pedidos_y_Albaranes.Remesas;
-using galriVik.Almacenes.Regularizaciones;
 
 namespace galriVik.Informes2
 {

@@ -4,20 +4,15 @@ using System.Windows.Forms;
 using TiendaNegocio;
 using TiendaComun;
 using DevExpress.XtraPrinting;
-using galriVik.Informes2.Albaran;
 using BusinessObjects;
 using System.IO;
 using TiendaCorreo;
 using TiendaNegocioAlmacen;
-using galriVik.Informes2.RutaClientes;
-using TiendaImagen;
 using Ionic.Zip;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
-using zpl_emulator;
 using DevExpress.XtraLayout;
 using System.IO.Ports;
-using BusinessObjects.Custom;
 namespace galriVik.Informes2
 {
     public partial class ImprimirInforme : ControlFormulario.FormBase

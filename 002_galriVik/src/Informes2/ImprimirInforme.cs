@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using System.IO;
 using BusinessObjects;
 using galriVik.Genericas;
-using TiendaImagen;
 using TiendaNegocio;
 using DevExpress.XtraReports.Parameters;
 

@@ -1,0 +1,311 @@
+// The reports of Informes2 that the program's forms create and the repo lacks (their designer files are
+// not in it): each is an XtraReport whose layout is the stored format chosen in ImprimirInforme, laying
+// out the rows bound as its DataSource as the DevExpress stand-in does.
+
+namespace galriVik.Informes2.AlbaranCliente
+{
+    public partial class inf01_albaran_venta_valorado : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.AlbaranProveedor
+{
+    public partial class AlbaranProveedor : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Almacen
+{
+    public partial class InformePeticion : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Almacen
+{
+    public partial class Inventario : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.CRM
+{
+    public partial class informeAceptacionLOPD : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Clientes
+{
+    public partial class Clientes : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ControlHorario
+{
+    public partial class Control_Horario : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Delegaciones
+{
+    public partial class Delegaciones : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.DocumentoEntrega
+{
+    public partial class InformeDocumentoEntrega : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Etiquetas
+{
+    public partial class etiquetasBase : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.EtiquetasDorriria
+{
+    public partial class SeriesEtiquetas : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.FacturaCliente
+{
+    public partial class inf_facturacliente : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.FacturaProveedor
+{
+    public partial class FacturasProveedor : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Generador
+{
+    public partial class Generico : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.HojaCarga
+{
+    public partial class Hoja_Carga : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.LineasAlbaran
+{
+    public partial class lineasalbaranagrupadas : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ListadoAlbaranes
+{
+    public partial class ListadoAlbaranes : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ListadoCaja
+{
+    public partial class ListadoCaja : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ListadoPedidosClientes
+{
+    public partial class ListadoPedidosClientes : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ListadoPresupuestos
+{
+    public partial class ListadoPresupuestos : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ListadoVencimientos
+{
+    public partial class InformeVencimientos : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.MovimientosAlmacen
+{
+    public partial class MovimientosAlmacen : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.MovimientosAlmacen
+{
+    public partial class ProductosSeries : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.MovimientosCaja
+{
+    public partial class MovimientosCaja : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Obras
+{
+    public partial class ObrCargosMateriales : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Obras
+{
+    public partial class Obras : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Obras
+{
+    public partial class Parte_Aviso : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Orden
+{
+    public partial class Orden : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.OrdenEnvio
+{
+    public partial class infOrdenEnvioPreparar : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.OrdenFabricacion
+{
+    public partial class XtraReport1 : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ParteEntrega
+{
+    public partial class InformeParteEntrega : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ParteRecogida
+{
+    public partial class InformeParteRecogida : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.ParteTrabajoProd
+{
+    public partial class ParteTrabajoProduccion : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.PedidoCliente
+{
+    public partial class inf01_Preparar_pedido_de_cliente : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.PedidoProveedor
+{
+    public partial class infPedidoProveedor : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.PedidosInternos
+{
+    public partial class informePedidosInternos : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Presupuesto
+{
+    public partial class InformePresupuesto : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Productos
+{
+    public partial class informeProductos : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Rutas
+{
+    public partial class Rutas : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Servicios
+{
+    public partial class GenerarContratos : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Servicios
+{
+    public partial class Prevision : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Servicios
+{
+    public partial class ServiciosContratados : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.Servicios
+{
+    public partial class VencimientosServicios : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
+
+namespace galriVik.Informes2.VencimientosRecibidas
+{
+    public partial class VencimientosRecibidas : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}
