@@ -9,13 +9,10 @@ using DevExpress.XtraReports.UI;
 
 using TiendaComun;
 using TiendaNegocio;
-using TiendaControlesUsuario;
-using TiendaNegocioFinanzas;
 using DevExpress.XtraScheduler;
 using System.Management;
 using System.Drawing.Printing;
 using System.Windows.Forms.VisualStyles;
-using ControlesDevexpress;
 using DevExpress.XtraPrinting;
 using galriVik.Comunes;
 using TiendaCorreo;

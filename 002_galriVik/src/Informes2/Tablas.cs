@@ -1,4 +1,5 @@
 using System;
+using TiendaCorreo;
 
 namespace galriVik.Informes2
 {
