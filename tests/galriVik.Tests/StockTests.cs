@@ -107,6 +107,14 @@ namespace galriVik.Tests
             Assert.NotEqual("", documento);
             Assert.Equal(3m, almacen.getStock("01", ejercicio, "TRA-1").dStockReal);
             Assert.Equal(2m, almacen.getStock("T2", ejercicio, "TRA-1").dStockReal);
+
+            // The warehouse's totals, as the stock control of a warehouse reads them.
+            TiendaDatos.AcumuladoDS acumulado = new TiendaDatos.AcumuladoDS();
+            AcumuladoCN.obtenerAcumuladoProdAlmacen(acumulado, "TRA-1", ejercicio, TiendaComun.Funciones.PERIODO_99, "T2");
+            Assert.Equal(2m, Assert.Single(acumulado.ERP_ACUMULADO).acumulado_stockReal);
+            TiendaDatos.AcumuladoDS delAlmacen = new TiendaDatos.AcumuladoDS();
+            AcumuladoCN.obtenerAcumuladoAlmacen(delAlmacen, "T2", ejercicio, TiendaComun.Funciones.PERIODO_99);
+            Assert.Contains(delAlmacen.ERP_ACUMULADO, a => a.acumulado_CodProducto == "TRA-1");
         }
 
         private static int Pedido(DateTime fecha, decimal cantidad)
