@@ -957,7 +957,7 @@ namespace galriVik.Almacenes
             // 
             // btnglobales
             // 
-            this.btnglobales.Image = Resource22._1272915257_gears_package_system_wheels_icon22;
+            this.btnglobales.Image = global::galriVik.Resource22._1272915257_gears_package_system_wheels_icon22;
             this.btnglobales.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnglobales.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnglobales.Name = "btnglobales";
@@ -972,7 +972,7 @@ namespace galriVik.Almacenes
             // 
             // BtnGeneraObra
             // 
-            this.BtnGeneraObra.Image = Resource22.applications_development;
+            this.BtnGeneraObra.Image = global::galriVik.Resource22.applications_development;
             this.BtnGeneraObra.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.BtnGeneraObra.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.BtnGeneraObra.Name = "BtnGeneraObra";
@@ -987,7 +987,7 @@ namespace galriVik.Almacenes
             // 
             // bExcel
             // 
-            this.bExcel.Image = Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -1002,7 +1002,7 @@ namespace galriVik.Almacenes
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -1044,7 +1044,7 @@ namespace galriVik.Almacenes
             this.btnventana.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.maximizarVentanaToolStripMenuItem,
             this.restauratarVentanaToolStripMenuItem});
-            this.btnventana.Image = Resource22.video_display;
+            this.btnventana.Image = global::galriVik.Resource22.video_display;
             this.btnventana.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnventana.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnventana.Name = "btnventana";

@@ -404,7 +404,7 @@ using Resource22 = galriVik.Resource22;
             // 
             // bAceptar
             // 
-            this.bAceptar.Image = Resource22.aceptar;
+            this.bAceptar.Image = global::galriVik.Resource22.aceptar;
             this.bAceptar.Name = "bAceptar";
             this.bAceptar.RightToLeftAutoMirrorImage = true;
             this.bAceptar.Size = new System.Drawing.Size(74, 26);
@@ -413,7 +413,7 @@ using Resource22 = galriVik.Resource22;
             // 
             // bSalir
             // 
-            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.bSalir.Name = "bSalir";
             this.bSalir.Size = new System.Drawing.Size(78, 26);

@@ -474,7 +474,7 @@ namespace galriVik.Alquiler
             // 
             this.bInfo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.bInfo.CausesValidation = false;
-            this.bInfo.Image = Resource22.list_add;
+            this.bInfo.Image = global::galriVik.Resource22.list_add;
             this.bInfo.Location = new System.Drawing.Point(457, 8);
             this.bInfo.Margin = new System.Windows.Forms.Padding(0);
             this.bInfo.Name = "bInfo";

@@ -326,7 +326,7 @@ namespace galriVik.Calendario
             // 
             // bGuardar
             // 
-            this.bGuardar.Image = global::galriVik.Calendario.Resource22.media_floppy;
+            this.bGuardar.Image = global::galriVik.Resource22.media_floppy;
             this.bGuardar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bGuardar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bGuardar.Name = "bGuardar";
@@ -336,7 +336,7 @@ namespace galriVik.Calendario
             // 
             // bBorrar
             // 
-            this.bBorrar.Image = global::galriVik.Calendario.Resource22.process_stop;
+            this.bBorrar.Image = global::galriVik.Resource22.process_stop;
             this.bBorrar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bBorrar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bBorrar.Name = "bBorrar";
@@ -352,7 +352,7 @@ namespace galriVik.Calendario
             // bRecurrencia
             // 
             this.bRecurrencia.Enabled = false;
-            this.bRecurrencia.Image = global::galriVik.Calendario.Resource22.view_refresh;
+            this.bRecurrencia.Image = global::galriVik.Resource22.view_refresh;
             this.bRecurrencia.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRecurrencia.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bRecurrencia.Name = "bRecurrencia";
@@ -367,7 +367,7 @@ namespace galriVik.Calendario
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::galriVik.Calendario.Resource22.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource22.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

@@ -299,7 +299,7 @@ namespace galriVik.ControlHorario
             // 
             // tsBttFiltrar
             // 
-            this.tsBttFiltrar.Image = global::galriVik.Properties.Resource22.list_add;
+            this.tsBttFiltrar.Image = global::galriVik.Resource22.list_add;
             this.tsBttFiltrar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsBttFiltrar.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.tsBttFiltrar.Name = "tsBttFiltrar";
@@ -320,7 +320,7 @@ namespace galriVik.ControlHorario
             // 
             // btnmodifica
             // 
-            this.btnmodifica.Image = global::galriVik.Properties.Resource32.accessories_text_editor;
+            this.btnmodifica.Image = global::galriVik.Resource32.accessories_text_editor;
             this.btnmodifica.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmodifica.Name = "btnmodifica";
             this.btnmodifica.Size = new System.Drawing.Size(82, 26);
@@ -331,7 +331,7 @@ namespace galriVik.ControlHorario
             // bSalir
             // 
             this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.bSalir.Image = global::galriVik.Properties.Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -346,7 +346,7 @@ namespace galriVik.ControlHorario
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::galriVik.Properties.Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -385,7 +385,7 @@ namespace galriVik.ControlHorario
             // 
             // btnmasivo
             // 
-            this.btnmasivo.Image = global::galriVik.Properties.Resource32.preferences_system;
+            this.btnmasivo.Image = global::galriVik.Resource32.preferences_system;
             this.btnmasivo.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmasivo.Name = "btnmasivo";
             this.btnmasivo.Size = new System.Drawing.Size(111, 26);
@@ -395,7 +395,7 @@ namespace galriVik.ControlHorario
             // 
             // btnguardar
             // 
-            this.btnguardar.Image = global::galriVik.Properties.Resource32.document_save;
+            this.btnguardar.Image = global::galriVik.Resource32.document_save;
             this.btnguardar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnguardar.Name = "btnguardar";
             this.btnguardar.Size = new System.Drawing.Size(115, 26);
@@ -405,7 +405,7 @@ namespace galriVik.ControlHorario
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::galriVik.Properties.Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -415,7 +415,7 @@ namespace galriVik.ControlHorario
             // 
             // btnexcell
             // 
-            this.btnexcell.Image = global::galriVik.Properties.Resource22._1272916389_edit_list_icon22;
+            this.btnexcell.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.btnexcell.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnexcell.Name = "btnexcell";
             this.btnexcell.Size = new System.Drawing.Size(117, 26);

@@ -105,7 +105,7 @@ namespace galriVik.Cuadros_de_Mando
       // bSalir
       // 
       this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-      this.bSalir.Image = global::galriVik.Properties.Resource22.system_log_out;
+      this.bSalir.Image = global::galriVik.Resource22.system_log_out;
       this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
       this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.bSalir.Name = "bSalir";

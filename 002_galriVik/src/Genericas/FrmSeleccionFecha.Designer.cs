@@ -120,7 +120,7 @@ namespace galriVik.Genericas
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::GalriVik.Properties.Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(68, 22);
@@ -129,7 +129,7 @@ namespace galriVik.Genericas
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::GalriVik.Properties.Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(73, 22);

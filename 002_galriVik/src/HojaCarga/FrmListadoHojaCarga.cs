@@ -399,7 +399,7 @@ namespace galriVik.HojaCarga
             this.ERP_DITAS_BindingNavigator.TabIndex = 79;
             this.ERP_DITAS_BindingNavigator.Text = "Eliminar Factura";
             // bEditar
-            this.bEditar.Image = Resource22.bbuscar;
+            this.bEditar.Image = global::galriVik.Resource22.bbuscar;
             this.bEditar.ImageScaling = ToolStripItemImageScaling.None;
             this.bEditar.Name = "bEditar";
             this.bEditar.RightToLeftAutoMirrorImage = true;
@@ -407,7 +407,7 @@ namespace galriVik.HojaCarga
             this.bEditar.Text = "F4 Editar";
             this.bEditar.Click += new EventHandler(this.bEditar_Click);
             // btnelimina
-            this.btnelimina.Image = Resource22.edit_cut;
+            this.btnelimina.Image = global::galriVik.Resource22.edit_cut;
             this.btnelimina.ImageScaling = ToolStripItemImageScaling.None;
             this.btnelimina.Name = "btnelimina";
             this.btnelimina.RightToLeftAutoMirrorImage = true;
@@ -416,7 +416,7 @@ namespace galriVik.HojaCarga
             this.btnelimina.ToolTipText = "Eliminar";
             this.btnelimina.Click += new EventHandler(this.btnelimina_Click);
             // btnimprimir
-            this.btnimprimir.Image = Resource22.document_print;
+            this.btnimprimir.Image = global::galriVik.Resource22.document_print;
             this.btnimprimir.ImageScaling = ToolStripItemImageScaling.None;
             this.btnimprimir.ImageTransparentColor = Color.Magenta;
             this.btnimprimir.Name = "btnimprimir";

@@ -436,7 +436,7 @@ namespace galriVik.Informes2
             // 
             // tsEmail
             // 
-            this.tsEmail.Image = Resource22.mail_forward;
+            this.tsEmail.Image = global::galriVik.Resource22.mail_forward;
             this.tsEmail.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsEmail.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsEmail.Name = "tsEmail";

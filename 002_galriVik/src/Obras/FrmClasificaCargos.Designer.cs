@@ -881,7 +881,7 @@ namespace galriVik.Obras
             // 
             // bindingNavigatorAddNewItem
             // 
-            this.bindingNavigatorAddNewItem.Image = global::galriVik.Properties.Resource22.document_new;
+            this.bindingNavigatorAddNewItem.Image = global::galriVik.Resource22.document_new;
             this.bindingNavigatorAddNewItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
             this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
@@ -897,7 +897,7 @@ namespace galriVik.Obras
             // 
             // tsbttTabla
             // 
-            this.tsbttTabla.Image = global::galriVik.Properties.Resource22._1272916389_edit_list_icon22;
+            this.tsbttTabla.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.tsbttTabla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsbttTabla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbttTabla.Name = "tsbttTabla";
@@ -907,7 +907,7 @@ namespace galriVik.Obras
             // 
             // BtnElimina
             // 
-            this.BtnElimina.Image = global::galriVik.Properties.Resource32.user_trash_full;
+            this.BtnElimina.Image = global::galriVik.Resource32.user_trash_full;
             this.BtnElimina.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.BtnElimina.Name = "BtnElimina";
             this.BtnElimina.Size = new System.Drawing.Size(70, 26);
@@ -949,7 +949,7 @@ namespace galriVik.Obras
             // bSalir
             // 
             this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.bSalir.Image = global::galriVik.Properties.Resource22.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource22.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -959,7 +959,7 @@ namespace galriVik.Obras
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::galriVik.Properties.Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(68, 26);
@@ -969,7 +969,7 @@ namespace galriVik.Obras
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::galriVik.Properties.Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(69, 26);
@@ -979,7 +979,7 @@ namespace galriVik.Obras
             // 
             // btnbusca
             // 
-            this.btnbusca.Image = global::galriVik.Properties.Resource22.system_search;
+            this.btnbusca.Image = global::galriVik.Resource22.system_search;
             this.btnbusca.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnbusca.Name = "btnbusca";
             this.btnbusca.RightToLeftAutoMirrorImage = true;
@@ -997,7 +997,7 @@ namespace galriVik.Obras
             // 
             // btnanterior
             // 
-            this.btnanterior.Image = global::galriVik.Properties.Resource16.go_previous;
+            this.btnanterior.Image = global::galriVik.Resource16.go_previous;
             this.btnanterior.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnanterior.Name = "btnanterior";
             this.btnanterior.RightToLeftAutoMirrorImage = true;
@@ -1007,7 +1007,7 @@ namespace galriVik.Obras
             // 
             // btnsiguiente
             // 
-            this.btnsiguiente.Image = global::galriVik.Properties.Resource16.go_next;
+            this.btnsiguiente.Image = global::galriVik.Resource16.go_next;
             this.btnsiguiente.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnsiguiente.Name = "btnsiguiente";
             this.btnsiguiente.RightToLeftAutoMirrorImage = true;

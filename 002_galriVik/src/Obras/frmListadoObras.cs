@@ -1185,7 +1185,7 @@ namespace galriVik.Obras
             // 
             // btnfactura
             // 
-            this.btnfactura.Image = Resource22.document_print;
+            this.btnfactura.Image = global::galriVik.Resource22.document_print;
             this.btnfactura.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnfactura.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnfactura.Name = "btnfactura";
@@ -1195,7 +1195,7 @@ namespace galriVik.Obras
             // 
             // bExcel
             // 
-            this.bExcel.Image = Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -1245,7 +1245,7 @@ namespace galriVik.Obras
             // 
             // btnempleados
             // 
-            this.btnempleados.Image = Resource22._1272913768_client_forum_persons_users_icon22;
+            this.btnempleados.Image = global::galriVik.Resource22._1272913768_client_forum_persons_users_icon22;
             this.btnempleados.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnempleados.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnempleados.Name = "btnempleados";
@@ -1285,7 +1285,7 @@ namespace galriVik.Obras
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -1329,7 +1329,7 @@ namespace galriVik.Obras
             // 
             // tsbFiltro
             // 
-            this.tsbFiltro.Image = Resource22.edit_find;
+            this.tsbFiltro.Image = global::galriVik.Resource22.edit_find;
             this.tsbFiltro.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsbFiltro.Name = "tsbFiltro";
             this.tsbFiltro.RightToLeftAutoMirrorImage = true;
@@ -1339,7 +1339,7 @@ namespace galriVik.Obras
             // 
             // bSalir
             // 
-            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

@@ -1110,7 +1110,7 @@ namespace galriVik.Orden
             // 
             // bNuevoDetalle
             // 
-            this.bNuevoDetalle.Image = Resource22.list_add;
+            this.bNuevoDetalle.Image = global::galriVik.Resource22.list_add;
             this.bNuevoDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevoDetalle.Name = "bNuevoDetalle";
             this.bNuevoDetalle.RightToLeftAutoMirrorImage = true;

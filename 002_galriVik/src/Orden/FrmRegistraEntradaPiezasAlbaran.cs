@@ -93,7 +93,7 @@ namespace galriVik.Orden
             cod_art = cod_producto;
             // The stop image is stored under the key "Elimina" and served to the unbound "Quitar"
             // column by gridView4_CustomUnboundColumnData.
-            Img_Elimina = new System.Drawing.Bitmap(Properties.Resource22.SeñalStop__Cancelar__22x22);
+            Img_Elimina = new System.Drawing.Bitmap(Resource22.SeñalStop__Cancelar__22x22);
             Images.Add("Elimina", Img_Elimina);
             foreach (BusinessObjects.ErpVistaSeleccionPiezas p in piezas_)
             {
@@ -887,7 +887,7 @@ namespace galriVik.Orden
             // 
             // eRP_CLIENTEBindingNavigatorSaveItem
             // 
-            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = Properties.Resource22.media_floppy;
+            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = Resource22.media_floppy;
             this.eRP_CLIENTEBindingNavigatorSaveItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.eRP_CLIENTEBindingNavigatorSaveItem.Name = "eRP_CLIENTEBindingNavigatorSaveItem";
             this.eRP_CLIENTEBindingNavigatorSaveItem.Size = new System.Drawing.Size(90, 26);
@@ -1087,7 +1087,7 @@ namespace galriVik.Orden
             // btnanadir
             // 
             this.btnanadir.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnanadir.Image = Properties.Resource22.list_add;
+            this.btnanadir.Image = Resource22.list_add;
             this.btnanadir.Location = new System.Drawing.Point(248, 22);
             this.btnanadir.Name = "btnanadir";
             this.btnanadir.Size = new System.Drawing.Size(28, 25);
@@ -1282,7 +1282,7 @@ namespace galriVik.Orden
             // 
             this.bNuevoDetalle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(238)))), ((int)(((byte)(253)))));
             this.bNuevoDetalle.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.bNuevoDetalle.Image = Properties.Resource22.list_add;
+            this.bNuevoDetalle.Image = Resource22.list_add;
             this.bNuevoDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevoDetalle.Name = "bNuevoDetalle";
             this.bNuevoDetalle.RightToLeftAutoMirrorImage = true;
@@ -1296,7 +1296,7 @@ namespace galriVik.Orden
             // 
             this.btnsolicitud.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(238)))), ((int)(((byte)(253)))));
             this.btnsolicitud.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.btnsolicitud.Image = Properties.Resource22.document_open;
+            this.btnsolicitud.Image = Resource22.document_open;
             this.btnsolicitud.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnsolicitud.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnsolicitud.Name = "btnsolicitud";

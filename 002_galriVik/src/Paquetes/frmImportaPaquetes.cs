@@ -1029,7 +1029,7 @@ namespace galriVik.Paquetes
             // 
             // bGuardar
             // 
-            this.bGuardar.Image = global::galriVik.Genericas.Resource22.aceptar;
+            this.bGuardar.Image = global::galriVik.Resource22.aceptar;
             this.bGuardar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bGuardar.Name = "bGuardar";
             this.bGuardar.RightToLeftAutoMirrorImage = true;
@@ -1039,7 +1039,7 @@ namespace galriVik.Paquetes
             // 
             // bNuevo
             // 
-            this.bNuevo.Image = global::galriVik.Genericas.Resource22._1272914853_carton_open_box_icon22;
+            this.bNuevo.Image = global::galriVik.Resource22._1272914853_carton_open_box_icon22;
             this.bNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevo.Name = "bNuevo";
             this.bNuevo.RightToLeftAutoMirrorImage = true;
@@ -1050,7 +1050,7 @@ namespace galriVik.Paquetes
             // 
             // toolStripButton2
             // 
-            this.toolStripButton2.Image = global::galriVik.Genericas.Resource22.edit_find;
+            this.toolStripButton2.Image = global::galriVik.Resource22.edit_find;
             this.toolStripButton2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton2.Name = "toolStripButton2";
             this.toolStripButton2.RightToLeftAutoMirrorImage = true;
@@ -1060,7 +1060,7 @@ namespace galriVik.Paquetes
             // 
             // btnreservado
             // 
-            this.btnreservado.Image = global::galriVik.Genericas.Resource22.folder_saved_search;
+            this.btnreservado.Image = global::galriVik.Resource22.folder_saved_search;
             this.btnreservado.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnreservado.Name = "btnreservado";
             this.btnreservado.RightToLeftAutoMirrorImage = true;
@@ -1081,7 +1081,7 @@ namespace galriVik.Paquetes
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::galriVik.Genericas.Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -1126,7 +1126,7 @@ namespace galriVik.Paquetes
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::galriVik.Genericas.Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

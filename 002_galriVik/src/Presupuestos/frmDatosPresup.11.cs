@@ -234,13 +234,13 @@ namespace galriVik.Presupuestos
             // 183 either way.
             if (grpCostes.Size.Height == 117)
             {
-                bCosto.Image = global::galriVik.Presupuestos.Resource16.go_down;
+                bCosto.Image = global::galriVik.Resource16.go_down;
                 grpCostes.Size = new Size(183, 20);
             }
 
             else
             {
-                bCosto.Image = global::galriVik.Presupuestos.Resource16.go_up;
+                bCosto.Image = global::galriVik.Resource16.go_up;
                 grpCostes.Size = new Size(183, 117);
             }
             // DoEvents lets the resized group box repaint before the click handler returns.

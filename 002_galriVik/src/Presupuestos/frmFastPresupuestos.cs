@@ -609,7 +609,7 @@ namespace galriVik.Presupuestos
             // 
             bInfo.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             bInfo.CausesValidation = false;
-            bInfo.Image = Resource22.list_add;
+            bInfo.Image = global::galriVik.Resource22.list_add;
             bInfo.Location = new Point(383, 40);
             bInfo.Margin = new Padding(0);
             bInfo.Name = "bInfo";

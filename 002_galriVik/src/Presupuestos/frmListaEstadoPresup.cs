@@ -390,13 +390,13 @@ namespace galriVik.Presupuestos
             this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
             this.dataGridViewTextBoxColumn2.ReadOnly = true;
             this.bindingNavigatorMoveFirstItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveFirstItem.Image = Resource22.bindingNavigatorMoveFirstItem_Image;
+            this.bindingNavigatorMoveFirstItem.Image = global::galriVik.Resource22.bindingNavigatorMoveFirstItem_Image;
             this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
             this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorMoveFirstItem.Size = new Size(0x17, 0x24);
             this.bindingNavigatorMoveFirstItem.Text = "Mover primero";
             this.bindingNavigatorMovePreviousItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMovePreviousItem.Image = Resource22.bindingNavigatorMovePreviousItem_Image;
+            this.bindingNavigatorMovePreviousItem.Image = global::galriVik.Resource22.bindingNavigatorMovePreviousItem_Image;
             this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
             this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorMovePreviousItem.Size = new Size(0x17, 0x24);
@@ -416,13 +416,13 @@ namespace galriVik.Presupuestos
             this.bindingNavigatorSeparator1.Name = "bindingNavigatorSeparator1";
             this.bindingNavigatorSeparator1.Size = new Size(6, 0x27);
             this.bindingNavigatorMoveNextItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveNextItem.Image = Resource22.bindingNavigatorMoveNextItem_Image;
+            this.bindingNavigatorMoveNextItem.Image = global::galriVik.Resource22.bindingNavigatorMoveNextItem_Image;
             this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
             this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorMoveNextItem.Size = new Size(0x17, 0x24);
             this.bindingNavigatorMoveNextItem.Text = "Mover siguiente";
             this.bindingNavigatorMoveLastItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveLastItem.Image = Resource22.bindingNavigatorMoveLastItem_Image;
+            this.bindingNavigatorMoveLastItem.Image = global::galriVik.Resource22.bindingNavigatorMoveLastItem_Image;
             this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
             this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorMoveLastItem.Size = new Size(0x17, 0x24);
@@ -437,7 +437,7 @@ namespace galriVik.Presupuestos
             this.bindingNavigatorAddNewItem.Text = "F10 Agregar nuevo";
             this.bindingNavigatorAddNewItem.ToolTipText = "F10";
             this.bindingNavigatorAddNewItem.Click += new EventHandler(this.bindingNavigatorAddNewItem_Click);
-            this.tsbttExcel.Image = Resource22.x_office_spreadsheet;
+            this.tsbttExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.tsbttExcel.ImageScaling = ToolStripItemImageScaling.None;
             this.tsbttExcel.ImageTransparentColor = Color.Magenta;
             this.tsbttExcel.Name = "tsbttExcel";
@@ -458,7 +458,7 @@ namespace galriVik.Presupuestos
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new Size(6, 0x27);
             this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.personalizarVistaToolStripMenuItem, this.guardarVistaToolStripMenuItem, this.cargarVistaToolStripMenuItem });
-            this.toolStripDropDownButton1.Image = Resource22.format_indent_less;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.format_indent_less;
             this.toolStripDropDownButton1.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -479,7 +479,7 @@ namespace galriVik.Presupuestos
             this.cargarVistaToolStripMenuItem.Size = new Size(0xcd, 0x16);
             this.cargarVistaToolStripMenuItem.Text = "Cargar vista";
             this.cargarVistaToolStripMenuItem.Click += new EventHandler(this.cargarVistasToolStripMenuItem_Click);
-            this.listaConfiguraciones.Image = Resource22.format_justify_fill;
+            this.listaConfiguraciones.Image = global::galriVik.Resource22.format_justify_fill;
             this.listaConfiguraciones.ImageScaling = ToolStripItemImageScaling.None;
             this.listaConfiguraciones.Name = "listaConfiguraciones";
             this.listaConfiguraciones.Size = new Size(0x51, 0x27);
@@ -509,7 +509,7 @@ namespace galriVik.Presupuestos
             this.eRP_PRESUPUESTOBindingNavigator.Size = new Size(940, 0x27);
             this.eRP_PRESUPUESTOBindingNavigator.TabIndex = 0x1c;
             this.eRP_PRESUPUESTOBindingNavigator.Text = "bindingNavigator1";
-            this.toolStripButton1.Image = Resource22._1272915257_gears_package_system_wheels_icon22;
+            this.toolStripButton1.Image = global::galriVik.Resource22._1272915257_gears_package_system_wheels_icon22;
             this.toolStripButton1.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripButton1.ImageTransparentColor = Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";

@@ -245,7 +245,7 @@ namespace galriVik.Productos
             // 
             // btntrazabilidad
             // 
-            this.btntrazabilidad.Image = global::galriVik.Properties.Resource32.document_open;
+            this.btntrazabilidad.Image = global::galriVik.Resource32.document_open;
             this.btntrazabilidad.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btntrazabilidad.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btntrazabilidad.Name = "btntrazabilidad";
@@ -255,7 +255,7 @@ namespace galriVik.Productos
             // 
             // btnmodoPaquete
             // 
-            this.btnmodoPaquete.Image = global::galriVik.Properties.Resource32.package_x_generic;
+            this.btnmodoPaquete.Image = global::galriVik.Resource32.package_x_generic;
             this.btnmodoPaquete.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnmodoPaquete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmodoPaquete.Name = "btnmodoPaquete";
@@ -315,7 +315,7 @@ namespace galriVik.Productos
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::galriVik.Properties.Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -1018,7 +1018,7 @@ namespace galriVik.Productos
             // 
             // bModificarDetalle
             // 
-            this.bModificarDetalle.Image = global::galriVik.Properties.Resource22.edit_find;
+            this.bModificarDetalle.Image = global::galriVik.Resource22.edit_find;
             this.bModificarDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bModificarDetalle.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bModificarDetalle.Name = "bModificarDetalle";
@@ -1028,7 +1028,7 @@ namespace galriVik.Productos
             // 
             // btndepartamentoalb
             // 
-            this.btndepartamentoalb.Image = global::galriVik.Properties.Resource22.folder_saved_search;
+            this.btndepartamentoalb.Image = global::galriVik.Resource22.folder_saved_search;
             this.btndepartamentoalb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btndepartamentoalb.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btndepartamentoalb.Name = "btndepartamentoalb";
@@ -1038,7 +1038,7 @@ namespace galriVik.Productos
             // 
             // btnverpaquete
             // 
-            this.btnverpaquete.Image = global::galriVik.Properties.Resource22.edit_find;
+            this.btnverpaquete.Image = global::galriVik.Resource22.edit_find;
             this.btnverpaquete.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnverpaquete.Name = "btnverpaquete";
             this.btnverpaquete.RightToLeftAutoMirrorImage = true;

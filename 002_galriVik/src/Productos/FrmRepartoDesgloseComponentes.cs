@@ -2087,7 +2087,7 @@ namespace galriVik.Productos
             // 
             // toolStripButton3
             // 
-            this.toolStripButton3.Image = Resource22.aceptar;
+            this.toolStripButton3.Image = global::galriVik.Resource22.aceptar;
             this.toolStripButton3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton3.Name = "toolStripButton3";
@@ -2156,7 +2156,7 @@ namespace galriVik.Productos
             // 
             // bCambioPrecioActual
             // 
-            this.bCambioPrecioActual.Image = Resource22.accessories_calculator;
+            this.bCambioPrecioActual.Image = global::galriVik.Resource22.accessories_calculator;
             this.bCambioPrecioActual.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bCambioPrecioActual.Name = "bCambioPrecioActual";
             this.bCambioPrecioActual.Size = new System.Drawing.Size(154, 26);
@@ -2181,7 +2181,7 @@ namespace galriVik.Productos
             // 
             // bSalir
             // 
-            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

@@ -2184,7 +2184,7 @@ namespace galriVik.Proveedores
 			// bindingNavigatorMoveFirstItem
 			// 
 			this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveFirstItem.Image = Resource22.bindingNavigatorMoveFirstItem_Image;
+			this.bindingNavigatorMoveFirstItem.Image = global::galriVik.Resource22.bindingNavigatorMoveFirstItem_Image;
 			this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
 			this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 51);
@@ -2193,7 +2193,7 @@ namespace galriVik.Proveedores
 			// 
 			// bindingNavigatorMovePreviousItem
 			// 
-			this.bindingNavigatorMovePreviousItem.Image = Resource22.bindingNavigatorMovePreviousItem_Image;
+			this.bindingNavigatorMovePreviousItem.Image = global::galriVik.Resource22.bindingNavigatorMovePreviousItem_Image;
 			this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
 			this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(85, 51);
@@ -2222,7 +2222,7 @@ namespace galriVik.Proveedores
 			// 
 			// bindingNavigatorMoveNextItem
 			// 
-			this.bindingNavigatorMoveNextItem.Image = Resource22.bindingNavigatorMoveNextItem_Image;
+			this.bindingNavigatorMoveNextItem.Image = global::galriVik.Resource22.bindingNavigatorMoveNextItem_Image;
 			this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
 			this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(97, 51);
@@ -2232,7 +2232,7 @@ namespace galriVik.Proveedores
 			// bindingNavigatorMoveLastItem
 			// 
 			this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveLastItem.Image = Resource22.bindingNavigatorMoveLastItem_Image;
+			this.bindingNavigatorMoveLastItem.Image = global::galriVik.Resource22.bindingNavigatorMoveLastItem_Image;
 			this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
 			this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 51);
@@ -2296,7 +2296,7 @@ namespace galriVik.Proveedores
 			// 
 			// bHueco
 			// 
-			this.bHueco.Image = Resource22.edit_find;
+			this.bHueco.Image = global::galriVik.Resource22.edit_find;
 			this.bHueco.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bHueco.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bHueco.Name = "bHueco";
@@ -2312,7 +2312,7 @@ namespace galriVik.Proveedores
 			// 
 			// bBancos
 			// 
-			this.bBancos.Image = Resource22.address_book_new;
+			this.bBancos.Image = global::galriVik.Resource22.address_book_new;
 			this.bBancos.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bBancos.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bBancos.Name = "bBancos";
@@ -2323,7 +2323,7 @@ namespace galriVik.Proveedores
 			// 
 			// toolStripButtoncompras
 			// 
-			this.toolStripButtoncompras.Image = Resource22.bookmark_new;
+			this.toolStripButtoncompras.Image = global::galriVik.Resource22.bookmark_new;
 			this.toolStripButtoncompras.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButtoncompras.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButtoncompras.Name = "toolStripButtoncompras";
@@ -2335,7 +2335,7 @@ namespace galriVik.Proveedores
 			// 
 			// tsbttVerAlbaranes
 			// 
-			this.tsbttVerAlbaranes.Image = Resource22.bookmark_new;
+			this.tsbttVerAlbaranes.Image = global::galriVik.Resource22.bookmark_new;
 			this.tsbttVerAlbaranes.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.tsbttVerAlbaranes.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbttVerAlbaranes.Name = "tsbttVerAlbaranes";
@@ -2350,7 +2350,7 @@ namespace galriVik.Proveedores
 			this.toolStripDropDownButton3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.maximizarVentanaToolStripMenuItem,
             this.restauratarVentanaToolStripMenuItem});
-			this.toolStripDropDownButton3.Image = Resource22.video_display;
+			this.toolStripDropDownButton3.Image = global::galriVik.Resource22.video_display;
 			this.toolStripDropDownButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripDropDownButton3.Name = "toolStripDropDownButton3";
 			this.toolStripDropDownButton3.Size = new System.Drawing.Size(115, 35);
@@ -2373,7 +2373,7 @@ namespace galriVik.Proveedores
 			// 
 			// toolStripButton9
 			// 
-			this.toolStripButton9.Image = Resource22.mail_forward;
+			this.toolStripButton9.Image = global::galriVik.Resource22.mail_forward;
 			this.toolStripButton9.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButton9.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton9.Name = "toolStripButton9";
@@ -2384,7 +2384,7 @@ namespace galriVik.Proveedores
 			// 
 			// btncontratos
 			// 
-			this.btncontratos.Image = Resource22.edit_select_all;
+			this.btncontratos.Image = global::galriVik.Resource22.edit_select_all;
 			this.btncontratos.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btncontratos.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btncontratos.Name = "btncontratos";
@@ -2395,7 +2395,7 @@ namespace galriVik.Proveedores
 			// 
 			// btnGestDoc
 			// 
-			this.btnGestDoc.Image = Resource22.document_open;
+			this.btnGestDoc.Image = global::galriVik.Resource22.document_open;
 			this.btnGestDoc.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnGestDoc.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnGestDoc.Name = "btnGestDoc";

@@ -385,14 +385,14 @@ namespace galriVik.Remesas
             this.bNuevo.Text = "F10 Nuevo";
             this.bNuevo.Visible = false;
             this.bNuevo.Click += new EventHandler(this.bNuevo_Click);
-            this.bImprimirRejilla.Image = Resource22.document_print;
+            this.bImprimirRejilla.Image = global::galriVik.Resource22.document_print;
             this.bImprimirRejilla.ImageScaling = ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";
             this.bImprimirRejilla.Size = new Size(0x71, 0x1a);
             this.bImprimirRejilla.Text = "Imprimir Rejilla";
             this.bImprimirRejilla.Click += new EventHandler(this.bImprimirRejilla_Click);
-            this.bExcel.Image = Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -402,7 +402,7 @@ namespace galriVik.Remesas
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new Size(6, 0x1d);
             this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.guardarVistaToolStripMenuItem, this.personalizarVistaToolStripMenuItem, this.listaConfiguraciones, this.desactivarVistaToolStripMenuItem });
-            this.toolStripDropDownButton1.Image = Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -428,7 +428,7 @@ namespace galriVik.Remesas
             this.desactivarVistaToolStripMenuItem.Click += new EventHandler(this.desactivarVistaToolStripMenuItem_Click);
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new Size(6, 0x1d);
-            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = Color.Magenta;
             this.bSalir.Name = "bSalir";

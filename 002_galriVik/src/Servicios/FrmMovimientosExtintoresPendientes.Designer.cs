@@ -404,7 +404,7 @@ namespace galriVik.Servicios
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -448,7 +448,7 @@ namespace galriVik.Servicios
             // 
             // bExcel
             // 
-            this.bExcel.Image = Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
             this.bExcel.Size = new System.Drawing.Size(122, 28);
@@ -462,7 +462,7 @@ namespace galriVik.Servicios
             // 
             // bImprimirRejilla
             // 
-            this.bImprimirRejilla.Image = Resource22.document_print;
+            this.bImprimirRejilla.Image = global::galriVik.Resource22.document_print;
             this.bImprimirRejilla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";
@@ -477,7 +477,7 @@ namespace galriVik.Servicios
             // 
             // bSalir
             // 
-            this.bSalir.Image = Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.bSalir.Name = "bSalir";
             this.bSalir.Size = new System.Drawing.Size(78, 28);

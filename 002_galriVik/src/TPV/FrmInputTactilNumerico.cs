@@ -218,7 +218,7 @@ namespace galriVik.TPV
             // bNueva
             // 
             this.bNueva.AutoSize = false;
-            this.bNueva.Image = global::galriVik.TPV.Resource32.media_floppy;
+            this.bNueva.Image = global::galriVik.Resource32.media_floppy;
             this.bNueva.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNueva.Name = "bNueva";
             this.bNueva.Size = new System.Drawing.Size(100, 51);

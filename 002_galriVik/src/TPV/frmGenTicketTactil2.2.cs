@@ -134,7 +134,7 @@ namespace galriVik.TPV
             // required: without one, the form closes.
             if (cesta)
             {
-                buttonbizum.Image = galriVik.Properties.Resource32.cesta; 
+                buttonbizum.Image = galriVik.Resource32.cesta; 
                 buttonbizum.Text = "Cesta";
                 ErpAlmacen AlmacenData = new ErpAlmacen();
                 AlmacenData.Query.es.Top = 1;
@@ -405,7 +405,7 @@ namespace galriVik.TPV
                     // A tag of "-1" marks the favourites button, so it cannot clash with a family
                     // code tag.
                     btf.Tag = "-1";
-                    btf.Image = galriVik.Properties.Resource22._1398915_five_point_gold_star_favorite_icon22;
+                    btf.Image = galriVik.Resource22._1398915_five_point_gold_star_favorite_icon22;
                     btf.ImageAlign = ContentAlignment.TopCenter;
                     btf.BackColor = Color.Gainsboro;
                     btf.Size = new Size(ancho_boton, alto_boton);
@@ -562,7 +562,7 @@ namespace galriVik.TPV
                     Button btf = new Button();
                     btf.Text = "FAVORITOS";
                     btf.Tag = "-1";
-                    btf.Image = galriVik.Properties.Resource22._1398915_five_point_gold_star_favorite_icon22;
+                    btf.Image = galriVik.Resource22._1398915_five_point_gold_star_favorite_icon22;
                     btf.ImageAlign = ContentAlignment.TopCenter;
                     btf.BackColor = Color.Gainsboro;
                     btf.Size = new Size(ancho_boton, alto_boton);

@@ -85,8 +85,8 @@ namespace galriVik.Oportunidad.PartesAviso
 
             id_parte = _id_parte;
 
-            Img_Edita = new Bitmap(Briridor.Properties.Resource22.Papel_y_lapiz__Editar_linea__22x22);
-            Img_Elimina = new Bitmap(Briridor.Properties.Resource22.SeñalStop__Cancelar__22x22);
+            Img_Edita = new Bitmap(galriVik.Resource22.Papel_y_lapiz__Editar_linea__22x22);
+            Img_Elimina = new Bitmap(galriVik.Resource22.SeñalStop__Cancelar__22x22);
 
             Images.Add("Edita", Img_Edita);
             Images.Add("Elimina", Img_Elimina);
@@ -598,7 +598,7 @@ namespace galriVik.Oportunidad.PartesAviso
 
                 }
             }
-            button2.Image = (Image)new Bitmap(Briridor.Properties.Resource22.list_add);
+            button2.Image = (Image)new Bitmap(galriVik.Resource22.list_add);
             edtmanoobraprecio.Text = "";
             // The quantity defaults to 1 in the company's number format. For example, with
             // DECIMALES = 2 this gives "1.00" in an invariant culture; the separators follow the

@@ -273,7 +273,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::TiendaComun.Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(68, 22);
@@ -282,7 +282,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::TiendaComun.Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(73, 22);
@@ -291,7 +291,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // bBuscar
             // 
-            this.bBuscar.Image = global::TiendaComun.Resource22.system_search;
+            this.bBuscar.Image = global::galriVik.Resource22.system_search;
             this.bBuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bBuscar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bBuscar.Name = "bBuscar";
@@ -713,7 +713,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // bHuecos
             // 
-            this.bHuecos.Image = global::TiendaComun.Resource22.edit_find;
+            this.bHuecos.Image = global::galriVik.Resource22.edit_find;
             this.bHuecos.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bHuecos.Name = "bHuecos";
             this.bHuecos.Size = new System.Drawing.Size(185, 26);

@@ -566,7 +566,7 @@ namespace galriVik.Proveedores.Ofertas
             // 
             // Basigna
             // 
-            this.Basigna.Image = global::galriVik.Properties.Resource32.go_last;
+            this.Basigna.Image = global::galriVik.Resource32.go_last;
             this.Basigna.Location = new System.Drawing.Point(565, 172);
             this.Basigna.Name = "Basigna";
             this.Basigna.Size = new System.Drawing.Size(52, 46);
@@ -576,7 +576,7 @@ namespace galriVik.Proveedores.Ofertas
             // 
             // bquita
             // 
-            this.bquita.Image = global::galriVik.Properties.Resource32.go_first;
+            this.bquita.Image = global::galriVik.Resource32.go_first;
             this.bquita.Location = new System.Drawing.Point(565, 238);
             this.bquita.Name = "bquita";
             this.bquita.Size = new System.Drawing.Size(52, 46);
@@ -612,7 +612,7 @@ namespace galriVik.Proveedores.Ofertas
             // 
             // bindingNavigatorAddNewItem
             // 
-            this.bindingNavigatorAddNewItem.Image = global::galriVik.Properties.Resource32.accessories_text_editor;
+            this.bindingNavigatorAddNewItem.Image = global::galriVik.Resource32.accessories_text_editor;
             this.bindingNavigatorAddNewItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
             this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
@@ -623,7 +623,7 @@ namespace galriVik.Proveedores.Ofertas
             // 
             // toolStripButton1
             // 
-            this.toolStripButton1.Image = global::galriVik.Properties.Resource32.system_log_out;
+            this.toolStripButton1.Image = global::galriVik.Resource32.system_log_out;
             this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";
