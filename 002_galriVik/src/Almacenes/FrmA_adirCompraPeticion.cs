@@ -11,7 +11,6 @@ using TiendaNegocio;
 using ControlFormulario;
 using System.IO.Ports;
 using BusinessObjects;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using TiendaDatos;
 using System.Linq;
 using Enumerados = TiendaComun.Enumerados;
-using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

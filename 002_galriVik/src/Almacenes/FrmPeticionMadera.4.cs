@@ -14,7 +14,6 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.Genericas;
 using System.Linq;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 using static TiendaNegocioAlmacen.AlmacenClass;
 using static TiendaNegocio.Lotes;
 namespace galriVik.Almacenes

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using TiendaDatos;
-using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid;
 using System.Linq;
 using galriVik.Genericas;
 using DevExpress.Utils;
-using ContadorDSTableAdapters = TiendaDatos.ContadorDSTableAdapters;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -20,7 +20,6 @@ using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 
 namespace galriVik.Almacenes

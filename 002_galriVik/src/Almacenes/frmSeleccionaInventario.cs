@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TiendaDatos;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -9,7 +9,6 @@ using BusinessObjects;
 using EntitySpaces.Core;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -19,7 +19,6 @@ using ControlFormulario;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -18,7 +18,6 @@ using galriVik.Productos;
 using galriVik.Informes2.Productos;
 using galriVik.Informes;
 using FormBase = ControlFormulario.FormBase;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Almacenes
 {

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Stream = System.IO.Stream;
 using DevExpress.XtraGrid.Views.Base;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 namespace galriVik.Almacenes
 {
     public partial class frminventario : ControlFormulario.FormBase

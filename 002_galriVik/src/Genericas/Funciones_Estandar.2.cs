@@ -18,7 +18,6 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Genericas
 {

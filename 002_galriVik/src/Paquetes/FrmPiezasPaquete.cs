@@ -7,7 +7,6 @@ using ControlFormulario;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaComun;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Paquetes
 {

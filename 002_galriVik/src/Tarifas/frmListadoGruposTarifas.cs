@@ -10,7 +10,6 @@ using TiendaComun;
 using TiendaDatos;
 using galriVik.Genericas;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {

@@ -9,7 +9,6 @@ using TiendaComun;
 using ControlFormulario;
 using DevExpress.XtraEditors;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {

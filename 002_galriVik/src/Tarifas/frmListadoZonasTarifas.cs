@@ -8,7 +8,6 @@ using TiendaComun;
 using TiendaNegocio;
 using DevExpress.XtraEditors;
 using KeyData = TiendaComun.KeyData;
-using UsuarioDSTableAdapters = TiendaDatos.UsuarioDSTableAdapters;
 
 namespace galriVik.Tarifas
 {
