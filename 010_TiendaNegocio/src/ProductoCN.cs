@@ -617,6 +617,17 @@ namespace TiendaNegocio
             return "";
         }
 
+        /// <summary>
+        /// Stamps the product's last purchase (bCompra) or last sale with the document's date,
+        /// unless it already holds a later one.
+        /// </summary>
+        public static void CompraVenta(string sCodProducto, bool bCompra, DateTime dFecha)
+        {
+            string columna = bCompra ? "producto_ultimacompra" : "producto_ultimaventa";
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO SET " + columna + " = @p0 WHERE producto_codigo = @p1 AND (" + columna + " IS NULL OR " + columna + " < @p0)",
+                dFecha, sCodProducto);
+        }
+
         /// <summary>Removes the extra barcodes of the product.</summary>
         public static void Borra_Codigos_Barras_miltiples_articulo(string sCodProducto)
         {
