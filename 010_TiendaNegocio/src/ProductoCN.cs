@@ -628,6 +628,16 @@ namespace TiendaNegocio
                 dFecha, sCodProducto);
         }
 
+        /// <summary>
+        /// The business unit (department; -1 none) of the component movements made for a
+        /// delivery-note line's breakdown, when the note's department changes.
+        /// </summary>
+        public static void Actualiza_Unidad_Negocio_Desglose(int iDepartamento, int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MOVIMIENTOS_COMPONENTES SET movimientos_componentes_unidad = @p0 WHERE movimientos_componentes_linea_alb = @p1 AND movimientos_componentes_tipo = 0",
+                iDepartamento == -1 ? (object)null : iDepartamento, iIdLinea);
+        }
+
         /// <summary>Removes the extra barcodes of the product.</summary>
         public static void Borra_Codigos_Barras_miltiples_articulo(string sCodProducto)
         {
