@@ -26,6 +26,24 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A copy of a sub-order of the cutting shop, with its consumption, for another
+        /// delivery-note line (a return's line takes the sub-order of the line it returns).
+        /// </summary>
+        public static void Inserta_sub_orden(int idLinea, ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo)
+        {
+            suborden.MarkAllColumnsAsDirty(System.Data.DataRowState.Added);
+            suborden.LineaDocFk = idLinea;
+            suborden.TipoDoc = TipoDocAlbaran;
+            suborden.Save();
+            foreach (ErpConsumoSubOrden c in consumo)
+            {
+                c.MarkAllColumnsAsDirty(System.Data.DataRowState.Added);
+                c.SubOrdenFk = suborden.IdSuborden;
+            }
+            consumo.Save();
+        }
+
+        /// <summary>
         /// Unlinks a deleted delivery-note line from the cutting shop: its sub-orders, their
         /// consumption and the work orders made for them are removed.
         /// </summary>
