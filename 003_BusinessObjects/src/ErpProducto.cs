@@ -1335,6 +1335,12 @@ namespace BusinessObjects
             this.InitQuery(query);
             return this.Query.Load();
         }
+
+        /// <summary>Loads by the entity's own Query, as the callers build it with Query.Where.</summary>
+        public bool Load()
+        {
+            return this.Query.Load();
+        }
 		#endregion
 
         #region ImplPrivateProperties

@@ -58,5 +58,16 @@ namespace TiendaNegocio
             p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
             return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0;
         }
+
+        /// <summary>
+        /// Wood article whose pieces are kept in packages (producto_gestion_paquete): the
+        /// package side of the piece forms is shown only for these.
+        /// </summary>
+        public static bool articulo_madera_paquete(string sCodArticulo)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0 && p.ProductoGestionPaquete.GetValueOrDefault();
+        }
     }
 }

@@ -13,6 +13,7 @@ using EntitySpaces.Interfaces;
 using System.Management;
 using System.Collections;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 namespace galriVik.Orden
 {
     /// <summary>

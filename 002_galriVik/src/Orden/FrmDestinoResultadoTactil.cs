@@ -5,6 +5,7 @@ using ControlFormulario;
 using BusinessObjects;
 using TiendaNegocio;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 
 namespace galriVik.Orden

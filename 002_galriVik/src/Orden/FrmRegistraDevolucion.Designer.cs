@@ -18,6 +18,7 @@ using BusinessObjects;
 
 using TiendaNegocio;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 using EntitySpaces.Interfaces;
 using DevExpress.XtraEditors.Controls;
