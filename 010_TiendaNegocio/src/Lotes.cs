@@ -112,6 +112,49 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// The lots a manufacturing entry brings in with its stock movement: each lot with its own
+        /// quantity, or the quantity given when it is not 0; the expiry date given for all of them,
+        /// the location and boxes given, or each lot's own when they are empty.
+        /// </summary>
+        public static void Inserta_Lote_desde_fabricacion(int idMovimiento, List<Lotes> lotes, decimal cantidad, DateTime fecha, DateTime fechaCaducidad, string ubica, int cajas)
+        {
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_PROV_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_IdMovimiento, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    l.N_Lote, cantidad != 0 ? cantidad : l.Cantidad, fechaCaducidad == DateTime.MinValue ? (object)null : fechaCaducidad, idMovimiento,
+                    ubica != "" ? ubica : l.ubica, cajas != 0 ? cajas : l.cajas, fecha);
+        }
+
+        /// <summary>The lot a manufacturing order makes (its number and quantity) comes in with the order's stock movement.</summary>
+        public static void Inserta_Lote_desde_fabricacion(int idMovimiento, string lote, decimal cantidad, DateTime fecha, DateTime fechaCaducidad, string ubica, int cajas)
+        {
+            Lotes l = new Lotes();
+            l.N_Lote = lote ?? "";
+            l.Cantidad = cantidad;
+            Inserta_Lote_desde_fabricacion(idMovimiento, new List<Lotes> { l }, 0, fecha, fechaCaducidad, ubica, cajas);
+        }
+
+        /// <summary>
+        /// The lots chosen for a material that manufacturing consumes go out with its stock
+        /// movement, up to the quantity consumed.
+        /// </summary>
+        public static void Salida_Lotes_desde_fabricacion(int idMovimiento, string codArticulo, decimal cantidad, DateTime fecha, List<Lotes> lotes)
+        {
+            decimal falta = cantidad;
+            List<Lotes> salen = new List<Lotes>();
+            foreach (Lotes l in lotes)
+            {
+                if (falta <= 0) break;
+                Lotes s = new Lotes();
+                s.N_Lote = l.N_Lote; s.F_Caducidad = l.F_Caducidad; s.ubica = l.ubica; s.cajas = l.cajas; s.id_entrada = l.id_entrada;
+                s.Cantidad = Math.Min(l.Cantidad, falta);
+                falta -= s.Cantidad;
+                salen.Add(s);
+            }
+            Inserta_Lotes_Salida_Almacen(idMovimiento, salen, fecha);
+        }
+
+        /// <summary>
         /// The lot of the product that came into the warehouse last, for the quantity given (an
         /// empty entry, without IDEntrada, when the product has no lot there).
         /// </summary>
