@@ -155,6 +155,30 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A material that manufacturing consumes without lots chosen goes out of the lots of its
+        /// movement's warehouse that have stock, the one that came in first first.
+        /// </summary>
+        public static void Salida_Lotes_desde_fabricacion_por_antiguedad(int idMovimiento, string codArticulo, decimal cantidad, DateTime fecha)
+        {
+            object almacen = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT movimiento_codAlmacen FROM ERP_MOVIMIENTO WHERE movimiento_id = @p0", idMovimiento);
+            if (almacen == null || almacen == DBNull.Value) return;
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT acumulado_lote, acumulado_stockReal, acumulado_fechaCaducidad FROM ERP_ACUMULADO WHERE acumulado_CodProducto = @p0 AND acumulado_codAlmacen = @p1 AND acumulado_ejercicio = @p2 AND acumulado_periodo = N'99' AND acumulado_stockReal > 0 ORDER BY acumulado_fechaUltEntrada",
+                codArticulo, almacen.ToString(), DateTime.Now.Year.ToString());
+            List<Lotes> lotes = new List<Lotes>();
+            foreach (DataRow r in t.Rows)
+            {
+                if (r[0] == DBNull.Value || r[0].ToString().Trim() == "") continue;
+                Lotes l = new Lotes();
+                l.N_Lote = r[0].ToString();
+                l.Cantidad = Convert.ToDecimal(r[1]);
+                if (r[2] != DBNull.Value) l.F_Caducidad = Convert.ToDateTime(r[2]);
+                lotes.Add(l);
+            }
+            Salida_Lotes_desde_fabricacion(idMovimiento, codArticulo, cantidad, fecha, lotes);
+        }
+
+        /// <summary>
         /// The lot of the product that came into the warehouse last, for the quantity given (an
         /// empty entry, without IDEntrada, when the product has no lot there).
         /// </summary>
