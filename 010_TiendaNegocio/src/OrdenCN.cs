@@ -9,6 +9,23 @@ namespace TiendaNegocio
     /// </summary>
     public static partial class OrdenCN
     {
+        /// <summary>State of a work order (ERP_ORDEN_TRABAJO.estado): reset orders go back to 0; 2 is finished.</summary>
+        public enum estado_orden
+        {
+            Pendiente = 0,
+            Finalizada = 2
+        }
+
+        /// <summary>Deletes a work order with the process steps it holds (ERP_DETALLE_PROCESOS).</summary>
+        public static void Elimina_Orden(int idOrden)
+        {
+            ErpDetalleProcesosCollection procesos = new ErpDetalleProcesosCollection();
+            procesos.Query.Where(procesos.Query.OrdenFk == idOrden);
+            if (procesos.Query.Load()) { procesos.MarkAllAsDeleted(); procesos.Save(); }
+            ErpOrdenTrabajo orden = new ErpOrdenTrabajo();
+            if (orden.LoadByPrimaryKey(idOrden)) { orden.MarkAsDeleted(); orden.Save(); }
+        }
+
         /// <summary>Sub-order document kind of a customer delivery-note line.</summary>
         private const int TipoDocAlbaran = 1;
 

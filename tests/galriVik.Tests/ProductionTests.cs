@@ -27,5 +27,26 @@ namespace galriVik.Tests
             Assert.Equal(1m, Convert.ToDecimal(caja.Valor("SELECT LineaLote_Cantidad FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdMovimiento = 9102 AND LineaLote_NumLote = 'MP-B'")));
             Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdMovimiento = 9102 AND LineaLote_NumLote = 'MP-C'")));
         }
+        // The piece form's "Eliminar Orden de Trabajo": the work order goes with its process steps.
+        [Fact]
+        public void Deleting_a_work_order_removes_its_process_steps()
+        {
+            BusinessObjects.ErpOrdenTrabajo orden = new BusinessObjects.ErpOrdenTrabajo();
+            orden.AddNew();
+            orden.Fecha = DateTime.Today;
+            orden.Estado = (int)OrdenCN.estado_orden.Pendiente;
+            orden.Save();
+            int id = orden.IdOrden.GetValueOrDefault();
+            Assert.NotEqual(0, id);
+            BusinessObjects.ErpDetalleProcesos paso = new BusinessObjects.ErpDetalleProcesos();
+            paso.AddNew();
+            paso.OrdenFk = id;
+            paso.Descripcion = "Corte";
+            paso.Save();
+
+            OrdenCN.Elimina_Orden(id);
+            Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_ORDEN_TRABAJO WHERE id_orden = " + id)));
+            Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_DETALLE_PROCESOS WHERE orden_fk = " + id)));
+        }
     }
 }

@@ -293,8 +293,10 @@ namespace galriVik.Orden
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.gridView2.Click += new System.EventHandler(this.gridView2_Click);
             this.gridView3.GridControl = this.gridControl1;
-            this.colquitar.Caption = "Sin Stock";
-            this.colquitar.FieldName = "SinStock";
+            this.colquitar.Caption = "Quitar";
+            this.colquitar.FieldName = "colquitar";
+            this.colquitar.ColumnEdit = this.repositoryItemPictureEdit1;
+            this.colquitar.UnboundType = DevExpress.Data.UnboundColumnType.Object;
             this.colquitar.Visible = true;
             this.colquitar.VisibleIndex = 0;
             this.colvariableseleccion.Caption = "Medida";
