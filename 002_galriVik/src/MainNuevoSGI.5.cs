@@ -348,7 +348,7 @@ namespace galriVik
 			this.btransformacion.Id = 370;
 			this.btransformacion.Name = "btransformacion";
 			this.btnrealizatrans.Caption = "Realizar Tranformación";
-			this.btnrealizatrans.Description = "galriVik.Fabricacion.FrmTransformaciones";
+			this.btnrealizatrans.Description = "galriVik.Fabricacion.frmtransformacion";
 			this.btnrealizatrans.Id = 371;
 			this.btnrealizatrans.Name = "btnrealizatrans";
 			this.btnpropuestafabrica.Caption = "Propuesta de Fabricación (Pedidos y Ventas)";
