@@ -59,38 +59,6 @@ namespace galriVik.Genericas
         }
 
         /// <summary>
-        /// Cuadro de dialogo que permite la seleccion de un articulo
-        /// </summary>
-        /// <returns>Devuelvo el codigo de producto elejido</returns>
-        public static string Selecciona_Articulo(string tarifa = "", TiendaNegocio.TarifasCN.ModoTarifa modo = TiendaNegocio.TarifasCN.ModoTarifa.Ninguna, string alm = "", bool soloalquiler = false, bool desactivados = false)
-        {
-            galriVik.Productos.FrmListadoRapidoProducto prod = new galriVik.Productos.FrmListadoRapidoProducto(soloalquiler, modo, tarifa, alm, false,desactivados);
-            prod.ShowDialog();
-            string cadena = prod.SeleccionCodigo;
-            // If the picker closes without a selection, the result is an empty string, never null.
-            if (cadena == null) cadena = "";
-            prod.Dispose();
-            return cadena;
-            
-        }
-
-        /// <summary>
-        /// Cuadro de dialogo que permite la seleccion de un articulo de tipo retal
-        /// </summary>
-        /// <returns>Devuelvo el codigo de producto elejido</returns>
-        public static string Selecciona_Articulo_Retal(string tarifa = "", TiendaNegocio.TarifasCN.ModoTarifa modo = TiendaNegocio.TarifasCN.ModoTarifa.Ninguna, string alm = "", bool soloalquiler = false, bool retal = true)
-        {
-            galriVik.Productos.FrmListadoRapidoProducto prod = new galriVik.Productos.FrmListadoRapidoProducto(soloalquiler, modo, tarifa, alm, retal, false);
-            prod.ShowDialog();
-            string cadena = prod.SeleccionCodigo;
-            // An empty string means no article was chosen.
-            if (cadena == null) cadena = "";
-            prod.Dispose();
-            return cadena;
-
-        }
-
-        /// <summary>
         /// Cuadro de dialogo que permite la seleccion de un cliente
         /// </summary>
         /// <returns>Devuelvo el codigo de cliente elegido</returns>
