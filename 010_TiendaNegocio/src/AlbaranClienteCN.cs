@@ -24,6 +24,14 @@ namespace TiendaNegocio
     public partial class AlbaranClienteCN
     {
 
+        /// <summary>How many times a delivery note is printed: with a marked copy when the company asks for one.</summary>
+        public static int copia_albaran(int iEmpresa)
+        {
+            object copia = ConsultaCN.Escalar(ConfigSQL.Comun,
+                "SELECT empresa_albaran_copia FROM ERP_EMPRESAS WHERE empresa_id = @p0", iEmpresa);
+            return copia != null && Convert.ToBoolean(copia) ? 2 : 1;
+        }
+
         /// <returns>idlinea albaran cliente</returns>
         public static int GenerarLineasAlbaranServicio(int idvencimiento, int alb, int orden)
         {
