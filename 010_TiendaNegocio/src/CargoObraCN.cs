@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using TiendaComun;
 using BusinessObjects;
 
@@ -165,5 +166,180 @@ namespace TiendaNegocio
             // Persists the master row whether or not a case matched.
             mae_emple.Save();
         }
+
+        // The charge tables by kind, the cost column of each, and the job's and phase's realised
+        // total each one adds to.
+        private static string[] Tabla(string tipo)
+        {
+            switch (tipo)
+            {
+                case "Materiales": return new[] { "ERP_OBR_CARGOS_MATERIALES", "Precio_Costo", "obra_total_materiales_realizado", "obraFase_total_materiales_realizado" };
+                case "ManoObra": return new[] { "ERP_OBR_CARGOS_MANO_OBRA", "Costo", "obra_total_mano_obra_realizado", "obraFase_total_mano_obra_realizado" };
+                case "Maquinaria": return new[] { "ERP_OBR_CARGOS_MAQUINARIA", "Costo", "obra_total_maquinaria_realizado", "obraFase_total_maquinaria_realizado" };
+                case "Gastos": return new[] { "ERP_OBR_CARGOS_GASTOS", "Costo", "obra_total_gasto_realizado", "obraFase_total_gasto_realizado" };
+                default: return new[] { "ERP_OBR_CARGOS_TERCERO", "Costo", "obra_total_tercero_realizado", "obraFase_total_tercero_realizado" };
+            }
+        }
+
+        /// <summary>
+        /// Adds (signo 1) or takes off (signo -1) one charge on the realised total of its job and of
+        /// its phase, as the job's card does: the price or the cost by obra_tipo_acumular_precio
+        /// ("P": price), and only the charges that obra_tipo_acumular_cargo takes ("T" all, "F" those
+        /// to invoice, "N" those not to invoice). id_obra: the job whose total moves, -1 the charge's own.
+        /// </summary>
+        private static void AjustaRealizado(string tipo, int id_cargo, int id_obra, int signo)
+        {
+            string[] t = Tabla(tipo);
+            DataTable car = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Obra, Fase, Cantidad, Precio, " + t[1] + " AS Costo, Facturar FROM " + t[0] + " WHERE Id = @p0", id_cargo);
+            if (car.Rows.Count == 0) return;
+            DataRow c = car.Rows[0];
+            if (id_obra == -1) id_obra = c["Obra"] == DBNull.Value ? 0 : Convert.ToInt32(c["Obra"]);
+            ErpObras obr = new ErpObras();
+            if (!obr.LoadByPrimaryKey(id_obra)) return;
+            bool facturar = c["Facturar"] != DBNull.Value && Convert.ToBoolean(c["Facturar"]);
+            if (!(obr.ObraTipoAcumularCargo == "T" || (obr.ObraTipoAcumularCargo == "F" && facturar) || (obr.ObraTipoAcumularCargo == "N" && !facturar))) return;
+            object precio = obr.ObraTipoAcumularPrecio == "P" ? c["Precio"] : c["Costo"];
+            decimal importe = signo * Math.Round((precio == DBNull.Value ? 0 : Convert.ToDecimal(precio)) * (c["Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(c["Cantidad"])), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS SET " + t[2] + " = ISNULL(" + t[2] + ", 0) + @p0 WHERE obra_id = @p1", importe, id_obra);
+            if (c["Fase"] != DBNull.Value)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS_FASE SET " + t[3] + " = ISNULL(" + t[3] + ", 0) + @p0 WHERE obraFase_id = @p1", importe, Convert.ToInt32(c["Fase"]));
+        }
+
+        static public void reinicia_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, -1); }
+        static public void Suma_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, 1); }
+        static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }
+        /// <summary>Takes the labour charge off the job it is moving from.</summary>
+        static public void reinicia_previsto_mano_obra(int id_obra_anterior, int id_cargo) { AjustaRealizado("ManoObra", id_cargo, id_obra_anterior, -1); }
+        static public void Suma_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, 1); }
+        static public void reinicia_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, -1); }
+        static public void suma_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, 1); }
+        static public void reinicia_previsto_Gasto(int id_cargo) { AjustaRealizado("Gastos", id_cargo, -1, -1); }
+        static public void Suma_previsto_Gasto(int id_cargo) { AjustaRealizado("Gastos", id_cargo, -1, 1); }
+        static public void reinicia_previsto_tercero(int id_cargo) { AjustaRealizado("Tercero", id_cargo, -1, -1); }
+        static public void Suma_previsto_tercero(int id_cargo) { AjustaRealizado("Tercero", id_cargo, -1, 1); }
+
+        /// <summary>
+        /// Takes one charge off its master's totals (Tot_U/Tot_V of its unit), as
+        /// reinicia_maestro_mano_obra_inmo does for the property side.
+        /// </summary>
+        private static void QuitaDeMaestro(string tabla, string campoCodigo, string maestro, string campoMaestro, int id_cargo, int unidades)
+        {
+            DataTable car = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT " + campoCodigo + ", Unidad, Cantidad, Precio FROM " + tabla + " WHERE Id = @p0", id_cargo);
+            if (car.Rows.Count == 0 || car.Rows[0]["Unidad"] == DBNull.Value) return;
+            DataRow c = car.Rows[0];
+            int unidad = Convert.ToInt32(c["Unidad"]);
+            if (unidad < 0 || unidad >= unidades) return;
+            decimal cantidad = c["Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(c["Cantidad"]);
+            decimal importe = Math.Round(cantidad * (c["Precio"] == DBNull.Value ? 0 : Convert.ToDecimal(c["Precio"])), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + maestro + " SET Tot_U" + unidad + " = Tot_U" + unidad + " - @p0, Tot_V" + unidad + " = Tot_V" + unidad + " - @p1 WHERE " + campoMaestro + " = @p2", cantidad, importe, c[0]);
+        }
+
+        static public void reinicia_maestro_mano_obra(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MANO_OBRA", "Cod_Emp", "ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", id_cargo, 10); }
+        static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
+        static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
+
+        // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
+        private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)
+        {
+            if (unidad < 0 || unidad >= unidades) return 0;
+            object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Costo_" + unidad + " FROM " + maestro + " WHERE " + campo + " = @p0", codigo);
+            return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
+        }
+
+        /// <summary>Cost of the employee's unit (0 to 9) from the employees' master.</summary>
+        public static decimal ObtenerCostoManoObra(string codEmpleado, int unidad)
+        {
+            int cod;
+            return int.TryParse(codEmpleado, out cod) ? CostoMaestro("ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", cod, unidad, 10) : 0;
+        }
+
+        /// <summary>Cost of the machine's unit (0 to 2) from the machinery master.</summary>
+        public static decimal ObtenerCostoMaquinaria(string codMaquina, int unidad)
+        {
+            int cod;
+            return int.TryParse(codMaquina, out cod) ? CostoMaestro("ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", cod, unidad, 3) : 0;
+        }
+
+        /// <summary>Cost of the subcontractor's unit (0 to 2).</summary>
+        public static decimal ObtenerCostoTercero(string codDistribuidor, int unidad)
+        {
+            return CostoMaestro("ERP_DISTRIBUIDORES", "distribuidor_codigo", codDistribuidor, unidad, 3);
+        }
+
+        /// <summary>
+        /// True when the article stands for that kind of charge in the works' settings: its code
+        /// within ArtIni..ArtFin of the kind, or its family within FamIni..FamFin.
+        /// </summary>
+        private static bool EsDelTipo(string codigoArticulo, string artIni, string artFin, string famIni, string famFin)
+        {
+            DataTable conf = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT TOP 1 " + artIni + ", " + artFin + ", " + famIni + ", " + famFin + " FROM ERP_CONFIGURACION_OBRAS");
+            if (conf.Rows.Count == 0 || string.IsNullOrEmpty(codigoArticulo)) return false;
+            DataRow c = conf.Rows[0];
+            if (c[0] != DBNull.Value && c[1] != DBNull.Value && c[0].ToString() != "" &&
+                string.Compare(codigoArticulo, c[0].ToString(), StringComparison.OrdinalIgnoreCase) >= 0 &&
+                string.Compare(codigoArticulo, c[1].ToString(), StringComparison.OrdinalIgnoreCase) <= 0)
+                return true;
+            if (c[2] == DBNull.Value || c[3] == DBNull.Value) return false;
+            object fam = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_familia_fk FROM ERP_PRODUCTO WHERE producto_codigo = @p0", codigoArticulo);
+            int f;
+            return fam != null && int.TryParse(fam.ToString(), out f) && f >= Convert.ToInt32(c[2]) && f <= Convert.ToInt32(c[3]);
+        }
+
+        public static bool Es_Previsto_ManoObra(string codigoArticulo) { return EsDelTipo(codigoArticulo, "ArtIniManoObra", "ArtFinManoObra", "FamIniManoObra", "FamFinManoObra"); }
+        public static bool Es_Previsto_Maquinaria(string codigoArticulo) { return EsDelTipo(codigoArticulo, "ArtIniMaquinaria", "ArtFinMaquinaria", "FamIniMaquinaria", "FamFinMaquinaria"); }
+        public static bool Es_Previsto_Gasto(string codigoArticulo) { return EsDelTipo(codigoArticulo, "ArtIniGasto", "ArtFinGasto", "FamiIniGasto", "FamFinGasto"); }
+        public static bool Es_Previsto_Tercero(string codigoArticulo) { return EsDelTipo(codigoArticulo, "ArtIniTercero", "ArtFinTercero", "FamIniTercero", "FamFinTercero"); }
+
+        // How many charges of any kind the job (campo "Obra") or work report ("parte_id") holds,
+        // with an extra condition.
+        private static int CuentaCargos(string campo, int id, string condicion)
+        {
+            int n = 0;
+            foreach (string[] t in TablasCargos)
+                n += Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM " + t[1] + " WHERE " + campo + " = @p0" + condicion, id));
+            return n;
+        }
+
+        public static bool CargosObraVacio(int id_obra) { return CuentaCargos("Obra", id_obra, "") == 0; }
+        public static bool CargosParteVacio(int id_parte) { return CuentaCargos("parte_id", id_parte, "") == 0; }
+        public static bool ExisteCargosParte(int id_parte) { return !CargosParteVacio(id_parte); }
+        public static bool ExisteCargosParteFacturados(int id_parte) { return CuentaCargos("parte_id", id_parte, " AND Facturado = 1") > 0; }
+
+        /// <summary>True when the work report has charges of the selected kinds still to be invoiced.</summary>
+        public static bool ExisteNoFacturadosParte(int id_parte, Dictionary<string, string> datosAlbaran)
+        {
+            return CargosPendientes("parte_id", id_parte, datosAlbaran, -3).Count > 0;
+        }
+
+        /// <summary>
+        /// What the job's pending charges of the selected kinds come to (quantity times price),
+        /// less the customer's discount (percent).
+        /// </summary>
+        public static decimal importe_a_albaranerar(int id_obra, Dictionary<string, string> datosAlbaran, decimal descuento)
+        {
+            decimal total = 0;
+            foreach (DataRow r in CargosPendientes("Obra", id_obra, datosAlbaran, -2))
+                total += (r["Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(r["Cantidad"])) * (r["Precio"] == DBNull.Value ? 0 : Convert.ToDecimal(r["Precio"]));
+            return Math.Round(total - total * descuento / 100, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// True when the works' settings name the article each kind of charge that the job (or
+        /// report) holds goes to on the delivery note (materials carry their own).
+        /// </summary>
+        private static bool DefinidoCodigo(string campo, int id)
+        {
+            DataTable conf = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT TOP 1 art_empleado, art_maquinaria, art_gastos, art_tercero FROM ERP_CONFIGURACION_OBRAS");
+            if (conf.Rows.Count == 0) return false;
+            string[] tablas = { "ERP_OBR_CARGOS_MANO_OBRA", "ERP_OBR_CARGOS_MAQUINARIA", "ERP_OBR_CARGOS_GASTOS", "ERP_OBR_CARGOS_TERCERO" };
+            for (int i = 0; i < tablas.Length; i++)
+                if (conf.Rows[0][i] == DBNull.Value &&
+                    Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM " + tablas[i] + " WHERE " + campo + " = @p0", id)) > 0)
+                    return false;
+            return true;
+        }
+
+        public static bool DefinidoCodigoArticulo(int id_obra) { return DefinidoCodigo("Obra", id_obra); }
+        public static bool DefinidoCodigoArticuloParte(int id_parte) { return DefinidoCodigo("parte_id", id_parte); }
     }
 }

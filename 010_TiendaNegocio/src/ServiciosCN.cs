@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
 using BusinessObjects;
+using TiendaComun;
 
 namespace TiendaNegocio
 {
@@ -13,6 +17,76 @@ namespace TiendaNegocio
             ErpEstadoServicios estado = new ErpEstadoServicios();
             estado.LoadByPrimaryKey(id_estado);
             return estado;
+        }
+
+        // The service's manufacturing date, last re-stamping, next due date and its type's
+        // lifetime (caducidad) and re-stamping interval (retimbrado), in years.
+        private static DataRow Vida(int id_servicio)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT s.fecha_fabricacion, s.fecha_ultimo_retimbrado, s.fecha_vencimiento, t.caducidad, t.retimbrado FROM ERP_SERVICIOS s " +
+                "INNER JOIN ERP_MAESTRO_SERVICIOS m ON m.id = s.servicio_fk INNER JOIN ERP_TIPO_SERVICIOS t ON t.id = m.tipo_servicio_fk WHERE s.id = @p0", id_servicio);
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        // True when desde plus anos years falls on or before hasta.
+        private static bool Cumplido(object desde, object anos, object hasta)
+        {
+            if (desde == DBNull.Value || anos == DBNull.Value || hasta == DBNull.Value || Convert.ToInt32(anos) <= 0) return false;
+            return Convert.ToDateTime(desde).AddYears(Convert.ToInt32(anos)) <= Convert.ToDateTime(hasta);
+        }
+
+        /// <summary>True when the item's lifetime ends by its next due date: a new one is due.</summary>
+        public static bool toca_nuevo(int id_servicio)
+        {
+            DataRow r = Vida(id_servicio);
+            return r != null && Cumplido(r["fecha_fabricacion"], r["caducidad"], r["fecha_vencimiento"]);
+        }
+
+        /// <summary>True when the re-stamping interval, from the last one or from manufacture, ends by the next due date.</summary>
+        public static bool toca_retimbrado(int id_servicio)
+        {
+            DataRow r = Vida(id_servicio);
+            return r != null && Cumplido(r["fecha_ultimo_retimbrado"] == DBNull.Value ? r["fecha_fabricacion"] : r["fecha_ultimo_retimbrado"], r["retimbrado"], r["fecha_vencimiento"]);
+        }
+
+        /// <summary>True when the item's lifetime has already ended today.</summary>
+        public static bool es_caducado(int id_servicio)
+        {
+            DataRow r = Vida(id_servicio);
+            return r != null && Cumplido(r["fecha_fabricacion"], r["caducidad"], DateTime.Today);
+        }
+
+        /// <summary>Removes the due dates of the service still pending (not invoiced, on no delivery note).</summary>
+        public static void Eliminar_vencimientos_nulos(int id_servicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_VENCIMIENTOS_SERVICIOS WHERE servicioClt_fk = @p0 AND (facturado IS NULL OR facturado = 0) AND albaran_fk IS NULL", id_servicio);
+        }
+
+        /// <summary>True when services were made from that material charge of a job.</summary>
+        public static bool servicios_asociados_al_cargo(ErpObrCargosMateriales cargo)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_SERVICIOS WHERE id_cargo = @p0", cargo.Id.GetValueOrDefault())) > 0;
+        }
+
+        /// <summary>Removes the services made from that charge, with their due dates.</summary>
+        public static void Elimina_Servicios_del_Cargo(ErpObrCargosMateriales cargo)
+        {
+            List<int> ids = new List<int>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT id FROM ERP_SERVICIOS WHERE id_cargo = @p0", cargo.Id.GetValueOrDefault()).Rows)
+                ids.Add(Convert.ToInt32(r[0]));
+            Elimina_Servicios(ids);
+        }
+
+        /// <summary>Removes those services with their due dates.</summary>
+        public static void Elimina_Servicios(List<int> servicios)
+        {
+            foreach (int id in servicios)
+            {
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_VENCIMIENTOS_SERVICIOS WHERE servicioClt_fk = @p0", id);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_VENCIMIENTOS_SERVICIOS_AUX WHERE servicioClt_fk = @p0", id);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_SERVICIOS WHERE id = @p0", id);
+            }
         }
     }
 }

@@ -1,0 +1,173 @@
+using System;
+using System.Data;
+using BusinessObjects;
+using TiendaComun;
+
+namespace TiendaNegocio
+{
+    /// <summary>
+    /// Jobs (ERP_OBRAS): look-ups by code and customer, their planned and realised totals, and
+    /// removing a job or a work report (ERP_PARTES_AVISO). A job's code is obra_Codigo (what the
+    /// job selector returns and the cards show), its id obra_id.
+    /// </summary>
+    public class ObrasCN
+    {
+        private static DataRow Obra(string campo, object valor)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT TOP 1 obra_id, obra_Codigo, obra_nombre FROM ERP_OBRAS WHERE " + campo + " = @p0", valor);
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        /// <summary>True when a job has that code.</summary>
+        public static bool ExisteObra(int codigo)
+        {
+            return Obra("obra_Codigo", codigo) != null;
+        }
+
+        /// <summary>True when the customer has a job with that code.</summary>
+        public static bool Existe_Obra_Cliente(int codigo, int cliente)
+        {
+            return devuelve_id_obra(codigo, cliente) != -1;
+        }
+
+        /// <summary>Id of the customer's job with that code, -1 when there is none.</summary>
+        public static int devuelve_id_obra(int codigo, int cliente)
+        {
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 obra_id FROM ERP_OBRAS WHERE obra_Codigo = @p0 AND obra_codCliente = @p1", codigo, cliente.ToString());
+            return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+        }
+
+        /// <summary>Name of the job with that code, empty when there is none.</summary>
+        public static string ObraToString(int codigo)
+        {
+            DataRow r = Obra("obra_Codigo", codigo);
+            return r == null ? "" : r["obra_nombre"].ToString();
+        }
+
+        /// <summary>Name of the job with that id, empty when there is none.</summary>
+        public static string Obra_to_String(int id_obra)
+        {
+            DataRow r = Obra("obra_id", id_obra);
+            return r == null ? "" : r["obra_nombre"].ToString();
+        }
+
+        /// <summary>Name and code of the job with that id ("" and 0 when there is none).</summary>
+        public static void devuelve_datos_obra(int id_obra, out string nombre, out int codigo)
+        {
+            Datos(Obra("obra_id", id_obra), out nombre, out codigo);
+        }
+
+        /// <summary>Name and code of the job with that code, as the job selector returns it.</summary>
+        public static void devuelve_datos_obra(string codigo_obra, out string nombre, out int codigo)
+        {
+            int cod;
+            Datos(int.TryParse(codigo_obra, out cod) ? Obra("obra_Codigo", cod) : null, out nombre, out codigo);
+        }
+
+        private static void Datos(DataRow r, out string nombre, out int codigo)
+        {
+            nombre = r == null ? "" : r["obra_nombre"].ToString();
+            codigo = r == null || r["obra_Codigo"] == DBNull.Value ? 0 : Convert.ToInt32(r["obra_Codigo"]);
+        }
+
+        /// <summary>True when some job is in the state with that code.</summary>
+        public static bool ExisteEstado(int codigo)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_OBRAS WHERE obra_estado_fk IN (SELECT estado_obra_id FROM ERP_ESTADOS_OBRA WHERE estado_obra_codigo = @p0)", codigo.ToString())) > 0;
+        }
+
+        /// <summary>Id of the charge classification with that code, -1 when there is none.</summary>
+        public static int devuelve_id_clasificacion_por_codigo(string codigo)
+        {
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Id FROM ERP_CLASIFICACION_CARGOS WHERE Codigo = @p0", codigo);
+            return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+        }
+
+        /// <summary>
+        /// Removes the job with its sections. False, with nothing removed, when charges stand on it.
+        /// </summary>
+        public static bool Eliminar_Obra(int id_obra)
+        {
+            if (!CargoObraCN.CargosObraVacio(id_obra)) return false;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBRAS_FASE WHERE obraFase_obra_fk = @p0", id_obra);
+            return ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBRAS WHERE obra_id = @p0", id_obra) > 0;
+        }
+
+        /// <summary>
+        /// Removes the work report with its charges, first taking each charge off its job's
+        /// realised totals. False, with nothing removed, when some of its charges are invoiced.
+        /// </summary>
+        public static bool Eliminar_Parte(int id_parte)
+        {
+            if (CargoObraCN.ExisteCargosParteFacturados(id_parte)) return false;
+            string[][] tipos = { new[] { "Materiales", "ERP_OBR_CARGOS_MATERIALES" }, new[] { "ManoObra", "ERP_OBR_CARGOS_MANO_OBRA" },
+                new[] { "Maquinaria", "ERP_OBR_CARGOS_MAQUINARIA" }, new[] { "Gastos", "ERP_OBR_CARGOS_GASTOS" }, new[] { "Tercero", "ERP_OBR_CARGOS_TERCERO" } };
+            foreach (string[] t in tipos)
+            {
+                foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM " + t[1] + " WHERE parte_id = @p0", id_parte).Rows)
+                {
+                    int id = Convert.ToInt32(r[0]);
+                    switch (t[0])
+                    {
+                        case "Materiales": CargoObraCN.reinicia_previsto_material(id); break;
+                        case "ManoObra": CargoObraCN.reinicia_maestro_mano_obra(id); CargoObraCN.reinicia_previsto_mano_obra(id); break;
+                        case "Maquinaria": CargoObraCN.reinicia_maestro_maquinaria(id); CargoObraCN.reinicia_previsto_maquinaria(id); break;
+                        case "Gastos": CargoObraCN.reinicia_previsto_Gasto(id); break;
+                        default: CargoObraCN.reinicia_maestro_tercero(id); CargoObraCN.reinicia_previsto_tercero(id); break;
+                    }
+                }
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM " + t[1] + " WHERE parte_id = @p0", id_parte);
+            }
+            return ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PARTES_AVISO WHERE parte_id = @p0", id_parte) > 0;
+        }
+
+        /// <summary>
+        /// Planned totals of the job from the lines of its quotes (presupuesto_obra): labour,
+        /// machinery, expenses and subcontracting by the works' settings (CargoObraCN.Es_Previsto_*),
+        /// the rest materials; each line at its price or cost by obra_tipo_acumular_precio ("P": price).
+        /// </summary>
+        public static void recalcular_previsto(int id_obra)
+        {
+            ErpObras obra = new ErpObras();
+            if (!obra.LoadByPrimaryKey(id_obra)) return;
+            decimal material = 0, mano = 0, maquinaria = 0, gasto = 0, tercero = 0;
+            DataTable lineas = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT l.PresLinea_CodArticulo, l.PresLinea_Cantidad, l.PresLinea_Precio, l.preslinea_costo FROM ERP_PRESUPUESTO_LINEAS l " +
+                "INNER JOIN ERP_PRESUPUESTO p ON p.presupuesto_Id = l.PresLinea_presupuesto_fk " +
+                "WHERE p.presupuesto_obra = @p0 AND (l.Preslinea_es_capitulo IS NULL OR l.Preslinea_es_capitulo = 0)", id_obra);
+            foreach (DataRow l in lineas.Rows)
+            {
+                string art = l[0].ToString();
+                object precio = obra.ObraTipoAcumularPrecio == "P" ? l[2] : l[3];
+                decimal importe = Math.Round((l[1] == DBNull.Value ? 0 : Convert.ToDecimal(l[1])) * (precio == DBNull.Value ? 0 : Convert.ToDecimal(precio)), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+                if (CargoObraCN.Es_Previsto_ManoObra(art)) mano += importe;
+                else if (CargoObraCN.Es_Previsto_Gasto(art)) gasto += importe;
+                else if (CargoObraCN.Es_Previsto_Maquinaria(art)) maquinaria += importe;
+                else if (CargoObraCN.Es_Previsto_Tercero(art)) tercero += importe;
+                else material += importe;
+            }
+            obra.ObraTotalMaterialesPrevisto = material;
+            obra.ObraTotalManoObraPrevisto = mano;
+            obra.ObraTotalMaquinariaPrevisto = maquinaria;
+            obra.ObraTotalGastoPrevisto = gasto;
+            obra.ObraTotalTerceroPrevisto = tercero;
+            obra.Save();
+        }
+
+        /// <summary>
+        /// Realised totals of the job and its sections counted again from its charges, by the
+        /// rule each charge is added with (CargoObraCN.Suma_previsto_*).
+        /// </summary>
+        public static void recalcular_Realizado_Obra(int id_obra)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS SET obra_total_materiales_realizado = 0, obra_total_mano_obra_realizado = 0, obra_total_maquinaria_realizado = 0, obra_total_gasto_realizado = 0, obra_total_tercero_realizado = 0 WHERE obra_id = @p0", id_obra);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS_FASE SET obraFase_total_materiales_realizado = 0, obraFase_total_mano_obra_realizado = 0, obraFase_total_maquinaria_realizado = 0, obraFase_total_gasto_realizado = 0, obraFase_total_tercero_realizado = 0 WHERE obraFase_obra_fk = @p0", id_obra);
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_MATERIALES WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_material(Convert.ToInt32(r[0]));
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_MANO_OBRA WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_mano_obra(Convert.ToInt32(r[0]));
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_MAQUINARIA WHERE Obra = @p0", id_obra).Rows) CargoObraCN.suma_previsto_maquinaria(Convert.ToInt32(r[0]));
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_GASTOS WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_Gasto(Convert.ToInt32(r[0]));
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_TERCERO WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_tercero(Convert.ToInt32(r[0]));
+        }
+    }
+}
