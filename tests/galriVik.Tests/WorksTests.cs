@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    // Jobs (frmAdministracionObrasNew, FrmRevisionCargos) and work reports (frmFichaParteAviso,
+    // frmListadoAvisos): what their calls to ObrasCN, CargoObraCN and PartesAvisoCN do on the seeded
+    // company database.
+    public class WorksTests : IClassFixture<Arranque>
+    {
+        public WorksTests(Arranque a)
+        {
+            UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", a.Ruta);
+            UsuarioData.CargaUsuario(a.Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
+            EmpresaDS empresa = new EmpresaDS();
+            EmpresaCN.CargarEmpresa(empresa, UsuarioData.Empresa);
+            ConfigSQL.Empresa = ConfigSQL.DameSQL(a.Ruta) + UsuarioData.Empresa + ";";
+            EmpresaData.Usuario = "admin";
+            EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
+            if (esConfigSettings.ConnectionInfo.Connections.Count == 0)
+            {
+                esConnectionElement conexion = new esConnectionElement();
+                conexion.Name = "SQL";
+                conexion.ConnectionString = ConfigSQL.Empresa;
+                conexion.Provider = "EntitySpaces.SqlClientProvider";
+                conexion.ProviderClass = "DataProvider";
+                conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+                conexion.ProviderMetadataKey = "esDefault";
+                esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+                esConfigSettings.ConnectionInfo.Default = "SQL";
+            }
+        }
+
+        [Fact]
+        public void Labour_charge_on_a_job_moves_its_realised_total_and_keeps_the_job_from_being_removed()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            obra.ObraCodigo = 9101;
+            obra.ObraNombre = "Obra de prueba";
+            obra.ObraCodCliente = "9101";
+            obra.ObraTipoAcumularCargo = "T";
+            obra.ObraTipoAcumularPrecio = "P";
+            obra.ObraTotalManoObraRealizado = 0;
+            obra.Save();
+            int id_obra = obra.ObraId.Value;
+
+            Assert.Equal(id_obra, ObrasCN.devuelve_id_obra(9101, 9101));
+            Assert.False(ObrasCN.Existe_Obra_Cliente(9101, 9999));
+            Assert.Equal("Obra de prueba", ObrasCN.ObraToString(9101));
+            Assert.True(CargoObraCN.CargosObraVacio(id_obra));
+
+            ErpObrCargosManoObra cargo = new ErpObrCargosManoObra();
+            cargo.AddNew();
+            cargo.Cliente = 9101;
+            cargo.Obra = id_obra;
+            cargo.Cantidad = 3;
+            cargo.Precio = 20;
+            cargo.Costo = 12;
+            cargo.Facturar = true;
+            cargo.Save();
+            CargoObraCN.Suma_previsto_mano_obra(cargo.Id.Value);
+
+            ErpObras leida = new ErpObras();
+            leida.LoadByPrimaryKey(id_obra);
+            Assert.Equal(60m, leida.ObraTotalManoObraRealizado.Value);
+            Assert.False(CargoObraCN.CargosObraVacio(id_obra));
+            Assert.False(ObrasCN.Eliminar_Obra(id_obra));
+
+            CargoObraCN.reinicia_previsto_mano_obra(cargo.Id.Value);
+            leida = new ErpObras();
+            leida.LoadByPrimaryKey(id_obra);
+            Assert.Equal(0m, leida.ObraTotalManoObraRealizado.Value);
+        }
+
+        [Fact]
+        public void Work_report_is_copied_and_removed_with_its_charges()
+        {
+            ErpPartesAviso parte = new ErpPartesAviso();
+            parte.AddNew();
+            parte.ParteClienteCodigo = 9102;
+            parte.ParteEstadoId = 1;
+            parte.ParteConcepto = "Revisión de prueba";
+            parte.Save();
+            int id_parte = parte.ParteId.Value;
+
+            ErpObrCargosManoObra cargo = new ErpObrCargosManoObra();
+            cargo.AddNew();
+            cargo.Cliente = 9102;
+            cargo.ParteId = id_parte;
+            cargo.Cantidad = 1;
+            cargo.Precio = 30;
+            cargo.Save();
+            Assert.False(CargoObraCN.CargosParteVacio(id_parte));
+
+            PartesAvisoCN.CraPartesdePartes(new List<int> { id_parte }, new DateTime(2026, 12, 20), 1, 1);
+            ErpPartesAvisoCollection partes = new ErpPartesAvisoCollection();
+            partes.Query.Where(partes.Query.ParteClienteCodigo == 9102);
+            partes.Query.Load();
+            Assert.Equal(2, partes.Count);
+
+            Assert.True(ObrasCN.Eliminar_Parte(id_parte));
+            Assert.True(CargoObraCN.CargosParteVacio(id_parte));
+            Assert.False(new ErpPartesAviso().LoadByPrimaryKey(id_parte));
+        }
+    }
+}
