@@ -341,5 +341,31 @@ namespace TiendaNegocio
 
         public static bool DefinidoCodigoArticulo(int id_obra) { return DefinidoCodigo("Obra", id_obra); }
         public static bool DefinidoCodigoArticuloParte(int id_parte) { return DefinidoCodigo("parte_id", id_parte); }
+
+        /// <summary>
+        /// Frees the job charges that went onto that customer delivery note (its series, number
+        /// and year written on them when it was made), so they can be invoiced again.
+        /// </summary>
+        public static void Deshacer_Enlace_Albaran(int id_albaran)
+        {
+            DataTable alb = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT albaranCliente_Serie, albaranCliente_Num, albaranCliente_Ejercicio FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", id_albaran);
+            if (alb.Rows.Count == 0) return;
+            object serie = alb.Rows[0][0], num = alb.Rows[0][1];
+            int ejercicio;
+            if (!int.TryParse(alb.Rows[0][2].ToString(), out ejercicio)) return;
+            string[][] tablas = { new[] { "ERP_OBR_CARGOS_MATERIALES", "Serie_Doc", "Num_Doc", "Ejer_Doc" }, new[] { "ERP_OBR_CARGOS_MANO_OBRA", "Cento", "Numero", "Ejercicio" },
+                new[] { "ERP_OBR_CARGOS_MAQUINARIA", "Centro", "Numero", "Ejercicio" }, new[] { "ERP_OBR_CARGOS_GASTOS", "Centro", "Numero", "Ejercicio" }, new[] { "ERP_OBR_CARGOS_TERCERO", "Centro", "Numero", "Ejercicio" } };
+            foreach (string[] t in tablas)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[0] + " SET Estado = NULL, Facturado = 0, " + t[1] + " = NULL, " + t[2] + " = NULL, " + t[3] + " = NULL WHERE " +
+                    t[1] + " = @p0 AND " + t[2] + " = @p1 AND " + t[3] + " = @p2 AND Estado = 'F'", serie, num, ejercicio);
+        }
+
+        /// <summary>Moves the work report's charges to its customer, job and section.</summary>
+        public static void CambiarUbicacionCargos(int id_parte, int cliente, int? id_obra, int? id_apartado)
+        {
+            foreach (string[] t in TablasCargos)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[1] + " SET Cliente = @p0, Obra = @p1, Fase = @p2 WHERE parte_id = @p3",
+                    cliente, (object)id_obra ?? DBNull.Value, (object)id_apartado ?? DBNull.Value, id_parte);
+        }
     }
 }

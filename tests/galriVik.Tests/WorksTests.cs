@@ -109,5 +109,41 @@ namespace galriVik.Tests
             Assert.True(CargoObraCN.CargosParteVacio(id_parte));
             Assert.False(new ErpPartesAviso().LoadByPrimaryKey(id_parte));
         }
+
+        [Fact]
+        public void Extinguisher_contract_is_due_a_new_one_at_end_of_life_and_a_restamping_after_its_interval()
+        {
+            ErpTipoServicios tipo = new ErpTipoServicios();
+            tipo.AddNew();
+            tipo.Codigo = 9103;
+            tipo.Nombre = "Extintor de prueba";
+            tipo.Caducidad = 20;
+            tipo.Retimbrado = 5;
+            tipo.Save();
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            maestro.AddNew();
+            maestro.Codigo = "T9103";
+            maestro.TipoServicioFk = tipo.Id;
+            maestro.Save();
+
+            ErpServicios viejo = new ErpServicios();
+            viejo.AddNew();
+            viejo.ServicioFk = maestro.Id;
+            viejo.FechaFabricacion = new DateTime(2007, 1, 1);
+            viejo.FechaVencimiento = new DateTime(2027, 6, 1);
+            viejo.Save();
+            ErpServicios reciente = new ErpServicios();
+            reciente.AddNew();
+            reciente.ServicioFk = maestro.Id;
+            reciente.FechaFabricacion = new DateTime(2020, 1, 1);
+            reciente.FechaUltimoRetimbrado = new DateTime(2021, 6, 1);
+            reciente.FechaVencimiento = new DateTime(2026, 12, 31);
+            reciente.Save();
+
+            Assert.True(ServiciosCN.toca_nuevo(viejo.Id.Value));
+            Assert.False(ServiciosCN.toca_nuevo(reciente.Id.Value));
+            Assert.True(ServiciosCN.toca_retimbrado(reciente.Id.Value));
+            Assert.False(ServiciosCN.es_caducado(reciente.Id.Value));
+        }
     }
 }
