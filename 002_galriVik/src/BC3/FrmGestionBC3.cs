@@ -15,10 +15,8 @@ using CrystalDecisions.CrystalReports.Engine;
 using C1.Win.C1FlexGrid;
 using ControlFormulario;
 using TiendaNegocioAlmacen;
-using VencimientosDeposito_10;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using galriVik.Importar_BC3;
 
 namespace galriVik.BC3
 {

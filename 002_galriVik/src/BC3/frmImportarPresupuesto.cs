@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Columns;
 using TiendaComun;
-using TiendaComun.DatosRejilla;
 using TiendaDatos;
 using TiendaNegocio;
 using DevExpress.XtraTreeList.StyleFormatConditions;

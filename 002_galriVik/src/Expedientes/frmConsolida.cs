@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using TiendaNegocio;
 using BusinessObjects;
-using TiendaNegocio.Comun;
 using galriVik.Genericas;
-using BusinessObjects.Custom;
 using TiendaComun;
 using EntitySpaces.Interfaces;
 

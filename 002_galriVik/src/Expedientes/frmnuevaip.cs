@@ -4,19 +4,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TiendaNegocio;
-using TiendaNegocio.ERP;
-using TiendaComun.Modelo;
 using galriVik.Genericas;
-using galriVik.Herramientas;
 using TiendaComun;
-using galriVik.Ayuda;
 using galriVik.Facturas;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Ionic.Zip;
 using DevExpress.XtraEditors;
-using galriVik.Entradas;
-using TiendaNegocio.Proveedores;
 
 namespace galriVik.Expedientes
 {

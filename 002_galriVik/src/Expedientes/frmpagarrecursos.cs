@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using galriVik;
-using galriVik.Funciones_Auxiliares;
 
 namespace galriVik.Expedientes
 {

@@ -6,7 +6,6 @@ using ControlFormulario;
 using DevExpress.XtraEditors;
 using BusinessObjects;
 using galriVik.Genericas;
-using BusinessObjects.Generica;
 
 
 namespace galriVik.Obras

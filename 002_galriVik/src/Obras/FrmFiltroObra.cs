@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
-using galriVik.Base.MisControles;
-using galriVik.DataAdapters;
-using galriVik.Ventas.CierreVentaTienda;
 
 using galriVik.Genericas;
 using galriVik.Facturas;
 using TiendaComun;
-using imprimir;
 using galriVik.Configuracion;
 using System.Collections.Generic;
 using TiendaNegocio;

@@ -14,7 +14,6 @@ using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
-using galriVik.Tpv;
 using galriVik.Presupuestos;
 using galriVik.Productos;
 using EntitySpaces.Interfaces;

@@ -3,23 +3,17 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
-using galriVik.Clases;
 using galriVik.Administracion;
 using TiendaNegocio;
 using TiendaComun;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using TiendaNegocio.Informes;
-using TiendaNegocio.Clases;
 using DevExpress.XtraReports.UI;
-using galriVik.Administracion.Documentos;
 using galriVik.Informes;
 using DevExpress.XtraEditors.Controls;
 using Infragistics.Win.UltraWinTabControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using TiendaNegocio.Clases.Enviador;
-using galriVik.Administracion.Maquinaria;
 
 namespace galriVik.Obras
 {

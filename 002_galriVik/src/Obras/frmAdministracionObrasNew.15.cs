@@ -31,10 +31,7 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UserDesigner;
 
-using galriVik.ControlArticuloNS;
 using galriVik.Genericas;
-using galriVik.Vistas.Generales;
-using galriVik.PedidosDistribucion;
 using galriVik.Ofertas;
 
 using ControlFormulario;

@@ -19,13 +19,10 @@ using TiendaDatos;
 using TiendaComun;
 using galriVik.Agenda;
 using galriVik.Administracion;
-using galriVik.Obras.Albaranes_ventas;
 using DevExpress.XtraReports.UI;
-using galriVik.Obras.Presupuestos;
 using System.Net.Mail;
 using Ionic.Zip;
 using galriVik.Genericas;
-using galriVik.Pedidos.Presupuestos;
 
 #endregion
 

@@ -14,12 +14,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
 using BusinessObjects;
-using BusinessObjects.FiscalLogic;
 
 using TiendaNegocio;
-using TiendaNegocio.Reportes;
 using TiendaComun;
-using galriVik.Referenciadores;
 
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
@@ -33,14 +30,9 @@ using Infragistics.Win.UltraWinGrid;
 using EntitySpaces.Interfaces;
 using Infragistics.Win;
 using DevExpress.XtraGrid.Views.Grid;
-using TiendaNegocio.Obras;
 using Infragistics.Win.UltraWinToolbars;
 
-using galriVik.Caja;
-using ControlFormulario.Enumerados;
-using ControlFormulario.Referenciador;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using galriVik.ReportesNuevos.Obras;
 
 namespace galriVik.Obras
 {

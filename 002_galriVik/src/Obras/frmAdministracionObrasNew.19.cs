@@ -13,10 +13,6 @@ namespace galriVik.Obras
     using TiendaNegocio;
     using TiendaNegocioAlmacen;
     using galriVik.Clientes;
-    using galriVik.Documentos;
-    using galriVik.clientegen;
-    using galriVik.tpv;
-    using galriVik.Personal.ControlAcceso;
     using System.Windows.Forms;
     using ControlFormulario;
     using TiposPrecioMvto = TiendaComun.Enumerados.TiposPrecioMvto;

@@ -29,7 +29,6 @@ using CrystalDecisions.Shared;
 using DevExpress.XtraCharts;
 using System.Linq;
 using DevExpress.Utils;
-using galriVik.Ventas;
 
 namespace galriVik.Obras
 {

@@ -17,7 +17,6 @@ using TiendaComun;
 using Infragistics.Win;
 using DevExpress.XtraGrid;
 using EntitySpaces.Interfaces;
-using galriVik.Documentos;
 using System.Linq;
 using DevExpress.XtraCharts;
 using TiendaNegocioAlmacen;

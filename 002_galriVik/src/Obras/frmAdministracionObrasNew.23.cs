@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ControlFormulario;
 using BusinessObjects;
-using TiendaComun.ClasesdeApoyo;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using galriVik.Informes2.Servicios;
 using TiendaNegocio;
-using galriVik.Facturacion;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSpellChecker;
@@ -21,12 +18,7 @@ using galriVik.Servicios;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using EntitySpaces.Interfaces;
-using TiendaComun.Util;
-using TiendaNegocio.OperacionesGenerales;
 using DevExpress.XtraScheduler;
-using TiendaComun.Objetos;
-using TiendaNegocio.ServiciosGenerales;
-using TiendaNegocioAlmacen.Negocio.Varios;
 
 namespace galriVik.Obras
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using TiendaNegocio;
 using galriVik.Informes2;
-using galriVik.Informes2.Obras;
 using BusinessObjects;
 using ControlFormulario;
 using DevExpress.XtraGrid.Views.Base;

@@ -19,8 +19,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
 
-using galriVik.Estadisticas;
-using galriVik.Equipment_Maintenance;
 
 using BusinessObjects;
 

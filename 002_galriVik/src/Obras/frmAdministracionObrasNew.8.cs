@@ -6,15 +6,12 @@ using System.ComponentModel.Design;
 using TiendaComun;
 using TiendaNegocio;
 
-using galriVik.Sistema;
 using EntitySpaces.Core;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinGrid;
 using BusinessObjects;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using galriVik.Almacen.Precios;
-using galriVik.Ventas;
 using ControlFormulario;
 using Enumerados = TiendaComun.Enumerados;
 

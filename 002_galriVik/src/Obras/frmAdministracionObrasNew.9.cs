@@ -5,17 +5,14 @@ using Infragistics.Win;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;
 using TiendaComun;
-using TiendaComun.Conexiones;
 using BusinessObjects;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using Infragistics.Win.UltraWinGrid;
-using WinFormsExtensions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using galriVik.Documentos;
 using ControlFormulario;
 
 namespace galriVik.Obras

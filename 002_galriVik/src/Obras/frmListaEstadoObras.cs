@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using TiendaComun;
-using TiendaComun.DataBase;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;

@@ -12,14 +12,9 @@ using System.Windows.Forms;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
-using galriVik.Albaranes;
-using galriVik.Compras;
 using galriVik.Facturas;
 using galriVik.Genericas;
 using galriVik.Obras;
-using galriVik.Procesos;
-using galriVik.VentanasForm;
-using galriVik.Ventas;
 
 namespace galriVik.Obras
 {

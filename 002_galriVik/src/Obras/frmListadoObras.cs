@@ -18,7 +18,6 @@ namespace galriVik.Obras
     using galriVik.Facturas.Vencimientos;
     using galriVik.Genericas;
     using galriVik.Informes2;
-    using galriVik.Informes2.Obras;
 
     public class frmListadoObras : FormBase
     {

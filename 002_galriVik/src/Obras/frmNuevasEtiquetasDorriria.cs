@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlFormulario;
-using ConstantesGlobales;
 using BusinessObjects;
 
 namespace galriVik.Obras

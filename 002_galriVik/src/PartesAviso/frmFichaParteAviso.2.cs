@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using System.IO.Compression;
-using BusinessObjects.Schedule;
 
 namespace galriVik.PartesAviso
 {

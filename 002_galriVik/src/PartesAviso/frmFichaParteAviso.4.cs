@@ -20,7 +20,6 @@ using galriVik.Facturas.Vencimientos;
 using galriVik.Informes2;
 using galriVik.Informes2.FacturaCliente;
 using galriVik.Presupuestos;
-using galriVik.Isos;
 using galriVik.Informes;
 
 namespace galriVik.PartesAviso

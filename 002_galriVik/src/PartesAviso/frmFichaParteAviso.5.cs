@@ -10,7 +10,6 @@ using TiendaNegocio;
 using galriVik.Genericas;
 using System.Data.SqlClient;
 using EntitySpaces.Interfaces;
-using Persistencia.Almacen;
 
 
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TiendaNegocio;
-using cPDF;
 using BusinessObjects;
 using System.Data.OleDb;
 
@@ -14,7 +13,6 @@ using System.Management;
 
 using galriVik.Informes;
 using galriVik.Agenda;
-using Printing;
 using ControlFormulario;
 using galriVik.Fabricacion;
 

@@ -10,12 +10,8 @@ using galriVik.Oportunidad.PartesAviso;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Export;
 using DevExpress.Utils;
-using galriVik.Genericas.MComercial;
-using galriVik.Informes2.Obras;
 using TiendaComun;
 using TiendaNegocio;
-using galriVik.Informes2.Catalogos;
-using galriVik.Informes2.Materiales;
 using galriVik.Informes2;
 
 

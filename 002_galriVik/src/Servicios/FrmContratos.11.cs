@@ -12,9 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
 using DevExpress.XtraGrid.Columns;
 
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -23,19 +20,14 @@ using DevExpress.Utils;
 
 using EntitySpaces.LoaderMT;
 using DevExpress.XtraGrid;
-using galriVik.Archivos;
-using galriVik.Listados;
 using DevExpress.XtraReports.UI;
-using galriVik.Documentos_Cliente;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpellChecker;
-using galriVik.Vista_Stocks;
 using Excel = Microsoft.Office.Interop.Excel;
 using Tools = Microsoft.Office.Tools;
 using Office = Microsoft.Office.Core;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraBars;
-using galriVik.Servicios.Conversion;
 
 namespace galriVik.Servicios
 {

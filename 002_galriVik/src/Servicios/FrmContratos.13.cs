@@ -26,14 +26,12 @@ using DevExpress.XtraScheduler.Drawing;
 using galriVik.Genericas;
 using TiendaNegocio;
 using ControlFormulario;
-using galriVik.DSCLASIF;
 
 
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using System.Xml.Serialization;
-using galriVik.Generales;
 using C1.Win.C1FlexGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;

@@ -8,7 +8,6 @@ using System.Drawing.Printing;
 
 using ControlFormulario;
 using Infragistics.Win.UltraWinDataSource;
-using MobileApps;
 using Infragistics.Win.UltraWinGrid;
 using C1.Win.C1FlexGrid;
 using BusinessObjects;
@@ -18,17 +17,12 @@ using EntitySpaces.Core;
 
 using galriVik.Genericas;
 using TiendaComun;
-using TiendaComun.ClasesTransferenciaDatos;
 using TiendaNegocio;
-using enumerados;
 
 using DataTable = System.Data.DataTable;
 using Control = System.Windows.Forms.Control;
 using DataColumn = System.Data.DataColumn;
 using PrintPreviewDialog = System.Windows.Forms.PrintPreviewDialog;
-using BusinessObjectsDFISCAL;
-using TiendaNegocioAlmacen.Almacen;
-using TiendaNegocio.Generales;
 #endregion
 
 namespace galriVik.Servicios

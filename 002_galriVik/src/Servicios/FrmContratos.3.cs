@@ -7,9 +7,7 @@ namespace galriVik.Servicios
 	using BusinessObjects;
 	using galriVik.Genericas ;
 	using System.Collections.Generic;
-    using galriVik.HelperReports;
     using galriVik.Clientes;
-    using galriVik.Tesorery;
 
 
     public partial class FrmContratos : ControlFormulario.FormBase

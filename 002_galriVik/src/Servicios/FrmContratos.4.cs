@@ -14,7 +14,6 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using galriVik.Genericas;
 using TiendaComun;
-using galriVik.Almacen;
 
 namespace galriVik.Servicios
 {

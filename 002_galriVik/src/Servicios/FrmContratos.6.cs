@@ -18,7 +18,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using DevExpress.XtraCharts;
 using galriVik.Servicios;
-using winTiendaVentas.Ventas;
 
 namespace galriVik.Servicios
 {

@@ -12,13 +12,10 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using EntitySpaces.Interfaces;
 using galriVik.Genericas;
-using TiendaNegocio.Informes;
-using galriVik.AlmacenNuevo.Articulos;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Printing;
 using Ionic.Zip;
 using DevExpress.XtraBars;
-using galriVik.Informes.Previews;
 
 namespace galriVik.Servicios
 {

@@ -9,7 +9,6 @@ using TiendaNegocio;
 using ControlFormulario;
 using galriVik.Genericas;
 using BusinessObjects;
-using galriVik.Extintores.Listados.Displays;
 #endregion
 namespace galriVik.Servicios
 {

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using galriVik.Contabilidad;
 using BusinessObjects;
 using TiendaNegocio;
-using Genericas;
 using TiendaNegocioAlmacen;
 using System.Collections.Generic;
 using galriVik.Genericas;

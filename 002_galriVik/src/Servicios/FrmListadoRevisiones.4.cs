@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using TiendaDatos;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
-using BusinessObjects.Consultas;
 using System.Linq;
 using galriVik.Genericas;
 using galriVik.AlbaranCliente;

@@ -17,7 +17,6 @@ using TiendaComun;
 using galriVik.Genericas;
 using TiendaNegocio;
 using BusinessObjects;
-using galriVik.Informes2.Servicios;
 using galriVik.Informes2;
 using galriVik.AlbaranCliente;
 using System.Linq;

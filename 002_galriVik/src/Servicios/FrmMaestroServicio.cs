@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using TiendaNegocio;
 using galriVik.Genericas;
-using galriVik.Genericas.Clases;
 
 namespace galriVik.Servicios
 {

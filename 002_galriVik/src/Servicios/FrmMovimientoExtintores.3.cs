@@ -16,7 +16,6 @@ using BusinessObjects;
 using ControlFormulario;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.DXErrorProvider;
-using winTiendaGestAlmacen.MovimientosStock;
 
 namespace galriVik.Servicios
 {

@@ -6,14 +6,12 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using galriVik.Genericas;
 using System.Data.Common;
-using TiendaTpv;
 using System.Collections.Generic;
 using BusinessObjects;
 using EntitySpaces.Core;
 using TiendaComun;
 using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid;
-using BusinessObjects.Vistas;
 
 namespace galriVik.Servicios
 {

@@ -16,7 +16,6 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
-using galriVik.Informes2.Servicios;
 
 namespace galriVik.Servicios
 {

@@ -5,15 +5,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using galriVik.Gestion;
 using BusinessObjects;
 using TiendaComun;
 using TiendaNegocio;
-using BusinessObjects.Sp;
 using TiendaDatos;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraEditors;
-using TiendaNegocio.Servicios;
 
 namespace galriVik.Servicios
 {

@@ -7,9 +7,7 @@ using BusinessObjects;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using TiendaNegocio;
-using TiendaNegocio.Formacion_profesional;
 using TiendaComun;
-using galriVik.Informes2.Servicios;
 using galriVik.Informes2.FacturaCliente;
 using galriVik.Facturas.Vencimientos;
 

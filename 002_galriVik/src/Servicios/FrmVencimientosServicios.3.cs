@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System;
 using BusinessObjects;
 using TiendaNegocio;
-using TiendaConfiguracion;
 using DevExpress.XtraGrid.Columns;
 using EntitySpaces.Core;
 using galriVik.Clientes;

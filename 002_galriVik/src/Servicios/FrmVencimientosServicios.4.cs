@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using ControlFormulario;
-using ControlFormulario.Editores;
 using DevExpress;
 using DevExpress.XtraEditors;
 using galriVik.Genericas;

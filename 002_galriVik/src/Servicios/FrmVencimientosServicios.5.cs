@@ -6,15 +6,11 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using EntitySpaces.Core.MetaMaps;
 using EntitySpaces.Core;
-using BusinessObjects.Meta;
 using galriVik.Genericas;
 using TiendaNegocio;
 using TiendaDatos;
 using galriVik.Facturas.Vencimientos;
-using galriVik.Produccion;
 using galriVik.Informes2;
-using galriVik.Herramientas;
-using galriVik.Informes2.Servicios;
 
 namespace galriVik.Servicios
 {

@@ -1,17 +1,13 @@
 using System;
 using System.Windows.Forms;
-using galriVik.Utilidades;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
-using galriVik.Ven;
 using System.Drawing.Printing;
 using BusinessObjects;
 using DevExpress.XtraBars;
 using TiendaDatos;
 using Infragistics.Win.UltraWinToolbars;
-using MITyCLibAPI;
 using galriVik.Servicios;
-using galriVik.LibComun;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports;
 using System.Net.Mail;

@@ -13,8 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using TiendaComun;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;
-using TiendaNegocioAlmacen.mongodb;
-using TiendaNegocioAlmacen.GestoresDeDatos.DBCore;
 using ControlFormulario;
 
 namespace galriVik.Oportunidad.PartesAviso

@@ -14,16 +14,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using BusinessObjects;
-using BusinessObjects.Almacen;
-using BusinessObjects.Comun;
-using BusinessObjects.Contabilidad;
-using BusinessObjects.Ventas;
-using BusinessObjects.Ventas.LINQ;
-using BusinessObjects.Servicios;
 using DevExpress.XtraEditors.Mask;
-using BusinessObjects.LINQ;
 
-using galriVik.Comun;
 using TiendaComun;
 
 namespace galriVik.Oportunidad.PartesAviso {

@@ -22,16 +22,12 @@ using TiendaNegocio;
 using TiendaNegocioAlmacen;
 using galriVik.AlbaranCliente;
 using galriVik.Clientes;
-using galriVik.Documentos;
 using galriVik.Facturas;
 using galriVik.Genericas;
 using galriVik.Modulos;
-using galriVik.Nomina;
 using galriVik.Obras;
 using galriVik.Oportunidad;
 using galriVik.Productos;
-using galriVik.ProduccionPANDA;
-using galriVik.Stocks;
 
 namespace galriVik.Oportunidad.PartesAviso
 {

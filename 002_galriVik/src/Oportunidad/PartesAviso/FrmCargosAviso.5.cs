@@ -24,19 +24,11 @@ using Infragistics.Win;
 using TiendaNegocio;
 using System.Linq;
 using DevExpress.XtraScheduler;
-using proyectoequipo;
-using galriVik.Restaurante;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using galriVik.informes.parametros;
-using galriVik.Oportunidad.Proyectos;
 using DevExpress.XtraTreeList;
 
-using galriVik.clienteWeb;
-using TiendaNegocio.TarifasCN;
 using System.IO.Compression;
 using DevExpress.XtraGrid.Views.Grid;
-using galriVik.informeExpResidentes;
-using BusinessObjects.Enumerados;
 
 namespace galriVik.Oportunidad.PartesAviso
 {

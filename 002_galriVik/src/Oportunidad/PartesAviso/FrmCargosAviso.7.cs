@@ -13,8 +13,6 @@ using BusinessObjects;
 using EntitySpaces;
 using EntitySpaces.Interfaces;
 using TiendaNegocioAlmacen;
-using TiendaNegocioAlmacen.ClasesBase;
-using TiendaNegocioAlmacen.Clases_Base;
 using TiendaComun;
 using TiendaNegocio;
 

@@ -8,22 +8,15 @@ using System.Collections.Generic;
 
 using TiendaComun;
 using galriVik.Genericas;
-using galriVik.Oportunidad.Comun;
 using TiendaNegocio;
 using System.Data;
 using BusinessObjects;
-using galriVik.Compras;
 
 using DevExpress.XtraEditors;
 using TiendaDatos;
 using System.Linq;
 using EntitySpaces.Interfaces;
 
-using galriVik.ERP.ExportarExcel;
-using galriVik.Genericas.AgrupadorPorGrid;
-using error;
-using galriVik.Presupuesto;
-using galriVik.AsistenteCompras;
 using System.Windows.Forms.VisualStyles;
 
 using System.IO;
