@@ -36,5 +36,26 @@ namespace TiendaNegocio
                     "parte_descrip_corta, parte_es_soporte, parte_prefijo, parte_cliente_grupo, parte_contacto, parte_tipo_via, parte_seccion " +
                     "FROM ERP_PARTES_AVISO WHERE parte_id = @p3", fecha, receptor, realiza, id);
         }
+
+        /// <summary>
+        /// A new work report for the incidence's job and customer, its description the problem,
+        /// linked back to the incidence; returns its id, -1 when the customer code is not a number.
+        /// </summary>
+        public static int CraPartesdeIncidencia(BusinessObjects.ErpVistaIncidenciasPartes vista, string descripcion)
+        {
+            int cliente;
+            if (!int.TryParse(vista.ObraCodCliente, out cliente)) return -1;
+            BusinessObjects.ErpPartesAviso parte = new BusinessObjects.ErpPartesAviso();
+            parte.AddNew();
+            parte.ParteFechaalta = DateTime.Now;
+            parte.ParteClienteCodigo = cliente;
+            parte.ParteObraId = vista.ObraId;
+            parte.ParteProblema = descripcion;
+            parte.ParteContacto = vista.Contacto;
+            parte.ParteAtendido = false;
+            parte.Save();
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_INCIDENCIAS_PARTE SET incidencia_parte_fk = @p0 WHERE incidencia_id = @p1", parte.ParteId.Value, vista.Numero.GetValueOrDefault());
+            return parte.ParteId.Value;
+        }
     }
 }

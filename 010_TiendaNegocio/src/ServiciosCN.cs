@@ -88,5 +88,22 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_SERVICIOS WHERE id = @p0", id);
             }
         }
+
+        /// <summary>
+        /// True when the item was discarded on its two due dates before this one ("descartado al
+        /// menos 2 veces seguidas"): the next discard may be a total one.
+        /// </summary>
+        public static bool es_maximo_descarte(int id_vencimiento)
+        {
+            DataTable ven = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT servicioClt_fk, fecha_vencimiento FROM ERP_VENCIMIENTOS_SERVICIOS WHERE id = @p0", id_vencimiento);
+            if (ven.Rows.Count == 0 || ven.Rows[0][0] == DBNull.Value || ven.Rows[0][1] == DBNull.Value) return false;
+            DataTable previos = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT TOP 2 descartado FROM ERP_VENCIMIENTOS_SERVICIOS WHERE servicioClt_fk = @p0 AND fecha_vencimiento < @p1 AND id <> @p2 ORDER BY fecha_vencimiento DESC",
+                ven.Rows[0][0], ven.Rows[0][1], id_vencimiento);
+            if (previos.Rows.Count < 2) return false;
+            foreach (DataRow r in previos.Rows)
+                if (r[0] == DBNull.Value || !Convert.ToBoolean(r[0])) return false;
+            return true;
+        }
     }
 }
