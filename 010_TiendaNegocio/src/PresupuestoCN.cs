@@ -11,6 +11,31 @@ namespace TiendaNegocio
     public static partial class PresupuestoCN
     {
         /// <summary>
+        /// Undoes the certification a delivery note made of its quote (when the note is deleted):
+        /// each quote line it certified goes back to the quantity executed before it, and the
+        /// note's certification lines are removed.
+        /// </summary>
+        public static void Deshacer_Certificaciones(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_cantidad_ejecutada = (SELECT MIN(c.certificacion_linea_ejecutado_anterior) FROM ERP_CERTIFICACIONES_LINEAS c WHERE c.certificacion_linea_preslinea_fk = ERP_PRESUPUESTO_LINEAS.PresLinea_Id AND c.certificacion_linea_alb_fk = @p0) " +
+                "WHERE PresLinea_Id IN (SELECT certificacion_linea_preslinea_fk FROM ERP_CERTIFICACIONES_LINEAS WHERE certificacion_linea_alb_fk = @p0)", iIdAlbaran);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_CERTIFICACIONES_LINEAS WHERE certificacion_linea_alb_fk = @p0", iIdAlbaran);
+        }
+
+        /// <summary>
+        /// Undoes the on-account payments of quotes tied to a delivery note (when the note is
+        /// deleted): an advance the note stands for is removed, and advances deducted on the
+        /// note's lines are free again.
+        /// </summary>
+        public static void Deshacer_Acuentas(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ACUENTAS_PRESUPUESTO WHERE acuenta_albaran_fk = @p0", iIdAlbaran);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ACUENTAS_PRESUPUESTO SET acuenta_linea_alb_asig = NULL WHERE acuenta_linea_alb_asig IN (SELECT AlbCliLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0)", iIdAlbaran);
+        }
+
+        /// <summary>
         /// The number the next quote of that series and fiscal year gets: the quotes' counter
         /// moves on, skipping any number a quote already has.
         /// </summary>
