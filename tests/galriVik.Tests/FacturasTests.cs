@@ -7,9 +7,11 @@ using Xunit;
 namespace galriVik.Tests
 {
     /// <summary>The invoice list's jobs (Facturas/frmListadoFacturas) through the business layer they call.</summary>
-    public class FacturasTests : IClassFixture<Finanzas>
+    public class FacturasTests : IClassFixture<Finanzas>, IDisposable
     {
         readonly Finanzas db;
+        readonly string[] antes = { DBHelperBusiness.servidor_bd, DBHelperBusiness.userbd, DBHelperBusiness.contra, DBHelperBusiness.bd_comun };
+
         public FacturasTests(Finanzas f)
         {
             db = f;
@@ -18,6 +20,14 @@ namespace galriVik.Tests
             DBHelperBusiness.userbd = "sa";
             DBHelperBusiness.contra = "galrivik";
             DBHelperBusiness.bd_comun = "ERP_COMUN";
+        }
+
+        public void Dispose()
+        {
+            DBHelperBusiness.servidor_bd = antes[0];
+            DBHelperBusiness.userbd = antes[1];
+            DBHelperBusiness.contra = antes[2];
+            DBHelperBusiness.bd_comun = antes[3];
         }
 
         // "Abonar Factura": the credit invoice rectifies the invoice for its negated amounts, and
