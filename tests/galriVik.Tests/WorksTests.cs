@@ -145,5 +145,25 @@ namespace galriVik.Tests
             Assert.True(ServiciosCN.toca_retimbrado(reciente.Id.Value));
             Assert.False(ServiciosCN.es_caducado(reciente.Id.Value));
         }
+
+        [Fact]
+        public void Work_sheet_saved_for_a_job_loads_by_the_job_code()
+        {
+            PartesTrabajoDS ds = new PartesTrabajoDS();
+            PartesTrabajoDS.ERP_PARTES_TRABAJORow fila = ds.ERP_PARTES_TRABAJO.NewERP_PARTES_TRABAJORow();
+            fila.ptrabajo_codobra = "9104";
+            fila["ptrabajo_fecha"] = new DateTime(2026, 12, 14);
+            fila["ptrabajo_descripcion"] = "Operario de prueba";
+            fila["ptrabajo_horasn"] = 8m;
+            ds.ERP_PARTES_TRABAJO.AddERP_PARTES_TRABAJORow(fila);
+            PartesTrabajoCN.ActualizarDatos(ds);
+
+            PartesTrabajoDS leido = new PartesTrabajoDS();
+            PartesTrabajoCN.CargarPartesObra(leido, "9104");
+            Assert.Equal(1, leido.ERP_PARTES_TRABAJO.Count);
+            Assert.Equal("Operario de prueba", leido.ERP_PARTES_TRABAJO[0]["ptrabajo_descripcion"]);
+            PartesTrabajoCN.CargarPartesObra(leido, "9199");
+            Assert.Equal(0, leido.ERP_PARTES_TRABAJO.Count);
+        }
     }
 }

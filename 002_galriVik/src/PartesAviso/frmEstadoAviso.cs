@@ -7,6 +7,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using TiendaComun;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.PartesAviso
 {

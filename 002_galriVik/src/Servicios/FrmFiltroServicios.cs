@@ -9,6 +9,7 @@ using TiendaNegocio;
 using ControlFormulario;
 using galriVik.Genericas;
 using BusinessObjects;
+using KeyData = TiendaComun.KeyData;
 #endregion
 namespace galriVik.Servicios
 {

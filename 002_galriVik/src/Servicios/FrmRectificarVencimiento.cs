@@ -7,6 +7,7 @@ namespace galriVik.Servicios
     using System.Windows.Forms;
     using ControlFormulario;
     using TiendaComun;
+    using KeyData = TiendaComun.KeyData;
     using TiendaNegocio;
     using BusinessObjects;
     using EntitySpaces.Interfaces;

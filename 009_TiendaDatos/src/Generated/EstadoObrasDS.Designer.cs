@@ -24,6 +24,7 @@ namespace TiendaDatos {
             public void AddERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Add(row); }
             public void RemoveERP_ESTADO_OBRARow(ERP_ESTADO_OBRARow row) { this.Remove(row); }
             public ERP_ESTADO_OBRARow FindByestObra_id(int estObra_id) { return ((ERP_ESTADO_OBRARow)(this.Rows.Find(new object[] { estObra_id }))); }
+            public global::System.Data.DataColumn estObra_idColumn { get { return this.Columns["estObra_id"]; } }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_ESTADO_OBRADataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_ESTADO_OBRARow(builder); }
         }

@@ -30,6 +30,7 @@ namespace TiendaDatos {
             public void AddERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Add(row); }
             public void RemoveERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Remove(row); }
             public ERP_PROYECTOSRow FindByproyecto_id(int proyecto_id) { return ((ERP_PROYECTOSRow)(this.Rows.Find(new object[] { proyecto_id }))); }
+            public global::System.Data.DataColumn proyecto_idColumn { get { return this.Columns["proyecto_id"]; } }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PROYECTOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PROYECTOSRow(builder); }
         }
