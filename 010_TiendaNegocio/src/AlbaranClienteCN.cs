@@ -24,6 +24,14 @@ namespace TiendaNegocio
     public partial class AlbaranClienteCN
     {
 
+        /// <summary>How many times a delivery note is printed: with a marked copy when the company asks for one.</summary>
+        public static int copia_albaran(int iEmpresa)
+        {
+            object copia = ConsultaCN.Escalar(ConfigSQL.Comun,
+                "SELECT empresa_albaran_copia FROM ERP_EMPRESAS WHERE empresa_id = @p0", iEmpresa);
+            return copia != null && Convert.ToBoolean(copia) ? 2 : 1;
+        }
+
         /// <returns>idlinea albaran cliente</returns>
         public static int GenerarLineasAlbaranServicio(int idvencimiento, int alb, int orden)
         {
@@ -1304,6 +1312,24 @@ namespace TiendaNegocio
         {
             object porc = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(AlbCliLinea_porcentRet) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0", iIdAlbaran);
             return porc == null ? 0 : Convert.ToDecimal(porc);
+        }
+
+        /// <summary>The withholding percentage the lines carry: the highest of them (0 when none is withheld).</summary>
+        public static decimal Devuelve_porcent_ret_Albaran(ErpAlbaranClienteLineasCollection lineas)
+        {
+            decimal porc = 0;
+            foreach (ErpAlbaranClienteLineas l in lineas)
+                porc = Math.Max(porc, l.AlbCliLineaPorcentRet.GetValueOrDefault());
+            return porc;
+        }
+
+        /// <summary>The amount the lines withhold.</summary>
+        public static decimal Devuelve_Importe_Retencion(ErpAlbaranClienteLineasCollection lineas)
+        {
+            decimal imp = 0;
+            foreach (ErpAlbaranClienteLineas l in lineas)
+                imp += l.AlbCliLineaImpRetencion.GetValueOrDefault();
+            return imp;
         }
 
         /// <summary>The amount withheld on the note: what its lines withhold.</summary>
