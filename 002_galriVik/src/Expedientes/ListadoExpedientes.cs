@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using EntitySpaces.Interfaces;
 using TiendaDatos;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using galriVik.Clientes;
 using DevExpress.XtraGrid.Menu;
 using System.Drawing.Printing;

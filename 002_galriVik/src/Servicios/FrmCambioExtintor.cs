@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using BusinessObjects;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using System.Data.SqlClient;
 using TiendaNegocioAlmacen;
 using TiendaNegocio;

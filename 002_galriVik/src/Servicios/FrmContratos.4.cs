@@ -14,6 +14,7 @@ using BusinessObjects;
 using EntitySpaces.Interfaces;
 using galriVik.Genericas;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {

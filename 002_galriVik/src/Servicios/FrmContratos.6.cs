@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using BusinessObjects;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaNegocio;
 using C1.Win.C1FlexGrid;
 using EntitySpaces.Interfaces;

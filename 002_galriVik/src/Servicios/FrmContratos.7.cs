@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using ControlFormulario;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 using TiendaDatos;
 using System.Collections.Generic;
 using System.Linq;

@@ -15,6 +15,7 @@ using EntitySpaces.Interfaces;
 using System.Linq;
 using ControlFormulario;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {

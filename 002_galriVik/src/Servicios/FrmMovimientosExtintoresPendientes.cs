@@ -3,6 +3,7 @@ namespace galriVik.Servicios
     using ControlFormulario;
     using BusinessObjects;
     using TiendaComun;
+    using KeyData = TiendaComun.KeyData;
     using Enumerados = TiendaComun.Enumerados;
     using System;
     using DevExpress.XtraEditors.Controls;

@@ -12,6 +12,7 @@ using ControlFormulario;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {
