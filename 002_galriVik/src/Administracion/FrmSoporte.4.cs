@@ -18,9 +18,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using BusinessObjects.ClasesAuxiliares.Cobros;
 using DevExpress.XtraRichEdit;
-using TiendaNegocioAlmacen.Presupuesto;
 
 namespace galriVik.Administracion
 {
