@@ -30,6 +30,27 @@ namespace TiendaNegocio
                 iNumFactura, sSerieFactura, sEjercicioFactura);
         }
 
+        /// <summary>The delivery notes of a customer (every note when no code is given), newest first.</summary>
+        public static void ObtenerAlbaranesPorCliente(AlbaranClienteDS albaranes, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE (@p0 = '' OR albaranCliente_CodCliente = @p0) ORDER BY albaranCliente_Fecha DESC, albaranCliente_Num DESC", sCodCliente ?? "");
+        }
+
+        /// <summary>The customer's delivery notes not fully paid (something left to collect), oldest first.</summary>
+        public static void ObtenerAlbaranesNoPagados(AlbaranClienteDS albaranes, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE (@p0 = '' OR albaranCliente_CodCliente = @p0) AND ISNULL(albaranCliente_Pendiente, 0) <> 0 ORDER BY albaranCliente_Fecha, albaranCliente_Num", sCodCliente ?? "");
+        }
+
+        /// <summary>The customer's delivery notes with something already collected (a refund can be made on them), oldest first.</summary>
+        public static void ObtenerAlbaranesAlgoCobrado(AlbaranClienteDS albaranes, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE (@p0 = '' OR albaranCliente_CodCliente = @p0) AND ISNULL(albaranCliente_totalCobrar, 0) <> ISNULL(albaranCliente_Pendiente, 0) ORDER BY albaranCliente_Fecha, albaranCliente_Num", sCodCliente ?? "");
+        }
+
         private static void Pon(DataRow fila, string columna, object valor)
         {
             if (fila.Table.Columns.Contains(columna)) fila[columna] = valor ?? DBNull.Value;

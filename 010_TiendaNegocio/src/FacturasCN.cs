@@ -522,6 +522,20 @@ namespace TiendaNegocio
             "16 Régimen de ventanilla única (OSS / IOSS)",
             "17 Recargo de equivalencia" };
 
+        /// <summary>
+        /// The invoices of a customer (every invoice when no code is given), newest first: one row
+        /// per invoice number, series and year, with the total of the delivery notes it bills.
+        /// </summary>
+        public static void ObtenerFacturasCliente(TiendaDatos.FacturaDS facturas, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(facturas.ERP_FACTURA_CLIENTE, ConfigSQL.Empresa,
+                "SELECT albaranCliente_serieFactura, albaranCliente_numeroFactura, albaranCliente_facturaEjercicio, MAX(albaranCliente_CodCliente) AS albaranCliente_CodCliente, " +
+                "MAX(albaranCliente_FechaFactura) AS albaranCliente_FechaFactura, SUM(albaranCliente_totalCobrar) AS albaranCliente_totalCobrar FROM ERP_ALBARAN_CLIENTE " +
+                "WHERE ISNULL(albaranCliente_numeroFactura, 0) <> 0 AND (@p0 = '' OR albaranCliente_CodCliente = @p0) " +
+                "GROUP BY albaranCliente_serieFactura, albaranCliente_numeroFactura, albaranCliente_facturaEjercicio " +
+                "ORDER BY MAX(albaranCliente_FechaFactura) DESC, albaranCliente_numeroFactura DESC", sCodCliente ?? "");
+        }
+
         /// <summary>How many times an invoice is printed: with a marked copy when the company asks for one.</summary>
         public static int copia_factura(int iEmpresa)
         {

@@ -7,6 +7,13 @@ namespace TiendaNegocio
 {
     public static partial class PresupuestoCN
     {
+        /// <summary>The quotes of a customer (every quote when no code is given), newest first.</summary>
+        public static void ObtenerPresupuestosCliente(PresupuestoDS presupuestos, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(presupuestos.ERP_PRESUPUESTO, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_PRESUPUESTO WHERE (@p0 = '' OR presupuesto_CodCliente = @p0) ORDER BY presupuesto_Fecha DESC, presupuesto_Num DESC", sCodCliente ?? "");
+        }
+
         /// <summary>Loads the quote with that id (header only).</summary>
         public static void CargarPresupuesto(PresupuestoDS presupuesto, int iIdPresupuesto)
         {
