@@ -93,6 +93,13 @@ namespace TiendaNegocio
                     "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha, l.id_entrada);
         }
+        /// <summary>Removes the lots assigned to the lines of a delivery note (when the note is deleted or unbilled).</summary>
+        public static void Elimina_Lotes_albaran_cliente(int idAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdLinea IN (SELECT AlbCliLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0)", idAlbaran);
+        }
+
             /// <summary>The lots a warehouse entry movement brings in (as the lots of an entry, tied to the movement).</summary>
         public static void Inserta_Lotes_Entrada_Almacen(int idMovimiento, List<Lotes> lotes, DateTime fecha)
         {
@@ -109,6 +116,73 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa,
                     "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_IdMovimiento, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, idMovimiento, fecha, l.id_entrada);
+        }
+
+        /// <summary>
+        /// The lots a manufacturing entry brings in with its stock movement: each lot with its own
+        /// quantity, or the quantity given when it is not 0; the expiry date given for all of them,
+        /// the location and boxes given, or each lot's own when they are empty.
+        /// </summary>
+        public static void Inserta_Lote_desde_fabricacion(int idMovimiento, List<Lotes> lotes, decimal cantidad, DateTime fecha, DateTime fechaCaducidad, string ubica, int cajas)
+        {
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_PROV_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_IdMovimiento, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FEntrada) VALUES (0, @p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    l.N_Lote, cantidad != 0 ? cantidad : l.Cantidad, fechaCaducidad == DateTime.MinValue ? (object)null : fechaCaducidad, idMovimiento,
+                    ubica != "" ? ubica : l.ubica, cajas != 0 ? cajas : l.cajas, fecha);
+        }
+
+        /// <summary>The lot a manufacturing order makes (its number and quantity) comes in with the order's stock movement.</summary>
+        public static void Inserta_Lote_desde_fabricacion(int idMovimiento, string lote, decimal cantidad, DateTime fecha, DateTime fechaCaducidad, string ubica, int cajas)
+        {
+            Lotes l = new Lotes();
+            l.N_Lote = lote ?? "";
+            l.Cantidad = cantidad;
+            Inserta_Lote_desde_fabricacion(idMovimiento, new List<Lotes> { l }, 0, fecha, fechaCaducidad, ubica, cajas);
+        }
+
+        /// <summary>
+        /// The lots chosen for a material that manufacturing consumes go out with its stock
+        /// movement, up to the quantity consumed.
+        /// </summary>
+        public static void Salida_Lotes_desde_fabricacion(int idMovimiento, string codArticulo, decimal cantidad, DateTime fecha, List<Lotes> lotes)
+        {
+            decimal falta = cantidad;
+            List<Lotes> salen = new List<Lotes>();
+            foreach (Lotes l in lotes)
+            {
+                if (falta <= 0) break;
+                Lotes s = new Lotes();
+                s.N_Lote = l.N_Lote; s.F_Caducidad = l.F_Caducidad; s.ubica = l.ubica; s.cajas = l.cajas; s.id_entrada = l.id_entrada;
+                s.Cantidad = Math.Min(l.Cantidad, falta);
+                falta -= s.Cantidad;
+                salen.Add(s);
+            }
+            Inserta_Lotes_Salida_Almacen(idMovimiento, salen, fecha);
+        }
+
+        /// <summary>
+        /// A material that manufacturing consumes without lots chosen goes out of the lots of its
+        /// movement's warehouse that have stock, the one that came in first first.
+        /// </summary>
+        public static void Salida_Lotes_desde_fabricacion_por_antiguedad(int idMovimiento, string codArticulo, decimal cantidad, DateTime fecha)
+        {
+            object almacen = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT movimiento_codAlmacen FROM ERP_MOVIMIENTO WHERE movimiento_id = @p0", idMovimiento);
+            if (almacen == null || almacen == DBNull.Value) return;
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT acumulado_lote, acumulado_stockReal, acumulado_fechaCaducidad FROM ERP_ACUMULADO WHERE acumulado_CodProducto = @p0 AND acumulado_codAlmacen = @p1 AND acumulado_ejercicio = @p2 AND acumulado_periodo = N'99' AND acumulado_stockReal > 0 ORDER BY acumulado_fechaUltEntrada",
+                codArticulo, almacen.ToString(), DateTime.Now.Year.ToString());
+            List<Lotes> lotes = new List<Lotes>();
+            foreach (DataRow r in t.Rows)
+            {
+                if (r[0] == DBNull.Value || r[0].ToString().Trim() == "") continue;
+                Lotes l = new Lotes();
+                l.N_Lote = r[0].ToString();
+                l.Cantidad = Convert.ToDecimal(r[1]);
+                if (r[2] != DBNull.Value) l.F_Caducidad = Convert.ToDateTime(r[2]);
+                lotes.Add(l);
+            }
+            Salida_Lotes_desde_fabricacion(idMovimiento, codArticulo, cantidad, fecha, lotes);
         }
 
         /// <summary>

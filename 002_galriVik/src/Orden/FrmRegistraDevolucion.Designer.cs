@@ -18,6 +18,7 @@ using BusinessObjects;
 
 using TiendaNegocio;
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 using EntitySpaces.Interfaces;
 using DevExpress.XtraEditors.Controls;
@@ -1110,7 +1111,7 @@ namespace galriVik.Orden
             // 
             // bNuevoDetalle
             // 
-            this.bNuevoDetalle.Image = Resource22.list_add;
+            this.bNuevoDetalle.Image = global::galriVik.Resource22.list_add;
             this.bNuevoDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevoDetalle.Name = "bNuevoDetalle";
             this.bNuevoDetalle.RightToLeftAutoMirrorImage = true;
