@@ -51,6 +51,13 @@ namespace TiendaNegocio
                 SelectAlbaranes + " WHERE (@p0 = '' OR albaranCliente_CodCliente = @p0) AND ISNULL(albaranCliente_totalCobrar, 0) <> ISNULL(albaranCliente_Pendiente, 0) ORDER BY albaranCliente_Fecha, albaranCliente_Num", sCodCliente ?? "");
         }
 
+        /// <summary>How many delivery notes use the series, as their own series or as their invoice's (0: the series can be deleted).</summary>
+        public static int ExisteSerie(string sSerie)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 OR albaranCliente_serieFactura = @p0", sSerie));
+        }
+
         private static void Pon(DataRow fila, string columna, object valor)
         {
             if (fila.Table.Columns.Contains(columna)) fila[columna] = valor ?? DBNull.Value;
