@@ -58,6 +58,13 @@ namespace TiendaNegocio
                 "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 OR albaranCliente_serieFactura = @p0", sSerie));
         }
 
+        /// <summary>How many delivery notes carry the town code as their billing or delivery town (0: the town can be deleted).</summary>
+        public static int ExisteLocalidad(string sCodLocalidad)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_clilocalidadFact = @p0 OR albaranCliente_clilocalidadEnv = @p0", sCodLocalidad));
+        }
+
         private static void Pon(DataRow fila, string columna, object valor)
         {
             if (fila.Table.Columns.Contains(columna)) fila[columna] = valor ?? DBNull.Value;
