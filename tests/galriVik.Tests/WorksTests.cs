@@ -23,7 +23,6 @@ namespace galriVik.Tests
             ConfigSQL.Empresa = ConfigSQL.DameSQL(a.Ruta) + UsuarioData.Empresa + ";";
             EmpresaData.Usuario = "admin";
             EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
-            if (esConfigSettings.ConnectionInfo.Connections.Count == 0)
             {
                 esConnectionElement conexion = new esConnectionElement();
                 conexion.Name = "SQL";
