@@ -8,6 +8,7 @@ using TiendaComun;
 using TiendaNegocio;
 using BusinessObjects;
 using galriVik.Genericas;
+using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.Almacenes
 {

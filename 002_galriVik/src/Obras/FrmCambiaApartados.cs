@@ -10,6 +10,7 @@ using EntitySpaces.Interfaces;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaNegocioAlmacen;
+using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.Obras
 {

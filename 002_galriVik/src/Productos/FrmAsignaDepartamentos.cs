@@ -9,6 +9,7 @@ using BusinessObjects;
 using System.Collections.Generic;
 using TiendaComun;
 using TiendaNegocio;
+using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.Productos
 {
