@@ -9,8 +9,6 @@ using BusinessObjects;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using GalriVik.util;
-using mainSGI = galriVik.Aplicacion.mainTienda;
 using ControlFormulario;
 using DevExpress.XtraSpellChecker;
 using galriVik.Properties;

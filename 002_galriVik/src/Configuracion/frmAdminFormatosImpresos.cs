@@ -7,13 +7,11 @@ using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 
 
-using TiendaNegocio.Comun;
 
 using System.IO;
 
 using BusinessObjects;
 
-using ControlFormulario.DevEx;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils; 
 

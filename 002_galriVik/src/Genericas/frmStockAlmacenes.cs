@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 using BusinessObjects;
-using BusinessObjects.Rutinas;
 using galriVik.Genericas;
 using ControlFormulario;
 using TiendaComun;

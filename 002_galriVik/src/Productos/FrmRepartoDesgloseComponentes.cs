@@ -24,7 +24,6 @@ using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using BusinessObjects;
 using System.Windows.Forms.VisualStyles;
-using galriVik.Genericas.Configuración;
 using TiendaComun;
 using TiendaNegocio;
 using Enumerados = TiendaComun.Enumerados;
