@@ -12,7 +12,18 @@ namespace TiendaNegocio
         Centro,
         ObraDelega,
         ObraDelgaCentro,
-        SinAgrupacion
-            
+        SinAgrupacion,
+        // The same five groupings, in the same order, under the names the invoicing dialog
+        // (frmFactRapida) sets and the delivery-note list reads.
+        campo = Cliente,
+        campo_sin_detalle = Centro,
+        obra = ObraDelega,
+        obra_centro = ObraDelgaCentro,
+        sindetalle = SinAgrupacion,
+        PorAlbaran = Cliente,
+        PorCliente = Centro,
+        PorClienteObra = ObraDelega,
+        PorClienteSerieObra = ObraDelgaCentro,
+        VencimientosIndependientes = SinAgrupacion
     }
 }
