@@ -74,6 +74,12 @@ namespace TiendaCorreo
             }
         }
 
+        /// <summary>The same send under the parameter names the supplier-order mailing uses (where: the entity folder, proveedor: the supplier id).</summary>
+        public static void EnviarCorreo(string correo, List<string> adjunto, string _mensaje, string asunto, string where, string cc, string bcc, string email_envio, int proveedor)
+        {
+            EnviarCorreo(correo, adjunto, _mensaje, asunto, where, cc, bcc, -1, -1, email_envio, proveedor);
+        }
+
         public static void EnviarCorreo(string correo, List<string> adjunto, string _mensaje, string asunto, string entidad, string cc, string bcc, int id_cliente = -1, int id_campanya = -1, string emailfrom = "", int id_prov = -1)
         {
 

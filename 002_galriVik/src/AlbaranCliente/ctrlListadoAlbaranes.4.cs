@@ -14,6 +14,7 @@ using galriVik.Informes2;
 using TiendaComun;
 using System.Linq;
 using DevExpress.XtraEditors;
+using galriVik.Informes2.AlbaranCliente;
 
 namespace galriVik.AlbaranCliente
 {

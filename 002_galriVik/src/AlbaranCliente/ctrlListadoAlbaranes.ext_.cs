@@ -6,6 +6,7 @@ using TiendaNegocio;
 using TiendaComun;
 using galriVik.Genericas;
 using galriVik.Informes2;
+using galriVik.Informes2.FacturaCliente;
 using galriVik.Facturas.Vencimientos;
 using Enumerados = TiendaComun.Enumerados;
 

@@ -536,9 +536,9 @@ namespace galriVik.AlbaranProveedor
                 // The active clerk is only filled in when that code exists as a dependiente;
                 // edtdep_Validating is then called by hand so the same lookups run as when the
                 // user types it.
-                if (comprueba_usuario_es_dependiente(galriVik.formularios.mainSGI.DependActual))
+                if (comprueba_usuario_es_dependiente(mainSGI.DependActual))
                 {
-                    edtdep.Text = formularios.mainSGI.DependActual.ToString();
+                    edtdep.Text = mainSGI.DependActual.ToString();
                     edtdep_Validating(null, null);
                 }
                 bHuecos.Visible = true;

@@ -578,7 +578,7 @@ namespace galriVik.Informes2
               // The substituted text is written back into frmCorreo.mensaje. From the second
               // client on, the template placeholders are already replaced with the first client's
               // values.
-              frmCorreo.mensaje = this.Sustituye_Valores_Plantilla(frmCorreo.mensaje, int.Parse(((esErpCliente) erpCliente).ClienteCodigo), 0, -1);
+              frmCorreo.mensaje = Sustituye_Valores_Plantilla(frmCorreo.mensaje, int.Parse(((esErpCliente) erpCliente).ClienteCodigo), 0, -1);
               TiendaCorreo.CorreoCN.EnviarCorreo(frmCorreo.correo, stringList, frmCorreo.mensaje, frmCorreo.asunto, ImprimirInforme.subcarpeta, frmCorreo.cc, frmCorreo.bcc, ((esErpCliente) erpCliente).ClienteId.Value, -1, frmCorreo.email_envio, -1);
               frmVisorErrores.Nueva_Linea(frmCorreo.correo + "-> Envío OK");
               // Notice dates are stamped only after EnviarCorreo returns without throwing. A

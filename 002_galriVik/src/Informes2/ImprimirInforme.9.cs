@@ -13,6 +13,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraLayout;
 using System.IO.Ports;
+using TipoDocumento = TiendaComun.Enumerados.TipoDocumentos;
 namespace galriVik.Informes2
 {
     public partial class ImprimirInforme : ControlFormulario.FormBase

@@ -29,6 +29,7 @@ namespace galriVik.Informes2
         public bool presupuestos = false;
         public bool email = false;
         public bool agrupado_email = false;
+        public bool albaranesClientes = false;
         public bool sin_comprimir = false;
         public bool sin_agrupacion = false;
         public bool guarda_alquiler = false;

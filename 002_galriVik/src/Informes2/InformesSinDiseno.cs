@@ -6,6 +6,13 @@ namespace galriVik.Informes2.AlbaranCliente
 {
     public partial class inf01_albaran_venta_valorado : DevExpress.XtraReports.UI.XtraReport
     {
+        // The note's packaging details, set by the callers and printed at the foot.
+        public DevExpress.XtraReports.Parameters.Parameter lblpie = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblpie", Description = "Embalajes" };
+
+        public inf01_albaran_venta_valorado()
+        {
+            Parameters.Add(lblpie);
+        }
     }
 }
 
@@ -251,6 +258,18 @@ namespace galriVik.Informes2.PedidosInternos
 {
     public partial class informePedidosInternos : DevExpress.XtraReports.UI.XtraReport
     {
+        // The header the pre-print form fills: destination, who serves it, sent and received dates.
+        public DevExpress.XtraReports.UI.XRLabel labelDestino = new DevExpress.XtraReports.UI.XRLabel { Name = "labelDestino", LocationFloat = new DevExpress.Utils.PointFloat(0, 0) };
+        public DevExpress.XtraReports.UI.XRLabel labelServidorPor = new DevExpress.XtraReports.UI.XRLabel { Name = "labelServidorPor", LocationFloat = new DevExpress.Utils.PointFloat(300, 0) };
+        public DevExpress.XtraReports.UI.XRLabel labelFechaEnvio = new DevExpress.XtraReports.UI.XRLabel { Name = "labelFechaEnvio", LocationFloat = new DevExpress.Utils.PointFloat(0, 20) };
+        public DevExpress.XtraReports.UI.XRLabel labelFechaLlegada = new DevExpress.XtraReports.UI.XRLabel { Name = "labelFechaLlegada", LocationFloat = new DevExpress.Utils.PointFloat(300, 20) };
+
+        public informePedidosInternos()
+        {
+            DevExpress.XtraReports.UI.ReportHeaderBand cabecera = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "ReportHeader" };
+            cabecera.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { labelDestino, labelServidorPor, labelFechaEnvio, labelFechaLlegada });
+            Bands.Add(cabecera);
+        }
     }
 }
 
