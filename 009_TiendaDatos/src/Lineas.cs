@@ -76,6 +76,19 @@ namespace TiendaDatos
 
     public partial class AlbaranProvDS
     {
+        public partial class ERP_ALB_PROV_LINEA_SERIESDataTable
+        {
+            /// <summary>Adds the serial number numSerie to the note line.</summary>
+            public ERP_ALB_PROV_LINEA_SERIESRow AddERP_ALB_PROV_LINEA_SERIESRow(ERP_ALB_PROV_LINEASRow linea, string numSerie)
+            {
+                ERP_ALB_PROV_LINEA_SERIESRow row = NewERP_ALB_PROV_LINEA_SERIESRow();
+                row.lineaPSerie_linea_fk = linea.APLinea_Id;
+                row["lineaPSerie_numSerie"] = numSerie;
+                AddERP_ALB_PROV_LINEA_SERIESRow(row);
+                return row;
+            }
+        }
+
         public partial class ERP_ALB_PROV_LINEASRow
         {
             public bool NumSerieInsertados { get; set; }

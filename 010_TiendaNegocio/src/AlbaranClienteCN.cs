@@ -1436,5 +1436,245 @@ namespace TiendaNegocio
             ErpAlbaranCliente a = new ErpAlbaranCliente();
             return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranclienteTipoalq.GetValueOrDefault() : 0;
         }
+
+        /// <summary>The ticket of the note that the header row belongs to (the row is the first of its DataSet).</summary>
+        public static void Imprimir_Albaran_Factura(TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura((TiendaDatos.AlbaranClienteDS)albaran.Table.DataSet, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>What the till has collected in cash for the note (series, number, year).</summary>
+        public static decimal cobros_albaran_efectivo(string serie, int numero, string ejercicio)
+        {
+            object total = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_TipoDoc = @p1 AND movCaja_fpago_fk = @p2",
+                serie.Trim() + "\\" + numero.ToString() + "\\" + ejercicio.Trim(), (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran, FormasPagoCN.FormaPagoEfectivo());
+            return total == null || total == DBNull.Value ? 0 : Convert.ToDecimal(total);
+        }
+
+        /// <summary>The order lines that the note's lines serve (each once).</summary>
+        public static List<int> obtener_lineas_de_pedidos(int iIdAlbaran)
+        {
+            List<int> lineas = new List<int>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT DISTINCT AlbCliLinea_PedidoLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND AlbCliLinea_PedidoLinea_Id IS NOT NULL", iIdAlbaran).Rows)
+                lineas.Add(Convert.ToInt32(r[0]));
+            return lineas;
+        }
+
+        /// <summary>
+        /// Sets again what is served and pending of each order line from the delivery-note lines
+        /// that still serve it (after a note was deleted).
+        /// </summary>
+        public static void RestableceServido(List<int> lineasPedido)
+        {
+            foreach (int idLinea in lineasPedido)
+            {
+                object servido = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(AlbCliLinea_Cantidad) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_PedidoLinea_Id = @p0", idLinea);
+                decimal dServido = servido == null || servido == DBNull.Value ? 0 : Convert.ToDecimal(servido);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_Recibido = @p1, PedCliLinea_PdteRecibir = PedCliLinea_Cantidad - @p1 WHERE PedCliLinea_Id = @p0", idLinea, dServido);
+            }
+        }
+
+        /// <summary>True when every note of the list has the same operation type (they can share one invoice).</summary>
+        public static bool comprueba_tipo_operacion(IEnumerable<int> idsAlbaranes)
+        {
+            int? tipo = null;
+            bool primero = true;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (!a.LoadByPrimaryKey(id)) continue;
+                if (!primero && a.AlbaranclienteTipoOpera.GetValueOrDefault() != tipo.GetValueOrDefault()) return false;
+                tipo = a.AlbaranclienteTipoOpera;
+                primero = false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A cash (simplified-invoice) series invoices notes only up to the company's cash limit
+        /// (empresa_limite_efectivo, when it has one): false, with the reason in mensaje, when
+        /// the notes together go beyond it. sCodCliente "-1" takes the notes' own customers.
+        /// </summary>
+        public static bool comprueba_simplificada_efectivo(string sCodCliente, string serie, ref string mensaje, IEnumerable<int> idsAlbaranes)
+        {
+            object contado = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_contado FROM ERP_SERIES WHERE serie_codigo = @p0", serie ?? "");
+            if (contado == null || contado == DBNull.Value || !Convert.ToBoolean(contado))
+                return true;
+            object limite = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_limite_efectivo FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            decimal dLimite = limite == null || limite == DBNull.Value ? 0 : Convert.ToDecimal(limite);
+            if (dLimite <= 0)
+                return true;
+            decimal total = 0;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (a.LoadByPrimaryKey(id) && (sCodCliente == "-1" || a.AlbaranClienteCodCliente == sCodCliente))
+                    total += a.AlbaranClienteImporte.GetValueOrDefault();
+            }
+            if (Math.Abs(total) <= dLimite)
+                return true;
+            mensaje = "La serie " + serie + " es de facturas simplificadas y el importe de los albaranes (" + total.ToString("n2") + ") supera el importe máximo en efectivo (" + dLimite.ToString("n2") + ")";
+            return false;
+        }
+
+        /// <summary>
+        /// The opening balance of a customer as a delivery note: one line "Saldo de apertura" for
+        /// the amount parametros["Acuenta"], in series parametros["Serie"], dated parametros["Fecha"],
+        /// made by parametros["Dependiente"], numbered next in its series and year.
+        /// </summary>
+        public static ErpAlbaranCliente Generar_Albaran_Saldo_Apertura(int codigocliente, Dictionary<string, string> parametros)
+        {
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == codigocliente.ToString());
+            if (!cliente.Query.Load())
+                throw new Exception("No existe el cliente " + codigocliente);
+            DateTime fecha = DateTime.Parse(parametros["Fecha"]);
+            decimal importe = decimal.Parse(parametros["Acuenta"]);
+            string serie = parametros["Serie"];
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = serie;
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, serie);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+            al.AlbaranClienteClinombre = cliente.ClienteNombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+            al.AlbaranClienteCliaplicaRE = false;
+            al.AlbaranClienteBaseImp = importe;
+            al.AlbaranClienteIVA = 0;
+            al.AlbaranClienteRE = 0;
+            al.AlbaranClienteImporte = importe;
+            al.AlbaranClienteTotalCobrar = importe;
+            al.AlbaranClientePendiente = importe;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.AlbaranClienteCajeroAlta = parametros["Dependiente"];
+            al.AlbaranClienteObservacion = "Saldo de apertura";
+            al.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = al.AlbaranClienteId;
+            l.AlbCliLineaCodArticulo = "";
+            l.AlbCliLineaProdDescripcion = "Saldo de apertura";
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = importe;
+            l.AlbCliLineaPrecioIva = importe;
+            l.AlbCliLineaPorcIVA = 0;
+            l.AlbCliLineaPorcDto = 0;
+            l.AlbCliLineaTotal = importe;
+            l.AlbCliLineaTotalIva = importe;
+            l.AlbCliLineaOrden = 1;
+            l.Save();
+            return al;
+        }
+
+        /// <summary>
+        /// Settles a delivery note with its carrier: a supplier note for the carrier's supplier, in
+        /// the carrier's series, dated fecha, with one line for the note's base and VAT; the
+        /// customer note keeps the supplier note's id (AlbaranclienteAlbProvFk). Returns that id.
+        /// </summary>
+        public static int Genera_albaran_proveedor_trasportista(ErpAlbaranCliente albaran, int iDependiente, DateTime fecha, int iUsuario)
+        {
+            ErpTransportistas trans = new ErpTransportistas();
+            trans.LoadByPrimaryKey(albaran.AlbaranclienteTransportistaFk.GetValueOrDefault());
+            ErpProveedor prov = new ErpProveedor();
+            prov.LoadByPrimaryKey(trans.ProveedorFk.GetValueOrDefault());
+            decimal baseImp = albaran.AlbaranClienteBaseImp.GetValueOrDefault();
+            decimal iva = albaran.AlbaranClienteIVA.GetValueOrDefault();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            ap.AddNew();
+            ap.AlbProveedorSerie = trans.Serie;
+            ap.AlbProveedorEjercicio = fecha.Year.ToString();
+            ap.AlbProveedorNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranProveedor, ap.AlbProveedorEjercicio, trans.Serie);
+            ap.AlbProveedorFecha = fecha;
+            ap.AlbProveedorFCreacion = DateTime.Now;
+            ap.AlbProveedorFechaMod = DateTime.Now;
+            ap.AlbProveedorActivo = 1;
+            ap.AlbProveedorCodProveedor = prov.ProveedorCodigo;
+            ap.AlbProveedorProvnombre = prov.ProveedorNombre;
+            ap.AlbProveedorProvrazonSocial = prov.ProveedorRazonSocial;
+            ap.AlbProveedorBaseImp = baseImp;
+            ap.AlbProveedorIVA = iva;
+            ap.AlbProveedorImporte = baseImp + iva;
+            ap.AlbProveedorAplicaRE = false;
+            ap.AlbProveedorUserAlta = iUsuario.ToString();
+            ap.AlbProveedorUserMod = iUsuario.ToString();
+            ap.AlbProveedorNotaInterna = "Liquidación transportista del albarán " + albaran.AlbaranClienteSerie + "-" + albaran.AlbaranClienteNum.GetValueOrDefault() + "/" + albaran.AlbaranClienteEjercicio;
+            ap.Save();
+            ErpAlbProvLineas l = new ErpAlbProvLineas();
+            l.AddNew();
+            l.APLineaAlbProveedorFk = ap.AlbProveedorId;
+            l.APLineaCodArticulo = "";
+            l.APLineaArticuloDescripcion = ap.AlbProveedorNotaInterna;
+            l.APLineaCantidad = 1;
+            l.APLineaPrecio = baseImp;
+            l.APLineaPorcDto = 0;
+            l.APLineaDctoLineal = 0;
+            l.APLineaPorcIVA = baseImp == 0 ? 0 : Math.Round(iva * 100 / baseImp, 2);
+            l.APLineaTotal = baseImp;
+            l.APLineaCuotaIva = iva;
+            l.APLineaCuotaIvaTotal = iva;
+            l.APLineaTotalIva = baseImp + iva;
+            l.APLineaOrden = 1;
+            l.Save();
+            albaran.AlbaranclienteAlbProvFk = ap.AlbProveedorId;
+            albaran.Save();
+            return ap.AlbProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>True when a customer note was already made from the supplier note "serie/num/year" (kept in albaranCliente_AlbProv).</summary>
+        public static bool ExisteAlbProvObra(string sAlbProv)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_AlbProv = @p0", sAlbProv)) > 0;
+        }
+
+        /// <summary>1 when the database holds the procedure that loads a note by chapter categories, else 0.</summary>
+        public static int ExisteProcedimientoAlbaranCategoria()
+        {
+            try
+            {
+                return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_NAME = @p0", "CargarAlbaranDOCCategorias")) > 0 ? 1 : 0;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Loads for printing the note "number/series/year" and its lines: vista 1 only its chapter
+        /// lines, 2 every line in chapter order, 0 every line in its order.
+        /// </summary>
+        public static void CargarAlbaranDOC(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            string[] partes = sDocumento.Split('/');
+            int id = Dev_Id_albaran(partes[1], int.Parse(partes[0]), partes[2]);
+            CargarAlbaran(albaran, id);
+            string sql = "SELECT * FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0";
+            if (vista == 1) sql += " AND AlbcliLinea_es_capitulo = 1";
+            sql += vista == 0 ? " ORDER BY AlbCliLinea_orden, AlbCliLinea_Id" : " ORDER BY AlbcliLinea_Orden_Capitulo, AlbCliLinea_orden, AlbCliLinea_Id";
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE_LINEAS, ConfigSQL.Empresa, sql, id);
+        }
+
+        /// <summary>The same load through the categories' layout (see CargarAlbaranDOC).</summary>
+        public static void CargarAlbaranDOCCategorias(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            CargarAlbaranDOC(albaran, sDocumento, vista);
+        }
+
+        /// <summary>Loads the delivery notes dated between the two dates (both included).</summary>
+        public static void ObtenerAlbClientesRangofechas(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Fecha >= @p0 AND albaranCliente_Fecha < @p1 ORDER BY albaranCliente_Fecha, albaranCliente_Num", desde.Date, hasta.Date.AddDays(1));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using BusinessObjects;
 using TiendaComun;
@@ -172,6 +173,98 @@ namespace TiendaNegocio
         public static DataSet ObtenerDesgloseIvaInf(AlbaranProvDS.ERP_ALB_PROV_LINEASDataTable lineas, bool aplicaRE)
         {
             return ObtenerDesgloseIvaDcto(lineas, 0, aplicaRE);
+        }
+
+        /// <summary>The line's row version as stored now, to tell whether someone else changed it meanwhile.</summary>
+        public static byte[] Devuelve_Rowversion_linea(int iIdLinea)
+        {
+            return ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT APLinea_RowVersion FROM ERP_ALB_PROV_LINEAS WHERE APLinea_Id = @p0", iIdLinea) as byte[];
+        }
+
+        /// <summary>
+        /// Completes the saved lines of the note (only those pasted, marked "porta-", when
+        /// soloPortapapeles) from their products: family and the product's flags, the VAT amounts
+        /// and total with VAT; then the note's base, VAT and total from its lines, and the
+        /// products' last purchase date from the note's date.
+        /// </summary>
+        private static void CompletaLineas(int iIdAlbaran, bool soloPortapapeles)
+        {
+            string filtro = soloPortapapeles ? " AND APLinea_ProdCaracteristica2Nombre LIKE 'porta-%'" : "";
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALB_PROV_LINEAS SET " +
+                "APLinea_ProdcodFamilia = (SELECT producto_familia_fk FROM ERP_PRODUCTO WHERE producto_codigo = APLinea_CodArticulo), " +
+                "APLinea_CuotaIvaTotal = ROUND(ISNULL(APLinea_Total, 0) * ISNULL(APLinea_PorcIVA, 0) / 100, 2), " +
+                "APLinea_TotalIva = ROUND(ISNULL(APLinea_Total, 0) * (1 + ISNULL(APLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE APLinea_AlbProveedor_fk = @p0" + filtro, iIdAlbaran);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_PROVEEDOR SET " +
+                "AlbProveedor_BaseImp = (SELECT ISNULL(SUM(APLinea_Total), 0) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk = @p0), " +
+                "AlbProveedor_IVA = (SELECT ISNULL(SUM(APLinea_CuotaIvaTotal), 0) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk = @p0), " +
+                "AlbProveedor_Importe = (SELECT ISNULL(SUM(APLinea_TotalIva), 0) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk = @p0) " +
+                "WHERE AlbProveedor_Id = @p0", iIdAlbaran);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRODUCTO SET producto_ultimacompra = (SELECT AlbProveedor_Fecha FROM ERP_ALBARAN_PROVEEDOR WHERE AlbProveedor_Id = @p0) " +
+                "WHERE producto_codigo IN (SELECT APLinea_CodArticulo FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk = @p0" + filtro + ")", iIdAlbaran);
+        }
+
+        /// <summary>Completes the lines pasted into the note (see CompletaLineas).</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdAlbaran)
+        {
+            CompletaLineas(iIdAlbaran, true);
+        }
+
+        /// <summary>Completes the pasted lines after their prices were taken again from the tariffs.</summary>
+        public static void Rellena_Nuevos_Datos_Portapapeles_Desde_Tarifas(int iIdAlbaran)
+        {
+            CompletaLineas(iIdAlbaran, true);
+        }
+
+        /// <summary>Completes every line after the note's prices and discounts were worked out again.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdAlbaran)
+        {
+            CompletaLineas(iIdAlbaran, false);
+        }
+
+        /// <summary>
+        /// Completes a line just added to the note: its chain of discounts (the first text of
+        /// descuentos) and the data CompletaLineas fills. Returns the line's id.
+        /// </summary>
+        public static int Rellena_Nuevos_Datos_Linea_Albaran_Prov_Nueva(int iIdLinea, int iIdAlbaran, string sCodArticulo, List<string> descuentos, string sCodArticuloAnterior)
+        {
+            Rellena_Nuevos_Datos_Linea_Albaran_Prov(iIdLinea, iIdAlbaran, sCodArticulo, descuentos, sCodArticuloAnterior);
+            return iIdLinea;
+        }
+
+        /// <summary>
+        /// Completes an edited line as a new one (see Rellena_Nuevos_Datos_Linea_Albaran_Prov_Nueva);
+        /// when its product changed, the former product's last purchase date is set back.
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Linea_Albaran_Prov(int iIdLinea, int iIdAlbaran, string sCodArticulo, List<string> descuentos, string sCodArticuloAnterior)
+        {
+            if (descuentos != null && descuentos.Count > 0 && descuentos[0] != null)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALB_PROV_LINEAS SET APLinea_DescAnidados = @p1 WHERE APLinea_Id = @p0", iIdLinea, descuentos[0]);
+            CompletaLineas(iIdAlbaran, false);
+            if (!string.IsNullOrEmpty(sCodArticuloAnterior) && sCodArticuloAnterior != sCodArticulo)
+                ProductoCN.RestableceFechaUltimaCompra(sCodArticuloAnterior, 0);
+        }
+
+        /// <summary>The cut measures of the line: pieces and its three measures ("unidades", "medida1" … "medida3").</summary>
+        public static void Rellena_Nuevos_Datos_Medidas(int iIdLinea, Dictionary<string, decimal> medidas)
+        {
+            if (medidas == null || medidas.Count == 0) return;
+            Func<string, object> m = k => medidas.ContainsKey(k) ? (object)medidas[k] : null;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALB_PROV_LINEAS SET APLinea_unidades_piezas = @p1, APLinea_medida1 = @p2, APLinea_medida2 = @p3, APLinea_medida3 = @p4 WHERE APLinea_Id = @p0",
+                iIdLinea, m("unidades"), m("medida1"), m("medida2"), m("medida3"));
+        }
+
+        /// <summary>Removes the serial numbers a line brought in: its serial rows and those serials still in stock.</summary>
+        public static void EliminaDatosSerieLinea(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_PRODUCTO_SERIE WHERE prodSerie_NumSerie IN (SELECT lineaPSerie_numSerie FROM ERP_ALB_PROV_LINEA_SERIES WHERE lineaPSerie_linea_fk = @p0) " +
+                "AND prodSerie_CodProducto = (SELECT APLinea_CodArticulo FROM ERP_ALB_PROV_LINEAS WHERE APLinea_Id = @p0)", iIdLinea);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALB_PROV_LINEA_SERIES WHERE lineaPSerie_linea_fk = @p0", iIdLinea);
         }
     }
 }

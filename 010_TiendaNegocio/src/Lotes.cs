@@ -93,6 +93,44 @@ namespace TiendaNegocio
                     "INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FSalida, LineaLote_IdEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha, l.id_entrada);
         }
+        /// <summary>Writes the lots a supplier note line brings in, replacing those it had.</summary>
+        public static void Actualiza_Lotes_Asignados_Alb_Prov(int idLinea, List<Lotes> lotes, DateTime fecha)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALB_PROV_LINEA_LOTES WHERE LineaLote_IdLinea = @p0", idLinea);
+            foreach (Lotes l in lotes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_ALB_PROV_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_FechaCaducidad, LineaLote_Ubicacion, LineaLote_Cajas, LineaLote_FEntrada) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    idLinea, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, fecha);
+        }
+
+        /// <summary>The lots a supplier note line brought in.</summary>
+        public static List<Lotes> Devuelve_Lotes_Linea_Alb_Prov(int idLinea)
+        {
+            List<Lotes> lotes = new List<Lotes>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT * FROM ERP_ALB_PROV_LINEA_LOTES WHERE LineaLote_IdLinea = @p0 ORDER BY LineaLoteId", idLinea).Rows)
+                lotes.Add(new Lotes
+                {
+                    N_Lote = Convert.ToString(r["LineaLote_NumLote"]),
+                    Cantidad = r["LineaLote_Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(r["LineaLote_Cantidad"]),
+                    F_Caducidad = r["LineaLote_FechaCaducidad"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(r["LineaLote_FechaCaducidad"]),
+                    ubica = Convert.ToString(r["LineaLote_Ubicacion"]),
+                    cajas = r["LineaLote_Cajas"] == DBNull.Value ? 0 : Convert.ToInt32(r["LineaLote_Cajas"]),
+                    id_propio = Convert.ToInt32(r["LineaLoteId"])
+                });
+            return lotes;
+        }
+
+        /// <summary>
+        /// True when a lot that the supplier note line brought in (only lot sLote when it is not
+        /// empty) has already gone out in a customer note or an exit.
+        /// </summary>
+        public static bool Existen_ventas_de_lote_entrada(int idLinea, string sLote)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdEntrada IN (SELECT LineaLoteId FROM ERP_ALB_PROV_LINEA_LOTES WHERE LineaLote_IdLinea = @p0 AND (@p1 = '' OR LineaLote_NumLote = @p1))",
+                idLinea, sLote ?? "")) > 0;
+        }
+
         /// <summary>Removes the lots assigned to the lines of a delivery note (when the note is deleted or unbilled).</summary>
         public static void Elimina_Lotes_albaran_cliente(int idAlbaran)
         {

@@ -830,5 +830,99 @@ namespace TiendaNegocio
             if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
             if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
         }
+
+        /// <summary>
+        /// Sets the product's last purchase date to the date of its latest supplier note, leaving
+        /// out line iIdLineaExcluida (0: none), as when that line is removed or changes product.
+        /// </summary>
+        public static void RestableceFechaUltimaCompra(string sCodArticulo, int iIdLineaExcluida)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRODUCTO SET producto_ultimacompra = (SELECT MAX(a.AlbProveedor_Fecha) FROM ERP_ALBARAN_PROVEEDOR a INNER JOIN ERP_ALB_PROV_LINEAS l ON l.APLinea_AlbProveedor_fk = a.AlbProveedor_Id " +
+                "WHERE l.APLinea_CodArticulo = @p0 AND l.APLinea_Id <> @p1 AND l.APLinea_Cantidad > 0) WHERE producto_codigo = @p0", sCodArticulo, iIdLineaExcluida);
+        }
+
+        /// <summary>The last purchase date of the product that line iIdLinea had before it changed product.</summary>
+        public static void RestableceFechaUltimaCompraLinea(string sCodArticuloAnterior, int iIdLinea)
+        {
+            RestableceFechaUltimaCompra(sCodArticuloAnterior, iIdLinea);
+        }
+
+        private static DateTime? FechaSerie(List<string> d, int i) { DateTime f; return d.Count > i && d[i] != "-1" && DateTime.TryParse(d[i], out f) ? f : (DateTime?)null; }
+        private static int? EnteroSerie(List<string> d, int i) { int n; return d.Count > i && d[i] != "-1" && int.TryParse(d[i], out n) ? n : (int?)null; }
+        private static decimal? DecimalSerie(List<string> d, int i) { decimal n; return d.Count > i && d[i] != "-1" && decimal.TryParse(d[i], out n) ? n : (decimal?)null; }
+        private static string TextoSerie(List<string> d, int i) { return d.Count > i && d[i] != "-1" ? d[i] : null; }
+
+        /// <summary>
+        /// Enters into stock the serial numbers a supplier note line brings in, each with the
+        /// details the serial dialog gave by position (manufacture date, agent, maker, efficiency,
+        /// capacity, state, -, frame, km, ITV, registration, colour, cubic capacity, price, detail,
+        /// hp, VAT); a serial already there for the product is updated.
+        /// </summary>
+        public static void ActualizarSeriesProducto(int iIdLinea, Dictionary<string, List<string>> series)
+        {
+            if (series == null || series.Count == 0) return;
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea)) return;
+            ErpAlbaranProveedor alb = new ErpAlbaranProveedor();
+            alb.LoadByPrimaryKey(linea.APLineaAlbProveedorFk.GetValueOrDefault());
+            foreach (KeyValuePair<string, List<string>> s in series)
+            {
+                List<string> d = s.Value ?? new List<string>();
+                ErpProductoSerie serie = new ErpProductoSerie();
+                serie.Query.Where(serie.Query.ProdSerieCodProducto == linea.APLineaCodArticulo & serie.Query.ProdSerieNumSerie == s.Key);
+                if (!serie.Query.Load())
+                {
+                    serie = new ErpProductoSerie();
+                    serie.AddNew();
+                    serie.ProdSerieCodProducto = linea.APLineaCodArticulo;
+                    serie.ProdSerieNumSerie = s.Key;
+                }
+                serie.ProdSerieCodAlmacen = linea.APLineaCodAlmacen;
+                serie.ProdSerieFechaEntrada = alb.AlbProveedorFecha;
+                serie.ProdSerieFechaFabricacion = FechaSerie(d, 0);
+                serie.ProdSerieAgente = EnteroSerie(d, 1);
+                serie.ProdSerieFabricante = EnteroSerie(d, 2);
+                serie.ProdSerieEficacia = EnteroSerie(d, 3);
+                serie.ProdSerieCapacidad = EnteroSerie(d, 4);
+                serie.ProdSerieEstado = EnteroSerie(d, 5) ?? 0;
+                serie.ProdSerieBastidor = TextoSerie(d, 7);
+                serie.ProdSerieKm = DecimalSerie(d, 8);
+                serie.ProdSerieItv = FechaSerie(d, 9);
+                serie.ProdSerieFechamatricula = FechaSerie(d, 10);
+                serie.ProdSerieColor = TextoSerie(d, 11);
+                serie.ProdSerieCilindrada = TextoSerie(d, 12);
+                serie.ProdSeriePrecio = DecimalSerie(d, 13);
+                serie.ProdSerieCv = TextoSerie(d, 15);
+                serie.ProdSerieIva = DecimalSerie(d, 16);
+                serie.Save();
+            }
+        }
+
+        /// <summary>
+        /// The pieces (lengths) a supplier note line brings in, replacing those it had; the
+        /// regularisations it settles are marked as settled by the line.
+        /// </summary>
+        public static void ActualizarPiezasProducto(int iIdLinea, ErpVistaPiezasComprasCollection piezas, ErpVistaPiezasRegularizacionCollection regularizacion, int iDependiente)
+        {
+            EliminaPiezas(iIdLinea);
+            if (piezas != null)
+                foreach (ErpVistaPiezasCompras p in piezas)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                        "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, linea_prov_fk, cantidad) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                        p.CodigoArt, p.CodigoAlm, p.PaqueteFk, p.Medida, iIdLinea, p.Piezas);
+            if (regularizacion != null)
+                foreach (ErpVistaPiezasRegularizacion r in regularizacion)
+                    if (r.Seleccionado.GetValueOrDefault())
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "UPDATE ERP_PIEZAS_REGULARIZACION SET regulada = 1, usuario_regula = @p2, linea_alb_prov_fk = @p1 WHERE id_regula = @p0",
+                            r.IdRegula, iIdLinea, iDependiente.ToString());
+        }
+
+        /// <summary>Removes the pieces a supplier note line brought in.</summary>
+        public static void EliminaPiezas(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE linea_prov_fk = @p0", iIdLinea);
+        }
     }
 }

@@ -10,6 +10,7 @@ using TiendaDatos;
 using ControlFormulario;
 using System.IO.Compression;
 #endregion
+using galriVik.PedCliente;
 
 namespace galriVik.AlbaranCliente
 {

@@ -90,17 +90,17 @@ namespace galriVik.PedCliente
         {
             if (!EsNuevo)
                 PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
-            else if (_pedido.IspedidoCliente_CodClienteNull() && clt_pedido != "")
+            else if (_pedido.IsNull("pedidoCliente_CodCliente") && clt_pedido != "")
                 _pedido.pedidoCliente_CodCliente = clt_pedido;
-            if (_pedido.IspedidoCliente_SerieNull())
+            if (_pedido.IsNull("pedidoCliente_Serie"))
                 _pedido.pedidoCliente_Serie = SeriesData.SERIEPEDIDOCLI ?? "";
             txtSerie.Text = _pedido.pedidoCliente_Serie;
             txtSerie.ReadOnly = !EsNuevo;
-            txtNumero.Text = _pedido.IspedidoCliente_NumNull() ? "" : _pedido.pedidoCliente_Num.ToString();
-            txtEjercicio.Text = _pedido.IspedidoCliente_EjercicioNull() ? DateTime.Now.Year.ToString() : _pedido.pedidoCliente_Ejercicio;
-            dtFecha.Value = _pedido.IspedidoCliente_FechaNull() ? DateTime.Now : _pedido.pedidoCliente_Fecha;
-            txtCodCliente.Text = _pedido.IspedidoCliente_CodClienteNull() ? "" : _pedido.pedidoCliente_CodCliente;
-            txtRazonSocial.Text = _pedido.IspedidoCliente_clirazonSocialNull() ? "" : _pedido.pedidoCliente_clirazonSocial;
+            txtNumero.Text = _pedido.IsNull("pedidoCliente_Num") ? "" : _pedido.pedidoCliente_Num.ToString();
+            txtEjercicio.Text = _pedido.IsNull("pedidoCliente_Ejercicio") ? DateTime.Now.Year.ToString() : _pedido.pedidoCliente_Ejercicio;
+            dtFecha.Value = _pedido.IsNull("pedidoCliente_Fecha") ? DateTime.Now : _pedido.pedidoCliente_Fecha;
+            txtCodCliente.Text = _pedido.IsNull("pedidoCliente_CodCliente") ? "" : _pedido.pedidoCliente_CodCliente;
+            txtRazonSocial.Text = _pedido.IsNull("pedidoCliente_clirazonSocial") ? "" : _pedido.pedidoCliente_clirazonSocial;
             bsLineas.DataSource = _ds.ERP_PEDIDO_CLIENTE_LINEAS;
             bsLineas.Filter = "PedCliLinea_pedido_fk = " + _pedido.pedidoCliente_Id;
             _ds.ERP_PEDIDO_CLIENTE_LINEAS.TableNewRow += ERP_PEDIDO_CLIENTE_LINEAS_TableNewRow;
@@ -144,7 +144,7 @@ namespace galriVik.PedCliente
             _pedido.pedidoCliente_clirazonSocial = txtRazonSocial.Text;
             _pedido.pedidoCliente_FMod = DateTime.Now;
             _pedido.pedidoCliente_userMod = EmpresaData.Usuario;
-            if (nuevo && _pedido.IspedidoCliente_NumNull())
+            if (nuevo && _pedido.IsNull("pedidoCliente_Num"))
                 _pedido.pedidoCliente_Num = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, _pedido.pedidoCliente_Ejercicio, _pedido.pedidoCliente_Serie);
             if (_pedido.RowState == DataRowState.Detached)
                 _ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(_pedido);

@@ -75,7 +75,7 @@ namespace galriVik.PedInternos
                 return;
             }
             string almacen = cmbAlmacen.SelectedItem.ToString();
-            _pedido.interno_alm_destino = almacen.Substring(0, almacen.IndexOf(" - "));
+            _pedido["interno_alm_destino"] = almacen.Substring(0, almacen.IndexOf(" - "));
             _pedido.interno_cantidad_pedida = numCantidad.Value;
             _pedido.interno_comentario = txtComentario.Text.Trim() == "" ? " " : txtComentario.Text;
             DialogResult = DialogResult.OK;
