@@ -18,6 +18,16 @@ namespace BusinessObjects
 		{
 		}
 
+		/// <summary>The shipment number the next shipment of requests takes: one after the highest given.</summary>
+		public static int dameSiguienteNumeroEnvio()
+		{
+			NecesidadesCollection necesidades = new NecesidadesCollection();
+			necesidades.Query.es.Top = 1;
+			necesidades.Query.Where(necesidades.Query.Envio.IsNotNull());
+			necesidades.Query.OrderBy(necesidades.Query.Envio.Descending);
+			return necesidades.Query.Load() ? necesidades[0].Envio.GetValueOrDefault() + 1 : 1;
+		}
+
 		protected override IMetadata Meta
 		{
 			get

@@ -1414,6 +1414,17 @@ namespace TiendaNegocio
             return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea);
         }
 
+        /// <summary>The breakdown for a document of VAT table iTablaIva: its lines carry their own rates, so it is the same breakdown.</summary>
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, int iTablaIva)
+        {
+            return ObtenerDesgloseIva(lineas, aplicaRE, bRedondea);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, int iTablaIva)
+        {
+            return ObtenerDesgloseIva(lineas, aplicaRE, out baseImponible, out cuotaIva, out cuotaRE, bRedondea);
+        }
+
         public static DataSet ObtenerDesgloseIva(ErpAlbaranClienteLineasCollection lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea)
         {
             List<decimal[]> l = new List<decimal[]>();

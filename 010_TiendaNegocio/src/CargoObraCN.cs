@@ -367,5 +367,73 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[1] + " SET Cliente = @p0, Obra = @p1, Fase = @p2 WHERE parte_id = @p3",
                     cliente, (object)id_obra ?? DBNull.Value, (object)id_apartado ?? DBNull.Value, id_parte);
         }
+
+        /// <summary>
+        /// Charges a supplier note line to the note's work: a material charge (idCargo -1: a new
+        /// one; else that charge, updated) with the line's product, quantity, cost and warehouse,
+        /// department iDepartamento, tied to the note (IdAlbProv) and the line tied to it
+        /// (APLineaCargoFk).
+        /// </summary>
+        public static void inserta_cargo_de_proveedor(int iIdLinea, int iDepartamento, int idCargo)
+        {
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea)) return;
+            ErpAlbaranProveedor alb = new ErpAlbaranProveedor();
+            if (!alb.LoadByPrimaryKey(linea.APLineaAlbProveedorFk.GetValueOrDefault())) return;
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            if (idCargo == -1 || !cargo.LoadByPrimaryKey(idCargo))
+            {
+                cargo = new ErpObrCargosMateriales();
+                cargo.AddNew();
+                ErpObras obra = new ErpObras();
+                if (obra.LoadByPrimaryKey(alb.AlbProveedorNumObra.GetValueOrDefault()))
+                    cargo.Cliente = int.TryParse(obra.ObraCodCliente, out int cli) ? cli : 0;
+                else
+                    cargo.Cliente = 0;
+                cargo.Obra = alb.AlbProveedorNumObra;
+                cargo.Fase = alb.AlbproveedorApartadoFk;
+                cargo.Estado = "";
+                cargo.TipoCar = "M";
+            }
+            cargo.CodigoArt = linea.APLineaCodArticulo;
+            cargo.Descripcion = linea.APLineaArticuloDescripcion;
+            cargo.Cantidad = linea.APLineaCantidad;
+            cargo.PrecioCosto = linea.APLineaCantidad.GetValueOrDefault() == 0 ? linea.APLineaPrecio : linea.APLineaTotal.GetValueOrDefault() / linea.APLineaCantidad.GetValueOrDefault();
+            cargo.Precio = cargo.PrecioCosto;
+            cargo.Almacen = linea.APLineaCodAlmacen;
+            cargo.Fecha = alb.AlbProveedorFecha;
+            cargo.TipoDocumento = "ALBPROV";
+            cargo.SerieDoc = alb.AlbProveedorSerie;
+            cargo.NumDoc = alb.AlbProveedorNum;
+            cargo.EjerDoc = int.TryParse(alb.AlbProveedorEjercicio, out int ej) ? ej : (int?)null;
+            cargo.IdAlbProv = alb.AlbProveedorId;
+            cargo.LineaDoc = iIdLinea;
+            cargo.DocumentoAlb = alb.AlbProveedorSerie + "-" + alb.AlbProveedorNum.GetValueOrDefault() + "/" + alb.AlbProveedorEjercicio;
+            if (iDepartamento != -1)
+            {
+                cargo.DepartamentoFk = iDepartamento;
+                cargo.CodDepartamento = Departamentos.devuelvecodigo(iDepartamento);
+            }
+            cargo.Save();
+            linea.APLineaCargoFk = cargo.Id;
+            linea.Save();
+        }
+
+        /// <summary>Removes the work charge that the supplier note line made (when the line goes or leaves the work).</summary>
+        public static void Elimina_cargo_de_proveedor(int iIdLinea)
+        {
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea) || !linea.APLineaCargoFk.HasValue) return;
+            int idCargo = linea.APLineaCargoFk.Value;
+            linea.APLineaCargoFk = null;
+            linea.Save();
+            Elimina_cargo_de_proveedor_final(idCargo);
+        }
+
+        /// <summary>Removes the work charge with that id.</summary>
+        public static void Elimina_cargo_de_proveedor_final(int idCargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MATERIALES WHERE id = @p0", idCargo);
+        }
     }
 }

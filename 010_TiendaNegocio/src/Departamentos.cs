@@ -199,5 +199,42 @@ namespace TiendaNegocio
                 inserta_hijos(h.IdDepart.GetValueOrDefault(), copia.IdDepart.GetValueOrDefault(), sCodOrigen, sCodDestino);
             }
         }
+
+        /// <summary>
+        /// The business unit a new document takes: the clerk's (depen, its code) unit for that
+        /// side (columna: unidad_negocio_venta or unidad_negocio_compra), else the series'
+        /// (serie_unidad_negocio). Returns its code ("" when none), its name and id (-1).
+        /// </summary>
+        private static string unidad_negocio(string sSerie, string sDependiente, string columna, out string nombre, out int id)
+        {
+            nombre = "";
+            id = -1;
+            object o = null;
+            int iDep;
+            if (int.TryParse(sDependiente, out iDep))
+                o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT " + columna + " FROM ERP_DEPENDIENTES WHERE Codigo = @p0", iDep);
+            if (o == null || o == DBNull.Value)
+                o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_unidad_negocio FROM ERP_SERIES WHERE serie_codigo = @p0", sSerie ?? "");
+            if (o == null || o == DBNull.Value)
+                return "";
+            ErpDepartamentos d = PorId(Convert.ToInt32(o));
+            if (d == null)
+                return "";
+            nombre = d.Nombre;
+            id = d.IdDepart.GetValueOrDefault();
+            return d.Codigo;
+        }
+
+        /// <summary>The business unit of a new purchase document (see unidad_negocio).</summary>
+        public static string devuelve_unidad_negocio_compras(string sSerie, string sDependiente, out string nombre, out int id)
+        {
+            return unidad_negocio(sSerie, sDependiente, "unidad_negocio_compra", out nombre, out id);
+        }
+
+        /// <summary>The business unit of a new sales document (see unidad_negocio).</summary>
+        public static string devuelve_unidad_negocio_ingreso(string sSerie, string sDependiente, out string nombre, out int id)
+        {
+            return unidad_negocio(sSerie, sDependiente, "unidad_negocio_venta", out nombre, out id);
+        }
     }
 }

@@ -789,5 +789,28 @@ namespace TiendaNegocio
             lineas.Save();
             return id;
         }
+
+        /// <summary>
+        /// Invoices supplier notes of one supplier: the supplier's invoice sFacProv (its concept), dated fecha,
+        /// registered in series (centre) serie with its next number; the notes are marked invoiced
+        /// (as FacturasProveedorCN.CreaFacturaDeAlbaranes does). Returns the invoice's id.
+        /// </summary>
+        public static int FacturarAlbaranProveedor(string sFacProv, DateTime fecha, string serie, string sCodProveedor, int[] albaranes)
+        {
+            ErpAlbaranProveedor primero = new ErpAlbaranProveedor();
+            bool aplicaRE = albaranes.Length > 0 && primero.LoadByPrimaryKey(albaranes[0]) && primero.AlbProveedorAplicaRE.GetValueOrDefault();
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos.Add("Serie", serie);
+            datos.Add("Numero", "");
+            datos.Add("Fecha", fecha.ToShortDateString());
+            int id = FacturasProveedorCN.CreaFacturaDeAlbaranes(new List<int>(albaranes), datos, aplicaRE);
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            if (factura.LoadByPrimaryKey(id))
+            {
+                if (!string.IsNullOrEmpty(sFacProv)) factura.Concepto = sFacProv;
+                factura.Save();
+            }
+            return id;
+        }
     }
 }
