@@ -757,7 +757,7 @@ namespace galriVik.PedProveedor
                     inicializando = true;
                     decimal precio = 0;
                     PactoCN.inicializaPrecioCompra(EmpresaData.Empresa, ref refprov, comboBoxTipo, fecha,
-                                                   ref desc, ref precio, 
+                                                   ref desc, out precio, 
                                            unidades, fila.PPLinea_CodArticulo, sCodProveedor, pPLinea_CodAlmacenTextBox.Text, false);
 
                     inicializando = false;
@@ -875,7 +875,7 @@ namespace galriVik.PedProveedor
                         inicializando = true;
                         decimal precio = 0;
                         PactoCN.inicializaPrecioCompra(EmpresaData.Empresa, ref refprov, comboBoxTipo, fecha, 
-                                             ref desc, ref precio, unidades, 
+                                             ref desc, out precio, unidades, 
                                              fila.PPLinea_CodArticulo, sCodProveedor, pPLinea_CodAlmacenTextBox.Text, false);
 
                         inicializando = false;
@@ -1085,7 +1085,7 @@ namespace galriVik.PedProveedor
                 // The final true argument marks this as a quantity change. The price, reference
                 // and discounts are replaced only when the lookup reports success; otherwise the
                 // current price is kept and only totals are recalculated.
-                if (PactoCN.inicializaPrecioCompra(EmpresaData.Empresa,ref refprov, comboBoxTipo, fecha, ref desc, ref temp1,
+                if (PactoCN.inicializaPrecioCompra(EmpresaData.Empresa,ref refprov, comboBoxTipo, fecha, ref desc, out temp1,
                                        fila.PPLinea_Cantidad,
                                        fila.PPLinea_CodArticulo, sCodProveedor, pPLinea_CodAlmacenTextBox.Text, true))
                 {
@@ -1498,7 +1498,7 @@ namespace galriVik.PedProveedor
                 if (comboBoxTipo.Text == "Precio Última Compra")
                 {
                     if (PactoCN.obtener_precio(
-                                   fila.PPLinea_CodArticulo, sCodProveedor, 0, fecha, ref desc, ref temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
+                                   fila.PPLinea_CodArticulo, sCodProveedor, 0, fecha, ref desc, out temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
                     {
                         fila.PPLinea_Precio = temp1;
 
@@ -1517,7 +1517,7 @@ namespace galriVik.PedProveedor
                 else if (comboBoxTipo.Text == "Precio De Compra Fijo")
                 {
                     if (PactoCN.obtener_precio(
-                                   fila.PPLinea_CodArticulo, sCodProveedor, 1, fecha, ref desc, ref temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
+                                   fila.PPLinea_CodArticulo, sCodProveedor, 1, fecha, ref desc, out temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
                     {
                         fila.PPLinea_Precio = temp1;
                         pPLinea_PrecioTextBox.Text = string.Format("{0:C" + EmpresaData.DECIMALESCOMPRAS.ToString() + "}",
@@ -1536,7 +1536,7 @@ namespace galriVik.PedProveedor
                     if (comboBoxTipo.Text == "Precio Pacto Proveedor")
                     {
                         if (PactoCN.obtener_precio(
-                                       fila.PPLinea_CodArticulo, sCodProveedor, 2, fecha, ref desc, ref temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
+                                       fila.PPLinea_CodArticulo, sCodProveedor, 2, fecha, ref desc, out temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
                         {
                             fila.PPLinea_Precio = temp1;
                             pPLinea_PrecioTextBox.Text = string.Format("{0:C" + EmpresaData.DECIMALESCOMPRAS.ToString() + "}",
@@ -1554,7 +1554,7 @@ namespace galriVik.PedProveedor
                     else
                     {
                         if (PactoCN.obtener_precio(
-                                       fila.PPLinea_CodArticulo, sCodProveedor, 3, fecha, ref desc, ref temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
+                                       fila.PPLinea_CodArticulo, sCodProveedor, 3, fecha, ref desc, out temp1, fila.PPLinea_Cantidad, fila.PPLinea_CodAlmacen))
                         {
 
                             fila.PPLinea_Precio = temp1;

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using TiendaComun;
+using TiendaDatos;
+
+namespace TiendaNegocio
+{
+    /// <summary>The product offers (ERP_OFERTAS): a sale product with a discount, price or gift between two dates, for one store or all.</summary>
+    public static class OfertasCN
+    {
+        private const string SelectOfertas = "SELECT * FROM ERP_OFERTAS";
+
+        /// <summary>The offers still running (not ended before today).</summary>
+        public static void CargaOfertas(OfertasDS ofertas)
+        {
+            CargaOfertas(ofertas, DateTime.Today);
+        }
+
+        /// <summary>The offers that had not ended by desde.</summary>
+        public static void CargaOfertas(OfertasDS ofertas, DateTime desde)
+        {
+            ofertas.ERP_OFERTAS.Clear();
+            ConsultaCN.Rellenar(ofertas.ERP_OFERTAS, ConfigSQL.Empresa, SelectOfertas + " WHERE oferta_ffin IS NULL OR oferta_ffin >= @p0 ORDER BY oferta_finicio, oferta_id", desde.Date);
+        }
+
+        /// <summary>Every offer of the product, newest first.</summary>
+        public static void CargaOfertasArticulo(OfertasDS ofertas, string sCodArticulo)
+        {
+            ofertas.ERP_OFERTAS.Clear();
+            ConsultaCN.Rellenar(ofertas.ERP_OFERTAS, ConfigSQL.Empresa, SelectOfertas + " WHERE oferta_codVenta = @p0 ORDER BY oferta_finicio DESC, oferta_id DESC", sCodArticulo);
+        }
+
+        /// <summary>The product's offers running today for the store (or for every store).</summary>
+        public static void CargaOfertasArticulo(OfertasDS ofertas, string sCodArticulo, string sAlmacen)
+        {
+            ofertas.ERP_OFERTAS.Clear();
+            ConsultaCN.Rellenar(ofertas.ERP_OFERTAS, ConfigSQL.Empresa,
+                SelectOfertas + " WHERE oferta_codVenta = @p0 AND (oferta_almacen IS NULL OR oferta_almacen = '' OR oferta_almacen = @p1) AND oferta_finicio <= @p2 AND (oferta_ffin IS NULL OR oferta_ffin >= @p2) ORDER BY oferta_finicio DESC, oferta_id DESC",
+                sCodArticulo, sAlmacen ?? "", DateTime.Today);
+        }
+
+        /// <summary>True when the product has an offer running on fecha for the store (or for every store).</summary>
+        public static bool EstaEnOferta(string sCodArticulo, DateTime fecha, string sAlmacen)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_OFERTAS WHERE oferta_codVenta = @p0 AND (oferta_almacen IS NULL OR oferta_almacen = '' OR oferta_almacen = @p1) AND oferta_finicio <= @p2 AND (oferta_ffin IS NULL OR oferta_ffin >= @p2)",
+                sCodArticulo, sAlmacen ?? "", fecha.Date)) > 0;
+        }
+
+        /// <summary>The discount (%) of the offer.</summary>
+        public static decimal descuento(int idOferta)
+        {
+            object d = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT oferta_PorcDcto FROM ERP_OFERTAS WHERE oferta_id = @p0", idOferta);
+            return d == null ? 0 : Convert.ToDecimal(d);
+        }
+
+        /// <summary>
+        /// True when another offer of the same product, for the same store (an offer without store
+        /// counts for every store), overlaps the dates from inicio to fin.
+        /// </summary>
+        public static bool ConflictoOferta(string sCodArticulo, DateTime inicio, DateTime fin, string sAlmacen)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_OFERTAS WHERE oferta_codVenta = @p0 AND (@p1 = '' OR oferta_almacen IS NULL OR oferta_almacen = '' OR oferta_almacen = @p1) " +
+                "AND oferta_finicio <= @p3 AND (oferta_ffin IS NULL OR oferta_ffin >= @p2)",
+                sCodArticulo, sAlmacen ?? "", inicio.Date, fin.Date)) > 0;
+        }
+
+        /// <summary>
+        /// Saves the added, changed and deleted offers (a new one gets its id); false when the
+        /// save fails.
+        /// </summary>
+        public static bool ActualizarDatos(OfertasDS ofertas)
+        {
+            try
+            {
+                DataTable t = ofertas.ERP_OFERTAS;
+                List<string> columnas = new List<string>();
+                foreach (DataColumn c in t.Columns)
+                    if (c.ColumnName != "oferta_id") columnas.Add(c.ColumnName);
+                using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
+                {
+                    cn.Open();
+                    foreach (DataRow r in t.Select("", "", DataViewRowState.Deleted))
+                        Comando(cn, "DELETE FROM ERP_OFERTAS WHERE oferta_id = @id", new string[0], r, DataRowVersion.Original).ExecuteNonQuery();
+                    foreach (DataRow r in t.Select("", "", DataViewRowState.ModifiedCurrent))
+                    {
+                        List<string> sets = columnas.ConvertAll(c => c + " = @" + c);
+                        Comando(cn, "UPDATE ERP_OFERTAS SET " + string.Join(", ", sets.ToArray()) + " WHERE oferta_id = @id", columnas, r, DataRowVersion.Current).ExecuteNonQuery();
+                    }
+                    foreach (DataRow r in t.Select("", "", DataViewRowState.Added))
+                    {
+                        List<string> valores = columnas.ConvertAll(c => "@" + c);
+                        object id = Comando(cn, "INSERT INTO ERP_OFERTAS (" + string.Join(", ", columnas.ToArray()) + ") VALUES (" + string.Join(", ", valores.ToArray()) + "); SELECT SCOPE_IDENTITY()",
+                            columnas, r, DataRowVersion.Current).ExecuteScalar();
+                        bool ro = t.Columns["oferta_id"].ReadOnly;
+                        t.Columns["oferta_id"].ReadOnly = false;
+                        r["oferta_id"] = Convert.ToInt32(id);
+                        t.Columns["oferta_id"].ReadOnly = ro;
+                    }
+                }
+                t.AcceptChanges();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Funciones.ProcesaExcepcionCNegocio(ex);
+                return false;
+            }
+        }
+
+        private static SqlCommand Comando(SqlConnection cn, string sql, IEnumerable<string> columnas, DataRow r, DataRowVersion version)
+        {
+            SqlCommand cmd = new SqlCommand(sql, cn);
+            foreach (string c in columnas)
+                cmd.Parameters.AddWithValue("@" + c, r[c, version] ?? DBNull.Value);
+            cmd.Parameters.AddWithValue("@id", r["oferta_id", version]);
+            return cmd;
+        }
+    }
+}
