@@ -239,5 +239,61 @@ namespace TiendaNegocio
             m.Save();
             return m.MovCajaId.GetValueOrDefault(-1);
         }
+
+        /// <summary>
+        /// Collects iImporte of the delivery note at the till: a collection movement (method, till,
+        /// cashier, date and key from datos, as the payment form gives them) on the note, and
+        /// the note's pending amount lowered by it (paid when nothing is left).
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran_importe_asigando(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte)
+        {
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, dImporte, 0);
+        }
+
+        private static void Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran) || dImporte == 0) return;
+            ErpMovimientoCajaCollection col = new ErpMovimientoCajaCollection();
+            ErpMovimientoCaja m = col.AddNew();
+            DateTime fecha;
+            string valor;
+            if (datos == null || !datos.TryGetValue("fecha", out valor) || !DateTime.TryParse(valor, out fecha)) fecha = DateTime.Now;
+            int n;
+            if (datos != null && datos.TryGetValue("caja", out valor) && int.TryParse(valor, out n) && n > 0) m.MovCajaCajaFk = n;
+            if (datos != null && datos.TryGetValue("detalle", out valor) && int.TryParse(valor, out n) && n > 0) m.MovCajaDetalleCajaFk = n;
+            if (datos != null && datos.TryGetValue("metodo", out valor) && int.TryParse(valor, out n) && n > 0) m.MovCajaFpagoFk = n;
+            m.MovCajaCodCajero = datos != null && datos.TryGetValue("cajero", out valor) && valor != "" ? valor : iUsuario.ToString();
+            m.MovCajaClaveCobro = datos != null && datos.TryGetValue("clave", out valor) ? valor : "";
+            m.MovCajaTipo = (int)TiendaComun.Enumerados.AlContadoTipo.cobrosPagos;
+            m.MovCajaArqueo = false;
+            m.CecontaContab = false;
+            m.MovCajaFecha = fecha.ToShortDateString();
+            m.MovCajaHora = DateTime.Now.ToShortTimeString();
+            m.MovCajaFCreacion = DateTime.Now;
+            m.MovCajaEjercicio = fecha.Year.ToString();
+            m.MovCajaObservacion = sObservaciones;
+            m.MovCajaCantidad = dImporte;
+            m.MovCajaDoc = a.AlbaranClienteSerie.Trim() + "\\" + a.AlbaranClienteNum.GetValueOrDefault() + "\\" + a.AlbaranClienteEjercicio.Trim();
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran;
+            m.MovCajaCodCliente = a.AlbaranClienteCodCliente;
+            if (iIdAgrupa > 0) m.MovCajaIdAgrupa = iIdAgrupa;
+            col.Save();
+            a.AlbaranClientePendiente = a.AlbaranClientePendiente.GetValueOrDefault() - dImporte;
+            a.AlbaranClienteAlbaranPagado = a.AlbaranClientePendiente.GetValueOrDefault() == 0;
+            a.Save();
+        }
+
+        /// <summary>
+        /// Collects what is pending of the delivery note (see Apunte_Cobrar_Albaran_importe_asigando),
+        /// grouped under iIdAgrupa when it is given; bDevolucion books it as money given back.
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, bool bDevolucion, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            decimal pendiente = a.AlbaranClientePendiente.GetValueOrDefault();
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, bDevolucion ? -pendiente : pendiente, iIdAgrupa);
+        }
     }
 }
