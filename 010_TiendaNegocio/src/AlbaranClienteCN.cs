@@ -1687,5 +1687,80 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
                 SelectAlbaranes + " WHERE albaranCliente_Fecha >= @p0 AND albaranCliente_Fecha < @p1 ORDER BY albaranCliente_Fecha, albaranCliente_Num", desde.Date, hasta.Date.AddDays(1));
         }
+
+        /// <summary>
+        /// A customer delivery note made from a supplier note of a work: for the work's customer
+        /// (obra_codCliente of the work AlbProveedor_numObra), today, in the company's note series,
+        /// with the supplier note's lines (product, description, quantity, warehouse, price and
+        /// VAT), keeping "series/number/year" of the supplier note in albaranCliente_albProv. Not
+        /// saved: the caller saves it.
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosAlbaranProv(int iIdAlbProv)
+        {
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            if (!ap.LoadByPrimaryKey(iIdAlbProv))
+                return ds;
+            ErpObras obra = new ErpObras();
+            obra.LoadByPrimaryKey(ap.AlbProveedorNumObra.GetValueOrDefault());
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == (obra.ObraCodCliente ?? ""));
+            if (!cliente.Query.Load())
+                throw new Exception("La obra del albarán de proveedor no tiene cliente");
+            DateTime hoy = DateTime.Today;
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            Pon(a, "albaranCliente_Serie", SeriesData.SERIEALBCLI);
+            Pon(a, "albaranCliente_Ejercicio", hoy.Year.ToString());
+            Pon(a, "albaranCliente_Periodo", hoy.Month.ToString());
+            Pon(a, "albaranCliente_Fecha", hoy);
+            Pon(a, "albaranCliente_Activo", true);
+            Pon(a, "albaranCliente_cancelado", false);
+            Pon(a, "albaranCliente_CodCliente", cliente.ClienteCodigo);
+            Pon(a, "albaranCliente_clinombre", cliente.ClienteNombre);
+            Pon(a, "albaranCliente_clirazonSocial", cliente.ClienteRazonSocial);
+            Pon(a, "albaranCliente_cliidentificacionFiscal", cliente.ClienteIdentificacionFiscal);
+            Pon(a, "albaranCliente_cliaplicaRE", false);
+            Pon(a, "albaranCliente_numObra", ap.AlbProveedorNumObra);
+            Pon(a, "albaranCliente_ejercicioObra", obra.ObraEjercicio);
+            Pon(a, "albaranCliente_albProv", ap.AlbProveedorSerie + "/" + ap.AlbProveedorNum.GetValueOrDefault() + "/" + ap.AlbProveedorEjercicio);
+            Pon(a, "albaranCliente_statusFacturado", 0);
+            ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(a);
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            ErpAlbProvLineasCollection lineas = new ErpAlbProvLineasCollection();
+            lineas.Query.Where(lineas.Query.APLineaAlbProveedorFk == iIdAlbProv);
+            lineas.Query.OrderBy(lineas.Query.APLineaId.Ascending);
+            lineas.Query.Load();
+            foreach (ErpAlbProvLineas lp in lineas)
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                decimal total = lp.APLineaTotal.GetValueOrDefault(), cuota = Math.Round(total * lp.APLineaPorcIVA.GetValueOrDefault() / 100, 2, MidpointRounding.AwayFromZero);
+                Pon(l, "AlbCliLinea_albaran_fk", a.albaranCliente_Id);
+                Pon(l, "AlbCliLinea_CodArticulo", lp.APLineaCodArticulo);
+                Pon(l, "AlbCliLinea_prodDescripcion", lp.APLineaArticuloDescripcion);
+                Pon(l, "AlbCliLinea_Cantidad", lp.APLineaCantidad.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Precio", lp.APLineaPrecio.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcDto", lp.APLineaPorcDto.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_DctoLineal", lp.APLineaDctoLineal.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcIVA", lp.APLineaPorcIVA.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Total", total);
+                Pon(l, "AlbCliLinea_CuotaIvaTotal", cuota);
+                Pon(l, "AlbCliLinea_TotalIva", total + cuota);
+                Pon(l, "AlbCliLinea_CodAlmacen", lp.APLineaCodAlmacen);
+                Pon(l, "AlbCliLinea_AlmacenNombre", lp.APLineaAlmacenNombre);
+                Pon(l, "AlbCliLinea_LoteProducto", lp.APLineaLoteProducto ?? "");
+                Pon(l, "AlbCliLinea_orden", orden++);
+                ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(l);
+                baseImp += total;
+                iva += cuota;
+            }
+            Pon(a, "albaranCliente_BaseImp", baseImp);
+            Pon(a, "albaranCliente_IVA", iva);
+            Pon(a, "albaranCliente_RE", 0m);
+            Pon(a, "albaranCliente_Importe", baseImp + iva);
+            Pon(a, "albaranCliente_TotalCobrar", baseImp + iva);
+            Pon(a, "albaranCliente_Pendiente", baseImp + iva);
+            return ds;
+        }
     }
 }
