@@ -25,6 +25,13 @@ namespace TiendaNegocio
             return PorCodigo(sCodCliente) != null;
         }
 
+        /// <summary>Whether the customer exists, and its business name (see ClienteToString).</summary>
+        public static bool ExisteCodigo(string sCodCliente, out string sDescripcion)
+        {
+            sDescripcion = ClienteToString(sCodCliente);
+            return ExisteCodigo(sCodCliente);
+        }
+
         /// <summary>Business name of the customer (its name when it has none); "" when unknown.</summary>
         public static string ClienteToString(string sCodCliente)
         {

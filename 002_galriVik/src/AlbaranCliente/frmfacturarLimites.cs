@@ -9,6 +9,7 @@ using TiendaDatos;
 using EntitySpaces.Interfaces;
 using System.Drawing.Printing;
 using galriVik.Informes2;
+using galriVik.Informes2.FacturaCliente;
 using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
@@ -1054,7 +1055,7 @@ namespace galriVik.AlbaranCliente
                                 // 0.
                                 if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                                 {
-                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString());
+                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString(), false);
                                     // Invoices needing due dates are collected here and handled
                                     // together in one dialog after the loop.
                                     ids_facturados_vencimientos.Add(fem.IdFactura.Value);
@@ -1153,7 +1154,7 @@ namespace galriVik.AlbaranCliente
                             {
                                 if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                                 {
-                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString());
+                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString(), false);
                                     ids_facturados_vencimientos.Add(fem.IdFactura.Value);
                                 }
                             }
@@ -1246,7 +1247,7 @@ namespace galriVik.AlbaranCliente
                             {
                                 if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                                 {
-                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString());
+                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString(), false);
                                     ids_facturados_vencimientos.Add(fem.IdFactura.Value);
                                 }
                             }
@@ -1342,7 +1343,7 @@ namespace galriVik.AlbaranCliente
                             {
                                if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                                 {
-                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString());
+                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString(), false);
                                     ids_facturados_vencimientos.Add(fem.IdFactura.Value);
                                 }
                             }
@@ -1388,7 +1389,7 @@ namespace galriVik.AlbaranCliente
                         {
                             if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                             {
-                                galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString());
+                                galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, alb_.AlbaranClienteSerie, dtfechaemision.Value.Year.ToString(), false);
                                 ids_facturados_vencimientos.Add(fem.IdFactura.Value);
                             }
                         }
@@ -1479,7 +1480,7 @@ namespace galriVik.AlbaranCliente
                             {
                                 if (Math.Abs(fem.TotalCobrar.GetValueOrDefault() - fem.Cobrado.GetValueOrDefault()) > 0)
                                 {
-                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString());
+                                    galriVik.Facturas.Vencimientos.frmVencimientosEmitidas vencer = new Facturas.Vencimientos.frmVencimientosEmitidas(cont, ser, dtfechaemision.Value.Year.ToString(), false);
                                     ids_facturados_vencimientos.Add(fem.IdFactura.Value);
                                 }
                             }
