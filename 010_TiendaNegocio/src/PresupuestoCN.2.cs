@@ -55,5 +55,20 @@ namespace TiendaNegocio
             if (presupuesto.ERP_PRESUPUESTO.Count > 0)
                 CargarLineasPresupuesto(presupuesto, presupuesto.ERP_PRESUPUESTO[0].presupuesto_Id);
         }
+
+        /// <summary>Loads the quote with that id for printing by chapters: its header and every line in chapter order.</summary>
+        public static void CargarPresupuestoCapitulo(PresupuestoDS presupuesto, int iIdPresupuesto)
+        {
+            CargarPresupuesto(presupuesto, iIdPresupuesto);
+            ConsultaCN.Rellenar(presupuesto.ERP_PRESUPUESTO_LINEAS, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 ORDER BY PresLinea_Orden_Capitulo, PresLinea_orden, PresLinea_Id", iIdPresupuesto);
+        }
+
+        /// <summary>Loads the quote with that id for printing with a template: its header and its lines in their order.</summary>
+        public static void CargarPresupuestoPlantilla(PresupuestoDS presupuesto, int iIdPresupuesto)
+        {
+            CargarPresupuesto(presupuesto, iIdPresupuesto);
+            CargarLineasPresupuesto(presupuesto, iIdPresupuesto);
+        }
     }
 }
