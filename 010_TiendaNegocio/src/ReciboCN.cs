@@ -157,6 +157,23 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Collects dImporte of the invoice (part of what it has left to collect), booked as one
+        /// movement of the grouping.
+        /// </summary>
+        public static void Dar_Documento_Por_Pagado_importeasignado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa, decimal dImporte)
+        {
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            if (!f.LoadByPrimaryKey(iIdFactura) || dImporte == 0) return;
+            ErpMovimientoCaja m = Apunte(dImporte, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.SerieFactura, f.NumeroFactura.GetValueOrDefault(), f.EjercicioFactura.GetValueOrDefault().ToString());
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
+            m.MovCajaCodCliente = f.CodCliente.GetValueOrDefault().ToString();
+            m.Save();
+            f.Cobrado = f.Cobrado.GetValueOrDefault() + dImporte;
+            f.Save();
+        }
+
+        /// <summary>
         /// Marks the invoice's due date collected (or, with bDevolucion, returned: no longer
         /// collected) and books the collection, or its return, against the invoice.
         /// </summary>
