@@ -1762,5 +1762,58 @@ namespace TiendaNegocio
             Pon(a, "albaranCliente_Pendiente", baseImp + iva);
             return ds;
         }
+
+        /// <summary>
+        /// Works out again the note's VAT summary from its lines (bases, rates and amounts per rate,
+        /// see Actualiza_Info_Iva_Cabecera_solo_bases) and its total with the surcharge, and saves it.
+        /// </summary>
+        public static void Actualiza_Info_Iva_Cabecera(int iIdAlbaran, bool bTpv)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            Actualiza_Info_Iva_Cabecera_solo_bases(a, bTpv);
+            a.AlbaranClienteImporte = a.AlbaranClienteBaseImp.GetValueOrDefault() + a.AlbaranClienteIVA.GetValueOrDefault() + a.AlbaranClienteRE.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>
+        /// Completes the saved note after its prices were taken again from the tariffs: each
+        /// line's VAT amount and total with VAT from its total and rate (chapter lines aside),
+        /// then the note's VAT summary and total (Actualiza_Info_Iva_Cabecera).
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbCliLinea_CuotaIvaTotal = ROUND(ISNULL(AlbCliLinea_Total, 0) * ISNULL(AlbCliLinea_PorcIVA, 0) / 100, 2), " +
+                "AlbCliLinea_TotalIva = ROUND(ISNULL(AlbCliLinea_Total, 0) * (1 + ISNULL(AlbCliLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE AlbCliLinea_albaran_fk = @p0 AND ISNULL(AlbcliLinea_es_capitulo, 0) = 0", iIdAlbaran);
+            Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
+        }
+
+        /// <summary>The note takes the operation type of its customer.</summary>
+        public static void Actualiza_Tipo_Operacion_desde_cliente(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            ErpCliente c = new ErpCliente();
+            c.Query.Where(c.Query.ClienteCodigo == a.AlbaranClienteCodCliente);
+            if (!c.Query.Load()) return;
+            a.AlbaranclienteTipoOpera = c.ClienteTipoOpera.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>After a note was made from orders: the order lines it serves get their served and pending quantities again.</summary>
+        public static void Actualiza_lineas_albaran_generado(int iIdAlbaran)
+        {
+            RestableceServido(obtener_lineas_de_pedidos(iIdAlbaran));
+        }
+
+        /// <summary>The notes of the series and year dated between desde and hasta, by number (the numbering gaps lie between them).</summary>
+        public static void ObtenerAlbaranesHuecos(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta, string ejercicio, string serie)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Fecha >= @p2 AND albaranCliente_Fecha < @p3 ORDER BY albaranCliente_Num",
+                serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using BusinessObjects;
 using System.Data;
 using System;
@@ -127,6 +128,26 @@ namespace TiendaNegocio
         {
             ErpPedidoCliente p = new ErpPedidoCliente();
             return p.LoadByPrimaryKey(iIdPedido) && p.PedidoClienteObraFk.HasValue ? p.PedidoClienteObraFk.Value : -1;
+        }
+
+        /// <summary>
+        /// What is left to serve of an order line measured in pieces: its pieces less those its
+        /// delivery-note lines took ("unidades"), and its measures ("medida1" … "medida3").
+        /// </summary>
+        public static Dictionary<string, decimal> RestoServir(int iIdLinea)
+        {
+            Dictionary<string, decimal> resto = new Dictionary<string, decimal>();
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT pedCliLinea_unidades_pieza, pedCliLinea_medida1, pedCliLinea_medida2, pedCliLinea_medida3, " +
+                "(SELECT ISNULL(SUM(Albclilinea_unidades_piezas), 0) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_PedidoLinea_Id = @p0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_Id = @p0", iIdLinea);
+            if (t.Rows.Count == 0) return resto;
+            DataRow r = t.Rows[0];
+            Func<int, decimal> d = i => r[i] == DBNull.Value ? 0 : Convert.ToDecimal(r[i]);
+            resto.Add("unidades", d(0) - d(4));
+            resto.Add("medida1", d(1));
+            resto.Add("medida2", d(2));
+            resto.Add("medida3", d(3));
+            return resto;
         }
     }
 }

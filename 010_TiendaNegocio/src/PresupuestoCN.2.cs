@@ -70,5 +70,24 @@ namespace TiendaNegocio
             CargarPresupuesto(presupuesto, iIdPresupuesto);
             CargarLineasPresupuesto(presupuesto, iIdPresupuesto);
         }
+
+        /// <summary>
+        /// Completes the saved quote after its prices were taken again from the tariffs: each
+        /// line's VAT amount and total with VAT from its total and rate (chapter lines aside),
+        /// then the quote's base, VAT and total from its lines.
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdPresupuesto)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRESUPUESTO_LINEAS SET PresLinea_CuotaIvaTotal = ROUND(ISNULL(PresLinea_Total, 0) * ISNULL(PresLinea_PorcIVA, 0) / 100, 2), " +
+                "PresLinea_TotalIva = ROUND(ISNULL(PresLinea_Total, 0) * (1 + ISNULL(PresLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0", iIdPresupuesto);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRESUPUESTO SET " +
+                "presupuesto_BaseImp = (SELECT ISNULL(SUM(PresLinea_Total), 0) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0), " +
+                "presupuesto_IVA = (SELECT ISNULL(SUM(PresLinea_CuotaIvaTotal), 0) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0), " +
+                "presupuesto_Importe = (SELECT ISNULL(SUM(PresLinea_TotalIva), 0) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0) " +
+                "WHERE presupuesto_Id = @p0", iIdPresupuesto);
+        }
     }
 }

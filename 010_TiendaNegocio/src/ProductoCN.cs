@@ -924,5 +924,12 @@ namespace TiendaNegocio
         {
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE linea_prov_fk = @p0", iIdLinea);
         }
+
+        /// <summary>True when the product is made to measure in the shop (producto_mecanizado): its lines ask for the cutting and machining.</summary>
+        public static bool Producto_Manufactura(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p != null && p.ProductoMecanizado.GetValueOrDefault();
+        }
     }
 }
