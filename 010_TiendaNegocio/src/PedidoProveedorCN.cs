@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -168,6 +169,26 @@ namespace TiendaNegocio
         public static decimal calcula_descuento_final(ListBox descuentos)
         {
             return CargoObraCN.calcula_descuento_final(descuentos);
+        }
+
+        /// <summary>
+        /// What is left to receive of an order line measured in pieces: its pieces less those its
+        /// supplier-note lines took ("unidades"), and its measures ("medida1" … "medida3").
+        /// </summary>
+        public static Dictionary<string, decimal> RestoServir(int iIdLinea)
+        {
+            Dictionary<string, decimal> resto = new Dictionary<string, decimal>();
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT PPLinea_unidades_piezas, PPLinea_medida1, PPLinea_medida2, PPLinea_medida3, " +
+                "(SELECT ISNULL(SUM(APLinea_unidades_piezas), 0) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_PedidoLinea_id = @p0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea);
+            if (t.Rows.Count == 0) return resto;
+            DataRow r = t.Rows[0];
+            Func<int, decimal> d = i => r[i] == DBNull.Value ? 0 : Convert.ToDecimal(r[i]);
+            resto.Add("unidades", d(0) - d(4));
+            resto.Add("medida1", d(1));
+            resto.Add("medida2", d(2));
+            resto.Add("medida3", d(3));
+            return resto;
         }
     }
 }
