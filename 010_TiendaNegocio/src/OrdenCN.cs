@@ -104,5 +104,11 @@ namespace TiendaNegocio
             p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
             return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0 && p.ProductoGestionPaquete.GetValueOrDefault();
         }
+
+        /// <summary>True when the customer order already has an exit (delivery) document (ERP_DOCUMENTO_ENTREGA).</summary>
+        public static bool Tiene_Documento_salida(int iIdPedido)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(TiendaComun.ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_DOCUMENTO_ENTREGA WHERE salida_doc_pedclt_fk = @p0", iIdPedido)) > 0;
+        }
     }
 }
