@@ -18,6 +18,7 @@ using TiendaComun;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;
+using galriVik.Informes2.AlbaranCliente;
 
 
 namespace galriVik.AlbaranCliente

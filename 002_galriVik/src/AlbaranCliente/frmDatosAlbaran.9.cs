@@ -23,6 +23,7 @@ using galriVik.Ditas;
 using galriVik.Genericas;
 using DevExpress.XtraTreeList.Nodes;
 using KeyData = TiendaComun.KeyData;
+using galriVik.Informes2.AlbaranCliente;
 
 namespace galriVik.AlbaranCliente
 {

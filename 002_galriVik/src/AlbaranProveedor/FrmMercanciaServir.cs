@@ -27,6 +27,8 @@ using galriVik.Informes2;
 using galriVik.PedCliente;
 using galriVik.PedProveedor;
 using System.Linq;
+using galriVik.Informes2.AlbaranCliente;
+using galriVik.Informes2.PedidoCliente;
 
 namespace galriVik.AlbaranProveedor
 {

@@ -15,6 +15,7 @@ using DevExpress.XtraPrinting;
 using galriVik.Productos;
 using TiendaNegocio;
 using TiendaComun;
+using galriVik.Informes2.PedidoProveedor;
 
 namespace galriVik.PedProveedor 
 {

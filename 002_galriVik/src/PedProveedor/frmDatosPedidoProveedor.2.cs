@@ -16,6 +16,7 @@ using galriVik.Informes2;
 using DevExpress.XtraWizard;
 using BusinessObjects;
 using System.Collections.Generic;
+using galriVik.Informes2.PedidoProveedor;
 
 namespace galriVik.PedProveedor
 {

@@ -18,6 +18,7 @@ using galriVik.Comunes;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using galriVik.Productos;
+using galriVik.Informes2.PedidoProveedor;
 
 namespace galriVik.PedProveedor
 {
