@@ -149,5 +149,35 @@ namespace TiendaNegocio
             resto.Add("medida3", d(3));
             return resto;
         }
+
+        /// <summary>
+        /// Completes a saved order line from the line form: its cost and average cost, tariff,
+        /// rental units and warehouse name, the VAT amounts of the line, then the order's base,
+        /// VAT and total from its lines. bSoloLinea leaves the order's totals as they are.
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Linea_PedidoCli(int iIdLinea, int iIdPedido, string sCodArticulo, string sCodAlmacen, decimal dCosto, decimal dCostoMedio,
+            string sTarifa, decimal dUnidadesAlquiler, bool bSoloLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_Costo = @p1, PedCliLinea_CostoMedio = @p2, pedCliLinea_codTarifa = @p3, pedCliLinea_Undes_Alquiler = @p4, " +
+                "PedCliLinea_AlmacenNombre = (SELECT almacen_nombre FROM ERP_ALMACEN WHERE almacen_codigo = @p5), " +
+                "PedCliLinea_CuotaIvaTotal = ROUND(ISNULL(PedCliLinea_Total, 0) * ISNULL(PedCliLinea_PorcIVA, 0) / 100, 2), " +
+                "PedCliLinea_TotalIva = ROUND(ISNULL(PedCliLinea_Total, 0) * (1 + ISNULL(PedCliLinea_PorcIVA, 0) / 100), 2) WHERE PedCliLinea_Id = @p0",
+                iIdLinea, dCosto, dCostoMedio, sTarifa ?? "", dUnidadesAlquiler, sCodAlmacen ?? "");
+            if (bSoloLinea) return;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_CLIENTE SET " +
+                "pedidoCliente_BaseImp = (SELECT ISNULL(SUM(PedCliLinea_Total), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0), " +
+                "pedidoCliente_IVA = (SELECT ISNULL(SUM(PedCliLinea_CuotaIvaTotal), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0), " +
+                "pedidoCliente_Importe = (SELECT ISNULL(SUM(PedCliLinea_TotalIva), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0) WHERE pedidoCliente_Id = @p0", iIdPedido);
+        }
+
+        /// <summary>The same completion for a line just added (see Rellena_Nuevos_Datos_Linea_PedidoCli); returns the line's id.</summary>
+        public static int Rellena_Nuevos_Datos_Linea_PedidoCli_Nueva(int iIdLinea, int iIdPedido, string sCodArticulo, string sCodAlmacen, decimal dCosto, decimal dCostoMedio,
+            string sTarifa, decimal dUnidadesAlquiler, bool bSoloLinea)
+        {
+            Rellena_Nuevos_Datos_Linea_PedidoCli(iIdLinea, iIdPedido, sCodArticulo, sCodAlmacen, dCosto, dCostoMedio, sTarifa, dUnidadesAlquiler, bSoloLinea);
+            return iIdLinea;
+        }
     }
 }

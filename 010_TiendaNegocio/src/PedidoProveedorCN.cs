@@ -190,5 +190,11 @@ namespace TiendaNegocio
             resto.Add("medida3", d(3));
             return resto;
         }
+
+        /// <summary>Clears the partial-receipt quantities of the order's lines, so a new partial receipt starts from nothing.</summary>
+        public static void Poner_a_cero_Cantidad_Recepcion_Parcial(int iIdPedido)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_RecepParcial = 0 WHERE PPLinea_PEDProveedor_fk = @p0", iIdPedido);
+        }
     }
 }

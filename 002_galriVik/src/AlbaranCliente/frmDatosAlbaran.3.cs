@@ -25,6 +25,7 @@ using DevExpress.Utils;
 using BusinessObjects;
 using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
+using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.AlbaranCliente
 {

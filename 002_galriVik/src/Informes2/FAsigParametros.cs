@@ -12,6 +12,7 @@ using TiendaNegocio;
 using galriVik.Genericas;
 
 using TiendaComun;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Informes2
 {

@@ -24,6 +24,8 @@ namespace galriVik.PedCliente
         public bool nodesdepre = true;
         /// <summary>The delivery note that opened this order (-1 when none).</summary>
         public int albaranprohibido = -1;
+        /// <summary>The id of the order once saved (-1 while it is not), for the list to select it.</summary>
+        public int id_ped = -1;
 
         private TextBox txtSerie;
         private TextBox txtNumero;
@@ -149,6 +151,7 @@ namespace galriVik.PedCliente
             if (_pedido.RowState == DataRowState.Detached)
                 _ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(_pedido);
             PedClienteCN.ActualizarDatos(_ds, true);
+            id_ped = _pedido.pedidoCliente_Id;
             txtNumero.Text = _pedido.pedidoCliente_Num.ToString();
             txtSerie.ReadOnly = true;
             bsLineas.Filter = "PedCliLinea_pedido_fk = " + _pedido.pedidoCliente_Id;
