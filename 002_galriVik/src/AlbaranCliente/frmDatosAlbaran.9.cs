@@ -18,6 +18,7 @@ using galriVik.Buques;
 using galriVik.Clientes;
 using galriVik.Facturas.Vencimientos;
 using galriVik.Informes2;
+using galriVik.Informes2.FacturaCliente;
 using System.IO.Compression;
 using galriVik.Ditas;
 using galriVik.Genericas;
