@@ -931,5 +931,80 @@ namespace TiendaNegocio
             ErpProducto p = PorCodigo(sCodProducto);
             return p != null && p.ProductoMecanizado.GetValueOrDefault();
         }
+
+        /// <summary>
+        /// Fills a delivery-note line from the product typed, in the warehouse sCodAlmacen, with
+        /// the price of the customer's tariff sCodTarifa as modo asks (see InsertaDatosEnAlbaranClienteTPV).
+        /// </summary>
+        public static void InsertaDatosEnAlbaranCliente(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodTarifa, string sCodCliente, string sCodAlmacen, TarifasCN.ModoTarifa modo)
+        {
+            if (!string.IsNullOrEmpty(sCodAlmacen)) linea["AlbCliLinea_CodAlmacen"] = sCodAlmacen;
+            InsertaDatosEnAlbaranClienteTPV(sCodProducto, linea, sCodCliente, sCodTarifa, modo, true);
+        }
+
+        /// <summary>
+        /// Fills a customer order line from the product typed: code, description, VAT, cost, the
+        /// warehouse, and the price, price with VAT and discount of the tariff sCodTarifa as modo
+        /// asks; a quantity of one when it has none.
+        /// </summary>
+        public static void InsertaDatosEnPedCliente(string sCodProducto, TiendaDatos.PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow linea, string sCodTarifa, string sCodCliente, string sFiltro, string sCodAlmacen, TarifasCN.ModoTarifa modo)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null) return;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, sCodAlmacen ?? "");
+            linea["PedCliLinea_CodArticulo"] = p.ProductoCodigo;
+            linea["PedCliLinea_prodDescripcion"] = p.ProductoDescripcion ?? "";
+            linea["PedCliLinea_PorcIVA"] = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["PedCliLinea_Costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            if (!string.IsNullOrEmpty(sCodAlmacen)) linea["PedCliLinea_CodAlmacen"] = sCodAlmacen;
+            linea["PedCliLinea_Precio"] = precio;
+            linea["PedCliLinea_PrecioIva"] = precioIva;
+            linea["PedCliLinea_PorcDto"] = dto;
+            linea["PedCliLinea_Prodcaduca"] = p.ProductoCaduca.GetValueOrDefault();
+            linea["PedCliLinea_Prodlote"] = p.ProductoLote.GetValueOrDefault();
+            linea["PedCliLinea_ProdtallaColor"] = p.ProductoTallaColor.GetValueOrDefault();
+            linea["PedCliLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            if (linea.IsNull("PedCliLinea_Cantidad") || Convert.ToDecimal(linea["PedCliLinea_Cantidad"]) == 0) linea["PedCliLinea_Cantidad"] = 1m;
+        }
+
+        /// <summary>Fills a supplier-note line from the product typed: code, description, purchase VAT, family and the product's flags.</summary>
+        public static void InsertaDatosEnAlbaranProveedor(string sCodProducto, TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASRow linea)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null) return;
+            linea.APLinea_CodArticulo = p.ProductoCodigo;
+            linea.APLinea_ArticuloDescripcion = p.ProductoDescripcion ?? "";
+            linea.APLinea_PorcIVA = p.ProductoPorcIvaCompra.GetValueOrDefault();
+            linea["APLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea.APLinea_Prodcaduca = p.ProductoCaduca.GetValueOrDefault();
+            linea.APLinea_Prodlote = p.ProductoLote.GetValueOrDefault();
+            linea.APLinea_ProdtallaColor = p.ProductoTallaColor.GetValueOrDefault();
+            linea.APLinea_prodNumSerie = p.ProductoControlaSerie.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// Fills a supplier-order line from the product typed: code, description, purchase VAT,
+        /// family, the product's flags and the supplier's reference for it (ERP_PRODUCTO_REFERENCIAS,
+        /// supplier kind 0) when it has one.
+        /// </summary>
+        public static void InsertaDatosEnPedProveedor(string sCodProducto, TiendaDatos.PedProveedorDS.ERP_PED_PROV_LINEASRow linea, string sCodProveedor)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null) return;
+            linea["PPLinea_CodArticulo"] = p.ProductoCodigo;
+            linea["PPLinea_ArticuloDescripcion"] = p.ProductoDescripcion ?? "";
+            linea["PPLinea_PorcIVA"] = p.ProductoPorcIvaCompra.GetValueOrDefault();
+            linea["PPLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["PPLinea_Prodcaduca"] = p.ProductoCaduca.GetValueOrDefault();
+            linea["PPLinea_Prodlote"] = p.ProductoLote.GetValueOrDefault();
+            linea["PPLinea_ProdtallaColor"] = p.ProductoTallaColor.GetValueOrDefault();
+            linea["PPLinea_prodNumSerie"] = p.ProductoControlaSerie.GetValueOrDefault();
+            if (!string.IsNullOrEmpty(sCodProveedor))
+            {
+                object referencia = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 referencia FROM ERP_PRODUCTO_REFERENCIAS WHERE Tipo_per = 0 AND Cod_articulo = @p0 AND Cod_FabPro = @p1", p.ProductoCodigo, sCodProveedor);
+                if (referencia != null && linea.Table.Columns.Contains("PPLinea_RefProveedor")) linea["PPLinea_RefProveedor"] = referencia;
+            }
+        }
     }
 }
