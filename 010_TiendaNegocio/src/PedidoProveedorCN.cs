@@ -196,5 +196,92 @@ namespace TiendaNegocio
         {
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_RecepParcial = 0 WHERE PPLinea_PEDProveedor_fk = @p0", iIdPedido);
         }
+
+        /// <summary>
+        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
+        /// in series datos["Serie"] (the company's when empty) with its next number, dated
+        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
+        /// work, section and department when datos gives them (-1: none); a line per customer
+        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
+        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
+        /// Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        {
+            Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
+            Func<string, int?> entero = k => { int n; return int.TryParse(dato(k), out n) && n != -1 ? n : (int?)null; };
+            DateTime fecha;
+            if (!DateTime.TryParse(dato("Fecha"), out fecha)) fecha = DateTime.Today;
+            string serie = dato("Serie") != "" ? dato("Serie") : SeriesData.SERIEPEDIDOPROV;
+            ErpProveedor prov = new ErpProveedor();
+            prov.Query.Where(prov.Query.ProveedorCodigo == dato("Proveedor"));
+            if (!prov.Query.Load())
+                throw new Exception("No existe el proveedor " + dato("Proveedor"));
+            ErpPedidoProveedor ped = new ErpPedidoProveedor();
+            ped.AddNew();
+            ped.PedProveedorSerie = serie;
+            ped.PedProveedorEjercicio = fecha.Year.ToString();
+            ped.PedProveedorNum = SiguienteNumPedido(ped.PedProveedorEjercicio, serie, EmpresaData.Empresa);
+            ped.PedProveedorFecha = fecha;
+            ped.PedProveedorFCreacion = DateTime.Now;
+            ped.PedProveedorFechaMod = DateTime.Now;
+            ped.PedProveedorActivo = 1;
+            ped.PedProveedorCodProveedor = prov.ProveedorCodigo;
+            ped.PedProveedorProvnombre = prov.ProveedorNombre;
+            ped.PedProveedorProvrazonSocial = prov.ProveedorRazonSocial;
+            ped.PedProveedorUserAlta = EmpresaData.Usuario;
+            ped.PedProveedorUserMod = EmpresaData.Usuario;
+            DateTime prevista;
+            if (DateTime.TryParse(dato("FPrevista"), out prevista)) ped.PedProveedorFechaEntrada = prevista;
+            if (entero("Estado").HasValue) ped.PedProveedorEstadoFk = entero("Estado");
+            if (entero("Obra").HasValue) ped.PedProveedorIdObra = entero("Obra");
+            if (entero("Apartado").HasValue) ped.PedProveedorIdApartado = entero("Apartado");
+            if (entero("Departamento").HasValue) ped.PedProveedorIdDepartamento = entero("Departamento");
+            ped.Save();
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            foreach (int idLinea in lineasPedidoCliente)
+            {
+                ErpPedidoClienteLineas lc = new ErpPedidoClienteLineas();
+                if (!lc.LoadByPrimaryKey(idLinea)) continue;
+                ErpProducto p = new ErpProducto();
+                p.Query.Where(p.Query.ProductoCodigo == lc.PedCliLineaCodArticulo);
+                p.Query.Load();
+                decimal cantidad = lc.PedCliLineaCantidad.GetValueOrDefault();
+                decimal precio = p.ProductoPrecioCompra.GetValueOrDefault();
+                decimal porcIva = p.ProductoPorcIvaCompra.GetValueOrDefault();
+                decimal total = Math.Round(cantidad * precio, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                decimal cuota = Math.Round(total * porcIva / 100, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = lc.PedCliLineaCodArticulo;
+                l.PPLineaArticuloDescripcion = lc.PedCliLineaProdDescripcion;
+                l.PPLineaCodAlmacen = dato("Almacen") != "" && dato("Almacen") != "-1" ? dato("Almacen") : lc.PedCliLineaCodAlmacen;
+                l.PPLineaCantidad = cantidad;
+                l.PPLineaPdteRecibir = cantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = precio;
+                l.PPLineaPorcDto = 0;
+                l.PPLineaDctoLineal = 0;
+                l.PPLineaPorcIVA = porcIva;
+                l.PPLineaTotal = total;
+                l.PPLineaCuotaIvaTotal = cuota;
+                l.PPLineaTotalIva = total + cuota;
+                l.PPLineaOrden = orden++;
+                l.PPLineaProdcaduca = p.ProductoCaduca.GetValueOrDefault();
+                l.PPLineaProdlote = p.ProductoLote.GetValueOrDefault();
+                l.PPLineaProdtallaColor = p.ProductoTallaColor.GetValueOrDefault();
+                l.PPLineaProdNumSerie = p.ProductoControlaSerie.GetValueOrDefault();
+                l.Save();
+                baseImp += total;
+                iva += cuota;
+            }
+            ped.PedProveedorBaseImp = baseImp;
+            ped.PedProveedorIVA = iva;
+            ped.PedProveedorImporte = baseImp + iva;
+            ped.Save();
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
     }
 }
