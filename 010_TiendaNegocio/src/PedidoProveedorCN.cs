@@ -283,5 +283,46 @@ namespace TiendaNegocio
             ped.Save();
             return ped.PedProveedorId.GetValueOrDefault();
         }
+
+        /// <summary>
+        /// Completes the saved lines of the order (only those pasted, marked "porta-", when
+        /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
+        /// the order's base, VAT and total from its lines.
+        /// </summary>
+        private static void CompletaLineas(int iIdPedido, bool soloPortapapeles)
+        {
+            string filtro = soloPortapapeles ? " AND PPLinea_ProdCaracteristica2Nombre LIKE 'porta-%'" : "";
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PED_PROV_LINEAS SET " +
+                "PPLinea_ProdcodFamilia = (SELECT producto_familia_fk FROM ERP_PRODUCTO WHERE producto_codigo = PPLinea_CodArticulo), " +
+                "PPLinea_CuotaIvaTotal = ROUND(ISNULL(PPLinea_Total, 0) * ISNULL(PPLinea_PorcIVA, 0) / 100, 2), " +
+                "PPLinea_TotalIva = ROUND(ISNULL(PPLinea_Total, 0) * (1 + ISNULL(PPLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE PPLinea_PEDProveedor_fk = @p0" + filtro, iIdPedido);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_PROVEEDOR SET " +
+                "PedProveedor_BaseImp = (SELECT ISNULL(SUM(PPLinea_Total), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0), " +
+                "PedProveedor_IVA = (SELECT ISNULL(SUM(PPLinea_CuotaIvaTotal), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0), " +
+                "PedProveedor_Importe = (SELECT ISNULL(SUM(PPLinea_TotalIva), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0) " +
+                "WHERE PedProveedor_Id = @p0", iIdPedido);
+        }
+
+        /// <summary>Completes every line after the order's prices and discounts were worked out again.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdPedido) { CompletaLineas(iIdPedido, false); }
+
+        /// <summary>Completes the lines pasted into the order.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdPedido) { CompletaLineas(iIdPedido, true); }
+
+        /// <summary>Completes the pasted lines after their prices were taken again from the tariffs.</summary>
+        public static void Rellena_Nuevos_Datos_Portapapeles_Desde_Tarifas(int iIdPedido) { CompletaLineas(iIdPedido, true); }
+
+        /// <summary>The cut measures of the line: pieces and its three measures ("unidades", "medida1" … "medida3").</summary>
+        public static void Rellena_Nuevos_Datos_Medidas(int iIdLinea, Dictionary<string, decimal> medidas)
+        {
+            if (medidas == null || medidas.Count == 0) return;
+            Func<string, object> m = k => medidas.ContainsKey(k) ? (object)medidas[k] : null;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_unidades_piezas = @p1, PPLinea_medida1 = @p2, PPLinea_medida2 = @p3, PPLinea_medida3 = @p4 WHERE PPLinea_Id = @p0",
+                iIdLinea, m("unidades"), m("medida1"), m("medida2"), m("medida3"));
+        }
     }
 }
