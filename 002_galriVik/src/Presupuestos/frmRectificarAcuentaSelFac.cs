@@ -86,7 +86,7 @@ namespace galriVik.Presupuestos
                     decimal A1 = decimal.Parse(gridView1.GetRowCellDisplayText(e.RowHandle, colPendiente));
                     decimal A2 = decimal.Parse(gridView1.GetRowCellDisplayText(e.RowHandle, colTotalCobrar));
                     if (A1 == A2 && A1 != 0)
-                        e.Appearance.BackColor = TiendaComun.mainSGI.Color_Rojo;
+                        e.Appearance.BackColor = mainSGI.Color_Rojo;
                     if (A1 != A2 && A1 != 0)
                     {
                         e.Appearance.BackColor = Color.Yellow;
