@@ -77,5 +77,48 @@ namespace TiendaNegocio
             DataRow[] resto = lineas.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
             if (resto.Length > 0) guardaLineas(resto);
         }
+
+        /// <summary>
+        /// Saves a table kept without a TableAdapter: its deleted rows, then its changed rows, then
+        /// its new rows (each getting the identity colId the database gives it), every column of
+        /// the DataTable but colId written as a parameter; then the changes are accepted. Returns
+        /// the new rows' ids by the ids they had before.
+        /// </summary>
+        internal static System.Collections.Generic.Dictionary<int, int> GuardarTabla(DataTable t, string conexion, string tabla, string colId)
+        {
+            System.Collections.Generic.Dictionary<int, int> nuevos = new System.Collections.Generic.Dictionary<int, int>();
+            System.Collections.Generic.List<string> columnas = new System.Collections.Generic.List<string>();
+            foreach (DataColumn c in t.Columns)
+                if (c.ColumnName != colId) columnas.Add(c.ColumnName);
+            Func<SqlConnection, string, DataRow, DataRowVersion, SqlCommand> comando = (cn, sql, r, version) =>
+            {
+                SqlCommand cmd = new SqlCommand(sql, cn);
+                if (version == DataRowVersion.Current)
+                    foreach (string c in columnas)
+                        cmd.Parameters.AddWithValue("@" + c, r[c, version] ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@id__", r[colId, version]);
+                return cmd;
+            };
+            using (SqlConnection cn = new SqlConnection(conexion))
+            {
+                cn.Open();
+                foreach (DataRow r in t.Select("", "", DataViewRowState.Deleted))
+                    comando(cn, "DELETE FROM " + tabla + " WHERE " + colId + " = @id__", r, DataRowVersion.Original).ExecuteNonQuery();
+                foreach (DataRow r in t.Select("", "", DataViewRowState.ModifiedCurrent))
+                    comando(cn, "UPDATE " + tabla + " SET " + string.Join(", ", columnas.ConvertAll(c => c + " = @" + c).ToArray()) + " WHERE " + colId + " = @id__", r, DataRowVersion.Current).ExecuteNonQuery();
+                foreach (DataRow r in t.Select("", "", DataViewRowState.Added))
+                {
+                    object id = comando(cn, "INSERT INTO " + tabla + " (" + string.Join(", ", columnas.ToArray()) + ") VALUES (" + string.Join(", ", columnas.ConvertAll(c => "@" + c).ToArray()) + "); SELECT SCOPE_IDENTITY()",
+                        r, DataRowVersion.Current).ExecuteScalar();
+                    bool soloLectura = t.Columns[colId].ReadOnly;
+                    t.Columns[colId].ReadOnly = false;
+                    nuevos[Convert.ToInt32(r[colId])] = Convert.ToInt32(id);
+                    r[colId] = Convert.ToInt32(id);
+                    t.Columns[colId].ReadOnly = soloLectura;
+                }
+            }
+            t.AcceptChanges();
+            return nuevos;
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using TiendaComun;
 using TiendaDatos;
 
@@ -76,32 +75,7 @@ namespace TiendaNegocio
         {
             try
             {
-                DataTable t = ofertas.ERP_OFERTAS;
-                List<string> columnas = new List<string>();
-                foreach (DataColumn c in t.Columns)
-                    if (c.ColumnName != "oferta_id") columnas.Add(c.ColumnName);
-                using (SqlConnection cn = new SqlConnection(ConfigSQL.Empresa))
-                {
-                    cn.Open();
-                    foreach (DataRow r in t.Select("", "", DataViewRowState.Deleted))
-                        Comando(cn, "DELETE FROM ERP_OFERTAS WHERE oferta_id = @id", new string[0], r, DataRowVersion.Original).ExecuteNonQuery();
-                    foreach (DataRow r in t.Select("", "", DataViewRowState.ModifiedCurrent))
-                    {
-                        List<string> sets = columnas.ConvertAll(c => c + " = @" + c);
-                        Comando(cn, "UPDATE ERP_OFERTAS SET " + string.Join(", ", sets.ToArray()) + " WHERE oferta_id = @id", columnas, r, DataRowVersion.Current).ExecuteNonQuery();
-                    }
-                    foreach (DataRow r in t.Select("", "", DataViewRowState.Added))
-                    {
-                        List<string> valores = columnas.ConvertAll(c => "@" + c);
-                        object id = Comando(cn, "INSERT INTO ERP_OFERTAS (" + string.Join(", ", columnas.ToArray()) + ") VALUES (" + string.Join(", ", valores.ToArray()) + "); SELECT SCOPE_IDENTITY()",
-                            columnas, r, DataRowVersion.Current).ExecuteScalar();
-                        bool ro = t.Columns["oferta_id"].ReadOnly;
-                        t.Columns["oferta_id"].ReadOnly = false;
-                        r["oferta_id"] = Convert.ToInt32(id);
-                        t.Columns["oferta_id"].ReadOnly = ro;
-                    }
-                }
-                t.AcceptChanges();
+                ConsultaCN.GuardarTabla(ofertas.ERP_OFERTAS, ConfigSQL.Empresa, "ERP_OFERTAS", "oferta_id");
                 return true;
             }
             catch (Exception ex)
@@ -109,15 +83,6 @@ namespace TiendaNegocio
                 Funciones.ProcesaExcepcionCNegocio(ex);
                 return false;
             }
-        }
-
-        private static SqlCommand Comando(SqlConnection cn, string sql, IEnumerable<string> columnas, DataRow r, DataRowVersion version)
-        {
-            SqlCommand cmd = new SqlCommand(sql, cn);
-            foreach (string c in columnas)
-                cmd.Parameters.AddWithValue("@" + c, r[c, version] ?? DBNull.Value);
-            cmd.Parameters.AddWithValue("@id", r["oferta_id", version]);
-            return cmd;
         }
     }
 }
