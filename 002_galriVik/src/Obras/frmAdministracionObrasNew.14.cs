@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.events;
-using iTextSharp.xmp;
-using iTextSharp.text.pdf.qrcode;
 using iTextSharp.text.pdf.codec;
 using TiendaNegocioAlmacen;
 

@@ -21,7 +21,7 @@ namespace galriVik.Obras
     /// Form that keeps a construction job (obra) and its material, service and budget charges; this
     /// handler adds or edits one material charge.
     /// </summary>
-    public class frmAdministracionObrasNew : FormBase
+    public partial class frmAdministracionObrasNew : FormBase
     {
         /// <summary>
         /// Adds a new material charge when modoOperacion is 0, otherwise edits the charge under

@@ -19,12 +19,6 @@ namespace galriVik.Obras
 {
     public partial class frmAdministracionObrasNew : ControlFormulario.FormBase
     {
-        private BindingSource BsObras;
-        private ComboBox comboBoxApartados;
-        private DevExpress.XtraEditors.TextEdit edtpreciomaterial;
-        private DevExpress.XtraEditors.ButtonEdit edtalmacenMaterial;
-        private DevExpress.XtraEditors.ButtonEdit edtCodArtMaterial;
-        private BindingSource bs_Materiales;
 
         /// <summary>
         /// Sobrecargamos la función para cuando el cargo lo inserta el usuario, directamente sobre el bindingsource bs_materiales que es el que se usa
