@@ -14,6 +14,7 @@ using TiendaNegocioAlmacen;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {
@@ -37,13 +38,13 @@ namespace galriVik.Obras
                         {
                             // User and dependant links go first; if either refuses, the method
                             // returns before any row is deleted.
-                            if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                            if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), out mensaje) == false)
                             {
                                 MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de usuario establecidas");
                                 return;
                             }
 
-                            if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                            if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), out mensaje) == false)
                             {
                                 MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de dependiente establecidas");
                                 return;
@@ -80,13 +81,13 @@ namespace galriVik.Obras
                         {
                             if (MessageBox.Show("Si elimina al empleado, se cerrará la aplicación, puesto que este empleado fue quien ingreso al sistema. ¿ Realmente deseas eliminarlo ?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
-                                if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                                if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), out mensaje) == false)
                                 {
                                     MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de usuario establecidas");
                                     return;
                                 }
 
-                                if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                                if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), out mensaje) == false)
                                 {
                                     MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de dependiente establecidas");
                                     return;
@@ -217,7 +218,7 @@ namespace galriVik.Obras
             {
                 // Unticking the dependant box removes the dependant link straight away, before the
                 // save, and stops if links remain.
-                if (EmpleadosCN.elimina_dependiente(mEmp.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                if (EmpleadosCN.elimina_dependiente(mEmp.Codigo.GetValueOrDefault(), out mensaje) == false)
                 {
                     MessageBox.Show(
                         "Imposible realizar la operación, el empleado tiene relaciones de dependiente establecidas, no puedes desmarcar la casilla de dependiente");
@@ -240,7 +241,7 @@ namespace galriVik.Obras
             // link at once.
             if (checkBoxuser.Checked == false && EmpleadosCN.comprobar_usuario_aplicacion(mEmp.Codigo.GetValueOrDefault(), mainSGI.UsuarioActual) == false)
             {
-                if (EmpleadosCN.eliminar_usuario(mEmp.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                if (EmpleadosCN.eliminar_usuario(mEmp.Codigo.GetValueOrDefault(), out mensaje) == false)
                 {
                     MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de usuario establecidas, no puedes desmarcar la casilla de usuario");
                     return;
@@ -257,7 +258,7 @@ namespace galriVik.Obras
                     if (MessageBox.Show("Si quita la propiedad de usuario a este empleado, se cerrará la aplicación, puesto que este empleado fue quien ingreso al sistema. ¿ Realmente deseas quitar la propiedad de usuario?", "", MessageBoxButtons.YesNo) ==
                         DialogResult.Yes)
                     {
-                        if (EmpleadosCN.eliminar_usuario(mEmp.Codigo.GetValueOrDefault(), ref mensaje) == false)
+                        if (EmpleadosCN.eliminar_usuario(mEmp.Codigo.GetValueOrDefault(), out mensaje) == false)
                         {
                             MessageBox.Show("Imposible realizar la operación, el empleado tiene relaciones de usuario establecidas, no puedes desmarcar la casilla de usuario");
                             return;
@@ -405,7 +406,7 @@ namespace galriVik.Obras
                         // switched off is left as it is, since the record has not been saved.
                         if (empleado.EmpEsDependiente.GetValueOrDefault())
                         {
-                            if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), ref mensaje))
+                            if (EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), out mensaje))
                                 bcambioDependiente = true;
                             else
                             {
@@ -419,7 +420,7 @@ namespace galriVik.Obras
                     {
                         if (empleado.EmpEsUsuario.GetValueOrDefault())
                         {
-                            if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), ref mensaje2))
+                            if (EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), out mensaje2))
                                 bcambioUser = true;
                             else
                             {
@@ -476,8 +477,8 @@ namespace galriVik.Obras
             {
                 // quitamos los datos que hubiese 
                 string mensajef = "";
-                EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), ref mensajef);
-                EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), ref mensajef);
+                EmpleadosCN.elimina_dependiente(empleado.Codigo.GetValueOrDefault(), out mensajef);
+                EmpleadosCN.eliminar_usuario(empleado.Codigo.GetValueOrDefault(), out mensajef);
 
             }
         }

@@ -550,7 +550,7 @@ namespace galriVik.Obras
                 // ExisteCodigo is trusted only through the description it returns. An empty
                 // description counts as an unknown code, so the cursor stays in the box until a
                 // valid code is entered or the box is emptied.
-                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref descripcionLocalidad);
+                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out descripcionLocalidad);
                 if (descripcionLocalidad != "")
                 {
                     tDescLocEnv.Text = descripcionLocalidad;

@@ -310,7 +310,7 @@ namespace galriVik.Obras
       if (loc != null && loc.Trim() != "")
       {
         string descrip = "";
-        LocalidadCN.ExisteCodigo(loc.Trim(), ref descrip);
+        LocalidadCN.ExisteCodigo(loc.Trim(), out descrip);
         // An empty description after the lookup is treated as "code not found".
         if (descrip != "")
           this.tDescLocEnv.Text = descrip;

@@ -329,7 +329,7 @@ namespace galriVik.Obras
                 // ExisteCodigo reports the match only through valor. An empty valor means the code
                 // was not found. int.Parse throws on non-numeric text, and nothing in this handler
                 // catches that.
-                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), ref valor);
+                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), out valor);
                 if (valor != "")
                 { tDescTipoIdent.Text = valor; }
                 else
@@ -512,7 +512,7 @@ namespace galriVik.Obras
             if (tCodTipoCalleEnv.Text != "")
             {
                 string valor = "";
-                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), ref valor);
+                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), out valor);
                 if (valor != "")
                 { tDescTipoCalleEnv.Text = valor; }
                 else
@@ -528,7 +528,7 @@ namespace galriVik.Obras
             if (tCodTipoCalleFact.Text != "")
             {
                 string valor = "";
-                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), ref valor);
+                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), out valor);
                 if (valor != "")
                 { tDescTipoCalleFact.Text = valor; }
                 else
@@ -548,7 +548,7 @@ namespace galriVik.Obras
             if (tCodPaisEnv.Text != "")
             {
                 string valor = "";
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), ref valor);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), out valor);
                 if (valor != "")
                 { tDescPaisEnv.Text = valor; }
                 else
@@ -573,7 +573,7 @@ namespace galriVik.Obras
             if (tCodPaisFact.Text != "")
             {
                 string valor = "";
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), ref valor);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), out valor);
                 if (valor != "")
                 { tDescPaisFact.Text = valor; }
                 else
@@ -602,7 +602,7 @@ namespace galriVik.Obras
             if (tCodProvEnv.Text != "")
             {
                 string valor = "";
-                ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, ref valor);
+                ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, out valor);
                 if (valor != "")
                 { tDescProvEnv.Text = valor; }
                 else
@@ -626,7 +626,7 @@ namespace galriVik.Obras
             if (tCodProvFact.Text != "")
             {
                 string valor = "";
-                ProvinciaCN.ExisteCodigo(tCodProvFact.Text, ref valor);
+                ProvinciaCN.ExisteCodigo(tCodProvFact.Text, out valor);
                 if (valor != "")
                 { tDescProvFact.Text = valor; }
                 else
@@ -649,7 +649,7 @@ namespace galriVik.Obras
             if (tCodLocEnv.Text != "")
             {
                 string valor = "";
-                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref valor);
+                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out valor);
                 if (valor != "")
                 { tDescLocEnv.Text = valor; }
                 else
@@ -673,7 +673,7 @@ namespace galriVik.Obras
             if (tCodLocFact.Text != "")
             {
                 string valor = "";
-                LocalidadCN.ExisteCodigo(tCodLocFact.Text, ref valor);
+                LocalidadCN.ExisteCodigo(tCodLocFact.Text, out valor);
                 if (valor != "")
                 { tDescLocFact.Text = valor; }
                 else

@@ -147,7 +147,7 @@ namespace galriVik.Obras
             {
                 return;
             }
-            current = (ErpObras)base.BsObras.Current;
+            current = (ErpObras)this.BsObras.Current;
             if (this.edtCodArtMaterial.Text.Trim() == "")
             {
                 MessageBox.Show("El campo código articulo no puede estar vacío");
@@ -433,7 +433,7 @@ namespace galriVik.Obras
                             if (d + erpObrCargosMateriales2.Cantidad.GetValueOrDefault() > num10)
                             {
                                 string text26 = "La Cantidad Insertada Supera la Cantidad Presupuestada: " + Environment.NewLine + "Presupuestada: " + num10.ToString("n4") + Environment.NewLine + "Registrada En Obra: " + d.ToString("n2") + Environment.NewLine;
-                                if (this.mbox.msgbox(text26 + "¿ Deseas Añadir la Línea ? ", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.No)
+                                if (mbox.msgbox(text26 + "¿ Deseas Añadir la Línea ? ", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.No)
                                 {
                                     return;
                                 }
@@ -508,7 +508,7 @@ namespace galriVik.Obras
                     // Posts the outgoing movement as a sale whose source is this table, using the
                     // job number and origin "O". The new movement id comes back through num11 and
                     // is stored as IdMov.
-                    AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, pvaMensaje, text, text2, text3, text4, text5, text6, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings, tiposPrecioMvto, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), ref num11, AlmacenClass.enuOrigenMovimiento.VENTAS, text8, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
+                    AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, pvaMensaje, text, text2, text3, text4, text5, text6, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings, tiposPrecioMvto, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), out num11, AlmacenClass.enuOrigenMovimiento.VENTAS, text8, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
                     erpObrCargosMateriales2.IdMov = num11;
                 }
                 // AddNew puts the row into the bound collection right away. If a later step throws
@@ -947,7 +947,7 @@ namespace galriVik.Obras
                             {
                                 text17 = "Cliente: " + current.ObraClinombre;
                             }
-                            AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, pvaMensaje, text10, text11, text12, text13, text14, text15, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings2, tiposPrecioMvto2, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), ref num18, AlmacenClass.enuOrigenMovimiento.VENTAS, text17, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
+                            AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, pvaMensaje, text10, text11, text12, text13, text14, text15, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings2, tiposPrecioMvto2, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), out num18, AlmacenClass.enuOrigenMovimiento.VENTAS, text17, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
                             erpObrCargosMateriales5.IdMov = num18;
                         }
                     }
@@ -1163,7 +1163,7 @@ namespace galriVik.Obras
                         }
                         // Reuses num18, which still starts at 0 because this branch excludes the
                         // one above.
-                        AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, text18, text19, text20, text21, text22, text23, text24, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings3, tiposPrecioMvto3, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), ref num18, AlmacenClass.enuOrigenMovimiento.VENTAS, text25, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
+                        AlmacenCN.GenerarSalidaAlmacen(this.edtCodArtMaterial.Text, text18, text19, text20, text21, text22, text23, text24, erpObrCargosMateriales2.Cantidad.GetValueOrDefault(), strings3, tiposPrecioMvto3, DateTime.MinValue, erpObrCargosMateriales2.Fecha.GetValueOrDefault(), out num18, AlmacenClass.enuOrigenMovimiento.VENTAS, text25, "ERP_OBR_CARGOS_MATERIALES", current.ObraNumero.GetValueOrDefault().ToString(), "O", erpObrCargosMateriales2.Precio.GetValueOrDefault());
                         erpObrCargosMateriales5.IdMov = num18;
                     }
                     else

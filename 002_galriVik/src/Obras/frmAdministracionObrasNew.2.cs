@@ -29,6 +29,7 @@ using CrystalDecisions.Shared;
 using DevExpress.XtraCharts;
 using System.Linq;
 using DevExpress.Utils;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {
@@ -66,6 +67,9 @@ namespace galriVik.Obras
 
         // Modo de operacion
         private int modoOperacion = 0;
+        // Valores de modoOperacion: 0 alta de un cargo, 1 modificacion, 3 eliminacion
+        private enum Modo_Operacion { NUEVO = 0, MODIFICAR = 1, ELIMINAR = 3 }
+        private static class cfgModoOperacion { public const int INIT = (int)Modo_Operacion.NUEVO; }
         private bool modoNueva = false;
 
         // Opciones de cierre de cuadros de mando
@@ -97,6 +101,15 @@ namespace galriVik.Obras
         public Dictionary<string,string> series_alb = new Dictionary<string, string>();
 
         #endregion
+
+        /// <summary>
+        /// Cancel and exit share the same place: exactly one of the two is visible.
+        /// </summary>
+        private void habilitar_cancelar(bool hab)
+        {
+            btncancela.Visible = hab;
+            btnsalir.Visible = !hab;
+        }
 
         #region Constructor and Disposer
 

@@ -159,7 +159,7 @@ namespace galriVik.Obras
                                                   TipoPrecio,
                                                   DateTime.MinValue,
                                                   padre.Fecha.GetValueOrDefault(),
-                                                  ref id_movimiento,
+                                                  out id_movimiento,
                                                   AlmacenClass.enuOrigenMovimiento.Obras,
                                                   nombre_cliente,
                                                   "ERP_OBR_CARGOS_MATERIALES",

@@ -120,7 +120,7 @@ public partial class frmAdministracionObrasNew : ControlFormulario.FormBase
 								,tipoPrecio
 								,DateTime.MinValue
 								,cargo.Fecha.GetValueOrDefault()
-								,ref id_movimiento
+								,out id_movimiento
 								,AlmacenClass.enuOrigenMovimiento.ObrasMateriales
 								,cliente
 								,"ERP_OBR_CARGOS_MATERIALES"

@@ -25,6 +25,7 @@ using galriVik.Facturas.Vencimientos;
 using DevExpress.XtraEditors;
 using galriVik.Clientes;
 using galriVik.Informes2.FacturaCliente;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {

@@ -413,6 +413,49 @@ namespace galriVik.Obras
         }
         #endregion
         #region Eventos previsto tercero
+        /// <summary>
+        /// Fills the summary tab with the planned and actual amounts of each section (materials,
+        /// labour, machinery, expenses, subcontractors) of the whole job, or of the part chosen in
+        /// comboBoxApartadosResumen (-1 = whole job), their totals and the actual-to-planned
+        /// percentages (blank where nothing is planned).
+        /// </summary>
+        private void refrescar_resumen()
+        {
+            BusinessObjects.ErpObras obra = BsObras.Current as BusinessObjects.ErpObras;
+            if (obra == null)
+                return;
+            decimal[] previsto;
+            decimal[] realizado;
+            int fase = comboBoxApartadosResumen.SelectedValue is int ? (int)comboBoxApartadosResumen.SelectedValue : -1;
+            BusinessObjects.ErpObrasFase fE = new BusinessObjects.ErpObrasFase();
+            if (fase != -1 && fE.LoadByPrimaryKey(fase))
+            {
+                previsto = new decimal[] { fE.ObraFaseTotalMaterialesPrevisto.GetValueOrDefault(), fE.ObraFaseTotalManoObraPrevisto.GetValueOrDefault(), fE.ObraFaseTotalMaquinariaPrevisto.GetValueOrDefault(), fE.ObraFaseTotalGastoPrevisto.GetValueOrDefault(), fE.ObraFaseTotalTerceroPrevisto.GetValueOrDefault() };
+                realizado = new decimal[] { fE.ObraFaseTotalMaterialesRealizado.GetValueOrDefault(), fE.ObraFaseTotalManoObraRealizado.GetValueOrDefault(), fE.ObraFaseTotalMaquinariaRealizado.GetValueOrDefault(), fE.ObraFaseTotalGastoRealizado.GetValueOrDefault(), fE.ObraFaseTotalTerceroRealizado.GetValueOrDefault() };
+            }
+            else
+            {
+                previsto = new decimal[] { obra.ObraTotalMaterialesPrevisto.GetValueOrDefault(), obra.ObraTotalManoObraPrevisto.GetValueOrDefault(), obra.ObraTotalMaquinariaPrevisto.GetValueOrDefault(), obra.ObraTotalGastoPrevisto.GetValueOrDefault(), obra.ObraTotalTerceroPrevisto.GetValueOrDefault() };
+                realizado = new decimal[] { obra.ObraTotalMaterialesRealizado.GetValueOrDefault(), obra.ObraTotalManoObraRealizado.GetValueOrDefault(), obra.ObraTotalMaquinariaRealizado.GetValueOrDefault(), obra.ObraTotalGastoRealizado.GetValueOrDefault(), obra.ObraTotalTerceroRealizado.GetValueOrDefault() };
+            }
+            string formato = "{0:n" + EmpresaData.DECIMALES + "}";
+            DevExpress.XtraEditors.TextEdit[] cajasPrevisto = { editMaterialPrevisto, editmanodeobraPrevisto, editmaquinariaPrevisto, editgastoPrevisto, editTerceroPrevisto };
+            DevExpress.XtraEditors.TextEdit[] cajasRealizado = { editMaterialRealizado, editManoObraRealizado, editmaquinariaRealizado, editgastoRealizado, editterceroRealizado };
+            DevExpress.XtraEditors.TextEdit[] cajasPorc = { porcmaterial, porcemanoobra, porcmaquinaria, porcgastos, porctercero };
+            decimal totalPrevisto = 0, totalRealizado = 0;
+            for (int i = 0; i < previsto.Length; i++)
+            {
+                cajasPrevisto[i].Text = String.Format(formato, previsto[i]);
+                cajasRealizado[i].Text = String.Format(formato, realizado[i]);
+                cajasPorc[i].Text = previsto[i] == 0 ? "" : String.Format("{0:n2}", realizado[i] * 100 / previsto[i]);
+                totalPrevisto += previsto[i];
+                totalRealizado += realizado[i];
+            }
+            edittotalPrevisto.Text = String.Format(formato, totalPrevisto);
+            edittotalRealizado.Text = String.Format(formato, totalRealizado);
+            porctotal.Text = totalPrevisto == 0 ? "" : String.Format("{0:n2}", totalRealizado * 100 / totalPrevisto);
+        }
+
         private void comboBoxApartadosResumen_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             refrescar_resumen();

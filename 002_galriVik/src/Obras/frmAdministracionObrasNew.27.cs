@@ -19,6 +19,7 @@ using Ionic.Zip;
 using galriVik.Facturas;
 using galriVik.Presupuestos;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {

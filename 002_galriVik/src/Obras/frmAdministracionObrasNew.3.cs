@@ -441,7 +441,7 @@ namespace galriVik.Obras
             string stxx = "";
             try
             {
-                TiendaNegocio.TipoCalleCN.ExisteCodigo(objObradum.ObraClitipoCalleEnv.Value, ref stxx);
+                TiendaNegocio.TipoCalleCN.ExisteCodigo(objObradum.ObraClitipoCalleEnv.Value, out stxx);
                 tDescTipoCalleEnv.Text = stxx;
 
 
@@ -452,7 +452,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.TipoCalleCN.ExisteCodigo(objObradum.ObraClitipoCalleFact.Value, ref stxx);
+                TiendaNegocio.TipoCalleCN.ExisteCodigo(objObradum.ObraClitipoCalleFact.Value, out stxx);
                 tDescTipoCalleFact.Text = stxx;
             }
             catch
@@ -462,7 +462,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.PaisCN.ExisteCodigo(objObradum.ObraClipaisEnvio.Value, ref stxx);
+                TiendaNegocio.PaisCN.ExisteCodigo(objObradum.ObraClipaisEnvio.Value, out stxx);
                 tDescPaisEnv.Text = stxx;
             }
             catch
@@ -471,7 +471,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.PaisCN.ExisteCodigo(objObradum.ObraClipaisFact.Value, ref stxx);
+                TiendaNegocio.PaisCN.ExisteCodigo(objObradum.ObraClipaisFact.Value, out stxx);
                 tDescPaisFact.Text = stxx;
             }
             catch
@@ -480,7 +480,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.LocalidadCN.ExisteCodigo(objObradum.ObraClilocalidadEnv, ref stxx);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(objObradum.ObraClilocalidadEnv, out stxx);
                 tDescLocEnv.Text = stxx;
             }
             catch
@@ -490,7 +490,7 @@ namespace galriVik.Obras
 
             try
             {
-                TiendaNegocio.LocalidadCN.ExisteCodigo(objObradum.ObraClilocalidadFact, ref stxx);
+                TiendaNegocio.LocalidadCN.ExisteCodigo(objObradum.ObraClilocalidadFact, out stxx);
                 tDescLocFact.Text = stxx;
             }
             catch
@@ -499,7 +499,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(objObradum.ObraCliprovEnvio, ref stxx);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(objObradum.ObraCliprovEnvio, out stxx);
                 tDescProvEnv.Text = stxx;
             }
             catch
@@ -508,7 +508,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.ProvinciaCN.ExisteCodigo(objObradum.ObraCliprovinciaFact, ref stxx);
+                TiendaNegocio.ProvinciaCN.ExisteCodigo(objObradum.ObraCliprovinciaFact, out stxx);
                 tDescProvFact.Text = stxx;
             }
             catch
@@ -517,7 +517,7 @@ namespace galriVik.Obras
             }
             try
             {
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(objObradum.ObraClitipoIdentificacionFk.Value, ref stxx);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(objObradum.ObraClitipoIdentificacionFk.Value, out stxx);
                 tDescTipoIdent.Text = stxx;
             }
             catch

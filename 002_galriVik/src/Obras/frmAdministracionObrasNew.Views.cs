@@ -379,11 +379,11 @@ namespace galriVik.Obras
         {
             if (e.Column == this.manoobraeditar && e.IsGetData)
             {
-                e.Value = base.Images["Edita"];
+                e.Value = this.Images["Edita"];
             }
             if (e.Column == this.manoobraeliminar && e.IsGetData)
             {
-                e.Value = base.Images["Elimina"];
+                e.Value = this.Images["Elimina"];
             }
         }
 
