@@ -210,6 +210,7 @@ namespace TiendaNegocio
         static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }
         /// <summary>Takes the labour charge off the job it is moving from.</summary>
         static public void reinicia_previsto_mano_obra(int id_obra_anterior, int id_cargo) { AjustaRealizado("ManoObra", id_cargo, id_obra_anterior, -1); }
+        static public void reinicia_previsto_mano_obra(ErpObras obra_anterior, ErpObrCargosManoObra cargo) { reinicia_previsto_mano_obra(obra_anterior.ObraId.GetValueOrDefault(), cargo.Id.GetValueOrDefault()); }
         static public void Suma_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, 1); }
         static public void reinicia_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, -1); }
         static public void suma_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, 1); }

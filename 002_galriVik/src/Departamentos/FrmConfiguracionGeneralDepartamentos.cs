@@ -842,7 +842,7 @@ namespace galriVik.Departamentos
             // 
             // btnguarda
             // 
-            this.btnguarda.Image = Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnguarda.Image = ControlFormulario.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnguarda.ImageScaling = ToolStripItemImageScaling.None;
             this.btnguarda.ImageTransparentColor = Color.Magenta;
             this.btnguarda.Name = "btnguarda";

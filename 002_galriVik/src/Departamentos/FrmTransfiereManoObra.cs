@@ -272,7 +272,7 @@ namespace galriVik.Departamentos
 
         private void editobra_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSeleccionaObra f = new frmSeleccionaObra(departamento, comboBoxEjercicio.SelectedItem.ToString());
+            galriVik.FacturasProv.frmSeleccionaObra f = new galriVik.FacturasProv.frmSeleccionaObra(departamento, comboBoxEjercicio.SelectedItem.ToString());
             f.ShowDialog();
             f.Dispose();
             // seleccionado is read after Dispose; -1 means the dialog closed without choosing a
@@ -389,7 +389,7 @@ namespace galriVik.Departamentos
                     }
                     break;
                 case "editobra":
-                    galriVik.FacturasProv.frmSeleccionaObra fo = new frmSeleccionaObra(departamento, comboBoxEjercicio.SelectedItem.ToString());
+                    galriVik.FacturasProv.frmSeleccionaObra fo = new galriVik.FacturasProv.frmSeleccionaObra(departamento, comboBoxEjercicio.SelectedItem.ToString());
                     fo.ShowDialog();
                     fo.Dispose();
                     if (fo.seleccionado != -1)

@@ -542,7 +542,7 @@ namespace galriVik.Obras
                 // A new, unsaved employee has no Id, and the rates window needs one.
                 if (nEmp.Id != null)
                 {
-                    FrmEmpleadoTarifas frm = new FrmEmpleadoTarifas(nEmp.Id.Value);
+                    galriVik.Empleados.FrmEmpleadoTarifas frm = new galriVik.Empleados.FrmEmpleadoTarifas(new System.Collections.Generic.List<int> { nEmp.Id.Value });
                     frm.ShowDialog();
                     frm.Dispose();
 

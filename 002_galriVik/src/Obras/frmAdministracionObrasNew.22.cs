@@ -219,8 +219,7 @@ namespace galriVik.Obras
 
                     // The selected section of the job is passed in, so the invoice data dialog
                     // works on that section.
-                    FrmObtenerDatosFactura frm_eligeFactura = new FrmObtenerDatosFactura(_cliente.ClienteId.Value,
-                                                                                id_obra, (int)comboBoxApartados.SelectedValue, "Introducir Datos de la Factura", true);
+                    galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura frm_eligeFactura = new galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura(_cliente.ClienteId.Value, "Introducir Datos de la Factura", true) { idobra = id_obra, apartado = (int)comboBoxApartados.SelectedValue };
 
                     frm_eligeFactura.ShowDialog();
 

@@ -44,7 +44,7 @@ namespace galriVik.Obras
                 // check depend on that code matching a customer.
                 cliente.Query.Where(cliente.Query.ClienteCodigo.Equal(Cliente_codigoTextBox.Text.Trim()));
                 cliente.Query.Load();
-                FrmObtenerDatosFactura frm = new FrmObtenerDatosFactura(cliente.ClienteId.Value, id_obra, (int)comboBoxApartados.SelectedValue, "Introducir Datos Albarán", revisa);
+                galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura frm = new galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura(cliente.ClienteId.Value, "Introducir Datos Albarán", revisa) { idobra = id_obra, apartado = (int)comboBoxApartados.SelectedValue };
                 
                 frm.ShowDialog();
                 if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)

@@ -625,7 +625,7 @@ namespace galriVik.Servicios
 							return;
 						}
 						this.actual.MarkAsDeleted();
-						int num2 = this.erpMaestroServiciosCollection1.Save() ? 1 : 0;
+						this.erpMaestroServiciosCollection1.Save();
 						int num3 = (int)MessageBox.Show("Se ha eliminado el servicio  correctamente");
 					}
 					catch
@@ -765,7 +765,7 @@ namespace galriVik.Servicios
 								// Convert.ToDecimal uses the current culture; the price mask
 								// allows a comma decimal, for example "12,50".
 								this.actual.Precio = new Decimal?(Convert.ToDecimal(this.Editprecio.Text));
-								int num4 = this.erpMaestroServiciosCollection1.Save() ? 1 : 0;
+								this.erpMaestroServiciosCollection1.Save();
 								this.erpMaestroServiciosCollection1.QueryReset();
 								this.erpMaestroServiciosCollection1.CustomCargarGestionMaestroServicios();
 								if (this.erpMaestroServiciosCollection1.Count != 0 && this.gridControl1.DataSource == null)
@@ -865,7 +865,7 @@ namespace galriVik.Servicios
 								// not match.
 								this.actual.ProductoRevisionFk = erpProducto1.ProductoId.GetValueOrDefault();
 								this.actual.Precio = new Decimal?(Convert.ToDecimal(this.edtpreciorevmante.Text));
-								int num5 = this.erpMaestroServiciosCollection1.Save() ? 1 : 0;
+								this.erpMaestroServiciosCollection1.Save();
 								this.erpMaestroServiciosCollection1.QueryReset();
 								this.erpMaestroServiciosCollection1.CustomCargarGestionMaestroServicios();
 								if (this.erpMaestroServiciosCollection1.Count != 0 && this.gridControl1.DataSource == null)
@@ -1081,7 +1081,7 @@ namespace galriVik.Servicios
 						// Unlike the non-extintor path, this save writes neither Bono nor
 						// IdRecordatorio from the form.
 						this.actual.RetencionFk = Convert.ToInt32(this.comboBoxRetencion.SelectedValue);
-						int num1 = this.erpMaestroServiciosCollection1.Save() ? 1 : 0;
+						this.erpMaestroServiciosCollection1.Save();
 						this.erpMaestroServiciosCollection1.QueryReset();
 						this.erpMaestroServiciosCollection1.CustomCargarGestionMaestroServicios();
 						if (this.erpMaestroServiciosCollection1.Count != 0 && this.gridControl1.DataSource == null)
