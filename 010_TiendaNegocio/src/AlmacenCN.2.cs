@@ -49,5 +49,14 @@ namespace TiendaNegocio
             col.MarkAllAsDeleted();
             col.Save();
         }
+
+        /// <summary>
+        /// Undoes a stock movement (a job or service charge's exit): reverses its totals and deletes
+        /// it. False when there is no movement with that id.
+        /// </summary>
+        public static bool deshacermovimiento(int iIdMov)
+        {
+            return new TiendaNegocioAlmacen.AlmacenClass().DesHacerMovimiento(iIdMov);
+        }
     }
 }

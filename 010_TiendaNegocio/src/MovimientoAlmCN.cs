@@ -23,5 +23,23 @@ namespace TiendaNegocio
             col.Save();
             numerosSerie.AcceptChanges();
         }
+
+        /// <summary>
+        /// Loads the stock movement with that id into the DataSet's ERP_MOVIMIENTO table (no row when
+        /// there is none).
+        /// </summary>
+        public static void CargarMovimientoID(MovAlmacenDS movimientos, int iIdMov)
+        {
+            DataTable leida = ConsultaCN.Tabla(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO WHERE movimiento_id = @p0", iIdMov);
+            foreach (DataRow origen in leida.Rows)
+            {
+                MovAlmacenDS.ERP_MOVIMIENTORow fila = movimientos.ERP_MOVIMIENTO.NewERP_MOVIMIENTORow();
+                foreach (DataColumn c in movimientos.ERP_MOVIMIENTO.Columns)
+                    if (leida.Columns.Contains(c.ColumnName) && origen[c.ColumnName] != DBNull.Value)
+                        fila[c] = c.DataType == typeof(byte[]) ? origen[c.ColumnName] : Convert.ChangeType(origen[c.ColumnName], c.DataType);
+                movimientos.ERP_MOVIMIENTO.AddERP_MOVIMIENTORow(fila);
+            }
+            movimientos.ERP_MOVIMIENTO.AcceptChanges();
+        }
     }
 }

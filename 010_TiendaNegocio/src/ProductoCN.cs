@@ -575,6 +575,34 @@ namespace TiendaNegocio
             return movimientos_desglose(idLinea, 2);
         }
 
+        /// <summary>Breakdown components of a job's material charge (ERP_OBR_CARGOS_MATERIALES).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_obra(int idCargo)
+        {
+            return movimientos_desglose(idCargo, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.ObrasMateriales);
+        }
+
+        /// <summary>
+        /// The serial numbers that the components of a job's material charge took out of stock: for
+        /// each component product (MovimientosComponentesIdHijo) with a stock movement, the serials
+        /// recorded with that movement (ERP_MOVIMIENTO_SERIE).
+        /// </summary>
+        public static Dictionary<int, List<string>> devuelve_series_desglose_obra(int idCargo)
+        {
+            Dictionary<int, List<string>> series = new Dictionary<int, List<string>>();
+            foreach (ErpMovimientosComponentes linea in devuelve_movimientos_desglose_obra(idCargo))
+            {
+                if (linea.MovimientosComponentesIdMov.GetValueOrDefault() <= 0) continue;
+                ErpMovimientoSerieCollection col = new ErpMovimientoSerieCollection();
+                col.Query.Where(col.Query.SeriemovimientoMovFk == linea.MovimientosComponentesIdMov.Value);
+                if (!col.Query.Load()) continue;
+                int hijo = linea.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (!series.ContainsKey(hijo)) series.Add(hijo, new List<string>());
+                foreach (ErpMovimientoSerie s in col)
+                    series[hijo].Add(s.SeriemovimientoNumser);
+            }
+            return series;
+        }
+
         private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
         {
             ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();

@@ -204,7 +204,7 @@ namespace galriVik.Obras
                     {
                         // Without a parent department the lookup is called with -1 (below), and
                         // DepartamentoDesglose stays null.
-                        int id_departamento_desglose = Departamentos.devuelve_departamento_compuesto_de_gasto(padre.DepartamentoFk ?? 0,nuevo_hijo.CodigoArt,false,21M);
+                        int id_departamento_desglose = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_gasto(padre.DepartamentoFk ?? 0,nuevo_hijo.CodigoArt,false,21M);
                         nuevo_hijo.DepartamentoDesglose = null;
                         if (id_departamento_desglose != -1)
                         {
@@ -222,7 +222,7 @@ namespace galriVik.Obras
                     }
                     else
                     {
-                        int id_departamento_desglose = Departamentos.devuelve_departamento_compuesto_de_gasto(-1, nuevo_hijo.CodigoArt, false, 21M);
+                        int id_departamento_desglose = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_gasto(-1, nuevo_hijo.CodigoArt, false, 21M);
                         nuevo_hijo.DepartamentoDesglose = null;
                         if (id_departamento_desglose != -1)
                         {

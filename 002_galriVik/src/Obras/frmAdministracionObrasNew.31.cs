@@ -381,7 +381,7 @@ namespace galriVik.Obras
         }
         private void toolStripMenuItem17_Click(object sender, System.EventArgs e)
         {
-            TiendaComun.FuncionesComponentes.ExportaExcel(ugPresupuestos, false, "", true);
+            FuncionesComponentes.ExportaExcel(ugPresupuestos, false, "", true);
         }
         private void btnpagoobra_Click(object sender, System.EventArgs e)
         {
