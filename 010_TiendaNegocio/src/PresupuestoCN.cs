@@ -168,5 +168,22 @@ namespace TiendaNegocio
             decimal b = 0, i = 0;
             return ObtenerDesgloseIva(lineas, ref b, ref i, bRedondea);
         }
+
+        /// <summary>
+        /// Whether a delivery note was made from the quote (albaranCliente_seriePresup, _numPresup,
+        /// _ejercicioPresup): gives that note's series, number and year, the number -1 when there is none.
+        /// </summary>
+        public static bool es_presupuesto_albaraneado(string sSerie, int iNum, string sEjercicio, out string sSerieAlbaran, out int iNumAlbaran, out string sEjercicioAlbaran)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT TOP 1 albaranCliente_Serie, albaranCliente_Num, albaranCliente_Ejercicio FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_seriePresup = @p0 AND albaranCliente_numPresup = @p1 AND albaranCliente_ejercicioPresup = @p2", sSerie, iNum, sEjercicio);
+            sSerieAlbaran = "";
+            iNumAlbaran = -1;
+            sEjercicioAlbaran = "";
+            if (t.Rows.Count == 0) return false;
+            sSerieAlbaran = Convert.ToString(t.Rows[0][0]);
+            iNumAlbaran = t.Rows[0][1] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][1]);
+            sEjercicioAlbaran = Convert.ToString(t.Rows[0][2]);
+            return true;
+        }
     }
 }

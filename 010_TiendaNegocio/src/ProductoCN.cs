@@ -575,6 +575,56 @@ namespace TiendaNegocio
             return movimientos_desglose(idLinea, 2);
         }
 
+        /// <summary>
+        /// The article's product id when it has accessories (ERP_PRODUCTO_ACCESORIOS rows under it,
+        /// ProdAccesorioIdArticulo), or -1 when it has none.
+        /// </summary>
+        public static int Articulo_Con_Accesorios(string cod_art)
+        {
+            ErpProducto p = PorCodigo(cod_art);
+            if (p == null) return -1;
+            ErpProductoAccesoriosCollection accesorios = new ErpProductoAccesoriosCollection();
+            accesorios.Query.Where(accesorios.Query.ProdAccesorioIdArticulo == p.ProductoId.GetValueOrDefault());
+            return accesorios.Query.Load() ? p.ProductoId.GetValueOrDefault() : -1;
+        }
+
+        /// <summary>The ids (ERP_PRODUCTO_SERIE) of the charged article's serial numbers in the list.</summary>
+        public static List<int> Devuelve_IDS_Series(ErpObrCargosMateriales cargo, List<string> series)
+        {
+            List<int> ids = new List<int>();
+            foreach (string numSerie in series)
+            {
+                object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", cargo.CodigoArt, numSerie);
+                if (id != null) ids.Add(Convert.ToInt32(id));
+            }
+            return ids;
+        }
+
+        /// <summary>
+        /// Sets the stock state of the charged article's serial numbers as the serial picker left
+        /// them: true in stock (1), false out of it (0).
+        /// </summary>
+        public static void ActualizarSeriesProductoVentaCargo(ErpObrCargosMateriales cargo, Dictionary<string, bool> series)
+        {
+            foreach (KeyValuePair<string, bool> serie in series)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_CodProducto = @p1 AND prodSerie_NumSerie = @p2", serie.Value ? 1 : 0, cargo.CodigoArt, serie.Key);
+        }
+
+        /// <summary>
+        /// A deleted charge gives back its serial numbers (ERP_CARGO_SERIE): in stock again after a
+        /// charge, out of stock again after a return (negative quantity).
+        /// </summary>
+        public static void ActualizarSeriesDeCargoEliminado(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_id IN (SELECT producto_serie_fk FROM ERP_CARGO_SERIE WHERE cargo_fk = @p1)", cargo.Cantidad.GetValueOrDefault() >= 0 ? 1 : 0, cargo.Id.GetValueOrDefault());
+        }
+
+        /// <summary>Removes the charge's links to serial numbers (ERP_CARGO_SERIE).</summary>
+        public static void Reinicia_Series_Cargo(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_CARGO_SERIE WHERE cargo_fk = @p0", cargo.Id.GetValueOrDefault());
+        }
+
         /// <summary>Breakdown components of a job's material charge (ERP_OBR_CARGOS_MATERIALES).</summary>
         public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_obra(int idCargo)
         {
