@@ -52,7 +52,7 @@ namespace galriVik.Empleados
             }
             else
             {
-                frmSeleccionaObra fpf = new frmSeleccionaObra();
+                galriVik.FacturasProv.frmSeleccionaObra fpf = new galriVik.FacturasProv.frmSeleccionaObra();
                 fpf.ShowDialog();
                 fpf.Dispose();
 

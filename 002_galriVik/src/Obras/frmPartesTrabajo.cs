@@ -19,6 +19,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {

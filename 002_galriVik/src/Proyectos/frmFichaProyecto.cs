@@ -8,6 +8,7 @@ using galriVik.Genericas;
 using ControlFormulario;
 using TiendaComun;
 using DevExpress.XtraEditors;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Proyectos
 {

@@ -12,6 +12,7 @@ using TiendaComun;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using galriVik.Genericas;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Proyectos
 {

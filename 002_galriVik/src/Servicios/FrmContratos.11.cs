@@ -23,9 +23,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpellChecker;
-using Excel = Microsoft.Office.Interop.Excel;
-using Tools = Microsoft.Office.Tools;
-using Office = Microsoft.Office.Core;
 using TiendaNegocioAlmacen;
 using DevExpress.XtraBars;
 

@@ -2,11 +2,6 @@ namespace galriVik.Servicios
 {
     public partial class FrmContratos : ControlFormulario.FormBase
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>

@@ -9,6 +9,7 @@ using EntitySpaces.Interfaces;
 using ControlFormulario;
 using TiendaComun;
 using TiendaNegocio;
+using KeyData = TiendaComun.KeyData;
 #endregion
 
 namespace galriVik.Servicios

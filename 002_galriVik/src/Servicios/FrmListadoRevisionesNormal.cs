@@ -22,6 +22,7 @@ using galriVik.AlbaranCliente;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using galriVik.FacturasProv;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {

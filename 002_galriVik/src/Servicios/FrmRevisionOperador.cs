@@ -10,6 +10,7 @@ using TiendaComun;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios {
     public class FrmRevisionOperador : FormBase {

@@ -16,6 +16,7 @@ using TiendaDatos;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {

@@ -15,6 +15,7 @@ using EntitySpaces.Interfaces;
 using EntitySpaces.Core;
 using DevExpress.XtraEditors.Repository;
 using Infragistics.Win.UltraWinGrid;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Servicios
 {
