@@ -205,6 +205,36 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS_FASE SET " + t[3] + " = ISNULL(" + t[3] + ", 0) + @p0 WHERE obraFase_id = @p1", importe, Convert.ToInt32(c["Fase"]));
         }
 
+        /// <summary>
+        /// Charges a clipboard line (ERP_PORTAPAPELES) to a job as material in the part given: its
+        /// article, description, quantity, sale and purchase price, the user's warehouse, today's
+        /// date, billable as the job's materials are; the job's and part's totals take it in.
+        /// </summary>
+        static public void registra_Cargo_Linea_Almacen_Portapapeles(ErpPortapapeles linea, int id_departamento, int id_obra, int id_fase)
+        {
+            ErpObras obra = new ErpObras();
+            if (!obra.LoadByPrimaryKey(id_obra)) return;
+            int cliente;
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            cargo.AddNew();
+            cargo.Obra = id_obra;
+            if (id_fase != -1) cargo.Fase = id_fase;
+            if (int.TryParse(obra.ObraCodCliente, out cliente)) cargo.Cliente = cliente;
+            cargo.CodigoArt = linea.CodArt;
+            cargo.Descripcion = linea.DescArt;
+            cargo.Cantidad = linea.Cantidad;
+            cargo.Precio = linea.Precio;
+            cargo.PrecioCosto = linea.PrecioCompra;
+            cargo.Almacen = UsuarioData.Almacen;
+            cargo.Fecha = DateTime.Now;
+            cargo.Estado = "";
+            cargo.Facturar = obra.ObraFacturarMaterial.GetValueOrDefault();
+            cargo.Facturado = false;
+            if (id_departamento > 0) cargo.DepartamentoFk = id_departamento;
+            cargo.Save();
+            Suma_previsto_material(cargo.Id.GetValueOrDefault());
+        }
+
         static public void reinicia_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, -1); }
         static public void Suma_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, 1); }
         static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }

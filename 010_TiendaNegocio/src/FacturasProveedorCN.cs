@@ -136,5 +136,62 @@ namespace TiendaNegocio
             }
             return factura.IdFactura.GetValueOrDefault();
         }
+
+        /// <summary>
+        /// The amount of a supplier invoice for job expense charges (ERP_OBR_CARGOS_GASTOS): the sum
+        /// of quantity times cost of the charges with those ids.
+        /// </summary>
+        public static decimal importeFacturaDeCargos(List<int> ids_cargos)
+        {
+            if (ids_cargos.Count == 0) return 0;
+            string parametros = string.Join(", ", ids_cargos.Select((id, n) => "@p" + n));
+            object total = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(ISNULL(Cantidad, 0) * ISNULL(Costo, 0)) FROM ERP_OBR_CARGOS_GASTOS WHERE Id IN (" + parametros + ")", ids_cargos.Cast<object>().ToArray());
+            return total == null ? 0 : Convert.ToDecimal(total);
+        }
+
+        /// <summary>
+        /// Registers the supplier invoice (supplier DatosFactura["Proveedor"]) of job expense charges
+        /// in the centre DatosFactura["Serie"] of the working year, under the next free number, dated
+        /// today, for their amount (importeFacturaDeCargos) as its base without VAT, which the invoice
+        /// form opened next completes; the charges point at it (FacturaProvFk). Returns its id.
+        /// </summary>
+        public static int CreaFacturaDeCargos(List<int> ids_cargos, Dictionary<string, string> DatosFactura, bool aplicaRE)
+        {
+            if (ids_cargos.Count == 0)
+                throw new Exception("No hay cargos que facturar");
+            decimal importe = Math.Round(importeFacturaDeCargos(ids_cargos), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            int ejercicio = int.Parse(UsuarioData.Ejercicio);
+            string centro = DatosFactura["Serie"];
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            factura.AddNew();
+            factura.Centro = centro;
+            factura.Registro = devuelve_siguiente_en_centro(centro, ejercicio);
+            factura.Ejercicio = ejercicio;
+            factura.Fecha = DateTime.Today;
+            factura.FechaRegistro = DateTime.Today;
+            factura.FechaSistema = DateTime.Now;
+            factura.Proveedor = DatosFactura["Proveedor"];
+            ErpProveedor proveedor = new ErpProveedor();
+            proveedor.Query.Where(proveedor.Query.ProveedorCodigo == DatosFactura["Proveedor"]);
+            if (proveedor.Query.Load())
+            {
+                factura.Nombre = proveedor.ProveedorRazonSocial;
+                factura.Cif = proveedor.ProveedorIdentificacionFiscal;
+            }
+            factura.Exenta = importe;
+            factura.Total = importe;
+            factura.TotalCobrar = importe;
+            factura.Pagado = 0;
+            factura.Concepto = "Factura de cargos de obra";
+            factura.Save();
+            foreach (int id in ids_cargos)
+            {
+                ErpObrCargosGastos gasto = new ErpObrCargosGastos();
+                if (!gasto.LoadByPrimaryKey(id)) continue;
+                gasto.FacturaProvFk = factura.IdFactura;
+                gasto.Save();
+            }
+            return factura.IdFactura.GetValueOrDefault();
+        }
     }
 }

@@ -50,6 +50,35 @@ namespace TiendaNegocio
             return r != null && Cumplido(r["fecha_ultimo_retimbrado"] == DBNull.Value ? r["fecha_fabricacion"] : r["fecha_ultimo_retimbrado"], r["retimbrado"], r["fecha_vencimiento"]);
         }
 
+        // The type (ERP_TIPO_SERVICIOS) of the service's master, for a service being edited.
+        private static ErpTipoServicios Tipo(ErpServicios servicio)
+        {
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            ErpTipoServicios tipo = new ErpTipoServicios();
+            if (maestro.LoadByPrimaryKey(servicio.ServicioFk.GetValueOrDefault()))
+                tipo.LoadByPrimaryKey(maestro.TipoServicioFk.GetValueOrDefault());
+            return tipo;
+        }
+
+        /// <summary>
+        /// For a service being edited (its values as typed): true when the item's lifetime, from its
+        /// manufacturing date, ends by that date.
+        /// </summary>
+        public static bool toca_nuevo(ErpServicios servicio, DateTime fecha)
+        {
+            return Cumplido((object)servicio.FechaFabricacion ?? DBNull.Value, (object)Tipo(servicio).Caducidad ?? DBNull.Value, fecha);
+        }
+
+        /// <summary>
+        /// For a service being edited: true when the re-stamping interval, from the last one or from
+        /// manufacture, ends by its next due date.
+        /// </summary>
+        public static bool toca_retimbrado(ErpServicios servicio)
+        {
+            DateTime? desde = servicio.FechaUltimoRetimbrado ?? servicio.FechaFabricacion;
+            return Cumplido((object)desde ?? DBNull.Value, (object)Tipo(servicio).Retimbrado ?? DBNull.Value, (object)servicio.FechaVencimiento ?? DBNull.Value);
+        }
+
         /// <summary>True when the item's lifetime has already ended today.</summary>
         public static bool es_caducado(int id_servicio)
         {
