@@ -1,4 +1,5 @@
 ﻿using System;
+using System.Data;
 using System.Collections.Generic;
 using BusinessObjects;
 using TiendaComun;
@@ -197,6 +198,52 @@ namespace TiendaNegocio
                 copia.IdPadre = iDestino;
                 copia.Save();
                 inserta_hijos(h.IdDepart.GetValueOrDefault(), copia.IdDepart.GetValueOrDefault(), sCodOrigen, sCodDestino);
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the departmental control (ERP_CONTROL_DEPARTAMENTAL) for the year, or for one of
+        /// its months (mes 1-12; 0 = the whole year): a row per department with its parent; its
+        /// income (bases of its issued invoices), real expense (bases of its supplier invoices),
+        /// executed expense (its job charges at cost) and job work done (its job charges at sale
+        /// price); the year's planned cost and income (ERP_PRESUPUESTARIA, a twelfth of them for a
+        /// month); and the profits and deviations between them, rounded to decimales.
+        /// </summary>
+        public static void recalculacontroldepartamental(string sEjercicio, int iMes, int iDecimales)
+        {
+            int anio = int.Parse(sEjercicio);
+            DateTime desde = iMes > 0 ? new DateTime(anio, iMes, 1) : new DateTime(anio, 1, 1);
+            DateTime hasta = iMes > 0 ? desde.AddMonths(1) : desde.AddYears(1);
+            string conexion = ConfigSQL.Empresa;
+            ConsultaCN.Ejecutar(conexion, "DELETE FROM ERP_CONTROL_DEPARTAMENTAL");
+            foreach (DataRow d in ConsultaCN.Tabla(conexion, "SELECT Id_Depart, Codigo, Nombre, Id_Padre FROM ERP_DEPARTAMENTOS").Rows)
+            {
+                int id = Convert.ToInt32(d["Id_Depart"]);
+                Func<string, decimal> suma = sql => { object o = ConsultaCN.Escalar(conexion, sql, id, desde, hasta); return o == null ? 0 : Convert.ToDecimal(o); };
+                decimal ingresos = suma("SELECT SUM(ISNULL(Base1,0)+ISNULL(Base2,0)+ISNULL(Base3,0)+ISNULL(Base4,0)+ISNULL(Base5,0)+ISNULL(base_exenta,0)) FROM ERP_FACTURAS_EMITIDAS WHERE id_departamento = @p0 AND Fecha_Factura >= @p1 AND Fecha_Factura < @p2");
+                decimal gastoReal = suma("SELECT SUM(ISNULL(Base1,0)+ISNULL(Base2,0)+ISNULL(Base3,0)+ISNULL(Base4,0)+ISNULL(Base5,0)+ISNULL(Exenta,0)) FROM ERP_FACTURAS_PROVEEDOR WHERE id_departamento = @p0 AND Fecha >= @p1 AND Fecha < @p2");
+                decimal gastoEjecutado = suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Precio_Costo,0)) FROM ERP_OBR_CARGOS_MATERIALES WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2")
+                    + suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Costo,0)) FROM ERP_OBR_CARGOS_MANO_OBRA WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2")
+                    + suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Costo,0)) FROM ERP_OBR_CARGOS_GASTOS WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2");
+                decimal realizadoObra = suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Precio,0)) FROM ERP_OBR_CARGOS_MATERIALES WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2")
+                    + suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Precio,0)) FROM ERP_OBR_CARGOS_MANO_OBRA WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2")
+                    + suma("SELECT SUM(ISNULL(Cantidad,0)*ISNULL(Precio,0)) FROM ERP_OBR_CARGOS_GASTOS WHERE departamento_fk = @p0 AND Fecha >= @p1 AND Fecha < @p2");
+                DataTable pres = ConsultaCN.Tabla(conexion, "SELECT SUM(ISNULL(coste_total,0)), SUM(ISNULL(ingreso_total,0)) FROM ERP_PRESUPUESTARIA WHERE id_departamento = @p0 AND ejercicio = @p1", id, sEjercicio);
+                decimal costePres = pres.Rows.Count == 0 || pres.Rows[0][0] == DBNull.Value ? 0 : Convert.ToDecimal(pres.Rows[0][0]);
+                decimal ingresoPres = pres.Rows.Count == 0 || pres.Rows[0][1] == DBNull.Value ? 0 : Convert.ToDecimal(pres.Rows[0][1]);
+                if (iMes > 0) { costePres /= 12; ingresoPres /= 12; }
+                Func<decimal, decimal> r = v => Math.Round(v, iDecimales, MidpointRounding.AwayFromZero);
+                ConsultaCN.Ejecutar(conexion,
+                    "INSERT INTO ERP_CONTROL_DEPARTAMENTAL (controldepartamental_iddepartamento, controldepartamental_codigodepartamento, controdepartamental_nombre, controldepartamental_departamentopadre, " +
+                    "controldepartamental_realizadoobra, controldepartamental_gastoreal, controldepartamental_gastoejecutado, controldepartamental_desviaciongasto, controldepartamental_ingresos, " +
+                    "controldepartamental_beneficioreal, controldepartamental_beneficioejecutado, controldepartamental_desviacionbeneficio, controldepartamental_gastoprevisto, " +
+                    "controldepartamental_CostesPresupuestados, controldepartamental_IngresosPresupuestados, controldepartamental_PorcDiferenciaPresupuesto, " +
+                    "controldepartamental_deviacioncostepresupuestoasignado, controldepartamental_desviacioncostepresupuestoejecutado, controldepartamental_desviacioningresopresupuestado) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18)",
+                    id, d["Codigo"], d["Nombre"], d["Id_Padre"], r(realizadoObra), r(gastoReal), r(gastoEjecutado), r(gastoReal - gastoEjecutado), r(ingresos),
+                    r(ingresos - gastoReal), r(ingresos - gastoEjecutado), r((ingresos - gastoReal) - (ingresos - gastoEjecutado)), r(costePres),
+                    r(costePres), r(ingresoPres), ingresoPres == 0 ? 0 : r((ingresos - ingresoPres) * 100 / ingresoPres),
+                    r(gastoReal - costePres), r(gastoEjecutado - costePres), r(ingresos - ingresoPres));
             }
         }
     }
