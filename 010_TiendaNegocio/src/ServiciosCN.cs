@@ -134,5 +134,117 @@ namespace TiendaNegocio
                 if (r[0] == DBNull.Value || !Convert.ToBoolean(r[0])) return false;
             return true;
         }
+
+        // The service master (ERP_MAESTRO_SERVICIOS) of the charged article, or null when it has none.
+        private static ErpMaestroServicios Maestro(string cod_art)
+        {
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT m.id FROM ERP_MAESTRO_SERVICIOS m INNER JOIN ERP_PRODUCTO p ON p.producto_id = m.producto_fk WHERE p.producto_codigo = @p0", cod_art);
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            return id != null && maestro.LoadByPrimaryKey(Convert.ToInt32(id)) ? maestro : null;
+        }
+
+        /// <summary>
+        /// The job's material charges that still have to become services: articles with a service
+        /// master, charged (quantity above 0) and with no service made from them yet (id_cargo).
+        /// correcto is false, with the reason in mensaje, when the job has no customer or a charge
+        /// of a serial-numbered article lacks a serial per unit.
+        /// </summary>
+        public static List<int> comprueba_servicios(ErpObras obra, out bool correcto, out string mensaje)
+        {
+            List<int> cargos = new List<int>();
+            correcto = true;
+            mensaje = "";
+            if (string.IsNullOrWhiteSpace(obra.ObraCodCliente))
+            {
+                correcto = false;
+                mensaje = "La obra no tiene cliente.";
+                return cargos;
+            }
+            ErpObrCargosMaterialesCollection materiales = new ErpObrCargosMaterialesCollection();
+            materiales.Query.Where(materiales.Query.Obra == obra.ObraId.GetValueOrDefault() & materiales.Query.Cantidad > 0);
+            materiales.Query.Load();
+            foreach (ErpObrCargosMateriales cargo in materiales)
+            {
+                if (Maestro(cargo.CodigoArt) == null) continue;
+                if (ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_SERVICIOS WHERE id_cargo = @p0", cargo.Id.GetValueOrDefault()) is object n && Convert.ToInt32(n) > 0) continue;
+                if (ProductoCN.producto_con_numero_de_serie(cargo.CodigoArt)
+                    && Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CARGO_SERIE WHERE cargo_fk = @p0", cargo.Id.GetValueOrDefault()) ?? 0) < cargo.Cantidad.GetValueOrDefault())
+                {
+                    correcto = false;
+                    mensaje = "El cargo del artículo " + cargo.CodigoArt + " no tiene un número de serie por unidad.";
+                    return new List<int>();
+                }
+                cargos.Add(cargo.Id.GetValueOrDefault());
+            }
+            return cargos;
+        }
+
+        /// <summary>
+        /// Makes the services (ERP_SERVICIOS) of a job's material charge: one per serial number given
+        /// (ERP_PRODUCTO_SERIE ids, with its number and manufacturing date), or one for the whole
+        /// quantity when there are none; for the job's customer, job and part, at the master's price,
+        /// dated today, in the state the contract type sets. False, with the reason in mensaje, when
+        /// the article has no service master or the job no customer. servicios gets the new ids.
+        /// especial (the job's special-service flag) is taken as given.
+        /// </summary>
+        public static bool genera_servicios_desde_cargo(ErpObrCargosMateriales cargo, int tipo_contrato, bool especial, List<int> series, out string mensaje, out List<int> servicios)
+        {
+            servicios = new List<int>();
+            mensaje = "";
+            ErpMaestroServicios maestro = Maestro(cargo.CodigoArt);
+            if (maestro == null)
+            {
+                mensaje = "El artículo " + cargo.CodigoArt + " no tiene un servicio asociado.";
+                return false;
+            }
+            ErpObras obra = new ErpObras();
+            obra.LoadByPrimaryKey(cargo.Obra.GetValueOrDefault());
+            object cliente = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cliente_id FROM ERP_CLIENTE WHERE cliente_codigo = @p0", obra.ObraCodCliente);
+            if (cliente == null)
+            {
+                mensaje = "La obra no tiene cliente.";
+                return false;
+            }
+            ErpTipoContrato tipo = new ErpTipoContrato();
+            tipo.LoadByPrimaryKey(tipo_contrato);
+            List<int?> unidades = new List<int?>();
+            foreach (int s in series) unidades.Add(s);
+            if (unidades.Count == 0) unidades.Add(null);
+            ErpServiciosCollection nuevos = new ErpServiciosCollection();
+            foreach (int? id_serie in unidades)
+            {
+                ErpServicios servicio = nuevos.AddNew();
+                servicio.ServicioFk = maestro.Id;
+                servicio.ClienteFk = Convert.ToInt32(cliente);
+                servicio.Cantidad = id_serie == null ? cargo.Cantidad : 1;
+                servicio.Precio = maestro.Precio;
+                servicio.PrecioFac = maestro.Precio;
+                servicio.Descripcion = cargo.Descripcion;
+                servicio.FechaAlta = DateTime.Today;
+                servicio.FechaContrato = DateTime.Today;
+                servicio.EstadoServiciosFk = tipo.TipoContratoEstadoserFk;
+                servicio.ObraFk = cargo.Obra;
+                servicio.FaseFk = cargo.Fase;
+                servicio.IdCargo = cargo.Id;
+                servicio.Baja = false;
+                ErpProductoSerie serie = new ErpProductoSerie();
+                if (id_serie != null && serie.LoadByPrimaryKey(id_serie.Value))
+                {
+                    servicio.NumSerie = serie.ProdSerieNumSerie;
+                    servicio.FechaFabricacion = serie.ProdSerieFechaFabricacion;
+                }
+            }
+            nuevos.Save();
+            foreach (ErpServicios servicio in nuevos)
+                servicios.Add(servicio.Id.GetValueOrDefault());
+            return true;
+        }
+
+        /// <summary>genera_servicios_desde_cargo without the new services' ids.</summary>
+        public static bool genera_servicios_desde_cargo(ErpObrCargosMateriales cargo, int tipo_contrato, bool especial, List<int> series, out string mensaje)
+        {
+            List<int> servicios;
+            return genera_servicios_desde_cargo(cargo, tipo_contrato, especial, series, out mensaje, out servicios);
+        }
     }
 }

@@ -338,7 +338,7 @@ namespace galriVik.Obras
                         {
                             bool terminado = false;
                             string texto = null;
-                            var id_cargo_a_crear = ServiciosCN.comprueba_servicios(myObra, ref terminado, ref texto);
+                            var id_cargo_a_crear = ServiciosCN.comprueba_servicios(myObra, out terminado, out texto);
 
                             // Services are offered only when the check reports the job as finished
                             // and at least one charge needs a service. A job that is not finished
@@ -375,7 +375,7 @@ namespace galriVik.Obras
                                             List<int> salida = null;
                                             var genera_servicio_array = ServiciosCN.genera_servicios_desde_cargo(item, myObra.ObraTipoContratoFk.GetValueOrDefault(),
                                                                                                 myObra.ObraServicioEspecial.GetValueOrDefault(), series,
-                                                                                                ref en_texto, ref salida);
+                                                                                                out en_texto, out salida);
 
                                             // When one charge fails, the user may skip it and go
                                             // on; refusing deletes every service created so far in
@@ -641,7 +641,7 @@ namespace galriVik.Obras
                             {
                                 bool terminado = false;
                                 string texto = null;
-                                var id_cargo_a_crear = ServiciosCN.comprueba_servicios(myObra, ref terminado, ref texto);
+                                var id_cargo_a_crear = ServiciosCN.comprueba_servicios(myObra, out terminado, out texto);
 
                                 if (terminado && id_cargo_a_crear.Count > 0)
                                 {
@@ -671,7 +671,7 @@ namespace galriVik.Obras
                                                 List<int> salida = null;
                                                 var genera_servicio_array = ServiciosCN.genera_servicios_desde_cargo(item, myObra.ObraTipoContratoFk.GetValueOrDefault(),
                                                                                                     myObra.ObraServicioEspecial.GetValueOrDefault(), series,
-                                                                                                    ref en_texto, ref salida);
+                                                                                                    out en_texto, out salida);
 
                                                 if (!genera_servicio_array)
                                                 {

@@ -143,7 +143,7 @@ namespace galriVik.Obras
                                         // Returns the ids of charges that can produce services.
                                         // When resultado_extintor is false, mensaje_extintor holds
                                         // the reason to show.
-                                        List<int> id_cargos_extintor = TiendaNegocio.ServiciosCN.comprueba_servicios(obra, ref resultado_extintor, ref mensaje_extintor);
+                                        List<int> id_cargos_extintor = TiendaNegocio.ServiciosCN.comprueba_servicios(obra, out resultado_extintor, out mensaje_extintor);
                                         if (resultado_extintor && id_cargos_extintor.Count > 0)
                                         {
                                             List<int> ids_servicios = new List<int>();
@@ -176,7 +176,7 @@ namespace galriVik.Obras
                                                         // When service generation fails for one charge, the
                                                         // user can skip it and continue. Answering No
                                                         // deletes every service created so far and stops.
-                                                        if (!TiendaNegocio.ServiciosCN.genera_servicios_desde_cargo(car, obra.ObraTipoContratoFk.GetValueOrDefault(), obra.ObraServicioEspecial.GetValueOrDefault(), seriebuenas, ref mensaje_servicios, ref ids_servicios_aux))
+                                                        if (!TiendaNegocio.ServiciosCN.genera_servicios_desde_cargo(car, obra.ObraTipoContratoFk.GetValueOrDefault(), obra.ObraServicioEspecial.GetValueOrDefault(), seriebuenas, out mensaje_servicios, out ids_servicios_aux))
                                                         {
                                                             BusinessObjects.ErpObrasFase fasecargo = new BusinessObjects.ErpObrasFase();
                                                             fasecargo.LoadByPrimaryKey(car.Fase.GetValueOrDefault());
@@ -383,7 +383,7 @@ namespace galriVik.Obras
                                     {
                                         bool resultado_extintor = false;
                                         string mensaje_extintor = null;
-                                        List<int> id_cargos_extintor = TiendaNegocio.ServiciosCN.comprueba_servicios(obra, ref resultado_extintor, ref mensaje_extintor);
+                                        List<int> id_cargos_extintor = TiendaNegocio.ServiciosCN.comprueba_servicios(obra, out resultado_extintor, out mensaje_extintor);
                                         if (resultado_extintor && id_cargos_extintor.Count > 0)
                                         {
                                             List<int> ids_servicios = new List<int>();
@@ -407,7 +407,7 @@ namespace galriVik.Obras
                                                                 seriebuenas.Add(ser.ProductoSerieFk.GetValueOrDefault());
                                                             }
                                                         }
-                                                        if (!TiendaNegocio.ServiciosCN.genera_servicios_desde_cargo(car, obra.ObraTipoContratoFk.GetValueOrDefault(), obra.ObraServicioEspecial.GetValueOrDefault(), seriebuenas, ref mensaje_servicios, ref ids_servicios_aux))
+                                                        if (!TiendaNegocio.ServiciosCN.genera_servicios_desde_cargo(car, obra.ObraTipoContratoFk.GetValueOrDefault(), obra.ObraServicioEspecial.GetValueOrDefault(), seriebuenas, out mensaje_servicios, out ids_servicios_aux))
                                                         {
                                                             BusinessObjects.ErpObrasFase fasecargo = new BusinessObjects.ErpObrasFase();
                                                             fasecargo.LoadByPrimaryKey(car.Fase.GetValueOrDefault());
