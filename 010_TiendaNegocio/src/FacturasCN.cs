@@ -789,5 +789,61 @@ namespace TiendaNegocio
             lineas.Save();
             return id;
         }
+            /// <summary>Every due date of the invoice not yet collected is given as collected.</summary>
+        public static void dar_por_cobrado_vencimientos(string sSerie, int iNumFactura, int iEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE VENCIMIENTO_EMITIDAS SET Cobrado = 1 WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iNumFactura, sSerie, iEjercicio.ToString());
+        }
+
+        /// <summary>
+        /// A part payment spread over the invoice's due dates not yet collected, earliest first:
+        /// each one the amount covers is collected; the one it covers only in part is split into
+        /// a collected due date of what is left of the amount and the rest still pending.
+        /// </summary>
+        public static void dar_por_cobrado_vencimientos_reparto(string sSerie, int iNumFactura, int iEjercicio, decimal dImporte)
+        {
+            System.Data.DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT NumVto, Importe FROM VENCIMIENTO_EMITIDAS WHERE FacturaNum = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0 ORDER BY Fecha, NumVto",
+                iNumFactura, sSerie, iEjercicio.ToString());
+            foreach (System.Data.DataRow r in t.Rows)
+            {
+                if (dImporte <= 0) break;
+                decimal importe = r["Importe"] == System.DBNull.Value ? 0 : Convert.ToDecimal(r["Importe"]);
+                int vto = Convert.ToInt32(r["NumVto"]);
+                if (dImporte >= importe)
+                {
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE VENCIMIENTO_EMITIDAS SET Cobrado = 1 WHERE NumVto = @p0", vto);
+                    dImporte -= importe;
+                }
+                else
+                {
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                        "INSERT INTO VENCIMIENTO_EMITIDAS (Cliente, FacturaNum, FacturaEjercicio, FacturaSerie, Fecha, Importe, Recibo, Emitido, Efecto, Cobrado, Contabilizado, FechaLibramiento, NumRecibo, FormaPago, FormaPagoDesc, RazonSocial, Observaciones, presup_fk, dita_fk) " +
+                        "SELECT Cliente, FacturaNum, FacturaEjercicio, FacturaSerie, Fecha, @p1, Recibo, Emitido, Efecto, 1, Contabilizado, FechaLibramiento, NumRecibo, FormaPago, FormaPagoDesc, RazonSocial, Observaciones, presup_fk, dita_fk FROM VENCIMIENTO_EMITIDAS WHERE NumVto = @p0",
+                        vto, dImporte);
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE VENCIMIENTO_EMITIDAS SET Importe = Importe - @p1 WHERE NumVto = @p0", vto, dImporte);
+                    dImporte = 0;
+                }
+            }
+        }
+
+        /// <summary>Adds what was collected (a refund negative) to the invoice's collected amount.</summary>
+        public static void Actualiza_Cobrado_Factura(string sSerie, int iNumFactura, int iEjercicio, decimal dImporte)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_FACTURAS_EMITIDAS SET Cobrado = ISNULL(Cobrado, 0) + @p3 WHERE Numero_Factura = @p0 AND Serie_Factura = @p1 AND Ejercicio_Factura = @p2",
+                iNumFactura, sSerie, iEjercicio, dImporte);
+        }
+
+        /// <summary>
+        /// The VAT breakdown of an invoice's lines (one row per VAT rate, as for a delivery note);
+        /// the invoice's base, VAT and surcharge come back through the three references.
+        /// </summary>
+        public static System.Data.DataSet ObtenerDesgloseIvaInf(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTE_LINEASDataTable lineas, bool aplicaRE, ref decimal baseImponible, ref decimal cuotaIva, ref decimal cuotaRE)
+        {
+            return AlbaranClienteCN.Desglose(AlbaranClienteCN.LineasTabla(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"), aplicaRE, true, out baseImponible, out cuotaIva, out cuotaRE);
+        }
     }
 }

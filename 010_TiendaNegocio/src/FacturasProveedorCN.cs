@@ -136,5 +136,37 @@ namespace TiendaNegocio
             }
             return factura.IdFactura.GetValueOrDefault();
         }
+            /// <summary>What was paid in cash through the till on the supplier's invoice ("centro\registro\ejercicio"), as a positive amount.</summary>
+        public static decimal pagos_factura_efectivo(string sCentro, int iRegistro, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_CodProveedor IS NOT NULL AND movCaja_fpago_fk = @p1",
+                sCentro + "\\" + iRegistro + "\\" + sEjercicio.Trim(), FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Math.Abs(Convert.ToDecimal(suma));
+        }
+
+        /// <summary>True when a due date of the supplier's invoice is in a remittance and not paid yet.</summary>
+        public static bool comprueba_vencimientos_remesados(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND remesa_proveedor_fk IS NOT NULL AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>True when the supplier's invoice has a due date not paid yet.</summary>
+        public static bool comprueba_vencimientos_impagados(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>Every due date of the supplier's invoice not yet paid is given as paid.</summary>
+        public static void dar_por_cobrado_vencimientos(string sCentro, int iRegistro, int iEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE VENCIMIENTO_RECIBIDAS SET Cobrado = 1 WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString());
+        }
     }
 }

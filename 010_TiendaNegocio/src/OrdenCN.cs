@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using BusinessObjects;
+using TiendaComun;
 
 namespace TiendaNegocio
 {
@@ -103,6 +105,154 @@ namespace TiendaNegocio
             ErpProducto p = new ErpProducto();
             p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
             return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0 && p.ProductoGestionPaquete.GetValueOrDefault();
+        }
+            /// <summary>
+        /// Metal mode: a quantity in metres of the article becomes its quantity in its unit of
+        /// sale by weight, metres times producto_peso (kilos per metre), rounded to 4 places; an
+        /// article without a weight keeps the metres.
+        /// </summary>
+        public static decimal establece_Multiplicador_metal(string sCodArticulo, decimal cantidad)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            if (p.Query.Load() && p.ProductoPeso.GetValueOrDefault() > 0)
+                return Math.Round(cantidad * p.ProductoPeso.Value, 4, MidpointRounding.AwayFromZero);
+            return cantidad;
+        }
+
+        /// <summary>
+        /// An automatic stock entry of pieces missing for a document line (tipoDoc 1 a delivery
+        /// note line, 0 an order line): the pieces enter the warehouse (ERP_PIEZAS_COMPRAS) and a
+        /// regularization not yet regulated records who made it, so it can be reviewed or undone.
+        /// </summary>
+        public static ErpPiezasRegularizacion entrada_automatica(int idLinea, int tipoDoc, int dependiente, string codAlmacen, string codArticulo, int medida, int piezas)
+        {
+            ErpPiezasCompras entrada = new ErpPiezasCompras();
+            entrada.CodigoArt = codArticulo;
+            entrada.CodigoAlm = codAlmacen;
+            entrada.Medida = medida;
+            entrada.Cantidad = piezas;
+            entrada.Save();
+
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == codArticulo);
+            string nombreArt = p.Query.Load() ? p.ProductoDescripcion : "";
+            object nombre = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Nombre FROM ERP_DEPENDIENTES WHERE Codigo = @p0", dependiente);
+
+            ErpPiezasRegularizacion reg = new ErpPiezasRegularizacion();
+            reg.LineaDocFk = idLinea;
+            reg.TipocDoc = tipoDoc;
+            reg.ComprasFk = entrada.IdEntrada;
+            reg.Medida = medida;
+            reg.Piezas = piezas;
+            reg.CodArt = codArticulo;
+            reg.CodAlm = codAlmacen;
+            reg.NombreArt = nombreArt;
+            reg.Regulada = false;
+            reg.Fecha = DateTime.Now;
+            reg.Usuario = dependiente.ToString();
+            reg.NombreUsuario = nombre == null ? "" : nombre.ToString();
+            reg.Save();
+            return reg;
+        }
+
+        /// <summary>Undoes automatic entries: each regularization and the stock entry it made are deleted.</summary>
+        public static void elimina_regularizaciones(List<ErpPiezasRegularizacion> regularizaciones)
+        {
+            foreach (ErpPiezasRegularizacion reg in regularizaciones)
+            {
+                if (reg.ComprasFk != null)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE id_entrada = @p0", reg.ComprasFk.Value);
+                if (reg.IdRegula != null)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_REGULARIZACION WHERE id_regula = @p0", reg.IdRegula.Value);
+            }
+            regularizaciones.Clear();
+        }
+
+        /// <summary>
+        /// Pieces of a measure still held by each package of the article in the warehouse
+        /// (entries less what other sub-orders consume from it), packages in order of entry.
+        /// </summary>
+        private static System.Data.DataTable PaquetesConPiezas(string codAlmacen, string codArticulo, int medida, int suborden)
+        {
+            return ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT e.paquete_fk, MAX(p.descripcion_paquete) AS nombre, SUM(e.cantidad) - ISNULL((SELECT SUM(c.cantidad) FROM ERP_CONSUMO_SUB_ORDEN c " +
+                "WHERE c.paquete_fk = e.paquete_fk AND c.medida_pieza = @p2 AND c.sub_orden_fk <> @p3), 0) AS disponible " +
+                "FROM ERP_PIEZAS_COMPRAS e LEFT JOIN ERP_PAQUETE p ON p.id_paquete = e.paquete_fk " +
+                "WHERE e.codigo_alm = @p0 AND e.codigo_art = @p1 AND e.medida = @p2 AND e.paquete_fk IS NOT NULL " +
+                "GROUP BY e.paquete_fk ORDER BY e.paquete_fk", codAlmacen, codArticulo, medida, suborden);
+        }
+
+        /// <summary>
+        /// Proposes the packages a sub-order's consumption takes its pieces from: each consumption
+        /// row without a package is split over the packages that hold pieces of its measure, in
+        /// order of entry; returns the pieces no package holds, by measure.
+        /// </summary>
+        public static Dictionary<int, int> Proponer_Paquetes(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection> detalle_consumo)
+        {
+            Dictionary<int, int> faltan = new Dictionary<int, int>();
+            int idSub = suborden.IdSuborden.GetValueOrDefault();
+            List<ErpConsumoSubOrden> filas = new List<ErpConsumoSubOrden>();
+            foreach (ErpConsumoSubOrden c in consumo) if (c.PaqueteFk == null && c.Cantidad.GetValueOrDefault() > 0) filas.Add(c);
+            foreach (ErpConsumoSubOrden c in filas)
+            {
+                int medida = c.MedidaPieza.GetValueOrDefault();
+                int resto = c.Cantidad.GetValueOrDefault();
+                foreach (System.Data.DataRow paq in PaquetesConPiezas(c.CodAlmacen, c.CodArticulo, medida, idSub).Rows)
+                {
+                    int disp = Convert.ToInt32(paq["disponible"]);
+                    foreach (ErpConsumoSubOrden otro in consumo)
+                        if (otro.PaqueteFk == Convert.ToInt32(paq["paquete_fk"]) && otro.MedidaPieza == medida) disp -= otro.Cantidad.GetValueOrDefault();
+                    if (disp <= 0 || resto <= 0) continue;
+                    int toma = Math.Min(disp, resto);
+                    ErpConsumoSubOrden fila = c;
+                    if (toma < resto)
+                    {
+                        fila = consumo.AddNew();
+                        fila.MedidaPieza = medida; fila.ConsumoPieza = c.ConsumoPieza; fila.SobrantePieza = c.SobrantePieza;
+                        fila.TipoSobrante = c.TipoSobrante; fila.SubOrdenFk = c.SubOrdenFk; fila.CodArticulo = c.CodArticulo;
+                        fila.CodAlmacen = c.CodAlmacen; fila.SeCobraAlmacen = c.SeCobraAlmacen;
+                        c.Cantidad = resto - toma;
+                    }
+                    fila.Cantidad = toma;
+                    fila.PaqueteFk = Convert.ToInt32(paq["paquete_fk"]);
+                    fila.PaqueteNombre = paq["nombre"] == DBNull.Value ? "" : paq["nombre"].ToString();
+                    resto -= toma;
+                    if (fila == c) break;
+                }
+                if (resto > 0) faltan[medida] = (faltan.ContainsKey(medida) ? faltan[medida] : 0) + resto;
+            }
+            return faltan;
+        }
+
+        /// <summary>
+        /// Package proposal for a delivery-note sub-order: the pieces no package holds enter the
+        /// warehouse by an automatic entry for the note's line, kept in regularizaciones so it
+        /// can be undone.
+        /// </summary>
+        public static void Proponer_Paquetes_Albaran(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, List<ErpPiezasRegularizacion> regularizaciones, int dependiente)
+        {
+            ProponerConEntradas(suborden, consumo, regularizaciones, dependiente);
+        }
+
+        /// <summary>
+        /// Package proposal for a delivery document's line: as for a delivery note, the automatic
+        /// entries kept under the line in lista.
+        /// </summary>
+        public static void Proponer_Paquetes_Documento_Entrega(ErpVistaDocumentoEntregaLineas linea, ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, Dictionary<ErpVistaDocumentoEntregaLineas, List<ErpPiezasRegularizacion>> lista, int dependiente)
+        {
+            if (!lista.ContainsKey(linea)) lista.Add(linea, new List<ErpPiezasRegularizacion>());
+            ProponerConEntradas(suborden, consumo, lista[linea], dependiente);
+        }
+
+        private static void ProponerConEntradas(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, List<ErpPiezasRegularizacion> regularizaciones, int dependiente)
+        {
+            Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection> detalle = new Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection>();
+            string alm = null, art = null;
+            foreach (ErpConsumoSubOrden c in consumo) if (c.PaqueteFk == null) { alm = c.CodAlmacen; art = c.CodArticulo; }
+            Dictionary<int, int> faltan = Proponer_Paquetes(suborden, consumo, detalle);
+            foreach (KeyValuePair<int, int> f in faltan)
+                regularizaciones.Add(entrada_automatica(suborden.LineaDocFk.GetValueOrDefault(), suborden.TipoDoc.GetValueOrDefault(), dependiente, alm, art, f.Key, f.Value));
         }
     }
 }

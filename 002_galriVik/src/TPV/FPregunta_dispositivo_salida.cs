@@ -12,6 +12,12 @@ namespace galriVik.Informes2
     /// </summary>
     public class FPregunta_dispositivo_salida : ControlFormulario.FormBase
     {
+        /// <summary>Kinds of document asked about (the tipoDocumento argument).</summary>
+        public enum tipo_inf { venta = 0, factura = 1, movimiento_caja = 2 }
+
+        /// <summary>The destinations (the salida field).</summary>
+        public enum salidas { impresora = 0, informe = 1, cancel = 2 }
+
         public int salida = 2;
         public int copias = 1;
 

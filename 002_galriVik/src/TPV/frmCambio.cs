@@ -14,11 +14,21 @@ namespace galriVik.TPV
         private Label lblCambio;
         private Button btnAceptar;
 
+        private readonly string importeVenta;
+
+        /// <summary>The caption of the first figure ("Venta" unless a caller names it otherwise).</summary>
+        public string label
+        {
+            get { return lblVenta.Text.Substring(0, lblVenta.Text.Length - importeVenta.Length - 2); }
+            set { lblVenta.Text = value + ": " + importeVenta; }
+        }
+
         public frmCambio(decimal venta, decimal entregado, decimal cambio)
         {
             InitializeComponent();
             string formato = "C" + TiendaComun.EmpresaData.DECIMALES;
-            lblVenta.Text = "Venta: " + venta.ToString(formato);
+            importeVenta = venta.ToString(formato);
+            lblVenta.Text = "Venta: " + importeVenta;
             lblEntregado.Text = "Entregado: " + entregado.ToString(formato);
             lblCambio.Text = "Cambio: " + cambio.ToString(formato);
         }
