@@ -1436,5 +1436,101 @@ namespace TiendaNegocio
             ErpAlbaranCliente a = new ErpAlbaranCliente();
             return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranclienteTipoalq.GetValueOrDefault() : 0;
         }
+            /// <summary>True when the delivery note is invoiced; its invoice's series, number and year come back through the references.</summary>
+        public static bool Es_Albaran_Facturado(string sSerie, int iNum, string sEjercicio, ref string serieFactura, ref int numFactura, ref int ejercicioFactura)
+        {
+            ErpAlbaranClienteCollection col = new ErpAlbaranClienteCollection();
+            col.Query.Where(col.Query.AlbaranClienteSerie == sSerie & col.Query.AlbaranClienteNum == iNum & col.Query.AlbaranClienteEjercicio == sEjercicio);
+            if (!col.Query.Load() || col[0].AlbaranClienteStatusFacturado.GetValueOrDefault() == 0) return false;
+            ErpAlbaranCliente a = col[0];
+            serieFactura = a.AlbaranClienteSerieFactura;
+            numFactura = a.AlbaranClienteNumeroFactura.GetValueOrDefault();
+            int ej;
+            ejercicioFactura = int.TryParse(a.AlbaranClienteFacturaEjercicio, out ej) ? ej : 0;
+            return true;
+        }
+
+        /// <summary>What was collected in cash at the till on the delivery note ("serie\\num\\ejercicio").</summary>
+        public static decimal cobros_albaran_efectivo(string sSerie, int iNum, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_TipoDoc = @p1 AND movCaja_fpago_fk = @p2",
+                sSerie + "\\" + iNum + "\\" + sEjercicio, (int)TipoDocCaja.Albaran, FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
+
+        /// <summary>
+        /// A descriptive line at the end of the delivery note recording a collection: the amount
+        /// (of the total spread over several notes, when one was) and the remark.
+        /// </summary>
+        public static void Add_linea_cobro_albarán(int iIdAlbaran, decimal dImporte, decimal dRepartido, string sComentario)
+        {
+            string texto = "Cobro: " + dImporte.ToString("N2");
+            if (dRepartido != 0) texto += " de " + dRepartido.ToString("N2");
+            if (!string.IsNullOrEmpty(sComentario) && sComentario.Trim() != "") texto += " " + sComentario.Trim();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = iIdAlbaran;
+            l.AlbCliLineaProdDescripcion = texto;
+            l.AlbCliLineaCantidad = 0;
+            l.AlbCliLineaPrecio = 0;
+            l.AlbCliLineaTotal = 0;
+            l.AlbCliLineaOrden = devuelve_siguiente_order(iIdAlbaran);
+            l.Save();
+        }
+
+        /// <summary>
+        /// Stores the measures of a delivery-note line: its measure details (ERP_LINEADOC_MEDIDA,
+        /// detail → multiple → quantity) replace those it had, the remnant it was cut from
+        /// (idRetal, -1 none) and, when given, its cutting measures (unidades, medida1-3, libre).
+        /// </summary>
+        public static void rellena_datos_medida(int iIdLinea, int idRetal, Dictionary<int, Dictionary<int, decimal>> medidas, Dictionary<string, decimal> medidasCorte)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_LINEADOC_MEDIDA WHERE lineamedida_lineadoc = @p0 AND lineamedida_tipo = 0", iIdLinea);
+            if (medidas != null)
+                foreach (KeyValuePair<int, Dictionary<int, decimal>> det in medidas)
+                    foreach (KeyValuePair<int, decimal> m in det.Value)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_LINEADOC_MEDIDA (lineamedida_detallemedidafk, lineamedida_lineadoc, lineamedida_cantidad, lineamedida_multiplo, lineamedida_tipo) VALUES (@p0, @p1, @p2, @p3, 0)",
+                            det.Key, iIdLinea, m.Value, m.Key);
+            if (idRetal != -1)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_mov_retal = @p1 WHERE AlbCliLinea_Id = @p0", iIdLinea, idRetal);
+            if (medidasCorte != null)
+            {
+                Func<string, decimal> v = k => medidasCorte.ContainsKey(k) ? medidasCorte[k] : 0;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_unidades_piezas = @p1, Albclilinea_medida1 = @p2, Albclilinea_medida2 = @p3, Albclilinea_medida3 = @p4, Albclilinea_libre = @p5 WHERE AlbCliLinea_Id = @p0",
+                    iIdLinea, v("unidades"), v("medida1"), v("medida2"), v("medida3"), v("libre"));
+            }
+        }
+
+        /// <summary>The dry cleaner's ticket: the sale on the ticket printer, as Imprimir_Albaran_Factura prints it.</summary>
+        public static void Imprimir_Albaran_Tintoreria(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura(albaran, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>
+        /// The dry cleaner's labels: one slip per garment (each unit of each line) with the
+        /// ticket's number, the customer and the garment, to pin on it.
+        /// </summary>
+        public static void Imprimir_Etiquetas_Tintoreria(ErpAlbaranCliente albaran)
+        {
+            string caja = CajaCN.devuelve_codigo_caja(UsuarioData.Caja);
+            foreach (ErpAlbaranClienteLineas l in albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk)
+            {
+                int unidades = (int)Math.Max(1, Math.Round(l.AlbCliLineaCantidad.GetValueOrDefault()));
+                if (l.AlbCliLineaCantidad.GetValueOrDefault() <= 0) continue;
+                for (int i = 1; i <= unidades; i++)
+                {
+                    Ticket.Ticket t = new Ticket.Ticket();
+                    t.FontName = TickectData.tipoletramonospace;
+                    t.AddHeaderLine(albaran.AlbaranClienteSerie + "/" + albaran.AlbaranClienteNum + "  " + i + "/" + unidades);
+                    if (!string.IsNullOrEmpty(albaran.AlbaranClienteClirazonSocial)) t.AddSubHeaderLine(albaran.AlbaranClienteClirazonSocial.Trim());
+                    t.AddSubHeaderLine((l.AlbCliLineaProdDescripcion ?? "").Trim());
+                    t.pr_imprimedirecto(caja);
+                }
+            }
+        }
     }
 }

@@ -128,5 +128,12 @@ namespace TiendaNegocio
             ErpPedidoCliente p = new ErpPedidoCliente();
             return p.LoadByPrimaryKey(iIdPedido) && p.PedidoClienteObraFk.HasValue ? p.PedidoClienteObraFk.Value : -1;
         }
+            /// <summary>What was collected in cash at the till on the order (movCaja_id_ped names it).</summary>
+        public static decimal cobros_pedido_efectivo(int iIdPedido)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id_ped = @p0 AND movCaja_fpago_fk = @p1",
+                iIdPedido, FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
     }
 }

@@ -55,5 +55,64 @@ namespace TiendaNegocio
             if (presupuesto.ERP_PRESUPUESTO.Count > 0)
                 CargarLineasPresupuesto(presupuesto, presupuesto.ERP_PRESUPUESTO[0].presupuesto_Id);
         }
+            /// <summary>
+        /// The delivery note made from the quote (albaranCliente_seriePresup/numPresup/
+        /// ejercicioPresup name it): its series, number and year; the number is -1 when the quote
+        /// has none.
+        /// </summary>
+        public static void es_presupuesto_albaraneado(string sSerie, int iNum, string sEjercicio, ref string serieAlbaran, ref int numAlbaran, ref string ejercicioAlbaran)
+        {
+            System.Data.DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT TOP 1 albaranCliente_Serie, albaranCliente_Num, albaranCliente_Ejercicio FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_seriePresup = @p0 AND albaranCliente_numPresup = @p1 AND albaranCliente_ejercicioPresup = @p2",
+                sSerie, iNum, sEjercicio);
+            numAlbaran = -1;
+            if (t.Rows.Count == 0) return;
+            serieAlbaran = t.Rows[0][0].ToString();
+            numAlbaran = Convert.ToInt32(t.Rows[0][1]);
+            ejercicioAlbaran = t.Rows[0][2].ToString();
+        }
+
+        private static string DocPresupuesto(string sSerie, int iNum, string sEjercicio)
+        {
+            return sSerie.Trim() + "\\" + iNum + "\\" + sEjercicio.Trim();
+        }
+
+        /// <summary>What was collected in cash at the till on the quote (movCaja_DocPresu names it).</summary>
+        public static decimal Cobrado_Efectivo_Presupuesto(string sSerie, int iNum, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_DocPresu = @p0 AND movCaja_fpago_fk = @p1",
+                DocPresupuesto(sSerie, iNum, sEjercicio), FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
+
+        /// <summary>
+        /// The collections taken on the quote at the till (movCaja_DocPresu names it): with
+        /// bCobrado what was collected, else what is still pending of its amount.
+        /// </summary>
+        public static decimal Pendiente_Cobro_Presupuesto(int iIdPresupuesto, bool bCobrado)
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            CargarPresupuesto(ds, iIdPresupuesto);
+            if (ds.ERP_PRESUPUESTO.Count == 0) return 0;
+            PresupuestoDS.ERP_PRESUPUESTORow p = ds.ERP_PRESUPUESTO[0];
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_DocPresu = @p0",
+                DocPresupuesto(p.presupuesto_Serie, p.presupuesto_Num, p.presupuesto_Ejercicio));
+            decimal cobrado = suma == null ? 0 : Convert.ToDecimal(suma);
+            if (bCobrado) return cobrado;
+            decimal importe = p.IsNull("presupuesto_Importe") ? 0 : p.presupuesto_Importe;
+            return importe - cobrado;
+        }
+
+        /// <summary>The quote's base, VAT and amount worked out again from its lines.</summary>
+        public static void RecalcularPresupuesto(int iIdPresupuesto)
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            CargarLineasPresupuesto(ds, iIdPresupuesto);
+            decimal baseImp = 0, iva = 0;
+            ObtenerDesgloseIva(ds.ERP_PRESUPUESTO_LINEAS, ref baseImp, ref iva, true);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRESUPUESTO SET presupuesto_BaseImp = @p1, presupuesto_IVA = @p2, presupuesto_Importe = @p3 WHERE presupuesto_Id = @p0",
+                iIdPresupuesto, baseImp, iva, baseImp + iva);
+        }
     }
 }
