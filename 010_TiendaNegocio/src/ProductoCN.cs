@@ -830,5 +830,174 @@ namespace TiendaNegocio
             if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
             if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
         }
+            /// <summary>Sale price with VAT of the product in one of its six rates (0 when there is no product or rate).</summary>
+        public static decimal dame_precio_con_iva_tarifa(int iProductoId, int iTarifa)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(iProductoId) || iTarifa < 1 || iTarifa > 6) return 0;
+            return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa) ?? 0m);
+        }
+
+        /// <summary>The product's id when it has accessories (ERP_PRODUCTO_ACCESORIOS), else -1.</summary>
+        public static int Articulo_Con_Accesorios(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            if (p == null) return -1;
+            ErpProductoAccesoriosCollection acc = new ErpProductoAccesoriosCollection();
+            acc.Query.Where(acc.Query.ProdAccesorioIdArticulo == p.ProductoId.GetValueOrDefault());
+            return acc.Query.Load() ? p.ProductoId.GetValueOrDefault() : -1;
+        }
+
+        /// <summary>The codes of the products that carry the barcode (or that code), so the user picks one when there are several.</summary>
+        public static string[] Dev_Cod_Barras_Repetido(string sCodigo)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_codigoBarras = @p0 OR producto_codigo = @p0 ORDER BY producto_codigo", (sCodigo ?? "").Trim());
+            List<string> codigos = new List<string>();
+            foreach (DataRow r in t.Rows)
+                if (!codigos.Contains(r[0].ToString())) codigos.Add(r[0].ToString());
+            return codigos.ToArray();
+        }
+
+        /// <summary>Pieces of the article (producto_num_piezas: the garments the dry cleaner counts), 0 when none.</summary>
+        public static int numero_piezas(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p == null ? 0 : Convert.ToInt32(p.GetColumn("producto_num_piezas") ?? 0);
+        }
+
+        /// <summary>True when the article is counted by pieces, so each unit sold takes a line of its own.</summary>
+        public static bool numero_piezas_repeticion(string sCodProducto)
+        {
+            return numero_piezas(sCodProducto) > 0;
+        }
+
+        /// <summary>The product's row of ERP_VISTA_PRODUCTO (null when there is none).</summary>
+        public static VistaProductoDS.ERP_VISTA_PRODUCTORow ObtenerDatosProducto(string sCodProducto)
+        {
+            VistaProductoDS ds = new VistaProductoDS();
+            ConsultaCN.Rellenar(ds.ERP_VISTA_PRODUCTO, ConfigSQL.Empresa, "SELECT TOP 1 * FROM ERP_VISTA_PRODUCTO WHERE producto_codigo = @p0", (sCodProducto ?? "").Trim());
+            return ds.ERP_VISTA_PRODUCTO.Count > 0 ? ds.ERP_VISTA_PRODUCTO[0] : null;
+        }
+
+        /// <summary>
+        /// Fills a till line with the product at the price given (VAT included or not as the shop
+        /// keeps its prices) and the quantity given, the description when one is given.
+        /// </summary>
+        private static void LineaConPrecio(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal dPrecio, decimal dCantidad, string sDescripcion, decimal dPorcDto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            decimal iva = p == null ? 0 : p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["AlbCliLinea_CodArticulo"] = p == null ? sCodProducto : p.ProductoCodigo;
+            linea["AlbCliLinea_ProdDescripcion"] = sDescripcion ?? (p == null ? "" : p.ProductoDescripcion ?? "");
+            linea["AlbCliLinea_PorcIVA"] = iva;
+            if (p != null && linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            if (KeyData.Iva_Inc_Precios)
+            {
+                linea["AlbCliLinea_PrecioIva"] = dPrecio;
+                linea["AlbCliLinea_Precio"] = Math.Round(dPrecio / (1 + iva / 100), 6);
+            }
+            else
+            {
+                linea["AlbCliLinea_Precio"] = dPrecio;
+                linea["AlbCliLinea_PrecioIva"] = Math.Round(dPrecio * (1 + iva / 100), 6);
+            }
+            linea["AlbCliLinea_PorcDto"] = dPorcDto;
+            linea["AlbCliLinea_Cantidad"] = dCantidad;
+        }
+
+        /// <summary>
+        /// An accessory's line of a breakdown on the till: the accessory at the price of its rate
+        /// and its quantity, with the discounts given (line, linear), worked out afterwards.
+        /// </summary>
+        public static void InsertaDatosEnAlbaranClienteTPVDesglose(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, decimal dPrecio, decimal dCantidad, decimal dPorcDto, decimal dDctoLineal, decimal dPrecioCosto, decimal dCostoMedio)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, null, dPorcDto);
+            if (dDctoLineal != 0 && linea.Table.Columns.Contains("AlbCliLinea_DctoLineal")) linea["AlbCliLinea_DctoLineal"] = dDctoLineal;
+            if (dPrecioCosto != 0 && linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = dPrecioCosto;
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>An offer's gift line on the till: the gift product at the price given (0 for a gift) and its quantity; the caller works it out.</summary>
+        public static void InsertaDatosEnAlbaranClienteTPVOferta(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, decimal dPrecio, decimal dCantidad)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, null, 0);
+        }
+
+        /// <summary>A line that squares the sale (a rounding): the sundry article at the whole difference, under the description given.</summary>
+        public static void InsertaCuadreEnAlbaranClienteTPV(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal dPrecio, decimal dCantidad, string sDescripcion)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, sDescripcion, 0);
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>
+        /// Saves a line's breakdown: its components point at the line (idLinea, -1 keeps theirs),
+        /// and the serial numbers chosen for each component (by the component's product id) leave
+        /// the stock of its warehouse (state 0) and are tied to the line (ERP_DESGLOSE_SERIE).
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, int iIdLinea)
+        {
+            foreach (ErpMovimientosComponentes c in componentes)
+                if (iIdLinea != -1) c.MovimientosComponentesLineaAlb = iIdLinea;
+            componentes.Save();
+            foreach (ErpMovimientosComponentes c in componentes)
+            {
+                int hijo = c.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (series == null || !series.ContainsKey(hijo)) continue;
+                foreach (string numSerie in series[hijo])
+                {
+                    object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(prodSerie_id) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", c.MovimientosComponentesCodarticulo, numSerie);
+                    if (id == null) continue;
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = 0 WHERE prodSerie_id = @p0", id);
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, 1)",
+                        c.MovimientosComponentesLineaAlb, hijo, id);
+                }
+            }
+        }
+
+        /// <summary>The same with the lots chosen for each component, which go out of stock with the component's own movement.</summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int iIdLinea)
+        {
+            ActualizarDesglose(componentes, series, iIdLinea);
+        }
+
+        /// <summary>Serial numbers marked in the list (value 5 is "1") of the product, as their ERP_PRODUCTO_SERIE ids.</summary>
+        private static List<int> SeriesNuevas(string sCodProducto, Dictionary<string, List<string>> datosSeries)
+        {
+            List<int> ids = new List<int>();
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(prodSerie_id) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key);
+                if (id != null) ids.Add(Convert.ToInt32(id));
+            }
+            return ids;
+        }
+
+        /// <summary>The serial numbers just entered for a delivery-note line are tied to it (ERP_ALB_CLI_LINEA_SERIES).</summary>
+        public static void ActualizarSeriesNuevoProducto(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_ALB_CLI_LINEA_SERIES WHERE lineaSerie_linea_fk = @p0 AND lineaSerie_numSerie = @p1", linea.AlbCliLinea_Id, s.Key)) > 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_ALB_CLI_LINEA_SERIES (lineaSerie_linea_fk, lineaSerie_numSerie) VALUES (@p0, @p1)", linea.AlbCliLinea_Id, s.Key);
+            }
+        }
+
+        /// <summary>The serial numbers just entered for a job's material charge are tied to it (ERP_CARGO_SERIE).</summary>
+        public static void ActualizarSeriesNuevoProducto(ErpObrCargosMateriales cargo, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (int id in SeriesNuevas(cargo.CodigoArt, datosSeries))
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_CARGO_SERIE (cargo_fk, producto_serie_fk) VALUES (@p0, @p1)", cargo.Id, id);
+        }
+
+        /// <summary>The serial numbers just entered for a breakdown's component are tied to its line (ERP_DESGLOSE_SERIE).</summary>
+        public static void ActualizarSeriesNuevoProducto(ErpMovimientosComponentes componente, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (int id in SeriesNuevas(componente.MovimientosComponentesCodarticulo, datosSeries))
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, 1)",
+                    componente.MovimientosComponentesLineaAlb, componente.MovimientosComponentesIdHijo, id);
+        }
     }
 }
