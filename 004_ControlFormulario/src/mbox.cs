@@ -143,5 +143,20 @@ namespace ControlFormulario
         {
             return msgbox(mensaje, titulo, botones, icono, null, error);
         }
+            /// <summary>The same with the button at position botonDefecto (0 the first) as the one Enter presses.</summary>
+        public static DialogResult msgbox(string mensaje, string titulo, MessageBoxButtons botones, MessageBoxIcon icono, int botonDefecto)
+        {
+            using (var m = new mbox(mensaje, titulo, botones, icono))
+            {
+                int n = m.botonera.Controls.Count;
+                if (botonDefecto >= 0 && botonDefecto < n)
+                {
+                    var b = (Button)m.botonera.Controls[n - 1 - botonDefecto];
+                    m.AcceptButton = b;
+                    m.ActiveControl = b;
+                }
+                return m.ShowDialog(Form.ActiveForm);
+            }
+        }
     }
 }

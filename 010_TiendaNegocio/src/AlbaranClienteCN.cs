@@ -1423,6 +1423,24 @@ namespace TiendaNegocio
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
+        /// <summary>
+        /// The breakdown with a global discount (a percentage, 0 none) taken off every line's net
+        /// amount before the VAT is worked out.
+        /// </summary>
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            List<decimal[]> l = new List<decimal[]>();
+            foreach (decimal[] d in Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"))
+                l.Add(new decimal[] { d[0], d[1], d[2] * (100 - iDescuentoGlobal) / 100 });
+            return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            decimal b, i, re;
+            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, iDescuentoGlobal);
+        }
+
         /// <summary>The order a new line of the note takes: after its last line.</summary>
         public static decimal devuelve_siguiente_order(int iIdAlbaran)
         {

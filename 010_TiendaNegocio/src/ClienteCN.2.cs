@@ -61,5 +61,10 @@ namespace TiendaNegocio
                     throw;
             }
         }
+            /// <summary>Loads the customer's bank account with that id (of those bancoCliente_cliente_fk gives the customer).</summary>
+        public static void CargarDatosBancariosClienteCodigo(ClienteDS cliente, int iClienteId, int iBancoId)
+        {
+            ConsultaCN.Rellenar(cliente.ERP_CLIENTE_BANCO, ConfigSQL.Empresa, SelectBancos + " AND bancoCliente_id = @p1", iClienteId, iBancoId);
+        }
     }
 }

@@ -199,5 +199,11 @@ namespace TiendaNegocio
                 inserta_hijos(h.IdDepart.GetValueOrDefault(), copia.IdDepart.GetValueOrDefault(), sCodOrigen, sCodDestino);
             }
         }
+            /// <summary>The business unit (department id) the document series belongs to (serie_unidad_negocio), -1 when none.</summary>
+        public static int devuelve_unidad_negocio_Serie(string sSerie)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_unidad_negocio FROM ERP_SERIES WHERE serie_codigo = @p0", (sSerie ?? "").Trim());
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
     }
 }

@@ -768,7 +768,7 @@ namespace galriVik.TPV
                 iva = 0;
                 re = 0;
 
-                DataSet lineas = TiendaNegocio.AlbaranClienteCN.ObtenerDesgloseIva(albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk, albaran.AlbaranClienteCliaplicaRE.GetValueOrDefault(), ref baseimp, ref iva, ref re, !tpv);
+                DataSet lineas = TiendaNegocio.AlbaranClienteCN.ObtenerDesgloseIva(albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk, albaran.AlbaranClienteCliaplicaRE.GetValueOrDefault(), out baseimp, out iva, out re, !tpv);
 
                 albaran.AlbaranClienteBaseImp = baseimp;
                 albaran.AlbaranClienteIVA = iva;

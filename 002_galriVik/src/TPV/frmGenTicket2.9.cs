@@ -28,7 +28,7 @@ namespace galriVik.TPV
                 // The ref outputs are assigned crosswise below: the first goes to the taxable
                 // base, the second to VAT, the third to the surcharge. The total is still their
                 // sum rounded to two decimals, for example 100 + 21 + 5.2 gives 126.20.
-                DataSet datos = AlbaranClienteCN.ObtenerDesgloseIva(albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk, albaran.AlbaranClienteCliaplicaRE.GetValueOrDefault(), ref iva, ref re, ref impor, false);
+                DataSet datos = AlbaranClienteCN.ObtenerDesgloseIva(albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk, albaran.AlbaranClienteCliaplicaRE.GetValueOrDefault(), out iva, out re, out impor, false);
                 albaran.AlbaranClienteBaseImp = iva;
                 albaran.AlbaranClienteIVA = re;
                 albaran.AlbaranClienteRE = impor;
