@@ -1550,5 +1550,121 @@ namespace TiendaNegocio
                 }
             }
         }
+            /// <summary>
+        /// Copies the columns of a till row onto a row of another document whose columns carry the
+        /// same name after their prefix (albaranCliente_CodCliente to pedidoCliente_CodCliente),
+        /// but for its key, links, number and row version.
+        /// </summary>
+        private static void CopiaColumnas(DataRow origen, string prefOrigen, DataRow destino, string prefDestino)
+        {
+            foreach (DataColumn c in origen.Table.Columns)
+            {
+                if (!c.ColumnName.StartsWith(prefOrigen, StringComparison.OrdinalIgnoreCase)) continue;
+                string sufijo = c.ColumnName.Substring(prefOrigen.Length);
+                string s = sufijo.ToLowerInvariant();
+                if (s == "id" || s == "num" || s == "serie" || s == "ejercicio" || s == "rowversion" || s.EndsWith("_fk") && !s.StartsWith("cli") || s.EndsWith("fk")) continue;
+                foreach (DataColumn d in destino.Table.Columns)
+                    if (string.Equals(d.ColumnName, prefDestino + sufijo, StringComparison.OrdinalIgnoreCase) && !d.ReadOnly && !d.AutoIncrement
+                        && (origen[c] == DBNull.Value || d.DataType == c.DataType))
+                    {
+                        destino[d] = origen[c];
+                        break;
+                    }
+            }
+        }
+
+        /// <summary>
+        /// A quote made from the till's sale: its header with the customer's data, numbered in the
+        /// customer quotes' series (the sale's when none is set), dated now, with the price list,
+        /// its mode and the global discount the till had. Returns the quote's id, -1 when it could
+        /// not be saved.
+        /// </summary>
+        public static int GeneraCabeceraPresupuestoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow p = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "presupuesto_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPRESUPCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPRESUPCLI;
+            DateTime ahora = DateTime.Now;
+            p.presupuesto_Serie = serie;
+            p.presupuesto_Ejercicio = ahora.Year.ToString();
+            p.presupuesto_Num = PresupuestoCN.SiguienteNumPresupuesto(p.presupuesto_Ejercicio, serie, EmpresaData.Empresa, ahora);
+            p.presupuesto_Fecha = ahora;
+            p["presupuesto_codTarifa"] = sCodTarifa;
+            p["presupuesto_modoTarifa"] = iModoTarifa;
+            p["presupuesto_desGlobal"] = dDescuento;
+            if (p.Table.Columns.Contains("presupuesto_obra")) p["presupuesto_obra"] = false;
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(p);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            return p.RowState == DataRowState.Unchanged && p.presupuesto_Id > 0 ? p.presupuesto_Id : -1;
+        }
+
+        /// <summary>
+        /// A customer order made from the till's sale: the header with the customer's data,
+        /// numbered in the customer orders' series (the sale's when none is set), and one line per
+        /// sale line given, for the quantity given (what the stock could not serve), priced as on
+        /// the till. Returns the order's id, -1 when it could not be saved.
+        /// </summary>
+        public static int GeneraPedidoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, Dictionary<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> lineas, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PedClienteDS ds = new PedClienteDS();
+            PedClienteDS.ERP_PEDIDO_CLIENTERow p = ds.ERP_PEDIDO_CLIENTE.NewERP_PEDIDO_CLIENTERow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "pedidoCliente_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPEDIDOCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPEDIDOCLI;
+            DateTime ahora = DateTime.Now;
+            p.pedidoCliente_Serie = serie;
+            p.pedidoCliente_Ejercicio = ahora.Year.ToString();
+            p.pedidoCliente_Num = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, p.pedidoCliente_Ejercicio, serie);
+            p.pedidoCliente_Fecha = ahora;
+            p.pedidoCliente_FCreacion = ahora;
+            p.pedidoCliente_FMod = ahora;
+            if (p.Table.Columns.Contains("pedidoCliente_codTarifa")) p["pedidoCliente_codTarifa"] = sCodTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_modoTarifa")) p["pedidoCliente_modoTarifa"] = iModoTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_desGlobal")) p["pedidoCliente_desGlobal"] = dDescuento;
+            ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(p);
+            decimal orden = 0;
+            foreach (KeyValuePair<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> l in lineas)
+            {
+                PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow n = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+                CopiaColumnas(l.Key, "AlbCliLinea_", n, "PedCliLinea_");
+                n["PedCliLinea_pedido_fk"] = p.pedidoCliente_Id;
+                n["PedCliLinea_Cantidad"] = l.Value;
+                n["PedCliLinea_orden"] = ++orden;
+                ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(n);
+                n.RecalculaLinea(false, 0);
+            }
+            PedClienteCN.ActualizarDatos(ds, true);
+            return p.RowState == DataRowState.Unchanged && p.pedidoCliente_Id > 0 ? p.pedidoCliente_Id : -1;
+        }
+
+        /// <summary>
+        /// A material charge to a job or a service call made from a till line: the customer's
+        /// code, the job (idObra, 0 none) and the call (idParte, 0 none), the article, its
+        /// description, quantity, price and cost, the line's warehouse, dated now, to be invoiced.
+        /// Returns the charge's id.
+        /// </summary>
+        public static int GenerarLineasCargoTpv(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, int idParte, int idObra, string sCajero)
+        {
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = linea.ERP_ALBARAN_CLIENTERow;
+            int cliente;
+            int.TryParse(cab == null ? "" : cab.albaranCliente_CodCliente, out cliente);
+            ErpObrCargosMateriales c = new ErpObrCargosMateriales();
+            c.AddNew();
+            c.Cliente = cliente;
+            if (idObra != 0) c.Obra = idObra;
+            if (idParte != 0) { c.ParteAviso = idParte; c.ParteId = idParte; }
+            c.CodigoArt = linea.AlbCliLinea_CodArticulo;
+            c.Descripcion = linea.IsNull("AlbCliLinea_prodDescripcion") ? "" : linea.AlbCliLinea_prodDescripcion;
+            c.Comentario = "TPV " + sCajero;
+            c.Cantidad = linea.AlbCliLinea_Cantidad;
+            c.Precio = linea.IsNull("AlbCliLinea_Precio") ? 0 : linea.AlbCliLinea_Precio;
+            c.PrecioCosto = linea.IsNull("AlbCliLinea_precioCosto") ? 0 : Convert.ToDecimal(linea["AlbCliLinea_precioCosto"]);
+            c.Almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? UsuarioData.Almacen : linea.AlbCliLinea_CodAlmacen;
+            c.Fecha = DateTime.Now;
+            c.Facturar = true;
+            c.Facturado = false;
+            c.Save();
+            return c.Id.GetValueOrDefault();
+        }
     }
 }

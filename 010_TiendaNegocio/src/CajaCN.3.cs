@@ -31,5 +31,24 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(ds.ERP_CAJA_DETALLE, ConfigSQL.Empresa, "SELECT * FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND detalleCaja_id = @p1", iCajaId, iDetalleId);
             return ds.ERP_CAJA_DETALLE.Count > 0 ? ds.ERP_CAJA_DETALLE[0] : null;
         }
+            /// <summary>
+        /// Closes the till session held in caja (its first ERP_CAJA_DETALLE row): it is counted
+        /// (arqueada 1) now by the cashier who closes it, with the cash counted as its real total,
+        /// its movements go into the count, and the till's next session opens on fechaApertura
+        /// with the change float given.
+        /// </summary>
+        public static void CierreCaja(CajaDS caja, DateTime fechaApertura, decimal efectivo, decimal cambioInicial)
+        {
+            CajaDS.ERP_CAJA_DETTellaTow d = caja.ERP_CAJA_DETALLE[0];
+            string cajero = d.IsNull("detalleCaja_CajeroCierra") ? "" : d["detalleCaja_CajeroCierra"].ToString();
+            DateTime cierre = d.IsNull("detalleCaja_fCierra") ? DateTime.Now : (DateTime)d["detalleCaja_fCierra"];
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_CAJA_DETALLE SET detalleCaja_arqueada = 1, detalleCaja_fCierra = @p1, detalleCaja_fModifica = @p1, detalleCaja_CajeroCierra = @p2, detallaCaja_arqueadaModifica = @p2, detalleCaja_totalReal = @p3 WHERE detalleCaja_id = @p0",
+                d.detalleCaja_id, cierre, cajero, efectivo);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MOVIMIENTO_CAJA SET movCaja_arqueo = 1 WHERE movCaja_detalleCaja_fk = @p0", d.detalleCaja_id);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_CAJA_DETALLE (detalleCaja_caja_fk, detalleCaja_fApertura, detalleCaja_arqueada, detalleCaja_CambioInical, detallaCaja_CajeroApertura, detalleCaja_ejercicio) VALUES (@p0, @p1, 0, @p2, @p3, @p4)",
+                d.detalleCaja_caja_fk, fechaApertura, cambioInicial, cajero, fechaApertura.Year.ToString());
+        }
     }
 }
