@@ -14222,3 +14222,34 @@ CREATE TABLE [dbo].[ERP_AGENTES] (
 	CONSTRAINT [PK_ERP_AGENTES] PRIMARY KEY ([agente_id])
 )
 GO
+
+-- The lines of a sale that can be returned: what was sold, what earlier returns took back
+-- (ERP_ALBARAN_CLIENTE_LINEAS_DEVOLUCION) and what is still pending; read by FrmDevolucion.
+CREATE VIEW [dbo].[ERP_VISTA_DEVOLUCION]
+AS
+SELECT
+	CAST(0 AS bit) AS [seleccionado],
+	l.[AlbCliLinea_albaran_fk] AS [Id],
+	l.[AlbCliLinea_Id] AS [Idlinea],
+	l.[AlbCliLinea_CodArticulo] AS [Codigo],
+	l.[AlbCliLinea_prodDescripcion] AS [Descripcion],
+	ISNULL(d.devuelto, 0) AS [Devuelto],
+	l.[AlbCliLinea_Cantidad] AS [Cantidad],
+	l.[AlbCliLinea_Cantidad] - ISNULL(d.devuelto, 0) AS [Pendiente],
+	CAST(0 AS decimal(18, 6)) AS [Seleccionada],
+	l.[AlbCliLinea_Precio] AS [Total_unitario],
+	l.[AlbCliLinea_PrecioIva] AS [Total_unitario_iva],
+	l.[AlbCliLinea_PorcIVA] AS [Iva],
+	l.[AlbCliLinea_orden] AS [Orden],
+	l.[AlbCliLinea_PorcDto] AS [Dto],
+	l.[AlbCliLinea_DctoLineal] AS [Dtolineal],
+	l.[AlbCliLinea_Total] AS [total_linea],
+	l.[AlbCliLinea_PorcentRet] AS [retencion],
+	a.[albaranCliente_factura_fk] AS [Id_fac],
+	CAST(l.[AlbCliLinea_orden] AS int) AS [orderfac],
+	l.[AlbCliLinea_CodAlmacen] AS [almacen]
+FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
+JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
+LEFT JOIN (SELECT id_linea_orginal, SUM(cantidad_devuelta) AS devuelto FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS_DEVOLUCION] GROUP BY id_linea_orginal) d ON d.id_linea_orginal = l.AlbCliLinea_Id
+WHERE ISNULL(l.[AlbcliLinea_es_capitulo], 0) = 0
+GO

@@ -1562,7 +1562,7 @@ namespace TiendaNegocio
                 if (!c.ColumnName.StartsWith(prefOrigen, StringComparison.OrdinalIgnoreCase)) continue;
                 string sufijo = c.ColumnName.Substring(prefOrigen.Length);
                 string s = sufijo.ToLowerInvariant();
-                if (s == "id" || s == "num" || s == "serie" || s == "ejercicio" || s == "rowversion" || s.EndsWith("_fk") && !s.StartsWith("cli") || s.EndsWith("fk")) continue;
+                if (s == "id" || s == "num" || s == "serie" || s == "ejercicio" || s == "rowversion" || (s.EndsWith("fk") && !s.StartsWith("cli"))) continue;
                 foreach (DataColumn d in destino.Table.Columns)
                     if (string.Equals(d.ColumnName, prefDestino + sufijo, StringComparison.OrdinalIgnoreCase) && !d.ReadOnly && !d.AutoIncrement
                         && (origen[c] == DBNull.Value || d.DataType == c.DataType))

@@ -1,3 +1,4 @@
+using KeyData = TiendaComun.KeyData;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;

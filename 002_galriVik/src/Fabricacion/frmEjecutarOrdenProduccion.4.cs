@@ -1,5 +1,6 @@
 #region
 
+using KeyData = TiendaComun.KeyData;
 using System;
 using System.Collections.Generic;
 using System.IO;

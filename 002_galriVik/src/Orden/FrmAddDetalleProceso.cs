@@ -1,4 +1,5 @@
 #region
+using KeyData = TiendaComun.KeyData;
 using System;
 using System.Linq;
 using System.Windows.Forms;

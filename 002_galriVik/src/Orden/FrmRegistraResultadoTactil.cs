@@ -1,3 +1,4 @@
+using KeyData = TiendaComun.KeyData;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

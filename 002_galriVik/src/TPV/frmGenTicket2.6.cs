@@ -1,5 +1,6 @@
 using System;
 using KeyData = TiendaComun.KeyData;
+using inf01_albaran_venta_valorado = galriVik.Informes2.AlbaranCliente.inf01_albaran_venta_valorado;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
