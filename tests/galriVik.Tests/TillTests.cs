@@ -139,5 +139,32 @@ namespace galriVik.Tests
             Assert.Contains("PRODUCTO DE EJEMPLO", impreso.ToUpper());
             Assert.Contains(25.8m.ToString("N2"), impreso);
         }
+            [Fact]
+        public void Closing_the_till_counts_its_session_and_opens_the_next_with_its_float()
+        {
+            CajaDS.ERP_CAJA_DETTellaTow sesion = CajaCN.ObtenerDetalleCajaActual("1", 1);
+            MovCajaDS mov = new MovCajaDS();
+            MovCajaDS.ERP_MOVIMIENTO_CAJARow m = mov.ERP_MOVIMIENTO_CAJA.NewERP_MOVIMIENTO_CAJARow();
+            m.movCaja_caja_fk = 1;
+            m.movCaja_detalleCaja_fk = sesion.detalleCaja_id;
+            m.movCaja_cantidad = 10;
+            m.movCaja_fpago_fk = 1;
+            m.movCaja_arqueo = false;
+            m.movCaja_fCreacion = DateTime.Now;
+            mov.ERP_MOVIMIENTO_CAJA.AddERP_MOVIMIENTO_CAJARow(m);
+            MovimientoCajaCN.ActualizarDatos(mov);
+            CajaDS ds = new CajaDS();
+            ds.ERP_CAJA_DETALLE.ImportRow(sesion);
+            ds.ERP_CAJA_DETALLE[0]["detalleCaja_CajeroCierra"] = "1";
+
+            CajaCN.CierreCaja(ds, DateTime.Today.AddDays(1), 10, 5);
+
+            Assert.Equal(1L, Convert.ToInt64(caja.Valor("SELECT detalleCaja_arqueada FROM ERP_CAJA_DETALLE WHERE detalleCaja_id = " + sesion.detalleCaja_id)));
+            Assert.Equal(0L, Convert.ToInt64(caja.Valor("SELECT COUNT(*) FROM ERP_MOVIMIENTO_CAJA WHERE ISNULL(movCaja_arqueo, 0) = 0 AND movCaja_detalleCaja_fk = " + sesion.detalleCaja_id)));
+            CajaDS.ERP_CAJA_DETTellaTow siguiente = CajaCN.ObtenerDetalleCajaActual("1", 1);
+            Assert.NotEqual(sesion.detalleCaja_id, siguiente.detalleCaja_id);
+            Assert.Equal(5m, siguiente.detalleCaja_CambioInical);
+            Assert.Equal(DateTime.Today.AddDays(1), siguiente.detalleCaja_fApertura.Date);
+        }
     }
 }
