@@ -1666,5 +1666,12 @@ namespace TiendaNegocio
             c.Save();
             return c.Id.GetValueOrDefault();
         }
+            /// <summary>The till's tickets made in its sessions not yet counted (albaranCliente_detallecaja_fk names the session).</summary>
+        public static void ObtenerTicketsSinArqueo(AlbaranClienteDS albaranes, int iCajaId)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
+                iCajaId);
+        }
     }
 }

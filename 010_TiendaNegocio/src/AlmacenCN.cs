@@ -1036,5 +1036,5 @@ namespace TiendaNegocio
             for (int mes = 1; mes <= 12; mes++)
                 EstadoPeriodoCN.NuevoEjercicio(iEmpresa, ejercicio, mes.ToString());
         }
-    }
+        }
 }

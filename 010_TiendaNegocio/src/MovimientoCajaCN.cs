@@ -60,35 +60,8 @@ namespace TiendaNegocio
         {
             try
             {
-                albaranes.Save();
-                if (albaran.IsDirty) albaran.Save();
-                int id = albaran.AlbaranClienteId.GetValueOrDefault();
+                int id = GuardaVenta(albaran, TPV ? movimientos : null, albaranes);
                 string doc = albaran.AlbaranClienteSerie + "\\" + albaran.AlbaranClienteNum + "\\" + albaran.AlbaranClienteEjercicio;
-
-                if (TPV)
-                {
-                    foreach (ErpMovimientoCaja m in movimientos)
-                    {
-                        if (!m.es.IsAdded) continue;
-                        if (m.MovCajaTipoDoc == null || m.MovCajaTipoDoc == (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran) m.MovCajaDoc = doc;
-                        if (m.MovCajaCodCliente == null) m.MovCajaCodCliente = albaran.AlbaranClienteCodCliente;
-                    }
-                    List<ErpMovimientoCaja> nuevos = new List<ErpMovimientoCaja>();
-                    foreach (ErpMovimientoCaja m in movimientos)
-                        if (m.es.IsAdded) nuevos.Add(m);
-                    movimientos.Save();
-                    foreach (ErpMovimientoCaja m in nuevos)
-                    {
-                        ErpAlbClienteMovCaja enlace = new ErpAlbClienteMovCaja();
-                        enlace.AddNew();
-                        enlace.AlbaranClienteFk = id;
-                        enlace.AlbCliCajaMovimientoFk = m.MovCajaId;
-                        enlace.FPagoFk = m.MovCajaFpagoFk;
-                        enlace.AlbCliCajaCantidad = m.MovCajaCantidad;
-                        enlace.AlbCliCajaFecha = DateTime.Now;
-                        enlace.Save();
-                    }
-                }
 
                 string serie = (albaran.AlbaranClienteSerieFactura ?? "").Trim();
                 if (serie == "")
@@ -117,6 +90,69 @@ namespace TiendaNegocio
                     throw;
                 return -1;
             }
+        }
+
+        /// <summary>
+        /// Saves a till sale kept as ErpAlbaranCliente: the notes made with it, the sale, and,
+        /// when given, the payments taken at the till naming the sale and its customer, each tied
+        /// to the sale (ERP_ALB_CLIENTE_MOV_CAJA). Returns the sale's id.
+        /// </summary>
+        private static int GuardaVenta(ErpAlbaranCliente albaran, ErpMovimientoCajaCollection movimientos, ErpAlbaranClienteCollection albaranes)
+        {
+            if (albaranes != null) albaranes.Save();
+            if (albaran.IsDirty) albaran.Save();
+            int id = albaran.AlbaranClienteId.GetValueOrDefault();
+            string doc = albaran.AlbaranClienteSerie + "\\" + albaran.AlbaranClienteNum + "\\" + albaran.AlbaranClienteEjercicio;
+            if (movimientos == null) return id;
+            foreach (ErpMovimientoCaja m in movimientos)
+            {
+                if (!m.es.IsAdded) continue;
+                if (m.MovCajaTipoDoc == null || m.MovCajaTipoDoc == (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran) m.MovCajaDoc = doc;
+                if (m.MovCajaCodCliente == null) m.MovCajaCodCliente = albaran.AlbaranClienteCodCliente;
+            }
+            List<ErpMovimientoCaja> nuevos = new List<ErpMovimientoCaja>();
+            foreach (ErpMovimientoCaja m in movimientos)
+                if (m.es.IsAdded) nuevos.Add(m);
+            movimientos.Save();
+            foreach (ErpMovimientoCaja m in nuevos)
+            {
+                ErpAlbClienteMovCaja enlace = new ErpAlbClienteMovCaja();
+                enlace.AddNew();
+                enlace.AlbaranClienteFk = id;
+                enlace.AlbCliCajaMovimientoFk = m.MovCajaId;
+                enlace.FPagoFk = m.MovCajaFpagoFk;
+                enlace.AlbCliCajaCantidad = m.MovCajaCantidad;
+                enlace.AlbCliCajaFecha = DateTime.Now;
+                enlace.Save();
+            }
+            return id;
+        }
+
+        /// <summary>The entity twin of the ticket: the sale and its payments saved, as ProcesarEntregaFactura saves them, not invoiced. Returns the sale's id, -1 when it could not be saved.</summary>
+        public static int ProcesarEntregaTicket(ErpAlbaranCliente albaran, ErpMovimientoCajaCollection movimientos, int iEmpresaId, ErpAlbaranClienteCollection albaranes)
+        {
+            try
+            {
+                return GuardaVenta(albaran, movimientos, albaranes);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+                return -1;
+            }
+        }
+
+        /// <summary>A dry cleaner's sale with its payments, invoiced as a till sale is.</summary>
+        public static int ProcesarEntregaFacturaTintoreria(ErpAlbaranCliente albaran, ErpMovimientoCajaCollection movimientos, int iEmpresaId, ErpAlbaranClienteCollection albaranes)
+        {
+            return ProcesarEntregaFactura(albaran, movimientos, iEmpresaId, albaranes, true);
+        }
+
+        /// <summary>A dry cleaner's note taken in without payment: the sale saved, its amount pending.</summary>
+        public static int ProcesarEntregaAlbaranTintoreria(ErpAlbaranCliente albaran, int iEmpresaId, ErpAlbaranClienteCollection albaranes)
+        {
+            return ProcesarEntregaTicket(albaran, null, iEmpresaId, albaranes);
         }
 
         /// <summary>A payment on a credit delivery note: saved as a ticket's payment is, the note kept as it is.</summary>

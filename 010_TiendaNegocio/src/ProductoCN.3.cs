@@ -257,5 +257,18 @@ namespace TiendaNegocio
             precios.Clear();
             precios.AddRange(pv);
         }
+            /// <summary>
+        /// The state the product's real stock in the warehouse (and lot) for that year and period
+        /// is left in after taking dCantidad: negative, empty, at or below its minimum, or right.
+        /// </summary>
+        public static TiendaComun.Enumerados.StockProducto ConsultarStockRealProducto(string sCodProducto, string sEjercicio, string sPeriodo, string sAlmacen, string sLote, DateTime dtCaducidad, decimal dCantidad)
+        {
+            decimal queda = Columna(Acumulado(sCodProducto, sAlmacen, sEjercicio, sPeriodo, sLote ?? ""), "acumulado_stockReal") - dCantidad;
+            if (queda < 0) return TiendaComun.Enumerados.StockProducto.StockNegativo;
+            if (queda == 0) return TiendaComun.Enumerados.StockProducto.stockVacio;
+            ErpProducto p = PorCodigo(sCodProducto);
+            if (p != null && queda <= p.ProductoStockMinimo.GetValueOrDefault()) return TiendaComun.Enumerados.StockProducto.stockenMinimos;
+            return TiendaComun.Enumerados.StockProducto.stockCorrecto;
+        }
     }
 }
