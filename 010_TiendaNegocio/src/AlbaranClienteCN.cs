@@ -1423,6 +1423,24 @@ namespace TiendaNegocio
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
+        /// <summary>
+        /// The breakdown with a global discount (a percentage, 0 none) taken off every line's net
+        /// amount before the VAT is worked out.
+        /// </summary>
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            List<decimal[]> l = new List<decimal[]>();
+            foreach (decimal[] d in Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"))
+                l.Add(new decimal[] { d[0], d[1], d[2] * (100 - iDescuentoGlobal) / 100 });
+            return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            decimal b, i, re;
+            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, iDescuentoGlobal);
+        }
+
         /// <summary>The order a new line of the note takes: after its last line.</summary>
         public static decimal devuelve_siguiente_order(int iIdAlbaran)
         {
@@ -1435,6 +1453,225 @@ namespace TiendaNegocio
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
             return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranclienteTipoalq.GetValueOrDefault() : 0;
+        }
+            /// <summary>True when the delivery note is invoiced; its invoice's series, number and year come back through the references.</summary>
+        public static bool Es_Albaran_Facturado(string sSerie, int iNum, string sEjercicio, ref string serieFactura, ref int numFactura, ref int ejercicioFactura)
+        {
+            ErpAlbaranClienteCollection col = new ErpAlbaranClienteCollection();
+            col.Query.Where(col.Query.AlbaranClienteSerie == sSerie & col.Query.AlbaranClienteNum == iNum & col.Query.AlbaranClienteEjercicio == sEjercicio);
+            if (!col.Query.Load() || col[0].AlbaranClienteStatusFacturado.GetValueOrDefault() == 0) return false;
+            ErpAlbaranCliente a = col[0];
+            serieFactura = a.AlbaranClienteSerieFactura;
+            numFactura = a.AlbaranClienteNumeroFactura.GetValueOrDefault();
+            int ej;
+            ejercicioFactura = int.TryParse(a.AlbaranClienteFacturaEjercicio, out ej) ? ej : 0;
+            return true;
+        }
+
+        /// <summary>What was collected in cash at the till on the delivery note ("serie\\num\\ejercicio").</summary>
+        public static decimal cobros_albaran_efectivo(string sSerie, int iNum, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_TipoDoc = @p1 AND movCaja_fpago_fk = @p2",
+                sSerie + "\\" + iNum + "\\" + sEjercicio, (int)TipoDocCaja.Albaran, FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
+
+        /// <summary>
+        /// A descriptive line at the end of the delivery note recording a collection: the amount
+        /// (of the total spread over several notes, when one was) and the remark.
+        /// </summary>
+        public static void Add_linea_cobro_albarán(int iIdAlbaran, decimal dImporte, decimal dRepartido, string sComentario)
+        {
+            string texto = "Cobro: " + dImporte.ToString("N2");
+            if (dRepartido != 0) texto += " de " + dRepartido.ToString("N2");
+            if (!string.IsNullOrEmpty(sComentario) && sComentario.Trim() != "") texto += " " + sComentario.Trim();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = iIdAlbaran;
+            l.AlbCliLineaProdDescripcion = texto;
+            l.AlbCliLineaCantidad = 0;
+            l.AlbCliLineaPrecio = 0;
+            l.AlbCliLineaTotal = 0;
+            l.AlbCliLineaOrden = devuelve_siguiente_order(iIdAlbaran);
+            l.Save();
+        }
+
+        /// <summary>
+        /// Stores the measures of a delivery-note line: its measure details (ERP_LINEADOC_MEDIDA,
+        /// detail → multiple → quantity) replace those it had, the remnant it was cut from
+        /// (idRetal, -1 none) and, when given, its cutting measures (unidades, medida1-3, libre).
+        /// </summary>
+        public static void rellena_datos_medida(int iIdLinea, int idRetal, Dictionary<int, Dictionary<int, decimal>> medidas, Dictionary<string, decimal> medidasCorte)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_LINEADOC_MEDIDA WHERE lineamedida_lineadoc = @p0 AND lineamedida_tipo = 0", iIdLinea);
+            if (medidas != null)
+                foreach (KeyValuePair<int, Dictionary<int, decimal>> det in medidas)
+                    foreach (KeyValuePair<int, decimal> m in det.Value)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_LINEADOC_MEDIDA (lineamedida_detallemedidafk, lineamedida_lineadoc, lineamedida_cantidad, lineamedida_multiplo, lineamedida_tipo) VALUES (@p0, @p1, @p2, @p3, 0)",
+                            det.Key, iIdLinea, m.Value, m.Key);
+            if (idRetal != -1)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_mov_retal = @p1 WHERE AlbCliLinea_Id = @p0", iIdLinea, idRetal);
+            if (medidasCorte != null)
+            {
+                Func<string, decimal> v = k => medidasCorte.ContainsKey(k) ? medidasCorte[k] : 0;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_unidades_piezas = @p1, Albclilinea_medida1 = @p2, Albclilinea_medida2 = @p3, Albclilinea_medida3 = @p4, Albclilinea_libre = @p5 WHERE AlbCliLinea_Id = @p0",
+                    iIdLinea, v("unidades"), v("medida1"), v("medida2"), v("medida3"), v("libre"));
+            }
+        }
+
+        /// <summary>The dry cleaner's ticket: the sale on the ticket printer, as Imprimir_Albaran_Factura prints it.</summary>
+        public static void Imprimir_Albaran_Tintoreria(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura(albaran, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>
+        /// The dry cleaner's labels: one slip per garment (each unit of each line) with the
+        /// ticket's number, the customer and the garment, to pin on it.
+        /// </summary>
+        public static void Imprimir_Etiquetas_Tintoreria(ErpAlbaranCliente albaran)
+        {
+            string caja = CajaCN.devuelve_codigo_caja(UsuarioData.Caja);
+            foreach (ErpAlbaranClienteLineas l in albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk)
+            {
+                int unidades = (int)Math.Max(1, Math.Round(l.AlbCliLineaCantidad.GetValueOrDefault()));
+                if (l.AlbCliLineaCantidad.GetValueOrDefault() <= 0) continue;
+                for (int i = 1; i <= unidades; i++)
+                {
+                    Ticket.Ticket t = new Ticket.Ticket();
+                    t.FontName = TickectData.tipoletramonospace;
+                    t.AddHeaderLine(albaran.AlbaranClienteSerie + "/" + albaran.AlbaranClienteNum + "  " + i + "/" + unidades);
+                    if (!string.IsNullOrEmpty(albaran.AlbaranClienteClirazonSocial)) t.AddSubHeaderLine(albaran.AlbaranClienteClirazonSocial.Trim());
+                    t.AddSubHeaderLine((l.AlbCliLineaProdDescripcion ?? "").Trim());
+                    t.pr_imprimedirecto(caja);
+                }
+            }
+        }
+            /// <summary>
+        /// Copies the columns of a till row onto a row of another document whose columns carry the
+        /// same name after their prefix (albaranCliente_CodCliente to pedidoCliente_CodCliente),
+        /// but for its key, links, number and row version.
+        /// </summary>
+        private static void CopiaColumnas(DataRow origen, string prefOrigen, DataRow destino, string prefDestino)
+        {
+            foreach (DataColumn c in origen.Table.Columns)
+            {
+                if (!c.ColumnName.StartsWith(prefOrigen, StringComparison.OrdinalIgnoreCase)) continue;
+                string sufijo = c.ColumnName.Substring(prefOrigen.Length);
+                string s = sufijo.ToLowerInvariant();
+                if (s == "id" || s == "num" || s == "serie" || s == "ejercicio" || s == "rowversion" || (s.EndsWith("fk") && !s.StartsWith("cli"))) continue;
+                foreach (DataColumn d in destino.Table.Columns)
+                    if (string.Equals(d.ColumnName, prefDestino + sufijo, StringComparison.OrdinalIgnoreCase) && !d.ReadOnly && !d.AutoIncrement
+                        && (origen[c] == DBNull.Value || d.DataType == c.DataType))
+                    {
+                        destino[d] = origen[c];
+                        break;
+                    }
+            }
+        }
+
+        /// <summary>
+        /// A quote made from the till's sale: its header with the customer's data, numbered in the
+        /// customer quotes' series (the sale's when none is set), dated now, with the price list,
+        /// its mode and the global discount the till had. Returns the quote's id, -1 when it could
+        /// not be saved.
+        /// </summary>
+        public static int GeneraCabeceraPresupuestoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow p = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "presupuesto_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPRESUPCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPRESUPCLI;
+            DateTime ahora = DateTime.Now;
+            p.presupuesto_Serie = serie;
+            p.presupuesto_Ejercicio = ahora.Year.ToString();
+            p.presupuesto_Num = PresupuestoCN.SiguienteNumPresupuesto(p.presupuesto_Ejercicio, serie, EmpresaData.Empresa, ahora);
+            p.presupuesto_Fecha = ahora;
+            p["presupuesto_codTarifa"] = sCodTarifa;
+            p["presupuesto_modoTarifa"] = iModoTarifa;
+            p["presupuesto_desGlobal"] = dDescuento;
+            if (p.Table.Columns.Contains("presupuesto_obra")) p["presupuesto_obra"] = false;
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(p);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            return p.RowState == DataRowState.Unchanged && p.presupuesto_Id > 0 ? p.presupuesto_Id : -1;
+        }
+
+        /// <summary>
+        /// A customer order made from the till's sale: the header with the customer's data,
+        /// numbered in the customer orders' series (the sale's when none is set), and one line per
+        /// sale line given, for the quantity given (what the stock could not serve), priced as on
+        /// the till. Returns the order's id, -1 when it could not be saved.
+        /// </summary>
+        public static int GeneraPedidoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, Dictionary<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> lineas, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PedClienteDS ds = new PedClienteDS();
+            PedClienteDS.ERP_PEDIDO_CLIENTERow p = ds.ERP_PEDIDO_CLIENTE.NewERP_PEDIDO_CLIENTERow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "pedidoCliente_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPEDIDOCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPEDIDOCLI;
+            DateTime ahora = DateTime.Now;
+            p.pedidoCliente_Serie = serie;
+            p.pedidoCliente_Ejercicio = ahora.Year.ToString();
+            p.pedidoCliente_Num = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, p.pedidoCliente_Ejercicio, serie);
+            p.pedidoCliente_Fecha = ahora;
+            p.pedidoCliente_FCreacion = ahora;
+            p.pedidoCliente_FMod = ahora;
+            if (p.Table.Columns.Contains("pedidoCliente_codTarifa")) p["pedidoCliente_codTarifa"] = sCodTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_modoTarifa")) p["pedidoCliente_modoTarifa"] = iModoTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_desGlobal")) p["pedidoCliente_desGlobal"] = dDescuento;
+            ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(p);
+            decimal orden = 0;
+            foreach (KeyValuePair<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> l in lineas)
+            {
+                PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow n = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+                CopiaColumnas(l.Key, "AlbCliLinea_", n, "PedCliLinea_");
+                n["PedCliLinea_pedido_fk"] = p.pedidoCliente_Id;
+                n["PedCliLinea_Cantidad"] = l.Value;
+                n["PedCliLinea_orden"] = ++orden;
+                ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(n);
+                n.RecalculaLinea(false, 0);
+            }
+            PedClienteCN.ActualizarDatos(ds, true);
+            return p.RowState == DataRowState.Unchanged && p.pedidoCliente_Id > 0 ? p.pedidoCliente_Id : -1;
+        }
+
+        /// <summary>
+        /// A material charge to a job or a service call made from a till line: the customer's
+        /// code, the job (idObra, 0 none) and the call (idParte, 0 none), the article, its
+        /// description, quantity, price and cost, the line's warehouse, dated now, to be invoiced.
+        /// Returns the charge's id.
+        /// </summary>
+        public static int GenerarLineasCargoTpv(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, int idParte, int idObra, string sCajero)
+        {
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = linea.ERP_ALBARAN_CLIENTERow;
+            int cliente;
+            int.TryParse(cab == null ? "" : cab.albaranCliente_CodCliente, out cliente);
+            ErpObrCargosMateriales c = new ErpObrCargosMateriales();
+            c.AddNew();
+            c.Cliente = cliente;
+            if (idObra != 0) c.Obra = idObra;
+            if (idParte != 0) { c.ParteAviso = idParte; c.ParteId = idParte; }
+            c.CodigoArt = linea.AlbCliLinea_CodArticulo;
+            c.Descripcion = linea.IsNull("AlbCliLinea_prodDescripcion") ? "" : linea.AlbCliLinea_prodDescripcion;
+            c.Comentario = "TPV " + sCajero;
+            c.Cantidad = linea.AlbCliLinea_Cantidad;
+            c.Precio = linea.IsNull("AlbCliLinea_Precio") ? 0 : linea.AlbCliLinea_Precio;
+            c.PrecioCosto = linea.IsNull("AlbCliLinea_precioCosto") ? 0 : Convert.ToDecimal(linea["AlbCliLinea_precioCosto"]);
+            c.Almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? UsuarioData.Almacen : linea.AlbCliLinea_CodAlmacen;
+            c.Fecha = DateTime.Now;
+            c.Facturar = true;
+            c.Facturado = false;
+            c.Save();
+            return c.Id.GetValueOrDefault();
+        }
+            /// <summary>The till's tickets made in its sessions not yet counted (albaranCliente_detallecaja_fk names the session).</summary>
+        public static void ObtenerTicketsSinArqueo(AlbaranClienteDS albaranes, int iCajaId)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
+                iCajaId);
         }
     }
 }

@@ -246,5 +246,12 @@ namespace TiendaNegocio
                     r(gastoReal - costePres), r(gastoEjecutado - costePres), r(ingresos - ingresoPres));
             }
         }
+
+            /// <summary>The business unit (department id) the document series belongs to (serie_unidad_negocio), -1 when none.</summary>
+        public static int devuelve_unidad_negocio_Serie(string sSerie)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_unidad_negocio FROM ERP_SERIES WHERE serie_codigo = @p0", (sSerie ?? "").Trim());
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
     }
 }
