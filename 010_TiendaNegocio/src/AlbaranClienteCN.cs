@@ -1569,7 +1569,211 @@ namespace TiendaNegocio
                     {
                         destino[d] = origen[c];
                         break;
+            }
                     }
+        }
+
+
+        /// <summary>The ticket of the note that the header row belongs to (the row is the first of its DataSet).</summary>
+        public static void Imprimir_Albaran_Factura(TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura((TiendaDatos.AlbaranClienteDS)albaran.Table.DataSet, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>The order lines that the note's lines serve (each once).</summary>
+        public static List<int> obtener_lineas_de_pedidos(int iIdAlbaran)
+        {
+            List<int> lineas = new List<int>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT DISTINCT AlbCliLinea_PedidoLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND AlbCliLinea_PedidoLinea_Id IS NOT NULL", iIdAlbaran).Rows)
+                lineas.Add(Convert.ToInt32(r[0]));
+            return lineas;
+        }
+
+        /// <summary>
+        /// Sets again what is served and pending of each order line from the delivery-note lines
+        /// that still serve it (after a note was deleted).
+        /// </summary>
+        public static void RestableceServido(List<int> lineasPedido)
+        {
+            foreach (int idLinea in lineasPedido)
+            {
+                object servido = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(AlbCliLinea_Cantidad) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_PedidoLinea_Id = @p0", idLinea);
+                decimal dServido = servido == null || servido == DBNull.Value ? 0 : Convert.ToDecimal(servido);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_Recibido = @p1, PedCliLinea_PdteRecibir = PedCliLinea_Cantidad - @p1 WHERE PedCliLinea_Id = @p0", idLinea, dServido);
+            }
+        }
+
+        /// <summary>True when every note of the list has the same operation type (they can share one invoice).</summary>
+        public static bool comprueba_tipo_operacion(IEnumerable<int> idsAlbaranes)
+        {
+            int? tipo = null;
+            bool primero = true;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (!a.LoadByPrimaryKey(id)) continue;
+                if (!primero && a.AlbaranclienteTipoOpera.GetValueOrDefault() != tipo.GetValueOrDefault()) return false;
+                tipo = a.AlbaranclienteTipoOpera;
+                primero = false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A cash (simplified-invoice) series invoices notes only up to the company's cash limit
+        /// (empresa_limite_efectivo, when it has one): false, with the reason in mensaje, when
+        /// the notes together go beyond it. sCodCliente "-1" takes the notes' own customers.
+        /// </summary>
+        public static bool comprueba_simplificada_efectivo(string sCodCliente, string serie, ref string mensaje, IEnumerable<int> idsAlbaranes)
+        {
+            object contado = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_contado FROM ERP_SERIES WHERE serie_codigo = @p0", serie ?? "");
+            if (contado == null || contado == DBNull.Value || !Convert.ToBoolean(contado))
+                return true;
+            object limite = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_limite_efectivo FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            decimal dLimite = limite == null || limite == DBNull.Value ? 0 : Convert.ToDecimal(limite);
+            if (dLimite <= 0)
+                return true;
+            decimal total = 0;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (a.LoadByPrimaryKey(id) && (sCodCliente == "-1" || a.AlbaranClienteCodCliente == sCodCliente))
+                    total += a.AlbaranClienteImporte.GetValueOrDefault();
+            }
+            if (Math.Abs(total) <= dLimite)
+                return true;
+            mensaje = "La serie " + serie + " es de facturas simplificadas y el importe de los albaranes (" + total.ToString("n2") + ") supera el importe máximo en efectivo (" + dLimite.ToString("n2") + ")";
+            return false;
+        }
+
+        /// <summary>
+        /// The opening balance of a customer as a delivery note: one line "Saldo de apertura" for
+        /// the amount parametros["Acuenta"], in series parametros["Serie"], dated parametros["Fecha"],
+        /// made by parametros["Dependiente"], numbered next in its series and year.
+        /// </summary>
+        public static ErpAlbaranCliente Generar_Albaran_Saldo_Apertura(int codigocliente, Dictionary<string, string> parametros)
+        {
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == codigocliente.ToString());
+            if (!cliente.Query.Load())
+                throw new Exception("No existe el cliente " + codigocliente);
+            DateTime fecha = DateTime.Parse(parametros["Fecha"]);
+            decimal importe = decimal.Parse(parametros["Acuenta"]);
+            string serie = parametros["Serie"];
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = serie;
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, serie);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+            al.AlbaranClienteClinombre = cliente.ClienteNombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+            al.AlbaranClienteCliaplicaRE = false;
+            al.AlbaranClienteBaseImp = importe;
+            al.AlbaranClienteIVA = 0;
+            al.AlbaranClienteRE = 0;
+            al.AlbaranClienteImporte = importe;
+            al.AlbaranClienteTotalCobrar = importe;
+            al.AlbaranClientePendiente = importe;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.AlbaranClienteCajeroAlta = parametros["Dependiente"];
+            al.AlbaranClienteObservacion = "Saldo de apertura";
+            al.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = al.AlbaranClienteId;
+            l.AlbCliLineaCodArticulo = "";
+            l.AlbCliLineaProdDescripcion = "Saldo de apertura";
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = importe;
+            l.AlbCliLineaPrecioIva = importe;
+            l.AlbCliLineaPorcIVA = 0;
+            l.AlbCliLineaPorcDto = 0;
+            l.AlbCliLineaTotal = importe;
+            l.AlbCliLineaTotalIva = importe;
+            l.AlbCliLineaOrden = 1;
+            l.Save();
+            return al;
+        }
+
+        /// <summary>
+        /// Settles a delivery note with its carrier: a supplier note for the carrier's supplier, in
+        /// the carrier's series, dated fecha, with one line for the note's base and VAT; the
+        /// customer note keeps the supplier note's id (AlbaranclienteAlbProvFk). Returns that id.
+        /// </summary>
+        public static int Genera_albaran_proveedor_trasportista(ErpAlbaranCliente albaran, int iDependiente, DateTime fecha, int iUsuario)
+        {
+            ErpTransportistas trans = new ErpTransportistas();
+            trans.LoadByPrimaryKey(albaran.AlbaranclienteTransportistaFk.GetValueOrDefault());
+            ErpProveedor prov = new ErpProveedor();
+            prov.LoadByPrimaryKey(trans.ProveedorFk.GetValueOrDefault());
+            decimal baseImp = albaran.AlbaranClienteBaseImp.GetValueOrDefault();
+            decimal iva = albaran.AlbaranClienteIVA.GetValueOrDefault();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            ap.AddNew();
+            ap.AlbProveedorSerie = trans.Serie;
+            ap.AlbProveedorEjercicio = fecha.Year.ToString();
+            ap.AlbProveedorNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranProveedor, ap.AlbProveedorEjercicio, trans.Serie);
+            ap.AlbProveedorFecha = fecha;
+            ap.AlbProveedorFCreacion = DateTime.Now;
+            ap.AlbProveedorFechaMod = DateTime.Now;
+            ap.AlbProveedorActivo = 1;
+            ap.AlbProveedorCodProveedor = prov.ProveedorCodigo;
+            ap.AlbProveedorProvnombre = prov.ProveedorNombre;
+            ap.AlbProveedorProvrazonSocial = prov.ProveedorRazonSocial;
+            ap.AlbProveedorBaseImp = baseImp;
+            ap.AlbProveedorIVA = iva;
+            ap.AlbProveedorImporte = baseImp + iva;
+            ap.AlbProveedorAplicaRE = false;
+            ap.AlbProveedorUserAlta = iUsuario.ToString();
+            ap.AlbProveedorUserMod = iUsuario.ToString();
+            ap.AlbProveedorNotaInterna = "Liquidación transportista del albarán " + albaran.AlbaranClienteSerie + "-" + albaran.AlbaranClienteNum.GetValueOrDefault() + "/" + albaran.AlbaranClienteEjercicio;
+            ap.Save();
+            ErpAlbProvLineas l = new ErpAlbProvLineas();
+            l.AddNew();
+            l.APLineaAlbProveedorFk = ap.AlbProveedorId;
+            l.APLineaCodArticulo = "";
+            l.APLineaArticuloDescripcion = ap.AlbProveedorNotaInterna;
+            l.APLineaCantidad = 1;
+            l.APLineaPrecio = baseImp;
+            l.APLineaPorcDto = 0;
+            l.APLineaDctoLineal = 0;
+            l.APLineaPorcIVA = baseImp == 0 ? 0 : Math.Round(iva * 100 / baseImp, 2);
+            l.APLineaTotal = baseImp;
+            l.APLineaCuotaIva = iva;
+            l.APLineaCuotaIvaTotal = iva;
+            l.APLineaTotalIva = baseImp + iva;
+            l.APLineaOrden = 1;
+            l.Save();
+            albaran.AlbaranclienteAlbProvFk = ap.AlbProveedorId;
+            albaran.Save();
+            return ap.AlbProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>True when a customer note was already made from the supplier note "serie/num/year" (kept in albaranCliente_AlbProv).</summary>
+        public static bool ExisteAlbProvObra(string sAlbProv)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_AlbProv = @p0", sAlbProv)) > 0;
+        }
+
+        /// <summary>1 when the database holds the procedure that loads a note by chapter categories, else 0.</summary>
+        public static int ExisteProcedimientoAlbaranCategoria()
+        {
+            try
+            {
+                return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_NAME = @p0", "CargarAlbaranDOCCategorias")) > 0 ? 1 : 0;
+            }
+            catch (Exception)
+            {
+                return 0;
             }
         }
 
@@ -1672,6 +1876,161 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
                 "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
                 iCajaId);
+        }
+
+        /// Loads for printing the note "number/series/year" and its lines: vista 1 only its chapter
+        /// lines, 2 every line in chapter order, 0 every line in its order.
+        /// </summary>
+        public static void CargarAlbaranDOC(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            string[] partes = sDocumento.Split('/');
+            int id = Dev_Id_albaran(partes[1], int.Parse(partes[0]), partes[2]);
+            CargarAlbaran(albaran, id);
+            string sql = "SELECT * FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0";
+            if (vista == 1) sql += " AND AlbcliLinea_es_capitulo = 1";
+            sql += vista == 0 ? " ORDER BY AlbCliLinea_orden, AlbCliLinea_Id" : " ORDER BY AlbcliLinea_Orden_Capitulo, AlbCliLinea_orden, AlbCliLinea_Id";
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE_LINEAS, ConfigSQL.Empresa, sql, id);
+        }
+
+        /// <summary>The same load through the categories' layout (see CargarAlbaranDOC).</summary>
+        public static void CargarAlbaranDOCCategorias(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            CargarAlbaranDOC(albaran, sDocumento, vista);
+        }
+
+        /// <summary>Loads the delivery notes dated between the two dates (both included).</summary>
+        public static void ObtenerAlbClientesRangofechas(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Fecha >= @p0 AND albaranCliente_Fecha < @p1 ORDER BY albaranCliente_Fecha, albaranCliente_Num", desde.Date, hasta.Date.AddDays(1));
+        }
+
+        /// <summary>
+        /// A customer delivery note made from a supplier note of a work: for the work's customer
+        /// (obra_codCliente of the work AlbProveedor_numObra), today, in the company's note series,
+        /// with the supplier note's lines (product, description, quantity, warehouse, price and
+        /// VAT), keeping "series/number/year" of the supplier note in albaranCliente_albProv. Not
+        /// saved: the caller saves it.
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosAlbaranProv(int iIdAlbProv)
+        {
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            if (!ap.LoadByPrimaryKey(iIdAlbProv))
+                return ds;
+            ErpObras obra = new ErpObras();
+            obra.LoadByPrimaryKey(ap.AlbProveedorNumObra.GetValueOrDefault());
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == (obra.ObraCodCliente ?? ""));
+            if (!cliente.Query.Load())
+                throw new Exception("La obra del albarán de proveedor no tiene cliente");
+            DateTime hoy = DateTime.Today;
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            Pon(a, "albaranCliente_Serie", SeriesData.SERIEALBCLI);
+            Pon(a, "albaranCliente_Ejercicio", hoy.Year.ToString());
+            Pon(a, "albaranCliente_Periodo", hoy.Month.ToString());
+            Pon(a, "albaranCliente_Fecha", hoy);
+            Pon(a, "albaranCliente_Activo", true);
+            Pon(a, "albaranCliente_cancelado", false);
+            Pon(a, "albaranCliente_CodCliente", cliente.ClienteCodigo);
+            Pon(a, "albaranCliente_clinombre", cliente.ClienteNombre);
+            Pon(a, "albaranCliente_clirazonSocial", cliente.ClienteRazonSocial);
+            Pon(a, "albaranCliente_cliidentificacionFiscal", cliente.ClienteIdentificacionFiscal);
+            Pon(a, "albaranCliente_cliaplicaRE", false);
+            Pon(a, "albaranCliente_numObra", ap.AlbProveedorNumObra);
+            Pon(a, "albaranCliente_ejercicioObra", obra.ObraEjercicio);
+            Pon(a, "albaranCliente_albProv", ap.AlbProveedorSerie + "/" + ap.AlbProveedorNum.GetValueOrDefault() + "/" + ap.AlbProveedorEjercicio);
+            Pon(a, "albaranCliente_statusFacturado", 0);
+            ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(a);
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            ErpAlbProvLineasCollection lineas = new ErpAlbProvLineasCollection();
+            lineas.Query.Where(lineas.Query.APLineaAlbProveedorFk == iIdAlbProv);
+            lineas.Query.OrderBy(lineas.Query.APLineaId.Ascending);
+            lineas.Query.Load();
+            foreach (ErpAlbProvLineas lp in lineas)
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                decimal total = lp.APLineaTotal.GetValueOrDefault(), cuota = Math.Round(total * lp.APLineaPorcIVA.GetValueOrDefault() / 100, 2, MidpointRounding.AwayFromZero);
+                Pon(l, "AlbCliLinea_albaran_fk", a.albaranCliente_Id);
+                Pon(l, "AlbCliLinea_CodArticulo", lp.APLineaCodArticulo);
+                Pon(l, "AlbCliLinea_prodDescripcion", lp.APLineaArticuloDescripcion);
+                Pon(l, "AlbCliLinea_Cantidad", lp.APLineaCantidad.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Precio", lp.APLineaPrecio.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcDto", lp.APLineaPorcDto.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_DctoLineal", lp.APLineaDctoLineal.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcIVA", lp.APLineaPorcIVA.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Total", total);
+                Pon(l, "AlbCliLinea_CuotaIvaTotal", cuota);
+                Pon(l, "AlbCliLinea_TotalIva", total + cuota);
+                Pon(l, "AlbCliLinea_CodAlmacen", lp.APLineaCodAlmacen);
+                Pon(l, "AlbCliLinea_AlmacenNombre", lp.APLineaAlmacenNombre);
+                Pon(l, "AlbCliLinea_LoteProducto", lp.APLineaLoteProducto ?? "");
+                Pon(l, "AlbCliLinea_orden", orden++);
+                ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(l);
+                baseImp += total;
+                iva += cuota;
+            }
+            Pon(a, "albaranCliente_BaseImp", baseImp);
+            Pon(a, "albaranCliente_IVA", iva);
+            Pon(a, "albaranCliente_RE", 0m);
+            Pon(a, "albaranCliente_Importe", baseImp + iva);
+            Pon(a, "albaranCliente_TotalCobrar", baseImp + iva);
+            Pon(a, "albaranCliente_Pendiente", baseImp + iva);
+            return ds;
+        }
+
+        /// <summary>
+        /// Works out again the note's VAT summary from its lines (bases, rates and amounts per rate,
+        /// see Actualiza_Info_Iva_Cabecera_solo_bases) and its total with the surcharge, and saves it.
+        /// </summary>
+        public static void Actualiza_Info_Iva_Cabecera(int iIdAlbaran, bool bTpv)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            Actualiza_Info_Iva_Cabecera_solo_bases(a, bTpv);
+            a.AlbaranClienteImporte = a.AlbaranClienteBaseImp.GetValueOrDefault() + a.AlbaranClienteIVA.GetValueOrDefault() + a.AlbaranClienteRE.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>
+        /// Completes the saved note after its prices were taken again from the tariffs: each
+        /// line's VAT amount and total with VAT from its total and rate (chapter lines aside),
+        /// then the note's VAT summary and total (Actualiza_Info_Iva_Cabecera).
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbCliLinea_CuotaIvaTotal = ROUND(ISNULL(AlbCliLinea_Total, 0) * ISNULL(AlbCliLinea_PorcIVA, 0) / 100, 2), " +
+                "AlbCliLinea_TotalIva = ROUND(ISNULL(AlbCliLinea_Total, 0) * (1 + ISNULL(AlbCliLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE AlbCliLinea_albaran_fk = @p0 AND ISNULL(AlbcliLinea_es_capitulo, 0) = 0", iIdAlbaran);
+            Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
+        }
+
+        /// <summary>The note takes the operation type of its customer.</summary>
+        public static void Actualiza_Tipo_Operacion_desde_cliente(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            ErpCliente c = new ErpCliente();
+            c.Query.Where(c.Query.ClienteCodigo == a.AlbaranClienteCodCliente);
+            if (!c.Query.Load()) return;
+            a.AlbaranclienteTipoOpera = c.ClienteTipoOpera.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>After a note was made from orders: the order lines it serves get their served and pending quantities again.</summary>
+        public static void Actualiza_lineas_albaran_generado(int iIdAlbaran)
+        {
+            RestableceServido(obtener_lineas_de_pedidos(iIdAlbaran));
+        }
+
+        /// <summary>The notes of the series and year dated between desde and hasta, by number (the numbering gaps lie between them).</summary>
+        public static void ObtenerAlbaranesHuecos(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta, string ejercicio, string serie)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Fecha >= @p2 AND albaranCliente_Fecha < @p3 ORDER BY albaranCliente_Num",
+                serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
         }
     }
 }

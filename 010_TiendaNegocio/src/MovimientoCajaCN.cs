@@ -275,5 +275,41 @@ namespace TiendaNegocio
             m.Save();
             return m.MovCajaId.GetValueOrDefault(-1);
         }
+
+        /// <summary>
+        /// Collects iImporte of the delivery note at the till: a collection movement (method, till,
+        /// cashier, date and key from datos, as the payment form gives them) on the note, and
+        /// the note's pending amount lowered by it (paid when nothing is left).
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran_importe_asigando(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte)
+        {
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, dImporte, 0);
+        }
+
+        private static void Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran) || dImporte == 0) return;
+            ErpMovimientoCaja m = ReciboCN.Apunte(dImporte, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = a.AlbaranClienteSerie.Trim() + "\\" + a.AlbaranClienteNum.GetValueOrDefault() + "\\" + a.AlbaranClienteEjercicio.Trim();
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran;
+            m.MovCajaCodCliente = a.AlbaranClienteCodCliente;
+            m.Save();
+            a.AlbaranClientePendiente = a.AlbaranClientePendiente.GetValueOrDefault() - dImporte;
+            a.AlbaranClienteAlbaranPagado = a.AlbaranClientePendiente.GetValueOrDefault() == 0;
+            a.Save();
+        }
+
+        /// <summary>
+        /// Collects what is pending of the delivery note (see Apunte_Cobrar_Albaran_importe_asigando),
+        /// grouped under iIdAgrupa when it is given; bDevolucion books it as money given back.
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, bool bDevolucion, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            decimal pendiente = a.AlbaranClientePendiente.GetValueOrDefault();
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, bDevolucion ? -pendiente : pendiente, iIdAgrupa);
+        }
     }
 }
