@@ -367,5 +367,52 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[1] + " SET Cliente = @p0, Obra = @p1, Fase = @p2 WHERE parte_id = @p3",
                     cliente, (object)id_obra ?? DBNull.Value, (object)id_apartado ?? DBNull.Value, id_parte);
         }
+
+
+        /// <summary>
+        /// Charges the expense of a supplier invoice to a job (and its section, department and
+        /// classification when given): a third-party charge when the invoice is a subcontractor's
+        /// (tercero, a distributor id), else an expense charge; one unit at the given cost and
+        /// price, billable when facturable is 0 ("Si"), added to the job's realised amounts.
+        /// Returns how many charges were made.
+        /// </summary>
+        public static int GeneraCargosDeFacturaProv(DateTime fecha, int obra, int apartado, int departamento, int clasifica, string descripcion, string comentario, int facturable, decimal costo, decimal precio, int idFacturaProv, int tercero)
+        {
+            ErpObras o = new ErpObras();
+            if (!o.LoadByPrimaryKey(obra)) return 0;
+            int cliente;
+            int.TryParse(o.ObraCodCliente, out cliente);
+            if (tercero > 0)
+            {
+                ErpDistribuidores dis = new ErpDistribuidores();
+                if (!dis.LoadByPrimaryKey(tercero)) return 0;
+                ErpObrCargosTercero t = new ErpObrCargosTercero();
+                t.AddNew();
+                t.Cliente = cliente; t.Obra = obra; t.CodDis = dis.DistribuidorCodigo;
+                if (apartado >= 0) t.Fase = apartado;
+                if (departamento > 0) t.DepartamentoFk = departamento;
+                if (clasifica > 0) t.ClasificaCargofk = clasifica;
+                t.Nombre = descripcion; t.Comentario = comentario; t.Fecha = fecha;
+                t.Cantidad = 1; t.Costo = costo; t.Precio = precio;
+                t.Facturar = facturable == 0; t.Facturado = false; t.Estado = "";
+                t.FacturaProvFk = idFacturaProv;
+                t.Save();
+                Suma_previsto_tercero(t.Id.GetValueOrDefault());
+                return 1;
+            }
+            ErpObrCargosGastos g = new ErpObrCargosGastos();
+            g.AddNew();
+            g.Cliente = cliente; g.Obra = obra;
+            if (apartado >= 0) g.Fase = apartado;
+            if (departamento > 0) g.DepartamentoFk = departamento;
+            if (clasifica > 0) g.ClasificaCargofk = clasifica;
+            g.Nombre = descripcion; g.Comentario = comentario; g.Fecha = fecha;
+            g.Cantidad = 1; g.Costo = costo; g.Precio = precio;
+            g.Facturar = facturable == 0; g.Facturado = false; g.Estado = "";
+            g.FacturaProvFk = idFacturaProv;
+            g.Save();
+            Suma_previsto_Gasto(g.Id.GetValueOrDefault());
+            return 1;
+        }
     }
 }

@@ -499,6 +499,13 @@ namespace TiendaNegocio
         
     
         /// <summary>
+        /// Kinds of a received invoice (TIpo_Fac, and the supplier's default proveedor_Tipo_fac),
+        /// by their number: 0 an invoice received, 1 a creditor's (the REAV liquidation totals
+        /// them apart).
+        /// </summary>
+        public static readonly string[] Tipo_Factura = new string[] { "Factura Recibida", "Acreedores" };
+
+        /// <summary>
         /// Operation keys of an invoice (Tipo_Opera, as the AEAT's keys of the VAT regime), listed
         /// by their number: entry n is key n, 0 being an invoice without a special key.
         /// </summary>

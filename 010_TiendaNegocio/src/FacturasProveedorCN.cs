@@ -20,6 +20,29 @@ namespace TiendaNegocio
             return o == null ? 1 : Convert.ToInt32(o) + 1;
         }
 
+        /// <summary>
+        /// The withholding (IRPF) of the supplier invoice as a tax due date of the given kind:
+        /// its withheld amount, due on the 20th of the month after the invoice's quarter.
+        /// </summary>
+        public static void inserta_vencimiento_irpf_retencion(int idFactura, TiendaComun.Enumerados.Tipos_Vencimientos tipo, string observaciones)
+        {
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            if (!f.LoadByPrimaryKey(idFactura)) return;
+            DateTime fecha = f.Fecha ?? DateTime.Today;
+            DateTime finTrimestre = new DateTime(fecha.Year, (fecha.Month - 1) / 3 * 3 + 1, 1).AddMonths(3);
+            ErpVencimientosNomina v = new ErpVencimientosNomina();
+            v.AddNew();
+            v.TipoVenci = (int)tipo;
+            v.IRPFFacturaFk = idFactura;
+            v.Importe = f.ImportRet.GetValueOrDefault();
+            v.FechaLibramiento = fecha;
+            v.FechaVencimiento = finTrimestre.AddDays(19);
+            v.Pagado = false;
+            v.Contabilizado = false;
+            v.Observaciones = observaciones;
+            v.Save();
+        }
+
         private static string Referencia(string centro, int registro, int ejercicio)
         {
             return centro + "/" + registro + "/" + ejercicio;

@@ -301,5 +301,50 @@ namespace TiendaNegocio
             empresa.Query.Where(empresa.Query.EmpresaId == DBHelperBusiness.empresa_id);
             return empresa.Query.Load() && empresa.EmpresaSaldoDevolucion.GetValueOrDefault();
         }
+
+
+        /// <summary>
+        /// The receipt (already saved as paid) collected in full: its amount booked in the till
+        /// against its invoice, as a collection of that receipt.
+        /// </summary>
+        public static void Forzar_Pagado(int iReciboId, int iNumFactura, string sSerie, string sEjercicio, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado)
+        {
+            ErpRecibo r = new ErpRecibo();
+            r.Query.Where(r.Query.ReciboId == iReciboId);
+            if (!r.Query.Load()) return;
+            Dar_Recibo_Por_Pagado(iReciboId, iNumFactura, sSerie, sEjercicio, r.ReciboCantidad.GetValueOrDefault(), iUsuario, sConcepto, datos, bContabilizado, 0);
+        }
+
+        /// <summary>
+        /// A supplier credit note applied to the invoice it rectifies: the note is settled and its
+        /// amount counts as paid on the original invoice.
+        /// </summary>
+        public static void Saldar_Rectificativa(int iIdAbono)
+        {
+            ErpFacturasProveedor abono = new ErpFacturasProveedor();
+            if (!abono.LoadByPrimaryKey(iIdAbono) || !abono.FacturaRectificaA.HasValue) return;
+            ErpFacturasProveedor original = new ErpFacturasProveedor();
+            if (!original.LoadByPrimaryKey(abono.FacturaRectificaA.Value)) return;
+            original.Pagado = original.Pagado.GetValueOrDefault() - abono.TotalCobrar.GetValueOrDefault();
+            original.Save();
+            abono.Pagado = abono.TotalCobrar;
+            abono.Save();
+        }
+
+        /// <summary>True when the supplier invoice (centre, registry number, year) has due dates.</summary>
+        public static bool Factura_Recibida_Tiene_Vencimientos(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaSerie = @p0 AND FacturaRegistro = @p1 AND FacturaEjercicio = @p2",
+                sCentro, iRegistro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>Deletes the due dates of the supplier invoice (centre, registry number, year).</summary>
+        public static void Eliminar_Vencimientos_Factura_Recibida(string sCentro, int iRegistro, int iEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM VENCIMIENTO_RECIBIDAS WHERE FacturaSerie = @p0 AND FacturaRegistro = @p1 AND FacturaEjercicio = @p2",
+                sCentro, iRegistro, iEjercicio.ToString());
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_RECIBODataTable : TablaTipada<ERP_RECIBORow> {
-            public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:Decimal,recibo_cliente:String,recibo_contabilizado:Boolean,recibo_estado:Int32,recibo_estado_nombre:String,recibo_fCreacion:DateTime,recibo_fModificacion:DateTime,recibo_facturaEjercicio:String!,recibo_facturaNumero:Int32!,recibo_facturaSerie:String!,recibo_femision:DateTime,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:String-,recibo_notainterna:String,recibo_pagado:Boolean,recibo_userCrea:String,recibo_userModifica:String,recibo_marca:Byte[],recibo_banco_codigo:String,recibo_banco_oficina:String,recibo_banco_dc:String,recibo_banco_cuenta:String,recibo_fecha_impresion:DateTime,Ceconta_Contab:Boolean,recibo_codcli:Int32,recibo_id_remesa:Int32,recibo_cod_remesa:Int32,recibo_id_movcaja_cobro:Int32,recibo_presup_fk:Int32,recibo_efecto:String,recibo_observaciones:String") { }
+            public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:Decimal,recibo_cliente:String,recibo_contabilizado:Boolean,recibo_estado:Int32,recibo_estado_nombre:String,recibo_fCreacion:DateTime,recibo_fModificacion:DateTime,recibo_facturaEjercicio:String!,recibo_facturaNumero:Int32!,recibo_facturaSerie:String!,recibo_femision:DateTime,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:Byte[]-,recibo_notainterna:String,recibo_pagado:Boolean,recibo_userCrea:String,recibo_userModifica:String,recibo_marca:Byte[],recibo_banco_codigo:String,recibo_banco_oficina:String,recibo_banco_dc:String,recibo_banco_cuenta:String,recibo_fecha_impresion:DateTime,Ceconta_Contab:Boolean,recibo_codcli:Int32,recibo_id_remesa:Int32,recibo_cod_remesa:Int32,recibo_id_movcaja_cobro:Int32,recibo_presup_fk:Int32,recibo_efecto:String,recibo_observaciones:String") { }
             internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn recibo_idColumn { get { return this.Columns["recibo_id"]; } }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
@@ -45,7 +45,7 @@ namespace TiendaDatos {
             public global::System.DateTime recibo_femision { get { return ((global::System.DateTime)(this["recibo_femision"])); } set { this["recibo_femision"] = value; } }
             public int recibo_formapago_fk { get { return ((int)(this["recibo_formapago_fk"])); } set { this["recibo_formapago_fk"] = value; } }
             public int recibo_id { get { return ((int)(this["recibo_id"])); } set { this["recibo_id"] = value; } }
-            public string recibo_marca1 { get { return ((string)(this["recibo_marca1"])); } set { this["recibo_marca1"] = value; } }
+            public byte[] recibo_marca1 { get { return ((byte[])(this["recibo_marca1"])); } set { this["recibo_marca1"] = value; } }
             public string recibo_notainterna { get { return ((string)(this["recibo_notainterna"])); } set { this["recibo_notainterna"] = value; } }
             public bool recibo_pagado { get { return ((bool)(this["recibo_pagado"])); } set { this["recibo_pagado"] = value; } }
             public string recibo_userCrea { get { return ((string)(this["recibo_userCrea"])); } set { this["recibo_userCrea"] = value; } }

@@ -352,7 +352,7 @@ namespace galriVik.Pactos.Compras
 
         private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmImportarExcelPacto f = new frmImportarExcelPacto();
+            FrmImportarExcelPactoNew f = new FrmImportarExcelPactoNew();
             f.ShowDialog();
             f.Dispose();
             // Runs the whole load again after import. The layout stream is written again and the
@@ -458,7 +458,7 @@ namespace galriVik.Pactos.Compras
 
         private void bExcel_Click(object sender, EventArgs e)
         {
-            frmImportarExcelPacto f = new frmImportarExcelPacto();
+            FrmImportarExcelPactoNew f = new FrmImportarExcelPactoNew();
             f.ShowDialog();
             f.Dispose();
             frmPactoCompras_Load(null, null);
