@@ -257,6 +257,15 @@ namespace TiendaDatos {
         }
 
         public void CargarBusqueda(string cliente) {
+            Cargar(" where albaranCliente_CodCliente = CAST(@cliente AS int)", "@cliente", System.Data.SqlDbType.NVarChar, cliente);
+        }
+
+        /// <summary>The delivery notes billed on the invoice (its id), with the columns of a customer's search.</summary>
+        public void CargarBusqueda(int factura) {
+            Cargar(" where albaranCliente_factura_fk = @factura", "@factura", System.Data.SqlDbType.Int, factura);
+        }
+
+        private void Cargar(string where, string parametro, System.Data.SqlDbType tipo, object valor) {
             Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase sqlDb = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(TiendaComun.ConfigSQL.Empresa);
             System.Data.SqlClient.SqlCommand cmd = (System.Data.SqlClient.SqlCommand)sqlDb.DbProviderFactory.CreateCommand();
             string bdComun = "(SELECT top 1 provincia_nombre FROM " + TiendaComun.DBHelper.bd_comun + ".dbo.ERP_PROVINCIA WHERE provincia_codigo=albaranCliente_cliprovinciaFact) AS Nombre_Provincia_fac,";
@@ -273,8 +282,8 @@ namespace TiendaDatos {
             rutaPed += "(select pedidoCliente_Serie +'-'+ CAST(pedidoCliente_Num AS nvarchar(50)) +'-'+ CAST(pedidoCliente_Ejercicio AS nvarchar(10)) from ERP_PEDIDO_ALBARAN_CLIENTe inner join ERP_PEDIDO_CLIENTE on pedidoCliente_Id=ERP_PEDIDO_ALBARAN_CLIENTe.pedCliente_fk where albCliente_fk=albaranCliente_Id) as doc_pedido";
 
             cmd.CommandText = "SELECT cast (ERP_ALBARAN_CLIENTE.albaranCliente_CodCliente as int) as Codigo_de_Cliente,*," + bdComun + "," + tipo_pago + "," + rutaPed + ",erp_obras.obra_nombre as Nobra,erp_obras.obra_numero as Numobra,distribuidor_codigo as Codtercero,distribuidor_razon as Nomtercero,ERP_DEPARTAMENTOS.Codigo as CodDep,ERP_DEPARTAMENTOS.Nombre as NomDep,albarancliente_comision_ter as Comisiontercero,albarancliente_comision_dep as Comisiondependiente,ERP_TRANSPORTISTAS.Codigo as Codtras,ERP_TRANSPORTISTAS.Nombre as Nombretras,ERP_TRANSPORTISTAS.Direccion as Direcctras,ERP_TRANS_CAMIONES.descripcion as Nombrecamion,ERP_TRANS_CAMIONES.matricula as Camatricula,ERP_TRANS_CAMIONES.matricula_remolque as Rematricula,ERP_TRANS_CONDUCTORES.Nombre as Nombrecond,ERP_TRANS_CONDUCTORES.Nif as Cifcond, (albaranCliente_totalCobrar - albarancliente_total_liquido) as Imporgaran,(case when erp_cliente.cliente_tipo_envio = 0 then 'Email' when erp_cliente.cliente_tipo_envio = 1 then 'Carta' when erp_cliente.cliente_tipo_envio = 2 then 'Email + Carta' when erp_cliente.cliente_tipo_envio = 3 then 'Otro' when erp_cliente.cliente_tipo_envio = 4 then 'Sin Envío' else 'Agrupado Por Email' end) as Tipoenvio,case when co.cliente_id is null then albaranCliente_CodCliente else co.cliente_codigo end as Codoriginal,case when co.cliente_id is null then albaranCliente_clirazonSocial else co.cliente_razonSocial end as Razonoriginal,case when co.cliente_id is null then albaranCliente_clinombre else co.cliente_nombre end as Nombreoriginal,(case when albarancliente_firma is null then 'No' else 'Si' end) as firma,albarancliente_fecha_carga as Fechacarga,ruta_codigo as Codruta,ruta_nombre as Nombreruta  FROM ERP_ALBARAN_CLIENTE LEFT JOIN ERP_DELEGACIONES on ERP_ALBARAN_CLIENTE.albaranCliente_IdDelegacion=ERP_DELEGACIONES.id Left Join erp_obras on erp_obras.obra_codigo = ERP_ALBARAN_CLIENTE.albaranCliente_numObra left join ERP_DEPARTAMENTOS on ERP_DEPARTAMENTOS.Id_Depart=ERP_ALBARAN_CLIENTE.albarancliente_id_departamento left join ERP_TRANSPORTISTAS on ERP_TRANSPORTISTAS.id_trans = albarancliente_transportista_fk left join ERP_TRANS_CAMIONES on ERP_TRANS_CAMIONES.id_camion = albarancliente_camion_fk left join ERP_TRANS_CONDUCTORES on ERP_TRANS_CONDUCTORES.idconductor = albarancliente_conductor_fk left join erp_cliente on albarancliente_codcliente = cliente_codigo left join ERP_DISTRIBUIDORES on distribuidor_id = albarancliente_tecero_fk left join erp_cliente co on co.cliente_id = albarancliente_original_fk left join ERP_RUTAS on ruta_id = albarancliente_ruta_fk ";
-            cmd.CommandText += " where albaranCliente_CodCliente = CAST(@cliente AS int)";
-            sqlDb.AddInParameter(cmd, "@cliente", System.Data.SqlDbType.NVarChar, cliente);
+            cmd.CommandText += where;
+            sqlDb.AddInParameter(cmd, parametro, tipo, valor);
             ERP_ALBARAN_CLIENTE.Clear();
             sqlDb.LoadDataSet(cmd, this, ERP_ALBARAN_CLIENTE.TableName);
         }

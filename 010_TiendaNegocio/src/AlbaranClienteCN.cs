@@ -1423,6 +1423,37 @@ namespace TiendaNegocio
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
+        /// <summary>
+        /// The energy surcharge lines (products of energy type 3 or 4) of the original delivery
+        /// note copied into the credit note, their quantities and totals negated, numbered after its
+        /// lineas lines.
+        /// </summary>
+        public static void Aplica_recargo_energetico(int idAlbaranOriginal, ErpAlbaranCliente albNuevo, int lineas)
+        {
+            ErpAlbaranClienteLineasCollection originales = new ErpAlbaranClienteLineasCollection();
+            originales.Query.Where(originales.Query.AlbCliLineaAlbaranFk == idAlbaranOriginal);
+            originales.Query.OrderBy(originales.Query.AlbCliLineaOrden.Ascending);
+            if (!originales.Query.Load()) return;
+            foreach (ErpAlbaranClienteLineas original in originales)
+            {
+                ErpProducto producto = new ErpProducto();
+                producto.Query.Where(producto.Query.ProductoCodigo == original.AlbCliLineaCodArticulo);
+                if (!producto.Query.Load() || (producto.ProductoTipoEnergetico.GetValueOrDefault() != 3 && producto.ProductoTipoEnergetico.GetValueOrDefault() != 4)) continue;
+                ErpAlbaranClienteLineas linea = albNuevo.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna != "AlbCliLinea_albaran_fk")
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                lineas++;
+                linea.AlbCliLineaOrden = lineas;
+                linea.AlbCliLineaCantidad = -original.AlbCliLineaCantidad.GetValueOrDefault();
+                linea.AlbCliLineaTotal = -original.AlbCliLineaTotal.GetValueOrDefault();
+                linea.AlbCliLineaMovimientoFk = null;
+            }
+        }
+
         /// <summary>The order a new line of the note takes: after its last line.</summary>
         public static decimal devuelve_siguiente_order(int iIdAlbaran)
         {

@@ -499,6 +499,117 @@ namespace TiendaNegocio
         
     
         /// <summary>
+        /// The journal entry of a customer invoice for an outside accounting program: the customer's
+        /// account (its accounting code, else 430 followed by its code) in the debit for what is to
+        /// be collected, the sales account (700) in the credit for each VAT rate's base, and the
+        /// output VAT (477) and equivalence surcharge accounts for their amounts, all padded to the
+        /// company's account length. Each line: account, debit, credit.
+        /// </summary>
+        private static List<object[]> AsientoFactura(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow row, out DateTime fecha, out string documento, out string concepto)
+        {
+            System.Data.DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT f.*, c.cliente_codigoContable FROM ERP_FACTURAS_EMITIDAS f LEFT JOIN ERP_CLIENTE c ON c.cliente_codigo = f.Cod_Cliente WHERE f.Serie_Factura = @p0 AND f.Numero_Factura = @p1 AND f.Ejercicio_Factura = @p2",
+                row.albaranCliente_serieFactura, row.albaranCliente_numeroFactura, Convert.ToInt32(row.albaranCliente_facturaEjercicio));
+            documento = row.albaranCliente_serieFactura + "/" + row.albaranCliente_numeroFactura + "/" + row.albaranCliente_facturaEjercicio;
+            concepto = "N/Fra. " + documento;
+            fecha = row.albaranCliente_FechaFactura;
+            List<object[]> lineas = new List<object[]>();
+            if (t.Rows.Count == 0) return lineas;
+            System.Data.DataRow f = t.Rows[0];
+            Func<string, decimal> dec = c => t.Columns.Contains(c) && f[c] != DBNull.Value ? Convert.ToDecimal(f[c]) : 0;
+            int lon = EmpresaData.LONCODCONTABLE;
+            Func<string, string, string> cuenta = (raiz, resto) => raiz + resto.PadLeft(Math.Max(lon - raiz.Length, resto.Length), '0');
+            string cliente = f["cliente_codigoContable"] == DBNull.Value || f["cliente_codigoContable"].ToString().Trim() == ""
+                ? cuenta("430", f["Cod_Cliente"].ToString()) : f["cliente_codigoContable"].ToString().Trim();
+            lineas.Add(new object[] { cliente, dec("Total_Cobrar"), 0m });
+            for (int i = 1; i <= 5; i++)
+            {
+                if (dec("Base" + i) != 0) lineas.Add(new object[] { cuenta("700", "0"), 0m, dec("Base" + i) });
+                if (dec("Imp_Iva" + i) != 0) lineas.Add(new object[] { cuenta("477", ((int)dec("Iva" + i)).ToString()), 0m, dec("Imp_Iva" + i) });
+                if (dec("Imp_rec" + i) != 0) lineas.Add(new object[] { cuenta("4775", ((int)dec("Iva" + i)).ToString()), 0m, dec("Imp_rec" + i) });
+            }
+            if (dec("base_exenta") != 0) lineas.Add(new object[] { cuenta("700", "0"), 0m, dec("base_exenta") });
+            if (dec("ImporteRetencion") != 0) lineas.Add(new object[] { cuenta("473", "0"), dec("ImporteRetencion"), 0m });
+            return lineas;
+        }
+
+        /// <summary>The invoice (and its delivery notes) marked as posted to accounting.</summary>
+        private static void MarcaContabilizada(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow row)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_FACTURAS_EMITIDAS SET Ceconta_Contab = 1 WHERE Serie_Factura = @p0 AND Numero_Factura = @p1 AND Ejercicio_Factura = @p2",
+                row.albaranCliente_serieFactura, row.albaranCliente_numeroFactura, Convert.ToInt32(row.albaranCliente_facturaEjercicio));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE SET Ceconta_Contab = 1 WHERE albaranCliente_serieFactura = @p0 AND albaranCliente_numeroFactura = @p1 AND albaranCliente_facturaEjercicio = @p2",
+                row.albaranCliente_serieFactura, row.albaranCliente_numeroFactura, row.albaranCliente_facturaEjercicio);
+        }
+
+        /// <summary>
+        /// Posts the customer invoice to ContaPlus: its entry, numbered iAsiento, into the journal
+        /// table (Diario) of the ContaPlus company folder opened in cnn, and marks it posted.
+        /// Returns "" when posted, else why not.
+        /// </summary>
+        public static string ContabilizarContaPlus(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow row, string sRutaContaPlus, System.Data.OleDb.OleDbConnection cnn, int iAsiento, int iDependiente)
+        {
+            try
+            {
+                DateTime fecha; string documento, concepto;
+                List<object[]> lineas = AsientoFactura(row, out fecha, out documento, out concepto);
+                if (lineas.Count == 0) return "La factura no existe";
+                foreach (object[] l in lineas)
+                {
+                    System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(
+                        "INSERT INTO Diario (ASIEN, FECHA, SUBCTA, CONCEPTO, EURODEBE, EUROHABER, FACTURA) VALUES (?, ?, ?, ?, ?, ?, ?)", cnn);
+                    cmd.Parameters.AddWithValue("@ASIEN", iAsiento);
+                    cmd.Parameters.AddWithValue("@FECHA", fecha.Date);
+                    cmd.Parameters.AddWithValue("@SUBCTA", l[0]);
+                    cmd.Parameters.AddWithValue("@CONCEPTO", concepto);
+                    cmd.Parameters.AddWithValue("@EURODEBE", l[1]);
+                    cmd.Parameters.AddWithValue("@EUROHABER", l[2]);
+                    cmd.Parameters.AddWithValue("@FACTURA", row.albaranCliente_numeroFactura);
+                    cmd.ExecuteNonQuery();
+                }
+                MarcaContabilizada(row);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// Posts the customer invoice to Logic (a SQL Server database, open in conn): its entry,
+        /// numbered after the last one, into the journal table (Diario), and marks it posted.
+        /// Returns "" when posted, else why not.
+        /// </summary>
+        public static string Contabilizar(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow row, string sConexionLogic, System.Data.SqlClient.SqlConnection conn, int iDependiente)
+        {
+            try
+            {
+                DateTime fecha; string documento, concepto;
+                List<object[]> lineas = AsientoFactura(row, out fecha, out documento, out concepto);
+                if (lineas.Count == 0) return "La factura no existe";
+                object ultimo = new System.Data.SqlClient.SqlCommand("SELECT MAX(Asiento) FROM Diario", conn).ExecuteScalar();
+                int asiento = ultimo == null || ultimo == DBNull.Value ? 1 : Convert.ToInt32(ultimo) + 1;
+                foreach (object[] l in lineas)
+                {
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(
+                        "INSERT INTO Diario (Asiento, Fecha, Cuenta, Concepto, Debe, Haber, Documento) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", conn);
+                    object[] v = { asiento, fecha.Date, l[0], concepto, l[1], l[2], documento };
+                    for (int i = 0; i < v.Length; i++) cmd.Parameters.AddWithValue("@p" + i, v[i]);
+                    cmd.ExecuteNonQuery();
+                }
+                MarcaContabilizada(row);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
+
+        /// <summary>
         /// Kinds of a received invoice (TIpo_Fac, and the supplier's default proveedor_Tipo_fac),
         /// by their number: 0 an invoice received, 1 a creditor's (the REAV liquidation totals
         /// them apart).

@@ -15,6 +15,42 @@ namespace TiendaNegocio
     public partial class ProductoCN
     {
         /// <summary>
+        /// Saves the breakdown of a line's components (the movements of each component of a
+        /// product sold or returned on the line idLinea, when above 0) with the serial numbers and
+        /// lots chosen for each component, keyed by the component's child id: each serial as a
+        /// breakdown serial (ERP_DESGLOSE_SERIE, the product's serial found by its number) and each
+        /// lot as a breakdown lot (ERP_DESGLOSE_LOTES) of the component's movement.
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection movimientos, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int idLinea)
+        {
+            foreach (ErpMovimientosComponentes m in movimientos)
+                if (idLinea > 0) m.MovimientosComponentesLineaAlb = idLinea;
+            movimientos.Save();
+            foreach (ErpMovimientosComponentes m in movimientos)
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                int padre = m.MovimientosComponentesIdLinea.GetValueOrDefault();
+                List<string> numeros;
+                if (series != null && series.TryGetValue(hijo, out numeros))
+                    foreach (string numero in numeros)
+                    {
+                        object serie = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                            "SELECT TOP 1 prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1",
+                            m.MovimientosComponentesCodarticulo, numero);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, @p3)",
+                            padre, hijo, serie, true);
+                    }
+                List<Lotes> lista;
+                if (lotes != null && lotes.TryGetValue(hijo, out lista))
+                    foreach (Lotes l in lista)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_LOTES (desglose_lote_padre, desglose_lote_id_entrada, desglose_loteNumlote, desglose_lote_cantidad, desglose_lote_FechaCaducidad, desglose_lote_ubicacion, desglose_lote_cajas, desglose_lote_FSalida) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                            padre, l.id_entrada, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, DateTime.Now);
+            }
+        }
+
+        /// <summary>
         /// These flags are passed to every sale and purchase query in this class.
         /// </summary>
         private const bool bAptoVENTA = false;

@@ -48,7 +48,7 @@ namespace TiendaNegocioAlmacen
             Traspaso = enuTraspaso, TraspasoAlmacenes = enuTraspaso,
             Entrada = enuEntrada, EntradaAlmacen = enuEntrada, EntradaInventario = enuEntrada, RegularizacionEntrada = enuEntrada,
             MvtoEntrada = enuEntrada, serviciocontratadoentrada = enuEntrada,
-            Salida = enuSalida, SalidaInventario = enuSalida, SalidaFabricacion = enuSalida, RegularizacionSalida = enuSalida,
+            Salida = enuSalida, SALIDA = enuSalida, SalidaInventario = enuSalida, SalidaFabricacion = enuSalida, RegularizacionSalida = enuSalida,
             RegularizacionInventarioSalida = enuSalida, RelacionadoSalida = enuSalida, OrigenServicioSalida = enuSalida,
             ServiciosSalida = enuSalida, Entrega_Material = enuSalida,
             PETICIONES = enuPedidoInternoEntrada, Peticion = enuPedidoInternoSalida, PETICIONES_SALIDA = enuPedidoInternoSalida,

@@ -6,6 +6,7 @@ using EntitySpaces.Interfaces;
 using galriVik.Genericas;
 using galriVik.Clientes;
 using galriVik.Informes2;
+using galriVik.Informes2.CRM;
 using TiendaComun;
 using ControlFormulario;
 

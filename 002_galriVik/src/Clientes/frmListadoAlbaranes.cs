@@ -510,7 +510,7 @@ namespace galriVik.Clientes
 
         private void bindingNavigatorAddNewItem_Click_1(object sender, EventArgs e)
         {
-            decimal ultimo_ejer = EstadoPeriodoCN.obtener_ultimo_ejercio();
+            string ultimo_ejer = EstadoPeriodoCN.obtener_ultimo_ejercio();
             // Notes may only be created from the latest fiscal year, unless the NCED.cfg
             // configuration file exists.
             if (ultimo_ejer != TiendaComun.Funciones.WorkYear)

@@ -192,7 +192,7 @@ namespace galriVik.FacturasProv
 				{
 					// A non-numeric code throws in int.Parse and lands in the catch, giving the
 					// same "bank does not exist" result as an unknown id.
-					if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(int.Parse(edtbancoemp.Text),ref cuentabanco,ref nombrebanco))
+					if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(int.Parse(edtbancoemp.Text),out cuentabanco,out nombrebanco))
 					{
 						edtnombrebancoemp.Text=nombrebanco;
 						edtbancocuenta.Text=cuentabanco;
@@ -349,7 +349,7 @@ namespace galriVik.FacturasProv
 				
 				try
 				{
-					if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id_prov(int.Parse(edtbancoProv.Text),ref cuentabanco,ref nombrebanco))
+					if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id_prov(int.Parse(edtbancoProv.Text),out cuentabanco,out nombrebanco))
 					{
 						edtnombrebancoprov.Text=nombrebanco;
 						edtcuentaprov.Text=cuentabanco;

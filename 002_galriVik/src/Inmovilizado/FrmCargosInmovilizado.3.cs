@@ -88,7 +88,7 @@ namespace galriVik.Inmovilizado
 							// _IdMov comes back by ref with the stock movement id, which is copied
 							// onto the child so the charge stays linked to its stock exit. The
 							// exit is dated with the parent's date.
-							TiendaNegocio.AlmacenCN.GenerarSalidaAlmacen(_Cargo.CodigoArt, _AlmacenForm, _AlmacenTo, _PrecioUnitario, _PrecioUnitarioApagar, _Partida, _PartidaMaestro, _Comentario, _Cargo.Cantidad.GetValueOrDefault(), m_Comentario, _TipoPrecioCompra, DateTime.MinValue, cargo.Fecha.GetValueOrDefault(), ref _IdMov, TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.Obras, _Comentarios, "ERP_INMO_CARGOS_MATERIALES", "", "", _Cargo.Precio.GetValueOrDefault());
+							TiendaNegocio.AlmacenCN.GenerarSalidaAlmacen(_Cargo.CodigoArt, _AlmacenForm, _AlmacenTo, _PrecioUnitario, _PrecioUnitarioApagar, _Partida, _PartidaMaestro, _Comentario, _Cargo.Cantidad.GetValueOrDefault(), m_Comentario, _TipoPrecioCompra, DateTime.MinValue, cargo.Fecha.GetValueOrDefault(), out _IdMov, TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.Obras, _Comentarios, "ERP_INMO_CARGOS_MATERIALES", "", "", _Cargo.Precio.GetValueOrDefault());
 							_Cargo.IdMov = _IdMov;
 
 							BusinessObjects.ErpInmoCargosMateriales _CargoHijo = erpObrCargosMaterialesCollection1.AddNew();

@@ -124,7 +124,7 @@ namespace galriVik.Inmovilizado
 
                 AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_origen, almacen_destino, precio,
                     costeunitario, contador_inicial, contador_final, refcontable, materiales.Cantidad.GetValueOrDefault(),
-                    id_series_seleccionadas, tipo_precio, DateTime.MinValue, edtfechaMaterial.DateTime, ref existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento, origen, p_lote, "", materiales.Precio.GetValueOrDefault());
+                    id_series_seleccionadas, tipo_precio, DateTime.MinValue, edtfechaMaterial.DateTime, out existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento, origen, p_lote, "", materiales.Precio.GetValueOrDefault());
 
                 // Al crear el movimiento en Almacén guardaremos su ID en Materiales
                 materiales.IdMov = existencia_en_el_almacen;
@@ -218,7 +218,7 @@ namespace galriVik.Inmovilizado
 
                         AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_origen1, almacen_destino1, precio1,
                           costeunitario1, contador_inicial1, contador_final1, refcontable1, materiales.Cantidad.GetValueOrDefault(),
-                          id_series_seleccionadas1, tipo_precio1, DateTime.MinValue, edtfechaMaterial.DateTime, ref existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento1, origen1, p_lote1, "", materiales.Precio.GetValueOrDefault());
+                          id_series_seleccionadas1, tipo_precio1, DateTime.MinValue, edtfechaMaterial.DateTime, out existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento1, origen1, p_lote1, "", materiales.Precio.GetValueOrDefault());
 
 
                         campotareo_update.IdMov = existencia_en_el_almacen;
@@ -271,7 +271,7 @@ namespace galriVik.Inmovilizado
                     string p_lote1 = "";
                     AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_origen1, almacen_destino1, precio1,
                        costeunitario1, contador_inicial1, contador_final1, refcontable1, materiales.Cantidad.GetValueOrDefault(),
-                      id_series_seleccionadas1, tipo_precio1, DateTime.MinValue, edtfechaMaterial.DateTime, ref existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento1, origen1, p_lote1, "", materiales.Precio.GetValueOrDefault());
+                      id_series_seleccionadas1, tipo_precio1, DateTime.MinValue, edtfechaMaterial.DateTime, out existencia_en_el_almacen, AlmacenClass.enuOrigenMovimiento.Inmovilizado, p_documento1, origen1, p_lote1, "", materiales.Precio.GetValueOrDefault());
 
 
                     campotareo_update.IdMov = existencia_en_el_almacen;

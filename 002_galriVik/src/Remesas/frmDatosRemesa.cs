@@ -257,7 +257,7 @@ namespace galriVik.Remesas
             string cons = ""; string cons2 = "";
             // The lookup fills cons with the account and cons2 with the bank name. On failure the
             // old name and account stay on screen.
-            if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(remesa1.IdBanco.Value, ref cons, ref cons2))
+            if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(remesa1.IdBanco.Value, out cons, out cons2))
             {
                 remesa1.NBanco = cons2;
                 remesa1.CCBanco = cons;

@@ -246,7 +246,7 @@ namespace galriVik.Remesas
             ErpRemesaNomina rem = (ErpRemesaNomina)bindingSource2.Current;
             if (rem.BancoEmpresaFk != null)
             {
-                if (BancoCN.obtener_datos_banco_by_id((int)rem.BancoEmpresaFk, ref s, ref descbanco))
+                if (BancoCN.obtener_datos_banco_by_id((int)rem.BancoEmpresaFk, out s, out descbanco))
                 {
                     rem.NBanco = descbanco;
                     rem.CcBanco = s;

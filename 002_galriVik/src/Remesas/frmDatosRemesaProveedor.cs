@@ -137,7 +137,7 @@ namespace galriVik.Remesas
             if (remesa.BancoEmpresaFk != null)
             {
                 
-                if (BancoCN.obtener_datos_banco_by_id(remesa.BancoEmpresaFk.GetValueOrDefault(), ref cc, ref iban))
+                if (BancoCN.obtener_datos_banco_by_id(remesa.BancoEmpresaFk.GetValueOrDefault(), out cc, out iban))
                 {
                     remesa.NBanco = iban;
                     remesa.CcBanco = cc;

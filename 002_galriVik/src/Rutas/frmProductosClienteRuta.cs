@@ -8,6 +8,7 @@ using EntitySpaces.Interfaces;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Comunes;
+using static TiendaNegocio.TarifasCN;
 
 namespace galriVik.Rutas
 {

@@ -15,6 +15,7 @@ using TiendaDatos.ConfiguracionRejillaDSTableAdapters;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
+using galriVik.Informes2.VencimientosRecibidas;
 using galriVik.Remesas;
 
 namespace galriVik.FacturasProv.Vencimientos
@@ -202,7 +203,7 @@ namespace galriVik.FacturasProv.Vencimientos
                             String Bancotrans = "";
 
                             // Only the first of the two names returned is shown.
-                            if (BancoCN.obtener_datos_banco_by_id_prov(fac.BancoProveedorFk.Value, ref BancoDom, ref Bancotrans))
+                            if (BancoCN.obtener_datos_banco_by_id_prov(fac.BancoProveedorFk.Value, out BancoDom, out Bancotrans))
                             {
                                 e.Value = BancoDom;
                             }
@@ -232,7 +233,7 @@ namespace galriVik.FacturasProv.Vencimientos
                             String Bancoempresa = "";
                             String BancoEmpresaTrans = "";
 
-                            if (BancoCN.obtener_datos_banco_by_id(fac.BancoEmpresaFk.Value, ref Bancoempresa, ref BancoEmpresaTrans))
+                            if (BancoCN.obtener_datos_banco_by_id(fac.BancoEmpresaFk.Value, out Bancoempresa, out BancoEmpresaTrans))
                             {
                                 e.Value = Bancoempresa;
                             }

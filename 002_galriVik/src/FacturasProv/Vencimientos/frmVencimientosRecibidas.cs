@@ -4,6 +4,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Drawing;
 using galriVik.Genericas;
+using galriVik.Informes2.VencimientosRecibidas;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace galriVik.FacturasProv.Vencimientos
@@ -853,7 +854,7 @@ namespace galriVik.FacturasProv.Vencimientos
 					{
 						string nombreb = "";
 						string cuenta = "";
-						if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id_prov (venci.BancoProveedorFk.Value, ref nombreb, ref cuenta))
+						if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id_prov (venci.BancoProveedorFk.Value, out nombreb, out cuenta))
 						{
 							e.Value = nombreb;
 						}
@@ -874,7 +875,7 @@ namespace galriVik.FacturasProv.Vencimientos
 					{
 						string nombreb = "";
 						string cuenta = "";
-						if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(venci.BancoEmpresaFk.Value, ref nombreb, ref cuenta))
+						if (TiendaNegocio.BancoCN.obtener_datos_banco_by_id(venci.BancoEmpresaFk.Value, out nombreb, out cuenta))
 						{
 							e.Value = nombreb;
 						}

@@ -432,7 +432,7 @@ namespace galriVik.Pactos.Compras
                         decimal coefiva = 0;
                         if (prod.ProductoCodIvaCompra != null && prod.ProductoCodIvaCompra.Trim() != "")
                         {
-                            if (!TipoIvaCN.ExisteCodigo(prod.ProductoCodIvaCompra, ref codiva, ref coefiva))
+                            if (!TipoIvaCN.ExisteCodigo(prod.ProductoCodIvaCompra, out codiva, out coefiva))
                                 coefiva = 0;
                         }
                         // The price with tax is the net price times (1 + rate/100), rounded half
