@@ -16,6 +16,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
+using galriVik.Informes2.AlbaranCliente;
 using KeyData = TiendaComun.KeyData;
 namespace galriVik.Clientes
 {
