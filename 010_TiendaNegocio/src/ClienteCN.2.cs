@@ -47,6 +47,13 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(clientes.ERP_CLIENTE, ConfigSQL.Empresa, SelectClientes + " WHERE cliente_codigo LIKE @p0 OR cliente_nombre LIKE @p0 OR cliente_razonSocial LIKE @p0 ORDER BY cliente_codigo", f);
         }
 
+        /// <summary>Saves the customer's bank account (new, changed or deleted row).</summary>
+        public static void ActualizarDatosBancariosCliente(ClienteDS.ERP_CLIENTE_BANCORow datosBanco)
+        {
+            using (TiendaDatos.ClienteDSTableAdapters.ERP_CLIENTE_BANCOTableAdapter adaptador = new TiendaDatos.ClienteDSTableAdapters.ERP_CLIENTE_BANCOTableAdapter())
+                adaptador.Update(datosBanco);
+        }
+
         /// <summary>Saves the customers (their bank accounts go through ActualizarDatosBancariosCliente).</summary>
         public static void ActualizarDatos(ClienteDS cliente)
         {

@@ -218,7 +218,7 @@ namespace galriVik.CRM
             }
             if (cmbtipo.Text == "P")
             {
-                edfnombrecli.Text = CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
+                edfnombrecli.Text = TiendaNegocio.CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
             }
             else
             {
@@ -272,7 +272,7 @@ namespace galriVik.CRM
             String aux_nom_cliente = "";
             if (cmbtipo.Text == "P")
             {
-                aux_nom_cliente = CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
+                aux_nom_cliente = TiendaNegocio.CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
             }
             else
             {
@@ -307,7 +307,7 @@ namespace galriVik.CRM
                     return;
                 }
                 bool aux_vs = false;
-                string aux_tx_estado = CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
+                string aux_tx_estado = TiendaNegocio.CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
                 if (aux_tx_estado.Trim() == "")
                 {
                     MessageBox.Show("No se encuentra el estado introducido");
@@ -465,7 +465,7 @@ namespace galriVik.CRM
             String aux_nom_cliente = "";
             if (cmbtipo.Text == "P")
             {
-                aux_nom_cliente = CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
+                aux_nom_cliente = TiendaNegocio.CRM.Devuelve_Nombre_Cliente_Crm(aux_cod_cliente);
             }
             else
             {
@@ -498,7 +498,7 @@ namespace galriVik.CRM
                     return false;
                 }
                 bool aux_vs = false;
-                string aux_tx_estado = CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
+                string aux_tx_estado = TiendaNegocio.CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
                 if (aux_tx_estado.Trim() == "")
                 {
                     MessageBox.Show("No se encuentra el estado introducido");
@@ -624,7 +624,7 @@ namespace galriVik.CRM
                     return;
                 }
                 bool aux_vs = false;
-                edtestado.Text = CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
+                edtestado.Text = TiendaNegocio.CRM.Devuelve_Nombre_Estado(int.Parse(btnestado.Text), ref aux_vs);
             }
         }
 

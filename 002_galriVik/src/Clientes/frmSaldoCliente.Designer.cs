@@ -1,5 +1,25 @@
 // The form's layout, which the first commit lacks: every control its pieces declare, created, named
 // and wired to the handlers written for it, the grid columns on their fields, the fields in one flow.
+using BusinessObjects;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using EntitySpaces.Interfaces;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.Xml.XPath;
+using System;
+using TiendaComun;
+using TiendaNegocio;
+using galriVik.Genericas;
+using galriVik.Informes;
 namespace galriVik.Clientes
 {
     partial class frmSaldoCliente

@@ -175,7 +175,7 @@ namespace galriVik.Contabilidad
 			// 
 			// button1
 			// 
-			this.button1.Image = global::Resource22.folder_saved_search;
+			this.button1.Image = global::galriVik.Resource22.folder_saved_search;
 			this.button1.Location = new System.Drawing.Point(653, 42);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(29, 23);
@@ -206,7 +206,7 @@ namespace galriVik.Contabilidad
 			// 
 			// bContabilizar
 			// 
-			this.bContabilizar.Image = global::Resource22.applications_system;
+			this.bContabilizar.Image = global::galriVik.Resource22.applications_system;
 			this.bContabilizar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bContabilizar.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bContabilizar.Name = "bContabilizar";
@@ -221,7 +221,7 @@ namespace galriVik.Contabilidad
 			// 
 			// bBuscar
 			// 
-			this.bBuscar.Image = global::Resource22.system_search;
+			this.bBuscar.Image = global::galriVik.Resource22.system_search;
 			this.bBuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bBuscar.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bBuscar.Name = "bBuscar";
@@ -236,7 +236,7 @@ namespace galriVik.Contabilidad
 			// 
 			// bSalir
 			// 
-			this.bSalir.Image = global::Resource22.system_log_out;
+			this.bSalir.Image = global::galriVik.Resource22.system_log_out;
 			this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bSalir.Name = "bSalir";

@@ -193,7 +193,7 @@ namespace galriVik.Distribuidores
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
             this.bExcel.Size = new System.Drawing.Size(107, 26);
@@ -207,7 +207,7 @@ namespace galriVik.Distribuidores
             // 
             // bImprimirRejilla
             // 
-            this.bImprimirRejilla.Image = global::Resource22.document_print;
+            this.bImprimirRejilla.Image = global::galriVik.Resource22.document_print;
             this.bImprimirRejilla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";
@@ -222,7 +222,7 @@ namespace galriVik.Distribuidores
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -262,7 +262,7 @@ namespace galriVik.Distribuidores
             // 
             // btnimp
             // 
-            this.btnimp.Image = global::Resource22.document_print;
+            this.btnimp.Image = global::galriVik.Resource22.document_print;
             this.btnimp.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnimp.Name = "btnimp";
             this.btnimp.Size = new System.Drawing.Size(133, 26);
@@ -271,7 +271,7 @@ namespace galriVik.Distribuidores
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.bSalir.Name = "bSalir";
             this.bSalir.Size = new System.Drawing.Size(78, 26);

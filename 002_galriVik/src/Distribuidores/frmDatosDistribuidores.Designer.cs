@@ -1,5 +1,14 @@
 // The form's layout, which the first commit lacks: every control its pieces declare, created, named
 // and wired to the handlers written for it, the grid columns on their fields, the fields in one flow.
+using BusinessObjects;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid;
+using EntitySpaces.Core;
+using EntitySpaces.Interfaces;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using System;
 namespace galriVik.Distribuidores
 {
     partial class frmDatosDistribuidores

@@ -420,7 +420,7 @@ namespace galriVik.Facturas
 			// bindingNavigatorMoveFirstItem
 			// 
 			this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveFirstItem.Image = global::galriVik.Facturas.Resource22.bindingNavigatorMoveFirstItem_Image;
+			this.bindingNavigatorMoveFirstItem.Image = global::galriVik.Resource22.bindingNavigatorMoveFirstItem_Image;
 			this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
 			this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 36);
@@ -430,7 +430,7 @@ namespace galriVik.Facturas
 			// bindingNavigatorMovePreviousItem
 			// 
 			this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMovePreviousItem.Image = global::galriVik.Facturas.Resource22.bindingNavigatorMovePreviousItem_Image;
+			this.bindingNavigatorMovePreviousItem.Image = global::galriVik.Resource22.bindingNavigatorMovePreviousItem_Image;
 			this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
 			this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(23, 36);
@@ -470,7 +470,7 @@ namespace galriVik.Facturas
 			// bindingNavigatorMoveNextItem
 			// 
 			this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveNextItem.Image = global::galriVik.Facturas.Resource22.bindingNavigatorMoveNextItem_Image;
+			this.bindingNavigatorMoveNextItem.Image = global::galriVik.Resource22.bindingNavigatorMoveNextItem_Image;
 			this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
 			this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(23, 36);
@@ -480,7 +480,7 @@ namespace galriVik.Facturas
 			// bindingNavigatorMoveLastItem
 			// 
 			this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveLastItem.Image = global::galriVik.Facturas.Resource22.bindingNavigatorMoveLastItem_Image;
+			this.bindingNavigatorMoveLastItem.Image = global::galriVik.Resource22.bindingNavigatorMoveLastItem_Image;
 			this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
 			this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 36);
@@ -494,7 +494,7 @@ namespace galriVik.Facturas
 			// 
 			// btnfactura
 			// 
-			this.btnfactura.Image = global::galriVik.Facturas.Resource22.document_print;
+			this.btnfactura.Image = global::galriVik.Resource22.document_print;
 			this.btnfactura.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnfactura.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnfactura.Name = "btnfactura";
@@ -504,7 +504,7 @@ namespace galriVik.Facturas
 			// 
 			// bAbonar
 			// 
-			this.bAbonar.Image = global::galriVik.Facturas.Resource22.document_open;
+			this.bAbonar.Image = global::galriVik.Resource22.document_open;
 			this.bAbonar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bAbonar.Name = "bAbonar";
 			this.bAbonar.RightToLeftAutoMirrorImage = true;
@@ -515,7 +515,7 @@ namespace galriVik.Facturas
 			// 
 			// bExcel
 			// 
-			this.bExcel.Image = global::galriVik.Facturas.Resource22.x_office_spreadsheet;
+			this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
 			this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bExcel.Name = "bExcel";
@@ -525,7 +525,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton3
 			// 
-			this.toolStripButton3.Image = global::galriVik.Facturas.Resource22._1272919951_document_file_g21761_green_icon_2_22;
+			this.toolStripButton3.Image = global::galriVik.Resource22._1272919951_document_file_g21761_green_icon_2_22;
 			this.toolStripButton3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton3.Name = "toolStripButton3";
@@ -535,7 +535,7 @@ namespace galriVik.Facturas
 			// 
 			// bRefrescar
 			// 
-			this.bRefrescar.Image = global::galriVik.Facturas.Resource22.view_refresh;
+			this.bRefrescar.Image = global::galriVik.Resource22.view_refresh;
 			this.bRefrescar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bRefrescar.Name = "bRefrescar";
 			this.bRefrescar.RightToLeftAutoMirrorImage = true;
@@ -545,7 +545,7 @@ namespace galriVik.Facturas
 			// 
 			// btnsaldar
 			// 
-			this.btnsaldar.Image = global::galriVik.Facturas.Resource32.contact_new;
+			this.btnsaldar.Image = global::galriVik.Resource32.contact_new;
 			this.btnsaldar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnsaldar.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnsaldar.Name = "btnsaldar";
@@ -555,7 +555,7 @@ namespace galriVik.Facturas
 			// 
 			// btnimprimirsindetalle
 			// 
-			this.btnimprimirsindetalle.Image = global::galriVik.Facturas.Resource22.document_print;
+			this.btnimprimirsindetalle.Image = global::galriVik.Resource22.document_print;
 			this.btnimprimirsindetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnimprimirsindetalle.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnimprimirsindetalle.Name = "btnimprimirsindetalle";
@@ -565,7 +565,7 @@ namespace galriVik.Facturas
 			// 
 			// btnActualizaDatosCliente
 			// 
-			this.btnActualizaDatosCliente.Image = global::galriVik.Facturas.Resource32.contact_new;
+			this.btnActualizaDatosCliente.Image = global::galriVik.Resource32.contact_new;
 			this.btnActualizaDatosCliente.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnActualizaDatosCliente.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnActualizaDatosCliente.Name = "btnActualizaDatosCliente";
@@ -580,7 +580,7 @@ namespace galriVik.Facturas
 			// 
 			// btndevolver
 			// 
-			this.btndevolver.Image = global::galriVik.Facturas.Resource22._1272916112_document_file_g14852_paper_icon_2_22;
+			this.btndevolver.Image = global::galriVik.Resource22._1272916112_document_file_g14852_paper_icon_2_22;
 			this.btndevolver.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btndevolver.Name = "btndevolver";
 			this.btndevolver.RightToLeftAutoMirrorImage = true;
@@ -590,7 +590,7 @@ namespace galriVik.Facturas
 			// 
 			// bindingNavigatorDeleteItem
 			// 
-			this.bindingNavigatorDeleteItem.Image = global::galriVik.Facturas.Resource22.process_stop;
+			this.bindingNavigatorDeleteItem.Image = global::galriVik.Resource22.process_stop;
 			this.bindingNavigatorDeleteItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
 			this.bindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
@@ -606,7 +606,7 @@ namespace galriVik.Facturas
 			// 
 			// bContabilidad
 			// 
-			this.bContabilidad.Image = global::galriVik.Facturas.Resource22.system_file_manager;
+			this.bContabilidad.Image = global::galriVik.Resource22.system_file_manager;
 			this.bContabilidad.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bContabilidad.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bContabilidad.Name = "bContabilidad";
@@ -617,7 +617,7 @@ namespace galriVik.Facturas
 			// 
 			// btnconta
 			// 
-			this.btnconta.Image = global::galriVik.Facturas.Resource22._1272915333_reports_icon22;
+			this.btnconta.Image = global::galriVik.Resource22._1272915333_reports_icon22;
 			this.btnconta.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnconta.Name = "btnconta";
 			this.btnconta.Size = new System.Drawing.Size(186, 20);
@@ -637,7 +637,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton1
 			// 
-			this.toolStripButton1.Image = global::galriVik.Facturas.Resource32.document_print;
+			this.toolStripButton1.Image = global::galriVik.Resource32.document_print;
 			this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton1.Name = "toolStripButton1";
 			this.toolStripButton1.Size = new System.Drawing.Size(141, 20);
@@ -646,7 +646,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton7
 			// 
-			this.toolStripButton7.Image = global::galriVik.Facturas.Resource32.computer;
+			this.toolStripButton7.Image = global::galriVik.Resource32.computer;
 			this.toolStripButton7.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButton7.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton7.Name = "toolStripButton7";
@@ -656,7 +656,7 @@ namespace galriVik.Facturas
 			// 
 			// listaConfiguraciones2
 			// 
-			this.listaConfiguraciones2.Image = global::galriVik.Facturas.Resource22.format_justify_fill;
+			this.listaConfiguraciones2.Image = global::galriVik.Resource22.format_justify_fill;
 			this.listaConfiguraciones2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.listaConfiguraciones2.Name = "listaConfiguraciones2";
 			this.listaConfiguraciones2.Size = new System.Drawing.Size(71, 39);
@@ -665,7 +665,7 @@ namespace galriVik.Facturas
 			// 
 			// btnDetallePago
 			// 
-			this.btnDetallePago.Image = global::galriVik.Facturas.Resource22.format_justify_left;
+			this.btnDetallePago.Image = global::galriVik.Resource22.format_justify_left;
 			this.btnDetallePago.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnDetallePago.Name = "btnDetallePago";
 			this.btnDetallePago.Size = new System.Drawing.Size(93, 20);
@@ -675,7 +675,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton2
 			// 
-			this.toolStripButton2.Image = global::galriVik.Facturas.Resource22.edit_select_all;
+			this.toolStripButton2.Image = global::galriVik.Resource22.edit_select_all;
 			this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton2.Name = "toolStripButton2";
 			this.toolStripButton2.Size = new System.Drawing.Size(171, 20);
@@ -690,7 +690,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton5
 			// 
-			this.toolStripButton5.Image = global::galriVik.Facturas.Resource32.computer;
+			this.toolStripButton5.Image = global::galriVik.Resource32.computer;
 			this.toolStripButton5.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton5.Name = "toolStripButton5";
@@ -700,7 +700,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton4
 			// 
-			this.toolStripButton4.Image = global::galriVik.Facturas.Resource32.computer;
+			this.toolStripButton4.Image = global::galriVik.Resource32.computer;
 			this.toolStripButton4.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton4.Name = "toolStripButton4";
@@ -710,7 +710,7 @@ namespace galriVik.Facturas
 			// 
 			// tsbFiltro
 			// 
-			this.tsbFiltro.Image = global::galriVik.Facturas.Resource22.system_search;
+			this.tsbFiltro.Image = global::galriVik.Resource22.system_search;
 			this.tsbFiltro.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.tsbFiltro.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbFiltro.Name = "tsbFiltro";
@@ -731,7 +731,7 @@ namespace galriVik.Facturas
 			// 
 			// tsbRecibo
 			// 
-			this.tsbRecibo.Image = global::galriVik.Facturas.Resource22.address_book_new;
+			this.tsbRecibo.Image = global::galriVik.Resource22.address_book_new;
 			this.tsbRecibo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.tsbRecibo.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbRecibo.Name = "tsbRecibo";
@@ -747,7 +747,7 @@ namespace galriVik.Facturas
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-			this.toolStripDropDownButton1.Image = global::galriVik.Facturas.Resource22.doc_flecha;
+			this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
 			this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -786,7 +786,7 @@ namespace galriVik.Facturas
 			// 
 			// toolStripButton6
 			// 
-			this.toolStripButton6.Image = global::galriVik.Facturas.Resource32.package_x_generic;
+			this.toolStripButton6.Image = global::galriVik.Resource32.package_x_generic;
 			this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton6.Name = "toolStripButton6";
 			this.toolStripButton6.Size = new System.Drawing.Size(102, 20);
@@ -795,7 +795,7 @@ namespace galriVik.Facturas
 			// 
 			// btnRestablecercobrado
 			// 
-			this.btnRestablecercobrado.Image = global::galriVik.Facturas.Resource22._1272915333_reports_icon22;
+			this.btnRestablecercobrado.Image = global::galriVik.Resource22._1272915333_reports_icon22;
 			this.btnRestablecercobrado.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnRestablecercobrado.Name = "btnRestablecercobrado";
 			this.btnRestablecercobrado.Size = new System.Drawing.Size(178, 20);
@@ -805,7 +805,7 @@ namespace galriVik.Facturas
 			// 
 			// btnexpsilicie
 			// 
-			this.btnexpsilicie.Image = global::galriVik.Facturas.Resource32.x_office_presentation_template;
+			this.btnexpsilicie.Image = global::galriVik.Resource32.x_office_presentation_template;
 			this.btnexpsilicie.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnexpsilicie.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnexpsilicie.Name = "btnexpsilicie";
@@ -815,7 +815,7 @@ namespace galriVik.Facturas
 			// 
 			// btnborradorresumen
 			// 
-			this.btnborradorresumen.Image = global::galriVik.Facturas.Resource22._1272915738_document_file_g21046_green_icon22;
+			this.btnborradorresumen.Image = global::galriVik.Resource22._1272915738_document_file_g21046_green_icon22;
 			this.btnborradorresumen.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnborradorresumen.Name = "btnborradorresumen";
 			this.btnborradorresumen.Size = new System.Drawing.Size(200, 20);
@@ -824,7 +824,7 @@ namespace galriVik.Facturas
 			// 
 			// btnimportarios
 			// 
-			this.btnimportarios.Image = global::galriVik.Facturas.Resource22._1272916389_edit_list_icon22;
+			this.btnimportarios.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
 			this.btnimportarios.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnimportarios.Name = "btnimportarios";
 			this.btnimportarios.Size = new System.Drawing.Size(120, 20);
@@ -833,7 +833,7 @@ namespace galriVik.Facturas
 			// 
 			// bSalir
 			// 
-			this.bSalir.Image = global::galriVik.Facturas.Resource22.bSalir;
+			this.bSalir.Image = global::galriVik.Resource22.bSalir;
 			this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.bSalir.Name = "bSalir";

@@ -247,7 +247,7 @@ namespace galriVik.Remesas {
             // 
             // bNuevo
             // 
-            this.bNuevo.Image = global::galriVik.Remesas.Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.bNuevo.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.bNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevo.Name = "bNuevo";
             this.bNuevo.RightToLeftAutoMirrorImage = true;
@@ -257,7 +257,7 @@ namespace galriVik.Remesas {
             // 
             // bImprimirRejilla
             // 
-            this.bImprimirRejilla.Image = global::galriVik.Remesas.Resource22.process_stop;
+            this.bImprimirRejilla.Image = global::galriVik.Resource22.process_stop;
             this.bImprimirRejilla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";

@@ -100,7 +100,7 @@ namespace galriVik.ContabilidadNueva.ConceptosAutomaticos
             // 
             // bGuardar
             // 
-            this.bGuardar.Image = global::VelbeVex.Resource22.media_floppy;
+            this.bGuardar.Image = global::galriVik.Resource22.media_floppy;
             this.bGuardar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bGuardar.Name = "bGuardar";
             this.bGuardar.Size = new System.Drawing.Size(122, 26);
@@ -114,7 +114,7 @@ namespace galriVik.ContabilidadNueva.ConceptosAutomaticos
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::VelbeVex.Resource22.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource22.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.Name = "bSalir";
             this.bSalir.Size = new System.Drawing.Size(78, 26);
