@@ -237,6 +237,8 @@ namespace TiendaNegocio
         static public void reinicia_maestro_mano_obra(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MANO_OBRA", "Cod_Emp", "ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", id_cargo, 10); }
         static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
         static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
+        /// <summary>Takes one property-side machinery charge off its machine's master totals.</summary>
+        static public void reinicia_maestro_maquinaria_inmo(int id_cargo) { QuitaDeMaestro("ERP_INMO_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
 
         // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
         private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)

@@ -25,6 +25,13 @@ namespace TiendaNegocio
             return PorCodigo(sCodCliente) != null;
         }
 
+        /// <summary>How many customers have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_agente1_fk = @p0 OR cliente_agente2_fk = @p0 OR cliente_agente3_fk = @p0", iIdAgente));
+        }
+
         /// <summary>Business name of the customer (its name when it has none); "" when unknown.</summary>
         public static string ClienteToString(string sCodCliente)
         {

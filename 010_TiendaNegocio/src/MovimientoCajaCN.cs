@@ -215,6 +215,29 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = @p0", iIdMovimiento);
         }
 
+        // The payments on account of the conciliation: collections of the period (movCaja_Fecha is
+        // text, compared as a date) not made through a receipt, of one customer, of every customer
+        // or of none.
+        private const string PagosACuenta = "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo IS NULL AND movCaja_cantidad > 0 AND CAST(movCaja_Fecha AS datetime) BETWEEN @p0 AND @p1";
+
+        /// <summary>The customer's payments on account between the two dates.</summary>
+        public static void ObtenerMovCajaPagosClienteFechas(MovCajaDS ds, int iCodCliente, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND movCaja_CodCliente = @p2 ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta, iCodCliente.ToString());
+        }
+
+        /// <summary>Every customer's payments on account between the two dates.</summary>
+        public static void ObtenerMovCajaPagosTodosClienteFechas(MovCajaDS ds, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND movCaja_CodCliente IS NOT NULL ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta);
+        }
+
+        /// <summary>The payments on account with no customer between the two dates.</summary>
+        public static void ObtenerMovCajaPagosClienteNuloFechas(MovCajaDS ds, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND (movCaja_CodCliente IS NULL OR movCaja_CodCliente = '') AND movCaja_CodProveedor IS NULL ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta);
+        }
+
         /// <summary>
         /// A receipt with no invoice collected in the management of collections (it does not go
         /// through the till's cash): the movement, for the customer, naming the receipt; its id.

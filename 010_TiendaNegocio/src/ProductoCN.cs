@@ -14,6 +14,13 @@ namespace TiendaNegocio
     /// </summary>
     public partial class ProductoCN
     {
+        /// <summary>How many products have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_agente1_fk = @p0 OR producto_agente2_fk = @p0 OR producto_agente3_fk = @p0", iIdAgente));
+        }
+
         /// <summary>
         /// Saves the breakdown of a line's components (the movements of each component of a
         /// product sold or returned on the line idLinea, when above 0) with the serial numbers and

@@ -157,6 +157,24 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Pays the whole of what the supplier invoice (id) has left to pay (its total less what it
+        /// has paid), booked as one payment of the grouping.
+        /// </summary>
+        public static void Dar_Documento_prov_Por_Pagado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa)
+        {
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            if (!f.LoadByPrimaryKey(iIdFactura)) return;
+            decimal pendiente = f.TotalCobrar.GetValueOrDefault() - f.Pagado.GetValueOrDefault();
+            if (pendiente == 0) return;
+            ErpMovimientoCaja m = Apunte(-pendiente, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.Centro, f.Registro.GetValueOrDefault(), f.Ejercicio.GetValueOrDefault().ToString());
+            m.MovCajaCodProveedor = f.Proveedor;
+            m.Save();
+            f.Pagado = f.TotalCobrar;
+            f.Save();
+        }
+
+        /// <summary>
         /// Marks the invoice's due date collected (or, with bDevolucion, returned: no longer
         /// collected) and books the collection, or its return, against the invoice.
         /// </summary>

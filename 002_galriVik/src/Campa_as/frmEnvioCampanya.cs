@@ -151,7 +151,7 @@ namespace galriVik.Campañas
             Borra_Adjuntos(adjuntos);
             // The viewer always holds the title line and the blank line, so more than two lines
             // means at least one send failed.
-            if (f.Errores.Lines.Count() > 2)
+            if (f.Errores.Count > 2)
             {
                 f.ShowDialog();
                 f.Dispose();

@@ -43,8 +43,8 @@ namespace galriVik.Clientes
         {
             ClienteDS.ERP_CLIENTE_BANCORow r = clienteDS.ERP_CLIENTE_BANCO.NewERP_CLIENTE_BANCORow();
             r.bancoCliente_cliente_fk = iIdCliente;
-            r.bancoCliente_defecto = clienteDS.ERP_CLIENTE_BANCO.Select("bancoCliente_cliente_fk = " + iIdCliente).Length == 0;
-            r.bancoCliente_defecto_sv = false;
+            r["bancoCliente_defecto"] = clienteDS.ERP_CLIENTE_BANCO.Select("bancoCliente_cliente_fk = " + iIdCliente).Length == 0;
+            r["bancoCliente_defecto_sv"] = false;
             clienteDS.ERP_CLIENTE_BANCO.AddERP_CLIENTE_BANCORow(r);
             return r;
         }

@@ -19,6 +19,7 @@ using galriVik.Comunes;
 using galriVik.Facturas;
 using galriVik.FacturasProv.Vencimientos;
 using galriVik.Genericas;
+using galriVik.Informes2.PedidoProveedor;
 using galriVik.Obras;
 using galriVik.Proveedores;
 using galriVik.TPV;
