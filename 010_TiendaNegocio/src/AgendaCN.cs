@@ -77,5 +77,42 @@ namespace TiendaNegocio
                 return -1;
             }
         }
+
+
+        /// <summary>
+        /// The event of a CRM activity: the existing event (id) updated, or a new one created, with
+        /// its dates, subject, text, the resource it is for and its priority as the event's label.
+        /// Returns the event's id, -1 when it could not be saved.
+        /// </summary>
+        public static int Genera_Evento(int iIdEvento, DateTime? inicio, DateTime? fin, string asunto, string recurso, string descripcion, int prioridad)
+        {
+            try
+            {
+                Appointments ev = new Appointments();
+                if (iIdEvento <= 0 || !ev.LoadByPrimaryKey(iIdEvento))
+                {
+                    ev = new Appointments();
+                    ev.AddNew();
+                    ev.Type = 0;
+                    ev.Status = 0;
+                    ev.AllDay = false;
+                    ev.IdCreadorEvento = UsuarioData.Id_Usuario;
+                }
+                ev.StartDate = inicio;
+                ev.EndDate = fin;
+                ev.Subject = asunto;
+                ev.Description = descripcion;
+                ev.Label = prioridad;
+                int id;
+                if (int.TryParse(recurso, out id)) ev.ResourceID = id;
+                ev.ResourceIDs = "<ResourceIds>\r\n<ResourceId Type=\"System.Int32\" Value=\"" + recurso + "\" />\r\n</ResourceIds>";
+                ev.Save();
+                return ev.UniqueID.GetValueOrDefault(-1);
+            }
+            catch
+            {
+                return -1;
+            }
+        }
     }
 }

@@ -10,6 +10,7 @@ using System.Data;
 using galriVik.Clientes;
 using galriVik.Presupuestos;
 using ControlFormulario;
+using KeyData = ControlFormulario.KeyData;
 using System.Collections.Generic;
 
 namespace galriVik.CRM

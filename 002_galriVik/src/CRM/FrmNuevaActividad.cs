@@ -158,7 +158,7 @@ namespace galriVik.CRM
                     break;
 
                 // Si el carácter es un separador, detenemos
-                if (EsSeparador(charBefore[0]))
+                if (galriVik.Plantillas.frmEditorTextoNuevo.EsSeparador(charBefore[0]))
                     break;
 
                 // start moves only after the character is known not to be a separator, so the
@@ -191,7 +191,7 @@ namespace galriVik.CRM
                 if (string.IsNullOrEmpty(charAfter))
                     break;
 
-                if (EsSeparador(charAfter[0]))
+                if (galriVik.Plantillas.frmEditorTextoNuevo.EsSeparador(charAfter[0]))
                     break;
 
                 // Example: for "hola mundo" with the caret at offset 6, the back scan stops at 5

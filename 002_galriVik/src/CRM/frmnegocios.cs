@@ -58,7 +58,7 @@ namespace galriVik.CRM
         public CrmNegocios negocio = new CrmNegocios();
         private List<int> ids_tipos_negocios = new List<int>();
         private List<int> ids_como_conocio = new List<int>();
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         public bool fuerza_refresca;
 
         /// <summary>

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using galriVik.Genericas;
 using BusinessObjects;
 using galriVik.Informes2;
+using galriVik.Informes2.FacturaCliente;
 using galriVik.Facturas;
 using TiendaDatos;
 using galriVik.Clientes;

@@ -201,7 +201,7 @@ namespace galriVik.Clientes
                                 string codde = "", nomde = "";
                                 // The selector returns the branch id; its code and name are
                                 // fetched separately for display.
-                                Delegaciones.Devuelve_info_delegacion(int.Parse(COD_DELEGACION), ref codde, ref nomde);
+                                TiendaNegocio.Delegaciones.Devuelve_info_delegacion(int.Parse(COD_DELEGACION), ref codde, ref nomde);
                                 coddelega.Text = codde;
                                 nomdelega.Text = nomde;
                             }

@@ -18,6 +18,8 @@ using TiendaNegocio;
 using TiendaDatos;
 using System.Data.SqlClient;
 using galriVik.Servicios;
+using galriVik.Informes2.FacturaCliente;
+using galriVik.Facturas.Vencimientos;
 using ControlFormulario;
 using System.ComponentModel.Design;
 using EntitySpaces.Interfaces;

@@ -22,6 +22,8 @@ using DevExpress.XtraGrid;
 using System.Linq;
 using galriVik.TPV;
 using galriVik.AlbaranProveedor;
+using galriVik.FacturasProv;
+using galriVik.FacturasProv.Vencimientos;
 using galriVik.Properties;
 using TiendaDatos.UsuarioDSTableAdapters;
 using DevExpress.XtraGrid;
