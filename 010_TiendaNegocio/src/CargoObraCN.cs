@@ -268,6 +268,8 @@ namespace TiendaNegocio
         static public void reinicia_maestro_mano_obra(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MANO_OBRA", "Cod_Emp", "ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", id_cargo, 10); }
         static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
         static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
+        /// <summary>Takes one property-side machinery charge off its machine's master totals.</summary>
+        static public void reinicia_maestro_maquinaria_inmo(int id_cargo) { QuitaDeMaestro("ERP_INMO_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
 
         // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
         private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)
@@ -465,6 +467,53 @@ namespace TiendaNegocio
         public static void Elimina_cargo_de_proveedor_final(int idCargo)
         {
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MATERIALES WHERE id = @p0", idCargo);
+        }
+
+
+        /// <summary>
+        /// Charges the expense of a supplier invoice to a job (and its section, department and
+        /// classification when given): a third-party charge when the invoice is a subcontractor's
+        /// (tercero, a distributor id), else an expense charge; one unit at the given cost and
+        /// price, billable when facturable is 0 ("Si"), added to the job's realised amounts.
+        /// Returns how many charges were made.
+        /// </summary>
+        public static int GeneraCargosDeFacturaProv(DateTime fecha, int obra, int apartado, int departamento, int clasifica, string descripcion, string comentario, int facturable, decimal costo, decimal precio, int idFacturaProv, int tercero)
+        {
+            ErpObras o = new ErpObras();
+            if (!o.LoadByPrimaryKey(obra)) return 0;
+            int cliente;
+            int.TryParse(o.ObraCodCliente, out cliente);
+            if (tercero > 0)
+            {
+                ErpDistribuidores dis = new ErpDistribuidores();
+                if (!dis.LoadByPrimaryKey(tercero)) return 0;
+                ErpObrCargosTercero t = new ErpObrCargosTercero();
+                t.AddNew();
+                t.Cliente = cliente; t.Obra = obra; t.CodDis = dis.DistribuidorCodigo;
+                if (apartado >= 0) t.Fase = apartado;
+                if (departamento > 0) t.DepartamentoFk = departamento;
+                if (clasifica > 0) t.ClasificaCargofk = clasifica;
+                t.Nombre = descripcion; t.Comentario = comentario; t.Fecha = fecha;
+                t.Cantidad = 1; t.Costo = costo; t.Precio = precio;
+                t.Facturar = facturable == 0; t.Facturado = false; t.Estado = "";
+                t.FacturaProvFk = idFacturaProv;
+                t.Save();
+                Suma_previsto_tercero(t.Id.GetValueOrDefault());
+                return 1;
+            }
+            ErpObrCargosGastos g = new ErpObrCargosGastos();
+            g.AddNew();
+            g.Cliente = cliente; g.Obra = obra;
+            if (apartado >= 0) g.Fase = apartado;
+            if (departamento > 0) g.DepartamentoFk = departamento;
+            if (clasifica > 0) g.ClasificaCargofk = clasifica;
+            g.Nombre = descripcion; g.Comentario = comentario; g.Fecha = fecha;
+            g.Cantidad = 1; g.Costo = costo; g.Precio = precio;
+            g.Facturar = facturable == 0; g.Facturado = false; g.Estado = "";
+            g.FacturaProvFk = idFacturaProv;
+            g.Save();
+            Suma_previsto_Gasto(g.Id.GetValueOrDefault());
+            return 1;
         }
     }
 }
