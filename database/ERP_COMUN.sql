@@ -670,3 +670,13 @@ GO
 INSERT INTO [dbo].[ERP_CNAE] ([cnae_codigo], [cnae_descripcion]) VALUES (N'4719', N'Otro comercio al por menor en establecimientos no especializados')
 INSERT INTO [dbo].[ERP_CNAE] ([cnae_codigo], [cnae_descripcion]) VALUES (N'4690', N'Comercio al por mayor no especializado')
 GO
+-- The application's roles: ERP_USUARIO.usuario_rol is 1 + the index of the user form's role list (Usuario, Administrador).
+CREATE TABLE [dbo].[ERP_ROLES] (
+	[rol_id] int NOT NULL,
+	[rol_nombre] nvarchar(50) NULL,
+	CONSTRAINT [PK_ERP_ROLES] PRIMARY KEY ([rol_id])
+)
+GO
+INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (1, N'Usuario')
+INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (2, N'Administrador')
+GO

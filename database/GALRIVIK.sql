@@ -14222,3 +14222,11 @@ CREATE TABLE [dbo].[ERP_AGENTES] (
 	CONSTRAINT [PK_ERP_AGENTES] PRIMARY KEY ([agente_id])
 )
 GO
+-- The billing periods the code selector lists (TiendaDatos.PeriodosFacturacionDS).
+CREATE TABLE [dbo].[ERP_PERIODOS_FACTURACION] (
+	[id] int IDENTITY(1,1) NOT NULL,
+	[perfact_id] nvarchar(10) NULL,
+	[perfact_desc] nvarchar(100) NULL,
+	CONSTRAINT [PK_ERP_PERIODOS_FACTURACION] PRIMARY KEY ([id])
+)
+GO

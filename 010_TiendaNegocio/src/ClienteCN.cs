@@ -151,6 +151,16 @@ namespace TiendaNegocio
             return o != null && o.ToString().Trim() == cod;
         }
 
+        /// <summary>
+        /// A customer flagged as a cash customer, whatever till or company names it: the test the till
+        /// and company forms make before naming it their cash customer.
+        /// </summary>
+        public static bool Es_Contado_sin_caja(string sCodCliente)
+        {
+            ErpCliente c = PorCodigo((sCodCliente ?? "").Trim());
+            return c != null && c.ClienteContado.GetValueOrDefault();
+        }
+
         private static ErpSeries Serie(string sSerie)
         {
             ErpSeries s = new ErpSeries();
@@ -161,6 +171,12 @@ namespace TiendaNegocio
         {
             ErpSeries s = Serie(sSerie);
             return s != null && s.SerieContado.GetValueOrDefault();
+        }
+
+        /// <summary>A cash series, before any till is given it.</summary>
+        public static bool Es_Serie_Contado_sin_caja(string sSerie)
+        {
+            return Es_Serie_Contado(sSerie);
         }
 
         public static bool Es_Serie_Rectificada(string sSerie)

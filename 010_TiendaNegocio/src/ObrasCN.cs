@@ -169,5 +169,17 @@ namespace TiendaNegocio
             foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_GASTOS WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_Gasto(Convert.ToInt32(r[0]));
             foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_TERCERO WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_tercero(Convert.ToInt32(r[0]));
         }
+
+        /// <summary>Every job, by code (the job selector's list).</summary>
+        public static void ObtenerTodas(TiendaDatos.ObrasDS obras)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS ORDER BY obra_Codigo");
+        }
+
+        /// <summary>The jobs whose name or customer code contains the filter.</summary>
+        public static void ObtenerObrasFiltro(TiendaDatos.ObrasDS obras, string sFiltro)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS WHERE obra_nombre LIKE @p0 OR obra_codCliente LIKE @p0 ORDER BY obra_Codigo", "%" + (sFiltro ?? "") + "%");
+        }
     }
 }

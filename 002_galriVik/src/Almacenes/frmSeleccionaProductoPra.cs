@@ -916,7 +916,7 @@ namespace galriVik.Almacenes
 
         private void desactivarVistaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Genericas.HiloNuevoCN HN = new HiloNuevoCN();
+            TiendaNegocio.HiloNuevoCN HN = new HiloNuevoCN();
             HN.HiloDeCarga(() => new Genericas.frmBarraProgreso("Restaurando vista por defecto."));
 
             try

@@ -250,7 +250,7 @@ namespace galriVik.DocumentoEntrega
 
         private void desactivarVistaToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            galriVik.Genericas.HiloNuevoCN H = new HiloNuevoCN();
+            TiendaNegocio.HiloNuevoCN H = new HiloNuevoCN();
             H.HiloDeCarga(delegate() { return new galriVik.Genericas.frmBarraProgreso("Restaurando vista por defecto."); });
 
             try

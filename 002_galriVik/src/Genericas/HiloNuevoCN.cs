@@ -1,18 +1,3 @@
-// TiendaNegocio.HiloNuevoCN bajo los nombres con que lo llaman los formularios: galriVik.HiloNuevoCN
-// lo encuentra cualquier formulario de galriVik.* antes que sus using (no hay ambiguedad con
-// TiendaNegocio), y galriVik.Genericas.HiloNuevoCN / galriVik.Servicios.HiloNuevoCN son los nombres
-// completos que usan algunos.
-namespace galriVik
-{
-    public class HiloNuevoCN : TiendaNegocio.HiloNuevoCN { }
-}
-
-namespace galriVik.Genericas
-{
-    public class HiloNuevoCN : TiendaNegocio.HiloNuevoCN { }
-}
-
-namespace galriVik.Servicios
-{
-    public class HiloNuevoCN : TiendaNegocio.HiloNuevoCN { }
-}
+// TiendaNegocio.HiloNuevoCN is the one HiloNuevoCN: the forms name it bare, with or without `using TiendaNegocio;`,
+// and a few inside namespaces that also import galriVik.Genericas; one alias for every file.
+global using HiloNuevoCN = TiendaNegocio.HiloNuevoCN;

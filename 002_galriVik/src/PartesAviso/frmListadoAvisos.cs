@@ -692,7 +692,7 @@ namespace galriVik.PartesAviso
         /// </summary>
         private void desactivarVistaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            galriVik.Genericas.HiloNuevoCN ClHiloNuevo = new galriVik.Genericas.HiloNuevoCN();
+            TiendaNegocio.HiloNuevoCN ClHiloNuevo = new TiendaNegocio.HiloNuevoCN();
             ClHiloNuevo.HiloDeCarga(() => new galriVik.Genericas.frmBarraProgreso("Restaurando vista por defecto."));
             try
             {

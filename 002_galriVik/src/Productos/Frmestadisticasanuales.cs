@@ -311,7 +311,7 @@ namespace galriVik.Productos
 
         private void desactivarVistaToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            galriVik.Genericas.HiloNuevoCN hilo = new galriVik.Genericas.HiloNuevoCN();
+            TiendaNegocio.HiloNuevoCN hilo = new TiendaNegocio.HiloNuevoCN();
             // A progress window runs on a separate thread while the layout is restored.
             // FinalizarHilo is called on both paths so that window never stays open after an
             // exception.

@@ -365,7 +365,7 @@ namespace galriVik.Servicios
         {
 
 
-            galriVik.Servicios.HiloNuevoCN hc = new galriVik.Servicios.HiloNuevoCN();
+            TiendaNegocio.HiloNuevoCN hc = new TiendaNegocio.HiloNuevoCN();
             hc.HiloDeCarga(() => new galriVik.Genericas.frmBarraProgreso("Restaurando vista por defecto."));
             try
             {

@@ -22,6 +22,7 @@ namespace TiendaDatos {
             internal ERP_USUARIODataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn usuario_idColumn { get { return this.Columns["usuario_id"]; } }
             public global::System.Data.DataColumn usuario_nombreColumn { get { return this.Columns["usuario_nombre"]; } }
+            public global::System.Data.DataColumn usuario_loginColumn { get { return this.Columns["usuario_login"]; } }
             public global::System.Data.DataColumn usuario_passwordColumn { get { return this.Columns["usuario_password"]; } }
             public ERP_USUARIORow NewERP_USUARIORow() { return this.NewTypedRow(); }
             public void AddERP_USUARIORow(ERP_USUARIORow row) { this.Add(row); }

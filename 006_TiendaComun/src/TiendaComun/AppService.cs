@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace TiendaComun
+{
+    /// <summary>
+    /// The forms hand an exception they caught here: it is logged as the other errors are and shown to the user.
+    /// </summary>
+    public static class AppService
+    {
+        public static void ProcessUserException(Exception ex)
+        {
+            try
+            {
+                DBHelperBusiness.inserta_datos_Log_Errores(ex);
+            }
+            catch { }
+            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}
