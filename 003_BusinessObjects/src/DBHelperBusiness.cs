@@ -539,7 +539,7 @@ namespace BusinessObjects
         }
 
        
-        public static int crea_empleado(string cod_empleado, string nombre, string empresa, string id_emp, out int id_usuario)
+        public static int crea_empleado(string cod_empleado, string nombre, string empresa, string id_emp, ref int id_usuario)
         {
             int id_empleado = -1;
             id_usuario = -1;

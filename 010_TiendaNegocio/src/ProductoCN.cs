@@ -830,5 +830,31 @@ namespace TiendaNegocio
             if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
             if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
         }
+
+        /// <summary>
+        /// Fills a module line from the product typed: code, description, family, cost, sale price 1 and its
+        /// VAT, a quantity of one when it has none, and the line's totals for that quantity.
+        /// </summary>
+        public static void InsertaDatosEnModulo(string sCodProducto, TiendaDatos.ModulosDS.ERP_MODULO_LINEASRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            decimal porcIva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["modLinea_CodArt"] = p.ProductoCodigo;
+            linea["modLinea_Descripcion"] = p.ProductoDescripcion ?? "";
+            linea["modLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["modLinea_Costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["modLinea_Precio"] = precio;
+            linea["modLinea_PorcIVA"] = porcIva;
+            linea["modLinea_PrecioIva"] = precio * (1 + porcIva / 100);
+            if (linea.IsNull("modLinea_Cantidad") || (decimal)linea["modLinea_Cantidad"] == 0) linea["modLinea_Cantidad"] = 1m;
+            decimal cantidad = (decimal)linea["modLinea_Cantidad"];
+            linea["modLinea_Total"] = precio * cantidad;
+            linea["modLinea_CuotaIva"] = precio * porcIva / 100;
+            linea["modLinea_CuotaIvaTotal"] = precio * cantidad * porcIva / 100;
+            linea["modLinea_TotalIva"] = precio * cantidad * (1 + porcIva / 100);
+        }
     }
 }

@@ -184,7 +184,7 @@ namespace galriVik.Genericas
                         cont++;
                     }
 
-                    frmSeleccionarArt frm = new frmSeleccionarArt(lineas);
+                    TPV.frmSeleccionarArt frm = new TPV.frmSeleccionarArt(lineas);
                     frm.ShowDialog();
                     // The picker's choice is read after Dispose. This works only because
                     // seleccionado is a plain member that keeps its value after the form is

@@ -250,7 +250,7 @@ namespace galriVik.Plantillas
 
             // Retroceder hasta límite
             DocumentPosition start = caret;
-            // Walks back one character at a time until kj marks a boundary, the document start is
+            // Walks back one character at a time until EsSeparador marks a boundary, the document start is
             // reached, or the text can't be read.
             while (start.ToInt() > 0)
             {
@@ -265,7 +265,7 @@ namespace galriVik.Plantillas
                 catch { break; }
 
                 if (string.IsNullOrEmpty(prevText)) break;
-                if (kj(prevText[0])) break;
+                if (EsSeparador(prevText[0])) break;
 
                 start = doc.CreatePosition(prevOffset);
             }
@@ -287,7 +287,7 @@ namespace galriVik.Plantillas
                 catch { break; }
 
                 if (string.IsNullOrEmpty(nextText)) break;
-                if (kj(nextText[0])) break;
+                if (EsSeparador(nextText[0])) break;
 
                 end = doc.CreatePosition(nextOffset + 1);
             }

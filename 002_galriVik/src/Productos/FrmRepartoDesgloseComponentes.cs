@@ -194,7 +194,7 @@ namespace galriVik.Productos
                             L.MovimientosComponentesDescripcion = D.ProductoDescripcion;
                             L.MovimientosComponentesLineaAlb = padre.AlbCliLinea_Id;
                             L.MovimientosComponentesTarifa = tarifa;
-                            L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, ref compracoste, ref pct, ref pcm, ref dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
+                            L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, out compracoste, out pct, out pcm, out dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
                             L.MovimientosComponentesTipo = 0;
                             L.MovimientosComponentesAlmacen = padre.AlbCliLinea_CodAlmacen;
                             L.MovimientosComponentesIdDoc = padre.AlbCliLinea_albaran_fk;
@@ -288,7 +288,7 @@ namespace galriVik.Productos
                                 L.MovimientosComponentesDescripcion = D.ProductoDescripcion;
                                 L.MovimientosComponentesLineaAlb = padre.AlbCliLinea_Id;
                                 L.MovimientosComponentesTarifa = tarifa;
-                                L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, ref compracoste, ref pct, ref pcm, ref dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
+                                L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, out compracoste, out pct, out pcm, out dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
                                 L.MovimientosComponentesTipo = 0;
                                 L.MovimientosComponentesAlmacen = padre.AlbCliLinea_CodAlmacen;
                                 L.MovimientosComponentesIdDoc = padre.AlbCliLinea_albaran_fk;
@@ -832,7 +832,7 @@ namespace galriVik.Productos
                 su.MovimientosComponentesDescripcion=Z.ProductoDescripcion;
                 if(!Z.ProductoControlaSerie.GetValueOrDefault())su.MovimientosComponentesCantidad=Math.Round(Addcom.Cant, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
                 else su.MovimientosComponentesCantidad = Math.Round(Addcom.Cant, 0, MidpointRounding.AwayFromZero);
-                su.MovimientosComponentesPrecio=TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(Z.ProductoCodigo,x,ref a, ref b, ref c, ref t,(TiendaNegocio.TarifasCN.ModoTarifa)model,padre.AlbCliLinea_CodAlmacen);
+                su.MovimientosComponentesPrecio=TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(Z.ProductoCodigo,x,out a, out b, out c, out t,(TiendaNegocio.TarifasCN.ModoTarifa)model,padre.AlbCliLinea_CodAlmacen);
                 su.MovimientosComponentesLineaAlb= padre.AlbCliLinea_Id;
                 su.MovimientosComponentesTarifa=x;
                 su.MovimientosComponentesTipo=0;
@@ -933,7 +933,7 @@ namespace galriVik.Productos
                     b = 0;
                     c = 0;
                     t = 0;
-                    decimal precio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(pa.MovimientosComponentesCodarticulo, x, ref a, ref b, ref c, ref t,(TiendaNegocio.TarifasCN.ModoTarifa)model,padre.AlbCliLinea_CodAlmacen);
+                    decimal precio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(pa.MovimientosComponentesCodarticulo, x, out a, out b, out c, out t,(TiendaNegocio.TarifasCN.ModoTarifa)model,padre.AlbCliLinea_CodAlmacen);
                     pa.MovimientosComponentesTarifa = x;
                     pa.MovimientosComponentesPrecio = Math.Round(precio, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
                     recalcula();
@@ -1033,7 +1033,7 @@ namespace galriVik.Productos
                     L.MovimientosComponentesDescripcion = D.ProductoDescripcion;
                     L.MovimientosComponentesLineaAlb = padre.AlbCliLinea_Id;
                     L.MovimientosComponentesTarifa = tarifa;
-                    L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, ref compracoste, ref pct, ref pcm, ref dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
+                    L.MovimientosComponentesPrecio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(D.ProductoCodigo, tarifa, out compracoste, out pct, out pcm, out dto, (TarifasCN.ModoTarifa)model, padre.AlbCliLinea_CodAlmacen);
                     L.MovimientosComponentesTipo = 0;
                     L.MovimientosComponentesAlmacen = padre.AlbCliLinea_CodAlmacen;
                     L.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(L.MovimientosComponentesCodarticulo, L.MovimientosComponentesAlmacen, TiendaComun.Enumerados.TiposPrecioMvto.Compra, "");

@@ -126,7 +126,7 @@ namespace galriVik.Productos
                         porgrabar.MovimientosComponentesTarifa=codt;
                         // The four ref values are filled by the tariff lookup but are not used
                         // after this call.
-                        porgrabar.MovimientosComponentesPrecio =TarifaPreciosCN.DamePrecioTarifaSinIva(p1.ProductoCodigo, codt, ref costeinicio, ref costemedio, ref  difprinicio, ref difprmedio, (TarifasCN.ModoTarifa)modo, padre.PresLinea_CodAlmacen);
+                        porgrabar.MovimientosComponentesPrecio =TarifaPreciosCN.DamePrecioTarifaSinIva(p1.ProductoCodigo, codt, out costeinicio, out costemedio, out  difprinicio, out difprmedio, (TarifasCN.ModoTarifa)modo, padre.PresLinea_CodAlmacen);
                         porgrabar.MovimientosComponentesTipo=2;
                         porgrabar.MovimientosComponentesAlmacen=padre.PresLinea_CodAlmacen;
                         porgrabar.MovimientosComponentesIdDoc=padre.PresLinea_presupuesto_fk;

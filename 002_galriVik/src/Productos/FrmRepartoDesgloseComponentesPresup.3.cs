@@ -344,7 +344,7 @@ namespace galriVik.Productos
                 
                  // The price excludes tax and comes from the quote's price list and price mode for
                  // the parent line's warehouse. A quote without a price list passes an empty code.
-                 componente.MovimientosComponentesPrecio= TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(Producto.ProductoCodigo ,Tarifa_Cliente,ref PrecioTarifaSeleccionada,ref PrecioTarifaBase,ref PVP_Calculado,ref Coste_Calculado,(TarifasCN.ModoTarifa)ModoTarifa,padre.PresLinea_CodAlmacen);
+                 componente.MovimientosComponentesPrecio= TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(Producto.ProductoCodigo ,Tarifa_Cliente,out PrecioTarifaSeleccionada,out PrecioTarifaBase,out PVP_Calculado,out Coste_Calculado,(TarifasCN.ModoTarifa)ModoTarifa,padre.PresLinea_CodAlmacen);
 
                 
                 componente.MovimientosComponentesLineaAlb = padre.PresLinea_Id;
@@ -453,7 +453,7 @@ namespace galriVik.Productos
                     decimal PrecioTarifaBase = 0;
                     decimal PVP_Calculado = 0;
                     decimal Coste_Calculado = 0;
-                    decimal precio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(componente.MovimientosComponentesCodarticulo, Tarifa_Cliente, ref PrecioTarifaSeleccionada, ref PrecioTarifaBase, ref PVP_Calculado, ref Coste_Calculado, (TarifasCN.ModoTarifa)ModoTarifa, padre.PresLinea_CodAlmacen);
+                    decimal precio = TiendaNegocio.TarifaPreciosCN.DamePrecioTarifaSinIva(componente.MovimientosComponentesCodarticulo, Tarifa_Cliente, out PrecioTarifaSeleccionada, out PrecioTarifaBase, out PVP_Calculado, out Coste_Calculado, (TarifasCN.ModoTarifa)ModoTarifa, padre.PresLinea_CodAlmacen);
 
 
                     componente.MovimientosComponentesTarifa = Tarifa_Cliente;

@@ -215,7 +215,7 @@ namespace galriVik.Productos
                         // mode in the line's warehouse. The ref outputs are not used here. Cost
                         // and average cost are then read by the new code and warehouse, so the
                         // code and warehouse must be assigned first.
-                        row.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(erpProducto.ProductoCodigo, cod_tarifa, ref aputC, ref aputI, ref aputV, ref aputIVA, (TarifasCN.ModoTarifa)modo_tarifa, padre.PresLinea_CodAlmacen);
+                        row.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(erpProducto.ProductoCodigo, cod_tarifa, out aputC, out aputI, out aputV, out aputIVA, (TarifasCN.ModoTarifa)modo_tarifa, padre.PresLinea_CodAlmacen);
                         row.MovimientosComponentesLineaAlb = padre.PresLinea_Id;
                         row.MovimientosComponentesTarifa = cod_tarifa;
                         // Component rows edited from this form are always stored with type 2 and

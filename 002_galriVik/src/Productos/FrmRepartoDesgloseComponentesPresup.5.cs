@@ -324,7 +324,7 @@ namespace galriVik.Productos
                     // The price without VAT comes from the quote's rate and rate mode. The ref
                     // arguments receive the gross price, both discounts and the discounted price,
                     // but only the return value is stored.
-                    mcom.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto1.ProductoCodigo, tarifa, ref precio, ref dto1, ref dto2, ref preciodto, (TarifasCN.ModoTarifa)modotarifa, padre.PresLinea_CodAlmacen);
+                    mcom.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto1.ProductoCodigo, tarifa, out precio, out dto1, out dto2, out preciodto, (TarifasCN.ModoTarifa)modotarifa, padre.PresLinea_CodAlmacen);
                     mcom.MovimientosComponentesTipo = (int)TiposMovimientoComponente.NuevaLineaDelArtículo;
                     mcom.MovimientosComponentesAlmacen = this.padre.PresLinea_CodAlmacen;
                     mcom.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(mcom.MovimientosComponentesCodarticulo, mcom.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.UltimoCosto);
