@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TiendaNegocio.Administracion;
 using TiendaNegocio;
 using BusinessObjects;
 using TiendaNegocioAlmacen;

@@ -8,7 +8,6 @@ using ControlFormulario;
 using System.Data;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
-using MelteToWIN;
 using galriVik.Genericas;
 
 namespace galriVik.Administracion

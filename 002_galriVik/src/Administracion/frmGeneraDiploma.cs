@@ -5,7 +5,7 @@ using System.Drawing;
 using galriVik.Comunes;
 using galriVik.Genericas;
 using galriVik.Productos;
-using TiendaNegocio.TarifasCN;
+using static TiendaNegocio.TarifasCN;
 
 using TiendaComun;
 using System.Data.Common;

@@ -21,7 +21,6 @@ using TiendaDatos.UsuarioDSTableAdapters;
 using TiendaNegocio;
 using galriVik.AlbaranProveedor;
 using galriVik.Genericas;
-using mbox = ControlFormulario.mensaje;
 using KeyData = TiendaComun.KeyData;
 
 #endregion

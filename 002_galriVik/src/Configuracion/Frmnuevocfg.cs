@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TiendaBase.Datos;
-using TiendaBase.Negocio;
-using TiendaBase.TiendaComun;
 using System.Collections.Generic;
 using EntitySpaces.Core;
 namespace galriVik.Configuracion

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using TiendaNegocio;
 using TiendaDatos;
-using TiendaComun.Properties;
 using TiendaComun;
 using galriVik.Properties;
 

@@ -6,7 +6,6 @@ using ControlFormulario;
 using TiendaComun;
 using TiendaNegocio;
 using Infragistics.Win.UltraWinGrid;
-using Modal = ControlFormulario.Modal;
 using Document = iTextSharp.text.Document;
 using TiendaDatos;
 using BusinessObjects;
