@@ -244,7 +244,7 @@ namespace galriVik.TPV
 
         private void btnstock_Click(object sender, System.EventArgs e)
         {
-            galriVik.Productos.frmstockProducto w = new galriVik.Productos.frmstockProducto();           
+            galriVik.Genericas.frmStockAlmacenes w = new galriVik.Genericas.frmStockAlmacenes();           
             w.ShowDialog();
             w.Dispose();
             

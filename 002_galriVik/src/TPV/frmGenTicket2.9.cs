@@ -142,7 +142,7 @@ namespace galriVik.TPV
 
         private void stockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            galriVik.Productos.frmstockProducto frm = new Productos.frmstockProducto();
+            galriVik.Genericas.frmStockAlmacenes frm = new Genericas.frmStockAlmacenes();
             frm.ShowDialog();
             frm.Dispose();
         }

@@ -374,7 +374,7 @@ namespace galriVik.TPV
 
         private void btnstock_Click(object sender, EventArgs e)
         {
-            frmstockProducto FRStock = new frmstockProducto();
+            Genericas.frmStockAlmacenes FRStock = new Genericas.frmStockAlmacenes();
             FRStock.ShowDialog();
             FRStock.Dispose();
         }
@@ -735,7 +735,7 @@ namespace galriVik.TPV
 
         private void stockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmstockProducto FRStock = new frmstockProducto();
+            Genericas.frmStockAlmacenes FRStock = new Genericas.frmStockAlmacenes();
             FRStock.ShowDialog();
             FRStock.Dispose();
         }
