@@ -46,6 +46,14 @@ namespace BusinessObjects
 			return new ProductoPRA();
 		}
 
+		/// <summary>The product's supply settings, one row per warehouse, by warehouse (the product card's PRA tab).</summary>
+		public bool CustomCargarPra(string codigo)
+		{
+			this.Query.Where(this.Query.Codigo == codigo);
+			this.Query.OrderBy(this.Query.Almacen.Ascending);
+			return this.Query.Load();
+		}
+
 		#region Query Logic
 		[BrowsableAttribute(false)]
 		public ProductoPRAQuery Query

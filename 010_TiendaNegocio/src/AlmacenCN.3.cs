@@ -13,6 +13,12 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(almacen.ERP_ALMACEN, ConfigSQL.Empresa, "SELECT * FROM ERP_ALMACEN WHERE almacen_codigo = @p0", (sCodAlmacen ?? "").Trim());
         }
 
+        /// <summary>Loads the warehouse with that id into ERP_ALMACEN.</summary>
+        public static void CargarAlmacen(AlmacenDS almacen, int iAlmacenId)
+        {
+            ConsultaCN.Rellenar(almacen.ERP_ALMACEN, ConfigSQL.Empresa, "SELECT * FROM ERP_ALMACEN WHERE almacen_id = @p0", iAlmacenId);
+        }
+
         public static void ObtenerTodosAlmacenes(AlmacenDS almacenes)
         {
             ConsultaCN.Rellenar(almacenes.ERP_ALMACEN, ConfigSQL.Empresa, "SELECT * FROM ERP_ALMACEN ORDER BY almacen_codigo");

@@ -137,7 +137,7 @@ namespace galriVik.Almacenes
                             }
                             inventario.InventarioLineasMedida = p.ProductoFormatoPresentacion;
                             inventario.InvertarioLineasFechaRecuento = this.fecha_r;
-                            inventario.InventarioLineasUserAlta = TiendaComun.mainSGI.DependActual.ToString();
+                            inventario.InventarioLineasUserAlta = mainSGI.DependActual.ToString();
                             inventario.InventarioLineasCosto = TiendaNegocio.ProductoCN.Devuelve_Tipo_Precio(p.ProductoCodigo, this.txtAlmacen.Text.Trim(), TiendaComun.Enumerados.TiposPrecioMvto.PCoste, "");
                             inventario.InventarioLineasCostoMedio = TiendaNegocio.ProductoCN.Devuelve_Tipo_Precio(p.ProductoCodigo, this.txtAlmacen.Text.Trim(), TiendaComun.Enumerados.TiposPrecioMvto.PCosteMedio, "");
                             inventario.InventarioLineasUbicacion = p.ProductoDescCorta;
@@ -401,7 +401,7 @@ namespace galriVik.Almacenes
                                 }
                                 inventario.InventarioLineasMedida = p.ProductoFormatoPresentacion;
                                 inventario.InvertarioLineasFechaRecuento = fecha_r;
-                                inventario.InventarioLineasUserAlta = TiendaComun.mainSGI.DependActual.ToString();
+                                inventario.InventarioLineasUserAlta = mainSGI.DependActual.ToString();
                                 inventario.InventarioLineasCosto = TiendaNegocio.ProductoCN.Devuelve_Tipo_Precio(p.ProductoCodigo, this.txtAlmacen.Text.Trim(), TiendaComun.Enumerados.TiposPrecioMvto.PCoste, "");
                                 inventario.InventarioLineasCostoMedio = TiendaNegocio.ProductoCN.Devuelve_Tipo_Precio(p.ProductoCodigo, this.txtAlmacen.Text.Trim(), TiendaComun.Enumerados.TiposPrecioMvto.PCosteMedio, "");
                                 inventario.InventarioLineasUbicacion = p.ProductoDescCorta;

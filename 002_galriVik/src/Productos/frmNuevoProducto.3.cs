@@ -573,12 +573,12 @@ namespace galriVik.Productos
                 // sDesc and porc are shared by both lookups. A failed sales lookup keeps them
                 // untouched, and they are not written in that case.
                 decimal porc = 16M;
-                if (TiendaNegocio.TipoIvaCN.ExisteCodigo(producto_codIvaCompraTextBox.Text, ref sDesc, ref porc))
+                if (TiendaNegocio.TipoIvaCN.ExisteCodigo(producto_codIvaCompraTextBox.Text, out sDesc, out porc))
                 {
                     txtIvaCompraDesc.Text = sDesc;
                     producto_porcIvaCompraTextBox.Text = porc.ToString();
                 }
-                if (TiendaNegocio.TipoIvaCN.ExisteCodigo(producto_codIvaVentaTextBox.Text, ref sDesc, ref porc))
+                if (TiendaNegocio.TipoIvaCN.ExisteCodigo(producto_codIvaVentaTextBox.Text, out sDesc, out porc))
                 {
                     txtIvaVentaDesc.Text = sDesc;
                     // Gives a format such as "{0:N2}" when DECIMALES is 2, so 21 shows as "21.00"
@@ -724,7 +724,7 @@ namespace galriVik.Productos
             String sMarca = "Sin Marca";
             if (producto_marca_fkTextBox.Text != "")
             {
-                e.Cancel = !TiendaNegocio.MarcaCN.ExisteCodigo(producto_marca_fkTextBox.Text, ref sMarca);
+                e.Cancel = !TiendaNegocio.MarcaCN.ExisteCodigo(producto_marca_fkTextBox.Text, out sMarca);
             }
 
             lblMarca.Text = sMarca;
@@ -736,7 +736,7 @@ namespace galriVik.Productos
             String sDesc = "Sin Tipo";
             if (producto_codTipoTextBox.Text != "")
             {
-                e.Cancel = !TiendaNegocio.TipoProductoCN.ExisteCodigo(producto_codTipoTextBox.Text, ref sDesc);
+                e.Cancel = !TiendaNegocio.TipoProductoCN.ExisteCodigo(producto_codTipoTextBox.Text, out sDesc);
                 // The type code is stored in upper case only after it is found to exist.
                 if (!e.Cancel)
                     producto_codTipoTextBox.Text = producto_codTipoTextBox.Text.ToUpper();

@@ -701,7 +701,7 @@ namespace galriVik.Productos
             decimal _iva = 0;
             if (producto_codIvaVentaTextBox.Text != "")
             {
-                e.Cancel = !TipoIvaCN.ExisteCodigo(producto_codIvaVentaTextBox.Text, ref _desc, ref _iva);
+                e.Cancel = !TipoIvaCN.ExisteCodigo(producto_codIvaVentaTextBox.Text, out _desc, out _iva);
                 this.txtIvaVentaDesc.Text = _desc;
                 // Only the percentage changes here. The three sale prices are not recomputed in
                 // this method, so the notices below flag them for the user. The net price handlers

@@ -29,7 +29,7 @@ namespace galriVik.Productos
             decimal tipoiva = 0;
             if (this.producto_codIvaCompraTextBox.Text != "")
             {
-                e.Cancel = !TipoIvaCN.ExisteCodigo(this.producto_codIvaCompraTextBox.Text, ref desciva, ref tipoiva);
+                e.Cancel = !TipoIvaCN.ExisteCodigo(this.producto_codIvaCompraTextBox.Text, out desciva, out tipoiva);
                 this.txtIvaCompraDesc.Text = desciva;
                 this.producto_porcIvaCompraTextBox.Text = tipoiva.ToString();
                 this.eRP_PRODUCTOBindingSource.EndEdit();
@@ -155,7 +155,7 @@ namespace galriVik.Productos
                     }
                     if (e.KeyCode == Keys.R)
                     {
-                        if (ErpPermisosUsuarioCollection.tienepermiso(TiendaComun.mainSGI.UsuarioActual, "APROVISIONAMIENTO"))
+                        if (ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "APROVISIONAMIENTO"))
                         {
 
                             if (button7.Enabled)
@@ -227,7 +227,7 @@ namespace galriVik.Productos
 
                 // Deleting a saved article needs the "ELIMINAR PRODUCTO" permission. Without it
                 // only a message is shown and the method stops.
-                if (!ErpPermisosUsuarioCollection.tienepermiso(TiendaComun.mainSGI.UsuarioActual, "ELIMINAR PRODUCTO"))
+                if (!ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "ELIMINAR PRODUCTO"))
                 {
                     MessageBox.Show("No Tienes Permiso Para Eliminar Producto");
 
