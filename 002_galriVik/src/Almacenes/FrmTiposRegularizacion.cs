@@ -8,10 +8,10 @@ using TiendaComun;
 using TiendaNegocio;
 using BusinessObjects;
 using galriVik.Genericas;
-using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.Almacenes
 {
+    using Departamentos = TiendaNegocio.Departamentos;
 	public partial class FrmTiposRegularizacion : ControlFormulario.FormBase
 	{
 	

@@ -9,10 +9,10 @@ using BusinessObjects;
 using System.Collections.Generic;
 using TiendaComun;
 using TiendaNegocio;
-using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.Productos
 {
+    using Departamentos = TiendaNegocio.Departamentos;
 	public partial class FrmAsignaDepartamentos : ControlFormulario.FormBase
 	{
 		BindingNavigator albaranClienteDS_ERP_ALBARAN_CLIENTE_LINEASRowBindingNavigator;
