@@ -1424,6 +1424,46 @@ namespace galriVik {
         }
 
         /// <summary>
+        /// The DataGridView lists' export: the visible columns and rows, as shown, into a ';'-separated file
+        /// in the user's temporary folder, opened afterwards. Like the grids' exports, it is refused while the
+        /// program runs in evaluation mode.
+        /// </summary>
+        public static void ExportarExcel(DataGridView grid)
+        {
+            if (TiendaComun.KeyData.Programa_registrado == false)
+            {
+                MessageBox.Show("El programa se encuentra en modo de evaluación y la exportación a excell está deshabilitada");
+                return;
+            }
+            string path = Application.StartupPath + @"\Tmp";
+            ErpVistaUsuarios u = new ErpVistaUsuarios();
+            u.Query.Where(u.Query.UsuarioId == UsuarioData.Id_Usuario);
+            if (u.Query.Load() && u.UsuarioCarpetaTemporal != null && System.IO.Directory.Exists(u.UsuarioCarpetaTemporal.Trim()))
+                path = u.UsuarioCarpetaTemporal.Trim();
+            System.IO.Directory.CreateDirectory(path);
+            string fichero = path + "\\erp" + System.DateTime.Now.Second.ToString() + System.DateTime.Now.Millisecond.ToString() + ".csv";
+            System.Text.StringBuilder texto = new System.Text.StringBuilder();
+            List<DataGridViewColumn> columnas = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (c.Visible) columnas.Add(c);
+            columnas.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            texto.AppendLine(string.Join(";", columnas.ConvertAll(c => CampoCsv(c.HeaderText)).ToArray()));
+            foreach (DataGridViewRow fila in grid.Rows)
+            {
+                if (fila.IsNewRow) continue;
+                texto.AppendLine(string.Join(";", columnas.ConvertAll(c => CampoCsv(Convert.ToString(fila.Cells[c.Index].FormattedValue))).ToArray()));
+            }
+            System.IO.File.WriteAllText(fichero, texto.ToString(), System.Text.Encoding.UTF8);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(fichero) { UseShellExecute = true });
+        }
+
+        private static string CampoCsv(string valor)
+        {
+            valor = valor ?? "";
+            return valor.IndexOfAny(new[] { ';', '"', '\n' }) >= 0 ? "\"" + valor.Replace("\"", "\"\"") + "\"" : valor;
+        }
+
+        /// <summary>
         /// Quita el foco a otras líneas y pone el foco al pintado
         /// </summary>
         /// <param name="rejilla"></param>

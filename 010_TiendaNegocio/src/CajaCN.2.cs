@@ -44,5 +44,44 @@ namespace TiendaNegocio
                     throw;
             }
         }
+
+        /// <summary>
+        /// Loads one opening/count of a till (ERP_CAJA_DETALLE) and its amounts by payment method and kind
+        /// (ERP_CJ_DETALLE_CONTADO, with the method's name), as the count detail shows them.
+        /// </summary>
+        public static void RecuperarDetallesCaja(CajaDS caja, int iDetalleCajaId)
+        {
+            ConsultaCN.Rellenar(caja.ERP_CAJA_DETALLE, ConfigSQL.Empresa, "SELECT * FROM ERP_CAJA_DETALLE WHERE detalleCaja_id = @p0", iDetalleCajaId);
+            ConsultaCN.Rellenar(caja.ERP_CJ_DETALLE_CONTADO, ConfigSQL.Empresa, "SELECT * FROM ERP_CJ_DETALLE_CONTADO WHERE detalleContado_detCaja_fk = @p0", iDetalleCajaId);
+            // The payment methods live in the common database.
+            foreach (CajaDS.ERP_CJ_DETALLE_CONTADORow fila in caja.ERP_CJ_DETALLE_CONTADO)
+            {
+                object nombre = fila.IsNull("detalleContado_fPago_fk") ? null
+                    : ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT fpago_descripcion FROM ERP_FORMA_PAGO WHERE fpago_id = @p0", fila["detalleContado_fPago_fk"]);
+                fila["detalleContado_fPagoNombre"] = nombre == null ? "" : nombre.ToString();
+            }
+            caja.ERP_CJ_DETALLE_CONTADO.AcceptChanges();
+        }
+
+        /// <summary>The openings/counts of a till, newest first.</summary>
+        public static void ObtenerDetallesCaja(CajaDS caja, int iCajaId)
+        {
+            ConsultaCN.Rellenar(caja.ERP_CAJA_DETALLE, ConfigSQL.Empresa, "SELECT * FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 ORDER BY detalleCaja_fApertura DESC", iCajaId);
+        }
+
+        /// <summary>Saves the count rows as the detail form left them (count made or undone).</summary>
+        public static void DeshacerArqueoCaja(CajaDS caja)
+        {
+            try
+            {
+                ERP_CAJA_DETALLETableAdapter taDetalle = new ERP_CAJA_DETALLETableAdapter();
+                taDetalle.Update(caja.ERP_CAJA_DETALLE);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+            }
+        }
     }
 }

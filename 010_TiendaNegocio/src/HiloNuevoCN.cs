@@ -53,5 +53,25 @@ namespace TiendaNegocio
             if (hilo != null && hilo != Thread.CurrentThread)
                 hilo.Join(espera);
         }
+
+        /// <summary>
+        /// Shows a new message in the progress window while the work goes on: its caption and the label it
+        /// shows the message in (the first label of the window), changed on the window's own thread.
+        /// </summary>
+        public void CambiarTexto(string texto)
+        {
+            Form f = progreso;
+            if (f == null || f.IsDisposed || !f.IsHandleCreated) return;
+            try
+            {
+                f.BeginInvoke(new MethodInvoker(() =>
+                {
+                    f.Text = texto;
+                    foreach (Control c in f.Controls)
+                        if (c is Label) { c.Text = texto; break; }
+                }));
+            }
+            catch (InvalidOperationException) { }
+        }
     }
 }

@@ -74,12 +74,19 @@ namespace TiendaDatos {
             public int detalleCaja_arqueada { get { return ((int)(this["detalleCaja_arqueada"])); } set { this["detalleCaja_arqueada"] = value; } }
             public decimal detalleCaja_CambioInical { get { return ((decimal)(this["detalleCaja_CambioInical"])); } set { this["detalleCaja_CambioInical"] = value; } }
             public string detallaCaja_CajeroApertura { get { return ((string)(this["detallaCaja_CajeroApertura"])); } set { this["detallaCaja_CajeroApertura"] = value; } }
+            public string detalleCaja_CajeroCierra { get { return ((string)(this["detalleCaja_CajeroCierra"])); } set { this["detalleCaja_CajeroCierra"] = value; } }
+            public string detallaCaja_arqueadaModifica { get { return ((string)(this["detallaCaja_arqueadaModifica"])); } set { this["detallaCaja_arqueadaModifica"] = value; } }
+            public global::System.DateTime detalleCaja_fModifica { get { return ((global::System.DateTime)(this["detalleCaja_fModifica"])); } set { this["detalleCaja_fModifica"] = value; } }
+            public global::System.DateTime detalleCaja_fCierra { get { return ((global::System.DateTime)(this["detalleCaja_fCierra"])); } set { this["detalleCaja_fCierra"] = value; } }
+            public void SetdetalleCaja_fCierraNull() { this["detalleCaja_fCierra"] = global::System.Convert.DBNull; }
             public string detallaCaja_observacion { get { return ((string)(this["detallaCaja_observacion"])); } set { this["detallaCaja_observacion"] = value; } }
         }
 
         public partial class ERP_CJ_DETALLE_CONTADODataTable : TablaTipada<ERP_CJ_DETALLE_CONTADORow> {
-            public ERP_CJ_DETALLE_CONTADODataTable() : base("ERP_CJ_DETALLE_CONTADO", "detalleContado_id:Int32*,detalleContado_detCaja_fk:Int32,detalleContado_fPago_fk:Int32,detalleContado_Cantidad:Decimal,detalleContado_numVentas:Int32,detalleContado_tipo:Int32") { }
+            public ERP_CJ_DETALLE_CONTADODataTable() : base("ERP_CJ_DETALLE_CONTADO", "detalleContado_id:Int32*,detalleContado_detCaja_fk:Int32,detalleContado_fPago_fk:Int32,detalleContado_Cantidad:Decimal,detalleContado_numVentas:Int32,detalleContado_tipo:Int32,detalleContado_fPagoNombre:String-") { }
             internal ERP_CJ_DETALLE_CONTADODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn detalleContado_tipoColumn { get { return this.Columns["detalleContado_tipo"]; } }
+            public global::System.Data.DataColumn detalleContado_fPagoNombreColumn { get { return this.Columns["detalleContado_fPagoNombre"]; } }
             public ERP_CJ_DETALLE_CONTADORow NewERP_CJ_DETALLE_CONTADORow() { return this.NewTypedRow(); }
             public void AddERP_CJ_DETALLE_CONTADORow(ERP_CJ_DETALLE_CONTADORow row) { this.Add(row); }
             public void RemoveERP_CJ_DETALLE_CONTADORow(ERP_CJ_DETALLE_CONTADORow row) { this.Remove(row); }

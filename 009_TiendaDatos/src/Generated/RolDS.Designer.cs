@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ROLESDataTable : TablaTipada<ERP_ROLESRow> {
-            public ERP_ROLESDataTable() : base("ERP_ROLES", "rol_id:Int32*,rol_nombre:String") { }
+            public ERP_ROLESDataTable() : base("ERP_ROLES", "rol_id:Int32!,rol_nombre:String") { }
             internal ERP_ROLESDataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn rol_idColumn { get { return this.Columns["rol_id"]; } }
             public global::System.Data.DataColumn rol_nombreColumn { get { return this.Columns["rol_nombre"]; } }
