@@ -41,6 +41,20 @@ namespace galriVik.Genericas
         }
 
         /// <summary>
+        /// The update the window runs once shown: the company's catalogue of tables and views is rebuilt
+        /// (RefrescaTablas) and the window closes.
+        /// </summary>
+        private void comp_tablas()
+        {
+            Cursor = Cursors.WaitCursor;
+            lblEmpresa.Text = UsuarioData.Empresa;
+            Application.DoEvents();
+            RefrescaTablas();
+            Cursor = Cursors.Default;
+            Close();
+        }
+
+        /// <summary>
         /// Rebuilds the catalogue from scratch: every stored entry is deleted first, then each base
         /// table and then each view of the company database is written back with its columns.
         /// </summary>

@@ -19,6 +19,7 @@ namespace galriVik.Productos
 {
     public partial class cambiosGlobales_Productos : DevExpress.XtraEditors.XtraForm
     {
+        private bool lanvirex = TiendaComun.KeyData.Lanvirex;
         private void bPvprPvp1_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Copiar el PVP1 Iva incluido al PVP Recomendado, desea continuar?", "Cambios globales", MessageBoxButtons.OKCancel) == DialogResult.OK)

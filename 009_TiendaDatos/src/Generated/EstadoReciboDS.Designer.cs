@@ -22,6 +22,7 @@ namespace TiendaDatos {
             internal ERP_ESTADO_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn estado_idColumn { get { return this.Columns["estado_id"]; } }
             public global::System.Data.DataColumn estado_nombreColumn { get { return this.Columns["estado_nombre"]; } }
+            public global::System.Data.DataColumn estado_puede_pagarColumn { get { return this.Columns["estado_puede_pagar"]; } }
             public ERP_ESTADO_RECIBORow NewERP_ESTADO_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_ESTADO_RECIBORow(ERP_ESTADO_RECIBORow row) { this.Add(row); }
             public void RemoveERP_ESTADO_RECIBORow(ERP_ESTADO_RECIBORow row) { this.Remove(row); }
