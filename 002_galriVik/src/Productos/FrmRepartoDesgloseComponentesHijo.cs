@@ -610,7 +610,7 @@ namespace galriVik.Productos
 
         void ObtenerPrecioMaterial(ErpMovimientosComponentes mov)
         {
-            string tarifiloc;
+            string tarifiloc = "";
             decimal kt = 0, cft = 0;
 
             // The parent line's rate type picks the price source, and the rate column records
@@ -663,7 +663,7 @@ namespace galriVik.Productos
                     decimal tt = 0, tt2 = 0;
                     // The customer-rate case uses the rate name returned here. The other outputs
                     // are not used, and the price comes from the call above.
-                    TarifaPreciosCN.DamePrecio(padre.Cliente.ToString(), mov.MovimientosComponentesCodarticulo, out tarifiloc, out kt, out cft, out tt, out tt2, padre.Almacen);
+                    TarifaPreciosCN.DamePrecio(padre.Cliente.ToString(), mov.MovimientosComponentesCodarticulo, ref tarifiloc, ref kt, ref cft, ref tt, ref tt2, padre.Almacen);
                     mov.MovimientosComponentesTarifa = tarifiloc;
                     break;
 
@@ -690,7 +690,7 @@ namespace galriVik.Productos
         }
         void ObtenerPrecioMaterialPosicion(ErpMovimientosComponentes mov)
         {
-            string tarifiloc;
+            string tarifiloc = "";
             decimal kt = 0, cft = 0;
 
 
@@ -744,7 +744,7 @@ namespace galriVik.Productos
                         EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
 
                     decimal tt = 0, tt2 = 0;
-                    TarifaPreciosCN.DamePrecio(padre.Cliente.ToString(), mov.MovimientosComponentesCodarticulo, out tarifiloc, out kt, out cft, out tt, out tt2, padre.Almacen);
+                    TarifaPreciosCN.DamePrecio(padre.Cliente.ToString(), mov.MovimientosComponentesCodarticulo, ref tarifiloc, ref kt, ref cft, ref tt, ref tt2, padre.Almacen);
                     mov.MovimientosComponentesTarifa = tarifiloc;
                     break;
 

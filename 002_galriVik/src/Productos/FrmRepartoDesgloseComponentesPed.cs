@@ -198,7 +198,7 @@ namespace galriVik.Productos
 
                         linea.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto_tmp.ProductoCodigo, t, out pcoste, out coste_iva_i, out coste_iva, out pvpconiva, (TiendaNegocio.TarifasCN.ModoTarifa)modo, padre.PedCliLinea_CodAlmacen);
 
-                        linea.MovimientosComponentesTipo = (int)TiposMovStocks.Componente;
+                        linea.MovimientosComponentesTipo = (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO;
 
                         linea.MovimientosComponentesAlmacen = padre.PedCliLinea_CodAlmacen;
 
@@ -534,7 +534,7 @@ namespace galriVik.Productos
                 linea.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto_verifica.ProductoCodigo, t, out precio, out precio_coste, out precio_coste_iva, out precio_coste_iva_i, (TiendaNegocio.TarifasCN.ModoTarifa)modo, this.padre.PedCliLinea_CodAlmacen); ;
                 linea.MovimientosComponentesLineaAlb = padre.PedCliLinea_Id;
                 linea.MovimientosComponentesTarifa =t;
-                linea.MovimientosComponentesTipo = (int)TiposMovStocks.Componente;
+                linea.MovimientosComponentesTipo = (int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO;
                 linea.MovimientosComponentesAlmacen = padre.PedCliLinea_CodAlmacen;
                 linea.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(linea.MovimientosComponentesCodarticulo, linea.MovimientosComponentesAlmacen, TiendaComun.Enumerados.TiposPrecioMvto.Compra_Act, "");
                 linea.MovimientosComponentesIdDoc = padre.PedCliLinea_pedido_fk;
@@ -760,7 +760,7 @@ namespace galriVik.Productos
                     
                     linea.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto_tmp.ProductoCodigo, t, out pcoste,out coste_iva_i, out coste_iva, out pvpconiva, (TiendaNegocio.TarifasCN.ModoTarifa)modo, this.padre.PedCliLinea_CodAlmacen); 
 
-                    linea.MovimientosComponentesTipo =(int)TiposMovStocks.Componente;
+                    linea.MovimientosComponentesTipo =(int)TiendaComun.Enumerados.TiposMovimientoComponentes.PEDIDO;
 
                     linea.MovimientosComponentesAlmacen = padre.PedCliLinea_CodAlmacen;
                     

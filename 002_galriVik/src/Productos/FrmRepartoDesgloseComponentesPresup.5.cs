@@ -181,7 +181,7 @@ namespace galriVik.Productos
 
                             mov.MovimientosComponentesLineaAlb = this.padre.PresLinea_Id;
                             mov.MovimientosComponentesTarifa = tarifa;
-                            mov.MovimientosComponentesTipo = (int)TiposMovimientoComponente.NuevaLineaDelArtículo;
+                            mov.MovimientosComponentesTipo = (int)TiendaComun.Enumerados.TiposMovimientoComponentes.Presupuesto;
                             mov.MovimientosComponentesAlmacen = this.padre.PresLinea_CodAlmacen;
                             mov.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(mov.MovimientosComponentesCodarticulo, mov.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.UltimoCosto);
                             mov.MovimientosComponentesCostoMedio = ProductoCN.Devuelve_Tipo_Precio(mov.MovimientosComponentesCodarticulo, mov.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.CosteMedio);
@@ -220,7 +220,7 @@ namespace galriVik.Productos
                                 clmov.Query.Where(clmov.Query.MovimientosComponentesReferenciaPresto.IsNotNull() &
                                     clmov.Query.MovimientosComponentesIdDoc.Equal(this.padre.PresLinea_presupuesto_fk) &
                                     clmov.Query.MovimientosComponentesReferenciaPresto.Equal(mov.MovimientosComponentesReferenciaPresto) &
-                                    clmov.Query.MovimientosComponentesTipo.Equal((int)TiposMovimientoComponente.NuevaLineaDelArtículo));
+                                    clmov.Query.MovimientosComponentesTipo.Equal((int)TiendaComun.Enumerados.TiposMovimientoComponentes.Presupuesto));
 
                                 if (clmov.Query.Load())
                                 {
@@ -325,7 +325,7 @@ namespace galriVik.Productos
                     // arguments receive the gross price, both discounts and the discounted price,
                     // but only the return value is stored.
                     mcom.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(producto1.ProductoCodigo, tarifa, out precio, out dto1, out dto2, out preciodto, (TarifasCN.ModoTarifa)modotarifa, padre.PresLinea_CodAlmacen);
-                    mcom.MovimientosComponentesTipo = (int)TiposMovimientoComponente.NuevaLineaDelArtículo;
+                    mcom.MovimientosComponentesTipo = (int)TiendaComun.Enumerados.TiposMovimientoComponentes.Presupuesto;
                     mcom.MovimientosComponentesAlmacen = this.padre.PresLinea_CodAlmacen;
                     mcom.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(mcom.MovimientosComponentesCodarticulo, mcom.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.UltimoCosto);
                     mcom.MovimientosComponentesCostoMedio = ProductoCN.Devuelve_Tipo_Precio(mcom.MovimientosComponentesCodarticulo, mcom.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.CosteMedio);

@@ -750,7 +750,7 @@ namespace galriVik.Productos
             String sDesc = "Sin Familia";
             if (producto_familia_fkTextBox.Text != "")
             {
-                e.Cancel = !TiendaNegocio.FamiliaCN.ExisteCodigo(producto_familia_fkTextBox.Text, ref sDesc);
+                e.Cancel = !TiendaNegocio.FamiliaCN.ExisteCodigo(producto_familia_fkTextBox.Text, out sDesc);
             }
             lblFamiliaNombre.Text = sDesc;
             toolTip1.SetToolTip(lblFamiliaNombre, lblFamiliaNombre.Text);

@@ -48,7 +48,7 @@ namespace galriVik.Tags
         private void bGuardar_Click(object sender, EventArgs e)
         {
             dgvTags.EndEdit();
-            foreach (Tags t in tags)
+            foreach (BusinessObjects.Tags t in tags)
             {
                 if (string.IsNullOrEmpty(t.Tag) || t.Tag.Trim() == "")
                 {
@@ -62,7 +62,7 @@ namespace galriVik.Tags
 
         private void bEliminar_Click(object sender, EventArgs e)
         {
-            Tags t = dgvTags.CurrentRow == null ? null : dgvTags.CurrentRow.DataBoundItem as Tags;
+            BusinessObjects.Tags t = dgvTags.CurrentRow == null ? null : dgvTags.CurrentRow.DataBoundItem as BusinessObjects.Tags;
             if (t == null || t.Id == null) return;
             if (mbox.msgbox("¿Desea eliminar la etiqueta " + t.Tag + "?", "Etiquetas", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) != DialogResult.Yes)
                 return;

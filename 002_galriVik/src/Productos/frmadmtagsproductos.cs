@@ -53,7 +53,7 @@ namespace galriVik.Productos
             TagsCollection tags = new TagsCollection();
             tags.Query.OrderBy(tags.Query.Tag.Ascending);
             tags.Query.Load();
-            foreach (Tags t in tags)
+            foreach (BusinessObjects.Tags t in tags)
             {
                 ids.Add(t.Id.GetValueOrDefault());
                 lista.Items.Add(t.Tag, marcadas.Contains(t.Id.GetValueOrDefault()));
@@ -63,7 +63,7 @@ namespace galriVik.Productos
         private void bAnadir_Click(object sender, EventArgs e)
         {
             if (tNueva.Text.Trim() == "") return;
-            Tags t = new Tags();
+            BusinessObjects.Tags t = new BusinessObjects.Tags();
             t.Tag = tNueva.Text.Trim();
             t.Save();
             ids.Add(t.Id.GetValueOrDefault());

@@ -828,12 +828,13 @@ namespace TiendaComun
 
         /// <summary>
         /// The source of a component movement (MovimientosComponentesTipo): 0 a delivery-note
-        /// line, 1 a job's charge, 3 an order line.
+        /// line, 1 a job's charge, 2 a quote line, 3 an order line.
         /// </summary>
         public enum TiposMovimientoComponentes
         {
             Desglose = 0,
             CargosMateriales = 1,
+            Presupuesto = 2,
             CopiaPedido = 3,
             AlbaranCliente = Desglose,
             ObrasMateriales = CargosMateriales,
