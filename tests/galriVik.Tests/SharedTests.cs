@@ -36,4 +36,54 @@ namespace galriVik.Tests
             Assert.False(ProvinciaCN.ExisteCodigo("47", out nombre));
         }
     }
+
+    // Administration jobs on the company's database, after the start's login and company load.
+    public class AdministracionTests : IClassFixture<Arranque>
+    {
+        public AdministracionTests(Arranque a)
+        {
+            UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", a.Ruta);
+            TiendaComun.UsuarioData.CargaUsuario(a.Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
+            EmpresaDS empresa = new EmpresaDS();
+            EmpresaCN.CargarEmpresa(empresa, TiendaComun.UsuarioData.Empresa);
+            TiendaComun.ConfigSQL.Empresa = TiendaComun.ConfigSQL.DameSQL(a.Ruta) + TiendaComun.UsuarioData.Empresa + ";";
+            TiendaComun.EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
+            EntitySpaces.Interfaces.esConnectionElement conexion = new EntitySpaces.Interfaces.esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = TiendaComun.ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = EntitySpaces.Interfaces.esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            EntitySpaces.Interfaces.esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            EntitySpaces.Interfaces.esConfigSettings.ConnectionInfo.Default = "SQL";
+        }
+
+        // Administración > Cajas (frmDatosCaja): a new till is saved, gets its id back for the fields saved
+        // by id, is found by its code as the user card looks tills up, and is deleted again.
+        [Fact]
+        public void New_till_is_saved_and_found_by_its_code()
+        {
+            CajaDS nueva = new CajaDS();
+            CajaDS.ERP_CAJARow fila = nueva.ERP_CAJA.NewERP_CAJARow();
+            fila.caja_codigo = "77";
+            fila.caja_descripcion = "Caja de prueba";
+            fila.caja_almacen = "01";
+            nueva.ERP_CAJA.AddERP_CAJARow(fila);
+            CajaCN.ActualizarDatosCaja(nueva);
+            Assert.True(fila.caja_id > 0);
+
+            CajaDS leida = new CajaDS();
+            CajaCN.CargarCaja(leida, "77");
+            Assert.Single(leida.ERP_CAJA);
+            Assert.Equal(fila.caja_id, leida.ERP_CAJA[0].caja_id);
+            Assert.True(CajaCN.PerteneceCajaAlmacen("77", "01"));
+
+            leida.ERP_CAJA[0].Delete();
+            CajaCN.ActualizarDatosCaja(leida);
+            CajaDS borrada = new CajaDS();
+            CajaCN.CargarCaja(borrada, "77");
+            Assert.Empty(borrada.ERP_CAJA);
+        }
+    }
 }

@@ -195,7 +195,7 @@ namespace galriVik.Almacenes
             // 
             // toolStripButton1
             // 
-            this.toolStripButton1.Image = global::Resource32.media_floppy;
+            this.toolStripButton1.Image = global::galriVik.Resource32.media_floppy;
             this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.RightToLeftAutoMirrorImage = true;
@@ -232,7 +232,7 @@ namespace galriVik.Almacenes
             // 
             // BtnImportarCesta
             // 
-            this.BtnImportarCesta.Image = global::Resource32.system_users;
+            this.BtnImportarCesta.Image = global::galriVik.Resource32.system_users;
             this.BtnImportarCesta.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.BtnImportarCesta.Name = "BtnImportarCesta";
             this.BtnImportarCesta.RightToLeftAutoMirrorImage = true;

@@ -447,7 +447,7 @@ namespace galriVik.Almacenes
             // 
             // bImprimirRejilla
             // 
-            this.bImprimirRejilla.Image = global::Resource32.document_print;
+            this.bImprimirRejilla.Image = global::galriVik.Resource32.document_print;
             this.bImprimirRejilla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";
@@ -457,7 +457,7 @@ namespace galriVik.Almacenes
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::Resource32.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource32.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -482,7 +482,7 @@ namespace galriVik.Almacenes
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::Resource32.format_indent_less;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource32.format_indent_less;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";

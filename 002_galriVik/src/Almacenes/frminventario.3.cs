@@ -36,7 +36,7 @@ namespace galriVik.Almacenes
             // IdDependiente 0.
             if (!DependientesCN.Es_Responsable_almacen(erpInventarioCollection1[0].InventarioCodAlmacenFk, de.IdDependiente.GetValueOrDefault()))
             {
-                TiendaNegocio.mbox.msgbox("Imposible Realizar la operación, Solo el Responsable del Almacén Puede Generar el Inventario", false);
+                mbox.msgbox("Imposible Realizar la operación, Solo el Responsable del Almacén Puede Generar el Inventario", false);
                 return;
             }
 
@@ -657,7 +657,7 @@ namespace galriVik.Almacenes
                         pblabel.Text = "Inventario finalizado";
                         System.Windows.Forms.Application.DoEvents();
 
-                        TiendaNegocio.mbox.msgbox("Inventario realizado", false);
+                        mbox.msgbox("Inventario realizado", false);
                         // Run the validating handler again so the form reloads the inventory that
                         // was just generated.
                         txtInventarioCodigo_Validating(sender, new CancelEventArgs());
@@ -671,13 +671,13 @@ namespace galriVik.Almacenes
                         {
                             listamalos = listamalos + productos_error[i].ToString() + " ";
                         }
-                        TiendaNegocio.mbox.msgbox("Ha habido errores al realizar el inventario en los productos: " + listamalos, false);
+                        mbox.msgbox("Ha habido errores al realizar el inventario en los productos: " + listamalos, false);
                         #endregion
                     }
                 }
                 else
                 {
-                    TiendaNegocio.mbox.msgbox("El inventario ya está generado", false);
+                    mbox.msgbox("El inventario ya está generado", false);
                 }
 
                 pb.Visible = false;

@@ -46,7 +46,7 @@ namespace galriVik.Genericas
         /// <param name="titulo">El texto del título del cuadro de diálogo.</param>
         /// <param name="pregunta">El texto de la pregunta.</param>
         /// <param name="valorDefecto">El valor por defecto del texto de la pregunta.</param>
-        public static string showInputBox(string titulo, string pregunta, string valorDefecto, int valor_max = 50, bool es_importe = false, bool _es_pass = false, bool modo_nuevo = false, bool _muestra_boton_efectivo = false)
+        public static string showInputBox(string titulo, string pregunta, string valorDefecto = "", int valor_max = 50, bool es_importe = false, bool _es_pass = false, bool modo_nuevo = false, bool _muestra_boton_efectivo = false)
         {
             InputBox dlg = new InputBox();
             dlg.lblTitulo.Text = titulo;
