@@ -113,7 +113,7 @@ namespace galriVik.Analiticas
         private void toolStripButton2_Click(object sender, EventArgs e)
         {         
             // Printing is blocked in evaluation mode; Excel export and the other actions are not.
-            if (!KeyData.Programa_registrado)
+            if (!TiendaComun.KeyData.Programa_registrado)
             {
                 MessageBox.Show("El programa se encuentra en modo de evaluación y la impresión está deshabilitada");
                 return;

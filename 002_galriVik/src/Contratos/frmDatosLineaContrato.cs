@@ -41,7 +41,7 @@ namespace galriVik.Contratos
         private ToolStripButton bSalir;
         private ToolStripButton bBuscar;
         private ToolStripSeparator toolStripSeparator2;
-        private bool trinfinity = KeyData.Trinfinity;
+        private bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         
 
 

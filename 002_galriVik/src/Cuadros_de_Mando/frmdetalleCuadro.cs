@@ -6,7 +6,7 @@ using galriVik;
 
 namespace galriVik.Cuadros_de_Mando
 {
-  public partial class frmdetalleCuadro : galriVik.ControlFormulario.FormBase
+  public partial class frmdetalleCuadro : ControlFormulario.FormBase
   {
     /// <summary>
     /// _etiqueta heads the second table.

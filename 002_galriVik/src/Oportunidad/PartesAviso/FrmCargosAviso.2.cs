@@ -151,6 +151,15 @@ namespace galriVik.Oportunidad.PartesAviso
             ResizePanel(paneltercerosize, panelTercero, panelesInfoTercero);
         }
         /// <summary>
+        /// Clase auxiliar para el redimensionamiento
+        /// </summary>
+        private class GarreRafo
+        {
+            public Panel Panel { get; set; }
+            public int OriginalWidth { get; set; }
+        }
+
+        /// <summary>
         /// Scales each mini panel by the panel's current width over its recorded width (tamsize).
         /// For example, recorded 1000 and now 1500 gives 1.5, so mini panels of 200 and 300 become
         /// 300 and 450. The available width starts at 1450 (width minus 50), and the 700 left over
