@@ -156,7 +156,7 @@ namespace galriVik.Cuadros_de_Mando
                                             }
                                             else
                                             {
-                                                using (frmListadoAlbaranes frm = new frmListadoAlbaranes(erpFacturaCliente.IdFactura.Value))
+                                                using (galriVik.Clientes.frmListadoAlbaranes frm = new galriVik.Clientes.frmListadoAlbaranes(erpFacturaCliente.IdFactura.Value))
                                                 {
                                                     frm.ShowDialog();
                                                 }

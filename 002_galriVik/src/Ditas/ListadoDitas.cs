@@ -68,7 +68,7 @@ namespace galriVik.Ditas
 
         private void bExcel_Click(object sender, EventArgs e)
         {
-            ControlRejilla.ExportaExcel(false);
+            FuncionesComponentes.ExportaExcel(ControlRejilla, false);
         }
         private void bRefrescar_Click(object sender, EventArgs e)
         {

@@ -15,6 +15,7 @@ using EntitySpaces.Core;
 
 using galriVik.Genericas;
 using TiendaNegocio;
+using galriVik.Campañas;
 using galriVik.Clientes;
 using DevExpress.XtraGrid.Views.Card;
 

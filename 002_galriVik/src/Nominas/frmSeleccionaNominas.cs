@@ -14,6 +14,7 @@ using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
+using galriVik.Informes2.Recibos;
 using EntitySpaces.Core;
 using galriVik.Genericas;
 using System.IO;

@@ -7,6 +7,7 @@ using System.Drawing;
 using BusinessObjects;
 using DevExpress.XtraEditors;
 using galriVik.Oportunidad.PartesAviso;
+using galriVik.Informes2.Obras;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Export;
 using DevExpress.Utils;
@@ -582,7 +583,7 @@ namespace galriVik.PartesAviso
 				ErpPartesAviso ParteAviso = (ErpPartesAviso)gridView1.GetFocusedRow();
 
                 // The second argument -1 is passed the same way for both new and existing notices.
-                galriVik.Oportunidad.PartesAviso.frmFichaParteAviso frmFichaParte = new galriVik.Oportunidad.PartesAviso.frmFichaParteAviso(ParteAviso.ParteId.Value,-1);
+                galriVik.PartesAviso.frmFichaParteAviso frmFichaParte = new galriVik.PartesAviso.frmFichaParteAviso(ParteAviso.ParteId.Value,-1);
                 frmFichaParte.clt_parte = this.parte_cliente;
 				frmFichaParte.bNuevo = false;
 				posicionForm(frmFichaParte, true);
@@ -592,7 +593,7 @@ namespace galriVik.PartesAviso
 
 			else
 			{
-               galriVik.Oportunidad.PartesAviso.frmFichaParteAviso frmFichaParte = new galriVik.Oportunidad.PartesAviso.frmFichaParteAviso(-1, -1);
+               galriVik.PartesAviso.frmFichaParteAviso frmFichaParte = new galriVik.PartesAviso.frmFichaParteAviso(-1, -1);
                 frmFichaParte.clt_parte=this.parte_cliente;
 				posicionForm(frmFichaParte, true);
 				frmFichaParte.bNuevo = true;

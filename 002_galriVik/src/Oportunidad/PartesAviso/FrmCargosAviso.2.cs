@@ -21,6 +21,8 @@ using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Oportunidad.PartesAviso
 {
+    using Departamentos = TiendaNegocio.Departamentos;
+
     public partial class FrmCargosAviso : ControlFormulario.FormBase
     {
         #region Funciones

@@ -1269,4 +1269,6 @@ public partial class FrmCargosAviso : ControlFormulario.FormBase
     private System.Windows.Forms.TextBox tCliente;
     private System.Windows.Forms.TextBox tNumParte;
     private System.Windows.Forms.Label label1;
+    private System.Windows.Forms.ToolStripMenuItem f11VerArtículoToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem quitarAsociaciónConPresupuestoToolStripMenuItem;
 }

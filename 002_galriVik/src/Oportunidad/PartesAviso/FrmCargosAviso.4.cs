@@ -23,8 +23,11 @@ using TiendaNegocioAlmacen;
 using DevExpress.XtraSpellChecker;
 using galriVik.Oportunidad.PartesAviso;
 using DevExpress.Utils;
+
 namespace galriVik.Oportunidad.PartesAviso
 {
+    using Departamentos = TiendaNegocio.Departamentos;
+
 public partial class FrmCargosAviso : FormBase
 {
         /// <summary>

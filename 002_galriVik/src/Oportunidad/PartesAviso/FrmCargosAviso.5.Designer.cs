@@ -316,7 +316,7 @@ namespace galriVik.Oportunidad.PartesAviso
             ((System.Windows.Forms.Control)gridControlMaquinaria).Location = new System.Drawing.Point(3, 3);
             gridControlMaquinaria.MainView = gridViewMaquinaria;
             ((System.Windows.Forms.Control)gridControlMaquinaria).Name = "gridControlMaquinaria";
-            ((DevExpress.XtraEditors.Container.EditorContainer)gridControlMaquinaria).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[5]
+            gridControlMaquinaria.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[5]
             {
                 repositoryItemMemoEdit3,
                 repositoryItemRichTextEdit3,

@@ -81,7 +81,7 @@ namespace galriVik.Oportunidad.PartesAviso
 
         private void edtCodArtMaterial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            edtCodArtMaterial.Text = galriVik.Genericas.Funciones_Estandar.Selecciona_Articulo("", ModoTarifa.Televenta, "", false, false);
+            edtCodArtMaterial.Text = galriVik.Genericas.Funciones_Estandar.Selecciona_Articulo("", TarifasCN.ModoTarifa.Televenta, "", false, false);
         }
 
         private void edtCodArtMaterial_Validating(object sender, CancelEventArgs e)

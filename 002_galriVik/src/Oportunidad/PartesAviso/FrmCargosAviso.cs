@@ -37,6 +37,13 @@ namespace galriVik.Oportunidad.PartesAviso
 
         int modoOperacion = 0;
 
+        /// <summary>Id del parte (ERP_PARTE) cuyos cargos muestra el formulario.</summary>
+        int id_parte = 0;
+
+        /// <summary>Valores de modoOperacion: 0 da de alta un cargo nuevo.</summary>
+        static class enuTiposOperacion { public const int msINSERT = 0; }
+        static class ControlForm { public const int Insercion = enuTiposOperacion.msINSERT; }
+
         Boolean modoNueva = false;
         bool cerradoAutomatico = false;
 
@@ -238,7 +245,7 @@ namespace galriVik.Oportunidad.PartesAviso
 
             // When the configuration file is present, this label shows a different caption.
             // Nothing else on the form changes.
-            if (KeyData.Existe_cfg("jalvevex.cfg"))
+            if (TiendaComun.KeyData.Existe_cfg("jalvevex.cfg"))
             {
                 labelControl48.Text = "Tratamiento";
             }
