@@ -20,7 +20,7 @@ namespace TiendaNegocio
             Sin_PVP_Sin_Recargo, Sin_tarifa, TARIFA_4, TCompra, TODAS, TODOS, TODOSPRODUCTOS, TPV, Tactil,
             Todos, VENTA1, VENTAS, Venta, Venta_Base, Ventas, Ver_Bases, Zonas, codigo, devolucion, importe,
             manoObra, mtBase, mtCliente, mtTarifa, paraAltaPacto, pendientes_todos, producto, tDefecto, todos,
-            ventas, ximporte, xprecio, xtarifa, Descuentos, TarifaServicio, TarifasCliente
+            ventas, ximporte, xprecio, xtarifa, Descuentos, TarifaServicio, TarifasCliente, Televenta
         }
     }
 }
