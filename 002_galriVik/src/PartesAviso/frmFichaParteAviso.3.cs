@@ -11,6 +11,7 @@ using TiendaComun;
 using galriVik.Genericas;
 using ControlFormulario;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 // ReSharper disable InconsistentNaming
 #endregion

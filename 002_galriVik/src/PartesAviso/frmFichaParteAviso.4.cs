@@ -24,6 +24,8 @@ using galriVik.Informes;
 
 namespace galriVik.PartesAviso
 {
+    using FrmObtenerDatosFactura = galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura;
+
     public partial class frmFichaParteAviso : ControlFormulario.FormBase
     {
         void recalcula()

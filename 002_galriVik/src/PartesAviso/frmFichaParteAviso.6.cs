@@ -12,6 +12,7 @@ using EntitySpaces.Interfaces;
 using galriVik.Genericas;
 using galriVik.Servicios;
 using galriVik.Informes2;
+using galriVik.Partes;
 using System.Xml.Linq;
 using galriVik.Clientes;
 using DevExpress.XtraSpellChecker;
