@@ -33,6 +33,14 @@ namespace TiendaNegocio
             return d == null ? -1 : d.IdDepart.GetValueOrDefault();
         }
 
+        /// <summary>Id of the charge classification (ERP_CLASIFICACION_CARGOS) with that code, or -1.</summary>
+        public static int devuelve_id_por_codigo_clasificacion(string sCodigo)
+        {
+            ErpClasificacionCargos c = new ErpClasificacionCargos();
+            c.Query.Where(c.Query.Codigo.Equal(sCodigo));
+            return c.Query.Load() ? c.Id.GetValueOrDefault() : -1;
+        }
+
         public static string devuelveNombre(string sCodigo)
         {
             ErpDepartamentos d = PorCodigo(sCodigo);

@@ -39,6 +39,24 @@ namespace TiendaNegocio
         /// The number the next quote of that series and fiscal year gets: the quotes' counter
         /// moves on, skipping any number a quote already has.
         /// </summary>
+        /// <summary>
+        /// The customer orders made from a quote (pedidoCliente_presupuesto_fk). For the first one,
+        /// its document reference (serie/número/ejercicio), id and customer code are handed back;
+        /// with none, ped_id is left as it came (-1 for the callers).
+        /// </summary>
+        public static ErpPedidoClienteCollection es_presupuesto_pasado_ped_cliente(int idPresupuesto, ref string docuref, ref int ped_id, ref string cod_cli)
+        {
+            ErpPedidoClienteCollection pedidos = new ErpPedidoClienteCollection();
+            pedidos.Query.Where(pedidos.Query.PedidoClientePresupuestoFk.Equal(idPresupuesto));
+            if (pedidos.Query.Load() && pedidos.Count > 0)
+            {
+                docuref = pedidos[0].PedidoClienteSerie + "/" + pedidos[0].PedidoClienteNum + "/" + pedidos[0].PedidoClienteEjercicio;
+                ped_id = pedidos[0].PedidoClienteId.GetValueOrDefault();
+                cod_cli = pedidos[0].PedidoClienteCodCliente;
+            }
+            return pedidos;
+        }
+
         public static int SiguienteNumPresupuesto(string sEjercicio, string sSerie, int iEmpresaId, DateTime dtFecha)
         {
             int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.Presupuesto, sEjercicio, sSerie);
