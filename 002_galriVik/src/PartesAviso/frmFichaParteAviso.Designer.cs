@@ -74,6 +74,11 @@ namespace galriVik.PartesAviso
         private ToolStripButton tsBttFiltrar;
         private Panel paneliso, panelprincipal, panelNoISO;
 
+        /// <summary>A new call, as the main menu's "Parte de aviso" items open it.</summary>
+        public frmFichaParteAviso() : this(-1, -1)
+        {
+        }
+
         public frmFichaParteAviso(int _id_parte, int _id_agenda)
         {
             InitializeComponent();
