@@ -57,6 +57,36 @@ namespace TiendaNegocio
             return pedidos;
         }
 
+        /// <summary>
+        /// Header of a new quote from the data the import dialog gathers (datos: Cliente code,
+        /// Serie, Fecha, Dependiente code, Estado code, Departamento id, "-1" or "" for none): the
+        /// customer's data, the next number of the series and year, zero totals. Returns its id.
+        /// </summary>
+        public static int GeneraCabecera(Dictionary<string, string> datos)
+        {
+            string valor;
+            int n;
+            ErpPresupuesto p = new ErpPresupuesto();
+            p.AddNew();
+            ClienteCN.InsertarDatosClientePresupuesto(datos["Cliente"], p);
+            p.PresupuestoFecha = datos.TryGetValue("Fecha", out valor) && DateTime.TryParse(valor, out DateTime f) ? f : DateTime.Today;
+            p.PresupuestoEjercicio = p.PresupuestoFecha.Value.Year.ToString();
+            p.PresupuestoPeriodo = Funciones.CapturarPeriodo(p.PresupuestoFecha.Value);
+            p.PresupuestoSerie = datos["Serie"];
+            if (datos.TryGetValue("Dependiente", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoCodDep = n;
+            if (datos.TryGetValue("Estado", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoEstado = n;
+            if (datos.TryGetValue("Departamento", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoIdDepartamento = n;
+            p.PresupuestoBaseImp = 0;
+            p.PresupuestoIVA = 0;
+            p.PresupuestoImporte = 0;
+            p.PresupuestoFalta = DateTime.Now;
+            p.PresupuestoUserAlta = EmpresaData.Usuario;
+            p.PresupuestoUserMod = EmpresaData.Usuario;
+            p.PresupuestoNum = SiguienteNumPresupuesto(p.PresupuestoEjercicio, p.PresupuestoSerie, EmpresaData.Empresa, p.PresupuestoFecha.Value);
+            p.Save();
+            return p.PresupuestoId.GetValueOrDefault();
+        }
+
         public static int SiguienteNumPresupuesto(string sEjercicio, string sSerie, int iEmpresaId, DateTime dtFecha)
         {
             int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.Presupuesto, sEjercicio, sSerie);
