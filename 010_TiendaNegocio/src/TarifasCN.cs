@@ -21,7 +21,7 @@ namespace TiendaNegocio
             Todos, VENTA1, VENTAS, Venta, Venta_Base, Ventas, Ver_Bases, Zonas, codigo, devolucion, importe,
             manoObra, mtBase, mtCliente, mtTarifa, paraAltaPacto, pendientes_todos, producto, tDefecto, todos,
             ventas, ximporte, xprecio, xtarifa, Descuentos, TarifaServicio, TarifasCliente, MODO_COMBO,
-            Generica, PRODUCCION
+            Generica, PRODUCCION, Televenta
         }
     }
 }

@@ -21,6 +21,8 @@ using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.Oportunidad.PartesAviso
 {
+    using Departamentos = TiendaNegocio.Departamentos;
+
     public partial class FrmCargosAviso : ControlFormulario.FormBase
     {
         #region Funciones
@@ -150,6 +152,15 @@ namespace galriVik.Oportunidad.PartesAviso
             ResizePanel(panelmaterialsize, panelMateriales, panelesInfoMartiales);
             ResizePanel(paneltercerosize, panelTercero, panelesInfoTercero);
         }
+        /// <summary>
+        /// Clase auxiliar para el redimensionamiento
+        /// </summary>
+        private class GarreRafo
+        {
+            public Panel Panel { get; set; }
+            public int OriginalWidth { get; set; }
+        }
+
         /// <summary>
         /// Scales each mini panel by the panel's current width over its recorded width (tamsize).
         /// For example, recorded 1000 and now 1500 gives 1.5, so mini panels of 200 and 300 become
