@@ -205,11 +205,42 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS_FASE SET " + t[3] + " = ISNULL(" + t[3] + ", 0) + @p0 WHERE obraFase_id = @p1", importe, Convert.ToInt32(c["Fase"]));
         }
 
+        /// <summary>
+        /// Charges a clipboard line (ERP_PORTAPAPELES) to a job as material in the part given: its
+        /// article, description, quantity, sale and purchase price, the user's warehouse, today's
+        /// date, billable as the job's materials are; the job's and part's totals take it in.
+        /// </summary>
+        static public void registra_Cargo_Linea_Almacen_Portapapeles(ErpPortapapeles linea, int id_departamento, int id_obra, int id_fase)
+        {
+            ErpObras obra = new ErpObras();
+            if (!obra.LoadByPrimaryKey(id_obra)) return;
+            int cliente;
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            cargo.AddNew();
+            cargo.Obra = id_obra;
+            if (id_fase != -1) cargo.Fase = id_fase;
+            if (int.TryParse(obra.ObraCodCliente, out cliente)) cargo.Cliente = cliente;
+            cargo.CodigoArt = linea.CodArt;
+            cargo.Descripcion = linea.DescArt;
+            cargo.Cantidad = linea.Cantidad;
+            cargo.Precio = linea.Precio;
+            cargo.PrecioCosto = linea.PrecioCompra;
+            cargo.Almacen = UsuarioData.Almacen;
+            cargo.Fecha = DateTime.Now;
+            cargo.Estado = "";
+            cargo.Facturar = obra.ObraFacturarMaterial.GetValueOrDefault();
+            cargo.Facturado = false;
+            if (id_departamento > 0) cargo.DepartamentoFk = id_departamento;
+            cargo.Save();
+            Suma_previsto_material(cargo.Id.GetValueOrDefault());
+        }
+
         static public void reinicia_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, -1); }
         static public void Suma_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, 1); }
         static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }
         /// <summary>Takes the labour charge off the job it is moving from.</summary>
         static public void reinicia_previsto_mano_obra(int id_obra_anterior, int id_cargo) { AjustaRealizado("ManoObra", id_cargo, id_obra_anterior, -1); }
+        static public void reinicia_previsto_mano_obra(ErpObras obra_anterior, ErpObrCargosManoObra cargo) { reinicia_previsto_mano_obra(obra_anterior.ObraId.GetValueOrDefault(), cargo.Id.GetValueOrDefault()); }
         static public void Suma_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, 1); }
         static public void reinicia_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, -1); }
         static public void suma_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, 1); }
@@ -237,6 +268,8 @@ namespace TiendaNegocio
         static public void reinicia_maestro_mano_obra(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MANO_OBRA", "Cod_Emp", "ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", id_cargo, 10); }
         static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
         static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
+        /// <summary>Takes one property-side machinery charge off its machine's master totals.</summary>
+        static public void reinicia_maestro_maquinaria_inmo(int id_cargo) { QuitaDeMaestro("ERP_INMO_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
 
         // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
         private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)
@@ -434,6 +467,53 @@ namespace TiendaNegocio
         public static void Elimina_cargo_de_proveedor_final(int idCargo)
         {
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MATERIALES WHERE id = @p0", idCargo);
+        }
+
+
+        /// <summary>
+        /// Charges the expense of a supplier invoice to a job (and its section, department and
+        /// classification when given): a third-party charge when the invoice is a subcontractor's
+        /// (tercero, a distributor id), else an expense charge; one unit at the given cost and
+        /// price, billable when facturable is 0 ("Si"), added to the job's realised amounts.
+        /// Returns how many charges were made.
+        /// </summary>
+        public static int GeneraCargosDeFacturaProv(DateTime fecha, int obra, int apartado, int departamento, int clasifica, string descripcion, string comentario, int facturable, decimal costo, decimal precio, int idFacturaProv, int tercero)
+        {
+            ErpObras o = new ErpObras();
+            if (!o.LoadByPrimaryKey(obra)) return 0;
+            int cliente;
+            int.TryParse(o.ObraCodCliente, out cliente);
+            if (tercero > 0)
+            {
+                ErpDistribuidores dis = new ErpDistribuidores();
+                if (!dis.LoadByPrimaryKey(tercero)) return 0;
+                ErpObrCargosTercero t = new ErpObrCargosTercero();
+                t.AddNew();
+                t.Cliente = cliente; t.Obra = obra; t.CodDis = dis.DistribuidorCodigo;
+                if (apartado >= 0) t.Fase = apartado;
+                if (departamento > 0) t.DepartamentoFk = departamento;
+                if (clasifica > 0) t.ClasificaCargofk = clasifica;
+                t.Nombre = descripcion; t.Comentario = comentario; t.Fecha = fecha;
+                t.Cantidad = 1; t.Costo = costo; t.Precio = precio;
+                t.Facturar = facturable == 0; t.Facturado = false; t.Estado = "";
+                t.FacturaProvFk = idFacturaProv;
+                t.Save();
+                Suma_previsto_tercero(t.Id.GetValueOrDefault());
+                return 1;
+            }
+            ErpObrCargosGastos g = new ErpObrCargosGastos();
+            g.AddNew();
+            g.Cliente = cliente; g.Obra = obra;
+            if (apartado >= 0) g.Fase = apartado;
+            if (departamento > 0) g.DepartamentoFk = departamento;
+            if (clasifica > 0) g.ClasificaCargofk = clasifica;
+            g.Nombre = descripcion; g.Comentario = comentario; g.Fecha = fecha;
+            g.Cantidad = 1; g.Costo = costo; g.Precio = precio;
+            g.Facturar = facturable == 0; g.Facturado = false; g.Estado = "";
+            g.FacturaProvFk = idFacturaProv;
+            g.Save();
+            Suma_previsto_Gasto(g.Id.GetValueOrDefault());
+            return 1;
         }
     }
 }

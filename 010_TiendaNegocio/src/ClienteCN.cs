@@ -32,6 +32,13 @@ namespace TiendaNegocio
             return ExisteCodigo(sCodCliente);
         }
 
+        /// <summary>How many customers have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_agente1_fk = @p0 OR cliente_agente2_fk = @p0 OR cliente_agente3_fk = @p0", iIdAgente));
+        }
+
         /// <summary>Business name of the customer (its name when it has none); "" when unknown.</summary>
         public static string ClienteToString(string sCodCliente)
         {
@@ -158,6 +165,16 @@ namespace TiendaNegocio
             return o != null && o.ToString().Trim() == cod;
         }
 
+        /// <summary>
+        /// A customer flagged as a cash customer, whatever till or company names it: the test the till
+        /// and company forms make before naming it their cash customer.
+        /// </summary>
+        public static bool Es_Contado_sin_caja(string sCodCliente)
+        {
+            ErpCliente c = PorCodigo((sCodCliente ?? "").Trim());
+            return c != null && c.ClienteContado.GetValueOrDefault();
+        }
+
         private static ErpSeries Serie(string sSerie)
         {
             ErpSeries s = new ErpSeries();
@@ -168,6 +185,12 @@ namespace TiendaNegocio
         {
             ErpSeries s = Serie(sSerie);
             return s != null && s.SerieContado.GetValueOrDefault();
+        }
+
+        /// <summary>A cash series, before any till is given it.</summary>
+        public static bool Es_Serie_Contado_sin_caja(string sSerie)
+        {
+            return Es_Serie_Contado(sSerie);
         }
 
         public static bool Es_Serie_Rectificada(string sSerie)

@@ -1,5 +1,6 @@
 using System;
 using KeyData = TiendaComun.KeyData;
+using inf01_albaran_venta_valorado = galriVik.Informes2.AlbaranCliente.inf01_albaran_venta_valorado;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -244,7 +245,7 @@ namespace galriVik.TPV
 
         private void btnstock_Click(object sender, System.EventArgs e)
         {
-            galriVik.Productos.frmstockProducto w = new galriVik.Productos.frmstockProducto();           
+            galriVik.Genericas.frmStockAlmacenes w = new galriVik.Genericas.frmStockAlmacenes();           
             w.ShowDialog();
             w.Dispose();
             
