@@ -21,5 +21,19 @@ namespace TiendaNegocio
                 "SELECT estado_alquiler_entregado FROM ERP_ESTADOS_ALQUILER WHERE estado_alquiler_id = @p0", iIdEstado);
             return e != null && Convert.ToBoolean(e);
         }
+
+        /// <summary>
+        /// Whether a rental delivery note can be deleted: not while other notes hang from it
+        /// (its returns or periodic invoicing notes, albarancliente_original_fk), with the reason
+        /// in sError.
+        /// </summary>
+        public static bool Eliminar_Albaran_Alquiler(int iIdAlbaran, ref string sError)
+        {
+            int hijos = Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albarancliente_original_fk = @p0 AND albaranCliente_Id <> @p0", iIdAlbaran));
+            if (hijos == 0) return true;
+            sError = "El albarán de alquiler tiene " + hijos + " albaranes de devolución o de facturación asociados. Elimínelos antes.";
+            return false;
+        }
     }
 }
