@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
+using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.AlbaranCliente
 {

@@ -155,11 +155,11 @@ namespace galriVik.Presupuestos
             Genericas.Funciones_Estandar.cargarCondefecto(this.listaConfiguraciones, this.listaConfiguraciones_Click_1);
 
             //Permisos
-            this.bExcel.Enabled = BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(TiendaComun.mainSGI.UsuarioActual, "EXPORTAR A EXCEL");
+            this.bExcel.Enabled = BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "EXPORTAR A EXCEL");
 
             // Changing the supplier and viewing the supplier both need the purchase price
             // permission. The Excel export button depends only on its own permission.
-            if (!BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(TiendaComun.mainSGI.UsuarioActual, "VER PRECIOS DE COMPRA"))
+            if (!BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "VER PRECIOS DE COMPRA"))
             {
                 this.btncambioproveedor.Enabled = false;
                 //Estas funciones necesitan estos permisos
