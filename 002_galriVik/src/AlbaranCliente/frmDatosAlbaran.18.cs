@@ -15,10 +15,10 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.AlbaranCliente
 {
+    using Departamentos = TiendaNegocio.Departamentos;
     public partial class frmDatosAlbaran : FormBase
     {
         /// <summary>

@@ -25,10 +25,10 @@ using DevExpress.Utils;
 using BusinessObjects;
 using KeyData = TiendaComun.KeyData;
 using Enumerados = TiendaComun.Enumerados;
-using Departamentos = TiendaNegocio.Departamentos;
 
 namespace galriVik.AlbaranCliente
 {
+    using Departamentos = TiendaNegocio.Departamentos;
     public partial class frmDatosAlbaran : FormBase
     {
 

@@ -12,6 +12,7 @@ using TiendaDatos.UsuarioDSTableAdapters;
 using TiendaDatos;
 using TiendaNegocio;
 using TiendaComun;
+using galriVik.Informes2.DocumentoEntrega;
 
 
 namespace galriVik.DocumentoEntrega

@@ -29,6 +29,7 @@ using System.Management;
 
 namespace galriVik.Informes
 {
+    using KeyData = TiendaComun.KeyData;
     /// <summary>
     /// Screen that collects label lines in etiquetasDS1 and prints them. Lines are persisted
     /// through EtiquetasCN per user and per tab (idTab), so a tab reopened by the same user reloads

@@ -20,6 +20,7 @@ using EntitySpaces.Core;
 
 namespace galriVik.Informes
 {
+    using KeyData = TiendaComun.KeyData;
     /// <summary>
     /// Imprimir grupo informes
     /// </summary>

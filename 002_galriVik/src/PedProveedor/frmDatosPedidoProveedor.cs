@@ -29,6 +29,7 @@ using ZXing.QrCode;
 
 namespace galriVik.PedProveedor
 {
+    using Departamentos = TiendaNegocio.Departamentos;
     public partial class frmDatosPedidoProveedor : ControlFormulario.FormBase
     {
         public frmDatosPedidoProveedor()

@@ -22,6 +22,7 @@ using galriVik.Informes2;
 using galriVik.Ofertas;
 using galriVik.Presupuestos;
 using BusinessObjects;
+using galriVik.Informes2.Presupuesto;
 
 namespace galriVik.Presupuestos
 {

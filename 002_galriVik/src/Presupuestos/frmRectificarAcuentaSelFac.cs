@@ -19,6 +19,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using galriVik.Informes2;
 using Ionic.Zip;
+using galriVik.Informes2.FacturaCliente;
 
 
 namespace galriVik.Presupuestos
