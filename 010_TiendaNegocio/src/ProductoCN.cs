@@ -1308,5 +1308,22 @@ namespace TiendaNegocio
             linea["modLinea_CuotaIvaTotal"] = precio * cantidad * porcIva / 100;
             linea["modLinea_TotalIva"] = precio * cantidad * (1 + porcIva / 100);
         }
+
+        /// <summary>Removes the pieces (lengths) a quote line asked for.</summary>
+        public static void EliminaPiezasPresupuesto(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PRESUPUESTO WHERE pre_linea_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>
+        /// Sets the product's last sale date to the date of its latest delivery note, leaving out
+        /// line iIdLinea (as when that line is removed or changes product).
+        /// </summary>
+        public static void RestableceFechaUltimaVentaLinea(string sCodArticulo, int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRODUCTO SET producto_ultimaventa = (SELECT MAX(a.albaranCliente_Fecha) FROM ERP_ALBARAN_CLIENTE a INNER JOIN ERP_ALBARAN_CLIENTE_LINEAS l ON l.AlbCliLinea_albaran_fk = a.albaranCliente_Id " +
+                "WHERE l.AlbCliLinea_CodArticulo = @p0 AND l.AlbCliLinea_Id <> @p1 AND l.AlbCliLinea_Cantidad > 0) WHERE producto_codigo = @p0", sCodArticulo, iIdLinea);
+        }
     }
 }
