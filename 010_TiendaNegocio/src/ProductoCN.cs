@@ -1325,5 +1325,39 @@ namespace TiendaNegocio
                 "UPDATE ERP_PRODUCTO SET producto_ultimaventa = (SELECT MAX(a.albaranCliente_Fecha) FROM ERP_ALBARAN_CLIENTE a INNER JOIN ERP_ALBARAN_CLIENTE_LINEAS l ON l.AlbCliLinea_albaran_fk = a.albaranCliente_Id " +
                 "WHERE l.AlbCliLinea_CodArticulo = @p0 AND l.AlbCliLinea_Id <> @p1 AND l.AlbCliLinea_Cantidad > 0) WHERE producto_codigo = @p0", sCodArticulo, iIdLinea);
         }
+
+        /// <summary>
+        /// Fills a quote line from the product typed: code, description, VAT, cost, family, the
+        /// product's flags, the warehouse (when one is given) and the price, price with VAT and
+        /// discount of the tariff sCodTarifa as modo asks; a quantity of one when it has none.
+        /// </summary>
+        public static void InsertaDatosEnPresupuesto(string sCodProducto, TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, string sCodTarifa, string sCodCliente, string sFiltro, string sCodAlmacen, TarifasCN.ModoTarifa modo)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null) return;
+            string almacen = string.IsNullOrEmpty(sCodAlmacen) || sCodAlmacen == "-1" ? "" : sCodAlmacen;
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            TarifaPreciosCN.DamePrecioTarifa(p.ProductoCodigo, sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["PresLinea_CodArticulo"] = p.ProductoCodigo;
+            linea["preslinea_prodDescripcion"] = p.ProductoDescripcion ?? "";
+            linea["PresLinea_PorcIVA"] = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["preslinea_costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["PresLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["PresLinea_Prodcaduca"] = p.ProductoCaduca.GetValueOrDefault();
+            linea["PresLinea_Prodlote"] = p.ProductoLote.GetValueOrDefault();
+            linea["PresLinea_ProdtallaColor"] = p.ProductoTallaColor.GetValueOrDefault();
+            if (almacen != "") linea["PresLinea_CodAlmacen"] = almacen;
+            if (!string.IsNullOrEmpty(sCodTarifa)) linea["PresLinea_CodTarifa"] = sCodTarifa;
+            linea["PresLinea_Precio"] = precio;
+            linea["PresLinea_PrecioIva"] = precioIva;
+            linea["PresLinea_PorcDto"] = dto;
+            if (linea.IsNull("PresLinea_Cantidad") || Convert.ToDecimal(linea["PresLinea_Cantidad"]) == 0) linea["PresLinea_Cantidad"] = 1m;
+        }
+
+        /// <summary>The same fill for a quote of series sSerie, in warehouse sCodAlmacen, at the customer's prices.</summary>
+        public static void InsertaDatosEnPresupuesto(string sCodProducto, TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, string sCodTarifa, string sCodCliente, string sSerie, string sCodAlmacen)
+        {
+            InsertaDatosEnPresupuesto(sCodProducto, linea, sCodTarifa, sCodCliente, "%%", sCodAlmacen, TarifasCN.ModoTarifa.Cliente);
+        }
     }
 }
