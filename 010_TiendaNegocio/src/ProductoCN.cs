@@ -1359,5 +1359,19 @@ namespace TiendaNegocio
         {
             InsertaDatosEnPresupuesto(sCodProducto, linea, sCodTarifa, sCodCliente, "%%", sCodAlmacen, TarifasCN.ModoTarifa.Cliente);
         }
+
+        /// <summary>
+        /// Fills a quote line of an offer: the product's data (see InsertaDatosEnPresupuesto) at the
+        /// price the offer gives (0 for a gift) and for its quantity, with the line's totals.
+        /// </summary>
+        public static void InsertaDatosEnPresupuestoOferta(string sCodProducto, TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, string sCodCliente, decimal dPrecio, decimal dCantidad)
+        {
+            InsertaDatosEnPresupuesto(sCodProducto, linea, "", sCodCliente, "%%", "", TarifasCN.ModoTarifa.Cliente);
+            linea["PresLinea_Precio"] = dPrecio;
+            linea["PresLinea_PrecioIva"] = Math.Round(dPrecio * (1 + Convert.ToDecimal(linea["PresLinea_PorcIVA"]) / 100), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            linea["PresLinea_PorcDto"] = 0m;
+            linea["PresLinea_Cantidad"] = dCantidad;
+            linea.RecalculaLinea();
+        }
     }
 }
