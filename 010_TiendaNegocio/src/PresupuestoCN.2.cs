@@ -149,5 +149,11 @@ namespace TiendaNegocio
                 "presupuesto_Importe = (SELECT ISNULL(SUM(PresLinea_TotalIva), 0) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0) " +
                 "WHERE presupuesto_Id = @p0", iIdPresupuesto);
         }
+
+        /// <summary>Completes the lines pasted into the quote as those priced again from the tariffs are (see Rellena_Nuevos_Datos_Desde_Tarifas).</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdPresupuesto)
+        {
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdPresupuesto);
+        }
     }
 }
