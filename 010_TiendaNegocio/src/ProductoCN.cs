@@ -1373,5 +1373,35 @@ namespace TiendaNegocio
             linea["PresLinea_Cantidad"] = dCantidad;
             linea.RecalculaLinea();
         }
+
+        /// <summary>
+        /// Converts a quantity typed in boxes into units: the boxes times the product's units per
+        /// box (producto_undsporcaja); with bRedondea a quantity of units goes up to whole boxes.
+        /// False, leaving the quantity as it is, when the product has no units per box.
+        /// </summary>
+        public static bool UnidadesPorCaja(string sCodProducto, ref decimal cantidad, bool bRedondea)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null || p.ProductoUndsporcaja.GetValueOrDefault() <= 0) return false;
+            decimal porCaja = p.ProductoUndsporcaja.Value;
+            cantidad = bRedondea ? Math.Ceiling(cantidad / porCaja) * porCaja : cantidad * porCaja;
+            return true;
+        }
+
+        /// <summary>Removes the pieces (lengths) a supplier-order line asked for.</summary>
+        public static void EliminaPiezasPedido(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PEDIDO WHERE ped_linea_prov_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>The pieces (lengths) a supplier-order line asks for, replacing those it had.</summary>
+        public static void ActualizarPiezasProductoPedido(int iIdLinea, ErpVistaPiezasComprasCollection piezas)
+        {
+            EliminaPiezasPedido(iIdLinea);
+            if (piezas == null) return;
+            foreach (ErpVistaPiezasCompras p in piezas)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_PEDIDO (ped_linea_prov_medida, ped_linea_prov_cantidad, ped_linea_prov_fk) VALUES (@p0, @p1, @p2)",
+                    p.Medida, p.Piezas, iIdLinea);
+        }
     }
 }

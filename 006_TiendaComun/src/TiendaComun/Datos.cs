@@ -11,6 +11,9 @@ namespace TiendaComun
     /// </summary>
     public class EmpresaData
     {
+        /// <summary>The installation flag the forms read here and KeyData keeps (KeyData.Soy_Syvavo).</summary>
+        public static bool Soy_Syvavo { get { return KeyData.Soy_Syvavo; } }
+
         static int _ESTADORECIBODEFECTO = 0;
         static string _NOMBREEMPRESA = "";
         static string _CodigoAlmacen = "";
