@@ -216,6 +216,17 @@ namespace galriVik.Informes2.OrdenFabricacion
 {
     public partial class XtraReport1 : DevExpress.XtraReports.UI.XtraReport
     {
+        // The label's data the label form fills: lot, customer, product, date and quantity.
+        public DevExpress.XtraReports.Parameters.Parameter lote = new DevExpress.XtraReports.Parameters.Parameter { Name = "lote", Description = "Lote" };
+        public DevExpress.XtraReports.Parameters.Parameter cliente = new DevExpress.XtraReports.Parameters.Parameter { Name = "cliente", Description = "Cliente" };
+        public DevExpress.XtraReports.Parameters.Parameter producto = new DevExpress.XtraReports.Parameters.Parameter { Name = "producto", Description = "Producto" };
+        public DevExpress.XtraReports.Parameters.Parameter fecha = new DevExpress.XtraReports.Parameters.Parameter { Name = "fecha", Description = "Fecha", ParameterType = DevExpress.XtraReports.Parameters.ParameterType.DateTime };
+        public DevExpress.XtraReports.Parameters.Parameter cantidad = new DevExpress.XtraReports.Parameters.Parameter { Name = "cantidad", Description = "Cantidad" };
+
+        public XtraReport1()
+        {
+            Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { lote, cliente, producto, fecha, cantidad });
+        }
     }
 }
 
