@@ -198,15 +198,12 @@ namespace TiendaNegocio
         }
 
         /// <summary>
-        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
-        /// in series datos["Serie"] (the company's when empty) with its next number, dated
-        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
-        /// work, section and department when datos gives them (-1: none); a line per customer
-        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
-        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
-        /// Returns the new order's id.
+        /// A new supplier order saved from the order data the dialogs give: for the supplier
+        /// datos["Proveedor"], in series datos["Serie"] (the company's when empty) with its next
+        /// number, dated datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with
+        /// its state, work, section and department when datos gives them (-1: none).
         /// </summary>
-        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        private static ErpPedidoProveedor NuevoPedido(Dictionary<string, string> datos)
         {
             Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
             Func<string, int?> entero = k => { int n; return int.TryParse(dato(k), out n) && n != -1 ? n : (int?)null; };
@@ -238,6 +235,22 @@ namespace TiendaNegocio
             if (entero("Apartado").HasValue) ped.PedProveedorIdApartado = entero("Apartado");
             if (entero("Departamento").HasValue) ped.PedProveedorIdDepartamento = entero("Departamento");
             ped.Save();
+            return ped;
+        }
+
+        /// <summary>
+        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
+        /// in series datos["Serie"] (the company's when empty) with its next number, dated
+        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
+        /// work, section and department when datos gives them (-1: none); a line per customer
+        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
+        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
+        /// Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        {
+            Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
+            ErpPedidoProveedor ped = NuevoPedido(datos);
             decimal baseImp = 0, iva = 0;
             int orden = 1;
             foreach (int idLinea in lineasPedidoCliente)
@@ -323,6 +336,57 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa,
                 "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_unidades_piezas = @p1, PPLinea_medida1 = @p2, PPLinea_medida2 = @p3, PPLinea_medida3 = @p4 WHERE PPLinea_Id = @p0",
                 iIdLinea, m("unidades"), m("medida1"), m("medida2"), m("medida3"));
+        }
+
+        /// <summary>
+        /// A copy of supplier-order lines in a new order made from the order data the dialog gives
+        /// (see NuevoPedido): each line with its product, description, warehouse, quantity (all
+        /// pending to receive), price, discounts and VAT. Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoDuplicado(List<int> lineasOrigen, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            foreach (int idLinea in lineasOrigen)
+            {
+                ErpPedProvLineas o = new ErpPedProvLineas();
+                if (!o.LoadByPrimaryKey(idLinea)) continue;
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = o.PPLineaCodArticulo;
+                l.PPLineaArticuloDescripcion = o.PPLineaArticuloDescripcion;
+                l.PPLineaCodAlmacen = o.PPLineaCodAlmacen;
+                l.PPLineaAlmacenNombre = o.PPLineaAlmacenNombre;
+                l.PPLineaCantidad = o.PPLineaCantidad;
+                l.PPLineaPdteRecibir = o.PPLineaCantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = o.PPLineaPrecio;
+                l.PPLineaPorcDto = o.PPLineaPorcDto;
+                l.PPLineaDctoLineal = o.PPLineaDctoLineal;
+                l.PPLineaDescAnidados = o.PPLineaDescAnidados;
+                l.PPLineaPorcIVA = o.PPLineaPorcIVA;
+                l.PPLineaTotal = o.PPLineaTotal;
+                l.PPLineaCuotaIva = o.PPLineaCuotaIva;
+                l.PPLineaCuotaIvaTotal = o.PPLineaCuotaIvaTotal;
+                l.PPLineaPrecioIva = o.PPLineaPrecioIva;
+                l.PPLineaTotalIva = o.PPLineaTotalIva;
+                l.PPLineaRefProveedor = o.PPLineaRefProveedor;
+                l.PPLineaProdcaduca = o.PPLineaProdcaduca;
+                l.PPLineaProdlote = o.PPLineaProdlote;
+                l.PPLineaProdtallaColor = o.PPLineaProdtallaColor;
+                l.PPLineaProdNumSerie = o.PPLineaProdNumSerie;
+                l.PPLineaOrden = orden++;
+                l.Save();
+                baseImp += o.PPLineaTotal.GetValueOrDefault();
+                iva += o.PPLineaCuotaIvaTotal.GetValueOrDefault();
+            }
+            ped.PedProveedorBaseImp = baseImp;
+            ped.PedProveedorIVA = iva;
+            ped.PedProveedorImporte = baseImp + iva;
+            ped.Save();
+            return ped.PedProveedorId.GetValueOrDefault();
         }
     }
 }
