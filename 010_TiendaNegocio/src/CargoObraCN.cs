@@ -235,6 +235,20 @@ namespace TiendaNegocio
             Suma_previsto_material(cargo.Id.GetValueOrDefault());
         }
 
+        /// <summary>
+        /// A job expense charge whose code is a fixed asset's (ERP_INMOVILIZADO, by its code or its
+        /// product's) is also charged to that asset (ERP_INMO_CARGOS_GASTOS, cargo_fk = the charge),
+        /// replacing what an earlier save of the charge put there.
+        /// </summary>
+        static public void inserta_cargo_de_Inmovilizado(ErpObrCargosGastos gasto)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_INMO_CARGOS_GASTOS WHERE cargo_fk = @p0", gasto.Id.GetValueOrDefault());
+            object inmovilizado = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT i.id FROM ERP_INMOVILIZADO i LEFT JOIN ERP_PRODUCTO p ON p.producto_id = i.producto_fk WHERE i.codigo = @p0 OR p.producto_codigo = @p0", gasto.Codigo);
+            if (inmovilizado == null) return;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_INMO_CARGOS_GASTOS (Codigo, Nombre, Comentario, Fecha, Cantidad, Precio, Costo, Facturar, Facturado, inmo_fk, cargo_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10)",
+                gasto.Codigo, gasto.Nombre, gasto.Comentario, gasto.Fecha, gasto.Cantidad, gasto.Precio, gasto.Costo, gasto.Facturar, gasto.Facturado, Convert.ToInt32(inmovilizado), gasto.Id.GetValueOrDefault());
+        }
+
         static public void reinicia_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, -1); }
         static public void Suma_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, 1); }
         static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }
@@ -397,6 +411,101 @@ namespace TiendaNegocio
             foreach (string[] t in TablasCargos)
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[1] + " SET Cliente = @p0, Obra = @p1, Fase = @p2 WHERE parte_id = @p3",
                     cliente, (object)id_obra ?? DBNull.Value, (object)id_apartado ?? DBNull.Value, id_parte);
+        }
+
+        /// <summary>
+        /// One delivery note per quote of the job (AlbaranClienteCN.Generar_Albaran_Cliente_desde_Presupuesto),
+        /// with the seller's commissions. Returns their ids.
+        /// </summary>
+        public static List<int> AlbaranearObraDePresupuesto(int id_obra, bool volverFacturar, Dictionary<string, string> datosAlbaran, List<int> presupuestos, int usuario)
+        {
+            List<int> albaranes = new List<int>();
+            foreach (int id_presupuesto in presupuestos)
+            {
+                ErpPresupuesto presupuesto = new ErpPresupuesto();
+                if (!presupuesto.LoadByPrimaryKey(id_presupuesto)) continue;
+                ErpAlbaranCliente albaran = AlbaranClienteCN.Generar_Albaran_Cliente_desde_Presupuesto(presupuesto, id_obra, datosAlbaran);
+                if (albaran == null || !albaran.AlbaranClienteId.HasValue) continue;
+                AlbaranClienteCN.Actualiza_Comisiones_Dependiente(albaran.AlbaranClienteId.Value, usuario);
+                albaranes.Add(albaran.AlbaranClienteId.Value);
+            }
+            return albaranes;
+        }
+
+        /// <summary>
+        /// One delivery note with the job's pending charges (AlbaranearObra) and, under its own
+        /// chapter, the lines of the quote; when no charge is pending, the note of the quote alone.
+        /// The note records the quote it comes from. Returns its id (-1 when there is none).
+        /// </summary>
+        public static int AlbaranearObraDePresupuesto_Y_Cargos(int id_obra, bool volverFacturar, Dictionary<string, string> datosAlbaran, int id_presupuesto, int usuario)
+        {
+            ErpPresupuesto presupuesto = new ErpPresupuesto();
+            if (!presupuesto.LoadByPrimaryKey(id_presupuesto))
+                return AlbaranearObra(id_obra, volverFacturar, datosAlbaran, usuario);
+            int id_albaran = AlbaranearObra(id_obra, volverFacturar, datosAlbaran, usuario);
+            if (id_albaran == -1)
+            {
+                List<int> solo = AlbaranearObraDePresupuesto(id_obra, volverFacturar, datosAlbaran, new List<int> { id_presupuesto }, usuario);
+                return solo.Count > 0 ? solo[0] : -1;
+            }
+            int capitulo = GenerarLineaAlbaranCapitulo("Presupuesto: " + presupuesto.PresupuestoSerie + "-" + presupuesto.PresupuestoNum.GetValueOrDefault() + "/" + presupuesto.PresupuestoEjercicio + ". Fecha: " + presupuesto.PresupuestoFecha.GetValueOrDefault().ToShortDateString(), id_albaran);
+            AlbaranClienteCN.Generar_Lineas_Albaran_desde_Presupuesto(presupuesto, id_obra, datosAlbaran, id_albaran, capitulo);
+            ErpAlbaranCliente cabecera = new ErpAlbaranCliente();
+            cabecera.LoadByPrimaryKey(id_albaran);
+            cabecera.AlbaranClienteSeriePresup = presupuesto.PresupuestoSerie;
+            cabecera.AlbaranClienteNumPresup = presupuesto.PresupuestoNum;
+            cabecera.AlbaranClienteEjercicioPresup = presupuesto.PresupuestoEjercicio;
+            cabecera.Save();
+            CapitulosCN.Recalcula_Capitulos(1, id_albaran, -1, false);
+            AlbaranClienteCN.RecalcularAlbaranServicios(id_albaran, cabecera.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            AlbaranClienteCN.Actualiza_Comisiones_Dependiente(id_albaran, usuario);
+            return id_albaran;
+        }
+
+        /// <summary>The invoices of the delivery notes of the job's quotes (AlbaranearObraDePresupuesto), one per note.</summary>
+        public static List<int> FacturarObraDePresupuesto(int id_obra, bool volverFacturar, Dictionary<string, string> datosAlbaran, List<int> presupuestos, out bool crea_vencimientos, int usuario)
+        {
+            crea_vencimientos = false;
+            List<int> facturas = new List<int>();
+            foreach (int id_albaran in AlbaranearObraDePresupuesto(id_obra, volverFacturar, datosAlbaran, presupuestos, usuario))
+            {
+                bool vencimientos;
+                int id_factura = FacturaAlbaranObra(id_albaran, out vencimientos);
+                crea_vencimientos |= vencimientos;
+                if (id_factura != -1) facturas.Add(id_factura);
+            }
+            return facturas;
+        }
+
+        /// <summary>The invoice of the note with the job's charges and the quote (AlbaranearObraDePresupuesto_Y_Cargos); -1 when there is none.</summary>
+        public static int FacturarObraDePresupuesto_Y_Cargos(int id_obra, bool volverFacturar, Dictionary<string, string> datosAlbaran, int id_presupuesto, out bool crea_vencimientos, int usuario)
+        {
+            crea_vencimientos = false;
+            int id_albaran = AlbaranearObraDePresupuesto_Y_Cargos(id_obra, volverFacturar, datosAlbaran, id_presupuesto, usuario);
+            return id_albaran == -1 ? -1 : FacturaAlbaranObra(id_albaran, out crea_vencimientos);
+        }
+
+        // Invoices one job delivery note as FacturarObra does: the invoice is found by its number,
+        // the note's series and year; its due dates are made when the note's payment terms need them.
+        private static int FacturaAlbaranObra(int id_albaran, out bool crea_vencimientos)
+        {
+            crea_vencimientos = false;
+            ErpAlbaranCliente cabecera = new ErpAlbaranCliente();
+            if (!cabecera.LoadByPrimaryKey(id_albaran)) return -1;
+            int numFac = 0;
+            string serFac = cabecera.AlbaranClienteCodCliente;
+            FacturasCN.FacturarAlbaranCliente(ref numFac, cabecera.AlbaranClienteFecha.Value, cabecera.AlbaranClienteSerie, ref serFac, cabecera.AlbaranClienteClicondicionPagoFk, -1, new int[] { id_albaran });
+            int id_factura = -1;
+            ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
+            factura.Query.Where(factura.Query.NumeroFactura == numFac & factura.Query.SerieFactura == cabecera.AlbaranClienteSerie & factura.Query.EjercicioFactura == cabecera.AlbaranClienteFecha.Value.Year.ToString());
+            if (factura.Query.Load())
+                id_factura = factura.IdFactura.Value;
+            if (AlbaranClienteCN.Debe_Generar_Vencimientos(cabecera.AlbaranClienteClicondicionPagoFk, "-1"))
+            {
+                AlbaranClienteCN.VencimientosEmitidas(numFac, cabecera.AlbaranClienteSerie, cabecera.AlbaranClienteFecha.Value.Year.ToString(), BancoCN.SeleccionBanco.defecto, -1);
+                crea_vencimientos = true;
+            }
+            return id_factura;
         }
     }
 }

@@ -1288,7 +1288,7 @@ namespace galriVik.Obras
             // together with a success text.
             if (current.ObraCreaServicio.GetValueOrDefault() && erpObrCargosMateriales.Cantidad.GetValueOrDefault() > 0m)
             {
-                if (!ServiciosCN.genera_servicios_desde_cargo(erpObrCargosMateriales, current.ObraTipoContratoFk.GetValueOrDefault(), current.ObraServicioEspecial.GetValueOrDefault(), ProductoCN.Devuelve_IDS_Series(erpObrCargosMateriales, list), ref fRwSerie))
+                if (!ServiciosCN.genera_servicios_desde_cargo(erpObrCargosMateriales, current.ObraTipoContratoFk.GetValueOrDefault(), current.ObraServicioEspecial.GetValueOrDefault(), ProductoCN.Devuelve_IDS_Series(erpObrCargosMateriales, list), out fRwSerie))
                 {
                     MessageBox.Show("Cargo Realizado Correctamente. " + fRwSerie);
                 }
