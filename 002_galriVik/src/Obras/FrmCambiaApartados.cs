@@ -276,7 +276,7 @@ namespace galriVik.Obras
                         // descends from departamento_por_defecto. Otherwise it is moved under the
                         // default department, which the user agreed to in the prompt above.
                         if ((materiales.DepartamentoFk.GetValueOrDefault() == 0) || 
-                            (!Departamentos.es_descendente(departamento_por_defecto,materiales.DepartamentoFk.GetValueOrDefault())))
+                            (!TiendaNegocio.Departamentos.es_descendente(departamento_por_defecto,materiales.DepartamentoFk.GetValueOrDefault())))
                         {
                             ErpDepartamentos dp;
                             int idnuevodepartamento;
@@ -290,7 +290,7 @@ namespace galriVik.Obras
                                 // the article code, with the fixed flag false and the fixed rate
                                 // 21. A result of -1 means none was found, and the line's
                                 // department is cleared.
-                                idnuevodepartamento = Departamentos.devuelve_departamento_compuesto_de_gasto(dp.IdDepart.GetValueOrDefault(), materiales.CodigoArt,false, 21m);
+                                idnuevodepartamento = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_gasto(dp.IdDepart.GetValueOrDefault(), materiales.CodigoArt,false, 21m);
                                 if (idnuevodepartamento != -1)
                                 {
                                     ErpDepartamentos dpnuevo = new ErpDepartamentos();
@@ -627,7 +627,7 @@ namespace galriVik.Obras
                             // Unlike materials, labour lines take the default department itself,
                             // with no composed-department lookup.
                             if ((mano.DepartamentoFk.GetValueOrDefault() == 0) ||
-                                (!Departamentos.es_descendente(departamento_por_defecto, mano.DepartamentoFk.GetValueOrDefault())))
+                                (!TiendaNegocio.Departamentos.es_descendente(departamento_por_defecto, mano.DepartamentoFk.GetValueOrDefault())))
                             {
                                 ErpDepartamentos dp;
                                 dp = new ErpDepartamentos();
@@ -901,7 +901,7 @@ namespace galriVik.Obras
                             // Machinery uses the same department rule as labour: the default
                             // department itself, with no lookup by article.
                             if ((maquinaria.DepartamentoFk.GetValueOrDefault() == 0) ||
-                                (!Departamentos.es_descendente(departamento_por_defecto, maquinaria.DepartamentoFk.GetValueOrDefault())))
+                                (!TiendaNegocio.Departamentos.es_descendente(departamento_por_defecto, maquinaria.DepartamentoFk.GetValueOrDefault())))
                             {
                                 ErpDepartamentos dp;
                                 dp = new ErpDepartamentos();
@@ -1172,7 +1172,7 @@ namespace galriVik.Obras
                             apartadoInicial.LoadByPrimaryKey(apartado_inicial);
 
                             if ((gasto.DepartamentoFk.GetValueOrDefault() == 0) ||
-                                (!Departamentos.es_descendente(departamento_por_defecto, gasto.DepartamentoFk.GetValueOrDefault())))
+                                (!TiendaNegocio.Departamentos.es_descendente(departamento_por_defecto, gasto.DepartamentoFk.GetValueOrDefault())))
                             {
                                 ErpDepartamentos dp;
                                 dp = new ErpDepartamentos();
@@ -1360,7 +1360,7 @@ namespace galriVik.Obras
 
                             // Subcontracted lines use the same department rule as labour.
                             if ((tercero.DepartamentoFk.GetValueOrDefault() == 0) ||
-                                (!Departamentos.es_descendente(departamento_por_defecto, tercero.DepartamentoFk.GetValueOrDefault())))
+                                (!TiendaNegocio.Departamentos.es_descendente(departamento_por_defecto, tercero.DepartamentoFk.GetValueOrDefault())))
                             {
                                 ErpDepartamentos dp;
                                 dp = new ErpDepartamentos();
