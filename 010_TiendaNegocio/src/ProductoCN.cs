@@ -1024,6 +1024,29 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>
+        /// Records the manufacture of a job's material charge from its components (with
+        /// fabricacion.cfg): a manufacturing record (ERP_DESGLOSE_FABRICACION: job, charge, work
+        /// report, the charge's date) with one detail per component (ERP_FABRICACION_DESGLOSE_DETALLE:
+        /// code, name, quantity, rectified quantity, employee), replacing the charge's earlier record.
+        /// </summary>
+        public static void ActualizarFabricacion(ErpMovimientosComponentesCollection componentes, int iIdCargo, ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_FABRICACION_DESGLOSE_DETALLE WHERE fabricacion_detalle_fabrica_fk IN (SELECT fabricacion_id FROM ERP_DESGLOSE_FABRICACION WHERE fabricacion_cargo = @p0)", iIdCargo);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_DESGLOSE_FABRICACION WHERE fabricacion_cargo = @p0", iIdCargo);
+            ErpDesgloseFabricacion fabricacion = new ErpDesgloseFabricacion();
+            fabricacion.AddNew();
+            fabricacion.FabricacionFechaSistema = DateTime.Now;
+            fabricacion.FabricacionFecha = cargo.Fecha ?? DateTime.Now;
+            fabricacion.FabricacionObra = cargo.Obra;
+            fabricacion.FabricacionCargo = iIdCargo;
+            fabricacion.FabricacionParte = cargo.ParteId;
+            fabricacion.Save();
+            foreach (ErpMovimientosComponentes c in componentes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_FABRICACION_DESGLOSE_DETALLE (fabricacion_detalle_codigo, fabricacion_detalle_nombre, fabricacion_detalle_cantidad, fabricacion_detalle_rectificacion, fabricacion_detalle_codemp, fabricacion_detalle_fabrica_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    c.MovimientosComponentesCodarticulo, c.MovimientosComponentesDescripcion, c.MovimientosComponentesCantidad, c.MovimientosComponentesCantidadRectificada, c.MovimientosComponentesCodemp, fabricacion.FabricacionId.GetValueOrDefault());
+        }
+
         /// <summary>The same with the lots chosen for each component, which go out of stock with the component's own movement.</summary>
         public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int iIdLinea)
         {
