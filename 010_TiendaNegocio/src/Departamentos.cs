@@ -289,5 +289,31 @@ namespace TiendaNegocio
         {
             return unidad_negocio(sSerie, sDependiente, "unidad_negocio_venta", out nombre, out id);
         }
+
+        // The cost (quantity x cost) of a job's charges in one charge table dated in the year.
+        private static decimal gasto_ejecutado(string tabla, string costo, int iIdObra, string sEjercicio)
+        {
+            int anio = int.Parse(sEjercicio);
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(ISNULL(Cantidad,0)*ISNULL(" + costo + ",0)) FROM " + tabla + " WHERE Obra = @p0 AND Fecha >= @p1 AND Fecha < @p2",
+                iIdObra, new DateTime(anio, 1, 1), new DateTime(anio + 1, 1, 1));
+            return o == null ? 0 : Convert.ToDecimal(o);
+        }
+
+        /// <summary>The executed cost of a job in the year: all its charges (materials, labour, machinery, expenses, subcontractors) at cost, rounded to decimales.</summary>
+        public static decimal calcula_gasto_ejecutado_total(int iIdObra, string sEjercicio, int iDecimales)
+        {
+            decimal total = gasto_ejecutado("ERP_OBR_CARGOS_MATERIALES", "Precio_Costo", iIdObra, sEjercicio)
+                + gasto_ejecutado("ERP_OBR_CARGOS_MANO_OBRA", "Costo", iIdObra, sEjercicio)
+                + gasto_ejecutado("ERP_OBR_CARGOS_MAQUINARIA", "Costo", iIdObra, sEjercicio)
+                + gasto_ejecutado("ERP_OBR_CARGOS_GASTOS", "Costo", iIdObra, sEjercicio)
+                + gasto_ejecutado("ERP_OBR_CARGOS_TERCERO", "Costo", iIdObra, sEjercicio);
+            return Math.Round(total, iDecimales, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The executed labour cost of a job in the year (its labour charges at cost), rounded to decimales.</summary>
+        public static decimal calcula_gasto_ejecutado_mano(int iIdObra, string sEjercicio, int iDecimales)
+        {
+            return Math.Round(gasto_ejecutado("ERP_OBR_CARGOS_MANO_OBRA", "Costo", iIdObra, sEjercicio), iDecimales, MidpointRounding.AwayFromZero);
+        }
     }
 }

@@ -169,5 +169,33 @@ namespace TiendaNegocio
             foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_GASTOS WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_Gasto(Convert.ToInt32(r[0]));
             foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_TERCERO WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_tercero(Convert.ToInt32(r[0]));
         }
+
+        /// <summary>
+        /// The job's planning (ERP_TAREAS_OBRAS): one task per chosen task line of its job type, in
+        /// the task types' order, with the type's description. With automatic planning the tasks
+        /// follow each other from the job's start date, each lasting its line's days (DetalleDias),
+        /// so a final task ends the plan.
+        /// </summary>
+        public static void Crear_Planning_obra(ErpObras obra, System.Collections.Generic.List<ErpVistaDetalleTipoObra> lineas, bool automatico, bool tareafinal)
+        {
+            System.Collections.Generic.List<ErpVistaDetalleTipoObra> ordenadas = new System.Collections.Generic.List<ErpVistaDetalleTipoObra>(lineas);
+            ordenadas.Sort((a, b) => a.TipoTareaOrden.GetValueOrDefault().CompareTo(b.TipoTareaOrden.GetValueOrDefault()));
+            ErpTareasObrasCollection tareas = new ErpTareasObrasCollection();
+            DateTime inicio = obra.ObraFechainicio ?? DateTime.Today;
+            foreach (ErpVistaDetalleTipoObra linea in ordenadas)
+            {
+                ErpTareasObras tarea = tareas.AddNew();
+                tarea.ObraFk = obra.ObraId;
+                tarea.TipoTareaFk = linea.DetalleTipoTareaFk;
+                tarea.Descripcion = linea.TipoTareaDescripcion;
+                if (automatico)
+                {
+                    tarea.FechaInicio = inicio;
+                    inicio = inicio.AddDays(linea.DetalleDias.GetValueOrDefault());
+                    tarea.FechaFin = inicio;
+                }
+            }
+            tareas.Save();
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace galriVik.Obras
     using galriVik.Facturas.Vencimientos;
     using galriVik.Genericas;
     using galriVik.Informes2;
+    using HiloNuevoCN = TiendaNegocio.HiloNuevoCN;
 
     public class frmListadoObras : FormBase
     {
@@ -147,7 +148,7 @@ namespace galriVik.Obras
         {
             // Export is only allowed when the current user holds the "EXPORTAR A EXCEL"
             // permission.
-            this.bExcel.Enabled = ErpPermisosUsuarioCollection.tienepermiso(this.mainSGI.UsuarioActual, "EXPORTAR A EXCEL");
+            this.bExcel.Enabled = ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "EXPORTAR A EXCEL");
         }
 
         private bool bEsFiltrado = false;
@@ -428,7 +429,7 @@ namespace galriVik.Obras
             ErpObrasCollection obCol = new ErpObrasCollection();
             obCol.CustomObras(especialidades);
 
-            Obras obras = new Obras();
+            galriVik.Informes2.Obras obras = new galriVik.Informes2.Obras();
             obras.DataSource = obCol;
             ImprimirInforme inf = new ImprimirInforme(obras, "Obras");
             inf.ShowDialog();
@@ -593,8 +594,8 @@ namespace galriVik.Obras
 
                     decimal TG_MANAGER = 0;
                     decimal TT_MANAGER = 0;
-                    TT_MANAGER = Departamentos.calcula_gasto_ejecutado_total(obra.ObraId.GetValueOrDefault(), eje.ToString(),EmpresaData.DECIMALES);
-                    TG_MANAGER = Departamentos.calcula_gasto_ejecutado_mano(obra.ObraId.GetValueOrDefault(), eje.ToString(), EmpresaData.DECIMALES);
+                    TT_MANAGER = TiendaNegocio.Departamentos.calcula_gasto_ejecutado_total(obra.ObraId.GetValueOrDefault(), eje.ToString(),EmpresaData.DECIMALES);
+                    TG_MANAGER = TiendaNegocio.Departamentos.calcula_gasto_ejecutado_mano(obra.ObraId.GetValueOrDefault(), eje.ToString(), EmpresaData.DECIMALES);
                     // TG is the executed total minus the executed labour for the year. Example:
                     // 5000 - 2000 = 3000.
                     TG = TT_MANAGER - TG_MANAGER;
@@ -706,7 +707,7 @@ namespace galriVik.Obras
                     // Every figure goes to the report as text in "n2" format, so its separators
                     // follow the current culture.
                     obracolleccion.CustomMedina(int.Parse(this.gridView1.GetRowCellDisplayText(this.gridView1.FocusedRowHandle, this.colObraId)), eje.ToString(), coe.ToString("n2"), fec.ToShortDateString(), ser, TOTALLL.ToString("n2"), TR.ToString("n2"), GGYBI.ToString("n2"), TRR.ToString("n2"), TC.ToString("n2"), TG.ToString("n2"), TG_MANAGER.ToString("n2"), TT_MANAGER.ToString("n2"), FAC.ToString("n2"), VT1.ToString("n2"), VT2.ToString("n2"), TBI.ToString("n2"),TMG_MANO.ToString("n2"),TMG_MANAGER.ToString("n2"), MEDINA.ToString("n2"), Gastos_gral.ToString("n2"), TOTALPi.ToString("n2"), TOTAL_ANT.ToString("n2"), TOTALPn.ToString("n2"));
-                    Obras obras = new Obras();
+                    galriVik.Informes2.Obras obras = new galriVik.Informes2.Obras();
                     obras.DataSource = obracolleccion;
                     ImprimirInforme inf = new ImprimirInforme(obras, "Obras");
                     inf.ShowDialog();
@@ -1169,7 +1170,7 @@ namespace galriVik.Obras
             // 
             // bNuevo
             // 
-            this.bNuevo.Image = Resource22.document_new;
+            this.bNuevo.Image = ControlFormulario.Resource22.document_new;
             this.bNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevo.Name = "bNuevo";
             this.bNuevo.RightToLeftAutoMirrorImage = true;
@@ -1219,7 +1220,7 @@ namespace galriVik.Obras
             // 
             // btnveralbaran
             // 
-            this.btnveralbaran.Image = Resource22.system_search;
+            this.btnveralbaran.Image = ControlFormulario.Resource22.system_search;
             this.btnveralbaran.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnveralbaran.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnveralbaran.Name = "btnveralbaran";
@@ -1229,7 +1230,7 @@ namespace galriVik.Obras
             // 
             // btnverfactura
             // 
-            this.btnverfactura.Image = Resource22.system_search;
+            this.btnverfactura.Image = ControlFormulario.Resource22.system_search;
             this.btnverfactura.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnverfactura.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnverfactura.Name = "btnverfactura";
@@ -1264,7 +1265,7 @@ namespace galriVik.Obras
             // 
             // bRefrescar
             // 
-            this.bRefrescar.Image = Resource22.view_refresh;
+            this.bRefrescar.Image = ControlFormulario.Resource22.view_refresh;
             this.bRefrescar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRefrescar.Name = "bRefrescar";
             this.bRefrescar.RightToLeftAutoMirrorImage = true;

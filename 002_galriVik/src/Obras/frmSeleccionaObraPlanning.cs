@@ -652,7 +652,7 @@ namespace galriVik.Obras
             // 
             // bAceptar
             // 
-            this.bAceptar.Image = global::Resource32.x_office_presentation;
+            this.bAceptar.Image = global::galriVik.Resource32.x_office_presentation;
             this.bAceptar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bAceptar.Name = "bAceptar";
             this.bAceptar.RightToLeftAutoMirrorImage = true;
@@ -667,7 +667,7 @@ namespace galriVik.Obras
             // 
             // toolStripButton1
             // 
-            this.toolStripButton1.Image = global::Resource32.x_office_document;
+            this.toolStripButton1.Image = global::galriVik.Resource32.x_office_document;
             this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.RightToLeftAutoMirrorImage = true;
@@ -723,7 +723,7 @@ namespace galriVik.Obras
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource32.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource32.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
