@@ -283,6 +283,28 @@ namespace TiendaNegocio
         static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
         static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
 
+        /// <summary>
+        /// Puts a saved charge (its price revised) back into its master's totals (Tot_U/Tot_V of its
+        /// unit), the other side of reinicia_maestro_*: the employee's for labour, the machine's
+        /// for machinery, the subcontractor's for third parties.
+        /// </summary>
+        static public void refrescar_precio_mano_obra(ErpObrCargosManoObra cargo) { suma_maestro_mano_obra(cargo.Id.GetValueOrDefault()); }
+        static public void refrescar_precio_maquinaria(ErpObrCargosMaquinaria cargo) { SumaAMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", cargo.Id.GetValueOrDefault(), 3); }
+        static public void refrescar_precio_tercero(ErpObrCargosTercero cargo) { SumaAMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", cargo.Id.GetValueOrDefault(), 3); }
+
+        // Adds one charge to its master's totals, as QuitaDeMaestro takes it off.
+        private static void SumaAMaestro(string tabla, string campoCodigo, string maestro, string campoMaestro, int id_cargo, int unidades)
+        {
+            DataTable car = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT " + campoCodigo + ", Unidad, Cantidad, Precio FROM " + tabla + " WHERE Id = @p0", id_cargo);
+            if (car.Rows.Count == 0 || car.Rows[0]["Unidad"] == DBNull.Value) return;
+            DataRow c = car.Rows[0];
+            int unidad = Convert.ToInt32(c["Unidad"]);
+            if (unidad < 0 || unidad >= unidades) return;
+            decimal cantidad = c["Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(c["Cantidad"]);
+            decimal importe = Math.Round(cantidad * (c["Precio"] == DBNull.Value ? 0 : Convert.ToDecimal(c["Precio"])), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + maestro + " SET Tot_U" + unidad + " = ISNULL(Tot_U" + unidad + ", 0) + @p0, Tot_V" + unidad + " = ISNULL(Tot_V" + unidad + ", 0) + @p1 WHERE " + campoMaestro + " = @p2", cantidad, importe, c[0]);
+        }
+
         // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
         private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)
         {

@@ -429,7 +429,7 @@ namespace galriVik.Obras
             ErpObrasCollection obCol = new ErpObrasCollection();
             obCol.CustomObras(especialidades);
 
-            galriVik.Informes2.Obras obras = new galriVik.Informes2.Obras();
+            galriVik.Informes2.Obras.Obras obras = new galriVik.Informes2.Obras.Obras();
             obras.DataSource = obCol;
             ImprimirInforme inf = new ImprimirInforme(obras, "Obras");
             inf.ShowDialog();
@@ -707,7 +707,7 @@ namespace galriVik.Obras
                     // Every figure goes to the report as text in "n2" format, so its separators
                     // follow the current culture.
                     obracolleccion.CustomMedina(int.Parse(this.gridView1.GetRowCellDisplayText(this.gridView1.FocusedRowHandle, this.colObraId)), eje.ToString(), coe.ToString("n2"), fec.ToShortDateString(), ser, TOTALLL.ToString("n2"), TR.ToString("n2"), GGYBI.ToString("n2"), TRR.ToString("n2"), TC.ToString("n2"), TG.ToString("n2"), TG_MANAGER.ToString("n2"), TT_MANAGER.ToString("n2"), FAC.ToString("n2"), VT1.ToString("n2"), VT2.ToString("n2"), TBI.ToString("n2"),TMG_MANO.ToString("n2"),TMG_MANAGER.ToString("n2"), MEDINA.ToString("n2"), Gastos_gral.ToString("n2"), TOTALPi.ToString("n2"), TOTAL_ANT.ToString("n2"), TOTALPn.ToString("n2"));
-                    galriVik.Informes2.Obras obras = new galriVik.Informes2.Obras();
+                    galriVik.Informes2.Obras.Obras obras = new galriVik.Informes2.Obras.Obras();
                     obras.DataSource = obracolleccion;
                     ImprimirInforme inf = new ImprimirInforme(obras, "Obras");
                     inf.ShowDialog();
