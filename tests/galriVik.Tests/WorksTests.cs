@@ -164,5 +164,40 @@ namespace galriVik.Tests
             PartesTrabajoCN.CargarPartesObra(leido, "9199");
             Assert.Equal(0, leido.ERP_PARTES_TRABAJO.Count);
         }
+
+        [Fact]
+        public void Clipboard_line_pasted_on_a_job_becomes_a_material_charge_in_its_realised_total()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            obra.ObraCodigo = 9102;
+            obra.ObraNombre = "Obra portapapeles";
+            obra.ObraCodCliente = "9102";
+            obra.ObraTipoAcumularCargo = "T";
+            obra.ObraTipoAcumularPrecio = "P";
+            obra.ObraFacturarMaterial = true;
+            obra.ObraTotalMaterialesRealizado = 0;
+            obra.Save();
+            int id_obra = obra.ObraId.Value;
+
+            ErpPortapapeles linea = new ErpPortapapeles();
+            linea.AddNew();
+            linea.CodArt = "ART9102";
+            linea.DescArt = "Material copiado";
+            linea.Cantidad = 4;
+            linea.Precio = 2.5m;
+            linea.PrecioCompra = 1.5m;
+            CargoObraCN.registra_Cargo_Linea_Almacen_Portapapeles(linea, -1, id_obra, -1);
+
+            ErpObrCargosMaterialesCollection cargos = new ErpObrCargosMaterialesCollection();
+            cargos.Query.Where(cargos.Query.Obra == id_obra);
+            Assert.True(cargos.Query.Load());
+            Assert.Equal("ART9102", cargos[0].CodigoArt);
+            Assert.Equal(4m, cargos[0].Cantidad.Value);
+            Assert.True(cargos[0].Facturar.Value);
+            ErpObras leida = new ErpObras();
+            leida.LoadByPrimaryKey(id_obra);
+            Assert.Equal(10m, leida.ObraTotalMaterialesRealizado.Value);
+        }
     }
 }
