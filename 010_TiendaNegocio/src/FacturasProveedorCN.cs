@@ -226,5 +226,26 @@ namespace TiendaNegocio
                 "UPDATE VENCIMIENTO_RECIBIDAS SET Cobrado = 1 WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
                 iRegistro, sCentro, iEjercicio.ToString());
         }
+
+        /// <summary>The supplier invoice with that id as its reference (centre/register/year), "" when there is none.</summary>
+        public static string devuelve_nufac_desde_id(int id_factura)
+        {
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            if (!factura.LoadByPrimaryKey(id_factura)) return "";
+            return Referencia(factura.Centro, factura.Registro.GetValueOrDefault(), factura.Ejercicio.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// The centre, register and year of the supplier invoice with that id, in the order the
+        /// invoice form (frmNuevaFacturaProveedor) takes them; "", -1, -1 when there is none.
+        /// </summary>
+        public static void devuelve_serie_num_fac_desde_id(int id_factura, out string centro, out int registro, out int ejercicio)
+        {
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            bool existe = factura.LoadByPrimaryKey(id_factura);
+            centro = existe ? factura.Centro : "";
+            registro = existe ? factura.Registro.GetValueOrDefault() : -1;
+            ejercicio = existe ? factura.Ejercicio.GetValueOrDefault() : -1;
+        }
     }
 }

@@ -197,5 +197,34 @@ namespace TiendaNegocio
             }
             tareas.Save();
         }
+
+        /// <summary>
+        /// Removes an employee's time record of that day (ERP_HORAS_VALORES) and the labour charges
+        /// made from it, which first leave their job's and the employee's totals. False when it fails.
+        /// </summary>
+        public static bool eliminar_valores_hora_empleado(int id_empleado, string fecha)
+        {
+            try
+            {
+                DateTime dia = Convert.ToDateTime(fecha).Date;
+                DataTable horas = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT id FROM ERP_HORAS_VALORES WHERE empleado_fk = @p0 AND fecha >= @p1 AND fecha < @p2", id_empleado, dia, dia.AddDays(1));
+                foreach (DataRow h in horas.Rows)
+                {
+                    foreach (DataRow c in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_MANO_OBRA WHERE valores_horas_fk = @p0", h["id"]).Rows)
+                    {
+                        int id_cargo = Convert.ToInt32(c["Id"]);
+                        CargoObraCN.reinicia_maestro_mano_obra(id_cargo);
+                        CargoObraCN.reinicia_previsto_mano_obra(id_cargo);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MANO_OBRA WHERE Id = @p0", id_cargo);
+                    }
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_HORAS_VALORES WHERE id = @p0", h["id"]);
+                }
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
     }
 }
