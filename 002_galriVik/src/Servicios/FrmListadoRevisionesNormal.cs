@@ -23,6 +23,7 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using galriVik.FacturasProv;
 using KeyData = TiendaComun.KeyData;
+using VencimientosServicios = galriVik.Informes2.Servicios.VencimientosServicios;
 
 namespace galriVik.Servicios
 {

@@ -17,6 +17,7 @@ using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
 using KeyData = TiendaComun.KeyData;
+using VencimientosServicios = galriVik.Informes2.Servicios.VencimientosServicios;
 
 namespace galriVik.Servicios
 {

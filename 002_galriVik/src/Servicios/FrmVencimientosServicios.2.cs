@@ -16,6 +16,7 @@ using EntitySpaces.Core;
 using DevExpress.XtraEditors.Repository;
 using Infragistics.Win.UltraWinGrid;
 using KeyData = TiendaComun.KeyData;
+using VencimientosServicios = galriVik.Informes2.Servicios.VencimientosServicios;
 
 namespace galriVik.Servicios
 {

@@ -11,6 +11,7 @@ using TiendaNegocio;
 using TiendaDatos;
 using galriVik.Facturas.Vencimientos;
 using galriVik.Informes2;
+using VencimientosServicios = galriVik.Informes2.Servicios.VencimientosServicios;
 
 namespace galriVik.Servicios
 {
