@@ -226,5 +226,17 @@ namespace TiendaNegocio
                 return false;
             }
         }
+
+        /// <summary>Every job, by code (the job selector's list).</summary>
+        public static void ObtenerTodas(TiendaDatos.ObrasDS obras)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS ORDER BY obra_Codigo");
+        }
+
+        /// <summary>The jobs whose name or customer code contains the filter.</summary>
+        public static void ObtenerObrasFiltro(TiendaDatos.ObrasDS obras, string sFiltro)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS WHERE obra_nombre LIKE @p0 OR obra_codCliente LIKE @p0 ORDER BY obra_Codigo", "%" + (sFiltro ?? "") + "%");
+        }
     }
 }

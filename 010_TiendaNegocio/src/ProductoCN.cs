@@ -14,6 +14,49 @@ namespace TiendaNegocio
     /// </summary>
     public partial class ProductoCN
     {
+        /// <summary>How many products have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_agente1_fk = @p0 OR producto_agente2_fk = @p0 OR producto_agente3_fk = @p0", iIdAgente));
+        }
+
+        /// <summary>
+        /// Saves the breakdown of a line's components (the movements of each component of a
+        /// product sold or returned on the line idLinea, when above 0) with the serial numbers and
+        /// lots chosen for each component, keyed by the component's child id: each serial as a
+        /// breakdown serial (ERP_DESGLOSE_SERIE, the product's serial found by its number) and each
+        /// lot as a breakdown lot (ERP_DESGLOSE_LOTES) of the component's movement.
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection movimientos, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int idLinea)
+        {
+            foreach (ErpMovimientosComponentes m in movimientos)
+                if (idLinea > 0) m.MovimientosComponentesLineaAlb = idLinea;
+            movimientos.Save();
+            foreach (ErpMovimientosComponentes m in movimientos)
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                int padre = m.MovimientosComponentesIdLinea.GetValueOrDefault();
+                List<string> numeros;
+                if (series != null && series.TryGetValue(hijo, out numeros))
+                    foreach (string numero in numeros)
+                    {
+                        object serie = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                            "SELECT TOP 1 prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1",
+                            m.MovimientosComponentesCodarticulo, numero);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, @p3)",
+                            padre, hijo, serie, true);
+                    }
+                List<Lotes> lista;
+                if (lotes != null && lotes.TryGetValue(hijo, out lista))
+                    foreach (Lotes l in lista)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_LOTES (desglose_lote_padre, desglose_lote_id_entrada, desglose_loteNumlote, desglose_lote_cantidad, desglose_lote_FechaCaducidad, desglose_lote_ubicacion, desglose_lote_cajas, desglose_lote_FSalida) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                            padre, l.id_entrada, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, DateTime.Now);
+            }
+        }
+
         /// <summary>
         /// These flags are passed to every sale and purchase query in this class.
         /// </summary>
@@ -1047,12 +1090,6 @@ namespace TiendaNegocio
                     c.MovimientosComponentesCodarticulo, c.MovimientosComponentesDescripcion, c.MovimientosComponentesCantidad, c.MovimientosComponentesCantidadRectificada, c.MovimientosComponentesCodemp, fabricacion.FabricacionId.GetValueOrDefault());
         }
 
-        /// <summary>The same with the lots chosen for each component, which go out of stock with the component's own movement.</summary>
-        public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int iIdLinea)
-        {
-            ActualizarDesglose(componentes, series, iIdLinea);
-        }
-
         /// <summary>Serial numbers marked in the list (value 5 is "1") of the product, as their ERP_PRODUCTO_SERIE ids.</summary>
         private static List<int> SeriesNuevas(string sCodProducto, Dictionary<string, List<string>> datosSeries)
         {
@@ -1192,6 +1229,33 @@ namespace TiendaNegocio
         {
             ErpProducto p = PorCodigo(sCodProducto);
             return p != null && p.ProductoMecanizado.GetValueOrDefault();
+        }
+
+
+        /// <summary>
+        /// Fills a module line from the product typed: code, description, family, cost, sale price 1 and its
+        /// VAT, a quantity of one when it has none, and the line's totals for that quantity.
+        /// </summary>
+        public static void InsertaDatosEnModulo(string sCodProducto, TiendaDatos.ModulosDS.ERP_MODULO_LINEASRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            decimal porcIva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["modLinea_CodArt"] = p.ProductoCodigo;
+            linea["modLinea_Descripcion"] = p.ProductoDescripcion ?? "";
+            linea["modLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["modLinea_Costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["modLinea_Precio"] = precio;
+            linea["modLinea_PorcIVA"] = porcIva;
+            linea["modLinea_PrecioIva"] = precio * (1 + porcIva / 100);
+            if (linea.IsNull("modLinea_Cantidad") || (decimal)linea["modLinea_Cantidad"] == 0) linea["modLinea_Cantidad"] = 1m;
+            decimal cantidad = (decimal)linea["modLinea_Cantidad"];
+            linea["modLinea_Total"] = precio * cantidad;
+            linea["modLinea_CuotaIva"] = precio * porcIva / 100;
+            linea["modLinea_CuotaIvaTotal"] = precio * cantidad * porcIva / 100;
+            linea["modLinea_TotalIva"] = precio * cantidad * (1 + porcIva / 100);
         }
     }
 }
