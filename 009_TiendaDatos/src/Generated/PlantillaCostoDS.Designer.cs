@@ -38,6 +38,7 @@ namespace TiendaDatos {
         public partial class ERP_PLANTILLA_COSTODataTable : TablaTipada<ERP_PLANTILLA_COSTORow> {
             public ERP_PLANTILLA_COSTODataTable() : base("ERP_PLANTILLA_COSTO", "pcosto_id:Int32*,pcosto_desc:String,pcosto_presup_fk:Int32,pcosto_fecha:DateTime,pcosto_totalgastos:Decimal,pcosto_totalmaterial:Decimal,pcosto_totalgastosbanco:Decimal,pcosto_unidades:Int32,pcosto_totalmanoobra:Decimal,pcosto_costo:Decimal,pcosto_preciomanoobra:Decimal,pcosto_negoc_cant:Decimal,pcosto_negoc_dias:Int32,pcosto_retenc_cant:Decimal,pcosto_retenc_dias:Int32,pcosto_fianza_cant:Decimal,pcosto_fianza_dias:Int32,pcosto_entre:String,pcosto_cert_actual:Decimal=1,pcosto_codcliente:String,pcosto_serie:String,pcosto_numero:Int32,pcosto_ejercicio:String,pcosto_tot_c1:Decimal,pcosto_tot_c2:Decimal,pcosto_tot_c3:Decimal,pcosto_tot_c4:Decimal,pcosto_tot_c5:Decimal,pcosto_tot_c6:Decimal,pcosto_tot_c7:Decimal,pcosto_tot_c8:Decimal,pcosto_tot_c9:Decimal,pcosto_tot_c10:Decimal,pcosto_tot_c11:Decimal,pcosto_tot_c12:Decimal,pcosto_tot_c13:Decimal,pcosto_tot_c14:Decimal,pcosto_tot_c15:Decimal,pcosto_tot_c16:Decimal,pcosto_tot_c17:Decimal,pcosto_tot_c18:Decimal,pcosto_tot_c19:Decimal,pcosto_tot_c20:Decimal,pcosto_tot_c21:Decimal,pcosto_tot_c22:Decimal,pcosto_tot_c23:Decimal,pcosto_tot_c24:Decimal,pcosto_tot_c25:Decimal,pcosto_obra_fk:Int32,pcosto_cerrada:Boolean=0") { }
             internal ERP_PLANTILLA_COSTODataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn pcosto_idColumn { get { return this.Columns["pcosto_id"]; } }
             public ERP_PLANTILLA_COSTORow NewERP_PLANTILLA_COSTORow() { return this.NewTypedRow(); }
             public void AddERP_PLANTILLA_COSTORow(ERP_PLANTILLA_COSTORow row) { this.Add(row); }
             public void RemoveERP_PLANTILLA_COSTORow(ERP_PLANTILLA_COSTORow row) { this.Remove(row); }
@@ -75,6 +76,10 @@ namespace TiendaDatos {
 
         public partial class ERP_PLANTILLA_COSTO_DETTellaTow : global::System.Data.DataRow {
             internal ERP_PLANTILLA_COSTO_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public decimal pcosto_detalle_porc { get { return ((decimal)(this["pcosto_detalle_porc"])); } set { this["pcosto_detalle_porc"] = value; } }
+            public decimal pcosto_detalle_unidad { get { return ((decimal)(this["pcosto_detalle_unidad"])); } set { this["pcosto_detalle_unidad"] = value; } }
+            public int pcosto_detalle_idlinea_fk { get { return ((int)(this["pcosto_detalle_idlinea_fk"])); } set { this["pcosto_detalle_idlinea_fk"] = value; } }
+            public int pcosto_detalle_numcert { get { return ((int)(this["pcosto_detalle_numcert"])); } set { this["pcosto_detalle_numcert"] = value; } }
         }
 
         public partial class ERP_PLANTILLA_COSTO_LINEASDataTable : TablaTipada<ERP_PLANTILLA_COSTO_LINEASRow> {

@@ -26,11 +26,11 @@ namespace TiendaDatos {
         public partial class ERP_PROYECTOSDataTable : TablaTipada<ERP_PROYECTOSRow> {
             public ERP_PROYECTOSDataTable() : base("ERP_PROYECTOS", "proyecto_id:Int32*,proyecto_nombre:String,proyecto_codCliente:String,proyecto_fechaCreacion:DateTime,proyecto_codUsuario:String,proyecto_ejercicio:String,proyecto_periodo:String,proyecto_cliente:String") { }
             internal ERP_PROYECTOSDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn proyecto_idColumn { get { return this.Columns["proyecto_id"]; } }
             public ERP_PROYECTOSRow NewERP_PROYECTOSRow() { return this.NewTypedRow(); }
             public void AddERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Add(row); }
             public void RemoveERP_PROYECTOSRow(ERP_PROYECTOSRow row) { this.Remove(row); }
             public ERP_PROYECTOSRow FindByproyecto_id(int proyecto_id) { return ((ERP_PROYECTOSRow)(this.Rows.Find(new object[] { proyecto_id }))); }
-            public global::System.Data.DataColumn proyecto_idColumn { get { return this.Columns["proyecto_id"]; } }
             protected override global::System.Data.DataTable CreateInstance() { return new ERP_PROYECTOSDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PROYECTOSRow(builder); }
         }
@@ -53,6 +53,11 @@ namespace TiendaDatos {
 
         public partial class ERP_PROYECTOS_DETTellaTow : global::System.Data.DataRow {
             internal ERP_PROYECTOS_DETTellaTow(global::System.Data.DataRowBuilder rb) : base(rb) { }
+            public string proydet_doc { get { return ((string)(this["proydet_doc"])); } set { this["proydet_doc"] = value; } }
+            public global::System.DateTime proydet_fecha { get { return ((global::System.DateTime)(this["proydet_fecha"])); } set { this["proydet_fecha"] = value; } }
+            public int proydet_codProyecto { get { return ((int)(this["proydet_codProyecto"])); } set { this["proydet_codProyecto"] = value; } }
+            public string proydet_tipoDoc { get { return ((string)(this["proydet_tipoDoc"])); } set { this["proydet_tipoDoc"] = value; } }
+            public int proydet_idElto { get { return ((int)(this["proydet_idElto"])); } set { this["proydet_idElto"] = value; } }
         }
     }
 }
