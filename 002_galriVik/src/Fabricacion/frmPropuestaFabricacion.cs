@@ -294,222 +294,237 @@ namespace galriVik.Fabricacion
                         // phases, processes and materials reference it.
                         ordenproperator.Save();
 
-                        ErpEscandallo escandallocab = new ErpEscandallo();
-                        escandallocab.LoadByPrimaryKey(pf.IdEscandallo ?? 0);
-                     
-                        ErpOrdenProduccionFase cadenaopcab = new ErpOrdenProduccionFase();
-                        ErpOrdenProduccionMaterial materialop = new ErpOrdenProduccionMaterial();
-                        ErpOrdenProduccionProceso lineaop = new ErpOrdenProduccionProceso();
-                        ErpEscandalloLineasCollection lineaescandallocol = new ErpEscandalloLineasCollection();
-                        lineaescandallocol.QueryReset();
-                        // The blueprint lines of this product are loaded by IdEscandallo. A
-                        // product with no blueprint loads no lines, so its order is created with
-                        // no phases, processes or materials.
-                        lineaescandallocol.Query.Where(lineaescandallocol.Query.EscandallolineaEscandalloFk == (pf.IdEscandallo ?? 0));
-
-                        if (lineaescandallocol.Query.Load())
-                        {
-                            foreach (ErpEscandalloLineas lineaescandallo in lineaescandallocol)
-                            {
-                                switch (lineaescandallo.EscandallolineaTipolinea)
-                                {
-                                    case "FASE":
-                                       cadenaopcab = ordenpropio.ErpOrdenProduccionFaseCollectionByOrdenfaseOrdenid.AddNew();
-                                       cadenaopcab.OrdenfaseCodigofase = lineaescandallo.EscandallolineaCodigo;
-                                       cadenaopcab.OrdenfasePasiva = lineaescandallo.EscandallolineaAutocompletar ?? false;
-                                       if (cadenaopcab.OrdenfasePasiva ?? false)
-                                            {
-                                                if (lineaescandallo.EscandallolineaNombre == "CRECIMIENTO")
-                                                {
-                                                    cadenaopcab.OrdenfaseDuraciontotalhoras = 0;
-                                                    ErpCalendarioCrecimiento calendariocre = new ErpCalendarioCrecimiento();
-                                                    calendariocre.Query.Where(calendariocre.Query.CalendariocrecimientoCodigo == escandallocab.EscandalloDisponibilidadCalendarioFk);
-                                                    if (calendariocre.Query.Load())
-                                                    {
-                                                        // The growth calendar is looked up by the week
-                                                        // number of the production date, counted with the
-                                                        // first-day rule and the day of week of that same
-                                                        // date.
-                                                        calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk.Filter = "calendariocrecimientolineasemana = " + CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(ordenpropio.OrdenFecha.GetValueOrDefault(),
-                                                                                                                                                                      CalendarWeekRule.FirstDay, ordenpropio.OrdenFecha.GetValueOrDefault().DayOfWeek).ToString();
-                                                        if (calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk.Count > 0)
-                                                        {
-                                                            if (calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk[0].CalendariocrecimientolineaDias != null)
-                                                            {
-                                                                //Como estamos en días cogemos y ponemos fecha inicio y fin igual con las horas d dia
-                                                                 cadenaopcab.OrdenfaseDuraciontotalhoras =  ((decimal)calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk[0].CalendariocrecimientolineaDias) * 24;
-                                                                 
-                                                            }
-                                                        }
-                                                    }
-                                                    // If no calendar week matched, or it had no days,
-                                                    // the phase keeps the blueprint offset hours.
-                                                    if (cadenaopcab.OrdenfaseDuraciontotalhoras == 0)
-                                                        cadenaopcab.OrdenfaseDuraciontotalhoras = lineaescandallo.EscandallolineaDesfasehoras ?? 0;
-                                                }
-                                                else
-                                                    cadenaopcab.OrdenfaseDuraciontotalhoras = lineaescandallo.EscandallolineaDesfasehoras ?? 0;
-
-                                                ErpEscandalloFases fase = new ErpEscandalloFases();
-                                                if (fase.LoadByPrimaryKey(lineaescandallo.EscandallolineaCodigo))
-                                                {
-                                                    cadenaopcab.OrdenfaseCostehora = fase.EscandallofaseCostehora ?? 0;
-                                                }
-                                                else
-                                                    cadenaopcab.OrdenfaseCostehora = 0;
-                                                fase = null;
-                                                // Passive cost is the hourly cost times the
-                                                // duration. For example, 10 × 72 gives 720. Phases
-                                                // that are not passive have it set to zero below.
-                                                cadenaopcab.OrdenfaseCostepasiva = (cadenaopcab.OrdenfaseCostehora ?? 0) * (cadenaopcab.OrdenfaseDuraciontotalhoras ?? 0);
-                                                cadenaopcab.OrdenfaseCostetotal = cadenaopcab.OrdenfaseCostepasiva;
-                                                cadenaopcab.OrdenfaseIniciada = false;
-                                                cadenaopcab.OrdenfaseFinalizada = false;
-                                            }
-                                            else
-                                            {
-                                                cadenaopcab.OrdenfaseDuraciontotalhoras = 0;
-                                                cadenaopcab.OrdenfaseCostehora = 0;
-                                                cadenaopcab.OrdenfaseCostepasiva = 0;
-                                            }
-
-                                            cadenaopcab.OrdenfaseFase = lineaescandallo.EscandallolineaFase ?? 0;
-                                            cadenaopcab.OrdenfaseCostemanoobra = 0;
-                                            cadenaopcab.OrdenfaseCostemateriales = 0;
-                                            cadenaopcab.OrdenfaseDescripcion = lineaescandallo.EscandallolineaNombre;
-                                            cadenaopcab.OrdenfaseFinalizada = false;
-                                            cadenaopcab.OrdenfaseIniciada = false;
-                                            cadenaopcab.OrdenfaseOrdenid = ordenpropio.OrdenId;
-                                            // Saving here gives the new phase its id, which is
-                                            // stored in the matching lists just below so that
-                                            // processes and materials can point at it.
-                                            ordenpropio.ErpOrdenProduccionFaseCollectionByOrdenfaseOrdenid.Save();
-
-                                            if (lineaescandallo.EscandallolineaId != null)
-                                            {
-                                                iEscandalloLadoEscandalloId.Add(lineaescandallo.EscandallolineaId ?? 0);
-                                                iOrdenCadenaOrdenId.Add(cadenaopcab.OrdenfaseId ?? 0);
-                                            }
-                                            break;
-                                }
-                            }
-
-                            //el eaccion de procesos
-                            foreach (ErpEscandalloLineas EscandalloLinea in escandallocab.ErpEscandalloLineasCollectionByEscandallolineaEscandalloFk)
-                            {
-                                switch (EscandalloLinea.EscandallolineaTipolinea)
-                                {
-
-                                    case "PROCESO":
-                                        lineaop = ordenpropio.ErpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenid.AddNew();
-                                        // If the parent is not found, the process falls back to
-                                        // the last phase created by the loop above. If the
-                                        // blueprint has no phases, this is the id of an unsaved
-                                        // phase object.
-                                        lineaop.OrdenprocesoFaseid = cadenaopcab.OrdenfaseId;
-                                        // Each process finds its parent through the two parallel
-                                        // lists: the index of the parent blueprint line id in
-                                        // iEscandalloLadoEscandalloId is also the index of the
-                                        // phase id already created for it in iOrdenCadenaOrdenId.
-                                        // The phase loop above has to run first so that those
-                                        // parents are already in the lists.
-                                        int iIndiceMatcheo = iEscandalloLadoEscandalloId.IndexOf(EscandalloLinea.EscandalloIdpadre ?? 0);
-                                        if (iIndiceMatcheo != -1)
-                                        {
-                                            lineaop.OrdenprocesoFaseid = iOrdenCadenaOrdenId[iIndiceMatcheo];
-                                        }
-
-                                        lineaop.OrdenprocesoOrdenid = ordenpropio.OrdenId;
-                                        lineaop.OrdenprocesoProceso = EscandalloLinea.EscandallolineaNombre;
-                                        // Total time is the line quantity times its multiple times
-                                        // the order quantity, divided by 3600. For example, 30 × 1
-                                        // × 120 / 3600 gives 1.
-                                        lineaop.OrdenprocesoTiempototal = (((EscandalloLinea.EscandallolineaCantidad ?? 0) * EscandalloLinea.EscandallolineaMultiplocantidad) * (ordenpropio.OrdenCantidad ?? 0) )/ HORAS_CALENDARIO;
-
-                                        // Saving each process straight away gives it an id before
-                                        // that id goes into the matching lists.
-                                        ordenpropio.ErpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenid.Save();
-
-                                        if (EscandalloLinea.EscandallolineaId != null)
-                                        {
-                                            iEscandalloLadoEscandalloId.Add(EscandalloLinea.EscandallolineaId ?? 0);
-                                            iOrdenCadenaOrdenId.Add(lineaop.OrdenprocesoId ?? 0);
-                                        }
-
-                                        break;
-                                }
-                            }
-
-
-                            //el eaccion de materiales
-                            foreach (ErpEscandalloLineas EscandalloLinea in escandallocab.ErpEscandalloLineasCollectionByEscandallolineaEscandalloFk)
-                            {
-                                switch (EscandalloLinea.EscandallolineaTipolinea)
-                                {
-                                    case "COMPONENTE":
-                                    case "RESULTANTE":
-                                    case "GASTO":
-                                        materialop = ordenpropio.ErpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenid.AddNew();
-                                        // The planned quantity is the blueprint quantity per unit
-                                        // times the order quantity. For example, 0,5 × 120 gives
-                                        // 60.
-                                        materialop.OrdenmaterialCantidadprevista = (EscandalloLinea.EscandallolineaCantidad ?? 0) * (ordenpropio.OrdenCantidad ?? 0);
-                                        materialop.OrdenmaterialCantidadreal = materialop.OrdenmaterialCantidadprevista;
-                                        materialop.OrdenmaterialCodigoproducto = EscandalloLinea.EscandallolineaCodigo;
-                                        if (ErpProductoCollection.llevaLote(materialop.OrdenmaterialCodigoproducto))
-                                        {
-                                            materialop.OrdenmaterialLoteproducto = " ";
-                                        }
-                                        else
-                                            materialop.OrdenmaterialLoteproducto = " ";
-
-                                        materialop.OrdenmaterialDescripcionproducto = EscandalloLinea.EscandallolineaNombre;
-                                        // This is the last phase created, not necessarily the
-                                        // parent of the material.
-                                        materialop.OrdenmaterialFaseid = cadenaopcab.OrdenfaseId;
-                                        materialop.OrdenmaterialOrdenid = ordenpropio.OrdenId;
-                                        // A line with no warehouse of its own uses the destination
-                                        // warehouse of the order.
-                                        if (EscandalloLinea.EscandalloAlmacen != null)
-                                        {
-                                            materialop.OrdenmaterialAlmacen = EscandalloLinea.EscandalloAlmacen;
-                                        }
-                                        else
-                                        {
-                                            materialop.OrdenmaterialAlmacen = ordenpropio.OrdenAlmacendestino;
-                                        }
-
-                                        // Materials resolve their parent in the same lists, which
-                                        // by now hold both phases and processes. So a material
-                                        // hanging from a process gets that process id, and one
-                                        // hanging from a phase gets the phase id.
-                                        int iIndiceMatcheo = iEscandalloLadoEscandalloId.IndexOf(EscandalloLinea.EscandalloIdpadre ?? 0);
-                                        if (iIndiceMatcheo != -1)
-                                        {
-                                            materialop.OrdenmaterialProcesoid = iOrdenCadenaOrdenId[iIndiceMatcheo];
-                                        }
-
-                                        if (EscandalloLinea.EscandallolineaTipolinea == "GASTO")
-                                        {
-                                            materialop.OrdenmaterialEsgasto = true;
-                                            // An expense line always gets a fixed quantity of 1,
-                                            // whatever the order quantity. It overrides the value
-                                            // computed a few lines above.
-                                            materialop.OrdenmaterialCantidadprevista = CANTIDAD_MATERIAL_GASTO;                                           
-                                            materialop.OrdenmaterialCantidadreal = CANTIDAD_MATERIAL_GASTO;
-
-                                        }
-                                        ordenpropio.ErpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenid.Save();
-                                        break;
-                                }
-                            }
-                        }
+                        GeneraFasesDeEscandallo(ordenpropio, pf.IdEscandallo ?? 0);
                     }
                     
                 }
                 
                 hilonuevo.FinalizarHilo(5000);
                 MessageBox.Show("Proceso de Generación de órdenes finalizado");
+            }
+        }
+
+        /// <summary>
+        /// Fills a production order from its recipe (escandallo): a phase for each FASE line, the
+        /// processes (PROCESO) under their phase, and the materials (COMPONENTE, RESULTANTE,
+        /// GASTO) for the order's quantity under their process or phase. Also used by
+        /// frmOrdenProduccion for an order made by hand.
+        /// </summary>
+        internal static void GeneraFasesDeEscandallo(ErpOrdenProduccion ordenpropio, int idEscandallo)
+        {
+            int HORAS_CALENDARIO = 60 * 60;
+            int CANTIDAD_MATERIAL_GASTO = 1;
+            List<int> iEscandalloLadoEscandalloId = new List<int>();
+            List<int> iOrdenCadenaOrdenId = new List<int>();
+            ErpEscandallo escandallocab = new ErpEscandallo();
+            escandallocab.LoadByPrimaryKey(idEscandallo);
+
+            ErpOrdenProduccionFase cadenaopcab = new ErpOrdenProduccionFase();
+            ErpOrdenProduccionMaterial materialop = new ErpOrdenProduccionMaterial();
+            ErpOrdenProduccionProceso lineaop = new ErpOrdenProduccionProceso();
+            ErpEscandalloLineasCollection lineaescandallocol = new ErpEscandalloLineasCollection();
+            lineaescandallocol.QueryReset();
+            // The blueprint lines of this product are loaded by IdEscandallo. A
+            // product with no blueprint loads no lines, so its order is created with
+            // no phases, processes or materials.
+            lineaescandallocol.Query.Where(lineaescandallocol.Query.EscandallolineaEscandalloFk == (idEscandallo));
+
+            if (lineaescandallocol.Query.Load())
+            {
+                foreach (ErpEscandalloLineas lineaescandallo in lineaescandallocol)
+                {
+                    switch (lineaescandallo.EscandallolineaTipolinea)
+                    {
+                        case "FASE":
+                           cadenaopcab = ordenpropio.ErpOrdenProduccionFaseCollectionByOrdenfaseOrdenid.AddNew();
+                           cadenaopcab.OrdenfaseCodigofase = lineaescandallo.EscandallolineaCodigo;
+                           cadenaopcab.OrdenfasePasiva = lineaescandallo.EscandallolineaAutocompletar ?? false;
+                           if (cadenaopcab.OrdenfasePasiva ?? false)
+                                {
+                                    if (lineaescandallo.EscandallolineaNombre == "CRECIMIENTO")
+                                    {
+                                        cadenaopcab.OrdenfaseDuraciontotalhoras = 0;
+                                        ErpCalendarioCrecimiento calendariocre = new ErpCalendarioCrecimiento();
+                                        calendariocre.Query.Where(calendariocre.Query.CalendariocrecimientoCodigo == escandallocab.EscandalloDisponibilidadCalendarioFk);
+                                        if (calendariocre.Query.Load())
+                                        {
+                                            // The growth calendar is looked up by the week
+                                            // number of the production date, counted with the
+                                            // first-day rule and the day of week of that same
+                                            // date.
+                                            calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk.Filter = "calendariocrecimientolineasemana = " + CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(ordenpropio.OrdenFecha.GetValueOrDefault(),
+                                                                                                                                                          CalendarWeekRule.FirstDay, ordenpropio.OrdenFecha.GetValueOrDefault().DayOfWeek).ToString();
+                                            if (calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk.Count > 0)
+                                            {
+                                                if (calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk[0].CalendariocrecimientolineaDias != null)
+                                                {
+                                                    //Como estamos en días cogemos y ponemos fecha inicio y fin igual con las horas d dia
+                                                     cadenaopcab.OrdenfaseDuraciontotalhoras =  ((decimal)calendariocre.ErpCalendarioCrecimientoLineasCollectionByCalendariocrecimientolineaCalendarioFk[0].CalendariocrecimientolineaDias) * 24;
+                                                     
+                                                }
+                                            }
+                                        }
+                                        // If no calendar week matched, or it had no days,
+                                        // the phase keeps the blueprint offset hours.
+                                        if (cadenaopcab.OrdenfaseDuraciontotalhoras == 0)
+                                            cadenaopcab.OrdenfaseDuraciontotalhoras = lineaescandallo.EscandallolineaDesfasehoras ?? 0;
+                                    }
+                                    else
+                                        cadenaopcab.OrdenfaseDuraciontotalhoras = lineaescandallo.EscandallolineaDesfasehoras ?? 0;
+
+                                    ErpEscandalloFases fase = new ErpEscandalloFases();
+                                    if (fase.LoadByPrimaryKey(lineaescandallo.EscandallolineaCodigo))
+                                    {
+                                        cadenaopcab.OrdenfaseCostehora = fase.EscandallofaseCostehora ?? 0;
+                                    }
+                                    else
+                                        cadenaopcab.OrdenfaseCostehora = 0;
+                                    fase = null;
+                                    // Passive cost is the hourly cost times the
+                                    // duration. For example, 10 × 72 gives 720. Phases
+                                    // that are not passive have it set to zero below.
+                                    cadenaopcab.OrdenfaseCostepasiva = (cadenaopcab.OrdenfaseCostehora ?? 0) * (cadenaopcab.OrdenfaseDuraciontotalhoras ?? 0);
+                                    cadenaopcab.OrdenfaseCostetotal = cadenaopcab.OrdenfaseCostepasiva;
+                                    cadenaopcab.OrdenfaseIniciada = false;
+                                    cadenaopcab.OrdenfaseFinalizada = false;
+                                }
+                                else
+                                {
+                                    cadenaopcab.OrdenfaseDuraciontotalhoras = 0;
+                                    cadenaopcab.OrdenfaseCostehora = 0;
+                                    cadenaopcab.OrdenfaseCostepasiva = 0;
+                                }
+
+                                cadenaopcab.OrdenfaseFase = lineaescandallo.EscandallolineaFase ?? 0;
+                                cadenaopcab.OrdenfaseCostemanoobra = 0;
+                                cadenaopcab.OrdenfaseCostemateriales = 0;
+                                cadenaopcab.OrdenfaseDescripcion = lineaescandallo.EscandallolineaNombre;
+                                cadenaopcab.OrdenfaseFinalizada = false;
+                                cadenaopcab.OrdenfaseIniciada = false;
+                                cadenaopcab.OrdenfaseOrdenid = ordenpropio.OrdenId;
+                                // Saving here gives the new phase its id, which is
+                                // stored in the matching lists just below so that
+                                // processes and materials can point at it.
+                                ordenpropio.ErpOrdenProduccionFaseCollectionByOrdenfaseOrdenid.Save();
+
+                                if (lineaescandallo.EscandallolineaId != null)
+                                {
+                                    iEscandalloLadoEscandalloId.Add(lineaescandallo.EscandallolineaId ?? 0);
+                                    iOrdenCadenaOrdenId.Add(cadenaopcab.OrdenfaseId ?? 0);
+                                }
+                                break;
+                    }
+                }
+
+                //el eaccion de procesos
+                foreach (ErpEscandalloLineas EscandalloLinea in escandallocab.ErpEscandalloLineasCollectionByEscandallolineaEscandalloFk)
+                {
+                    switch (EscandalloLinea.EscandallolineaTipolinea)
+                    {
+
+                        case "PROCESO":
+                            lineaop = ordenpropio.ErpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenid.AddNew();
+                            // If the parent is not found, the process falls back to
+                            // the last phase created by the loop above. If the
+                            // blueprint has no phases, this is the id of an unsaved
+                            // phase object.
+                            lineaop.OrdenprocesoFaseid = cadenaopcab.OrdenfaseId;
+                            // Each process finds its parent through the two parallel
+                            // lists: the index of the parent blueprint line id in
+                            // iEscandalloLadoEscandalloId is also the index of the
+                            // phase id already created for it in iOrdenCadenaOrdenId.
+                            // The phase loop above has to run first so that those
+                            // parents are already in the lists.
+                            int iIndiceMatcheo = iEscandalloLadoEscandalloId.IndexOf(EscandalloLinea.EscandalloIdpadre ?? 0);
+                            if (iIndiceMatcheo != -1)
+                            {
+                                lineaop.OrdenprocesoFaseid = iOrdenCadenaOrdenId[iIndiceMatcheo];
+                            }
+
+                            lineaop.OrdenprocesoOrdenid = ordenpropio.OrdenId;
+                            lineaop.OrdenprocesoProceso = EscandalloLinea.EscandallolineaNombre;
+                            // Total time is the line quantity times its multiple times
+                            // the order quantity, divided by 3600. For example, 30 × 1
+                            // × 120 / 3600 gives 1.
+                            lineaop.OrdenprocesoTiempototal = (((EscandalloLinea.EscandallolineaCantidad ?? 0) * EscandalloLinea.EscandallolineaMultiplocantidad) * (ordenpropio.OrdenCantidad ?? 0) )/ HORAS_CALENDARIO;
+
+                            // Saving each process straight away gives it an id before
+                            // that id goes into the matching lists.
+                            ordenpropio.ErpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenid.Save();
+
+                            if (EscandalloLinea.EscandallolineaId != null)
+                            {
+                                iEscandalloLadoEscandalloId.Add(EscandalloLinea.EscandallolineaId ?? 0);
+                                iOrdenCadenaOrdenId.Add(lineaop.OrdenprocesoId ?? 0);
+                            }
+
+                            break;
+                    }
+                }
+
+
+                //el eaccion de materiales
+                foreach (ErpEscandalloLineas EscandalloLinea in escandallocab.ErpEscandalloLineasCollectionByEscandallolineaEscandalloFk)
+                {
+                    switch (EscandalloLinea.EscandallolineaTipolinea)
+                    {
+                        case "COMPONENTE":
+                        case "RESULTANTE":
+                        case "GASTO":
+                            materialop = ordenpropio.ErpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenid.AddNew();
+                            // The planned quantity is the blueprint quantity per unit
+                            // times the order quantity. For example, 0,5 × 120 gives
+                            // 60.
+                            materialop.OrdenmaterialCantidadprevista = (EscandalloLinea.EscandallolineaCantidad ?? 0) * (ordenpropio.OrdenCantidad ?? 0);
+                            materialop.OrdenmaterialCantidadreal = materialop.OrdenmaterialCantidadprevista;
+                            materialop.OrdenmaterialCodigoproducto = EscandalloLinea.EscandallolineaCodigo;
+                            if (ErpProductoCollection.llevaLote(materialop.OrdenmaterialCodigoproducto))
+                            {
+                                materialop.OrdenmaterialLoteproducto = " ";
+                            }
+                            else
+                                materialop.OrdenmaterialLoteproducto = " ";
+
+                            materialop.OrdenmaterialDescripcionproducto = EscandalloLinea.EscandallolineaNombre;
+                            // This is the last phase created, not necessarily the
+                            // parent of the material.
+                            materialop.OrdenmaterialFaseid = cadenaopcab.OrdenfaseId;
+                            materialop.OrdenmaterialOrdenid = ordenpropio.OrdenId;
+                            // A line with no warehouse of its own uses the destination
+                            // warehouse of the order.
+                            if (EscandalloLinea.EscandalloAlmacen != null)
+                            {
+                                materialop.OrdenmaterialAlmacen = EscandalloLinea.EscandalloAlmacen;
+                            }
+                            else
+                            {
+                                materialop.OrdenmaterialAlmacen = ordenpropio.OrdenAlmacendestino;
+                            }
+
+                            // Materials resolve their parent in the same lists, which
+                            // by now hold both phases and processes. So a material
+                            // hanging from a process gets that process id, and one
+                            // hanging from a phase gets the phase id.
+                            int iIndiceMatcheo = iEscandalloLadoEscandalloId.IndexOf(EscandalloLinea.EscandalloIdpadre ?? 0);
+                            if (iIndiceMatcheo != -1)
+                            {
+                                materialop.OrdenmaterialProcesoid = iOrdenCadenaOrdenId[iIndiceMatcheo];
+                            }
+
+                            if (EscandalloLinea.EscandallolineaTipolinea == "GASTO")
+                            {
+                                materialop.OrdenmaterialEsgasto = true;
+                                // An expense line always gets a fixed quantity of 1,
+                                // whatever the order quantity. It overrides the value
+                                // computed a few lines above.
+                                materialop.OrdenmaterialCantidadprevista = CANTIDAD_MATERIAL_GASTO;                                           
+                                materialop.OrdenmaterialCantidadreal = CANTIDAD_MATERIAL_GASTO;
+
+                            }
+                            ordenpropio.ErpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenid.Save();
+                            break;
+                    }
+                }
             }
         }
 
