@@ -11,6 +11,8 @@ using TiendaDatos.UsuarioDSTableAdapters;
 using galriVik.Informes2;
 using DevExpress.XtraGrid.Columns;
 using TiendaDatos;
+using inf01_albaran_venta_valorado = galriVik.Informes2.AlbaranCliente.inf01_albaran_venta_valorado;
+using Hoja_Carga = galriVik.Informes2.HojaCarga.Hoja_Carga;
 
 
 namespace galriVik.HojaCarga

@@ -32,6 +32,7 @@ namespace TiendaDatos {
             internal ERP_VISTA_PRODUCTORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public decimal acumulado_stockReal { get { return ((decimal)(this["acumulado_stockReal"])); } set { this["acumulado_stockReal"] = value; } }
             public string producto_descripcion { get { return ((string)(this["producto_descripcion"])); } set { this["producto_descripcion"] = value; } }
+            public decimal producto_PrecioCompraSinIva { get { return ((decimal)(this["producto_PrecioCompraSinIva"])); } set { this["producto_PrecioCompraSinIva"] = value; } }
         }
     }
 }
