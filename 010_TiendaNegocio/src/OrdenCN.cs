@@ -254,5 +254,71 @@ namespace TiendaNegocio
             foreach (KeyValuePair<int, int> f in faltan)
                 regularizaciones.Add(entrada_automatica(suborden.LineaDocFk.GetValueOrDefault(), suborden.TipoDoc.GetValueOrDefault(), dependiente, alm, art, f.Key, f.Value));
         }
+            /// <summary>
+        /// Stores a sub-order as the piece registration left it: the sub-order, its consumption
+        /// (rows removed in the form are deleted), each row's cut details, and the pieces
+        /// requested, all pointing at the sub-order.
+        /// </summary>
+        public static void Restablece_sub_orden(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection> detalle_consumo, ErpPiezasSolicitudCollection solicitudes)
+        {
+            Restablece_sub_orden(suborden, consumo, detalle_consumo, solicitudes, null, null);
+        }
+
+        /// <summary>
+        /// The same, and when given the work order made for the sub-order (pointed at it) and its
+        /// process steps (pointed at the order).
+        /// </summary>
+        public static void Restablece_sub_orden(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection> detalle_consumo, ErpPiezasSolicitudCollection solicitudes, ErpOrdenTrabajo orden, ErpDetalleProcesosCollection procesos)
+        {
+            suborden.Save();
+            int id = suborden.IdSuborden.GetValueOrDefault();
+            foreach (ErpConsumoSubOrden c in consumo)
+                if (!c.es.IsDeleted) c.SubOrdenFk = id;
+            consumo.Save();
+            if (detalle_consumo != null)
+                foreach (KeyValuePair<ErpConsumoSubOrden, ErpDetalleConsumoCollection> d in detalle_consumo)
+                {
+                    if (!d.Key.IdConsumo.HasValue) continue;
+                    foreach (ErpDetalleConsumo det in d.Value)
+                        if (!det.es.IsDeleted) det.ConsumoSubOrdenFk = d.Key.IdConsumo;
+                    d.Value.Save();
+                }
+            if (solicitudes != null)
+            {
+                foreach (ErpPiezasSolicitud s in solicitudes)
+                    if (!s.es.IsDeleted) s.SolicitudSubFk = id;
+                solicitudes.Save();
+            }
+            if (orden != null)
+            {
+                orden.SubOrdenFk = id;
+                orden.Save();
+                if (procesos != null)
+                {
+                    foreach (ErpDetalleProcesos p in procesos)
+                        if (!p.es.IsDeleted) p.OrdenFk = orden.IdOrden;
+                    procesos.Save();
+                }
+            }
+        }
+
+        /// <summary>
+        /// True when the other work orders of the order's sub-order are all finished, so its
+        /// consumption is final; otherwise sMotivo names those still open.
+        /// </summary>
+        public static bool Comprueba_Orden_Finalizada(int iIdOrden, ref string sMotivo)
+        {
+            ErpOrdenTrabajo orden = new ErpOrdenTrabajo();
+            if (!orden.LoadByPrimaryKey(iIdOrden) || orden.SubOrdenFk == null) return true;
+            ErpOrdenTrabajoCollection otras = new ErpOrdenTrabajoCollection();
+            otras.Query.Where(otras.Query.SubOrdenFk == orden.SubOrdenFk.Value & otras.Query.IdOrden != iIdOrden);
+            if (!otras.Query.Load()) return true;
+            string abiertas = "";
+            foreach (ErpOrdenTrabajo o in otras)
+                if (o.Estado.GetValueOrDefault() != (int)estado_orden.Finalizada) abiertas += (abiertas == "" ? "" : ", ") + o.IdOrden;
+            if (abiertas == "") return true;
+            sMotivo = "Órdenes sin finalizar: " + abiertas;
+            return false;
+        }
     }
 }
