@@ -50,5 +50,34 @@ namespace TiendaNegocio
                 "INSERT INTO ERP_CAJA_DETALLE (detalleCaja_caja_fk, detalleCaja_fApertura, detalleCaja_arqueada, detalleCaja_CambioInical, detallaCaja_CajeroApertura, detalleCaja_ejercicio) VALUES (@p0, @p1, 0, @p2, @p3, @p4)",
                 d.detalleCaja_caja_fk, fechaApertura, cambioInicial, cajero, fechaApertura.Year.ToString());
         }
+            /// <summary>Loads the till (ERP_CAJA) and its open session for the cashier (ERP_CAJA_DETALLE, opened now when there is none).</summary>
+        public static void InformacionActualCaja2(CajaDS caja, int iCajaId, string sCajero)
+        {
+            caja.ERP_CAJA_DETALLE.Clear();
+            caja.ERP_CAJA.Clear();
+            CargarCaja(caja, iCajaId);
+            caja.ERP_CAJA_DETALLE.ImportRow(ObtenerDetalleCajaActual(sCajero, iCajaId));
+        }
+
+        /// <summary>Saves what was edited of the open session (opening date, change float, remark) without closing it.</summary>
+        public static void GuardarSinCierre(CajaDS caja)
+        {
+            foreach (CajaDS.ERP_CAJA_DETTellaTow d in caja.ERP_CAJA_DETALLE)
+            {
+                if (d.RowState == System.Data.DataRowState.Deleted) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_CAJA_DETALLE SET detalleCaja_fApertura = @p1, detalleCaja_CambioInical = @p2, detallaCaja_observacion = @p3, detalleCaja_fModifica = @p4 WHERE detalleCaja_id = @p0",
+                    d.detalleCaja_id, d["detalleCaja_fApertura"], d["detalleCaja_CambioInical"], d["detallaCaja_observacion"], DateTime.Now);
+                d.AcceptChanges();
+            }
+        }
+
+        /// <summary>The query of a till session for the till's closing report (ListadoCaja).</summary>
+        public static BusinessObjects.ErpCajaDetalleQuery monta_join_caja_Movimientos(int iDetalleCajaId)
+        {
+            BusinessObjects.ErpCajaDetalleQuery q = new BusinessObjects.ErpCajaDetalleQuery("d");
+            q.Where(q.DetalleCajaId == iDetalleCajaId);
+            return q;
+        }
     }
 }

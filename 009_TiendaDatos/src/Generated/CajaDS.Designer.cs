@@ -75,6 +75,17 @@ namespace TiendaDatos {
             public decimal detalleCaja_CambioInical { get { return ((decimal)(this["detalleCaja_CambioInical"])); } set { this["detalleCaja_CambioInical"] = value; } }
             public string detallaCaja_CajeroApertura { get { return ((string)(this["detallaCaja_CajeroApertura"])); } set { this["detallaCaja_CajeroApertura"] = value; } }
             public string detallaCaja_observacion { get { return ((string)(this["detallaCaja_observacion"])); } set { this["detallaCaja_observacion"] = value; } }
+            public decimal detalleCaja_devoluciones { get { return ((decimal)(this["detalleCaja_devoluciones"])); } set { this["detalleCaja_devoluciones"] = value; } }
+            public int detalleCaja_numDevoluciones { get { return ((int)(this["detalleCaja_numDevoluciones"])); } set { this["detalleCaja_numDevoluciones"] = value; } }
+            public int detalleCaja_numVentasTotal { get { return ((int)(this["detalleCaja_numVentasTotal"])); } set { this["detalleCaja_numVentasTotal"] = value; } }
+            public decimal detalleCaja_totalReal { get { return ((decimal)(this["detalleCaja_totalReal"])); } set { this["detalleCaja_totalReal"] = value; } }
+            public decimal detalleCaja_totalPagadoCajaReal { get { return ((decimal)(this["detalleCaja_totalPagadoCajaReal"])); } set { this["detalleCaja_totalPagadoCajaReal"] = value; } }
+            public decimal detalleCaja_descuadreTotalReal { get { return ((decimal)(this["detalleCaja_descuadreTotalReal"])); } set { this["detalleCaja_descuadreTotalReal"] = value; } }
+            public decimal detalleCaja_totalPagadoCaja { get { return ((decimal)(this["detalleCaja_totalPagadoCaja"])); } set { this["detalleCaja_totalPagadoCaja"] = value; } }
+            public global::System.DateTime detalleCaja_fCierra { get { return ((global::System.DateTime)(this["detalleCaja_fCierra"])); } set { this["detalleCaja_fCierra"] = value; } }
+            public global::System.DateTime detalleCaja_fModifica { get { return ((global::System.DateTime)(this["detalleCaja_fModifica"])); } set { this["detalleCaja_fModifica"] = value; } }
+            public string detallaCaja_arqueadaModifica { get { return ((string)(this["detallaCaja_arqueadaModifica"])); } set { this["detallaCaja_arqueadaModifica"] = value; } }
+            public string detalleCaja_CajeroCierra { get { return ((string)(this["detalleCaja_CajeroCierra"])); } set { this["detalleCaja_CajeroCierra"] = value; } }
         }
 
         public partial class ERP_CJ_DETALLE_CONTADODataTable : TablaTipada<ERP_CJ_DETALLE_CONTADORow> {
