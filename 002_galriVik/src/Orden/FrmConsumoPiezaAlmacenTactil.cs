@@ -1,3 +1,4 @@
+using mboxTactil = ControlFormulario.mboxTactil;
 using System;
 using System.Collections;
 using System.Collections.Generic;

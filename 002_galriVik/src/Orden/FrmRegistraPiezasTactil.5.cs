@@ -1,3 +1,4 @@
+using mboxTactil = ControlFormulario.mboxTactil;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BusinessObjects;
