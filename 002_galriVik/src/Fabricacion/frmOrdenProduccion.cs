@@ -55,6 +55,12 @@ namespace galriVik.Fabricacion
             }
         }
 
+        /// <summary>The order just saved in the collection (the part of an order left to make), to choose its recipe.</summary>
+        public frmOrdenProduccion(ErpOrdenProduccionCollection coleccion)
+            : this(coleccion.Count > 0 ? coleccion[coleccion.Count - 1].OrdenId.GetValueOrDefault(-1) : -1)
+        {
+        }
+
         private void CargaEscandallos()
         {
             cmbEscandallo.Items.Clear();

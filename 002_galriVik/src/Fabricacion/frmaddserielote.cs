@@ -14,6 +14,7 @@ namespace galriVik.Fabricacion
     public class frmaddserielote : ControlFormulario.FormBase
     {
         public List<Lotes> AdmLotes = new List<Lotes>();
+        public string[] Seleccionados_Series = null;
 
         protected readonly decimal cantidad;
         protected TextBox txtLote;
@@ -26,8 +27,16 @@ namespace galriVik.Fabricacion
         {
             this.cantidad = cantidad;
             InitializeComponent();
-            lblLote.Text = es_lote ? "Lote :" : "Nº de serie :";
+            lblLote.Text = es_lote ? "Lote :" : "Nº de serie (uno por línea) :";
             dtCaducidad.Enabled = es_lote;
+            if (!es_lote)
+            {
+                txtLote.Multiline = true;
+                dtCaducidad.Visible = false;
+                txtLote.ScrollBars = ScrollBars.Vertical;
+                txtLote.Height = 60;
+                lblLote.Height = 30;
+            }
         }
 
         private void InitializeComponent()
@@ -69,6 +78,19 @@ namespace galriVik.Fabricacion
             if (txtLote.Text.Trim() == "")
             {
                 mbox.msgbox("Indique el lote", false);
+                return;
+            }
+            if (txtLote.Multiline)
+            {
+                string[] series = txtLote.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                if (series.Length != (int)cantidad)
+                {
+                    mbox.msgbox("Indique " + cantidad.ToString("n0") + " números de serie", false);
+                    return;
+                }
+                Seleccionados_Series = series;
+                DialogResult = DialogResult.OK;
+                Close();
                 return;
             }
             Lotes l = new Lotes();

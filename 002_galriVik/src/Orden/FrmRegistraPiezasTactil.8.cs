@@ -91,7 +91,7 @@ namespace galriVik.Orden
                             }
                             // Answering No leaves the switch at once. No stock is entered and no
                             // consumption is recorded for this selection.
-                            if (TiendaComun.mboxTactil.msgbox("Se van a Introducir estas Piezas en el Almacén por falta de Disponibilidad, ¿Deseas Continuar?" + Environment.NewLine + Environment.NewLine + st, "Entrada Almacén", MessageBoxButtons.YesNo,MessageBoxIcon.Question, false) == DialogResult.No)
+                            if (mboxTactil.msgbox("Se van a Introducir estas Piezas en el Almacén por falta de Disponibilidad, ¿Deseas Continuar?" + Environment.NewLine + Environment.NewLine + st, "Entrada Almacén", MessageBoxButtons.YesNo,MessageBoxIcon.Question, false) == DialogResult.No)
                             {
                                 break;
                             }
@@ -146,7 +146,7 @@ namespace galriVik.Orden
                             {
                                 st += "Piezas: " + item.Value.ToString("n0") + ", Medida:  " + item.Key.ToString("n0") + Environment.NewLine;
                             }
-                            if (TiendaComun.mboxTactil.msgbox("Se van a Introducir estas Piezas en el Almacén por falta de Disponibilidad, ¿Deseas Continuar?" + Environment.NewLine + Environment.NewLine + st, "Entrada Almacén", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.No)
+                            if (mboxTactil.msgbox("Se van a Introducir estas Piezas en el Almacén por falta de Disponibilidad, ¿Deseas Continuar?" + Environment.NewLine + Environment.NewLine + st, "Entrada Almacén", MessageBoxButtons.YesNo, MessageBoxIcon.Question, false) == DialogResult.No)
                             {
                                 break;
                             }

@@ -1,3 +1,4 @@
+using MovimientosCaja = galriVik.Informes2.MovimientosCaja.MovimientosCaja;
 using System;
 using DevExpress.XtraScheduler;
 using System.Collections.Generic;

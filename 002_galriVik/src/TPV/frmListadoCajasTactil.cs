@@ -1,3 +1,4 @@
+using ListadoCaja = galriVik.Informes2.ListadoCaja.ListadoCaja;
 using BusinessObjects;
 using KeyData = TiendaComun.KeyData;
 using System;
