@@ -1673,5 +1673,16 @@ namespace TiendaNegocio
                 "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
                 iCajaId);
         }
+            /// <summary>
+        /// Loads the serial numbers sold on the line, none ticked yet, for choosing those returned;
+        /// with iSoloSinDevolver other than 0, only those no later return line took back.
+        /// </summary>
+        public static void cargarNumerosSerieDevolucionLineaEST(AlbaranClienteDS albaran, int iIdLinea, int iSoloSinDevolver)
+        {
+            string sql = "SELECT lineaSerie_id, lineaSerie_linea_fk, lineaSerie_numSerie, CAST(0 AS bit) AS lineaSerie_seleccionada FROM ERP_ALB_CLI_LINEA_SERIES WHERE lineaSerie_linea_fk = @p0";
+            if (iSoloSinDevolver != 0)
+                sql += " AND lineaSerie_numSerie NOT IN (SELECT s.lineaSerie_numSerie FROM ERP_ALB_CLI_LINEA_SERIES s JOIN ERP_ALBARAN_CLIENTE_LINEAS_DEVOLUCION d ON d.id_linea_devolucion = s.lineaSerie_linea_fk WHERE d.id_linea_orginal = @p0)";
+            ConsultaCN.Rellenar(albaran.ERP_ALB_CLI_LINEA_SERIES, ConfigSQL.Empresa, sql + " ORDER BY lineaSerie_numSerie", iIdLinea);
+        }
     }
 }

@@ -548,7 +548,8 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_ALB_CLI_LINEA_SERIESDataTable : TablaTipada<ERP_ALB_CLI_LINEA_SERIESRow> {
-            public ERP_ALB_CLI_LINEA_SERIESDataTable() : base("ERP_ALB_CLI_LINEA_SERIES", "lineaSerie_id:Int32*,lineaSerie_linea_fk:Int32,lineaSerie_numSerie:String,lineaSerie_seleccionada:String-") { }
+            public ERP_ALB_CLI_LINEA_SERIESDataTable() : base("ERP_ALB_CLI_LINEA_SERIES", "lineaSerie_id:Int32*,lineaSerie_linea_fk:Int32,lineaSerie_numSerie:String,lineaSerie_seleccionada:Boolean-") { }
+            public global::System.Data.DataColumn lineaSerie_idColumn { get { return this.Columns["lineaSerie_id"]; } }
             internal ERP_ALB_CLI_LINEA_SERIESDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_ALB_CLI_LINEA_SERIESRow NewERP_ALB_CLI_LINEA_SERIESRow() { return this.NewTypedRow(); }
             public void AddERP_ALB_CLI_LINEA_SERIESRow(ERP_ALB_CLI_LINEA_SERIESRow row) { this.Add(row); }
@@ -563,7 +564,7 @@ namespace TiendaDatos {
             public int lineaSerie_id { get { return ((int)(this["lineaSerie_id"])); } set { this["lineaSerie_id"] = value; } }
             public int lineaSerie_linea_fk { get { return ((int)(this["lineaSerie_linea_fk"])); } set { this["lineaSerie_linea_fk"] = value; } }
             public string lineaSerie_numSerie { get { return ((string)(this["lineaSerie_numSerie"])); } set { this["lineaSerie_numSerie"] = value; } }
-            public string lineaSerie_seleccionada { get { return ((string)(this["lineaSerie_seleccionada"])); } set { this["lineaSerie_seleccionada"] = value; } }
+            public bool lineaSerie_seleccionada { get { return ((bool)(this["lineaSerie_seleccionada"])); } set { this["lineaSerie_seleccionada"] = value; } }
         }
 
         public partial class ERP_PRESUP_ALBARAN_CLIENTEDataTable : TablaTipada<ERP_PRESUP_ALBARAN_CLIENTERow> {
