@@ -251,6 +251,29 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = @p0", iIdMovimiento);
         }
 
+        // The payments on account of the conciliation: collections of the period (movCaja_Fecha is
+        // text, compared as a date) not made through a receipt, of one customer, of every customer
+        // or of none.
+        private const string PagosACuenta = "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo IS NULL AND movCaja_cantidad > 0 AND CAST(movCaja_Fecha AS datetime) BETWEEN @p0 AND @p1";
+
+        /// <summary>The customer's payments on account between the two dates.</summary>
+        public static void ObtenerMovCajaPagosClienteFechas(MovCajaDS ds, int iCodCliente, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND movCaja_CodCliente = @p2 ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta, iCodCliente.ToString());
+        }
+
+        /// <summary>Every customer's payments on account between the two dates.</summary>
+        public static void ObtenerMovCajaPagosTodosClienteFechas(MovCajaDS ds, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND movCaja_CodCliente IS NOT NULL ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta);
+        }
+
+        /// <summary>The payments on account with no customer between the two dates.</summary>
+        public static void ObtenerMovCajaPagosClienteNuloFechas(MovCajaDS ds, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, PagosACuenta + " AND (movCaja_CodCliente IS NULL OR movCaja_CodCliente = '') AND movCaja_CodProveedor IS NULL ORDER BY CAST(movCaja_Fecha AS datetime)", desde, hasta);
+        }
+
         /// <summary>
         /// A receipt with no invoice collected in the management of collections (it does not go
         /// through the till's cash): the movement, for the customer, naming the receipt; its id.
@@ -274,6 +297,42 @@ namespace TiendaNegocio
             m.CecontaContab = bContabilizado;
             m.Save();
             return m.MovCajaId.GetValueOrDefault(-1);
+        }
+
+        /// <summary>
+        /// Collects iImporte of the delivery note at the till: a collection movement (method, till,
+        /// cashier, date and key from datos, as the payment form gives them) on the note, and
+        /// the note's pending amount lowered by it (paid when nothing is left).
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran_importe_asigando(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte)
+        {
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, dImporte, 0);
+        }
+
+        private static void Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, decimal dImporte, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran) || dImporte == 0) return;
+            ErpMovimientoCaja m = ReciboCN.Apunte(dImporte, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = a.AlbaranClienteSerie.Trim() + "\\" + a.AlbaranClienteNum.GetValueOrDefault() + "\\" + a.AlbaranClienteEjercicio.Trim();
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Albaran;
+            m.MovCajaCodCliente = a.AlbaranClienteCodCliente;
+            m.Save();
+            a.AlbaranClientePendiente = a.AlbaranClientePendiente.GetValueOrDefault() - dImporte;
+            a.AlbaranClienteAlbaranPagado = a.AlbaranClientePendiente.GetValueOrDefault() == 0;
+            a.Save();
+        }
+
+        /// <summary>
+        /// Collects what is pending of the delivery note (see Apunte_Cobrar_Albaran_importe_asigando),
+        /// grouped under iIdAgrupa when it is given; bDevolucion books it as money given back.
+        /// </summary>
+        public static void Apunte_Cobrar_Albaran(int iIdAlbaran, int iUsuario, string sObservaciones, Dictionary<string, string> datos, bool bDevolucion, int iIdAgrupa)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            decimal pendiente = a.AlbaranClientePendiente.GetValueOrDefault();
+            Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, bDevolucion ? -pendiente : pendiente, iIdAgrupa);
         }
     }
 }

@@ -14,6 +14,49 @@ namespace TiendaNegocio
     /// </summary>
     public partial class ProductoCN
     {
+        /// <summary>How many products have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_agente1_fk = @p0 OR producto_agente2_fk = @p0 OR producto_agente3_fk = @p0", iIdAgente));
+        }
+
+        /// <summary>
+        /// Saves the breakdown of a line's components (the movements of each component of a
+        /// product sold or returned on the line idLinea, when above 0) with the serial numbers and
+        /// lots chosen for each component, keyed by the component's child id: each serial as a
+        /// breakdown serial (ERP_DESGLOSE_SERIE, the product's serial found by its number) and each
+        /// lot as a breakdown lot (ERP_DESGLOSE_LOTES) of the component's movement.
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection movimientos, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int idLinea)
+        {
+            foreach (ErpMovimientosComponentes m in movimientos)
+                if (idLinea > 0) m.MovimientosComponentesLineaAlb = idLinea;
+            movimientos.Save();
+            foreach (ErpMovimientosComponentes m in movimientos)
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                int padre = m.MovimientosComponentesIdLinea.GetValueOrDefault();
+                List<string> numeros;
+                if (series != null && series.TryGetValue(hijo, out numeros))
+                    foreach (string numero in numeros)
+                    {
+                        object serie = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                            "SELECT TOP 1 prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1",
+                            m.MovimientosComponentesCodarticulo, numero);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, @p3)",
+                            padre, hijo, serie, true);
+                    }
+                List<Lotes> lista;
+                if (lotes != null && lotes.TryGetValue(hijo, out lista))
+                    foreach (Lotes l in lista)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_LOTES (desglose_lote_padre, desglose_lote_id_entrada, desglose_loteNumlote, desglose_lote_cantidad, desglose_lote_FechaCaducidad, desglose_lote_ubicacion, desglose_lote_cajas, desglose_lote_FSalida) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                            padre, l.id_entrada, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, DateTime.Now);
+            }
+        }
+
         /// <summary>
         /// These flags are passed to every sale and purchase query in this class.
         /// </summary>
@@ -575,6 +618,84 @@ namespace TiendaNegocio
             return movimientos_desglose(idLinea, 2);
         }
 
+        /// <summary>
+        /// The article's product id when it has accessories (ERP_PRODUCTO_ACCESORIOS rows under it,
+        /// ProdAccesorioIdArticulo), or -1 when it has none.
+        /// </summary>
+        public static int Articulo_Con_Accesorios(string cod_art)
+        {
+            ErpProducto p = PorCodigo(cod_art);
+            if (p == null) return -1;
+            ErpProductoAccesoriosCollection accesorios = new ErpProductoAccesoriosCollection();
+            accesorios.Query.Where(accesorios.Query.ProdAccesorioIdArticulo == p.ProductoId.GetValueOrDefault());
+            return accesorios.Query.Load() ? p.ProductoId.GetValueOrDefault() : -1;
+        }
+
+        /// <summary>The ids (ERP_PRODUCTO_SERIE) of the charged article's serial numbers in the list.</summary>
+        public static List<int> Devuelve_IDS_Series(ErpObrCargosMateriales cargo, List<string> series)
+        {
+            List<int> ids = new List<int>();
+            foreach (string numSerie in series)
+            {
+                object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", cargo.CodigoArt, numSerie);
+                if (id != null) ids.Add(Convert.ToInt32(id));
+            }
+            return ids;
+        }
+
+        /// <summary>
+        /// Sets the stock state of the charged article's serial numbers as the serial picker left
+        /// them: true in stock (1), false out of it (0).
+        /// </summary>
+        public static void ActualizarSeriesProductoVentaCargo(ErpObrCargosMateriales cargo, Dictionary<string, bool> series)
+        {
+            foreach (KeyValuePair<string, bool> serie in series)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_CodProducto = @p1 AND prodSerie_NumSerie = @p2", serie.Value ? 1 : 0, cargo.CodigoArt, serie.Key);
+        }
+
+        /// <summary>
+        /// A deleted charge gives back its serial numbers (ERP_CARGO_SERIE): in stock again after a
+        /// charge, out of stock again after a return (negative quantity).
+        /// </summary>
+        public static void ActualizarSeriesDeCargoEliminado(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_id IN (SELECT producto_serie_fk FROM ERP_CARGO_SERIE WHERE cargo_fk = @p1)", cargo.Cantidad.GetValueOrDefault() >= 0 ? 1 : 0, cargo.Id.GetValueOrDefault());
+        }
+
+        /// <summary>Removes the charge's links to serial numbers (ERP_CARGO_SERIE).</summary>
+        public static void Reinicia_Series_Cargo(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_CARGO_SERIE WHERE cargo_fk = @p0", cargo.Id.GetValueOrDefault());
+        }
+
+        /// <summary>Breakdown components of a job's material charge (ERP_OBR_CARGOS_MATERIALES).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_obra(int idCargo)
+        {
+            return movimientos_desglose(idCargo, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.ObrasMateriales);
+        }
+
+        /// <summary>
+        /// The serial numbers that the components of a job's material charge took out of stock: for
+        /// each component product (MovimientosComponentesIdHijo) with a stock movement, the serials
+        /// recorded with that movement (ERP_MOVIMIENTO_SERIE).
+        /// </summary>
+        public static Dictionary<int, List<string>> devuelve_series_desglose_obra(int idCargo)
+        {
+            Dictionary<int, List<string>> series = new Dictionary<int, List<string>>();
+            foreach (ErpMovimientosComponentes linea in devuelve_movimientos_desglose_obra(idCargo))
+            {
+                if (linea.MovimientosComponentesIdMov.GetValueOrDefault() <= 0) continue;
+                ErpMovimientoSerieCollection col = new ErpMovimientoSerieCollection();
+                col.Query.Where(col.Query.SeriemovimientoMovFk == linea.MovimientosComponentesIdMov.Value);
+                if (!col.Query.Load()) continue;
+                int hijo = linea.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (!series.ContainsKey(hijo)) series.Add(hijo, new List<string>());
+                foreach (ErpMovimientoSerie s in col)
+                    series[hijo].Add(s.SeriemovimientoNumser);
+            }
+            return series;
+        }
+
         private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
         {
             ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();
@@ -838,15 +959,6 @@ namespace TiendaNegocio
             return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa) ?? 0m);
         }
 
-        /// <summary>The product's id when it has accessories (ERP_PRODUCTO_ACCESORIOS), else -1.</summary>
-        public static int Articulo_Con_Accesorios(string sCodProducto)
-        {
-            ErpProducto p = PorCodigo(sCodProducto);
-            if (p == null) return -1;
-            ErpProductoAccesoriosCollection acc = new ErpProductoAccesoriosCollection();
-            acc.Query.Where(acc.Query.ProdAccesorioIdArticulo == p.ProductoId.GetValueOrDefault());
-            return acc.Query.Load() ? p.ProductoId.GetValueOrDefault() : -1;
-        }
 
         /// <summary>The codes of the products that carry the barcode (or that code), so the user picks one when there are several.</summary>
         public static string[] Dev_Cod_Barras_Repetido(string sCodigo)
@@ -955,12 +1067,6 @@ namespace TiendaNegocio
             }
         }
 
-        /// <summary>The same with the lots chosen for each component, which go out of stock with the component's own movement.</summary>
-        public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int iIdLinea)
-        {
-            ActualizarDesglose(componentes, series, iIdLinea);
-        }
-
         /// <summary>Serial numbers marked in the list (value 5 is "1") of the product, as their ERP_PRODUCTO_SERIE ids.</summary>
         private static List<int> SeriesNuevas(string sCodProducto, Dictionary<string, List<string>> datosSeries)
         {
@@ -998,6 +1104,135 @@ namespace TiendaNegocio
             foreach (int id in SeriesNuevas(componente.MovimientosComponentesCodarticulo, datosSeries))
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, 1)",
                     componente.MovimientosComponentesLineaAlb, componente.MovimientosComponentesIdHijo, id);
+        }
+
+
+        /// <summary>
+        /// Sets the product's last purchase date to the date of its latest supplier note, leaving
+        /// out line iIdLineaExcluida (0: none), as when that line is removed or changes product.
+        /// </summary>
+        public static void RestableceFechaUltimaCompra(string sCodArticulo, int iIdLineaExcluida)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRODUCTO SET producto_ultimacompra = (SELECT MAX(a.AlbProveedor_Fecha) FROM ERP_ALBARAN_PROVEEDOR a INNER JOIN ERP_ALB_PROV_LINEAS l ON l.APLinea_AlbProveedor_fk = a.AlbProveedor_Id " +
+                "WHERE l.APLinea_CodArticulo = @p0 AND l.APLinea_Id <> @p1 AND l.APLinea_Cantidad > 0) WHERE producto_codigo = @p0", sCodArticulo, iIdLineaExcluida);
+        }
+
+        /// <summary>The last purchase date of the product that line iIdLinea had before it changed product.</summary>
+        public static void RestableceFechaUltimaCompraLinea(string sCodArticuloAnterior, int iIdLinea)
+        {
+            RestableceFechaUltimaCompra(sCodArticuloAnterior, iIdLinea);
+        }
+
+        private static DateTime? FechaSerie(List<string> d, int i) { DateTime f; return d.Count > i && d[i] != "-1" && DateTime.TryParse(d[i], out f) ? f : (DateTime?)null; }
+        private static int? EnteroSerie(List<string> d, int i) { int n; return d.Count > i && d[i] != "-1" && int.TryParse(d[i], out n) ? n : (int?)null; }
+        private static decimal? DecimalSerie(List<string> d, int i) { decimal n; return d.Count > i && d[i] != "-1" && decimal.TryParse(d[i], out n) ? n : (decimal?)null; }
+        private static string TextoSerie(List<string> d, int i) { return d.Count > i && d[i] != "-1" ? d[i] : null; }
+
+        /// <summary>
+        /// Enters into stock the serial numbers a supplier note line brings in, each with the
+        /// details the serial dialog gave by position (manufacture date, agent, maker, efficiency,
+        /// capacity, state, -, frame, km, ITV, registration, colour, cubic capacity, price, detail,
+        /// hp, VAT); a serial already there for the product is updated.
+        /// </summary>
+        public static void ActualizarSeriesProducto(int iIdLinea, Dictionary<string, List<string>> series)
+        {
+            if (series == null || series.Count == 0) return;
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea)) return;
+            ErpAlbaranProveedor alb = new ErpAlbaranProveedor();
+            alb.LoadByPrimaryKey(linea.APLineaAlbProveedorFk.GetValueOrDefault());
+            foreach (KeyValuePair<string, List<string>> s in series)
+            {
+                List<string> d = s.Value ?? new List<string>();
+                ErpProductoSerie serie = new ErpProductoSerie();
+                serie.Query.Where(serie.Query.ProdSerieCodProducto == linea.APLineaCodArticulo & serie.Query.ProdSerieNumSerie == s.Key);
+                if (!serie.Query.Load())
+                {
+                    serie = new ErpProductoSerie();
+                    serie.AddNew();
+                    serie.ProdSerieCodProducto = linea.APLineaCodArticulo;
+                    serie.ProdSerieNumSerie = s.Key;
+                }
+                serie.ProdSerieCodAlmacen = linea.APLineaCodAlmacen;
+                serie.ProdSerieFechaEntrada = alb.AlbProveedorFecha;
+                serie.ProdSerieFechaFabricacion = FechaSerie(d, 0);
+                serie.ProdSerieAgente = EnteroSerie(d, 1);
+                serie.ProdSerieFabricante = EnteroSerie(d, 2);
+                serie.ProdSerieEficacia = EnteroSerie(d, 3);
+                serie.ProdSerieCapacidad = EnteroSerie(d, 4);
+                serie.ProdSerieEstado = EnteroSerie(d, 5) ?? 0;
+                serie.ProdSerieBastidor = TextoSerie(d, 7);
+                serie.ProdSerieKm = DecimalSerie(d, 8);
+                serie.ProdSerieItv = FechaSerie(d, 9);
+                serie.ProdSerieFechamatricula = FechaSerie(d, 10);
+                serie.ProdSerieColor = TextoSerie(d, 11);
+                serie.ProdSerieCilindrada = TextoSerie(d, 12);
+                serie.ProdSeriePrecio = DecimalSerie(d, 13);
+                serie.ProdSerieCv = TextoSerie(d, 15);
+                serie.ProdSerieIva = DecimalSerie(d, 16);
+                serie.Save();
+            }
+        }
+
+        /// <summary>
+        /// The pieces (lengths) a supplier note line brings in, replacing those it had; the
+        /// regularisations it settles are marked as settled by the line.
+        /// </summary>
+        public static void ActualizarPiezasProducto(int iIdLinea, ErpVistaPiezasComprasCollection piezas, ErpVistaPiezasRegularizacionCollection regularizacion, int iDependiente)
+        {
+            EliminaPiezas(iIdLinea);
+            if (piezas != null)
+                foreach (ErpVistaPiezasCompras p in piezas)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                        "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, linea_prov_fk, cantidad) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                        p.CodigoArt, p.CodigoAlm, p.PaqueteFk, p.Medida, iIdLinea, p.Piezas);
+            if (regularizacion != null)
+                foreach (ErpVistaPiezasRegularizacion r in regularizacion)
+                    if (r.Seleccionado.GetValueOrDefault())
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "UPDATE ERP_PIEZAS_REGULARIZACION SET regulada = 1, usuario_regula = @p2, linea_alb_prov_fk = @p1 WHERE id_regula = @p0",
+                            r.IdRegula, iIdLinea, iDependiente.ToString());
+        }
+
+        /// <summary>Removes the pieces a supplier note line brought in.</summary>
+        public static void EliminaPiezas(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE linea_prov_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>True when the product is made to measure in the shop (producto_mecanizado): its lines ask for the cutting and machining.</summary>
+        public static bool Producto_Manufactura(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p != null && p.ProductoMecanizado.GetValueOrDefault();
+        }
+
+
+        /// <summary>
+        /// Fills a module line from the product typed: code, description, family, cost, sale price 1 and its
+        /// VAT, a quantity of one when it has none, and the line's totals for that quantity.
+        /// </summary>
+        public static void InsertaDatosEnModulo(string sCodProducto, TiendaDatos.ModulosDS.ERP_MODULO_LINEASRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            decimal porcIva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["modLinea_CodArt"] = p.ProductoCodigo;
+            linea["modLinea_Descripcion"] = p.ProductoDescripcion ?? "";
+            linea["modLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["modLinea_Costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["modLinea_Precio"] = precio;
+            linea["modLinea_PorcIVA"] = porcIva;
+            linea["modLinea_PrecioIva"] = precio * (1 + porcIva / 100);
+            if (linea.IsNull("modLinea_Cantidad") || (decimal)linea["modLinea_Cantidad"] == 0) linea["modLinea_Cantidad"] = 1m;
+            decimal cantidad = (decimal)linea["modLinea_Cantidad"];
+            linea["modLinea_Total"] = precio * cantidad;
+            linea["modLinea_CuotaIva"] = precio * porcIva / 100;
+            linea["modLinea_CuotaIvaTotal"] = precio * cantidad * porcIva / 100;
+            linea["modLinea_TotalIva"] = precio * cantidad * (1 + porcIva / 100);
         }
     }
 }

@@ -19,6 +19,7 @@ using Ionic.Zip;
 using galriVik.Facturas;
 using galriVik.Presupuestos;
 using EntitySpaces.Interfaces;
+using KeyData = TiendaComun.KeyData;
 
 namespace galriVik.Obras
 {
@@ -404,7 +405,7 @@ namespace galriVik.Obras
                     var serie = erpprestemp.PresupuestoSerie;
                     var numserie = erpprestemp.PresupuestoNum;
                     PresupuestoCN.es_presupuesto_albaraneado(serie, numserie.GetValueOrDefault(),
-                        erpprestemp.PresupuestoEjercicio, out albaran, out linea, out empresa);
+                        erpprestemp.PresupuestoEjercicio, ref albaran, ref linea, ref empresa);
 
                     // A line value other than -1 means the quote is on a delivery note. The whole
                     // operation stops at the first such quote, before any quote is changed.
