@@ -2074,5 +2074,18 @@ namespace TiendaNegocio
                 SelectAlbaranes + " WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Fecha >= @p2 AND albaranCliente_Fecha < @p3 ORDER BY albaranCliente_Num",
                 serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
         }
+            /// <summary>The dry cleaner's hangers, numbered from 1 (empresa_perchero of the company; 0 when unset).</summary>
+        public static int numero_perchero()
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_perchero FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            return o == null ? 0 : Convert.ToInt32(o);
+        }
+
+        /// <summary>Days from taking a garment in to its pickup (empresa_dias_recogida of the company; 0 when unset).</summary>
+        public static int dias_recogida()
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_dias_recogida FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            return o == null ? 0 : Convert.ToInt32(o);
+        }
     }
 }

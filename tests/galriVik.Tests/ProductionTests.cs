@@ -48,5 +48,21 @@ namespace galriVik.Tests
             Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_ORDEN_TRABAJO WHERE id_orden = " + id)));
             Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_DETALLE_PROCESOS WHERE orden_fk = " + id)));
         }
+            // The piece forms' automatic entry: pieces missing from the warehouse enter it for the
+        // document line, and cancelling the registration takes them out again.
+        [Fact]
+        public void Missing_pieces_enter_stock_for_the_line_and_cancelling_removes_them()
+        {
+            BusinessObjects.ErpPiezasRegularizacion reg = OrdenCN.entrada_automatica(7001, 1, 1, "01", "0001", 2500, 3);
+
+            Assert.Equal(3, Convert.ToInt32(caja.Valor("SELECT cantidad FROM ERP_PIEZAS_COMPRAS WHERE id_entrada = " + reg.ComprasFk)));
+            Assert.Equal(2500, Convert.ToInt32(caja.Valor("SELECT medida FROM ERP_PIEZAS_REGULARIZACION WHERE linea_doc_fk = 7001 AND tipoc_doc = 1")));
+            Assert.Equal("Producto de ejemplo", reg.NombreArt);
+
+            OrdenCN.elimina_regularizaciones(new List<BusinessObjects.ErpPiezasRegularizacion> { reg });
+
+            Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_PIEZAS_COMPRAS WHERE id_entrada = " + reg.ComprasFk)));
+            Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_PIEZAS_REGULARIZACION WHERE linea_doc_fk = 7001")));
+        }
     }
 }
