@@ -987,5 +987,19 @@ namespace TiendaNegocio
             }
             return id;
         }
+            /// <summary>
+        /// True when the invoice's delivery notes are mixed: some made at the till (tied to a till
+        /// session, albaranCliente_detallecaja_fk) and some made in administration.
+        /// </summary>
+        public static bool CompruebaAlbaranMixto(List<int> idsAlbaran)
+        {
+            bool tpv = false, administracion = false;
+            foreach (int id in idsAlbaran)
+            {
+                object caja = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT albaranCliente_detallecaja_fk FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", id);
+                if (caja != null && Convert.ToInt32(caja) > 0) tpv = true; else administracion = true;
+            }
+            return tpv && administracion;
+        }
     }
 }
