@@ -1173,6 +1173,13 @@ namespace TiendaNegocio
             return o == null ? -1 : Convert.ToInt32(o);
         }
 
+        /// <summary>Id of the last sale of the series and year; -1 when it has none.</summary>
+        public static int numUltimaVenta(string sSerie, string sEjercicio)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(albaranCliente_Id) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1", sSerie, sEjercicio);
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
+
         /// <summary>Id of the last sale of the series and year made at the till; -1 when it has none.</summary>
         public static int numUltimaVentaCaja(string sSerie, string sEjercicio, int iCajaId)
         {
