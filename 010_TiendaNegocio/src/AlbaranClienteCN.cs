@@ -2094,5 +2094,58 @@ namespace TiendaNegocio
             object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_dias_recogida FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
             return o == null ? 0 : Convert.ToInt32(o);
         }
+            /// <summary>
+        /// The bakery's delivery notes from a route's load proposal: one note per customer of the
+        /// route that has products in the proposal (ERP_PROPUESTA_CARGA_DETALLE_CARGA of its row),
+        /// dated fecha, in the series given or, with bSerieCliente, the customer's own series when
+        /// it has one; each product at the customer's price, the note totalled and numbered.
+        /// </summary>
+        public static void Generar_Albaran_desde_panaderia(string sSerie, int iPropuesta, int iDependiente, DateTime dtFecha, string sUsuario, bool bSerieCliente)
+        {
+            ErpPropuestaCargaDetalleRutaCollection clientes = new ErpPropuestaCargaDetalleRutaCollection();
+            clientes.Query.Where(clientes.Query.IdCabeceraFk == iPropuesta);
+            clientes.Query.OrderBy(clientes.Query.Orden.Ascending);
+            if (!clientes.Query.Load()) return;
+            foreach (ErpPropuestaCargaDetalleRuta c in clientes)
+            {
+                ErpPropuestaCargaDetalleCargaCollection carga = new ErpPropuestaCargaDetalleCargaCollection();
+                carga.Query.Where(carga.Query.IdDetPropuesta == c.Id.GetValueOrDefault() & carga.Query.Cantidad > 0);
+                if (!carga.Query.Load()) continue;
+                string codCliente = c.CodCliente.GetValueOrDefault().ToString();
+                string serie = sSerie;
+                if (bSerieCliente)
+                {
+                    object s = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cliente_seriepordefecto FROM ERP_CLIENTE WHERE cliente_codigo = @p0", codCliente);
+                    if (s != null && s.ToString().Trim() != "") serie = s.ToString().Trim();
+                }
+                AlbaranClienteDS ds = new AlbaranClienteDS();
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+                cab.albaranCliente_Serie = serie;
+                cab.albaranCliente_Ejercicio = dtFecha.Year.ToString();
+                cab.albaranCliente_Fecha = dtFecha;
+                cab.albaranCliente_CodCliente = codCliente;
+                cab["albaranCliente_cajeroAlta"] = iDependiente.ToString();
+                ClienteCN.InsertarDatosClienteAlbaran(codCliente, cab);
+                ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
+                foreach (ErpPropuestaCargaDetalleCarga l in carga)
+                {
+                    AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                    linea["AlbCliLinea_albaran_fk"] = cab.albaranCliente_Id;
+                    linea.AlbCliLinea_CodAlmacen = UsuarioData.Almacen;
+                    linea.AlbCliLinea_Cantidad = l.Cantidad.GetValueOrDefault();
+                    linea.AlbCliLinea_DctoLineal = 0;
+                    ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+                    ProductoCN.InsertaDatosEnAlbaranClienteTPV(l.CodArticulo, linea, codCliente, "", TarifasCN.ModoTarifa.NORMAL, true);
+                }
+                decimal baseImp, iva, re;
+                ObtenerDesgloseIva(ds.ERP_ALBARAN_CLIENTE_LINEAS, !cab.IsNull("albaranCliente_cliaplicaRE") && cab.albaranCliente_cliaplicaRE, out baseImp, out iva, out re, true);
+                cab.albaranCliente_BaseImp = baseImp;
+                cab.albaranCliente_IVA = iva;
+                cab.albaranCliente_Importe = cab.albaranCliente_totalCobrar = baseImp + iva + re;
+                cab.albaranCliente_Pendiente = cab.albaranCliente_Importe;
+                cab["albaranCliente_userAlta"] = sUsuario;
+                ActualizarDatos(ds, iDependiente);
+            }
+        }
     }
 }
