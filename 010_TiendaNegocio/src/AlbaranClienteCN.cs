@@ -2100,7 +2100,7 @@ namespace TiendaNegocio
         /// dated fecha, in the series given or, with bSerieCliente, the customer's own series when
         /// it has one; each product at the customer's price, the note totalled and numbered.
         /// </summary>
-        public static void Generar_Albaran_desde_panaderia(string sSerie, int iPropuesta, int iDependiente, DateTime dtFecha, string sUsuario, bool bSerieCliente)
+        public static void Generar_Albaran_desde_panaderia(string sSerie, int iPropuesta, int iDependiente, DateTime dtFecha, int iUsuario, bool bSerieCliente)
         {
             ErpPropuestaCargaDetalleRutaCollection clientes = new ErpPropuestaCargaDetalleRutaCollection();
             clientes.Query.Where(clientes.Query.IdCabeceraFk == iPropuesta);
@@ -2143,7 +2143,7 @@ namespace TiendaNegocio
                 cab.albaranCliente_IVA = iva;
                 cab.albaranCliente_Importe = cab.albaranCliente_totalCobrar = baseImp + iva + re;
                 cab.albaranCliente_Pendiente = cab.albaranCliente_Importe;
-                cab["albaranCliente_userAlta"] = sUsuario;
+                cab["albaranCliente_userAlta"] = iUsuario.ToString();
                 ActualizarDatos(ds, iDependiente);
             }
         }
