@@ -80,6 +80,13 @@ namespace TiendaDatos {
             public global::System.DateTime detalleCaja_fCierra { get { return ((global::System.DateTime)(this["detalleCaja_fCierra"])); } set { this["detalleCaja_fCierra"] = value; } }
             public void SetdetalleCaja_fCierraNull() { this["detalleCaja_fCierra"] = global::System.Convert.DBNull; }
             public string detallaCaja_observacion { get { return ((string)(this["detallaCaja_observacion"])); } set { this["detallaCaja_observacion"] = value; } }
+            public decimal detalleCaja_devoluciones { get { return ((decimal)(this["detalleCaja_devoluciones"])); } set { this["detalleCaja_devoluciones"] = value; } }
+            public int detalleCaja_numDevoluciones { get { return ((int)(this["detalleCaja_numDevoluciones"])); } set { this["detalleCaja_numDevoluciones"] = value; } }
+            public int detalleCaja_numVentasTotal { get { return ((int)(this["detalleCaja_numVentasTotal"])); } set { this["detalleCaja_numVentasTotal"] = value; } }
+            public decimal detalleCaja_totalReal { get { return ((decimal)(this["detalleCaja_totalReal"])); } set { this["detalleCaja_totalReal"] = value; } }
+            public decimal detalleCaja_totalPagadoCajaReal { get { return ((decimal)(this["detalleCaja_totalPagadoCajaReal"])); } set { this["detalleCaja_totalPagadoCajaReal"] = value; } }
+            public decimal detalleCaja_descuadreTotalReal { get { return ((decimal)(this["detalleCaja_descuadreTotalReal"])); } set { this["detalleCaja_descuadreTotalReal"] = value; } }
+            public decimal detalleCaja_totalPagadoCaja { get { return ((decimal)(this["detalleCaja_totalPagadoCaja"])); } set { this["detalleCaja_totalPagadoCaja"] = value; } }
         }
 
         public partial class ERP_CJ_DETALLE_CONTADODataTable : TablaTipada<ERP_CJ_DETALLE_CONTADORow> {
