@@ -43,6 +43,26 @@ namespace TiendaNegocio
             v.Save();
         }
 
+        /// <summary>
+        /// Loads the supplier invoice (its reference on the delivery notes) of the supplier: its
+        /// delivery notes as ERP_FACTURA_PROVEEDOR and their lines; an empty year means any.
+        /// </summary>
+        public static void CargarFactura(TiendaDatos.FacturaProveedorDS ds, string sFactProveedor, string sEjercicio, string sCodProveedor)
+        {
+            string donde = " WHERE AlbProveedor_FactProveedor = @p0 AND AlbProveedor_CodProveedor = @p1 AND (@p2 = '' OR AlbProveedor_Ejercicio = @p2)";
+            ConsultaCN.Rellenar(ds.ERP_FACTURA_PROVEEDOR, ConfigSQL.Empresa, "SELECT * FROM ERP_ALBARAN_PROVEEDOR" + donde, sFactProveedor, sCodProveedor, sEjercicio ?? "");
+            ConsultaCN.Rellenar(ds.ERP_FACT_PROV_LINEAS, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk IN (SELECT AlbProveedor_Id FROM ERP_ALBARAN_PROVEEDOR" + donde + ")",
+                sFactProveedor, sCodProveedor, sEjercicio ?? "");
+        }
+
+        /// <summary>The supplier invoice (reference, supplier, year) undone: its delivery notes no longer invoiced.</summary>
+        public static void EliminarFacturaProveedor(string sFactProveedor, string sCodProveedor, string sEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_PROVEEDOR SET AlbProveedor_FactProveedor = NULL, AlbProveedor_statusFacturado = 0, AlbProveedor_FechaFactura = NULL WHERE AlbProveedor_FactProveedor = @p0 AND AlbProveedor_CodProveedor = @p1 AND AlbProveedor_Ejercicio = @p2",
+                sFactProveedor, sCodProveedor, sEjercicio);
+        }
+
         private static string Referencia(string centro, int registro, int ejercicio)
         {
             return centro + "/" + registro + "/" + ejercicio;
