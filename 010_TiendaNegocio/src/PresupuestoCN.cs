@@ -145,6 +145,14 @@ namespace TiendaNegocio
             return p.LoadByPrimaryKey(iIdPresupuesto) ? p.PresupuestoIdDelegacion.GetValueOrDefault() : 0;
         }
 
+        /// <summary>The quote's reference (serie/número/ejercicio), "" when it does not exist.</summary>
+        public static string DEvuelve_datos_presup(int iIdPresupuesto)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            if (!p.LoadByPrimaryKey(iIdPresupuesto)) return "";
+            return p.PresupuestoSerie + "/" + p.PresupuestoNum + "/" + p.PresupuestoEjercicio;
+        }
+
         /// <summary>The line's row version as stored now, to tell whether someone else changed it meanwhile.</summary>
         public static byte[] Devuelve_Rowversion_linea(int iIdLinea)
         {

@@ -40,6 +40,8 @@ namespace galriVik.FacturasProv
 {
     public partial class ImprimirInformeProveedor : ControlFormulario.FormBase
     {
+        /// <summary>The service report (parte) the mail's placeholders are filled from; -1 for none.</summary>
+        public int parte_id = -1;
         /// <summary>
         /// This is static and shared by every open instance of this dialog. Each print, preview,
         /// design and email path replaces it with a fresh XtraReport, so the last action sets what
