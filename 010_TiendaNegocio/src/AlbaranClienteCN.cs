@@ -1424,6 +1424,64 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A delivery note of a rental (tipo: its rental type, 3 the periodic invoicing of the
+        /// rental): the rental note copied for the same customer, in the series and on the date of
+        /// datos ("Serie", "Fecha"), with the next number of that series, not invoiced, and the
+        /// given lines of the rental with the quantities they carry now and their totals recomputed.
+        /// </summary>
+        public static ErpAlbaranCliente Genera_Albaran_alquiler(int idAlbaran, Dictionary<string, string> datos, ErpVistaAlbaranClienteLineasCollection lineas, int tipo, int iDependiente)
+        {
+            ErpAlbaranCliente origen = new ErpAlbaranCliente();
+            if (!origen.LoadByPrimaryKey(idAlbaran)) return origen;
+            string[] noCopiar = { "albaranCliente_Num", "albaranCliente_Fecha", "albaranCliente_Serie", "albaranCliente_Ejercicio", "albaranCliente_Periodo",
+                "albaranCliente_statusFacturado", "albaranCliente_serieFactura", "albaranCliente_numeroFactura", "albaranCliente_FechaFactura",
+                "albaranCliente_UserFactura", "albaranCliente_FechaUserFactura", "albaranCliente_RowVersion", "albaranCliente_facturaEjercicio",
+                "albaranCliente_facturaPeriodo", "albaranCliente_facturaPagada", "albaranCliente_factura_fk", "albaranCliente_detallecaja_fk",
+                "albaranCliente_nummovimiento", "albarancliente_firma", "albarancliente_factura_acuenta" };
+            ErpAlbaranClienteCollection albaranes = new ErpAlbaranClienteCollection();
+            ErpAlbaranCliente albaran = albaranes.AddNew();
+            for (int i = 0; i < origen.es.Meta.Columns.Count; i++)
+            {
+                string columna = origen.es.Meta.Columns[i].Name;
+                if (!origen.es.Meta.Columns[i].IsInPrimaryKey && Array.IndexOf(noCopiar, columna) < 0)
+                    albaran.SetColumn(columna, origen.GetColumn(columna));
+            }
+            albaran.AlbaranClienteFecha = Convert.ToDateTime(datos["Fecha"]);
+            albaran.AlbaranClienteSerie = datos["Serie"];
+            albaran.AlbaranClienteEjercicio = albaran.AlbaranClienteFecha.Value.Year.ToString();
+            albaran.AlbaranClientePeriodo = Funciones.CapturarPeriodo(albaran.AlbaranClienteFecha.Value);
+            albaran.AlbaranClienteNum = SiguienteNumAlbaran(albaran.AlbaranClienteEjercicio, albaran.AlbaranClienteSerie, EmpresaData.Empresa, albaran.AlbaranClienteFecha.Value);
+            albaran.AlbaranClienteStatusFacturado = 0;
+            albaran.AlbaranclienteTipoalq = tipo;
+            albaran.AlbaranClienteFalta = DateTime.Now;
+            albaran.AlbaranClienteFmodifica = DateTime.Now;
+            albaran.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            albaran.AlbaranClienteUserMod = EmpresaData.Usuario;
+            albaranes.Save();
+
+            ErpAlbaranClienteLineasCollection nuevas = new ErpAlbaranClienteLineasCollection();
+            foreach (ErpVistaAlbaranClienteLineas vista in lineas)
+            {
+                ErpAlbaranClienteLineas original = new ErpAlbaranClienteLineas();
+                if (!original.LoadByPrimaryKey(vista.AlbCliLineaId.GetValueOrDefault())) continue;
+                ErpAlbaranClienteLineas linea = nuevas.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna != "AlbCliLinea_movimiento_fk" && columna.IndexOf("rowversion", StringComparison.OrdinalIgnoreCase) < 0)
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                linea.AlbCliLineaAlbaranFk = albaran.AlbaranClienteId;
+                decimal cantidad = vista.AlbCliLineaCantidad.GetValueOrDefault();
+                linea.AlbCliLineaCantidad = cantidad;
+                linea.AlbCliLineaTotal = Math.Round(cantidad * original.AlbCliLineaPrecio.GetValueOrDefault() * (1 - original.AlbCliLineaPorcDto.GetValueOrDefault() / 100) - original.AlbCliLineaDctoLineal.GetValueOrDefault(),
+                    EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            }
+            nuevas.Save();
+            return albaran;
+        }
+
+        /// <summary>
         /// The energy surcharge lines (products of energy type 3 or 4) of the original delivery
         /// note copied into the credit note, their quantities and totals negated, numbered after its
         /// lineas lines.

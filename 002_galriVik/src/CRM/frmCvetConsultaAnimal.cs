@@ -542,5 +542,26 @@ namespace galriVik.CRM
                 IdOperadorTextEdit_ButtonClick(null, null);
             }
         }
+
+
+        /// <summary>Opens the delivery note the visit was billed in, when it has one.</summary>
+        private void IdAlbaranTextEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            BusinessObjects.CvetVisitas visita = bindingSource3.Current as BusinessObjects.CvetVisitas;
+            if (visita == null || !visita.IdAlbaran.HasValue) return;
+            galriVik.AlbaranCliente.frmDatosAlbaran frm = new galriVik.AlbaranCliente.frmDatosAlbaran(visita.IdAlbaran.Value);
+            frm.ShowDialog(this);
+            frm.Dispose();
+        }
+
+        /// <summary>A new vaccination is the animal's, given today and not yet revaccinated.</summary>
+        private void gridView1_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            var view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+            view.SetRowCellValue(e.RowHandle, colIdAnimal, idAnimal);
+            view.SetRowCellValue(e.RowHandle, colFechaVacuna, DateTime.Today);
+            view.SetRowCellValue(e.RowHandle, colFechaModificacion, DateTime.Now);
+            view.SetRowCellValue(e.RowHandle, colRevacunado, false);
+        }
     }
 }
