@@ -179,5 +179,95 @@ namespace TiendaNegocio
             }
             return factura.IdFactura.GetValueOrDefault();
         }
+
+        /// <summary>
+        /// The amount of a supplier invoice for job expense charges (ERP_OBR_CARGOS_GASTOS): the sum
+        /// of quantity times cost of the charges with those ids.
+        /// </summary>
+        public static decimal importeFacturaDeCargos(List<int> ids_cargos)
+        {
+            if (ids_cargos.Count == 0) return 0;
+            string parametros = string.Join(", ", ids_cargos.Select((id, n) => "@p" + n));
+            object total = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(ISNULL(Cantidad, 0) * ISNULL(Costo, 0)) FROM ERP_OBR_CARGOS_GASTOS WHERE Id IN (" + parametros + ")", ids_cargos.Cast<object>().ToArray());
+            return total == null ? 0 : Convert.ToDecimal(total);
+        }
+
+        /// <summary>
+        /// Registers the supplier invoice (supplier DatosFactura["Proveedor"]) of job expense charges
+        /// in the centre DatosFactura["Serie"] of the working year, under the next free number, dated
+        /// today, for their amount (importeFacturaDeCargos) as its base without VAT, which the invoice
+        /// form opened next completes; the charges point at it (FacturaProvFk). Returns its id.
+        /// </summary>
+        public static int CreaFacturaDeCargos(List<int> ids_cargos, Dictionary<string, string> DatosFactura, bool aplicaRE)
+        {
+            if (ids_cargos.Count == 0)
+                throw new Exception("No hay cargos que facturar");
+            decimal importe = Math.Round(importeFacturaDeCargos(ids_cargos), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            int ejercicio = int.Parse(UsuarioData.Ejercicio);
+            string centro = DatosFactura["Serie"];
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            factura.AddNew();
+            factura.Centro = centro;
+            factura.Registro = devuelve_siguiente_en_centro(centro, ejercicio);
+            factura.Ejercicio = ejercicio;
+            factura.Fecha = DateTime.Today;
+            factura.FechaRegistro = DateTime.Today;
+            factura.FechaSistema = DateTime.Now;
+            factura.Proveedor = DatosFactura["Proveedor"];
+            ErpProveedor proveedor = new ErpProveedor();
+            proveedor.Query.Where(proveedor.Query.ProveedorCodigo == DatosFactura["Proveedor"]);
+            if (proveedor.Query.Load())
+            {
+                factura.Nombre = proveedor.ProveedorRazonSocial;
+                factura.Cif = proveedor.ProveedorIdentificacionFiscal;
+            }
+            factura.Exenta = importe;
+            factura.Total = importe;
+            factura.TotalCobrar = importe;
+            factura.Pagado = 0;
+            factura.Concepto = "Factura de cargos de obra";
+            factura.Save();
+            foreach (int id in ids_cargos)
+            {
+                ErpObrCargosGastos gasto = new ErpObrCargosGastos();
+                if (!gasto.LoadByPrimaryKey(id)) continue;
+                gasto.FacturaProvFk = factura.IdFactura;
+                gasto.Save();
+            }
+            return factura.IdFactura.GetValueOrDefault();
+        }
+
+            /// <summary>What was paid in cash through the till on the supplier's invoice ("centro\registro\ejercicio"), as a positive amount.</summary>
+        public static decimal pagos_factura_efectivo(string sCentro, int iRegistro, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_CodProveedor IS NOT NULL AND movCaja_fpago_fk = @p1",
+                sCentro + "\\" + iRegistro + "\\" + sEjercicio.Trim(), FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Math.Abs(Convert.ToDecimal(suma));
+        }
+
+        /// <summary>True when a due date of the supplier's invoice is in a remittance and not paid yet.</summary>
+        public static bool comprueba_vencimientos_remesados(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND remesa_proveedor_fk IS NOT NULL AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>True when the supplier's invoice has a due date not paid yet.</summary>
+        public static bool comprueba_vencimientos_impagados(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>Every due date of the supplier's invoice not yet paid is given as paid.</summary>
+        public static void dar_por_cobrado_vencimientos(string sCentro, int iRegistro, int iEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE VENCIMIENTO_RECIBIDAS SET Cobrado = 1 WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
+                iRegistro, sCentro, iEjercicio.ToString());
+        }
     }
 }

@@ -157,6 +157,21 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Collects dImporte of the invoice (part of what it has left to collect), booked as one
+        /// movement of the grouping.
+        /// </summary>
+        public static void Dar_Documento_Por_Pagado_importeasignado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa, decimal dImporte)
+        {
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            if (!f.LoadByPrimaryKey(iIdFactura) || dImporte == 0) return;
+            ErpMovimientoCaja m = Apunte(dImporte, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.SerieFactura, f.NumeroFactura.GetValueOrDefault(), f.EjercicioFactura.GetValueOrDefault().ToString());
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
+            m.MovCajaCodCliente = f.CodCliente.GetValueOrDefault().ToString();
+            m.Save();
+            f.Cobrado = f.Cobrado.GetValueOrDefault() + dImporte;
+        }
+
         /// Pays the whole of what the supplier invoice (id) has left to pay (its total less what it
         /// has paid), booked as one payment of the grouping.
         /// </summary>
