@@ -103,7 +103,7 @@ namespace galriVik.FacturasProv
 
         private void editobra_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            galriVik.Obras.frmSeleccionaObra frm = new galriVik.Obras.frmSeleccionaObra();
+            galriVik.FacturasProv.frmSeleccionaObra frm = new galriVik.FacturasProv.frmSeleccionaObra();
             frm.ShowDialog(); frm.Dispose();
             // seleccionado is -1 when the user closed the picker without choosing a job.
             if (frm.seleccionado != -1)
