@@ -20,6 +20,7 @@ using TiendaComun;
 using TiendaNegocio;
 using galriVik.Genericas;
 using galriVik.Informes2;
+using galriVik.Informes2.Servicios;
 using galriVik.Obras;
 using galriVik.Servicios;
 using KeyData = TiendaComun.KeyData;
