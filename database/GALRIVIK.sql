@@ -14252,6 +14252,8 @@ FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS] l
 JOIN dbo.[ERP_ALBARAN_CLIENTE] a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk
 LEFT JOIN (SELECT id_linea_orginal, SUM(cantidad_devuelta) AS devuelto FROM dbo.[ERP_ALBARAN_CLIENTE_LINEAS_DEVOLUCION] GROUP BY id_linea_orginal) d ON d.id_linea_orginal = l.AlbCliLinea_Id
 WHERE ISNULL(l.[AlbcliLinea_es_capitulo], 0) = 0
+GO
+
 -- The billing periods the code selector lists (TiendaDatos.PeriodosFacturacionDS).
 CREATE TABLE [dbo].[ERP_PERIODOS_FACTURACION] (
 	[id] int IDENTITY(1,1) NOT NULL,

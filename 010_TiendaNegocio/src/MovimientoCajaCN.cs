@@ -254,7 +254,7 @@ namespace TiendaNegocio
         // The payments on account of the conciliation: collections of the period (movCaja_Fecha is
         // text, compared as a date) not made through a receipt, of one customer, of every customer
         // or of none.
-        private const string PagosACuenta = "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo IS NULL AND movCaja_cantidad > 0 AND CAST(movCaja_Fecha AS datetime) BETWEEN @p0 AND @p1";
+        private const string PagosACuenta = "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE ISNULL(movCaja_IdRecibo, 0) <= 0 AND movCaja_cantidad > 0 AND CAST(movCaja_Fecha AS datetime) BETWEEN @p0 AND @p1";
 
         /// <summary>The customer's payments on account between the two dates.</summary>
         public static void ObtenerMovCajaPagosClienteFechas(MovCajaDS ds, int iCodCliente, DateTime desde, DateTime hasta)

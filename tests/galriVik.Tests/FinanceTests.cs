@@ -232,5 +232,42 @@ namespace galriVik.Tests
                     base21 = Convert.ToDecimal(r.GetColumn("Base"));
             Assert.Equal(150m, base21);
         }
+
+
+        // Supplier invoices > multiple payment: each invoice is paid what it had left, as one
+        // payment (negative) of the grouping, booked against "centre\register\year".
+        [Fact]
+        public void Paying_a_supplier_invoice_books_what_it_had_left_and_settles_it()
+        {
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            f.AddNew();
+            f.Centro = "PP"; f.Registro = 7; f.Ejercicio = 2026; f.Proveedor = "1";
+            f.TotalCobrar = 200; f.Pagado = 50;
+            f.Save();
+
+            ReciboCN.Dar_Documento_prov_Por_Pagado(f.IdFactura.Value, 1, "PAGO MULTIPLE", Movimiento(), 0);
+
+            Assert.Equal(200m, Convert.ToDecimal(db.Valor("SELECT Pagado FROM ERP_FACTURAS_PROVEEDOR WHERE IdFactura = @p0", f.IdFactura.Value)));
+            Assert.Equal(-150m, Convert.ToDecimal(db.Valor("SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_CodProveedor = '1'", "PP\\7\\2026")));
+        }
+
+        // Invoices > conciliation: the customer's payments on account of the period are the
+        // collections made through no receipt.
+        [Fact]
+        public void The_conciliation_lists_the_customers_payments_on_account_not_its_receipts()
+        {
+            ErpFacturasEmitidas f = db.Factura("FC", 80);
+            int recibo = db.Recibo(f, 80);
+            ReciboCN.Dar_Recibo_Por_Pagado(recibo, f.NumeroFactura.Value, "FC", "2026", 80, 1, "RECIBO", Movimiento(), false, 0);
+            int aCuenta = MovimientoCajaCN.Apunte_En_Gestion_de_Cobros_Facturas_Sin_Doc("1", 30, 1, "A CUENTA", Movimiento(), false, -1, 0);
+
+            MovCajaDS ds = new MovCajaDS();
+            MovimientoCajaCN.ObtenerMovCajaPagosClienteFechas(ds, 1, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31, 23, 59, 59));
+
+            List<int> ids = new List<int>();
+            foreach (MovCajaDS.ERP_MOVIMIENTO_CAJARow r in ds.ERP_MOVIMIENTO_CAJA) ids.Add(r.movCaja_id);
+            Assert.Contains(aCuenta, ids);
+            Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo = @p0 AND movCaja_id IN (" + (ids.Count == 0 ? "0" : string.Join(",", ids)) + ")", recibo)));
+        }
     }
 }
