@@ -193,6 +193,29 @@ namespace TiendaNegocio
             return p.LoadByPrimaryKey(iIdPresupuesto) ? p.PresupuestoIdDelegacion.GetValueOrDefault() : 0;
         }
 
+        /// <summary>
+        /// Invoices a proforma (the quote id): its delivery note made from it
+        /// (Generar_Albaran_Cliente_desde_Proforma, with the date and dependant of parametros) and
+        /// invoiced on that date in the note's series under the next number. Returns the invoice's id (-1 when the quote does not exist); contabilizar tells
+        /// whether the invoice still has to be posted to the accounts.
+        /// </summary>
+        public static int FacturarProforma(int iIdPresupuesto, Dictionary<string, string> parametros, ref bool contabilizar, int iDependiente)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            if (!p.LoadByPrimaryKey(iIdPresupuesto)) return -1;
+            Dictionary<int, int> lineas = new Dictionary<int, int>();
+            ErpAlbaranCliente albaran = AlbaranClienteCN.Generar_Albaran_Cliente_desde_Proforma(p, parametros, ref lineas);
+            DateTime fecha = Convert.ToDateTime(parametros["Fecha"]);
+            int numero = 0;
+            string referencia = "";
+            FacturasCN.FacturarAlbaranCliente(ref numero, fecha, albaran.AlbaranClienteSerie, ref referencia, albaran.AlbaranClienteFactCondPagoFk, -1, new int[] { albaran.AlbaranClienteId.GetValueOrDefault() });
+            ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
+            factura.Query.Where(factura.Query.SerieFactura == albaran.AlbaranClienteSerie & factura.Query.NumeroFactura == numero & factura.Query.EjercicioFactura == fecha.Year);
+            if (!factura.Query.Load()) return -1;
+            contabilizar = !factura.CecontaContab.GetValueOrDefault();
+            return factura.IdFactura.GetValueOrDefault(-1);
+        }
+
         /// <summary>The quote's reference (serie/número/ejercicio), "" when it does not exist.</summary>
         public static string DEvuelve_datos_presup(int iIdPresupuesto)
         {
