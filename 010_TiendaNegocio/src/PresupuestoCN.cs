@@ -196,8 +196,9 @@ namespace TiendaNegocio
         /// <summary>
         /// Invoices a proforma (the quote id): its delivery note made from it
         /// (Generar_Albaran_Cliente_desde_Proforma, with the date and dependant of parametros) and
-        /// invoiced on that date in the note's series under the next number. Returns the invoice's id (-1 when the quote does not exist); contabilizar tells
-        /// whether the invoice still has to be posted to the accounts.
+        /// invoiced on that date in the note's series under the next number. Returns the invoice's
+        /// id (-1 when the quote does not exist); contabilizar tells whether the invoice still has
+        /// to be posted to the accounts.
         /// </summary>
         public static int FacturarProforma(int iIdPresupuesto, Dictionary<string, string> parametros, ref bool contabilizar, int iDependiente)
         {
