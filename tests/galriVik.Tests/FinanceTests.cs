@@ -269,5 +269,38 @@ namespace galriVik.Tests
             Assert.Contains(aCuenta, ids);
             Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_IdRecibo = @p0 AND movCaja_id IN (" + (ids.Count == 0 ? "0" : string.Join(",", ids)) + ")", recibo)));
         }
+
+
+        // Rentals > periodic notes: the rental's note copied for its customer under the next
+        // number of the series, not invoiced, with the lines at the days to bill and their totals.
+        [Fact]
+        public void A_periodic_rental_note_copies_the_customer_and_bills_the_days_given()
+        {
+            DateTime fecha = new DateTime(2026, 5, 4);
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.AddNew();
+            a.AlbaranClienteSerie = "AQ"; a.AlbaranClienteEjercicio = "2026"; a.AlbaranClienteNum = 1;
+            a.AlbaranClienteFecha = fecha; a.AlbaranClientePeriodo = "05"; a.AlbaranClienteCodCliente = "1"; a.AlbaranClienteClirazonSocial = "ALQUILADOR";
+            a.AlbaranclienteTipoalq = 1;
+            a.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = a.AlbaranClienteId; l.AlbCliLineaCodArticulo = "1";
+            l.AlbCliLineaCantidad = 1; l.AlbCliLineaPrecio = 10; l.AlbCliLineaPorcDto = 0; l.AlbCliLineaTotal = 10;
+            l.Save();
+            ErpVistaAlbaranClienteLineasCollection lineas = new ErpVistaAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == a.AlbaranClienteId.Value);
+            Assert.True(lineas.Query.Load());
+            lineas[0].AlbCliLineaCantidad = 5;
+
+            ErpAlbaranCliente nuevo = AlbaranClienteCN.Genera_Albaran_alquiler(a.AlbaranClienteId.Value,
+                new Dictionary<string, string> { { "Serie", "AQ" }, { "Fecha", "2026-05-31" }, { "Pvp", "0" } }, lineas, 3, 1);
+
+            Assert.NotEqual(a.AlbaranClienteId, nuevo.AlbaranClienteId);
+            Assert.Equal(2, nuevo.AlbaranClienteNum.GetValueOrDefault());
+            Assert.Equal(3, Convert.ToInt32(db.Valor("SELECT albarancliente_tipoalq FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", nuevo.AlbaranClienteId.Value)));
+            Assert.Equal("ALQUILADOR", Convert.ToString(db.Valor("SELECT albaranCliente_clirazonSocial FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", nuevo.AlbaranClienteId.Value)));
+            Assert.Equal(50m, Convert.ToDecimal(db.Valor("SELECT AlbCliLinea_Total FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND AlbCliLinea_Cantidad = 5", nuevo.AlbaranClienteId.Value)));
+        }
     }
 }
