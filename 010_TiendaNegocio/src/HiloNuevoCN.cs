@@ -54,6 +54,12 @@ namespace TiendaNegocio
                 hilo.Join(espera);
         }
 
+        /// <summary>True once the progress window is up and until the work is finished.</summary>
+        public bool Iniciado
+        {
+            get { Form f = progreso; return f != null && !f.IsDisposed && f.IsHandleCreated && !terminado; }
+        }
+
         /// <summary>
         /// Shows a new message in the progress window while the work goes on: its caption and the label it
         /// shows the message in (the first label of the window), changed on the window's own thread.
