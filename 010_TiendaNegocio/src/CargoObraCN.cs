@@ -205,11 +205,42 @@ namespace TiendaNegocio
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBRAS_FASE SET " + t[3] + " = ISNULL(" + t[3] + ", 0) + @p0 WHERE obraFase_id = @p1", importe, Convert.ToInt32(c["Fase"]));
         }
 
+        /// <summary>
+        /// Charges a clipboard line (ERP_PORTAPAPELES) to a job as material in the part given: its
+        /// article, description, quantity, sale and purchase price, the user's warehouse, today's
+        /// date, billable as the job's materials are; the job's and part's totals take it in.
+        /// </summary>
+        static public void registra_Cargo_Linea_Almacen_Portapapeles(ErpPortapapeles linea, int id_departamento, int id_obra, int id_fase)
+        {
+            ErpObras obra = new ErpObras();
+            if (!obra.LoadByPrimaryKey(id_obra)) return;
+            int cliente;
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            cargo.AddNew();
+            cargo.Obra = id_obra;
+            if (id_fase != -1) cargo.Fase = id_fase;
+            if (int.TryParse(obra.ObraCodCliente, out cliente)) cargo.Cliente = cliente;
+            cargo.CodigoArt = linea.CodArt;
+            cargo.Descripcion = linea.DescArt;
+            cargo.Cantidad = linea.Cantidad;
+            cargo.Precio = linea.Precio;
+            cargo.PrecioCosto = linea.PrecioCompra;
+            cargo.Almacen = UsuarioData.Almacen;
+            cargo.Fecha = DateTime.Now;
+            cargo.Estado = "";
+            cargo.Facturar = obra.ObraFacturarMaterial.GetValueOrDefault();
+            cargo.Facturado = false;
+            if (id_departamento > 0) cargo.DepartamentoFk = id_departamento;
+            cargo.Save();
+            Suma_previsto_material(cargo.Id.GetValueOrDefault());
+        }
+
         static public void reinicia_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, -1); }
         static public void Suma_previsto_material(int id_cargo) { AjustaRealizado("Materiales", id_cargo, -1, 1); }
         static public void reinicia_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, -1); }
         /// <summary>Takes the labour charge off the job it is moving from.</summary>
         static public void reinicia_previsto_mano_obra(int id_obra_anterior, int id_cargo) { AjustaRealizado("ManoObra", id_cargo, id_obra_anterior, -1); }
+        static public void reinicia_previsto_mano_obra(ErpObras obra_anterior, ErpObrCargosManoObra cargo) { reinicia_previsto_mano_obra(obra_anterior.ObraId.GetValueOrDefault(), cargo.Id.GetValueOrDefault()); }
         static public void Suma_previsto_mano_obra(int id_cargo) { AjustaRealizado("ManoObra", id_cargo, -1, 1); }
         static public void reinicia_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, -1); }
         static public void suma_previsto_maquinaria(int id_cargo) { AjustaRealizado("Maquinaria", id_cargo, -1, 1); }
@@ -237,6 +268,8 @@ namespace TiendaNegocio
         static public void reinicia_maestro_mano_obra(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MANO_OBRA", "Cod_Emp", "ERP_OBR_MAESTRO_EMPLEADOS", "Codigo", id_cargo, 10); }
         static public void reinicia_maestro_maquinaria(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
         static public void reinicia_maestro_tercero(int id_cargo) { QuitaDeMaestro("ERP_OBR_CARGOS_TERCERO", "Cod_Dis", "ERP_DISTRIBUIDORES", "distribuidor_codigo", id_cargo, 3); }
+        /// <summary>Takes one property-side machinery charge off its machine's master totals.</summary>
+        static public void reinicia_maestro_maquinaria_inmo(int id_cargo) { QuitaDeMaestro("ERP_INMO_CARGOS_MAQUINARIA", "Codigo", "ERP_OBR_MAESTRO_MAQUINARIA", "Codigo", id_cargo, 3); }
 
         // Cost rate of a unit (Costo_n) in a master, 0 when the code or the unit does not exist.
         private static decimal CostoMaestro(string maestro, string campo, object codigo, int unidad, int unidades)
@@ -366,6 +399,121 @@ namespace TiendaNegocio
             foreach (string[] t in TablasCargos)
                 ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + t[1] + " SET Cliente = @p0, Obra = @p1, Fase = @p2 WHERE parte_id = @p3",
                     cliente, (object)id_obra ?? DBNull.Value, (object)id_apartado ?? DBNull.Value, id_parte);
+        }
+
+        /// <summary>
+        /// Charges a supplier note line to the note's work: a material charge (idCargo -1: a new
+        /// one; else that charge, updated) with the line's product, quantity, cost and warehouse,
+        /// department iDepartamento, tied to the note (IdAlbProv) and the line tied to it
+        /// (APLineaCargoFk).
+        /// </summary>
+        public static void inserta_cargo_de_proveedor(int iIdLinea, int iDepartamento, int idCargo)
+        {
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea)) return;
+            ErpAlbaranProveedor alb = new ErpAlbaranProveedor();
+            if (!alb.LoadByPrimaryKey(linea.APLineaAlbProveedorFk.GetValueOrDefault())) return;
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            if (idCargo == -1 || !cargo.LoadByPrimaryKey(idCargo))
+            {
+                cargo = new ErpObrCargosMateriales();
+                cargo.AddNew();
+                ErpObras obra = new ErpObras();
+                if (obra.LoadByPrimaryKey(alb.AlbProveedorNumObra.GetValueOrDefault()))
+                    cargo.Cliente = int.TryParse(obra.ObraCodCliente, out int cli) ? cli : 0;
+                else
+                    cargo.Cliente = 0;
+                cargo.Obra = alb.AlbProveedorNumObra;
+                cargo.Fase = alb.AlbproveedorApartadoFk;
+                cargo.Estado = "";
+                cargo.TipoCar = "M";
+            }
+            cargo.CodigoArt = linea.APLineaCodArticulo;
+            cargo.Descripcion = linea.APLineaArticuloDescripcion;
+            cargo.Cantidad = linea.APLineaCantidad;
+            cargo.PrecioCosto = linea.APLineaCantidad.GetValueOrDefault() == 0 ? linea.APLineaPrecio : linea.APLineaTotal.GetValueOrDefault() / linea.APLineaCantidad.GetValueOrDefault();
+            cargo.Precio = cargo.PrecioCosto;
+            cargo.Almacen = linea.APLineaCodAlmacen;
+            cargo.Fecha = alb.AlbProveedorFecha;
+            cargo.TipoDocumento = "ALBPROV";
+            cargo.SerieDoc = alb.AlbProveedorSerie;
+            cargo.NumDoc = alb.AlbProveedorNum;
+            cargo.EjerDoc = int.TryParse(alb.AlbProveedorEjercicio, out int ej) ? ej : (int?)null;
+            cargo.IdAlbProv = alb.AlbProveedorId;
+            cargo.LineaDoc = iIdLinea;
+            cargo.DocumentoAlb = alb.AlbProveedorSerie + "-" + alb.AlbProveedorNum.GetValueOrDefault() + "/" + alb.AlbProveedorEjercicio;
+            if (iDepartamento != -1)
+            {
+                cargo.DepartamentoFk = iDepartamento;
+                cargo.CodDepartamento = Departamentos.devuelvecodigo(iDepartamento);
+            }
+            cargo.Save();
+            linea.APLineaCargoFk = cargo.Id;
+            linea.Save();
+        }
+
+        /// <summary>Removes the work charge that the supplier note line made (when the line goes or leaves the work).</summary>
+        public static void Elimina_cargo_de_proveedor(int iIdLinea)
+        {
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea) || !linea.APLineaCargoFk.HasValue) return;
+            int idCargo = linea.APLineaCargoFk.Value;
+            linea.APLineaCargoFk = null;
+            linea.Save();
+            Elimina_cargo_de_proveedor_final(idCargo);
+        }
+
+        /// <summary>Removes the work charge with that id.</summary>
+        public static void Elimina_cargo_de_proveedor_final(int idCargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MATERIALES WHERE id = @p0", idCargo);
+        }
+
+
+        /// <summary>
+        /// Charges the expense of a supplier invoice to a job (and its section, department and
+        /// classification when given): a third-party charge when the invoice is a subcontractor's
+        /// (tercero, a distributor id), else an expense charge; one unit at the given cost and
+        /// price, billable when facturable is 0 ("Si"), added to the job's realised amounts.
+        /// Returns how many charges were made.
+        /// </summary>
+        public static int GeneraCargosDeFacturaProv(DateTime fecha, int obra, int apartado, int departamento, int clasifica, string descripcion, string comentario, int facturable, decimal costo, decimal precio, int idFacturaProv, int tercero)
+        {
+            ErpObras o = new ErpObras();
+            if (!o.LoadByPrimaryKey(obra)) return 0;
+            int cliente;
+            int.TryParse(o.ObraCodCliente, out cliente);
+            if (tercero > 0)
+            {
+                ErpDistribuidores dis = new ErpDistribuidores();
+                if (!dis.LoadByPrimaryKey(tercero)) return 0;
+                ErpObrCargosTercero t = new ErpObrCargosTercero();
+                t.AddNew();
+                t.Cliente = cliente; t.Obra = obra; t.CodDis = dis.DistribuidorCodigo;
+                if (apartado >= 0) t.Fase = apartado;
+                if (departamento > 0) t.DepartamentoFk = departamento;
+                if (clasifica > 0) t.ClasificaCargofk = clasifica;
+                t.Nombre = descripcion; t.Comentario = comentario; t.Fecha = fecha;
+                t.Cantidad = 1; t.Costo = costo; t.Precio = precio;
+                t.Facturar = facturable == 0; t.Facturado = false; t.Estado = "";
+                t.FacturaProvFk = idFacturaProv;
+                t.Save();
+                Suma_previsto_tercero(t.Id.GetValueOrDefault());
+                return 1;
+            }
+            ErpObrCargosGastos g = new ErpObrCargosGastos();
+            g.AddNew();
+            g.Cliente = cliente; g.Obra = obra;
+            if (apartado >= 0) g.Fase = apartado;
+            if (departamento > 0) g.DepartamentoFk = departamento;
+            if (clasifica > 0) g.ClasificaCargofk = clasifica;
+            g.Nombre = descripcion; g.Comentario = comentario; g.Fecha = fecha;
+            g.Cantidad = 1; g.Costo = costo; g.Precio = precio;
+            g.Facturar = facturable == 0; g.Facturado = false; g.Estado = "";
+            g.FacturaProvFk = idFacturaProv;
+            g.Save();
+            Suma_previsto_Gasto(g.Id.GetValueOrDefault());
+            return 1;
         }
     }
 }

@@ -25,6 +25,20 @@ namespace TiendaNegocio
             return PorCodigo(sCodCliente) != null;
         }
 
+        /// <summary>Whether the customer exists, and its business name (see ClienteToString).</summary>
+        public static bool ExisteCodigo(string sCodCliente, out string sDescripcion)
+        {
+            sDescripcion = ClienteToString(sCodCliente);
+            return ExisteCodigo(sCodCliente);
+        }
+
+        /// <summary>How many customers have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_agente1_fk = @p0 OR cliente_agente2_fk = @p0 OR cliente_agente3_fk = @p0", iIdAgente));
+        }
+
         /// <summary>Business name of the customer (its name when it has none); "" when unknown.</summary>
         public static string ClienteToString(string sCodCliente)
         {

@@ -39,6 +39,54 @@ namespace TiendaNegocio
         /// The number the next quote of that series and fiscal year gets: the quotes' counter
         /// moves on, skipping any number a quote already has.
         /// </summary>
+        /// <summary>
+        /// The customer orders made from a quote (pedidoCliente_presupuesto_fk). For the first one,
+        /// its document reference (serie/número/ejercicio), id and customer code are handed back;
+        /// with none, ped_id is left as it came (-1 for the callers).
+        /// </summary>
+        public static ErpPedidoClienteCollection es_presupuesto_pasado_ped_cliente(int idPresupuesto, ref string docuref, ref int ped_id, ref string cod_cli)
+        {
+            ErpPedidoClienteCollection pedidos = new ErpPedidoClienteCollection();
+            pedidos.Query.Where(pedidos.Query.PedidoClientePresupuestoFk.Equal(idPresupuesto));
+            if (pedidos.Query.Load() && pedidos.Count > 0)
+            {
+                docuref = pedidos[0].PedidoClienteSerie + "/" + pedidos[0].PedidoClienteNum + "/" + pedidos[0].PedidoClienteEjercicio;
+                ped_id = pedidos[0].PedidoClienteId.GetValueOrDefault();
+                cod_cli = pedidos[0].PedidoClienteCodCliente;
+            }
+            return pedidos;
+        }
+
+        /// <summary>
+        /// Header of a new quote from the data the import dialog gathers (datos: Cliente code,
+        /// Serie, Fecha, Dependiente code, Estado code, Departamento id, "-1" or "" for none): the
+        /// customer's data, the next number of the series and year, zero totals. Returns its id.
+        /// </summary>
+        public static int GeneraCabecera(Dictionary<string, string> datos)
+        {
+            string valor;
+            int n;
+            ErpPresupuesto p = new ErpPresupuesto();
+            p.AddNew();
+            ClienteCN.InsertarDatosClientePresupuesto(datos["Cliente"], p);
+            p.PresupuestoFecha = datos.TryGetValue("Fecha", out valor) && DateTime.TryParse(valor, out DateTime f) ? f : DateTime.Today;
+            p.PresupuestoEjercicio = p.PresupuestoFecha.Value.Year.ToString();
+            p.PresupuestoPeriodo = Funciones.CapturarPeriodo(p.PresupuestoFecha.Value);
+            p.PresupuestoSerie = datos["Serie"];
+            if (datos.TryGetValue("Dependiente", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoCodDep = n;
+            if (datos.TryGetValue("Estado", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoEstado = n;
+            if (datos.TryGetValue("Departamento", out valor) && int.TryParse(valor, out n) && n != -1) p.PresupuestoIdDepartamento = n;
+            p.PresupuestoBaseImp = 0;
+            p.PresupuestoIVA = 0;
+            p.PresupuestoImporte = 0;
+            p.PresupuestoFalta = DateTime.Now;
+            p.PresupuestoUserAlta = EmpresaData.Usuario;
+            p.PresupuestoUserMod = EmpresaData.Usuario;
+            p.PresupuestoNum = SiguienteNumPresupuesto(p.PresupuestoEjercicio, p.PresupuestoSerie, EmpresaData.Empresa, p.PresupuestoFecha.Value);
+            p.Save();
+            return p.PresupuestoId.GetValueOrDefault();
+        }
+
         public static int SiguienteNumPresupuesto(string sEjercicio, string sSerie, int iEmpresaId, DateTime dtFecha)
         {
             int numero = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.Presupuesto, sEjercicio, sSerie);
