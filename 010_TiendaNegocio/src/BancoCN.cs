@@ -178,7 +178,7 @@ namespace TiendaNegocio
         /// renumbered.
         /// </summary>
         // RIESGO: the receipts the due-date list issues against the customer's risk; they go to its default account.
-        public enum SeleccionBanco { defecto = 0, defecto_servicio = 1, RIESGO = 2, SeleccionBancoEmp = 3 };
+        public enum SeleccionBanco { defecto = 0, defecto_servicio = 1, RIESGO = 2, SeleccionBancoEmp = 3, Ninguno = -1 };
 
         /// <summary>
         /// On a miss the method returns false and both outputs stay as empty strings, never null,

@@ -430,7 +430,7 @@ namespace galriVik.Administracion
             if (tCodPaisEnv.Text != "")
             {
                 string resul = "";
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), ref resul);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), out resul);
 
                 if (resul != "")
                 {
@@ -456,7 +456,7 @@ namespace galriVik.Administracion
             if (tCodProvEnv.Text != "")
             {
                 string resul = "";
-                ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, ref resul);
+                ProvinciaCN.ExisteCodigo(tCodProvEnv.Text, out resul);
 
                 if (resul != "")
                 {
@@ -481,7 +481,7 @@ namespace galriVik.Administracion
             if (tCodLocEnv.Text != "")
             {
                 string resul = "";
-                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, ref resul);
+                LocalidadCN.ExisteCodigo(tCodLocEnv.Text, out resul);
 
                 if (resul != "")
                 {

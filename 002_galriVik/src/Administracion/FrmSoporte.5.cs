@@ -83,7 +83,7 @@ namespace galriVik.Administracion
                     if (cod != "")
                     {
                         des = "";
-                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(cod, ref des))
+                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(cod, out des))
                         {
                             // The finished state is refused here; only saving sets it.
                             if (int.Parse(cod) != TiendaNegocio.EstadoPartesAvisoCN.EstadoFinalizado())

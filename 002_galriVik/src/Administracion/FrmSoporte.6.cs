@@ -214,7 +214,7 @@ namespace galriVik.Administracion
                     if (tCodEstado.Text.Trim() != "")
                     {
                         String descrip = "";
-                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, ref descrip))
+                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, out descrip))
                         {
                             tEstado.Text = descrip;
                         }
@@ -407,7 +407,7 @@ namespace galriVik.Administracion
                     if (tCodEstado.Text.Trim() != "")
                     {
                         String descrip = "";
-                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, ref descrip))
+                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, out descrip))
                         {
                             tEstado.Text = descrip;
                         }

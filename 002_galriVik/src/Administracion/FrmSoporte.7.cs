@@ -125,7 +125,7 @@ namespace galriVik.Administracion
                     if (this.tCodEstado.Text.Trim() != "")
                     {
                         string desc = "";
-                        if (EstadoPartesAvisoCN.ExisteCodigo(this.tCodEstado.Text, ref desc))
+                        if (EstadoPartesAvisoCN.ExisteCodigo(this.tCodEstado.Text, out desc))
                         {
                             this.tEstado.Text = desc;
                         }
