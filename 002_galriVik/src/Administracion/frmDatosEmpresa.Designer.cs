@@ -937,6 +937,9 @@ namespace galriVik.Administracion
             this.checkBoxAjusteRejilla.Size = new System.Drawing.Size(400, 22);
             this.tabPage2.Controls.Add(this.checkBoxAjusteRejilla);
             this.cmbtipocosto.Name = "cmbtipocosto";
+            // empresa_tipoCostoMedio: 0 the average cost over the total purchases (Funciones.Costo_por_total_compras), 1 over the stock available
+            this.cmbtipocosto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbtipocosto.Items.AddRange(new object[] { "Total compras", "Stock disponible" });
             this.tabPage2.Controls.Add(new System.Windows.Forms.Label { Text = "Tipocosto", Location = new System.Drawing.Point(10, 489), Size = new System.Drawing.Size(145, 20) });
             this.cmbtipocosto.Location = new System.Drawing.Point(160, 486);
             this.cmbtipocosto.Size = new System.Drawing.Size(240, 22);
@@ -1088,6 +1091,7 @@ namespace galriVik.Administracion
             this.chkautentifica.Size = new System.Drawing.Size(400, 22);
             this.tabPage5.Controls.Add(this.chkautentifica);
             this.puertosmtp.Name = "puertosmtp";
+            this.puertosmtp.Maximum = 65535;
             this.tabPage5.Controls.Add(new System.Windows.Forms.Label { Text = "Puertosmtp", Location = new System.Drawing.Point(10, 429), Size = new System.Drawing.Size(145, 20) });
             this.puertosmtp.Location = new System.Drawing.Point(160, 426);
             this.puertosmtp.Size = new System.Drawing.Size(240, 22);
@@ -1147,6 +1151,9 @@ namespace galriVik.Administracion
             this.chpreciosiva.Size = new System.Drawing.Size(400, 22);
             this.tabPage6.Controls.Add(this.chpreciosiva);
             this.comboBoxseleccionjustificante.Name = "comboBoxseleccionjustificante";
+            // the till's choice stored as its index (empresa_tpv_seleccion_*), read nowhere else
+            this.comboBoxseleccionjustificante.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxseleccionjustificante.Items.AddRange(new object[] { "0", "1", "2" });
             this.tabPage6.Controls.Add(new System.Windows.Forms.Label { Text = "Seleccionjustificante", Location = new System.Drawing.Point(10, 209), Size = new System.Drawing.Size(145, 20) });
             this.comboBoxseleccionjustificante.Location = new System.Drawing.Point(160, 206);
             this.comboBoxseleccionjustificante.Size = new System.Drawing.Size(240, 22);
@@ -1180,6 +1187,9 @@ namespace galriVik.Administracion
             this.labelnumcopiafacsim.Size = new System.Drawing.Size(250, 22);
             this.tabPage6.Controls.Add(this.labelnumcopiafacsim);
             this.comboBoxselecfacturasimplificada.Name = "comboBoxselecfacturasimplificada";
+            // the till's choice stored as its index (empresa_tpv_seleccion_*), read nowhere else
+            this.comboBoxselecfacturasimplificada.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxselecfacturasimplificada.Items.AddRange(new object[] { "0", "1", "2" });
             this.tabPage6.Controls.Add(new System.Windows.Forms.Label { Text = "Selecfacturasimplificada", Location = new System.Drawing.Point(10, 405), Size = new System.Drawing.Size(145, 20) });
             this.comboBoxselecfacturasimplificada.Location = new System.Drawing.Point(160, 402);
             this.comboBoxselecfacturasimplificada.Size = new System.Drawing.Size(240, 22);
@@ -1197,11 +1207,17 @@ namespace galriVik.Administracion
             this.labelnumcopiaalb.Size = new System.Drawing.Size(250, 22);
             this.tabPage6.Controls.Add(this.labelnumcopiaalb);
             this.comboBoxSeleccFac.Name = "comboBoxSeleccFac";
+            // the till's choice stored as its index (empresa_tpv_seleccion_*), read nowhere else
+            this.comboBoxSeleccFac.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSeleccFac.Items.AddRange(new object[] { "0", "1", "2" });
             this.tabPage6.Controls.Add(new System.Windows.Forms.Label { Text = "Selecc Fac", Location = new System.Drawing.Point(10, 517), Size = new System.Drawing.Size(145, 20) });
             this.comboBoxSeleccFac.Location = new System.Drawing.Point(160, 514);
             this.comboBoxSeleccFac.Size = new System.Drawing.Size(240, 22);
             this.tabPage6.Controls.Add(this.comboBoxSeleccFac);
             this.comboBoxSeleccImprAlb.Name = "comboBoxSeleccImprAlb";
+            // the till's choice stored as its index (empresa_tpv_seleccion_*), read nowhere else
+            this.comboBoxSeleccImprAlb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSeleccImprAlb.Items.AddRange(new object[] { "0", "1", "2" });
             this.tabPage6.Controls.Add(new System.Windows.Forms.Label { Text = "Selecc Impr Alb", Location = new System.Drawing.Point(430, 13), Size = new System.Drawing.Size(145, 20) });
             this.comboBoxSeleccImprAlb.Location = new System.Drawing.Point(580, 10);
             this.comboBoxSeleccImprAlb.Size = new System.Drawing.Size(240, 22);
@@ -1365,6 +1381,7 @@ namespace galriVik.Administracion
             this.chkautentifica2.Size = new System.Drawing.Size(400, 22);
             this.tabPage7.Controls.Add(this.chkautentifica2);
             this.puertosmtp2.Name = "puertosmtp2";
+            this.puertosmtp2.Maximum = 65535;
             this.tabPage7.Controls.Add(new System.Windows.Forms.Label { Text = "Puertosmtp2", Location = new System.Drawing.Point(10, 153), Size = new System.Drawing.Size(145, 20) });
             this.puertosmtp2.Location = new System.Drawing.Point(160, 150);
             this.puertosmtp2.Size = new System.Drawing.Size(240, 22);
@@ -1415,6 +1432,7 @@ namespace galriVik.Administracion
             this.enviofac.Size = new System.Drawing.Size(400, 22);
             this.tabPage7.Controls.Add(this.enviofac);
             this.puertopop.Name = "puertopop";
+            this.puertopop.Maximum = 65535;
             this.tabPage7.Controls.Add(new System.Windows.Forms.Label { Text = "Puertopop", Location = new System.Drawing.Point(10, 433), Size = new System.Drawing.Size(145, 20) });
             this.puertopop.Location = new System.Drawing.Point(160, 430);
             this.puertopop.Size = new System.Drawing.Size(240, 22);
@@ -1504,6 +1522,7 @@ namespace galriVik.Administracion
             this.labelpuerto.Size = new System.Drawing.Size(250, 22);
             this.tabverifactu.Controls.Add(this.labelpuerto);
             this.edtpuertoudp.Name = "edtpuertoudp";
+            this.edtpuertoudp.Maximum = 65535;
             this.tabverifactu.Controls.Add(new System.Windows.Forms.Label { Text = "Puertoudp", Location = new System.Drawing.Point(430, 291), Size = new System.Drawing.Size(145, 20) });
             this.edtpuertoudp.Location = new System.Drawing.Point(580, 288);
             this.edtpuertoudp.Size = new System.Drawing.Size(240, 22);
@@ -1521,7 +1540,12 @@ namespace galriVik.Administracion
             this.radioenvioauto.Name = "radioenvioauto";
             this.tabverifactu.Controls.Add(new System.Windows.Forms.Label { Text = "Adioenvioauto", Location = new System.Drawing.Point(430, 375), Size = new System.Drawing.Size(145, 20) });
             this.radioenvioauto.Location = new System.Drawing.Point(580, 372);
-            this.radioenvioauto.Size = new System.Drawing.Size(240, 22);
+            this.radioenvioauto.Size = new System.Drawing.Size(240, 80);
+            // the sending modes frmDatosEmpresa_Load tells apart: 1 through the UDP port, 2 through the IP address
+            this.radioenvioauto.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Ninguno"),
+                new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Puerto UDP"),
+                new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "IP")});
             this.tabverifactu.Controls.Add(this.radioenvioauto);
             this.edtip.Name = "edtip";
             this.tabverifactu.Controls.Add(new System.Windows.Forms.Label { Text = "Ip", Location = new System.Drawing.Point(430, 403), Size = new System.Drawing.Size(145, 20) });
