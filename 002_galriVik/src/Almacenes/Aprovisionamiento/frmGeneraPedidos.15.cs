@@ -211,7 +211,7 @@ namespace galriVik.Almacenes.Aprovisionamiento
             // if there are none, the user's own main warehouse.
             lalm.Clear();
             ErpDependienteAlmacenCollection col_depalm = new ErpDependienteAlmacenCollection();
-            col_depalm.Query.Where(col_depalm.Query.DepAlmResFk.Equal(DependientesCN.devuelve_id(TiendaComun.ObjetosNegocio.mainSGI.DependActual)));
+            col_depalm.Query.Where(col_depalm.Query.DepAlmResFk.Equal(DependientesCN.devuelve_id(mainSGI.DependActual)));
             if (col_depalm.Query.Load())
             {
                 foreach (ErpDependienteAlmacen depalm in col_depalm)
