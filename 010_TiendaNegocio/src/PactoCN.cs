@@ -40,8 +40,11 @@ namespace TiendaNegocio
                 referencia = Convert.ToString(p["referenciaProveedor"]);
         }
 
-        /// <summary>True when another agreement in force on fecha buys the product for less than precio (net of its discounts).</summary>
-        public static bool Precio_mas_barato(DateTime fecha, decimal cantidad, string sCodArticulo, decimal precio)
+        /// <summary>
+        /// 1 when another agreement in force on fecha buys the product for less than precio (net of its discounts),
+        /// else 0: the order generator keeps it in its lines' Existemasbarato column.
+        /// </summary>
+        public static int Precio_mas_barato(DateTime fecha, decimal cantidad, string sCodArticulo, decimal precio)
         {
             foreach (DataRow p in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT * " + PactoVigente, sCodArticulo, fecha.Date).Rows)
             {
@@ -50,9 +53,9 @@ namespace TiendaNegocio
                     neto -= neto * Dec(p[d]) / 100;
                 neto -= Dec(p["dtoEuros"]);
                 if (Math.Round(neto, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero) < precio)
-                    return true;
+                    return 1;
             }
-            return false;
+            return 0;
         }
 
         /// <summary>
