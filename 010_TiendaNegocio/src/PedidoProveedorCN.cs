@@ -46,7 +46,7 @@ namespace TiendaNegocio
         /// The VAT breakdown of the lines (one row per VAT rate: base, VAT and total), and the
         /// order's base and VAT. bRedondea rounds each rate's amounts to the purchase decimals.
         /// </summary>
-        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, ref decimal baseImponible, ref decimal cuotaIva, bool bRedondea)
+        public static DataSet ObtenerDesgloseIva(PedProveedorDS.ERP_PED_PROV_LINEASDataTable lineas, ref decimal baseImponible, ref decimal cuotaIva, bool bRedondea = true)
         {
             DataTable t = new DataTable("Desglose");
             t.Columns.Add("porcentaje_iva", typeof(decimal));
