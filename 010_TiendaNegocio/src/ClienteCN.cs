@@ -286,6 +286,12 @@ namespace TiendaNegocio
             InsertarDatos(sCodCliente, fila);
         }
 
+        /// <summary>Copies the customer's data into a contract (ERP_CONTRATO_CLIENTE row).</summary>
+        public static void InsertarDatosClienteContrato(string sCodCliente, DataRow fila)
+        {
+            InsertarDatos(sCodCliente, fila);
+        }
+
         public static void InsertarDatosClientePedido(string sCodCliente, esErpPedidoCliente pedido)
         {
             ErpCliente c = PorCodigo(sCodCliente);

@@ -811,6 +811,33 @@ namespace TiendaNegocio
             if (bRecalcula) linea.RecalculaLinea();
         }
 
+        /// <summary>
+        /// Fills a contract line from the product typed: code, description, bar code, VAT, the
+        /// sale price without and with VAT of the first price list, the product's lot, expiry,
+        /// size and serial number flags, and a quantity of one when it has none.
+        /// </summary>
+        public static void InsertaDatosEnContratoCliente(string sCodProducto, DataRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            Action<string, object> pon = (col, v) => { if (linea.Table.Columns.Contains(col)) linea[col] = v ?? DBNull.Value; };
+            decimal iva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            decimal precio = Convert.ToDecimal(p.GetColumn("producto_precioVenta1SinIva") ?? 0m);
+            pon("ContCliLinea_CodArticulo", p.ProductoCodigo);
+            pon("ContCliLinea_prodDescripcion", p.ProductoDescripcion ?? "");
+            pon("ContCliLinea_prodCodBarras", p.GetColumn("producto_codigoBarras"));
+            pon("ContCliLinea_PorcIVA", iva);
+            pon("ContCliLinea_Precio", precio);
+            pon("ContCliLinea_PrecioIva", Math.Round(precio * (1 + iva / 100), 4));
+            pon("ContCliLinea_Prodlote", Convert.ToBoolean(p.GetColumn("producto_lote") ?? false));
+            pon("ContCliLinea_Prodcaduca", Convert.ToBoolean(p.GetColumn("producto_caduca") ?? false));
+            pon("ContCliLinea_ProdtallaColor", Convert.ToBoolean(p.GetColumn("producto_tallaColor") ?? false));
+            pon("ContCliLinea_prodNumSerie", Convert.ToBoolean(p.GetColumn("producto_controlaSerie") ?? false));
+            if (linea.Table.Columns.Contains("ContCliLinea_Cantidad") && (linea.IsNull("ContCliLinea_Cantidad") || Convert.ToDecimal(linea["ContCliLinea_Cantidad"]) == 0))
+                linea["ContCliLinea_Cantidad"] = 1m;
+        }
+
         /// <summary>The same for a line kept as a business object (the touch till's lines).</summary>
         public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, ErpAlbaranClienteLineas linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
         {

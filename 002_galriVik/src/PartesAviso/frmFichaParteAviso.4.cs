@@ -623,7 +623,7 @@ namespace galriVik.PartesAviso
                                         List<string> cod_cli = new List<string>();
 
                                         ids.Add(((ErpFacturasEmitidas)ofa[0]).IdFactura.GetValueOrDefault());
-                                        cod_cli.Add(((ErpFacturasEmitidas)ofa[0]).CodCliente);
+                                        cod_cli.Add(((ErpFacturasEmitidas)ofa[0]).CodCliente.ToString());
 
                                         InformeFacturaCliente ir = new InformeFacturaCliente();
 
