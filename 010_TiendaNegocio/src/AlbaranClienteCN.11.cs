@@ -65,6 +65,54 @@ namespace TiendaNegocio
                 "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_clilocalidadFact = @p0 OR albaranCliente_clilocalidadEnv = @p0", sCodLocalidad));
         }
 
+        /// <summary>
+        /// A new delivery note (not saved) for one billing period of a customer contract: the
+        /// contract's customer, payment and series data in the header (each contratoCliente_ column
+        /// to its albaranCliente_ twin), dated today and numbered on save, and the contract's lines
+        /// (each ContCliLinea_ column to its AlbCliLinea_ twin).
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosContrato(int iIdContrato)
+        {
+            ContratosDS contrato = new ContratosDS();
+            ContratosCN.CargarContrato(contrato, iIdContrato);
+            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            if (contrato.ERP_CONTRATO_CLIENTE.Count == 0) return albaran;
+
+            string[] propias = { "Id", "Num", "RowVersion", "Fecha", "Ejercicio", "Periodo", "falta", "fmodifica", "statusFacturado",
+                "serieFactura", "numeroFactura", "FechaFactura", "facturaEjercicio", "facturaPeriodo", "factura_fk", "arqueado", "traspasado", "Pendiente" };
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            Copia(contrato.ERP_CONTRATO_CLIENTE[0], "contratoCliente_", cabecera, "albaranCliente_", propias);
+            cabecera.albaranCliente_Fecha = DateTime.Today;
+            cabecera.albaranCliente_Ejercicio = DateTime.Today.Year.ToString();
+            Pon(cabecera, "albaranCliente_Periodo", Funciones.CapturarPeriodo(DateTime.Today));
+            Pon(cabecera, "albaranCliente_statusFacturado", 0);
+            Pon(cabecera, "albaranCliente_Activo", true);
+            albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cabecera);
+
+            foreach (DataRow l in contrato.ERP_CONTRATO_CLIENTE_LINEAS.Rows)
+            {
+                DataRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewRow();
+                Copia(l, "ContCliLinea_", linea, "AlbCliLinea_", new[] { "Id", "albaran_fk", "movimiento_fk" });
+                linea["AlbCliLinea_albaran_fk"] = cabecera.albaranCliente_Id;
+                albaran.ERP_ALBARAN_CLIENTE_LINEAS.Rows.Add(linea);
+            }
+            return albaran;
+        }
+
+        /// <summary>Copies each column of origen named prefijo+X into destino's prefijoDestino+X (any case), but the ones left out.</summary>
+        private static void Copia(DataRow origen, string prefijo, DataRow destino, string prefijoDestino, string[] fuera)
+        {
+            foreach (DataColumn c in origen.Table.Columns)
+            {
+                if (!c.ColumnName.StartsWith(prefijo, StringComparison.OrdinalIgnoreCase)) continue;
+                string resto = c.ColumnName.Substring(prefijo.Length);
+                if (Array.Exists(fuera, f => string.Equals(f, resto, StringComparison.OrdinalIgnoreCase))) continue;
+                int i = destino.Table.Columns.IndexOf(prefijoDestino + resto);
+                if (i < 0 || destino.Table.Columns[i].ReadOnly || origen[c] == DBNull.Value) continue;
+                try { destino[i] = origen[c]; } catch (ArgumentException) { }
+            }
+        }
+
         private static void Pon(DataRow fila, string columna, object valor)
         {
             if (fila.Table.Columns.Contains(columna)) fila[columna] = valor ?? DBNull.Value;

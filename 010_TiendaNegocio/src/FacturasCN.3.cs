@@ -8,6 +8,15 @@ namespace TiendaNegocio
     public partial class FacturasCN
     {
         /// <summary>
+        /// The same, as the contracts bill their periods: each delivery note keeps its own payment
+        /// terms and customer.
+        /// </summary>
+        public static void FacturarAlbaranCliente(ref int numFactura, DateTime fecha, string serie, ref string cliente, IEnumerable<int> albaranes)
+        {
+            FacturarAlbaranCliente(ref numFactura, fecha, serie, ref cliente, null, -1, albaranes);
+        }
+
+        /// <summary>
         /// Invoices delivery notes: they are marked as invoiced under the series and the number
         /// (numFactura 0 or less: the next free one of the series and year, which comes back in
         /// numFactura), with the date and payment terms given, and the invoice is made from them
