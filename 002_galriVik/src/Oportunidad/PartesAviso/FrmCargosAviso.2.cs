@@ -400,7 +400,7 @@ namespace galriVik.Oportunidad.PartesAviso
                     // which is then stored as the charge's IdMov.
                     AlmacenCN.GenerarSalidaAlmacen(m.MovimientosComponentesCodarticulo, almacen, empresa, precio,
                         precio_coste, usuario, observaciones, padre.Comentario, m.MovimientosComponentesCantidad.GetValueOrDefault(),
-                        series_descatalogadas, tipo_mvto, DateTime.MinValue, padre.Fecha.GetValueOrDefault(), ref id_salida,
+                        series_descatalogadas, tipo_mvto, DateTime.MinValue, padre.Fecha.GetValueOrDefault(), out id_salida,
                         AlmacenClass.enuOrigenMovimiento.VENTAS, cliente, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(),
                         "P", m.MovimientosComponentesPrecio.GetValueOrDefault());
 

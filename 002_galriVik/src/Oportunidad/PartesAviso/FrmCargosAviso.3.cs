@@ -324,9 +324,9 @@ namespace galriVik.Oportunidad.PartesAviso
                     int id_mov_ = 0;
 
                     //Aqui insertamos en el stock...
-                    AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_luis, PuntoVentaLuis, PrecioLuis, tipusurplus_luis, notamov_luis, Comentario_luis, numSerie_luis, obrCarAux.Cantidad.GetValueOrDefault(), lotes_materiales_luis, cprecio_luis, System.DateTime.MinValue, obrCarAux.Fecha.GetValueOrDefault(), ref id_mov_, AlmacenClass.enuOrigenMovimiento.Obra, art3_luis, "ERP_OBR_CARGOS_MATERIALES", this.id_parte.ToString(), "P", obrCarAux.Precio.GetValueOrDefault());
+                    AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_luis, PuntoVentaLuis, PrecioLuis, tipusurplus_luis, notamov_luis, Comentario_luis, numSerie_luis, obrCarAux.Cantidad.GetValueOrDefault(), lotes_materiales_luis, cprecio_luis, System.DateTime.MinValue, obrCarAux.Fecha.GetValueOrDefault(), out id_mov_, AlmacenClass.enuOrigenMovimiento.Obra, art3_luis, "ERP_OBR_CARGOS_MATERIALES", this.id_parte.ToString(), "P", obrCarAux.Precio.GetValueOrDefault());
                     // Links the charge to the movement just created; the id is filled in by the
-                    // ref argument.
+                    // out argument.
                     carAux.IdMov = id_mov_;
                 }
                 else
@@ -502,7 +502,7 @@ namespace galriVik.Oportunidad.PartesAviso
                 int id_mov_ = 0;
 
                 //Aqui insertamos en el stock...
-                AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_luis, PuntoVentaLuis, PrecioLuis, tipusurplus_luis, notamov_luis, Comentario_luis, numSerie_luis, obrCarAux.Cantidad.GetValueOrDefault(), lotes_materiales_luis, cprecio_luis, System.DateTime.MinValue, obrCarAux.Fecha.GetValueOrDefault(), ref id_mov_, AlmacenClass.enuOrigenMovimiento.Obra, art3_luis, "ERP_OBR_CARGOS_MATERIALES", this.id_parte.ToString(), "P", obrCarAux.Precio.GetValueOrDefault());
+                AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen_luis, PuntoVentaLuis, PrecioLuis, tipusurplus_luis, notamov_luis, Comentario_luis, numSerie_luis, obrCarAux.Cantidad.GetValueOrDefault(), lotes_materiales_luis, cprecio_luis, System.DateTime.MinValue, obrCarAux.Fecha.GetValueOrDefault(), out id_mov_, AlmacenClass.enuOrigenMovimiento.Obra, art3_luis, "ERP_OBR_CARGOS_MATERIALES", this.id_parte.ToString(), "P", obrCarAux.Precio.GetValueOrDefault());
                 carAux.IdMov = id_mov_;
             }
 

@@ -403,7 +403,7 @@ public partial class FrmCargosAviso : FormBase
                                 string clienteFactura = "Cliente: " + tCliente.Text;
                                 // Guardamos el id del movimiento de almacén
                                 AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen, zona, precio, tipoPrecio, lote, numSerie,
-                                    comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, ref Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV,
+                                    comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, out Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV,
                                     clienteFactura, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(), "P", (decimal)obc.Precio);
                                 obc.IdMov = Id_mov;
                                 // The new row is only added to the bound collection here. It
@@ -753,7 +753,7 @@ public partial class FrmCargosAviso : FormBase
                                         // con esta información
                                         TiendaComun.Enumerados.TiposPrecioMvto tipoPrecioCostoMedio = TiendaComun.Enumerados.TiposPrecioMvto.tpmPrecioCosteMedio;
                                         string clienteFactura = "Cliente: " + tCliente.Text;
-                                        AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen1, zona1, precio1, tipoPrecio1, lote, numSerie, comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, ref Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV, clienteFactura, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(), "P", (decimal)obc.Precio);
+                                        AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen1, zona1, precio1, tipoPrecio1, lote, numSerie, comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, out Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV, clienteFactura, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(), "P", (decimal)obc.Precio);
                                         Opc.IdMov = Id_mov;
                                     }
                                     else
@@ -913,7 +913,7 @@ public partial class FrmCargosAviso : FormBase
                                     TiendaComun.Enumerados.TiposPrecioMvto tipoPrecioCostoMedio = TiendaComun.Enumerados.TiposPrecioMvto.tpmPrecioCosteMedio;
                                     string clienteFactura = "Cliente: " + tCliente.Text;
                                     // Guardamos el id del movimiento de almacén
-                                    AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen, zona, precio, tipoPrecio, lote, numSerie, comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, ref Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV, clienteFactura, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(), "P", (decimal)obc.Precio);
+                                    AlmacenCN.GenerarSalidaAlmacen(edtCodArtMaterial.Text, almacen, zona, precio, tipoPrecio, lote, numSerie, comentario, (decimal)obc.Cantidad, numSeries, tipoPrecioCostoMedio, DateTime.MinValue, edtfechaMaterial.DateTime, out Id_mov, AlmacenClass.enuOrigenMovimiento.VENTATPV, clienteFactura, "ERP_OBR_CARGOS_MATERIALES", id_parte.ToString(), "P", (decimal)obc.Precio);
                                     Opc.IdMov = Id_mov;
                                 }
                                 // The billable choice is captured here but assigned to Opc only
