@@ -1423,6 +1423,54 @@ namespace TiendaNegocio
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
+        /// <summary>
+        /// The breakdown with a global discount (a percentage, 0 none) taken off every line's net
+        /// amount before the VAT is worked out.
+        /// </summary>
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            List<decimal[]> l = new List<decimal[]>();
+            foreach (decimal[] d in Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"))
+                l.Add(new decimal[] { d[0], d[1], d[2] * (100 - iDescuentoGlobal) / 100 });
+            return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
+        }
+
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, int iDescuentoGlobal)
+        {
+            decimal b, i, re;
+            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, iDescuentoGlobal);
+        }
+
+        /// The energy surcharge lines (products of energy type 3 or 4) of the original delivery
+        /// note copied into the credit note, their quantities and totals negated, numbered after its
+        /// lineas lines.
+        /// </summary>
+        public static void Aplica_recargo_energetico(int idAlbaranOriginal, ErpAlbaranCliente albNuevo, int lineas)
+        {
+            ErpAlbaranClienteLineasCollection originales = new ErpAlbaranClienteLineasCollection();
+            originales.Query.Where(originales.Query.AlbCliLineaAlbaranFk == idAlbaranOriginal);
+            originales.Query.OrderBy(originales.Query.AlbCliLineaOrden.Ascending);
+            if (!originales.Query.Load()) return;
+            foreach (ErpAlbaranClienteLineas original in originales)
+            {
+                ErpProducto producto = new ErpProducto();
+                producto.Query.Where(producto.Query.ProductoCodigo == original.AlbCliLineaCodArticulo);
+                if (!producto.Query.Load() || (producto.ProductoTipoEnergetico.GetValueOrDefault() != 3 && producto.ProductoTipoEnergetico.GetValueOrDefault() != 4)) continue;
+                ErpAlbaranClienteLineas linea = albNuevo.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna != "AlbCliLinea_albaran_fk")
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                lineas++;
+                linea.AlbCliLineaOrden = lineas;
+                linea.AlbCliLineaCantidad = -original.AlbCliLineaCantidad.GetValueOrDefault();
+                linea.AlbCliLineaTotal = -original.AlbCliLineaTotal.GetValueOrDefault();
+                linea.AlbCliLineaMovimientoFk = null;
+            }
+        }
+
         /// <summary>The order a new line of the note takes: after its last line.</summary>
         public static decimal devuelve_siguiente_order(int iIdAlbaran)
         {
@@ -1435,6 +1483,584 @@ namespace TiendaNegocio
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
             return a.LoadByPrimaryKey(iIdAlbaran) ? a.AlbaranclienteTipoalq.GetValueOrDefault() : 0;
+        }
+            /// <summary>True when the delivery note is invoiced; its invoice's series, number and year come back through the references.</summary>
+        public static bool Es_Albaran_Facturado(string sSerie, int iNum, string sEjercicio, ref string serieFactura, ref int numFactura, ref int ejercicioFactura)
+        {
+            ErpAlbaranClienteCollection col = new ErpAlbaranClienteCollection();
+            col.Query.Where(col.Query.AlbaranClienteSerie == sSerie & col.Query.AlbaranClienteNum == iNum & col.Query.AlbaranClienteEjercicio == sEjercicio);
+            if (!col.Query.Load() || col[0].AlbaranClienteStatusFacturado.GetValueOrDefault() == 0) return false;
+            ErpAlbaranCliente a = col[0];
+            serieFactura = a.AlbaranClienteSerieFactura;
+            numFactura = a.AlbaranClienteNumeroFactura.GetValueOrDefault();
+            int ej;
+            ejercicioFactura = int.TryParse(a.AlbaranClienteFacturaEjercicio, out ej) ? ej : 0;
+            return true;
+        }
+
+        /// <summary>What was collected in cash at the till on the delivery note ("serie\\num\\ejercicio").</summary>
+        public static decimal cobros_albaran_efectivo(string sSerie, int iNum, string sEjercicio)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_Doc = @p0 AND movCaja_TipoDoc = @p1 AND movCaja_fpago_fk = @p2",
+                sSerie + "\\" + iNum + "\\" + sEjercicio, (int)TipoDocCaja.Albaran, FormasPagoCN.FormaPagoEfectivo());
+            return suma == null ? 0 : Convert.ToDecimal(suma);
+        }
+
+        /// <summary>
+        /// A descriptive line at the end of the delivery note recording a collection: the amount
+        /// (of the total spread over several notes, when one was) and the remark.
+        /// </summary>
+        public static void Add_linea_cobro_albarán(int iIdAlbaran, decimal dImporte, decimal dRepartido, string sComentario)
+        {
+            string texto = "Cobro: " + dImporte.ToString("N2");
+            if (dRepartido != 0) texto += " de " + dRepartido.ToString("N2");
+            if (!string.IsNullOrEmpty(sComentario) && sComentario.Trim() != "") texto += " " + sComentario.Trim();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = iIdAlbaran;
+            l.AlbCliLineaProdDescripcion = texto;
+            l.AlbCliLineaCantidad = 0;
+            l.AlbCliLineaPrecio = 0;
+            l.AlbCliLineaTotal = 0;
+            l.AlbCliLineaOrden = devuelve_siguiente_order(iIdAlbaran);
+            l.Save();
+        }
+
+        /// <summary>
+        /// Stores the measures of a delivery-note line: its measure details (ERP_LINEADOC_MEDIDA,
+        /// detail → multiple → quantity) replace those it had, the remnant it was cut from
+        /// (idRetal, -1 none) and, when given, its cutting measures (unidades, medida1-3, libre).
+        /// </summary>
+        public static void rellena_datos_medida(int iIdLinea, int idRetal, Dictionary<int, Dictionary<int, decimal>> medidas, Dictionary<string, decimal> medidasCorte)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_LINEADOC_MEDIDA WHERE lineamedida_lineadoc = @p0 AND lineamedida_tipo = 0", iIdLinea);
+            if (medidas != null)
+                foreach (KeyValuePair<int, Dictionary<int, decimal>> det in medidas)
+                    foreach (KeyValuePair<int, decimal> m in det.Value)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_LINEADOC_MEDIDA (lineamedida_detallemedidafk, lineamedida_lineadoc, lineamedida_cantidad, lineamedida_multiplo, lineamedida_tipo) VALUES (@p0, @p1, @p2, @p3, 0)",
+                            det.Key, iIdLinea, m.Value, m.Key);
+            if (idRetal != -1)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_mov_retal = @p1 WHERE AlbCliLinea_Id = @p0", iIdLinea, idRetal);
+            if (medidasCorte != null)
+            {
+                Func<string, decimal> v = k => medidasCorte.ContainsKey(k) ? medidasCorte[k] : 0;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET Albclilinea_unidades_piezas = @p1, Albclilinea_medida1 = @p2, Albclilinea_medida2 = @p3, Albclilinea_medida3 = @p4, Albclilinea_libre = @p5 WHERE AlbCliLinea_Id = @p0",
+                    iIdLinea, v("unidades"), v("medida1"), v("medida2"), v("medida3"), v("libre"));
+            }
+        }
+
+        /// <summary>The dry cleaner's ticket: the sale on the ticket printer, as Imprimir_Albaran_Factura prints it.</summary>
+        public static void Imprimir_Albaran_Tintoreria(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura(albaran, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>
+        /// The dry cleaner's labels: one slip per garment (each unit of each line) with the
+        /// ticket's number, the customer and the garment, to pin on it.
+        /// </summary>
+        public static void Imprimir_Etiquetas_Tintoreria(ErpAlbaranCliente albaran)
+        {
+            string caja = CajaCN.devuelve_codigo_caja(UsuarioData.Caja);
+            foreach (ErpAlbaranClienteLineas l in albaran.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk)
+            {
+                int unidades = (int)Math.Max(1, Math.Round(l.AlbCliLineaCantidad.GetValueOrDefault()));
+                if (l.AlbCliLineaCantidad.GetValueOrDefault() <= 0) continue;
+                for (int i = 1; i <= unidades; i++)
+                {
+                    Ticket.Ticket t = new Ticket.Ticket();
+                    t.FontName = TickectData.tipoletramonospace;
+                    t.AddHeaderLine(albaran.AlbaranClienteSerie + "/" + albaran.AlbaranClienteNum + "  " + i + "/" + unidades);
+                    if (!string.IsNullOrEmpty(albaran.AlbaranClienteClirazonSocial)) t.AddSubHeaderLine(albaran.AlbaranClienteClirazonSocial.Trim());
+                    t.AddSubHeaderLine((l.AlbCliLineaProdDescripcion ?? "").Trim());
+                    t.pr_imprimedirecto(caja);
+                }
+            }
+        }
+            /// <summary>
+        /// Copies the columns of a till row onto a row of another document whose columns carry the
+        /// same name after their prefix (albaranCliente_CodCliente to pedidoCliente_CodCliente),
+        /// but for its key, links, number and row version.
+        /// </summary>
+        private static void CopiaColumnas(DataRow origen, string prefOrigen, DataRow destino, string prefDestino)
+        {
+            foreach (DataColumn c in origen.Table.Columns)
+            {
+                if (!c.ColumnName.StartsWith(prefOrigen, StringComparison.OrdinalIgnoreCase)) continue;
+                string sufijo = c.ColumnName.Substring(prefOrigen.Length);
+                string s = sufijo.ToLowerInvariant();
+                if (s == "id" || s == "num" || s == "serie" || s == "ejercicio" || s == "rowversion" || (s.EndsWith("fk") && !s.StartsWith("cli"))) continue;
+                foreach (DataColumn d in destino.Table.Columns)
+                    if (string.Equals(d.ColumnName, prefDestino + sufijo, StringComparison.OrdinalIgnoreCase) && !d.ReadOnly && !d.AutoIncrement
+                        && (origen[c] == DBNull.Value || d.DataType == c.DataType))
+                    {
+                        destino[d] = origen[c];
+                        break;
+            }
+                    }
+        }
+
+
+        /// <summary>The ticket of the note that the header row belongs to (the row is the first of its DataSet).</summary>
+        public static void Imprimir_Albaran_Factura(TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow albaran, string sCaja, decimal dEntrega, decimal dCambio)
+        {
+            Imprimir_Albaran_Factura((TiendaDatos.AlbaranClienteDS)albaran.Table.DataSet, sCaja, dEntrega, dCambio);
+        }
+
+        /// <summary>The order lines that the note's lines serve (each once).</summary>
+        public static List<int> obtener_lineas_de_pedidos(int iIdAlbaran)
+        {
+            List<int> lineas = new List<int>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT DISTINCT AlbCliLinea_PedidoLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND AlbCliLinea_PedidoLinea_Id IS NOT NULL", iIdAlbaran).Rows)
+                lineas.Add(Convert.ToInt32(r[0]));
+            return lineas;
+        }
+
+        /// <summary>
+        /// Sets again what is served and pending of each order line from the delivery-note lines
+        /// that still serve it (after a note was deleted).
+        /// </summary>
+        public static void RestableceServido(List<int> lineasPedido)
+        {
+            foreach (int idLinea in lineasPedido)
+            {
+                object servido = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(AlbCliLinea_Cantidad) FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_PedidoLinea_Id = @p0", idLinea);
+                decimal dServido = servido == null || servido == DBNull.Value ? 0 : Convert.ToDecimal(servido);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_Recibido = @p1, PedCliLinea_PdteRecibir = PedCliLinea_Cantidad - @p1 WHERE PedCliLinea_Id = @p0", idLinea, dServido);
+            }
+        }
+
+        /// <summary>True when every note of the list has the same operation type (they can share one invoice).</summary>
+        public static bool comprueba_tipo_operacion(IEnumerable<int> idsAlbaranes)
+        {
+            int? tipo = null;
+            bool primero = true;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (!a.LoadByPrimaryKey(id)) continue;
+                if (!primero && a.AlbaranclienteTipoOpera.GetValueOrDefault() != tipo.GetValueOrDefault()) return false;
+                tipo = a.AlbaranclienteTipoOpera;
+                primero = false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A cash (simplified-invoice) series invoices notes only up to the company's cash limit
+        /// (empresa_limite_efectivo, when it has one): false, with the reason in mensaje, when
+        /// the notes together go beyond it. sCodCliente "-1" takes the notes' own customers.
+        /// </summary>
+        public static bool comprueba_simplificada_efectivo(string sCodCliente, string serie, ref string mensaje, IEnumerable<int> idsAlbaranes)
+        {
+            object contado = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT serie_contado FROM ERP_SERIES WHERE serie_codigo = @p0", serie ?? "");
+            if (contado == null || contado == DBNull.Value || !Convert.ToBoolean(contado))
+                return true;
+            object limite = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_limite_efectivo FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            decimal dLimite = limite == null || limite == DBNull.Value ? 0 : Convert.ToDecimal(limite);
+            if (dLimite <= 0)
+                return true;
+            decimal total = 0;
+            foreach (int id in idsAlbaranes)
+            {
+                ErpAlbaranCliente a = new ErpAlbaranCliente();
+                if (a.LoadByPrimaryKey(id) && (sCodCliente == "-1" || a.AlbaranClienteCodCliente == sCodCliente))
+                    total += a.AlbaranClienteImporte.GetValueOrDefault();
+            }
+            if (Math.Abs(total) <= dLimite)
+                return true;
+            mensaje = "La serie " + serie + " es de facturas simplificadas y el importe de los albaranes (" + total.ToString("n2") + ") supera el importe máximo en efectivo (" + dLimite.ToString("n2") + ")";
+            return false;
+        }
+
+        /// <summary>
+        /// The opening balance of a customer as a delivery note: one line "Saldo de apertura" for
+        /// the amount parametros["Acuenta"], in series parametros["Serie"], dated parametros["Fecha"],
+        /// made by parametros["Dependiente"], numbered next in its series and year.
+        /// </summary>
+        public static ErpAlbaranCliente Generar_Albaran_Saldo_Apertura(int codigocliente, Dictionary<string, string> parametros)
+        {
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == codigocliente.ToString());
+            if (!cliente.Query.Load())
+                throw new Exception("No existe el cliente " + codigocliente);
+            DateTime fecha = DateTime.Parse(parametros["Fecha"]);
+            decimal importe = decimal.Parse(parametros["Acuenta"]);
+            string serie = parametros["Serie"];
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = serie;
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, serie);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+            al.AlbaranClienteClinombre = cliente.ClienteNombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+            al.AlbaranClienteCliaplicaRE = false;
+            al.AlbaranClienteBaseImp = importe;
+            al.AlbaranClienteIVA = 0;
+            al.AlbaranClienteRE = 0;
+            al.AlbaranClienteImporte = importe;
+            al.AlbaranClienteTotalCobrar = importe;
+            al.AlbaranClientePendiente = importe;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.AlbaranClienteCajeroAlta = parametros["Dependiente"];
+            al.AlbaranClienteObservacion = "Saldo de apertura";
+            al.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = al.AlbaranClienteId;
+            l.AlbCliLineaCodArticulo = "";
+            l.AlbCliLineaProdDescripcion = "Saldo de apertura";
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = importe;
+            l.AlbCliLineaPrecioIva = importe;
+            l.AlbCliLineaPorcIVA = 0;
+            l.AlbCliLineaPorcDto = 0;
+            l.AlbCliLineaTotal = importe;
+            l.AlbCliLineaTotalIva = importe;
+            l.AlbCliLineaOrden = 1;
+            l.Save();
+            return al;
+        }
+
+        /// <summary>
+        /// Settles a delivery note with its carrier: a supplier note for the carrier's supplier, in
+        /// the carrier's series, dated fecha, with one line for the note's base and VAT; the
+        /// customer note keeps the supplier note's id (AlbaranclienteAlbProvFk). Returns that id.
+        /// </summary>
+        public static int Genera_albaran_proveedor_trasportista(ErpAlbaranCliente albaran, int iDependiente, DateTime fecha, int iUsuario)
+        {
+            ErpTransportistas trans = new ErpTransportistas();
+            trans.LoadByPrimaryKey(albaran.AlbaranclienteTransportistaFk.GetValueOrDefault());
+            ErpProveedor prov = new ErpProveedor();
+            prov.LoadByPrimaryKey(trans.ProveedorFk.GetValueOrDefault());
+            decimal baseImp = albaran.AlbaranClienteBaseImp.GetValueOrDefault();
+            decimal iva = albaran.AlbaranClienteIVA.GetValueOrDefault();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            ap.AddNew();
+            ap.AlbProveedorSerie = trans.Serie;
+            ap.AlbProveedorEjercicio = fecha.Year.ToString();
+            ap.AlbProveedorNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranProveedor, ap.AlbProveedorEjercicio, trans.Serie);
+            ap.AlbProveedorFecha = fecha;
+            ap.AlbProveedorFCreacion = DateTime.Now;
+            ap.AlbProveedorFechaMod = DateTime.Now;
+            ap.AlbProveedorActivo = 1;
+            ap.AlbProveedorCodProveedor = prov.ProveedorCodigo;
+            ap.AlbProveedorProvnombre = prov.ProveedorNombre;
+            ap.AlbProveedorProvrazonSocial = prov.ProveedorRazonSocial;
+            ap.AlbProveedorBaseImp = baseImp;
+            ap.AlbProveedorIVA = iva;
+            ap.AlbProveedorImporte = baseImp + iva;
+            ap.AlbProveedorAplicaRE = false;
+            ap.AlbProveedorUserAlta = iUsuario.ToString();
+            ap.AlbProveedorUserMod = iUsuario.ToString();
+            ap.AlbProveedorNotaInterna = "Liquidación transportista del albarán " + albaran.AlbaranClienteSerie + "-" + albaran.AlbaranClienteNum.GetValueOrDefault() + "/" + albaran.AlbaranClienteEjercicio;
+            ap.Save();
+            ErpAlbProvLineas l = new ErpAlbProvLineas();
+            l.AddNew();
+            l.APLineaAlbProveedorFk = ap.AlbProveedorId;
+            l.APLineaCodArticulo = "";
+            l.APLineaArticuloDescripcion = ap.AlbProveedorNotaInterna;
+            l.APLineaCantidad = 1;
+            l.APLineaPrecio = baseImp;
+            l.APLineaPorcDto = 0;
+            l.APLineaDctoLineal = 0;
+            l.APLineaPorcIVA = baseImp == 0 ? 0 : Math.Round(iva * 100 / baseImp, 2);
+            l.APLineaTotal = baseImp;
+            l.APLineaCuotaIva = iva;
+            l.APLineaCuotaIvaTotal = iva;
+            l.APLineaTotalIva = baseImp + iva;
+            l.APLineaOrden = 1;
+            l.Save();
+            albaran.AlbaranclienteAlbProvFk = ap.AlbProveedorId;
+            albaran.Save();
+            return ap.AlbProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>True when a customer note was already made from the supplier note "serie/num/year" (kept in albaranCliente_AlbProv).</summary>
+        public static bool ExisteAlbProvObra(string sAlbProv)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_AlbProv = @p0", sAlbProv)) > 0;
+        }
+
+        /// <summary>1 when the database holds the procedure that loads a note by chapter categories, else 0.</summary>
+        public static int ExisteProcedimientoAlbaranCategoria()
+        {
+            try
+            {
+                return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM INFORMATION_SCHEMA.ROUTINES WHERE ROUTINE_NAME = @p0", "CargarAlbaranDOCCategorias")) > 0 ? 1 : 0;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// A quote made from the till's sale: its header with the customer's data, numbered in the
+        /// customer quotes' series (the sale's when none is set), dated now, with the price list,
+        /// its mode and the global discount the till had. Returns the quote's id, -1 when it could
+        /// not be saved.
+        /// </summary>
+        public static int GeneraCabeceraPresupuestoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow p = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "presupuesto_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPRESUPCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPRESUPCLI;
+            DateTime ahora = DateTime.Now;
+            p.presupuesto_Serie = serie;
+            p.presupuesto_Ejercicio = ahora.Year.ToString();
+            p.presupuesto_Num = PresupuestoCN.SiguienteNumPresupuesto(p.presupuesto_Ejercicio, serie, EmpresaData.Empresa, ahora);
+            p.presupuesto_Fecha = ahora;
+            p["presupuesto_codTarifa"] = sCodTarifa;
+            p["presupuesto_modoTarifa"] = iModoTarifa;
+            p["presupuesto_desGlobal"] = dDescuento;
+            if (p.Table.Columns.Contains("presupuesto_obra")) p["presupuesto_obra"] = false;
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(p);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            return p.RowState == DataRowState.Unchanged && p.presupuesto_Id > 0 ? p.presupuesto_Id : -1;
+        }
+
+        /// <summary>
+        /// A customer order made from the till's sale: the header with the customer's data,
+        /// numbered in the customer orders' series (the sale's when none is set), and one line per
+        /// sale line given, for the quantity given (what the stock could not serve), priced as on
+        /// the till. Returns the order's id, -1 when it could not be saved.
+        /// </summary>
+        public static int GeneraPedidoTPV(AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera, Dictionary<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> lineas, decimal dDescuento, int iModoTarifa, string sCodTarifa)
+        {
+            PedClienteDS ds = new PedClienteDS();
+            PedClienteDS.ERP_PEDIDO_CLIENTERow p = ds.ERP_PEDIDO_CLIENTE.NewERP_PEDIDO_CLIENTERow();
+            CopiaColumnas(cabecera, "albaranCliente_", p, "pedidoCliente_");
+            string serie = string.IsNullOrEmpty(SeriesData.SERIEPEDIDOCLI) ? cabecera.albaranCliente_Serie : SeriesData.SERIEPEDIDOCLI;
+            DateTime ahora = DateTime.Now;
+            p.pedidoCliente_Serie = serie;
+            p.pedidoCliente_Ejercicio = ahora.Year.ToString();
+            p.pedidoCliente_Num = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, p.pedidoCliente_Ejercicio, serie);
+            p.pedidoCliente_Fecha = ahora;
+            p.pedidoCliente_FCreacion = ahora;
+            p.pedidoCliente_FMod = ahora;
+            if (p.Table.Columns.Contains("pedidoCliente_codTarifa")) p["pedidoCliente_codTarifa"] = sCodTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_modoTarifa")) p["pedidoCliente_modoTarifa"] = iModoTarifa;
+            if (p.Table.Columns.Contains("pedidoCliente_desGlobal")) p["pedidoCliente_desGlobal"] = dDescuento;
+            ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(p);
+            decimal orden = 0;
+            foreach (KeyValuePair<AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow, decimal> l in lineas)
+            {
+                PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow n = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+                CopiaColumnas(l.Key, "AlbCliLinea_", n, "PedCliLinea_");
+                n["PedCliLinea_pedido_fk"] = p.pedidoCliente_Id;
+                n["PedCliLinea_Cantidad"] = l.Value;
+                n["PedCliLinea_orden"] = ++orden;
+                ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(n);
+                n.RecalculaLinea(false, 0);
+            }
+            PedClienteCN.ActualizarDatos(ds, true);
+            return p.RowState == DataRowState.Unchanged && p.pedidoCliente_Id > 0 ? p.pedidoCliente_Id : -1;
+        }
+
+        /// <summary>
+        /// A material charge to a job or a service call made from a till line: the customer's
+        /// code, the job (idObra, 0 none) and the call (idParte, 0 none), the article, its
+        /// description, quantity, price and cost, the line's warehouse, dated now, to be invoiced.
+        /// Returns the charge's id.
+        /// </summary>
+        public static int GenerarLineasCargoTpv(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, int idParte, int idObra, string sCajero)
+        {
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = linea.ERP_ALBARAN_CLIENTERow;
+            int cliente;
+            int.TryParse(cab == null ? "" : cab.albaranCliente_CodCliente, out cliente);
+            ErpObrCargosMateriales c = new ErpObrCargosMateriales();
+            c.AddNew();
+            c.Cliente = cliente;
+            if (idObra != 0) c.Obra = idObra;
+            if (idParte != 0) { c.ParteAviso = idParte; c.ParteId = idParte; }
+            c.CodigoArt = linea.AlbCliLinea_CodArticulo;
+            c.Descripcion = linea.IsNull("AlbCliLinea_prodDescripcion") ? "" : linea.AlbCliLinea_prodDescripcion;
+            c.Comentario = "TPV " + sCajero;
+            c.Cantidad = linea.AlbCliLinea_Cantidad;
+            c.Precio = linea.IsNull("AlbCliLinea_Precio") ? 0 : linea.AlbCliLinea_Precio;
+            c.PrecioCosto = linea.IsNull("AlbCliLinea_precioCosto") ? 0 : Convert.ToDecimal(linea["AlbCliLinea_precioCosto"]);
+            c.Almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? UsuarioData.Almacen : linea.AlbCliLinea_CodAlmacen;
+            c.Fecha = DateTime.Now;
+            c.Facturar = true;
+            c.Facturado = false;
+            c.Save();
+            return c.Id.GetValueOrDefault();
+        }
+            /// <summary>The till's tickets made in its sessions not yet counted (albaranCliente_detallecaja_fk names the session).</summary>
+        public static void ObtenerTicketsSinArqueo(AlbaranClienteDS albaranes, int iCajaId)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
+                iCajaId);
+        }
+
+        /// Loads for printing the note "number/series/year" and its lines: vista 1 only its chapter
+        /// lines, 2 every line in chapter order, 0 every line in its order.
+        /// </summary>
+        public static void CargarAlbaranDOC(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            string[] partes = sDocumento.Split('/');
+            int id = Dev_Id_albaran(partes[1], int.Parse(partes[0]), partes[2]);
+            CargarAlbaran(albaran, id);
+            string sql = "SELECT * FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0";
+            if (vista == 1) sql += " AND AlbcliLinea_es_capitulo = 1";
+            sql += vista == 0 ? " ORDER BY AlbCliLinea_orden, AlbCliLinea_Id" : " ORDER BY AlbcliLinea_Orden_Capitulo, AlbCliLinea_orden, AlbCliLinea_Id";
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE_LINEAS, ConfigSQL.Empresa, sql, id);
+        }
+
+        /// <summary>The same load through the categories' layout (see CargarAlbaranDOC).</summary>
+        public static void CargarAlbaranDOCCategorias(AlbaranClienteDS albaran, string sDocumento, int vista)
+        {
+            CargarAlbaranDOC(albaran, sDocumento, vista);
+        }
+
+        /// <summary>Loads the delivery notes dated between the two dates (both included).</summary>
+        public static void ObtenerAlbClientesRangofechas(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Fecha >= @p0 AND albaranCliente_Fecha < @p1 ORDER BY albaranCliente_Fecha, albaranCliente_Num", desde.Date, hasta.Date.AddDays(1));
+        }
+
+        /// <summary>
+        /// A customer delivery note made from a supplier note of a work: for the work's customer
+        /// (obra_codCliente of the work AlbProveedor_numObra), today, in the company's note series,
+        /// with the supplier note's lines (product, description, quantity, warehouse, price and
+        /// VAT), keeping "series/number/year" of the supplier note in albaranCliente_albProv. Not
+        /// saved: the caller saves it.
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosAlbaranProv(int iIdAlbProv)
+        {
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            ErpAlbaranProveedor ap = new ErpAlbaranProveedor();
+            if (!ap.LoadByPrimaryKey(iIdAlbProv))
+                return ds;
+            ErpObras obra = new ErpObras();
+            obra.LoadByPrimaryKey(ap.AlbProveedorNumObra.GetValueOrDefault());
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == (obra.ObraCodCliente ?? ""));
+            if (!cliente.Query.Load())
+                throw new Exception("La obra del albarán de proveedor no tiene cliente");
+            DateTime hoy = DateTime.Today;
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            Pon(a, "albaranCliente_Serie", SeriesData.SERIEALBCLI);
+            Pon(a, "albaranCliente_Ejercicio", hoy.Year.ToString());
+            Pon(a, "albaranCliente_Periodo", hoy.Month.ToString());
+            Pon(a, "albaranCliente_Fecha", hoy);
+            Pon(a, "albaranCliente_Activo", true);
+            Pon(a, "albaranCliente_cancelado", false);
+            Pon(a, "albaranCliente_CodCliente", cliente.ClienteCodigo);
+            Pon(a, "albaranCliente_clinombre", cliente.ClienteNombre);
+            Pon(a, "albaranCliente_clirazonSocial", cliente.ClienteRazonSocial);
+            Pon(a, "albaranCliente_cliidentificacionFiscal", cliente.ClienteIdentificacionFiscal);
+            Pon(a, "albaranCliente_cliaplicaRE", false);
+            Pon(a, "albaranCliente_numObra", ap.AlbProveedorNumObra);
+            Pon(a, "albaranCliente_ejercicioObra", obra.ObraEjercicio);
+            Pon(a, "albaranCliente_albProv", ap.AlbProveedorSerie + "/" + ap.AlbProveedorNum.GetValueOrDefault() + "/" + ap.AlbProveedorEjercicio);
+            Pon(a, "albaranCliente_statusFacturado", 0);
+            ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(a);
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            ErpAlbProvLineasCollection lineas = new ErpAlbProvLineasCollection();
+            lineas.Query.Where(lineas.Query.APLineaAlbProveedorFk == iIdAlbProv);
+            lineas.Query.OrderBy(lineas.Query.APLineaId.Ascending);
+            lineas.Query.Load();
+            foreach (ErpAlbProvLineas lp in lineas)
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                decimal total = lp.APLineaTotal.GetValueOrDefault(), cuota = Math.Round(total * lp.APLineaPorcIVA.GetValueOrDefault() / 100, 2, MidpointRounding.AwayFromZero);
+                Pon(l, "AlbCliLinea_albaran_fk", a.albaranCliente_Id);
+                Pon(l, "AlbCliLinea_CodArticulo", lp.APLineaCodArticulo);
+                Pon(l, "AlbCliLinea_prodDescripcion", lp.APLineaArticuloDescripcion);
+                Pon(l, "AlbCliLinea_Cantidad", lp.APLineaCantidad.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Precio", lp.APLineaPrecio.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcDto", lp.APLineaPorcDto.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_DctoLineal", lp.APLineaDctoLineal.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_PorcIVA", lp.APLineaPorcIVA.GetValueOrDefault());
+                Pon(l, "AlbCliLinea_Total", total);
+                Pon(l, "AlbCliLinea_CuotaIvaTotal", cuota);
+                Pon(l, "AlbCliLinea_TotalIva", total + cuota);
+                Pon(l, "AlbCliLinea_CodAlmacen", lp.APLineaCodAlmacen);
+                Pon(l, "AlbCliLinea_AlmacenNombre", lp.APLineaAlmacenNombre);
+                Pon(l, "AlbCliLinea_LoteProducto", lp.APLineaLoteProducto ?? "");
+                Pon(l, "AlbCliLinea_orden", orden++);
+                ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(l);
+                baseImp += total;
+                iva += cuota;
+            }
+            Pon(a, "albaranCliente_BaseImp", baseImp);
+            Pon(a, "albaranCliente_IVA", iva);
+            Pon(a, "albaranCliente_RE", 0m);
+            Pon(a, "albaranCliente_Importe", baseImp + iva);
+            Pon(a, "albaranCliente_TotalCobrar", baseImp + iva);
+            Pon(a, "albaranCliente_Pendiente", baseImp + iva);
+            return ds;
+        }
+
+        /// <summary>
+        /// Works out again the note's VAT summary from its lines (bases, rates and amounts per rate,
+        /// see Actualiza_Info_Iva_Cabecera_solo_bases) and its total with the surcharge, and saves it.
+        /// </summary>
+        public static void Actualiza_Info_Iva_Cabecera(int iIdAlbaran, bool bTpv)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            Actualiza_Info_Iva_Cabecera_solo_bases(a, bTpv);
+            a.AlbaranClienteImporte = a.AlbaranClienteBaseImp.GetValueOrDefault() + a.AlbaranClienteIVA.GetValueOrDefault() + a.AlbaranClienteRE.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>
+        /// Completes the saved note after its prices were taken again from the tariffs: each
+        /// line's VAT amount and total with VAT from its total and rate (chapter lines aside),
+        /// then the note's VAT summary and total (Actualiza_Info_Iva_Cabecera).
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbCliLinea_CuotaIvaTotal = ROUND(ISNULL(AlbCliLinea_Total, 0) * ISNULL(AlbCliLinea_PorcIVA, 0) / 100, 2), " +
+                "AlbCliLinea_TotalIva = ROUND(ISNULL(AlbCliLinea_Total, 0) * (1 + ISNULL(AlbCliLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE AlbCliLinea_albaran_fk = @p0 AND ISNULL(AlbcliLinea_es_capitulo, 0) = 0", iIdAlbaran);
+            Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
+        }
+
+        /// <summary>The note takes the operation type of its customer.</summary>
+        public static void Actualiza_Tipo_Operacion_desde_cliente(int iIdAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            ErpCliente c = new ErpCliente();
+            c.Query.Where(c.Query.ClienteCodigo == a.AlbaranClienteCodCliente);
+            if (!c.Query.Load()) return;
+            a.AlbaranclienteTipoOpera = c.ClienteTipoOpera.GetValueOrDefault();
+            a.Save();
+        }
+
+        /// <summary>After a note was made from orders: the order lines it serves get their served and pending quantities again.</summary>
+        public static void Actualiza_lineas_albaran_generado(int iIdAlbaran)
+        {
+            RestableceServido(obtener_lineas_de_pedidos(iIdAlbaran));
+        }
+
+        /// <summary>The notes of the series and year dated between desde and hasta, by number (the numbering gaps lie between them).</summary>
+        public static void ObtenerAlbaranesHuecos(AlbaranClienteDS albaranes, DateTime desde, DateTime hasta, string ejercicio, string serie)
+        {
+            ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
+                SelectAlbaranes + " WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Fecha >= @p2 AND albaranCliente_Fecha < @p3 ORDER BY albaranCliente_Num",
+                serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
         }
     }
 }

@@ -14,6 +14,49 @@ namespace TiendaNegocio
     /// </summary>
     public partial class ProductoCN
     {
+        /// <summary>How many products have the agent as one of their three agents.</summary>
+        public static int ExisteAgente(int iIdAgente)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_agente1_fk = @p0 OR producto_agente2_fk = @p0 OR producto_agente3_fk = @p0", iIdAgente));
+        }
+
+        /// <summary>
+        /// Saves the breakdown of a line's components (the movements of each component of a
+        /// product sold or returned on the line idLinea, when above 0) with the serial numbers and
+        /// lots chosen for each component, keyed by the component's child id: each serial as a
+        /// breakdown serial (ERP_DESGLOSE_SERIE, the product's serial found by its number) and each
+        /// lot as a breakdown lot (ERP_DESGLOSE_LOTES) of the component's movement.
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection movimientos, Dictionary<int, List<string>> series, Dictionary<int, List<Lotes>> lotes, int idLinea)
+        {
+            foreach (ErpMovimientosComponentes m in movimientos)
+                if (idLinea > 0) m.MovimientosComponentesLineaAlb = idLinea;
+            movimientos.Save();
+            foreach (ErpMovimientosComponentes m in movimientos)
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                int padre = m.MovimientosComponentesIdLinea.GetValueOrDefault();
+                List<string> numeros;
+                if (series != null && series.TryGetValue(hijo, out numeros))
+                    foreach (string numero in numeros)
+                    {
+                        object serie = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                            "SELECT TOP 1 prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1",
+                            m.MovimientosComponentesCodarticulo, numero);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, @p3)",
+                            padre, hijo, serie, true);
+                    }
+                List<Lotes> lista;
+                if (lotes != null && lotes.TryGetValue(hijo, out lista))
+                    foreach (Lotes l in lista)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_DESGLOSE_LOTES (desglose_lote_padre, desglose_lote_id_entrada, desglose_loteNumlote, desglose_lote_cantidad, desglose_lote_FechaCaducidad, desglose_lote_ubicacion, desglose_lote_cajas, desglose_lote_FSalida) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                            padre, l.id_entrada, l.N_Lote, l.Cantidad, l.F_Caducidad == DateTime.MinValue ? (object)null : l.F_Caducidad, l.ubica, l.cajas, DateTime.Now);
+            }
+        }
+
         /// <summary>
         /// These flags are passed to every sale and purchase query in this class.
         /// </summary>
@@ -575,6 +618,84 @@ namespace TiendaNegocio
             return movimientos_desglose(idLinea, 2);
         }
 
+        /// <summary>
+        /// The article's product id when it has accessories (ERP_PRODUCTO_ACCESORIOS rows under it,
+        /// ProdAccesorioIdArticulo), or -1 when it has none.
+        /// </summary>
+        public static int Articulo_Con_Accesorios(string cod_art)
+        {
+            ErpProducto p = PorCodigo(cod_art);
+            if (p == null) return -1;
+            ErpProductoAccesoriosCollection accesorios = new ErpProductoAccesoriosCollection();
+            accesorios.Query.Where(accesorios.Query.ProdAccesorioIdArticulo == p.ProductoId.GetValueOrDefault());
+            return accesorios.Query.Load() ? p.ProductoId.GetValueOrDefault() : -1;
+        }
+
+        /// <summary>The ids (ERP_PRODUCTO_SERIE) of the charged article's serial numbers in the list.</summary>
+        public static List<int> Devuelve_IDS_Series(ErpObrCargosMateriales cargo, List<string> series)
+        {
+            List<int> ids = new List<int>();
+            foreach (string numSerie in series)
+            {
+                object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT prodSerie_id FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", cargo.CodigoArt, numSerie);
+                if (id != null) ids.Add(Convert.ToInt32(id));
+            }
+            return ids;
+        }
+
+        /// <summary>
+        /// Sets the stock state of the charged article's serial numbers as the serial picker left
+        /// them: true in stock (1), false out of it (0).
+        /// </summary>
+        public static void ActualizarSeriesProductoVentaCargo(ErpObrCargosMateriales cargo, Dictionary<string, bool> series)
+        {
+            foreach (KeyValuePair<string, bool> serie in series)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_CodProducto = @p1 AND prodSerie_NumSerie = @p2", serie.Value ? 1 : 0, cargo.CodigoArt, serie.Key);
+        }
+
+        /// <summary>
+        /// A deleted charge gives back its serial numbers (ERP_CARGO_SERIE): in stock again after a
+        /// charge, out of stock again after a return (negative quantity).
+        /// </summary>
+        public static void ActualizarSeriesDeCargoEliminado(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_id IN (SELECT producto_serie_fk FROM ERP_CARGO_SERIE WHERE cargo_fk = @p1)", cargo.Cantidad.GetValueOrDefault() >= 0 ? 1 : 0, cargo.Id.GetValueOrDefault());
+        }
+
+        /// <summary>Removes the charge's links to serial numbers (ERP_CARGO_SERIE).</summary>
+        public static void Reinicia_Series_Cargo(ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_CARGO_SERIE WHERE cargo_fk = @p0", cargo.Id.GetValueOrDefault());
+        }
+
+        /// <summary>Breakdown components of a job's material charge (ERP_OBR_CARGOS_MATERIALES).</summary>
+        public static ErpMovimientosComponentesCollection devuelve_movimientos_desglose_obra(int idCargo)
+        {
+            return movimientos_desglose(idCargo, (int)TiendaComun.Enumerados.TiposMovimientoComponentes.ObrasMateriales);
+        }
+
+        /// <summary>
+        /// The serial numbers that the components of a job's material charge took out of stock: for
+        /// each component product (MovimientosComponentesIdHijo) with a stock movement, the serials
+        /// recorded with that movement (ERP_MOVIMIENTO_SERIE).
+        /// </summary>
+        public static Dictionary<int, List<string>> devuelve_series_desglose_obra(int idCargo)
+        {
+            Dictionary<int, List<string>> series = new Dictionary<int, List<string>>();
+            foreach (ErpMovimientosComponentes linea in devuelve_movimientos_desglose_obra(idCargo))
+            {
+                if (linea.MovimientosComponentesIdMov.GetValueOrDefault() <= 0) continue;
+                ErpMovimientoSerieCollection col = new ErpMovimientoSerieCollection();
+                col.Query.Where(col.Query.SeriemovimientoMovFk == linea.MovimientosComponentesIdMov.Value);
+                if (!col.Query.Load()) continue;
+                int hijo = linea.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (!series.ContainsKey(hijo)) series.Add(hijo, new List<string>());
+                foreach (ErpMovimientoSerie s in col)
+                    series[hijo].Add(s.SeriemovimientoNumser);
+            }
+            return series;
+        }
+
         private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
         {
             ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();
@@ -856,6 +977,289 @@ namespace TiendaNegocio
             linea.AlbCliLineaProdCaracteristica2Nombre = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
             if (linea.AlbCliLineaCantidad.GetValueOrDefault() == 0) linea.AlbCliLineaCantidad = 1;
             if (bRecalcula) linea.RecalculaLinea(KeyData.Iva_Inc_Precios, EmpresaData.DECIMALES);
+        }
+            /// <summary>Sale price with VAT of the product in one of its six rates (0 when there is no product or rate).</summary>
+        public static decimal dame_precio_con_iva_tarifa(int iProductoId, int iTarifa)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(iProductoId) || iTarifa < 1 || iTarifa > 6) return 0;
+            return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa) ?? 0m);
+        }
+
+
+        /// <summary>The codes of the products that carry the barcode (or that code), so the user picks one when there are several.</summary>
+        public static string[] Dev_Cod_Barras_Repetido(string sCodigo)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_codigoBarras = @p0 OR producto_codigo = @p0 ORDER BY producto_codigo", (sCodigo ?? "").Trim());
+            List<string> codigos = new List<string>();
+            foreach (DataRow r in t.Rows)
+                if (!codigos.Contains(r[0].ToString())) codigos.Add(r[0].ToString());
+            return codigos.ToArray();
+        }
+
+        /// <summary>Pieces of the article (producto_num_piezas: the garments the dry cleaner counts), 0 when none.</summary>
+        public static int numero_piezas(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p == null ? 0 : Convert.ToInt32(p.GetColumn("producto_num_piezas") ?? 0);
+        }
+
+        /// <summary>True when the article is counted by pieces, so each unit sold takes a line of its own.</summary>
+        public static bool numero_piezas_repeticion(string sCodProducto)
+        {
+            return numero_piezas(sCodProducto) > 0;
+        }
+
+        /// <summary>The product's row of ERP_VISTA_PRODUCTO (null when there is none).</summary>
+        public static VistaProductoDS.ERP_VISTA_PRODUCTORow ObtenerDatosProducto(string sCodProducto)
+        {
+            VistaProductoDS ds = new VistaProductoDS();
+            ConsultaCN.Rellenar(ds.ERP_VISTA_PRODUCTO, ConfigSQL.Empresa, "SELECT TOP 1 * FROM ERP_VISTA_PRODUCTO WHERE producto_codigo = @p0", (sCodProducto ?? "").Trim());
+            return ds.ERP_VISTA_PRODUCTO.Count > 0 ? ds.ERP_VISTA_PRODUCTO[0] : null;
+        }
+
+        /// <summary>
+        /// Fills a till line with the product at the price given (VAT included or not as the shop
+        /// keeps its prices) and the quantity given, the description when one is given.
+        /// </summary>
+        private static void LineaConPrecio(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal dPrecio, decimal dCantidad, string sDescripcion, decimal dPorcDto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            decimal iva = p == null ? 0 : p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["AlbCliLinea_CodArticulo"] = p == null ? sCodProducto : p.ProductoCodigo;
+            linea["AlbCliLinea_ProdDescripcion"] = sDescripcion ?? (p == null ? "" : p.ProductoDescripcion ?? "");
+            linea["AlbCliLinea_PorcIVA"] = iva;
+            if (p != null && linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            if (KeyData.Iva_Inc_Precios)
+            {
+                linea["AlbCliLinea_PrecioIva"] = dPrecio;
+                linea["AlbCliLinea_Precio"] = Math.Round(dPrecio / (1 + iva / 100), 6);
+            }
+            else
+            {
+                linea["AlbCliLinea_Precio"] = dPrecio;
+                linea["AlbCliLinea_PrecioIva"] = Math.Round(dPrecio * (1 + iva / 100), 6);
+            }
+            linea["AlbCliLinea_PorcDto"] = dPorcDto;
+            linea["AlbCliLinea_Cantidad"] = dCantidad;
+        }
+
+        /// <summary>
+        /// An accessory's line of a breakdown on the till: the accessory at the price of its rate
+        /// and its quantity, with the discounts given (line, linear), worked out afterwards.
+        /// </summary>
+        public static void InsertaDatosEnAlbaranClienteTPVDesglose(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, decimal dPrecio, decimal dCantidad, decimal dPorcDto, decimal dDctoLineal, decimal dPrecioCosto, decimal dCostoMedio)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, null, dPorcDto);
+            if (dDctoLineal != 0 && linea.Table.Columns.Contains("AlbCliLinea_DctoLineal")) linea["AlbCliLinea_DctoLineal"] = dDctoLineal;
+            if (dPrecioCosto != 0 && linea.Table.Columns.Contains("AlbCliLinea_PrecioCosto")) linea["AlbCliLinea_PrecioCosto"] = dPrecioCosto;
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>An offer's gift line on the till: the gift product at the price given (0 for a gift) and its quantity; the caller works it out.</summary>
+        public static void InsertaDatosEnAlbaranClienteTPVOferta(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, decimal dPrecio, decimal dCantidad)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, null, 0);
+        }
+
+        /// <summary>A line that squares the sale (a rounding): the sundry article at the whole difference, under the description given.</summary>
+        public static void InsertaCuadreEnAlbaranClienteTPV(string sCodProducto, AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal dPrecio, decimal dCantidad, string sDescripcion)
+        {
+            LineaConPrecio(sCodProducto, linea, dPrecio, dCantidad, sDescripcion, 0);
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>
+        /// Saves a line's breakdown: its components point at the line (idLinea, -1 keeps theirs),
+        /// and the serial numbers chosen for each component (by the component's product id) leave
+        /// the stock of its warehouse (state 0) and are tied to the line (ERP_DESGLOSE_SERIE).
+        /// </summary>
+        public static void ActualizarDesglose(ErpMovimientosComponentesCollection componentes, Dictionary<int, List<string>> series, int iIdLinea)
+        {
+            foreach (ErpMovimientosComponentes c in componentes)
+                if (iIdLinea != -1) c.MovimientosComponentesLineaAlb = iIdLinea;
+            componentes.Save();
+            foreach (ErpMovimientosComponentes c in componentes)
+            {
+                int hijo = c.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (series == null || !series.ContainsKey(hijo)) continue;
+                foreach (string numSerie in series[hijo])
+                {
+                    object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(prodSerie_id) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", c.MovimientosComponentesCodarticulo, numSerie);
+                    if (id == null) continue;
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = 0 WHERE prodSerie_id = @p0", id);
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, 1)",
+                        c.MovimientosComponentesLineaAlb, hijo, id);
+                }
+            }
+        }
+
+        /// <summary>Serial numbers marked in the list (value 5 is "1") of the product, as their ERP_PRODUCTO_SERIE ids.</summary>
+        private static List<int> SeriesNuevas(string sCodProducto, Dictionary<string, List<string>> datosSeries)
+        {
+            List<int> ids = new List<int>();
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                object id = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(prodSerie_id) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key);
+                if (id != null) ids.Add(Convert.ToInt32(id));
+            }
+            return ids;
+        }
+
+        /// <summary>The serial numbers just entered for a delivery-note line are tied to it (ERP_ALB_CLI_LINEA_SERIES).</summary>
+        public static void ActualizarSeriesNuevoProducto(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_ALB_CLI_LINEA_SERIES WHERE lineaSerie_linea_fk = @p0 AND lineaSerie_numSerie = @p1", linea.AlbCliLinea_Id, s.Key)) > 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_ALB_CLI_LINEA_SERIES (lineaSerie_linea_fk, lineaSerie_numSerie) VALUES (@p0, @p1)", linea.AlbCliLinea_Id, s.Key);
+            }
+        }
+
+        /// <summary>The serial numbers just entered for a job's material charge are tied to it (ERP_CARGO_SERIE).</summary>
+        public static void ActualizarSeriesNuevoProducto(ErpObrCargosMateriales cargo, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (int id in SeriesNuevas(cargo.CodigoArt, datosSeries))
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_CARGO_SERIE (cargo_fk, producto_serie_fk) VALUES (@p0, @p1)", cargo.Id, id);
+        }
+
+        /// <summary>The serial numbers just entered for a breakdown's component are tied to its line (ERP_DESGLOSE_SERIE).</summary>
+        public static void ActualizarSeriesNuevoProducto(ErpMovimientosComponentes componente, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (int id in SeriesNuevas(componente.MovimientosComponentesCodarticulo, datosSeries))
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_DESGLOSE_SERIE (id_linea_padre, id_art_desglosado, producto_serie_fk, producto_serie_visible) VALUES (@p0, @p1, @p2, 1)",
+                    componente.MovimientosComponentesLineaAlb, componente.MovimientosComponentesIdHijo, id);
+        }
+
+
+        /// <summary>
+        /// Sets the product's last purchase date to the date of its latest supplier note, leaving
+        /// out line iIdLineaExcluida (0: none), as when that line is removed or changes product.
+        /// </summary>
+        public static void RestableceFechaUltimaCompra(string sCodArticulo, int iIdLineaExcluida)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRODUCTO SET producto_ultimacompra = (SELECT MAX(a.AlbProveedor_Fecha) FROM ERP_ALBARAN_PROVEEDOR a INNER JOIN ERP_ALB_PROV_LINEAS l ON l.APLinea_AlbProveedor_fk = a.AlbProveedor_Id " +
+                "WHERE l.APLinea_CodArticulo = @p0 AND l.APLinea_Id <> @p1 AND l.APLinea_Cantidad > 0) WHERE producto_codigo = @p0", sCodArticulo, iIdLineaExcluida);
+        }
+
+        /// <summary>The last purchase date of the product that line iIdLinea had before it changed product.</summary>
+        public static void RestableceFechaUltimaCompraLinea(string sCodArticuloAnterior, int iIdLinea)
+        {
+            RestableceFechaUltimaCompra(sCodArticuloAnterior, iIdLinea);
+        }
+
+        private static DateTime? FechaSerie(List<string> d, int i) { DateTime f; return d.Count > i && d[i] != "-1" && DateTime.TryParse(d[i], out f) ? f : (DateTime?)null; }
+        private static int? EnteroSerie(List<string> d, int i) { int n; return d.Count > i && d[i] != "-1" && int.TryParse(d[i], out n) ? n : (int?)null; }
+        private static decimal? DecimalSerie(List<string> d, int i) { decimal n; return d.Count > i && d[i] != "-1" && decimal.TryParse(d[i], out n) ? n : (decimal?)null; }
+        private static string TextoSerie(List<string> d, int i) { return d.Count > i && d[i] != "-1" ? d[i] : null; }
+
+        /// <summary>
+        /// Enters into stock the serial numbers a supplier note line brings in, each with the
+        /// details the serial dialog gave by position (manufacture date, agent, maker, efficiency,
+        /// capacity, state, -, frame, km, ITV, registration, colour, cubic capacity, price, detail,
+        /// hp, VAT); a serial already there for the product is updated.
+        /// </summary>
+        public static void ActualizarSeriesProducto(int iIdLinea, Dictionary<string, List<string>> series)
+        {
+            if (series == null || series.Count == 0) return;
+            ErpAlbProvLineas linea = new ErpAlbProvLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea)) return;
+            ErpAlbaranProveedor alb = new ErpAlbaranProveedor();
+            alb.LoadByPrimaryKey(linea.APLineaAlbProveedorFk.GetValueOrDefault());
+            foreach (KeyValuePair<string, List<string>> s in series)
+            {
+                List<string> d = s.Value ?? new List<string>();
+                ErpProductoSerie serie = new ErpProductoSerie();
+                serie.Query.Where(serie.Query.ProdSerieCodProducto == linea.APLineaCodArticulo & serie.Query.ProdSerieNumSerie == s.Key);
+                if (!serie.Query.Load())
+                {
+                    serie = new ErpProductoSerie();
+                    serie.AddNew();
+                    serie.ProdSerieCodProducto = linea.APLineaCodArticulo;
+                    serie.ProdSerieNumSerie = s.Key;
+                }
+                serie.ProdSerieCodAlmacen = linea.APLineaCodAlmacen;
+                serie.ProdSerieFechaEntrada = alb.AlbProveedorFecha;
+                serie.ProdSerieFechaFabricacion = FechaSerie(d, 0);
+                serie.ProdSerieAgente = EnteroSerie(d, 1);
+                serie.ProdSerieFabricante = EnteroSerie(d, 2);
+                serie.ProdSerieEficacia = EnteroSerie(d, 3);
+                serie.ProdSerieCapacidad = EnteroSerie(d, 4);
+                serie.ProdSerieEstado = EnteroSerie(d, 5) ?? 0;
+                serie.ProdSerieBastidor = TextoSerie(d, 7);
+                serie.ProdSerieKm = DecimalSerie(d, 8);
+                serie.ProdSerieItv = FechaSerie(d, 9);
+                serie.ProdSerieFechamatricula = FechaSerie(d, 10);
+                serie.ProdSerieColor = TextoSerie(d, 11);
+                serie.ProdSerieCilindrada = TextoSerie(d, 12);
+                serie.ProdSeriePrecio = DecimalSerie(d, 13);
+                serie.ProdSerieCv = TextoSerie(d, 15);
+                serie.ProdSerieIva = DecimalSerie(d, 16);
+                serie.Save();
+            }
+        }
+
+        /// <summary>
+        /// The pieces (lengths) a supplier note line brings in, replacing those it had; the
+        /// regularisations it settles are marked as settled by the line.
+        /// </summary>
+        public static void ActualizarPiezasProducto(int iIdLinea, ErpVistaPiezasComprasCollection piezas, ErpVistaPiezasRegularizacionCollection regularizacion, int iDependiente)
+        {
+            EliminaPiezas(iIdLinea);
+            if (piezas != null)
+                foreach (ErpVistaPiezasCompras p in piezas)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                        "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, linea_prov_fk, cantidad) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                        p.CodigoArt, p.CodigoAlm, p.PaqueteFk, p.Medida, iIdLinea, p.Piezas);
+            if (regularizacion != null)
+                foreach (ErpVistaPiezasRegularizacion r in regularizacion)
+                    if (r.Seleccionado.GetValueOrDefault())
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "UPDATE ERP_PIEZAS_REGULARIZACION SET regulada = 1, usuario_regula = @p2, linea_alb_prov_fk = @p1 WHERE id_regula = @p0",
+                            r.IdRegula, iIdLinea, iDependiente.ToString());
+        }
+
+        /// <summary>Removes the pieces a supplier note line brought in.</summary>
+        public static void EliminaPiezas(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE linea_prov_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>True when the product is made to measure in the shop (producto_mecanizado): its lines ask for the cutting and machining.</summary>
+        public static bool Producto_Manufactura(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p != null && p.ProductoMecanizado.GetValueOrDefault();
+        }
+
+
+        /// <summary>
+        /// Fills a module line from the product typed: code, description, family, cost, sale price 1 and its
+        /// VAT, a quantity of one when it has none, and the line's totals for that quantity.
+        /// </summary>
+        public static void InsertaDatosEnModulo(string sCodProducto, TiendaDatos.ModulosDS.ERP_MODULO_LINEASRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            decimal precio = p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            decimal porcIva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            linea["modLinea_CodArt"] = p.ProductoCodigo;
+            linea["modLinea_Descripcion"] = p.ProductoDescripcion ?? "";
+            linea["modLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
+            linea["modLinea_Costo"] = p.ProductoPrecioCompraSinIva.GetValueOrDefault();
+            linea["modLinea_Precio"] = precio;
+            linea["modLinea_PorcIVA"] = porcIva;
+            linea["modLinea_PrecioIva"] = precio * (1 + porcIva / 100);
+            if (linea.IsNull("modLinea_Cantidad") || (decimal)linea["modLinea_Cantidad"] == 0) linea["modLinea_Cantidad"] = 1m;
+            decimal cantidad = (decimal)linea["modLinea_Cantidad"];
+            linea["modLinea_Total"] = precio * cantidad;
+            linea["modLinea_CuotaIva"] = precio * porcIva / 100;
+            linea["modLinea_CuotaIvaTotal"] = precio * cantidad * porcIva / 100;
+            linea["modLinea_TotalIva"] = precio * cantidad * (1 + porcIva / 100);
         }
     }
 }

@@ -157,6 +157,39 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Collects dImporte of the invoice (part of what it has left to collect), booked as one
+        /// movement of the grouping.
+        /// </summary>
+        public static void Dar_Documento_Por_Pagado_importeasignado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa, decimal dImporte)
+        {
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            if (!f.LoadByPrimaryKey(iIdFactura) || dImporte == 0) return;
+            ErpMovimientoCaja m = Apunte(dImporte, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.SerieFactura, f.NumeroFactura.GetValueOrDefault(), f.EjercicioFactura.GetValueOrDefault().ToString());
+            m.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
+            m.MovCajaCodCliente = f.CodCliente.GetValueOrDefault().ToString();
+            m.Save();
+            f.Cobrado = f.Cobrado.GetValueOrDefault() + dImporte;
+        }
+
+        /// Pays the whole of what the supplier invoice (id) has left to pay (its total less what it
+        /// has paid), booked as one payment of the grouping.
+        /// </summary>
+        public static void Dar_Documento_prov_Por_Pagado(int iIdFactura, int iUsuario, string sObservaciones, Dictionary<string, string> datos, int iIdAgrupa)
+        {
+            ErpFacturasProveedor f = new ErpFacturasProveedor();
+            if (!f.LoadByPrimaryKey(iIdFactura)) return;
+            decimal pendiente = f.TotalCobrar.GetValueOrDefault() - f.Pagado.GetValueOrDefault();
+            if (pendiente == 0) return;
+            ErpMovimientoCaja m = Apunte(-pendiente, iUsuario, sObservaciones, datos, iIdAgrupa);
+            m.MovCajaDoc = Documento(f.Centro, f.Registro.GetValueOrDefault(), f.Ejercicio.GetValueOrDefault().ToString());
+            m.MovCajaCodProveedor = f.Proveedor;
+            m.Save();
+            f.Pagado = f.TotalCobrar;
+            f.Save();
+        }
+
+        /// <summary>
         /// Marks the invoice's due date collected (or, with bDevolucion, returned: no longer
         /// collected) and books the collection, or its return, against the invoice.
         /// </summary>
@@ -300,6 +333,51 @@ namespace TiendaNegocio
             ErpVistaEmpresa empresa = new ErpVistaEmpresa();
             empresa.Query.Where(empresa.Query.EmpresaId == DBHelperBusiness.empresa_id);
             return empresa.Query.Load() && empresa.EmpresaSaldoDevolucion.GetValueOrDefault();
+        }
+
+
+        /// <summary>
+        /// The receipt (already saved as paid) collected in full: its amount booked in the till
+        /// against its invoice, as a collection of that receipt.
+        /// </summary>
+        public static void Forzar_Pagado(int iReciboId, int iNumFactura, string sSerie, string sEjercicio, int iUsuario, string sConcepto, Dictionary<string, string> datos, bool bContabilizado)
+        {
+            ErpRecibo r = new ErpRecibo();
+            r.Query.Where(r.Query.ReciboId == iReciboId);
+            if (!r.Query.Load()) return;
+            Dar_Recibo_Por_Pagado(iReciboId, iNumFactura, sSerie, sEjercicio, r.ReciboCantidad.GetValueOrDefault(), iUsuario, sConcepto, datos, bContabilizado, 0);
+        }
+
+        /// <summary>
+        /// A supplier credit note applied to the invoice it rectifies: the note is settled and its
+        /// amount counts as paid on the original invoice.
+        /// </summary>
+        public static void Saldar_Rectificativa(int iIdAbono)
+        {
+            ErpFacturasProveedor abono = new ErpFacturasProveedor();
+            if (!abono.LoadByPrimaryKey(iIdAbono) || !abono.FacturaRectificaA.HasValue) return;
+            ErpFacturasProveedor original = new ErpFacturasProveedor();
+            if (!original.LoadByPrimaryKey(abono.FacturaRectificaA.Value)) return;
+            original.Pagado = original.Pagado.GetValueOrDefault() - abono.TotalCobrar.GetValueOrDefault();
+            original.Save();
+            abono.Pagado = abono.TotalCobrar;
+            abono.Save();
+        }
+
+        /// <summary>True when the supplier invoice (centre, registry number, year) has due dates.</summary>
+        public static bool Factura_Recibida_Tiene_Vencimientos(string sCentro, int iRegistro, int iEjercicio)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT COUNT(*) FROM VENCIMIENTO_RECIBIDAS WHERE FacturaSerie = @p0 AND FacturaRegistro = @p1 AND FacturaEjercicio = @p2",
+                sCentro, iRegistro, iEjercicio.ToString())) > 0;
+        }
+
+        /// <summary>Deletes the due dates of the supplier invoice (centre, registry number, year).</summary>
+        public static void Eliminar_Vencimientos_Factura_Recibida(string sCentro, int iRegistro, int iEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM VENCIMIENTO_RECIBIDAS WHERE FacturaSerie = @p0 AND FacturaRegistro = @p1 AND FacturaEjercicio = @p2",
+                sCentro, iRegistro, iEjercicio.ToString());
         }
     }
 }
