@@ -232,16 +232,6 @@ namespace TiendaNegocio
         }
     
         /// <summary>
-        /// True when the delivery note is already counted in a closed till count (its
-        /// albaranCliente_arqueado mark): it can no longer be changed.
-        /// </summary>
-        public static bool AlbaranArqueado(int iIdAlbaran)
-        {
-            object arqueado = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT albaranCliente_arqueado FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", iIdAlbaran);
-            return arqueado != null && Convert.ToBoolean(arqueado);
-        }
-
-        /// <summary>
         /// True when a payment of the delivery note is already in a closed till count (arqueo):
         /// the note can no longer be deleted with its payments.
         /// </summary>

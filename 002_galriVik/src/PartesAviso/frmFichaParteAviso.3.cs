@@ -17,6 +17,8 @@ using KeyData = TiendaComun.KeyData;
 #endregion
 
 namespace galriVik.PartesAviso {
+    using Delegaciones = TiendaNegocio.Delegaciones;
+
     public partial class frmFichaParteAviso : FormBase {
         #region Variables
 
