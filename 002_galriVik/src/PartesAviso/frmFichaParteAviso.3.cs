@@ -101,7 +101,7 @@ namespace galriVik.PartesAviso {
                     codigo = frmSelectorCodigos.SeleccionaCodigoDeseado(VentanasSeleccion.EstadoPartes, false);
                     if (codigo != "") {
                         var cli = "";
-                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(codigo, ref cli)) {
+                        if (TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(codigo, out cli)) {
                             tEstado.Text = cli;
                             tCodEstado.Text = codigo;
                         }
@@ -588,7 +588,7 @@ namespace galriVik.PartesAviso {
         private void tCodEstado_Validating(object sender, CancelEventArgs e) {
             if (tCodEstado.Text.Trim() != "") {
                 var cli = "";
-                var existe = TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, ref cli);
+                var existe = TiendaNegocio.EstadoPartesAvisoCN.ExisteCodigo(tCodEstado.Text, out cli);
                 if (existe) {
                     tEstado.Text = cli;
                 } else {

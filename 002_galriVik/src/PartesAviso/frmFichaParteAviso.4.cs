@@ -445,7 +445,7 @@ namespace galriVik.PartesAviso
 
             try
             {
-                id_factura = CargoObraCN.FacturarParte(id_parte, false, DatosFactura, ref creo_vencimientos,mainSGI.DependActual);
+                id_factura = CargoObraCN.FacturarParte(id_parte, false, DatosFactura, out creo_vencimientos,mainSGI.DependActual);
                 hnc.FinalizarHilo(5000);
             }
             catch (Exception ex)
