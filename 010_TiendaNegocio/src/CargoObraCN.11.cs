@@ -269,6 +269,42 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// One delivery note for several work reports (the lists' "albaranear" of a selection):
+        /// its header from the first report, then for each report a chapter line "Parte Número"
+        /// and a line per pending charge of the kinds datosAlbaran selects (volverFacturar also
+        /// takes charges already invoiced), priced as it asks; the note's chapters, totals and
+        /// commissions are then recalculated as AlbaranearParte does. -1 when no report is given.
+        /// </summary>
+        public static int AlbaranearPartes(List<int> ids_partes, bool volverFacturar, Dictionary<string, string> datosAlbaran, int usuario)
+        {
+            if (ids_partes == null || ids_partes.Count == 0) return -1;
+            int id_albaran = GeneraCabeceraAlbaranParte(ids_partes[0], datosAlbaran);
+            TipoCargo[] tipos = { TipoCargo.Material, TipoCargo.ManoObra, TipoCargo.Maquinaria, TipoCargo.Gasto, TipoCargo.Tercero };
+            string[] precios = { "PrecioMaterial", "PrecioManoObra", "PrecioMaquinaria", "PrecioGasto", "PrecioTercero" };
+            foreach (int id_parte in ids_partes)
+            {
+                ErpPartesAviso parte = new ErpPartesAviso();
+                if (!parte.LoadByPrimaryKey(id_parte)) continue;
+                int cap_id = GenerarLineaAlbaranCapitulo("Parte Número: " + id_parte + ". Fecha: " + parte.ParteFechaalta.GetValueOrDefault().ToShortDateString(), id_albaran);
+                for (int k = 0; k < TablasCargos.Length; k++)
+                {
+                    if (Dato(datosAlbaran, TablasCargos[k][0]) != "1") continue;
+                    string sql = "SELECT Id FROM " + TablasCargos[k][1] + " WHERE parte_id = @p0 AND Facturar = 1"
+                        + (volverFacturar ? "" : " AND (Facturado IS NULL OR Facturado = 0)") + " ORDER BY Fecha, Id";
+                    foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, sql, id_parte).Rows)
+                        GenerarLineasAlbaranObra(Convert.ToInt32(r[0]), tipos[k], id_albaran, Dato(datosAlbaran, "DesCargo"), Dato(datosAlbaran, precios[k]), Decimal.Zero, cap_id);
+                }
+            }
+            ErpAlbaranCliente albaran = new ErpAlbaranCliente();
+            albaran.LoadByPrimaryKey(id_albaran);
+            CapitulosCN.Recalcula_Capitulos(1, id_albaran, -1, false);
+            AlbaranClienteCN.RecalcularAlbaranServicios(id_albaran, albaran.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            AlbaranClienteCN.Actualiza_Comisiones_Dependiente(id_albaran, usuario);
+            AlbaranClienteCN.Actualiza_Comisiones_Distribuidores(id_albaran);
+            return id_albaran;
+        }
+
+        /// <summary>
         /// One delivery-note line per pending charge of the section (-1: the charges without a
         /// section) and of the kinds selected, under the chapter line id_capitulo, priced as
         /// datosAlbaran asks for each kind. volverFacturar also takes charges already invoiced.
