@@ -106,7 +106,14 @@ namespace TiendaNegocio
             p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
             return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0 && p.ProductoGestionPaquete.GetValueOrDefault();
         }
-            /// <summary>
+
+        /// <summary>True when the customer order already has an exit (delivery) document (ERP_DOCUMENTO_ENTREGA).</summary>
+        public static bool Tiene_Documento_salida(int iIdPedido)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(TiendaComun.ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_DOCUMENTO_ENTREGA WHERE salida_doc_pedclt_fk = @p0", iIdPedido)) > 0;
+        }
+
+        /// <summary>
         /// Metal mode: a quantity in metres of the article becomes its quantity in its unit of
         /// sale by weight, metres times producto_peso (kilos per metre), rounded to 4 places; an
         /// article without a weight keeps the metres.

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -168,6 +169,160 @@ namespace TiendaNegocio
         public static decimal calcula_descuento_final(ListBox descuentos)
         {
             return CargoObraCN.calcula_descuento_final(descuentos);
+        }
+
+        /// <summary>
+        /// What is left to receive of an order line measured in pieces: its pieces less those its
+        /// supplier-note lines took ("unidades"), and its measures ("medida1" … "medida3").
+        /// </summary>
+        public static Dictionary<string, decimal> RestoServir(int iIdLinea)
+        {
+            Dictionary<string, decimal> resto = new Dictionary<string, decimal>();
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT PPLinea_unidades_piezas, PPLinea_medida1, PPLinea_medida2, PPLinea_medida3, " +
+                "(SELECT ISNULL(SUM(APLinea_unidades_piezas), 0) FROM ERP_ALB_PROV_LINEAS WHERE APLinea_PedidoLinea_id = @p0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_Id = @p0", iIdLinea);
+            if (t.Rows.Count == 0) return resto;
+            DataRow r = t.Rows[0];
+            Func<int, decimal> d = i => r[i] == DBNull.Value ? 0 : Convert.ToDecimal(r[i]);
+            resto.Add("unidades", d(0) - d(4));
+            resto.Add("medida1", d(1));
+            resto.Add("medida2", d(2));
+            resto.Add("medida3", d(3));
+            return resto;
+        }
+
+        /// <summary>Clears the partial-receipt quantities of the order's lines, so a new partial receipt starts from nothing.</summary>
+        public static void Poner_a_cero_Cantidad_Recepcion_Parcial(int iIdPedido)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_RecepParcial = 0 WHERE PPLinea_PEDProveedor_fk = @p0", iIdPedido);
+        }
+
+        /// <summary>
+        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
+        /// in series datos["Serie"] (the company's when empty) with its next number, dated
+        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
+        /// work, section and department when datos gives them (-1: none); a line per customer
+        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
+        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
+        /// Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        {
+            Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
+            Func<string, int?> entero = k => { int n; return int.TryParse(dato(k), out n) && n != -1 ? n : (int?)null; };
+            DateTime fecha;
+            if (!DateTime.TryParse(dato("Fecha"), out fecha)) fecha = DateTime.Today;
+            string serie = dato("Serie") != "" ? dato("Serie") : SeriesData.SERIEPEDIDOPROV;
+            ErpProveedor prov = new ErpProveedor();
+            prov.Query.Where(prov.Query.ProveedorCodigo == dato("Proveedor"));
+            if (!prov.Query.Load())
+                throw new Exception("No existe el proveedor " + dato("Proveedor"));
+            ErpPedidoProveedor ped = new ErpPedidoProveedor();
+            ped.AddNew();
+            ped.PedProveedorSerie = serie;
+            ped.PedProveedorEjercicio = fecha.Year.ToString();
+            ped.PedProveedorNum = SiguienteNumPedido(ped.PedProveedorEjercicio, serie, EmpresaData.Empresa);
+            ped.PedProveedorFecha = fecha;
+            ped.PedProveedorFCreacion = DateTime.Now;
+            ped.PedProveedorFechaMod = DateTime.Now;
+            ped.PedProveedorActivo = 1;
+            ped.PedProveedorCodProveedor = prov.ProveedorCodigo;
+            ped.PedProveedorProvnombre = prov.ProveedorNombre;
+            ped.PedProveedorProvrazonSocial = prov.ProveedorRazonSocial;
+            ped.PedProveedorUserAlta = EmpresaData.Usuario;
+            ped.PedProveedorUserMod = EmpresaData.Usuario;
+            DateTime prevista;
+            if (DateTime.TryParse(dato("FPrevista"), out prevista)) ped.PedProveedorFechaEntrada = prevista;
+            if (entero("Estado").HasValue) ped.PedProveedorEstadoFk = entero("Estado");
+            if (entero("Obra").HasValue) ped.PedProveedorIdObra = entero("Obra");
+            if (entero("Apartado").HasValue) ped.PedProveedorIdApartado = entero("Apartado");
+            if (entero("Departamento").HasValue) ped.PedProveedorIdDepartamento = entero("Departamento");
+            ped.Save();
+            decimal baseImp = 0, iva = 0;
+            int orden = 1;
+            foreach (int idLinea in lineasPedidoCliente)
+            {
+                ErpPedidoClienteLineas lc = new ErpPedidoClienteLineas();
+                if (!lc.LoadByPrimaryKey(idLinea)) continue;
+                ErpProducto p = new ErpProducto();
+                p.Query.Where(p.Query.ProductoCodigo == lc.PedCliLineaCodArticulo);
+                p.Query.Load();
+                decimal cantidad = lc.PedCliLineaCantidad.GetValueOrDefault();
+                decimal precio = p.ProductoPrecioCompra.GetValueOrDefault();
+                decimal porcIva = p.ProductoPorcIvaCompra.GetValueOrDefault();
+                decimal total = Math.Round(cantidad * precio, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                decimal cuota = Math.Round(total * porcIva / 100, EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = lc.PedCliLineaCodArticulo;
+                l.PPLineaArticuloDescripcion = lc.PedCliLineaProdDescripcion;
+                l.PPLineaCodAlmacen = dato("Almacen") != "" && dato("Almacen") != "-1" ? dato("Almacen") : lc.PedCliLineaCodAlmacen;
+                l.PPLineaCantidad = cantidad;
+                l.PPLineaPdteRecibir = cantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = precio;
+                l.PPLineaPorcDto = 0;
+                l.PPLineaDctoLineal = 0;
+                l.PPLineaPorcIVA = porcIva;
+                l.PPLineaTotal = total;
+                l.PPLineaCuotaIvaTotal = cuota;
+                l.PPLineaTotalIva = total + cuota;
+                l.PPLineaOrden = orden++;
+                l.PPLineaProdcaduca = p.ProductoCaduca.GetValueOrDefault();
+                l.PPLineaProdlote = p.ProductoLote.GetValueOrDefault();
+                l.PPLineaProdtallaColor = p.ProductoTallaColor.GetValueOrDefault();
+                l.PPLineaProdNumSerie = p.ProductoControlaSerie.GetValueOrDefault();
+                l.Save();
+                baseImp += total;
+                iva += cuota;
+            }
+            ped.PedProveedorBaseImp = baseImp;
+            ped.PedProveedorIVA = iva;
+            ped.PedProveedorImporte = baseImp + iva;
+            ped.Save();
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// Completes the saved lines of the order (only those pasted, marked "porta-", when
+        /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
+        /// the order's base, VAT and total from its lines.
+        /// </summary>
+        private static void CompletaLineas(int iIdPedido, bool soloPortapapeles)
+        {
+            string filtro = soloPortapapeles ? " AND PPLinea_ProdCaracteristica2Nombre LIKE 'porta-%'" : "";
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PED_PROV_LINEAS SET " +
+                "PPLinea_ProdcodFamilia = (SELECT producto_familia_fk FROM ERP_PRODUCTO WHERE producto_codigo = PPLinea_CodArticulo), " +
+                "PPLinea_CuotaIvaTotal = ROUND(ISNULL(PPLinea_Total, 0) * ISNULL(PPLinea_PorcIVA, 0) / 100, 2), " +
+                "PPLinea_TotalIva = ROUND(ISNULL(PPLinea_Total, 0) * (1 + ISNULL(PPLinea_PorcIVA, 0) / 100), 2) " +
+                "WHERE PPLinea_PEDProveedor_fk = @p0" + filtro, iIdPedido);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_PROVEEDOR SET " +
+                "PedProveedor_BaseImp = (SELECT ISNULL(SUM(PPLinea_Total), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0), " +
+                "PedProveedor_IVA = (SELECT ISNULL(SUM(PPLinea_CuotaIvaTotal), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0), " +
+                "PedProveedor_Importe = (SELECT ISNULL(SUM(PPLinea_TotalIva), 0) FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0) " +
+                "WHERE PedProveedor_Id = @p0", iIdPedido);
+        }
+
+        /// <summary>Completes every line after the order's prices and discounts were worked out again.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Tarifas(int iIdPedido) { CompletaLineas(iIdPedido, false); }
+
+        /// <summary>Completes the lines pasted into the order.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdPedido) { CompletaLineas(iIdPedido, true); }
+
+        /// <summary>Completes the pasted lines after their prices were taken again from the tariffs.</summary>
+        public static void Rellena_Nuevos_Datos_Portapapeles_Desde_Tarifas(int iIdPedido) { CompletaLineas(iIdPedido, true); }
+
+        /// <summary>The cut measures of the line: pieces and its three measures ("unidades", "medida1" … "medida3").</summary>
+        public static void Rellena_Nuevos_Datos_Medidas(int iIdLinea, Dictionary<string, decimal> medidas)
+        {
+            if (medidas == null || medidas.Count == 0) return;
+            Func<string, object> m = k => medidas.ContainsKey(k) ? (object)medidas[k] : null;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_unidades_piezas = @p1, PPLinea_medida1 = @p2, PPLinea_medida2 = @p3, PPLinea_medida3 = @p4 WHERE PPLinea_Id = @p0",
+                iIdLinea, m("unidades"), m("medida1"), m("medida2"), m("medida3"));
         }
     }
 }

@@ -18,6 +18,7 @@ using DevExpress.XtraPrinting;
 
 namespace galriVik.AlbaranCliente
 {
+    using Departamentos = TiendaNegocio.Departamentos;
     public partial class frmDatosAlbaran : FormBase
     {
         /// <summary>

@@ -28,6 +28,7 @@ using Enumerados = TiendaComun.Enumerados;
 
 namespace galriVik.AlbaranCliente
 {
+    using Departamentos = TiendaNegocio.Departamentos;
     public partial class frmDatosAlbaran : FormBase
     {
 

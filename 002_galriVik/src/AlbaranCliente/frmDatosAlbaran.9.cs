@@ -18,11 +18,13 @@ using galriVik.Buques;
 using galriVik.Clientes;
 using galriVik.Facturas.Vencimientos;
 using galriVik.Informes2;
+using galriVik.Informes2.FacturaCliente;
 using System.IO.Compression;
 using galriVik.Ditas;
 using galriVik.Genericas;
 using DevExpress.XtraTreeList.Nodes;
 using KeyData = TiendaComun.KeyData;
+using galriVik.Informes2.AlbaranCliente;
 
 namespace galriVik.AlbaranCliente
 {
