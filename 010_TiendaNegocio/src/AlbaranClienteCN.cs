@@ -1173,6 +1173,13 @@ namespace TiendaNegocio
             return o == null ? -1 : Convert.ToInt32(o);
         }
 
+        /// <summary>Id of the last sale of the series and year; -1 when it has none.</summary>
+        public static int numUltimaVenta(string sSerie, string sEjercicio)
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT MAX(albaranCliente_Id) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1", sSerie, sEjercicio);
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
+
         /// <summary>Id of the last sale of the series and year made at the till; -1 when it has none.</summary>
         public static int numUltimaVentaCaja(string sSerie, string sEjercicio, int iCajaId)
         {
@@ -1441,6 +1448,65 @@ namespace TiendaNegocio
             return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, iDescuentoGlobal);
         }
 
+        /// <summary>
+        /// A delivery note of a rental (tipo: its rental type, 3 the periodic invoicing of the
+        /// rental): the rental note copied for the same customer, in the series and on the date of
+        /// datos ("Serie", "Fecha"), with the next number of that series, not invoiced, and the
+        /// given lines of the rental with the quantities they carry now and their totals recomputed.
+        /// </summary>
+        public static ErpAlbaranCliente Genera_Albaran_alquiler(int idAlbaran, Dictionary<string, string> datos, ErpVistaAlbaranClienteLineasCollection lineas, int tipo, int iDependiente)
+        {
+            ErpAlbaranCliente origen = new ErpAlbaranCliente();
+            if (!origen.LoadByPrimaryKey(idAlbaran)) return origen;
+            string[] noCopiar = { "albaranCliente_Num", "albaranCliente_Fecha", "albaranCliente_Serie", "albaranCliente_Ejercicio", "albaranCliente_Periodo",
+                "albaranCliente_statusFacturado", "albaranCliente_serieFactura", "albaranCliente_numeroFactura", "albaranCliente_FechaFactura",
+                "albaranCliente_UserFactura", "albaranCliente_FechaUserFactura", "albaranCliente_RowVersion", "albaranCliente_facturaEjercicio",
+                "albaranCliente_facturaPeriodo", "albaranCliente_facturaPagada", "albaranCliente_factura_fk", "albaranCliente_detallecaja_fk",
+                "albaranCliente_nummovimiento", "albarancliente_firma", "albarancliente_factura_acuenta" };
+            ErpAlbaranClienteCollection albaranes = new ErpAlbaranClienteCollection();
+            ErpAlbaranCliente albaran = albaranes.AddNew();
+            for (int i = 0; i < origen.es.Meta.Columns.Count; i++)
+            {
+                string columna = origen.es.Meta.Columns[i].Name;
+                if (!origen.es.Meta.Columns[i].IsInPrimaryKey && Array.IndexOf(noCopiar, columna) < 0)
+                    albaran.SetColumn(columna, origen.GetColumn(columna));
+            }
+            albaran.AlbaranClienteFecha = Convert.ToDateTime(datos["Fecha"]);
+            albaran.AlbaranClienteSerie = datos["Serie"];
+            albaran.AlbaranClienteEjercicio = albaran.AlbaranClienteFecha.Value.Year.ToString();
+            albaran.AlbaranClientePeriodo = Funciones.CapturarPeriodo(albaran.AlbaranClienteFecha.Value);
+            albaran.AlbaranClienteNum = SiguienteNumAlbaran(albaran.AlbaranClienteEjercicio, albaran.AlbaranClienteSerie, EmpresaData.Empresa, albaran.AlbaranClienteFecha.Value);
+            albaran.AlbaranClienteStatusFacturado = 0;
+            albaran.AlbaranclienteTipoalq = tipo;
+            albaran.AlbaranClienteFalta = DateTime.Now;
+            albaran.AlbaranClienteFmodifica = DateTime.Now;
+            albaran.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            albaran.AlbaranClienteUserMod = EmpresaData.Usuario;
+            albaranes.Save();
+
+            ErpAlbaranClienteLineasCollection nuevas = new ErpAlbaranClienteLineasCollection();
+            foreach (ErpVistaAlbaranClienteLineas vista in lineas)
+            {
+                ErpAlbaranClienteLineas original = new ErpAlbaranClienteLineas();
+                if (!original.LoadByPrimaryKey(vista.AlbCliLineaId.GetValueOrDefault())) continue;
+                ErpAlbaranClienteLineas linea = nuevas.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna != "AlbCliLinea_movimiento_fk" && columna.IndexOf("rowversion", StringComparison.OrdinalIgnoreCase) < 0)
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                linea.AlbCliLineaAlbaranFk = albaran.AlbaranClienteId;
+                decimal cantidad = vista.AlbCliLineaCantidad.GetValueOrDefault();
+                linea.AlbCliLineaCantidad = cantidad;
+                linea.AlbCliLineaTotal = Math.Round(cantidad * original.AlbCliLineaPrecio.GetValueOrDefault() * (1 - original.AlbCliLineaPorcDto.GetValueOrDefault() / 100) - original.AlbCliLineaDctoLineal.GetValueOrDefault(),
+                    EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+            }
+            nuevas.Save();
+            return albaran;
+        }
+
+        /// <summary>
         /// The energy surcharge lines (products of energy type 3 or 4) of the original delivery
         /// note copied into the credit note, their quantities and totals negated, numbered after its
         /// lineas lines.
@@ -1907,7 +1973,19 @@ namespace TiendaNegocio
                 "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_detallecaja_fk IN (SELECT detalleCaja_id FROM ERP_CAJA_DETALLE WHERE detalleCaja_caja_fk = @p0 AND ISNULL(detalleCaja_arqueada, 0) = 0) ORDER BY albaranCliente_Id",
                 iCajaId);
         }
+            /// <summary>
+        /// Loads the serial numbers sold on the line, none ticked yet, for choosing those returned;
+        /// with iSoloSinDevolver other than 0, only those no later return line took back.
+        /// </summary>
+        public static void cargarNumerosSerieDevolucionLineaEST(AlbaranClienteDS albaran, int iIdLinea, int iSoloSinDevolver)
+        {
+            string sql = "SELECT lineaSerie_id, lineaSerie_linea_fk, lineaSerie_numSerie, CAST(0 AS bit) AS lineaSerie_seleccionada FROM ERP_ALB_CLI_LINEA_SERIES WHERE lineaSerie_linea_fk = @p0";
+            if (iSoloSinDevolver != 0)
+                sql += " AND lineaSerie_numSerie NOT IN (SELECT s.lineaSerie_numSerie FROM ERP_ALB_CLI_LINEA_SERIES s JOIN ERP_ALBARAN_CLIENTE_LINEAS_DEVOLUCION d ON d.id_linea_devolucion = s.lineaSerie_linea_fk WHERE d.id_linea_orginal = @p0)";
+            ConsultaCN.Rellenar(albaran.ERP_ALB_CLI_LINEA_SERIES, ConfigSQL.Empresa, sql + " ORDER BY lineaSerie_numSerie", iIdLinea);
+        }
 
+        /// <summary>
         /// Loads for printing the note "number/series/year" and its lines: vista 1 only its chapter
         /// lines, 2 every line in chapter order, 0 every line in its order.
         /// </summary>
@@ -2061,6 +2139,72 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(albaranes.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa,
                 SelectAlbaranes + " WHERE albaranCliente_Serie = @p0 AND albaranCliente_Ejercicio = @p1 AND albaranCliente_Fecha >= @p2 AND albaranCliente_Fecha < @p3 ORDER BY albaranCliente_Num",
                 serie, ejercicio, desde.Date, hasta.Date.AddDays(1));
+        }
+            /// <summary>The dry cleaner's hangers, numbered from 1 (empresa_perchero of the company; 0 when unset).</summary>
+        public static int numero_perchero()
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_perchero FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            return o == null ? 0 : Convert.ToInt32(o);
+        }
+
+        /// <summary>Days from taking a garment in to its pickup (empresa_dias_recogida of the company; 0 when unset).</summary>
+        public static int dias_recogida()
+        {
+            object o = ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT empresa_dias_recogida FROM ERP_EMPRESAS WHERE empresa_id = @p0", EmpresaData.Empresa);
+            return o == null ? 0 : Convert.ToInt32(o);
+        }
+            /// <summary>
+        /// The bakery's delivery notes from a route's load proposal: one note per customer of the
+        /// route that has products in the proposal (ERP_PROPUESTA_CARGA_DETALLE_CARGA of its row),
+        /// dated fecha, in the series given or, with bSerieCliente, the customer's own series when
+        /// it has one; each product at the customer's price, the note totalled and numbered.
+        /// </summary>
+        public static void Generar_Albaran_desde_panaderia(string sSerie, int iPropuesta, int iDependiente, DateTime dtFecha, int iUsuario, bool bSerieCliente)
+        {
+            ErpPropuestaCargaDetalleRutaCollection clientes = new ErpPropuestaCargaDetalleRutaCollection();
+            clientes.Query.Where(clientes.Query.IdCabeceraFk == iPropuesta);
+            clientes.Query.OrderBy(clientes.Query.Orden.Ascending);
+            if (!clientes.Query.Load()) return;
+            foreach (ErpPropuestaCargaDetalleRuta c in clientes)
+            {
+                ErpPropuestaCargaDetalleCargaCollection carga = new ErpPropuestaCargaDetalleCargaCollection();
+                carga.Query.Where(carga.Query.IdDetPropuesta == c.Id.GetValueOrDefault() & carga.Query.Cantidad > 0);
+                if (!carga.Query.Load()) continue;
+                string codCliente = c.CodCliente.GetValueOrDefault().ToString();
+                string serie = sSerie;
+                if (bSerieCliente)
+                {
+                    object s = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cliente_seriepordefecto FROM ERP_CLIENTE WHERE cliente_codigo = @p0", codCliente);
+                    if (s != null && s.ToString().Trim() != "") serie = s.ToString().Trim();
+                }
+                AlbaranClienteDS ds = new AlbaranClienteDS();
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = ds.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+                cab.albaranCliente_Serie = serie;
+                cab.albaranCliente_Ejercicio = dtFecha.Year.ToString();
+                cab.albaranCliente_Fecha = dtFecha;
+                cab.albaranCliente_CodCliente = codCliente;
+                cab["albaranCliente_cajeroAlta"] = iDependiente.ToString();
+                ClienteCN.InsertarDatosClienteAlbaran(codCliente, cab);
+                ds.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
+                foreach (ErpPropuestaCargaDetalleCarga l in carga)
+                {
+                    AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                    linea["AlbCliLinea_albaran_fk"] = cab.albaranCliente_Id;
+                    linea.AlbCliLinea_CodAlmacen = UsuarioData.Almacen;
+                    linea.AlbCliLinea_Cantidad = l.Cantidad.GetValueOrDefault();
+                    linea.AlbCliLinea_DctoLineal = 0;
+                    ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+                    ProductoCN.InsertaDatosEnAlbaranClienteTPV(l.CodArticulo, linea, codCliente, "", TarifasCN.ModoTarifa.NORMAL, true);
+                }
+                decimal baseImp, iva, re;
+                ObtenerDesgloseIva(ds.ERP_ALBARAN_CLIENTE_LINEAS, !cab.IsNull("albaranCliente_cliaplicaRE") && cab.albaranCliente_cliaplicaRE, out baseImp, out iva, out re, true);
+                cab.albaranCliente_BaseImp = baseImp;
+                cab.albaranCliente_IVA = iva;
+                cab.albaranCliente_Importe = cab.albaranCliente_totalCobrar = baseImp + iva + re;
+                cab.albaranCliente_Pendiente = cab.albaranCliente_Importe;
+                cab["albaranCliente_userAlta"] = iUsuario.ToString();
+                ActualizarDatos(ds, iDependiente);
+            }
         }
     }
 }

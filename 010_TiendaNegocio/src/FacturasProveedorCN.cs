@@ -43,6 +43,26 @@ namespace TiendaNegocio
             v.Save();
         }
 
+        /// <summary>
+        /// Loads the supplier invoice (its reference on the delivery notes) of the supplier: its
+        /// delivery notes as ERP_FACTURA_PROVEEDOR and their lines; an empty year means any.
+        /// </summary>
+        public static void CargarFactura(TiendaDatos.FacturaProveedorDS ds, string sFactProveedor, string sEjercicio, string sCodProveedor)
+        {
+            string donde = " WHERE AlbProveedor_FactProveedor = @p0 AND AlbProveedor_CodProveedor = @p1 AND (@p2 = '' OR AlbProveedor_Ejercicio = @p2)";
+            ConsultaCN.Rellenar(ds.ERP_FACTURA_PROVEEDOR, ConfigSQL.Empresa, "SELECT * FROM ERP_ALBARAN_PROVEEDOR" + donde, sFactProveedor, sCodProveedor, sEjercicio ?? "");
+            ConsultaCN.Rellenar(ds.ERP_FACT_PROV_LINEAS, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_ALB_PROV_LINEAS WHERE APLinea_AlbProveedor_fk IN (SELECT AlbProveedor_Id FROM ERP_ALBARAN_PROVEEDOR" + donde + ")",
+                sFactProveedor, sCodProveedor, sEjercicio ?? "");
+        }
+
+        /// <summary>The supplier invoice (reference, supplier, year) undone: its delivery notes no longer invoiced.</summary>
+        public static void EliminarFacturaProveedor(string sFactProveedor, string sCodProveedor, string sEjercicio)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_PROVEEDOR SET AlbProveedor_FactProveedor = NULL, AlbProveedor_statusFacturado = 0, AlbProveedor_FechaFactura = NULL WHERE AlbProveedor_FactProveedor = @p0 AND AlbProveedor_CodProveedor = @p1 AND AlbProveedor_Ejercicio = @p2",
+                sFactProveedor, sCodProveedor, sEjercicio);
+        }
+
         private static string Referencia(string centro, int registro, int ejercicio)
         {
             return centro + "/" + registro + "/" + ejercicio;
@@ -248,6 +268,27 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa,
                 "UPDATE VENCIMIENTO_RECIBIDAS SET Cobrado = 1 WHERE FacturaRegistro = @p0 AND FacturaSerie = @p1 AND FacturaEjercicio = @p2 AND ISNULL(Cobrado, 0) = 0",
                 iRegistro, sCentro, iEjercicio.ToString());
+        }
+
+        /// <summary>The supplier invoice with that id as its reference (centre/register/year), "" when there is none.</summary>
+        public static string devuelve_nufac_desde_id(int id_factura)
+        {
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            if (!factura.LoadByPrimaryKey(id_factura)) return "";
+            return Referencia(factura.Centro, factura.Registro.GetValueOrDefault(), factura.Ejercicio.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// The centre, register and year of the supplier invoice with that id, in the order the
+        /// invoice form (frmNuevaFacturaProveedor) takes them; "", -1, -1 when there is none.
+        /// </summary>
+        public static void devuelve_serie_num_fac_desde_id(int id_factura, out string centro, out int registro, out int ejercicio)
+        {
+            ErpFacturasProveedor factura = new ErpFacturasProveedor();
+            bool existe = factura.LoadByPrimaryKey(id_factura);
+            centro = existe ? factura.Centro : "";
+            registro = existe ? factura.Registro.GetValueOrDefault() : -1;
+            ejercicio = existe ? factura.Ejercicio.GetValueOrDefault() : -1;
         }
     }
 }

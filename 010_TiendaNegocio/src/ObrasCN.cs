@@ -170,6 +170,63 @@ namespace TiendaNegocio
             foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_TERCERO WHERE Obra = @p0", id_obra).Rows) CargoObraCN.Suma_previsto_tercero(Convert.ToInt32(r[0]));
         }
 
+        /// <summary>
+        /// The job's planning (ERP_TAREAS_OBRAS): one task per chosen task line of its job type, in
+        /// the task types' order, with the type's description. With automatic planning the tasks
+        /// follow each other from the job's start date, each lasting its line's days (DetalleDias),
+        /// so a final task ends the plan.
+        /// </summary>
+        public static void Crear_Planning_obra(ErpObras obra, System.Collections.Generic.List<ErpVistaDetalleTipoObra> lineas, bool automatico, bool tareafinal)
+        {
+            System.Collections.Generic.List<ErpVistaDetalleTipoObra> ordenadas = new System.Collections.Generic.List<ErpVistaDetalleTipoObra>(lineas);
+            ordenadas.Sort((a, b) => a.TipoTareaOrden.GetValueOrDefault().CompareTo(b.TipoTareaOrden.GetValueOrDefault()));
+            ErpTareasObrasCollection tareas = new ErpTareasObrasCollection();
+            DateTime inicio = obra.ObraFechainicio ?? DateTime.Today;
+            foreach (ErpVistaDetalleTipoObra linea in ordenadas)
+            {
+                ErpTareasObras tarea = tareas.AddNew();
+                tarea.ObraFk = obra.ObraId;
+                tarea.TipoTareaFk = linea.DetalleTipoTareaFk;
+                tarea.Descripcion = linea.TipoTareaDescripcion;
+                if (automatico)
+                {
+                    tarea.FechaInicio = inicio;
+                    inicio = inicio.AddDays(linea.DetalleDias.GetValueOrDefault());
+                    tarea.FechaFin = inicio;
+                }
+            }
+            tareas.Save();
+        }
+
+        /// <summary>
+        /// Removes an employee's time record of that day (ERP_HORAS_VALORES) and the labour charges
+        /// made from it, which first leave their job's and the employee's totals. False when it fails.
+        /// </summary>
+        public static bool eliminar_valores_hora_empleado(int id_empleado, string fecha)
+        {
+            try
+            {
+                DateTime dia = Convert.ToDateTime(fecha).Date;
+                DataTable horas = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT id FROM ERP_HORAS_VALORES WHERE empleado_fk = @p0 AND fecha >= @p1 AND fecha < @p2", id_empleado, dia, dia.AddDays(1));
+                foreach (DataRow h in horas.Rows)
+                {
+                    foreach (DataRow c in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT Id FROM ERP_OBR_CARGOS_MANO_OBRA WHERE valores_horas_fk = @p0", h["id"]).Rows)
+                    {
+                        int id_cargo = Convert.ToInt32(c["Id"]);
+                        CargoObraCN.reinicia_maestro_mano_obra(id_cargo);
+                        CargoObraCN.reinicia_previsto_mano_obra(id_cargo);
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_OBR_CARGOS_MANO_OBRA WHERE Id = @p0", id_cargo);
+                    }
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_HORAS_VALORES WHERE id = @p0", h["id"]);
+                }
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         /// <summary>Every job, by code (the job selector's list).</summary>
         public static void ObtenerTodas(TiendaDatos.ObrasDS obras)
         {

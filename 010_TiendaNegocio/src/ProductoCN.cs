@@ -932,6 +932,33 @@ namespace TiendaNegocio
             if (bRecalcula) linea.RecalculaLinea();
         }
 
+        /// <summary>
+        /// Fills a contract line from the product typed: code, description, bar code, VAT, the
+        /// sale price without and with VAT of the first price list, the product's lot, expiry,
+        /// size and serial number flags, and a quantity of one when it has none.
+        /// </summary>
+        public static void InsertaDatosEnContratoCliente(string sCodProducto, DataRow linea)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == (sCodProducto ?? "").Trim());
+            if (!p.Query.Load()) return;
+            Action<string, object> pon = (col, v) => { if (linea.Table.Columns.Contains(col)) linea[col] = v ?? DBNull.Value; };
+            decimal iva = p.ProductoPorcIvaVenta.GetValueOrDefault();
+            decimal precio = Convert.ToDecimal(p.GetColumn("producto_precioVenta1SinIva") ?? 0m);
+            pon("ContCliLinea_CodArticulo", p.ProductoCodigo);
+            pon("ContCliLinea_prodDescripcion", p.ProductoDescripcion ?? "");
+            pon("ContCliLinea_prodCodBarras", p.GetColumn("producto_codigoBarras"));
+            pon("ContCliLinea_PorcIVA", iva);
+            pon("ContCliLinea_Precio", precio);
+            pon("ContCliLinea_PrecioIva", Math.Round(precio * (1 + iva / 100), 4));
+            pon("ContCliLinea_Prodlote", Convert.ToBoolean(p.GetColumn("producto_lote") ?? false));
+            pon("ContCliLinea_Prodcaduca", Convert.ToBoolean(p.GetColumn("producto_caduca") ?? false));
+            pon("ContCliLinea_ProdtallaColor", Convert.ToBoolean(p.GetColumn("producto_tallaColor") ?? false));
+            pon("ContCliLinea_prodNumSerie", Convert.ToBoolean(p.GetColumn("producto_controlaSerie") ?? false));
+            if (linea.Table.Columns.Contains("ContCliLinea_Cantidad") && (linea.IsNull("ContCliLinea_Cantidad") || Convert.ToDecimal(linea["ContCliLinea_Cantidad"]) == 0))
+                linea["ContCliLinea_Cantidad"] = 1m;
+        }
+
         /// <summary>The same for a line kept as a business object (the touch till's lines).</summary>
         public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, ErpAlbaranClienteLineas linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
         {
@@ -1065,6 +1092,29 @@ namespace TiendaNegocio
                         c.MovimientosComponentesLineaAlb, hijo, id);
                 }
             }
+        }
+
+        /// <summary>
+        /// Records the manufacture of a job's material charge from its components (with
+        /// fabricacion.cfg): a manufacturing record (ERP_DESGLOSE_FABRICACION: job, charge, work
+        /// report, the charge's date) with one detail per component (ERP_FABRICACION_DESGLOSE_DETALLE:
+        /// code, name, quantity, rectified quantity, employee), replacing the charge's earlier record.
+        /// </summary>
+        public static void ActualizarFabricacion(ErpMovimientosComponentesCollection componentes, int iIdCargo, ErpObrCargosMateriales cargo)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_FABRICACION_DESGLOSE_DETALLE WHERE fabricacion_detalle_fabrica_fk IN (SELECT fabricacion_id FROM ERP_DESGLOSE_FABRICACION WHERE fabricacion_cargo = @p0)", iIdCargo);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_DESGLOSE_FABRICACION WHERE fabricacion_cargo = @p0", iIdCargo);
+            ErpDesgloseFabricacion fabricacion = new ErpDesgloseFabricacion();
+            fabricacion.AddNew();
+            fabricacion.FabricacionFechaSistema = DateTime.Now;
+            fabricacion.FabricacionFecha = cargo.Fecha ?? DateTime.Now;
+            fabricacion.FabricacionObra = cargo.Obra;
+            fabricacion.FabricacionCargo = iIdCargo;
+            fabricacion.FabricacionParte = cargo.ParteId;
+            fabricacion.Save();
+            foreach (ErpMovimientosComponentes c in componentes)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_FABRICACION_DESGLOSE_DETALLE (fabricacion_detalle_codigo, fabricacion_detalle_nombre, fabricacion_detalle_cantidad, fabricacion_detalle_rectificacion, fabricacion_detalle_codemp, fabricacion_detalle_fabrica_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    c.MovimientosComponentesCodarticulo, c.MovimientosComponentesDescripcion, c.MovimientosComponentesCantidad, c.MovimientosComponentesCantidadRectificada, c.MovimientosComponentesCodemp, fabricacion.FabricacionId.GetValueOrDefault());
         }
 
         /// <summary>Serial numbers marked in the list (value 5 is "1") of the product, as their ERP_PRODUCTO_SERIE ids.</summary>

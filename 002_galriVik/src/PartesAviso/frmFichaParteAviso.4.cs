@@ -445,7 +445,7 @@ namespace galriVik.PartesAviso
 
             try
             {
-                id_factura = CargoObraCN.FacturarParte(id_parte, false, DatosFactura, ref creo_vencimientos,mainSGI.DependActual);
+                id_factura = CargoObraCN.FacturarParte(id_parte, false, DatosFactura, out creo_vencimientos,mainSGI.DependActual);
                 hnc.FinalizarHilo(5000);
             }
             catch (Exception ex)
@@ -623,7 +623,7 @@ namespace galriVik.PartesAviso
                                         List<string> cod_cli = new List<string>();
 
                                         ids.Add(((ErpFacturasEmitidas)ofa[0]).IdFactura.GetValueOrDefault());
-                                        cod_cli.Add(((ErpFacturasEmitidas)ofa[0]).CodCliente);
+                                        cod_cli.Add(((ErpFacturasEmitidas)ofa[0]).CodCliente.ToString());
 
                                         InformeFacturaCliente ir = new InformeFacturaCliente();
 
