@@ -17,7 +17,6 @@ using System.Net.Sockets;
 using TiendaNegocio;
 using EntitySpaces.Interfaces;
 using CrystalDecisions.Shared;
-using galriVik.Gestión_documental;
 using TiendaComun;
 namespace galriVik.Orden
 {

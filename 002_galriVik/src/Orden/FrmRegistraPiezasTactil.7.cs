@@ -12,29 +12,6 @@ namespace galriVik.Orden
 {
     public partial class FrmRegistraPiezasTactil : ControlFormulario.FormBase
     {
-        public ErpOrdenTrabajo orden;
-        public ErpDetalleProcesosCollection procesos;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
-        private BindingSource bindingSourceAlmacen;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private BindingSource bindingSourceSeleccionadas;
-        private DevExpress.XtraGrid.GridControl gridControl4;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView7;
-        private DevExpress.XtraGrid.Columns.GridColumn colquitasolicitud;
-        private BindingSource bindingSourceSolicitud;
-        private System.Collections.Hashtable Images;
-        private int modo;
-        public bool modo_finalizada = false;
-        public bool no_edicion;
-        private int id_ped;
-        private string codigo_art;
-        private string codigo_almacen;
-        public ErpSubOrdenTrabajo suborden;
-        public ErpConsumoSubOrdenCollection consumo;
-        public Dictionary<ErpConsumoSubOrden, ErpDetalleConsumoCollection> detalle_consumo;
-        private string labelcv;
-        public ErpPiezasSolicitudCollection solicitudes;
-
         private void btnconsumo_Click_1(object sender, EventArgs e)
         {
             if (gridView2.SelectedRowsCount > 0)

@@ -2,10 +2,6 @@ namespace galriVik.Orden
 {
     public partial class FrmNuevaOrdenTactil : ControlFormulario.FormBase
     {
-        private System.Windows.Forms.BindingSource bindingSourceConsumo;
-        private BusinessObjects.ErpVistaDetalleConsumoCollection erpVistaDetalleConsumoCollection1;
-        public BusinessObjects.ErpOrdenTrabajo orden;
-
         private void recarga_consumo()
         {
             BusinessObjects.ErpSubOrdenTrabajo eSubOrden = new BusinessObjects.ErpSubOrdenTrabajo();

@@ -12,7 +12,7 @@ using BusinessObjects;
 using galriVik.Genericas;
 using EntitySpaces.Interfaces;
 using galriVik;
-using mboxTactil = galriVik.Genericas.frmMsgBox;
+using mboxTactil = ControlFormulario.mboxTactil;
 using System.Drawing.Drawing2D;
 
 namespace galriVik.PedCliente

@@ -35,30 +35,6 @@ namespace galriVik.TPV
     {
         #region declaracion
 
-        private static DevExpress.XtraReports.UI.XtraReport reporte;
-        private galriVik.Informes2.AlbaranEnvio.albarandeenvio albenv;
-        private string subcarpeta;
-        private string rutacompleta;
-        private object Origen_Datos;
-        private RadioButton RadioPDF;
-        private RadioButton RadioWord;
-        private RadioButton RadioExcell;
-        private FolderBrowserDialog folderBrowserDialog1;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbDisenos;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbTipos;
-        private DevExpress.XtraEditors.TextEdit tCopias;
-        public List<int> ids_Docs = new List<int>();
-        public List<int> ids_Docs_alb = new List<int>();
-        public List<string> cod_proveedores = new List<string>();
-        private string archivorepxsinruta = "";
-        private int copias=0;
-        private int copias_new=0;
-        private string impresora = "";
-        private bool automatico = false;
-        public bool sin_detalle = false;
-        private int actual = 0;
-        private string ruta_directorio = "";
-        private bool selecciona_directorio = false;
         private static List<int> ids_formatos = new List<int>();
         public static int id_formato = 0;
 

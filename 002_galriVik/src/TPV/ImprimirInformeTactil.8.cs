@@ -24,6 +24,24 @@ namespace galriVik.TPV
             /// before Save runs, since Save dereferences it directly.
             /// </summary>
             private XRDesignPanel panel;
+            public SaveCommandHandler(XRDesignPanel panel)
+            {
+                this.panel = panel;
+            }
+            // The designer's Save and Save As write the layout back through Save.
+            public void HandleCommand(ReportCommand command, object[] args)
+            {
+                Save();
+            }
+            public bool CanHandleCommand(ReportCommand command, ref bool useNextHandler)
+            {
+                if (command == ReportCommand.SaveFileAs || command == ReportCommand.SaveFile)
+                {
+                    useNextHandler = false;
+                    return true;
+                }
+                return false;
+            }
             private void Save()
             {
                 // Ids of zero or below are rejected before any database call, so LoadByPrimaryKey

@@ -27,6 +27,7 @@ using DevExpress.XtraSpellChecker;
 using TiendaComun;
 using TiendaNegocio;
 using galriVik.Informes2;
+using galriVik.Informes2.AlbaranEnvio;
 using galriVik.Genericas;
 using galriVik.Informes;
 using DevExpress.XtraReports;

@@ -25,8 +25,6 @@ using System.Timers;
 using Infragistics.Win.UltraWinEditors;
 using TiendaDatos;
 using galriVik.TPV;
-using Excep = TiendaNegocio.MyExceptions;
-using Settings = galriVik.Properties.Settings;
 
 namespace galriVik.TPV
 {

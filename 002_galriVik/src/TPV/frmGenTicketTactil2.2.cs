@@ -30,61 +30,6 @@ namespace galriVik.TPV
 {
     public partial class frmGenTicketTactil2 : ControlFormulario.FormBase
     {
-        // variables //
-
-        private TiendaDatos.CajaDS.ERP_CAJARow _datosCaja;
-
-        public Boolean _reconfigurar;               // Indica si se ha pulsado el boton reconfigurar
-        private System.Windows.Forms.TextBox albaranCliente_SerieTextBox;
-        private System.Windows.Forms.TextBox txtcaja;
-        private System.Windows.Forms.Timer tmfechaHora;
-        private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.Panel panel5;
-        private System.Windows.Forms.Panel panFamilias;
-        private System.Windows.Forms.TextBox tCantidad;
-        private DevExpress.XtraGrid.GridControl dgLineas;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn colAlbCliLineaCantidad;
-        private DevExpress.XtraGrid.Columns.GridColumn colAlbCliLineaPrecioIva;
-        private DevExpress.XtraGrid.Columns.GridColumn colAlbCliLineaTotalIva;
-        private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.Panel panelbarras;
-        private System.Windows.Forms.Button btnuevalinea;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
-        private System.Windows.Forms.Button buttonbizum;
-        private System.Windows.Forms.Label labelTarifa;
-        private System.Windows.Forms.ToolStripButton BtnExpandir;
-        private System.Windows.Forms.ToolStripButton btncestaventa;
-        private System.Windows.Forms.ToolStripButton btncobro;
-        private System.Windows.Forms.Button btnoculta;
-        private string puerto_visor;
-        private Int32 cuantas_filas;
-        private Int32 ultimaVenta;
-        private bool bEvtoInicio;
-        private decimal importe_efectivo;
-        private decimal importe_simplificado;
-        private Boolean LineaVentas;
-        private Boolean nueva_cant;
-        private string dg;
-        private Int32 largo_familia ;  //el alto de seleccion de familias
-        private System.Windows.Forms.Button boton_primero;
-        private System.Windows.Forms.Button boton_favoritos;
-        private TiendaNegocio.EmpresaCN.balanza conf_balanza;
-        private int ancho_boton;
-        private int alto_boton;
-        private Boolean salta_cantidad;
-        private Boolean excluye_impresion;
-        private Boolean compruba_lotes;
-        private Boolean bloquea_rejilla;
-        private bool no_vendedor;
-        private bool cesta;
-        private string almacen_predeterminado;
-        private bool expandir;
-        private int imagen_familia;
-
 
         #region Eventos //
 

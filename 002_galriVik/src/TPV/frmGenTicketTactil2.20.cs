@@ -8,29 +8,15 @@ using galriVik.Genericas;
 using BusinessObjects;
 using galriVik.Clientes;
 using DevExpress.XtraEditors;
-using static TiendaComun.Variables_Globales;
 using System.Drawing;
 using TiendaComun;
 using Infragistics.Win;
 using System.ComponentModel;
-using static galriVik.VenderProductoBuscado.frmVenderProducto;
 
 namespace galriVik.TPV
 {
     public partial class frmGenTicketTactil2 : ControlFormulario.FormBase
     {
-        private System.Windows.Forms.BindingSource eRP_ALBARAN_CLIENTEBindingSource;
-        private System.Windows.Forms.TextBox albaranCliente_clirazonSocialTextBox;
-        private System.Windows.Forms.MaskedTextBox albaranCliente_cajeroAltaTextBox;
-        private System.Windows.Forms.MaskedTextBox albaranCliente_CodClienteTextBox;
-        private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.TextBox tCantidad;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit Cliente_identificacionFiscalTextBox;
-        private string puerto_visor;
-        private string dni_anterior;
-        private bool modo_cesta;
-        private bool expandir;
-        private System.ComponentModel.IContainer components;
 
         private void Pantalla_cambio(decimal venta, decimal entregado, decimal imp_cambio)
         {
