@@ -880,3 +880,97 @@ namespace galriVik.TPV
         #endregion
     }
 }
+
+namespace galriVik.TPV
+{
+    partial class ImprimirInformeTactil
+    {
+        private void InitializeComponent()
+        {
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.bVistaPrevia = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.tsEmail = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.label5 = new System.Windows.Forms.Label();
+            this.lblmsg = new System.Windows.Forms.Label();
+            this.cachedpruebasCrystal1 = new galriVik.Informes.CachedpruebasCrystal();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.RadioPDF = new System.Windows.Forms.RadioButton();
+            this.RadioWord = new System.Windows.Forms.RadioButton();
+            this.RadioExcell = new System.Windows.Forms.RadioButton();
+            this.RadioImpresora = new System.Windows.Forms.RadioButton();
+            this.DialogoGuarda = new System.Windows.Forms.SaveFileDialog();
+            this.cachedpruebasCrystal2 = new galriVik.Informes.CachedpruebasCrystal();
+            this.button1 = new System.Windows.Forms.Button();
+            this.defaultBarAndDockingController1 = new DevExpress.XtraBars.DefaultBarAndDockingController();
+            this.DialogoAbre = new System.Windows.Forms.OpenFileDialog();
+            this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+            this.panelenvio = new System.Windows.Forms.Panel();
+            this.labeltextoenvio = new System.Windows.Forms.Label();
+            this.labelenvio = new System.Windows.Forms.Label();
+            this.labelsinndetalle = new System.Windows.Forms.Label();
+            this.cmbImpresoras = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbDisenos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbTipos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.button4 = new System.Windows.Forms.Button();
+            this.tCopias = new DevExpress.XtraEditors.TextEdit();
+            this.bVistaPrevia.Text = "Vista Previa";
+            this.toolStrip1.Items.Add(this.bVistaPrevia);
+            this.toolStripButton4.Text = "";
+            this.toolStrip1.Items.Add(this.toolStripButton4);
+            this.tsEmail.Text = "Email";
+            this.toolStrip1.Items.Add(this.tsEmail);
+            this.toolStripButton1.Text = "";
+            this.toolStrip1.Items.Add(this.toolStripButton1);
+            this.toolStripButton3.Text = "";
+            this.toolStrip1.Items.Add(this.toolStripButton3);
+            this.toolStrip1.Items.Add(this.toolStripSeparator2);
+            this.toolStripButton4.Click += this.toolStripButton4_Click;
+            this.tsEmail.Click += this.tsEmail_Click;
+            this.KeyUp += this.ImprimirInformeTactil_KeyUp;
+            this.FormClosing += this.ImprimirInformeTactil_FormClosing;
+            this.toolStripButton3.Click += this.toolStripButton3_Click;
+            this.Shown += this.ImprimirInformeTactil_Shown;
+            this.button1.Click += this.button1_Click;
+            this.cmbDisenos.SelectedIndexChanged += this.cmbDisenos_SelectedIndexChanged;
+            this.button4.Click += this.button4_Click;
+            this.Load += this.ImprimirInformeTactil_Load;
+            this.panelCampos = new System.Windows.Forms.FlowLayoutPanel();
+            this.panelCampos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelCampos.AutoSize = true;
+            this.panelCampos.Controls.Add(this.label3);
+            this.panelCampos.Controls.Add(this.label2);
+            this.panelCampos.Controls.Add(this.label1);
+            this.panelCampos.Controls.Add(this.label5);
+            this.panelCampos.Controls.Add(this.lblmsg);
+            this.panelCampos.Controls.Add(this.groupBox1);
+            this.panelCampos.Controls.Add(this.RadioPDF);
+            this.panelCampos.Controls.Add(this.RadioWord);
+            this.panelCampos.Controls.Add(this.RadioExcell);
+            this.panelCampos.Controls.Add(this.RadioImpresora);
+            this.panelCampos.Controls.Add(this.button1);
+            this.panelCampos.Controls.Add(this.defaultBarAndDockingController1);
+            this.panelCampos.Controls.Add(this.panelenvio);
+            this.panelCampos.Controls.Add(this.labeltextoenvio);
+            this.panelCampos.Controls.Add(this.labelenvio);
+            this.panelCampos.Controls.Add(this.labelsinndetalle);
+            this.panelCampos.Controls.Add(this.cmbImpresoras);
+            this.panelCampos.Controls.Add(this.cmbDisenos);
+            this.panelCampos.Controls.Add(this.cmbTipos);
+            this.panelCampos.Controls.Add(this.button4);
+            this.panelCampos.Controls.Add(this.tCopias);
+            this.gradientPanel1.Controls.Add(this.panelCampos);
+            this.gradientPanel1.Controls.Add(this.toolStrip1);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Name = "ImprimirInformeTactil";
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel panelCampos;
+    }
+}
