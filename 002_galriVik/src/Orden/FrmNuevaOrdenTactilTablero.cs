@@ -1166,7 +1166,7 @@ namespace galriVik.Orden
 
         private void BtnImprimir_Click(object sender, EventArgs e)
         {
-            Ditas inf = new Ditas();
+            galriVik.Informes2.Ditas.Ditas inf = new galriVik.Informes2.Ditas.Ditas();
             List<int> reg = new List<int>();
             reg.Add(orden.IdOrden.GetValueOrDefault());
 

@@ -594,7 +594,7 @@ namespace galriVik.Orden
                 {
                     ErpMedidaDetalleCollection medidas = new ErpMedidaDetalleCollection();
                     medidas.Query.Where(medidas.Query.MedidadetalleMedidafk == medida.MedidaId.GetValueOrDefault());
-                    if (medidas.Load())
+                    if (medidas.Query.Load())
                     {
                         int numero_fijos = medidas.Count;
                         establece_fijos(numero_fijos, medidas, producto);

@@ -15,4 +15,17 @@ namespace galriVik.Orden
         AlmacenClienteCobra = 3,
         EnTaller = 4
     }
+
+    /// <summary>States of an order, of its sub-order and of its process steps (Estado: 0 not started, 1 in progress, 2 finished; colestadonombre).</summary>
+    public enum estados_stock { NoIniciadas = 0, EnProceso = 1, Finalizadas = 2 }
+    public enum estados_procesos { NoIniciado = 0, EnProceso = 1, Finalizado = 2 }
+    public enum EstadoOrden { NoIniciada = 0, EnProceso = 1, Finalizada = 2 }
+    public enum EstadoPedidoLinea { Pendiente = 0, EnProceso = 1, Finalizada = 2 }
+    public enum NOrden { SUBORD_NO_INICIADA = 0, SUBORD_EN_PROCESO = 1, SUBORD_TERMINADA = 2 }
+
+    /// <summary>What FrmRegistraPiezas is opened for (modo): 0 the request, 1 the first registration, which proposes packages.</summary>
+    public enum TipoOrden { SOLICITUD = 0, PRIMERO = 1 }
+
+    /// <summary>Kind of a sub-order (ERP_SUB_ORDEN_TRABAJO.tipo); the orders' forms create it as 0.</summary>
+    public enum tipo_unidad { Tipo1 = 0 }
 }

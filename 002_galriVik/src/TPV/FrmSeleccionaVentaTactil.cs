@@ -16,6 +16,7 @@ using System.Security.AccessControl;
 using System.Security.Policy;
 using DevExpress.XtraEditors;
 using galriVik.Genericas;
+using galriVik.Informes2.FacturaCliente;
 using inf01_albaran_venta_valorado = galriVik.Informes2.AlbaranCliente.inf01_albaran_venta_valorado;
 
 namespace galriVik.TPV

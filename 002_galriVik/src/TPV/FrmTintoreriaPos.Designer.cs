@@ -131,7 +131,7 @@ namespace galriVik.TPV
             // 
             // toolStripButton1
             // 
-            this.toolStripButton1.Image = global::Resource32.media_floppy;
+            this.toolStripButton1.Image = global::galriVik.Resource32.media_floppy;
             this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";
@@ -146,7 +146,7 @@ namespace galriVik.TPV
             // 
             // btncambiopercha
             // 
-            this.btncambiopercha.Image = global::Resource32.package_x_generic;
+            this.btncambiopercha.Image = global::galriVik.Resource32.package_x_generic;
             this.btncambiopercha.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btncambiopercha.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncambiopercha.Name = "btncambiopercha";
@@ -161,7 +161,7 @@ namespace galriVik.TPV
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource32.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource32.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

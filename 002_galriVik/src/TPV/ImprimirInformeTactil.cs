@@ -73,6 +73,7 @@ namespace galriVik.TPV
         string inf_generico="";
         object Origen_Datos;
         int actual=0;
+        int seleccionado = 0;
         string ruta_directorio="";
         bool selecciona_directorio=false;
         public bool email = false;

@@ -21,6 +21,25 @@ namespace galriVik.TPV
         Contrato = 6
     }
 
+    /// <summary>Kind of a till movement (movCaja_Tipo, TiendaComun's AlContadoTipo) that the touch till writes: a sale is a cash one.</summary>
+    public enum TipoMovimientoCaja
+    {
+        Venta = TiendaComun.Enumerados.AlContadoTipo.contado
+    }
+
+    /// <summary>Kind of document a till movement pays (movCaja_TipoDoc) as the touch till looks it up.</summary>
+    public enum TipoDocXMovCaja
+    {
+        FacturaCliente = TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura
+    }
+
+    /// <summary>The employee's signature device (DispositivoFirma, as FrmEmpleados stores it): 0 the pad through its dll, 1 the tablet.</summary>
+    public enum DispositivoEntrada
+    {
+        PantallaPadMagnetico_Cgi_Q840 = 0,
+        Tableta_Winotex = 1
+    }
+
     /// <summary>Kind of sale of a delivery note (albaranCliente_TipoVenta), TiendaComun's TipoVenta.</summary>
     public enum TiposVentaAlbaran
     {

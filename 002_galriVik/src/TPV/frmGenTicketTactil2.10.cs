@@ -65,7 +65,7 @@ namespace galriVik.TPV
                 Alb.AlbaranclienteModoTarifa = (short)TarifasCN.ModoTarifa.SinTarifa;
                 // With no guarantee withholding, the net total equals the total to collect.
                 Alb.AlbaranclienteTotalLiquido = Alb.AlbaranClienteTotalCobrar.GetValueOrDefault();
-                int iddepartamento = Departamentos.devuelve_unidad_negocio_Serie(Alb.AlbaranClienteSerie);
+                int iddepartamento = TiendaNegocio.Departamentos.devuelve_unidad_negocio_Serie(Alb.AlbaranClienteSerie);
                 // -1 means the series has no business unit, and the note's department is then left
                 // as it was.
                 if (iddepartamento != -1) Alb.AlbaranclienteIdDepartamento = iddepartamento;
@@ -107,7 +107,7 @@ namespace galriVik.TPV
                          if (Alb.AlbaranclienteIdDepartamento != null)
                          {
 
-                             int departamento = Departamentos.devuelve_departamento_compuesto_de_ingreso(Alb.AlbaranclienteIdDepartamento.GetValueOrDefault(), linea.AlbCliLineaCodArticulo, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
+                             int departamento = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_ingreso(Alb.AlbaranclienteIdDepartamento.GetValueOrDefault(), linea.AlbCliLineaCodArticulo, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
                              if (departamento != -1) 
                                  linea.AlbclilineaDepartamentoFk = departamento;
                              else linea.AlbclilineaDepartamentoFk = null;
@@ -119,7 +119,7 @@ namespace galriVik.TPV
                              if (linea.AlbCliLineaMovimientoFk == null || linea.AlbCliLineaMovimientoFk == -1
                                  || (cfg_madera && OrdenCN.articulo_madera(linea.AlbCliLineaCodArticulo)))
                              {
-                                 int departamento_gasto = Departamentos.devuelve_departamento_compuesto_de_gasto(Alb.AlbaranclienteIdDepartamento.GetValueOrDefault(), linea.AlbCliLineaCodArticulo, false, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
+                                 int departamento_gasto = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_gasto(Alb.AlbaranclienteIdDepartamento.GetValueOrDefault(), linea.AlbCliLineaCodArticulo, false, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
                                  if (departamento_gasto != -1) 
                                      linea.AlbclilineaDepartamentoGastoFk = departamento_gasto;
                                  else linea.AlbclilineaDepartamentoGastoFk = null;
@@ -130,14 +130,14 @@ namespace galriVik.TPV
                              // With no department on the note, -1 is passed so the income and
                              // expense departments are resolved from the article and VAT rate
                              // alone.
-                             int departamento = Departamentos.devuelve_departamento_compuesto_de_ingreso(-1, linea.AlbCliLineaCodArticulo, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
+                             int departamento = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_ingreso(-1, linea.AlbCliLineaCodArticulo, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
                              if (departamento != -1) linea.AlbclilineaDepartamentoFk = departamento;
                              else linea.AlbclilineaDepartamentoFk = null;
 
                              if (linea.AlbCliLineaMovimientoFk == null || linea.AlbCliLineaMovimientoFk == -1
                                  || (cfg_madera && OrdenCN.articulo_madera(linea.AlbCliLineaCodArticulo)))
                              {
-                                 int departamento_gasto = Departamentos.devuelve_departamento_compuesto_de_gasto(-1, linea.AlbCliLineaCodArticulo, false, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
+                                 int departamento_gasto = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_de_gasto(-1, linea.AlbCliLineaCodArticulo, false, linea.AlbCliLineaPorcIVA.GetValueOrDefault());
                                  if (departamento_gasto != -1) linea.AlbclilineaDepartamentoGastoFk = departamento_gasto;
                                  else linea.AlbclilineaDepartamentoGastoFk = null;
                              }

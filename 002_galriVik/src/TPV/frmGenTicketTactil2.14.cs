@@ -1,3 +1,4 @@
+using TiendaComun;
 namespace galriVik.TPV
 {
     /// <summary>

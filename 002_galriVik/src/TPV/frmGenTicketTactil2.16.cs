@@ -528,7 +528,7 @@ namespace galriVik.TPV
                     {
                         string cod = "";
                         string nom = "";
-                        galriVik.Delegaciones.Devuelve_info_delegacion(int.Parse(nuevacont), ref cod, ref nom);
+                        TiendaNegocio.Delegaciones.Devuelve_info_delegacion(int.Parse(nuevacont), ref cod, ref nom);
                         delega = int.Parse(nuevacont);
                         coddelega.Text = cod;
                         nomdelega.Text = nom;

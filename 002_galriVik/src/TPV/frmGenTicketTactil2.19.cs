@@ -24,6 +24,7 @@ using TiendaNegocio;
 using System.Timers;
 using Infragistics.Win.UltraWinEditors;
 using TiendaDatos;
+using galriVik.Informes2.FacturaCliente;
 using galriVik.TPV;
 
 namespace galriVik.TPV

@@ -42,7 +42,7 @@ namespace galriVik.TPV
             string tablalocal = "";
             Object valor =
             BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, "ERP_ALBARAN_CLIENTE",
-                                                                "albaranCliente_Id", " albaranCliente_Id="+idalbaran+" And albarancliente_firma is null", ref tablalocal);
+                                                                "albaranCliente_Id", " albaranCliente_Id="+idalbaran+" And albarancliente_firma is null", out tablalocal);
             
             // The query only returns an id when the delivery note's signature is null, so a
             // non-int result (nothing found) means a signature is assigned; any other return type

@@ -532,7 +532,7 @@ namespace galriVik.TPV
                     if (!datoscaja.ERP_CAJA[0].Iscaja_serieNull()) _sCodSerieTicket = datoscaja.ERP_CAJA[0].caja_serie;
                     else
                     {
-                        this.mbox.msgbox("La Caja actual no tiene una serie de Tickets asignada", false);
+                        mbox.msgbox("La Caja actual no tiene una serie de Tickets asignada", false);
                         this.Close();
                        
                     }
@@ -562,7 +562,7 @@ namespace galriVik.TPV
             }
             else
             {
-                this.mbox.msgbox("El usuario no tiene definida una caja. Configure el usuario antes de continuar", false);
+                mbox.msgbox("El usuario no tiene definida una caja. Configure el usuario antes de continuar", false);
                 this.Close();
                 return;
             }
@@ -570,7 +570,7 @@ namespace galriVik.TPV
             // field is null. Sales need a cash customer, so the form closes when there is none.
             if (_sCodClienteContado == "")
             {
-                this.mbox.msgbox("No se ha definido cliente de contador para la caja actual. Configure el usuario antes de continuar", false);
+                mbox.msgbox("No se ha definido cliente de contador para la caja actual. Configure el usuario antes de continuar", false);
                 this.Close();
             
             }

@@ -58,7 +58,7 @@ namespace galriVik.TPV
                         if (Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault() != 0)
                         {
 
-                            Delegaciones.Devuelve_info_delegacion
+                            TiendaNegocio.Delegaciones.Devuelve_info_delegacion
                                 (Ticket_actual.AlbaranClienteIdDelegacion.Value, ref strcoddelega, ref strnomdelega);
                             delega = Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault();
                             // Mode index 0 is delegation and 1 is site. Site is checked second, so
@@ -151,7 +151,7 @@ namespace galriVik.TPV
                     if (Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault() != 0)
                     {
 
-                        Delegaciones.Devuelve_info_delegacion
+                        TiendaNegocio.Delegaciones.Devuelve_info_delegacion
                             (Ticket_actual.AlbaranClienteIdDelegacion.Value, ref strcoddelega, ref strnomdelega);
                         delega = Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault();
                         comboBoxModo.SelectedIndex = 0;

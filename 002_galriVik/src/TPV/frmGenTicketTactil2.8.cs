@@ -56,7 +56,7 @@ namespace galriVik.TPV
                     delega = -1;
                     if (Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault() != 0)
                     {
-                        Delegaciones.Devuelve_info_delegacion(Ticket_actual.AlbaranClienteIdDelegacion.Value, ref codde, ref nomde);
+                        TiendaNegocio.Delegaciones.Devuelve_info_delegacion(Ticket_actual.AlbaranClienteIdDelegacion.Value, ref codde, ref nomde);
                         delega = Ticket_actual.AlbaranClienteIdDelegacion.GetValueOrDefault();
                         comboBoxModo.SelectedIndex = 0; // Delegacion
                     }
