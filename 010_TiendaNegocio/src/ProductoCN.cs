@@ -1095,6 +1095,20 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Saves the breakdown of a touch-till line: its components point at the line and at the
+        /// delivery note when these already have ids (an unsaved one keeps what the component has).
+        /// </summary>
+        public static void ActualizarDesgloseTactil(ErpMovimientosComponentesCollection componentes, ErpAlbaranClienteLineas linea, ErpAlbaranCliente albaran)
+        {
+            foreach (ErpMovimientosComponentes c in componentes)
+            {
+                if (linea.AlbCliLineaId.HasValue) c.MovimientosComponentesLineaAlb = linea.AlbCliLineaId;
+                if (albaran.AlbaranClienteId.HasValue) c.MovimientosComponentesIdDoc = albaran.AlbaranClienteId;
+            }
+            componentes.Save();
+        }
+
+        /// <summary>
         /// Records the manufacture of a job's material charge from its components (with
         /// fabricacion.cfg): a manufacturing record (ERP_DESGLOSE_FABRICACION: job, charge, work
         /// report, the charge's date) with one detail per component (ERP_FABRICACION_DESGLOSE_DETALLE:

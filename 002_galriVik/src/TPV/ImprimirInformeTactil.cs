@@ -956,7 +956,6 @@ namespace galriVik.TPV
             this.panelCampos.Controls.Add(this.RadioExcell);
             this.panelCampos.Controls.Add(this.RadioImpresora);
             this.panelCampos.Controls.Add(this.button1);
-            this.panelCampos.Controls.Add(this.defaultBarAndDockingController1);
             this.panelCampos.Controls.Add(this.panelenvio);
             this.panelCampos.Controls.Add(this.labeltextoenvio);
             this.panelCampos.Controls.Add(this.labelenvio);

@@ -1314,7 +1314,6 @@ namespace galriVik.TPV
             this.edtbarras.EditValueChanged += this.edtbarras_EditValueChanged;
             this.gridView1.KeyUp += this.gridView1_KeyUp;
             this.gridView1.ValidatingEditor += this.gridView1_ValidatingEditor;
-            this.gridView1.Validated += this.gridView1_Validated;
             this.gridView1.ShowingEditor += this.gridView1_ShowingEditor;
             this.gridView1.KeyDown += this.gridView1_KeyDown;
             this.dgLineas.Validating += this.dgLineas_Validating;
@@ -1322,7 +1321,6 @@ namespace galriVik.TPV
             this.gridView1.ValidateRow += this.gridView1_ValidateRow;
             this.gridView1.GotFocus += this.gridView1_GotFocus;
             this.gridView1.LostFocus += this.gridView1_LostFocus;
-            this.gridView1.ColumnChanged += this.gridView1_ColumnChanged;
             this.dgLineas.Enter += this.dgLineas_Enter;
             this.gridView1.ShownEditor += this.gridView1_ShownEditor;
             this.Cliente_identificacionFiscalTextBox.Validating += this.Cliente_identificacionFiscalTextBox_Validating;
@@ -1377,12 +1375,10 @@ namespace galriVik.TPV
             this.ventasToolStripMenuItem.Click += this.ventasToolStripMenuItem_Click;
             this.cierreDeCajaToolStripMenuItem.Click += this.cierreDeCajaToolStripMenuItem_Click;
             this.ultimaToolStripMenuItem.Click += this.ultimaToolStripMenuItem_Click;
-            this.dgLineas.ValidateEdit += this.dgLineas_ValidateEdit;
             this.bSalir.Click += this.bSalir_Click;
             this.albaranCliente_cajeroAltaTextBox.KeyUp += this.albaranCliente_cajeroAltaTextBox_KeyUp;
             this.dgLineas.KeyUp += this.dgLineas_KeyUp;
             this.dgLineas.DoubleClick += this.dgLineas_DoubleClick;
-            this.dgLineas.CellChanged += this.dgLineas_CellChanged;
             this.albaranCliente_SerieTextBox.KeyUp += this.albaranCliente_SerieTextBox_KeyUp;
             this.bLiquidar.Click += this.bLiquidar_Click;
             this.button5.Click += this.button5_Click;
@@ -1397,17 +1393,7 @@ namespace galriVik.TPV
             this.panelCampos.Controls.Add(this.albaranCliente_SerieTextBox);
             this.panelCampos.Controls.Add(this.lblfechahora);
             this.panelCampos.Controls.Add(this.txtcaja);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn1);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn3);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn2);
             this.panelCampos.Controls.Add(this.lblarqueados);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn4);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn7);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn6);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn5);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn10);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn9);
-            this.panelCampos.Controls.Add(this.dataGridViewTextBoxColumn8);
             this.panelCampos.Controls.Add(this.albaranCliente_NumTextBox);
             this.panelCampos.Controls.Add(this.albaranCliente_cajeroAltaTextBox);
             this.panelCampos.Controls.Add(this.albaranCliente_CodClienteTextBox);
