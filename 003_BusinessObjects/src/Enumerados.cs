@@ -96,4 +96,16 @@ namespace BusinessObjects
 			Paquetes = 4
 		}
 	}
+
+	/// <summary>
+	/// Payment methods by their id in ERP_FORMA_PAGO (fpago_id; the seeded cash method, Contado,
+	/// is the first), as the touch till names cash when it asks whether to open the drawer.
+	/// </summary>
+	public static class Enums
+	{
+		public enum FormasdePago
+		{
+			Efectivo = 1
+		}
+	}
 }
