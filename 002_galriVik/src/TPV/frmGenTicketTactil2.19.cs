@@ -24,9 +24,8 @@ using TiendaNegocio;
 using System.Timers;
 using Infragistics.Win.UltraWinEditors;
 using TiendaDatos;
+using galriVik.Informes2.FacturaCliente;
 using galriVik.TPV;
-using Excep = TiendaNegocio.MyExceptions;
-using Settings = galriVik.Properties.Settings;
 
 namespace galriVik.TPV
 {
