@@ -156,6 +156,24 @@ namespace TiendaNegocio
             return -1;
         }
 
+        /// <summary>
+        /// Department of a stock regularisation of type iTipoRegularizacion: the one whose income
+        /// account (an entry, iSentido 1) or expense account (an exit) is the type's; -1 when the
+        /// company has no departmental control or none matches (an opening type has no account).
+        /// </summary>
+        public static int devuelve_departamento_compuesto_regularizacion(string sCodAlmacen, int iTipoRegularizacion, int iSentido)
+        {
+            if (!EmpresaCN.EmpresaControlDep(EmpresaData.Empresa)) return -1;
+            ErpTipoRegularizacion tipo = new ErpTipoRegularizacion();
+            if (!tipo.LoadByPrimaryKey(iTipoRegularizacion)) return -1;
+            string cuenta = iSentido == 1 ? tipo.TipoRegularizacionIngreso : tipo.TipoRegularizacionGasto;
+            if (string.IsNullOrEmpty(cuenta)) return -1;
+            ErpDepartamentosCollection col = new ErpDepartamentosCollection();
+            if (iSentido == 1) col.Query.Where(col.Query.CuentaCIngresos == cuenta.Trim());
+            else col.Query.Where(col.Query.CuentaC == cuenta.Trim());
+            return col.Query.Load() && col.Count > 0 ? col[0].IdDepart.GetValueOrDefault() : -1;
+        }
+
         /// <summary>Income department of a sale line (the VAT rate does not change the account).</summary>
         public static int devuelve_departamento_compuesto_de_ingreso(int iDepartamento, string sCodArticulo, decimal dPorcIva)
         {
