@@ -1057,7 +1057,7 @@ namespace galriVik.Administracion
             // 
             // btnentrada
             // 
-            this.btnentrada.Image = global::Resource22._1272922049_document_file_g14973_green_icon_2_22;
+            this.btnentrada.Image = global::galriVik.Resource22._1272922049_document_file_g14973_green_icon_2_22;
             this.btnentrada.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnentrada.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnentrada.Name = "btnentrada";
@@ -1067,7 +1067,7 @@ namespace galriVik.Administracion
             // 
             // btnmodifica
             // 
-            this.btnmodifica.Image = global::Resource22._1272916389_edit_list_icon22;
+            this.btnmodifica.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.btnmodifica.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmodifica.Name = "btnmodifica";
             this.btnmodifica.Size = new System.Drawing.Size(132, 26);
@@ -1082,7 +1082,7 @@ namespace galriVik.Administracion
             // 
             // btneliminar
             // 
-            this.btneliminar.Image = global::Resource22.edit_cut;
+            this.btneliminar.Image = global::galriVik.Resource22.edit_cut;
             this.btneliminar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btneliminar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btneliminar.Name = "btneliminar";
@@ -1097,7 +1097,7 @@ namespace galriVik.Administracion
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -1107,7 +1107,7 @@ namespace galriVik.Administracion
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(83, 26);
@@ -1117,7 +1117,7 @@ namespace galriVik.Administracion
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(96, 26);

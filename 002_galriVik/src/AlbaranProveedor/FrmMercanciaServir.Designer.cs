@@ -222,7 +222,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // btnpropuesta
             // 
-            this.btnpropuesta.Image = global::Resource22._1272919956_document_file_g21761_orange_icon_2_22;
+            this.btnpropuesta.Image = global::galriVik.Resource22._1272919956_document_file_g21761_orange_icon_2_22;
             this.btnpropuesta.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnpropuesta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnpropuesta.Name = "btnpropuesta";
@@ -232,7 +232,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // btngeneraalb
             // 
-            this.btngeneraalb.Image = global::Resource22._1272916389_edit_list_icon22;
+            this.btngeneraalb.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.btngeneraalb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btngeneraalb.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btngeneraalb.Name = "btngeneraalb";
@@ -243,7 +243,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // btnPedProveedor
             // 
-            this.btnPedProveedor.Image = global::Resource22._1272914853_carton_open_box_icon22;
+            this.btnPedProveedor.Image = global::galriVik.Resource22._1272914853_carton_open_box_icon22;
             this.btnPedProveedor.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnPedProveedor.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnPedProveedor.Name = "btnPedProveedor";
@@ -254,7 +254,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // btnCambioEstado
             // 
-            this.btnCambioEstado.Image = global::Resource22._1272920094_document_file_g21510_paper_icon_2_22;
+            this.btnCambioEstado.Image = global::galriVik.Resource22._1272920094_document_file_g21510_paper_icon_2_22;
             this.btnCambioEstado.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnCambioEstado.Name = "btnCambioEstado";
             this.btnCambioEstado.Size = new System.Drawing.Size(112, 26);
@@ -263,7 +263,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // btnimprimir
             // 
-            this.btnimprimir.Image = global::Resource22.document_print;
+            this.btnimprimir.Image = global::galriVik.Resource22.document_print;
             this.btnimprimir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnimprimir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnimprimir.Name = "btnimprimir";
@@ -273,7 +273,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -286,7 +286,7 @@ namespace galriVik.AlbaranProveedor {
             this.bRefrescar.Checked = true;
             this.bRefrescar.CheckOnClick = true;
             this.bRefrescar.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.bRefrescar.Image = global::Resource22.view_refresh;
+            this.bRefrescar.Image = global::galriVik.Resource22.view_refresh;
             this.bRefrescar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRefrescar.Name = "bRefrescar";
             this.bRefrescar.RightToLeftAutoMirrorImage = true;
@@ -301,7 +301,7 @@ namespace galriVik.AlbaranProveedor {
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -340,7 +340,7 @@ namespace galriVik.AlbaranProveedor {
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource22.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.Name = "bSalir";
             this.bSalir.RightToLeftAutoMirrorImage = true;

@@ -807,7 +807,7 @@ namespace galriVik.AlbaranProveedor
 			// 
 			// bAceptar
 			// 
-			this.bAceptar.Image = global::Resource22.aceptar;
+			this.bAceptar.Image = global::galriVik.Resource22.aceptar;
 			this.bAceptar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bAceptar.Name = "bAceptar";
 			this.bAceptar.Size = new System.Drawing.Size(78, 26);
@@ -821,7 +821,7 @@ namespace galriVik.AlbaranProveedor
 			// 
 			// bBuscar
 			// 
-			this.bBuscar.Image = global::Resource22.system_search;
+			this.bBuscar.Image = global::galriVik.Resource22.system_search;
 			this.bBuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bBuscar.Name = "bBuscar";
 			this.bBuscar.Size = new System.Drawing.Size(89, 26);
@@ -835,7 +835,7 @@ namespace galriVik.AlbaranProveedor
 			// 
 			// bSalir
 			// 
-			this.bSalir.Image = global::Resource22.system_log_out;
+			this.bSalir.Image = global::galriVik.Resource22.system_log_out;
 			this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bSalir.Name = "bSalir";
 			this.bSalir.Size = new System.Drawing.Size(78, 26);

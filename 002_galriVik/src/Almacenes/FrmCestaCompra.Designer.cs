@@ -210,7 +210,7 @@ namespace galriVik.Almacenes
             // 
             // bNuevoDetalle
             // 
-            this.bNuevoDetalle.Image = global::Resource22.list_add;
+            this.bNuevoDetalle.Image = global::galriVik.Resource22.list_add;
             this.bNuevoDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevoDetalle.Name = "bNuevoDetalle";
             this.bNuevoDetalle.RightToLeftAutoMirrorImage = true;
@@ -221,7 +221,7 @@ namespace galriVik.Almacenes
             // 
             // btneliminarlinea
             // 
-            this.btneliminarlinea.Image = global::Resource22.list_remove;
+            this.btneliminarlinea.Image = global::galriVik.Resource22.list_remove;
             this.btneliminarlinea.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btneliminarlinea.Name = "btneliminarlinea";
             this.btneliminarlinea.RightToLeftAutoMirrorImage = true;
@@ -286,7 +286,7 @@ namespace galriVik.Almacenes
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -306,7 +306,7 @@ namespace galriVik.Almacenes
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -348,7 +348,7 @@ namespace galriVik.Almacenes
             this.toolStripDropDownButton2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.maximizarVentanaToolStripMenuItem,
             this.restauratarVentanaToolStripMenuItem});
-            this.toolStripDropDownButton2.Image = global::Resource22.video_display;
+            this.toolStripDropDownButton2.Image = global::galriVik.Resource22.video_display;
             this.toolStripDropDownButton2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton2.Name = "toolStripDropDownButton2";
@@ -371,7 +371,7 @@ namespace galriVik.Almacenes
             // 
             // btnvaciarcesta
             // 
-            this.btnvaciarcesta.Image = global::Resource22.edit_delete;
+            this.btnvaciarcesta.Image = global::galriVik.Resource22.edit_delete;
             this.btnvaciarcesta.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnvaciarcesta.Name = "btnvaciarcesta";
             this.btnvaciarcesta.RightToLeftAutoMirrorImage = true;
@@ -382,7 +382,7 @@ namespace galriVik.Almacenes
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

@@ -958,7 +958,7 @@ namespace galriVik.Almacenes
             // 
             // eRP_CLIENTEBindingNavigatorSaveItem
             // 
-            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = global::Resource22.media_floppy;
+            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = global::galriVik.Resource22.media_floppy;
             this.eRP_CLIENTEBindingNavigatorSaveItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.eRP_CLIENTEBindingNavigatorSaveItem.Name = "eRP_CLIENTEBindingNavigatorSaveItem";
             this.eRP_CLIENTEBindingNavigatorSaveItem.Size = new System.Drawing.Size(90, 26);
@@ -968,7 +968,7 @@ namespace galriVik.Almacenes
             // 
             // btnbuscar
             // 
-            this.btnbuscar.Image = global::Resource22.system_search;
+            this.btnbuscar.Image = global::galriVik.Resource22.system_search;
             this.btnbuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnbuscar.Name = "btnbuscar";
             this.btnbuscar.Size = new System.Drawing.Size(89, 26);
@@ -1189,7 +1189,7 @@ namespace galriVik.Almacenes
             // 
             // btnanadir
             // 
-            this.btnanadir.Image = global::Resource22.list_remove;
+            this.btnanadir.Image = global::galriVik.Resource22.list_remove;
             this.btnanadir.Location = new System.Drawing.Point(411, 22);
             this.btnanadir.Name = "btnanadir";
             this.btnanadir.Size = new System.Drawing.Size(28, 25);
@@ -1360,7 +1360,7 @@ namespace galriVik.Almacenes
             // 
             // bNuevoDetalle
             // 
-            this.bNuevoDetalle.Image = global::Resource22.list_remove;
+            this.bNuevoDetalle.Image = global::galriVik.Resource22.list_remove;
             this.bNuevoDetalle.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bNuevoDetalle.Name = "bNuevoDetalle";
             this.bNuevoDetalle.RightToLeftAutoMirrorImage = true;

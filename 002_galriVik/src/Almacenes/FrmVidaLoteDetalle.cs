@@ -467,7 +467,7 @@ namespace galriVik.Almacenes
             // 
             // bRefrescar
             // 
-            this.bRefrescar.Image = global::Resource22.view_refresh;
+            this.bRefrescar.Image = global::galriVik.Resource22.view_refresh;
             this.bRefrescar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRefrescar.Name = "bRefrescar";
             this.bRefrescar.RightToLeftAutoMirrorImage = true;
@@ -556,7 +556,7 @@ namespace galriVik.Almacenes
             // 
             // button1
             // 
-            this.button1.Image = global::Resource22._1272916389_edit_list_icon22;
+            this.button1.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button1.Location = new System.Drawing.Point(395, 38);
             this.button1.Name = "button1";

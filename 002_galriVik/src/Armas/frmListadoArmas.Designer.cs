@@ -441,7 +441,7 @@ namespace galriVik.Armas
             // 
             // bImprimirRejilla
             // 
-            this.bImprimirRejilla.Image = global::Resource22.document_print;
+            this.bImprimirRejilla.Image = global::galriVik.Resource22.document_print;
             this.bImprimirRejilla.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bImprimirRejilla.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bImprimirRejilla.Name = "bImprimirRejilla";
@@ -461,7 +461,7 @@ namespace galriVik.Armas
             this.guardarVistaToolStripMenuItem,
             this.bSelector,
             this.listaConfiguraciones});
-            this.toolStripDropDownButton1.Image = global::Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
@@ -491,7 +491,7 @@ namespace galriVik.Armas
             // 
             // tsExcel
             // 
-            this.tsExcel.Image = global::Resource22.x_office_spreadsheet;
+            this.tsExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.tsExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsExcel.Name = "tsExcel";
@@ -506,7 +506,7 @@ namespace galriVik.Armas
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

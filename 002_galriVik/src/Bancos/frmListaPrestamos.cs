@@ -378,7 +378,7 @@ namespace galriVik.Bancos
             // 
             // bindingNavigatorDeleteItem
             // 
-            this.bindingNavigatorDeleteItem.Image = global::Resource22.process_stop;
+            this.bindingNavigatorDeleteItem.Image = global::galriVik.Resource22.process_stop;
             this.bindingNavigatorDeleteItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
             this.bindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
@@ -389,7 +389,7 @@ namespace galriVik.Bancos
             // 
             // bRefrescar
             // 
-            this.bRefrescar.Image = global::Resource22.view_refresh;
+            this.bRefrescar.Image = global::galriVik.Resource22.view_refresh;
             this.bRefrescar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRefrescar.Name = "bRefrescar";
             this.bRefrescar.RightToLeftAutoMirrorImage = true;
@@ -399,7 +399,7 @@ namespace galriVik.Bancos
             // 
             // btnfactura
             // 
-            this.btnfactura.Image = global::Resource22.document_print;
+            this.btnfactura.Image = global::galriVik.Resource22.document_print;
             this.btnfactura.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnfactura.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnfactura.Name = "btnfactura";
@@ -409,7 +409,7 @@ namespace galriVik.Bancos
             // 
             // bExcel
             // 
-            this.bExcel.Image = global::Resource22.x_office_spreadsheet;
+            this.bExcel.Image = global::galriVik.Resource22.x_office_spreadsheet;
             this.bExcel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bExcel.Name = "bExcel";
@@ -424,7 +424,7 @@ namespace galriVik.Bancos
             // 
             // tsbFiltro
             // 
-            this.tsbFiltro.Image = global::Resource22.system_search;
+            this.tsbFiltro.Image = global::galriVik.Resource22.system_search;
             this.tsbFiltro.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.tsbFiltro.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbFiltro.Name = "tsbFiltro";
@@ -446,7 +446,7 @@ namespace galriVik.Bancos
             // bSalir
             // 
             this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -583,7 +583,7 @@ namespace galriVik.Bancos
             this.personalizarVistaToolStripMenuItem,
             this.listaConfiguraciones,
             this.desactivarVistaToolStripMenuItem});
-            this.toolStripDropDownButton1.Image = global::Resource22.doc_flecha;
+            this.toolStripDropDownButton1.Image = global::galriVik.Resource22.doc_flecha;
             this.toolStripDropDownButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";

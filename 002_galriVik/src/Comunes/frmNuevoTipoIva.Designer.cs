@@ -175,7 +175,7 @@ namespace galriVik.Comunes {
 			// 
 			// bindingNavigatorAddNewItem
 			// 
-			this.bindingNavigatorAddNewItem.Image = global::Resource22.document_new;
+			this.bindingNavigatorAddNewItem.Image = global::galriVik.Resource22.document_new;
 			this.bindingNavigatorAddNewItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
 			this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
@@ -194,7 +194,7 @@ namespace galriVik.Comunes {
 			// bindingNavigatorMoveFirstItem
 			// 
 			this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveFirstItem.Image = global::Resource22.bindingNavigatorMoveFirstItem_Image;
+			this.bindingNavigatorMoveFirstItem.Image = global::galriVik.Resource22.bindingNavigatorMoveFirstItem_Image;
 			this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
 			this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 26);
@@ -203,7 +203,7 @@ namespace galriVik.Comunes {
 			// bindingNavigatorMovePreviousItem
 			// 
 			this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMovePreviousItem.Image = global::Resource22.bindingNavigatorMovePreviousItem_Image;
+			this.bindingNavigatorMovePreviousItem.Image = global::galriVik.Resource22.bindingNavigatorMovePreviousItem_Image;
 			this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
 			this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(23, 26);
@@ -231,7 +231,7 @@ namespace galriVik.Comunes {
 			// bindingNavigatorMoveNextItem
 			// 
 			this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveNextItem.Image = global::Resource22.bindingNavigatorMoveNextItem_Image;
+			this.bindingNavigatorMoveNextItem.Image = global::galriVik.Resource22.bindingNavigatorMoveNextItem_Image;
 			this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
 			this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(23, 26);
@@ -240,7 +240,7 @@ namespace galriVik.Comunes {
 			// bindingNavigatorMoveLastItem
 			// 
 			this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.bindingNavigatorMoveLastItem.Image = global::Resource22.bindingNavigatorMoveLastItem_Image;
+			this.bindingNavigatorMoveLastItem.Image = global::galriVik.Resource22.bindingNavigatorMoveLastItem_Image;
 			this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
 			this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
 			this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 26);
@@ -253,7 +253,7 @@ namespace galriVik.Comunes {
 			// 
 			// bindingNavigatorDeleteItem
 			// 
-			this.bindingNavigatorDeleteItem.Image = global::Resource22.process_stop;
+			this.bindingNavigatorDeleteItem.Image = global::galriVik.Resource22.process_stop;
 			this.bindingNavigatorDeleteItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
 			this.bindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
@@ -264,7 +264,7 @@ namespace galriVik.Comunes {
 			// 
 			// eRP_TIPO_IVABindingNavigatorSaveItem
 			// 
-			this.eRP_TIPO_IVABindingNavigatorSaveItem.Image = global::Resource22.media_floppy;
+			this.eRP_TIPO_IVABindingNavigatorSaveItem.Image = global::galriVik.Resource22.media_floppy;
 			this.eRP_TIPO_IVABindingNavigatorSaveItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.eRP_TIPO_IVABindingNavigatorSaveItem.Name = "eRP_TIPO_IVABindingNavigatorSaveItem";
 			this.eRP_TIPO_IVABindingNavigatorSaveItem.Size = new System.Drawing.Size(90, 26);
@@ -279,7 +279,7 @@ namespace galriVik.Comunes {
 			// 
 			// bSalir
 			// 
-			this.bSalir.Image = global::Resource22.system_log_out;
+			this.bSalir.Image = global::galriVik.Resource22.system_log_out;
 			this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.bSalir.Name = "bSalir";
 			this.bSalir.Size = new System.Drawing.Size(78, 26);

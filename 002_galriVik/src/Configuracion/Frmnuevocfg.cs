@@ -198,7 +198,7 @@ namespace galriVik.Configuracion
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(68, 22);
@@ -207,7 +207,7 @@ namespace galriVik.Configuracion
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(73, 22);

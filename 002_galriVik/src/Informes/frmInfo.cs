@@ -1148,7 +1148,7 @@ namespace galriVik.Informes
             // 
             // bRegenerar
             // 
-            this.bRegenerar.Image = global::Resource22.applications_system;
+            this.bRegenerar.Image = global::galriVik.Resource22.applications_system;
             this.bRegenerar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bRegenerar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bRegenerar.Name = "bRegenerar";
@@ -1169,7 +1169,7 @@ namespace galriVik.Informes
             // 
             // toolStripButton1
             // 
-            this.toolStripButton1.Image = global::Resource22.system_log_out;
+            this.toolStripButton1.Image = global::galriVik.Resource22.system_log_out;
             this.toolStripButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";

@@ -427,7 +427,7 @@ namespace galriVik.Obras
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new global::System.Drawing.Size(73, 22);
@@ -436,7 +436,7 @@ namespace galriVik.Obras
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new global::System.Drawing.Size(73, 22);

@@ -266,7 +266,7 @@ namespace galriVik.Obras
             // 
             // btnentrada
             // 
-            this.btnentrada.Image = global::Resource22._1272922049_document_file_g14973_green_icon_2_22;
+            this.btnentrada.Image = global::galriVik.Resource22._1272922049_document_file_g14973_green_icon_2_22;
             this.btnentrada.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnentrada.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnentrada.Name = "btnentrada";
@@ -276,7 +276,7 @@ namespace galriVik.Obras
             // 
             // btnmodifica
             // 
-            this.btnmodifica.Image = global::Resource22._1272916389_edit_list_icon22;
+            this.btnmodifica.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.btnmodifica.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmodifica.Name = "btnmodifica";
             this.btnmodifica.Size = new System.Drawing.Size(124, 26);
@@ -292,7 +292,7 @@ namespace galriVik.Obras
             // bSalir
             // 
             this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.bSalir.Image = global::Resource22.bSalir;
+            this.bSalir.Image = global::galriVik.Resource22.bSalir;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";

@@ -203,7 +203,7 @@ namespace galriVik.Paquetes
             // 
             // eRP_CLIENTEBindingNavigatorSaveItem
             // 
-            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = global::Resource22.media_floppy;
+            this.eRP_CLIENTEBindingNavigatorSaveItem.Image = global::galriVik.Resource22.media_floppy;
             this.eRP_CLIENTEBindingNavigatorSaveItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.eRP_CLIENTEBindingNavigatorSaveItem.Name = "eRP_CLIENTEBindingNavigatorSaveItem";
             this.eRP_CLIENTEBindingNavigatorSaveItem.Size = new System.Drawing.Size(90, 36);
@@ -213,7 +213,7 @@ namespace galriVik.Paquetes
             // 
             // btnbuscar
             // 
-            this.btnbuscar.Image = global::Resource22.system_search;
+            this.btnbuscar.Image = global::galriVik.Resource22.system_search;
             this.btnbuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnbuscar.Name = "btnbuscar";
             this.btnbuscar.Size = new System.Drawing.Size(89, 36);
@@ -222,7 +222,7 @@ namespace galriVik.Paquetes
             // 
             // btnpaquete
             // 
-            this.btnpaquete.Image = global::Resource22.folder_saved_search;
+            this.btnpaquete.Image = global::galriVik.Resource22.folder_saved_search;
             this.btnpaquete.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnpaquete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnpaquete.Name = "btnpaquete";

@@ -480,7 +480,7 @@ namespace galriVik.PedProveedor
             // 
             // bGuardar
             // 
-            this.bGuardar.Image = global::Resource22.aceptar;
+            this.bGuardar.Image = global::galriVik.Resource22.aceptar;
             this.bGuardar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bGuardar.Name = "bGuardar";
             this.bGuardar.Size = new System.Drawing.Size(89, 26);
@@ -494,7 +494,7 @@ namespace galriVik.PedProveedor
             // 
             // bSalir
             // 
-            this.bSalir.Image = global::Resource22.system_log_out;
+            this.bSalir.Image = global::galriVik.Resource22.system_log_out;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.Name = "bSalir";
             this.bSalir.Size = new System.Drawing.Size(78, 26);

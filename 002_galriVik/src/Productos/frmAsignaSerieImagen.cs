@@ -156,7 +156,7 @@ namespace galriVik.Productos
             // bSalir
             // 
             this.bSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.bSalir.Image = global::Resource22.process_stop;
+            this.bSalir.Image = global::galriVik.Resource22.process_stop;
             this.bSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bSalir.Name = "bSalir";
@@ -179,7 +179,7 @@ namespace galriVik.Productos
             // btnaceptar
             // 
             this.btnaceptar.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.btnaceptar.Image = global::Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnaceptar.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnaceptar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnaceptar.Name = "btnaceptar";
             this.btnaceptar.Size = new System.Drawing.Size(68, 26);

@@ -201,7 +201,7 @@ namespace galriVik.RRHH
             // 
             // btnmodifica
             // 
-            this.btnmodifica.Image = global::Resource22._1272916389_edit_list_icon22;
+            this.btnmodifica.Image = global::galriVik.Resource22._1272916389_edit_list_icon22;
             this.btnmodifica.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnmodifica.Name = "btnmodifica";
             this.btnmodifica.Size = new System.Drawing.Size(78, 22);
@@ -229,7 +229,7 @@ namespace galriVik.RRHH
             // 
             // btnacepta
             // 
-            this.btnacepta.Image = global::Resource22._1272919876_document_file_g38055_green_icon_2_22;
+            this.btnacepta.Image = global::galriVik.Resource22._1272919876_document_file_g38055_green_icon_2_22;
             this.btnacepta.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnacepta.Name = "btnacepta";
             this.btnacepta.Size = new System.Drawing.Size(68, 22);
@@ -239,7 +239,7 @@ namespace galriVik.RRHH
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
             this.btncancela.Size = new System.Drawing.Size(73, 22);

@@ -471,7 +471,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // bBuscar
             // 
-            this.bBuscar.Image = global::Resource22.system_search;
+            this.bBuscar.Image = global::galriVik.Resource22.system_search;
             this.bBuscar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.bBuscar.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bBuscar.Name = "bBuscar";
@@ -481,7 +481,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             // 
             // btncancela
             // 
-            this.btncancela.Image = global::Resource22.process_stop;
+            this.btncancela.Image = global::galriVik.Resource22.process_stop;
             this.btncancela.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btncancela.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btncancela.Name = "btncancela";
@@ -500,7 +500,7 @@ namespace galriVik.Oportunidad.PartesAviso {
             this.toolStripDropDownButton3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.maximizarVentanaToolStripMenuItem,
             this.restauratarVentanaToolStripMenuItem});
-            this.toolStripDropDownButton3.Image = global::Resource22.video_display;
+            this.toolStripDropDownButton3.Image = global::galriVik.Resource22.video_display;
             this.toolStripDropDownButton3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.toolStripDropDownButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripDropDownButton3.Name = "toolStripDropDownButton3";
