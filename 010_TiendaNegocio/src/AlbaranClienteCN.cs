@@ -1618,6 +1618,12 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>True when the payment method (ERP_FORMA_PAGO) goes through a bank: a bank receipt or a transfer.</summary>
+        public static bool tiene_banco(int id_forma_pago)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT COUNT(*) FROM ERP_FORMA_PAGO WHERE fpago_id = @p0 AND (recibo = 1 OR Tranferencia = 1)", id_forma_pago)) > 0;
+        }
+
         /// <summary>The dry cleaner's ticket: the sale on the ticket printer, as Imprimir_Albaran_Factura prints it.</summary>
         public static void Imprimir_Albaran_Tintoreria(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
         {

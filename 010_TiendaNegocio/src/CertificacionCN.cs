@@ -15,6 +15,12 @@ namespace TiendaNegocio
             return id == null ? 0 : Convert.ToInt32(id);
         }
 
+        /// <summary>True when the job has certifications made from that cost template (cert_pcosto_fk): the template may not be deleted.</summary>
+        public static bool TieneCertificacionesLaPlantilla(int iObra, int iPlantilla)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CERTIFICACION WHERE cert_codObra = @p0 AND cert_pcosto_fk = @p1", iObra, iPlantilla)) > 0;
+        }
+
         /// <summary>Loads the certification.</summary>
         public static void CargaCertificacion(CertificacionDS ds, int iCertId)
         {

@@ -246,5 +246,108 @@ namespace TiendaNegocio
             List<int> servicios;
             return genera_servicios_desde_cargo(cargo, tipo_contrato, especial, series, out mensaje, out servicios);
         }
+    
+        /// <summary>
+        /// Writes the instalments of the contract (ERP_SERVICIOS) as pending rows of the current user
+        /// in ERP_VENCIMIENTOS_SERVICIOS_AUX, which FrmVencimientosAuxRenova shows and turns into real
+        /// due dates: from the contract date, its billing period (ERP_PERIODO) and its invoicing
+        /// payment condition (ERP_CONDICION_PLAZO), as the contract forms' generar_vencimientos lays
+        /// them out. estado_revision (the last revision's result) goes to each row's notes. On an
+        /// extinguisher install each row is a revision, and a new unit or a re-stamping when due.
+        /// </summary>
+        public static void generar_vencimientos_aux(int id_servicio, string estado_revision)
+        {
+            ErpServicios servicio = new ErpServicios();
+            ErpPeriodo periodo = new ErpPeriodo();
+            if (!servicio.LoadByPrimaryKey(id_servicio) || !periodo.LoadByPrimaryKey(servicio.PeriodoFk.GetValueOrDefault())) return;
+            DataTable cond = ConsultaCN.Tabla(ConfigSQL.Comun, "SELECT condicion_numeroplazos, condicion_DiasPrimerPlazo, condicion_DiasEntrePlazo FROM ERP_CONDICION_PLAZO WHERE condicion_id = @p0", servicio.FormaPagoFacFk.GetValueOrDefault());
+            if (cond.Rows.Count == 0 || cond.Rows[0][0] == DBNull.Value || Convert.ToInt32(cond.Rows[0][0]) == 0) return;
+            int plazos = Convert.ToInt32(cond.Rows[0][0]);
+            int mesesprimercobro = (cond.Rows[0][1] == DBNull.Value ? 0 : Convert.ToInt32(cond.Rows[0][1])) / 30;
+            int mesesentrecobro = (cond.Rows[0][2] == DBNull.Value ? 0 : Convert.ToInt32(cond.Rows[0][2])) / 30;
+            int meses = periodo.Dias.GetValueOrDefault() / 30;
+            decimal periodomeses = (decimal)meses / plazos;
+            int periododias = periodo.Dias.GetValueOrDefault() / plazos;
+
+            DateTime fechai = servicio.FechaContrato.GetValueOrDefault(DateTime.Today);
+            DateTime fechaterminocuota = fechai.AddMonths(mesesprimercobro);
+            DateTime fechaperiodoi = fechai;
+            ErpVencimientosServiciosAuxCollection coll = new ErpVencimientosServiciosAuxCollection();
+            for (int cuota = 1; cuota <= plazos; cuota++)
+            {
+                if (cuota > 1)
+                {
+                    fechaterminocuota = fechaterminocuota.AddMonths(mesesentrecobro);
+                    fechaperiodoi = periodomeses == Math.Truncate(periodomeses) ? fechaperiodoi.AddMonths((int)periodomeses) : fechaperiodoi.AddDays(periododias);
+                }
+                ErpVencimientosServiciosAux item = coll.AddNew();
+                item.ServicioCltFk = id_servicio;
+                item.FechaLibramiento = fechai;
+                item.FechaVencimiento = fechaterminocuota;
+                item.PeriodoInicial = fechaperiodoi;
+                item.PeriodoFinal = periodomeses == Math.Truncate(periodomeses) ? fechaperiodoi.AddMonths((int)periodomeses).AddDays(-1) : fechaperiodoi.AddDays(periododias - 1);
+                item.NumCuota = cuota;
+                item.IdUsuario = UsuarioData.Id_Usuario;
+                item.Observaciones = estado_revision;
+                if (KeyData.Soy_Extintor)
+                {
+                    item.Revision = true;
+                    item.Nuevo = toca_nuevo(servicio, fechaterminocuota);
+                    item.Retimbrado = toca_retimbrado(servicio);
+                }
+            }
+            coll.Save();
+        }
+
+        /// <summary>
+        /// Prints the service's label on the till's ticket printer: customer, service, serial number,
+        /// the revision date and the next due date.
+        /// </summary>
+        public static void imprimir_etiqueta_servicio(int id_servicio)
+        {
+            ErpServicios servicio = new ErpServicios();
+            if (servicio.LoadByPrimaryKey(id_servicio))
+                Etiqueta(servicio, DateTime.Today, servicio.FechaVencimiento);
+        }
+
+        /// <summary>The label of the service a due date belongs to, for the revision done on it.</summary>
+        public static void imprimir_etiqueta_servicio(ErpVencimientosServicios vencimiento)
+        {
+            ErpServicios servicio = new ErpServicios();
+            if (servicio.LoadByPrimaryKey(vencimiento.ServicioCltFk.GetValueOrDefault()))
+                Etiqueta(servicio, DateTime.Today, vencimiento.PeriodoFinal.HasValue ? vencimiento.PeriodoFinal.Value.AddDays(1) : servicio.FechaVencimiento);
+        }
+
+        /// <summary>The label of each service.</summary>
+        public static void imprimir_etiqueta_servicios(ErpServiciosCollection servicios)
+        {
+            foreach (ErpServicios servicio in servicios)
+                Etiqueta(servicio, DateTime.Today, servicio.FechaVencimiento);
+        }
+
+        private static void Etiqueta(ErpServicios servicio, DateTime revision, DateTime? proxima)
+        {
+            object cliente = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cliente_razonsocial FROM ERP_CLIENTE WHERE cliente_id = @p0", servicio.ClienteFk.GetValueOrDefault());
+            object maestro = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT descripcion FROM ERP_MAESTRO_SERVICIOS WHERE id = @p0", servicio.ServicioFk.GetValueOrDefault());
+            Ticket.Ticket t = new Ticket.Ticket();
+            t.FontName = TickectData.tipoletramonospace;
+            t.AddHeaderLine(Convert.ToString(maestro ?? "").Trim());
+            if (cliente != null) t.AddSubHeaderLine(Convert.ToString(cliente).Trim());
+            if (!string.IsNullOrEmpty(servicio.Descripcion)) t.AddSubHeaderLine(servicio.Descripcion.Trim());
+            if (!string.IsNullOrEmpty(servicio.NumSerie)) t.AddSubHeaderLine("Nº Serie: " + servicio.NumSerie.Trim());
+            t.AddSubHeaderLine("Revisión: " + revision.ToShortDateString());
+            if (proxima.HasValue) t.AddSubHeaderLine("Próxima: " + proxima.Value.ToShortDateString());
+            if (!string.IsNullOrEmpty(servicio.NumSerie)) t.AddCodBarrasLine(servicio.NumSerie.Trim());
+            t.pr_imprimedirecto(CajaCN.devuelve_codigo_caja(UsuarioData.Caja));
+        }
+
+        /// <summary>
+        /// Settles an extinguisher movement (ERP_MOVIMIENTOS_EXTINTORES) that waited on a work order's
+        /// pickup or delivery: it stops being pending.
+        /// </summary>
+        public static void resuelve_movimientos_extintores(int id_movimiento)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MOVIMIENTOS_EXTINTORES SET Pendiente = 0 WHERE id = @p0", id_movimiento);
+        }
     }
 }

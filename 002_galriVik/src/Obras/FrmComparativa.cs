@@ -367,7 +367,7 @@ namespace galriVik.Obras
                                         ColleccionDesgloseComponentes.Query
                                             .Where
                                                 (ColleccionDesgloseComponentes.Query.MovimientosComponentesLineaAlb == item_linea_presupuesto.PresLineaId.GetValueOrDefault()
-                                                && ColleccionDesgloseComponentes.Query.MovimientosComponentesTipo == (int)ClassComun.TipoMovComponentes.Presupuestos);
+                                                && ColleccionDesgloseComponentes.Query.MovimientosComponentesTipo == (int)TiendaComun.Enumerados.TiposMovimientoComponentes.Presupuesto);
 
                                         if (ColleccionDesgloseComponentes.Query.Load())
                                         {
@@ -689,7 +689,7 @@ namespace galriVik.Obras
                             ColleccionDesgloseComponentes.Query
                                 .Where
                                     (ColleccionDesgloseComponentes.Query.MovimientosComponentesLineaAlb == item_material.Id.GetValueOrDefault()
-                                    && ColleccionDesgloseComponentes.Query.MovimientosComponentesTipo == (int)ClassComun.TipoMovComponentes.Movimientos);
+                                    && ColleccionDesgloseComponentes.Query.MovimientosComponentesTipo == (int)TiendaComun.Enumerados.TiposMovimientoComponentes.CargosMateriales);
 
                             if (ColleccionDesgloseComponentes.Query.Load())
                             {
