@@ -8,23 +8,25 @@ namespace TiendaNegocio
     /// </summary>
     public static partial class CRM
     {
-        /// <summary>The deal with that code, or null when there is none.</summary>
+        /// <summary>The deal with that code; an empty one (Id null) when there is none.</summary>
         public static CrmNegocios devuelve_negocio_x_codigo(int codigo)
         {
             CrmNegocios n = new CrmNegocios();
             n.Query.Where(n.Query.Codigo == codigo);
-            return n.Query.Load() ? n : null;
+            n.Query.Load();
+            return n;
         }
 
-        /// <summary>The deal with that code for the customer with that code, or null when there is none.</summary>
+        /// <summary>The deal with that code for the customer with that code; an empty one (Id null) when there is none.</summary>
         public static CrmNegocios devuelve_negocio_x_codigo_x_cliente(int codigo, string cod_cliente)
         {
             int cliente;
-            if (!int.TryParse((cod_cliente ?? "").Trim(), out cliente))
-                return null;
             CrmNegocios n = new CrmNegocios();
+            if (!int.TryParse((cod_cliente ?? "").Trim(), out cliente))
+                return n;
             n.Query.Where(n.Query.Codigo == codigo & n.Query.CodCliente == cliente);
-            return n.Query.Load() ? n : null;
+            n.Query.Load();
+            return n;
         }
     }
 }
