@@ -154,6 +154,105 @@ namespace TiendaNegocio
             a.AlbaranclienteTotalLiquido = a.AlbaranClienteTotalCobrar;
             a.Save();
         }
+        // The header of a delivery note for a customer's services: in the service's series (else
+        // the customer's default one), dated fecha, made by coddep, for the department, job
+        // (cod_obra, "0" for none) and delegation given, with the service's payment terms.
+        private static ErpAlbaranCliente CabeceraAlbaranServicios(ErpServicios servicio, DateTime fecha, string coddep, int departamento, string cod_obra)
+        {
+            ErpCliente cliente = new ErpCliente();
+            if (!cliente.LoadByPrimaryKey(servicio.ClienteFk.GetValueOrDefault()))
+                throw new Exception("No existe el cliente del servicio " + servicio.Id);
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = !string.IsNullOrEmpty(servicio.SerieFk) ? servicio.SerieFk : cliente.ClienteSeriepordefecto;
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, al.AlbaranClienteSerie);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+            al.AlbaranClienteClinombre = cliente.ClienteNombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+            al.AlbaranClienteCliaplicaRE = cliente.ClienteAplicaRe.GetValueOrDefault();
+            if (servicio.FormaPagoFacFk.HasValue) al.AlbaranClienteClicondicionPagoFk = servicio.FormaPagoFacFk.Value.ToString();
+            if (servicio.DelegaFk.HasValue) al.AlbaranClienteIdDelegacion = servicio.DelegaFk;
+            if (departamento != -1) al.AlbaranclienteIdDepartamento = departamento;
+            int obra;
+            if (int.TryParse(cod_obra, out obra) && obra != 0) al.AlbaranClienteNumObra = obra;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.AlbaranClienteCajeroAlta = coddep;
+            al.Save();
+            return al;
+        }
+
+        /// <summary>
+        /// One delivery note for the service due dates given (ERP_VENCIMIENTOS_SERVICIOS ids, all of
+        /// one customer, as the callers group them): the header from the first one's service, the
+        /// lines of each due date (GenerarLineasAlbaranServicio), each due date marked with the note,
+        /// and the note's totals. Returns the note's id, or -1 when there are no due dates.
+        /// </summary>
+        public static int GenerarAlbaranServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra)
+        {
+            if (vencimientos == null || vencimientos.Count == 0) return -1;
+            ErpVencimientosServicios primero = new ErpVencimientosServicios();
+            ErpServicios servicio = new ErpServicios();
+            if (!primero.LoadByPrimaryKey(vencimientos[0]) || !servicio.LoadByPrimaryKey(primero.ServicioCltFk.GetValueOrDefault())) return -1;
+            ErpAlbaranCliente al = CabeceraAlbaranServicios(servicio, DateTime.Parse(fecha), coddep, departamento, cod_obra);
+            int id = al.AlbaranClienteId.GetValueOrDefault();
+            int orden = 0;
+            foreach (int idvencimiento in vencimientos)
+            {
+                orden += 10;
+                GenerarLineasAlbaranServicio(idvencimiento, id, orden);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET albaran_fk = @p0 WHERE id = @p1", id, idvencimiento);
+            }
+            RecalcularAlbaranServicios(id, al.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            return id;
+        }
+
+        /// <summary>The delivery note of the revisions' due dates (GenerarAlbaranServicios), made by the employee iDependiente.</summary>
+        public static int GenerarAlbaranServiciosIntegral(List<int> vencimientos, string fecha, string coddep, int iDependiente)
+        {
+            int id = GenerarAlbaranServicios(vencimientos, fecha, coddep, -1, "0");
+            if (id != -1) Actualiza_Comisiones_Dependiente(id, iDependiente);
+            return id;
+        }
+
+        /// <summary>
+        /// One delivery note for the new contract services given (ERP_SERVICIOS ids, grouped by the
+        /// caller): a line per service (GenerarLineaAlbaranServicioContrato) at its invoicing price and
+        /// discount, each service keeping its note and line (AlbaranContratoFk, AlbaranLineaContratoFk).
+        /// Returns the note's id, or -1 when there are no services.
+        /// </summary>
+        public static int GenerarAlbaranContratos(List<int> servicios, string fecha, string coddep, int iDependiente)
+        {
+            if (servicios == null || servicios.Count == 0) return -1;
+            ErpServicios primero = new ErpServicios();
+            if (!primero.LoadByPrimaryKey(servicios[0])) return -1;
+            ErpAlbaranCliente al = CabeceraAlbaranServicios(primero, DateTime.Parse(fecha), coddep, -1, "0");
+            int id = al.AlbaranClienteId.GetValueOrDefault();
+            decimal orden = 0;
+            foreach (int idservicio in servicios)
+            {
+                ErpServicios servicio = new ErpServicios();
+                if (!servicio.LoadByPrimaryKey(idservicio)) continue;
+                orden += 10;
+                ListBox descuentos = new ListBox();
+                descuentos.Items.Add(al.AlbaranClientePorcDto.GetValueOrDefault().ToString("n2"));
+                int linea = GenerarLineaAlbaranServicioContrato(idservicio, id, orden, servicio.PrecioFac ?? servicio.Precio ?? 0, servicio.Descuento.GetValueOrDefault(), descuentos);
+                servicio.AlbaranContratoFk = id;
+                servicio.AlbaranLineaContratoFk = linea;
+                servicio.Save();
+            }
+            RecalcularAlbaranServicios(id, al.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            Actualiza_Comisiones_Dependiente(id, iDependiente);
+            return id;
+        }
+
             /// <summary>
         /// Adds the line of a contract service (ERP_SERVICIOS) to the delivery note at the order
         /// given: the service's product, its description (or the service's own), one unit at the
