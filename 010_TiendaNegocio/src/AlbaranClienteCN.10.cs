@@ -214,6 +214,30 @@ namespace TiendaNegocio
             return id;
         }
 
+        /// <summary>
+        /// Invoices the service due dates given at once: their delivery note (GenerarAlbaranServicios)
+        /// is invoiced in its series on that date (FacturasCN.FacturarAlbaranCliente), the due dates
+        /// are marked invoiced and the note's commissions go to iDependiente. id_factura and the
+        /// result are the new invoice's id (ERP_FACTURAS_EMITIDAS), -1 when nothing was invoiced.
+        /// </summary>
+        public static int GenerarAlbaranFacturaServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra, ref int id_factura, int iDependiente)
+        {
+            int id = GenerarAlbaranServicios(vencimientos, fecha, coddep, departamento, cod_obra);
+            if (id == -1) return -1;
+            Actualiza_Comisiones_Dependiente(id, iDependiente);
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.LoadByPrimaryKey(id);
+            DateTime dtFecha = DateTime.Parse(fecha);
+            int numFactura = 0;
+            string cliente = "";
+            FacturasCN.FacturarAlbaranCliente(ref numFactura, dtFecha, al.AlbaranClienteSerie, ref cliente, al.AlbaranClienteClicondicionPagoFk, -1, new List<int> { id });
+            foreach (int idvencimiento in vencimientos)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET facturado = 1 WHERE id = @p0", idvencimiento);
+            object idfac = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Id_Factura FROM ERP_FACTURAS_EMITIDAS WHERE Serie_Factura = @p0 AND Numero_Factura = @p1 AND Ejercicio_Factura = @p2", al.AlbaranClienteSerie, numFactura, dtFecha.Year);
+            id_factura = idfac == null ? -1 : Convert.ToInt32(idfac);
+            return id_factura;
+        }
+
         /// <summary>The delivery note of the revisions' due dates (GenerarAlbaranServicios), made by the employee iDependiente.</summary>
         public static int GenerarAlbaranServiciosIntegral(List<int> vencimientos, string fecha, string coddep, int iDependiente)
         {

@@ -342,6 +342,59 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Makes the pickup work order (ERP_PARTE_TRABAJO_EXTINTORES, type 0) of the revisions given
+        /// (due date ids of one customer, job and phase, as the caller groups them): dated on the first
+        /// working day of the month chosen (mes, 0 January ... 11 December; today when that day has
+        /// passed), for the employee linked to the first service's salesman, with one pending pickup
+        /// line per due date. resultado is 1 when the order got an employee, else 0.
+        /// </summary>
+        public static void genera_Partes_Trabajo(List<int> vencimientos, ref int resultado, int mes)
+        {
+            resultado = 0;
+            if (vencimientos == null || vencimientos.Count == 0) return;
+            ErpVencimientosServicios primero = new ErpVencimientosServicios();
+            if (!primero.LoadByPrimaryKey(vencimientos[0])) return;
+            ErpServicios servicio = new ErpServicios();
+            servicio.LoadByPrimaryKey(primero.ServicioCltFk.GetValueOrDefault());
+
+            DateTime fecha = new DateTime(DateTime.Today.Year, mes + 1, 1);
+            while (!Funciones.Dia_laborable(fecha.DayOfWeek)) fecha = fecha.AddDays(1);
+            if (fecha < DateTime.Today) fecha = DateTime.Today;
+
+            ErpParteTrabajoExtintores parte = new ErpParteTrabajoExtintores();
+            parte.AddNew();
+            parte.ParteTrabajoFecha = fecha;
+            parte.ParteTrabajoTipo = 0;
+            parte.ParteTrabajoFinalizado = 0;
+            parte.ParteTrabajoCliente = primero.CltFk;
+            parte.ParteTrabajoObra = primero.ObraFk;
+            parte.ParteTrabajoApartado = primero.FaseFk;
+            object empleado = servicio.DependienteFk.HasValue
+                ? ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 Id FROM ERP_OBR_MAESTRO_EMPLEADOS WHERE dependiente_fk = @p0", servicio.DependienteFk.Value)
+                : null;
+            if (empleado != null)
+            {
+                parte.ParteTrabajoEmp = Convert.ToInt32(empleado);
+                resultado = 1;
+            }
+            parte.Save();
+
+            foreach (int id in vencimientos)
+            {
+                ErpVencimientosServicios vencimiento = new ErpVencimientosServicios();
+                if (!vencimiento.LoadByPrimaryKey(id)) continue;
+                ErpParteDetalleRecogida linea = new ErpParteDetalleRecogida();
+                linea.AddNew();
+                linea.IdContrato = vencimiento.ServicioCltFk;
+                linea.VencimientoFk = id;
+                linea.ParteFk = parte.ParteTrabajoId.GetValueOrDefault();
+                linea.Tipo = 0;
+                linea.Estado = 0;
+                linea.Save();
+            }
+        }
+
+        /// <summary>
         /// Settles an extinguisher movement (ERP_MOVIMIENTOS_EXTINTORES) that waited on a work order's
         /// pickup or delivery: it stops being pending.
         /// </summary>
