@@ -1807,6 +1807,73 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// The sales of case files (expedientes) as delivery notes: one per platform with lines, for
+        /// the platform's customer (ERP_EXPEDIENTES_PLATAFORMAS.Cod_cliente), in series sSerie, dated
+        /// dtFecha, made by iDependiente, a line per case-file balance at the platform's sale VAT (none
+        /// under the REAV scheme). Each line's factura gets the note's "serie/num/ejercicio".
+        /// </summary>
+        public static void Generar_Albaran_desde_expediente(string sSerie, List<TiendaComun.Enumerados.plataformas> plataformas, int iDependiente, DateTime dtFecha, int iUsuario)
+        {
+            int dec = EmpresaData.DECIMALES;
+            foreach (TiendaComun.Enumerados.plataformas p in plataformas)
+            {
+                if (p.lineas_alb == null || p.lineas_alb.Count == 0) continue;
+                ErpExpedientesPlataformas plataforma = new ErpExpedientesPlataformas();
+                if (!plataforma.LoadByPrimaryKey(p.id))
+                    throw new Exception("No existe la plataforma " + p.id);
+                ErpCliente cliente = new ErpCliente();
+                cliente.Query.Where(cliente.Query.ClienteCodigo == plataforma.CodCliente.GetValueOrDefault().ToString());
+                if (!cliente.Query.Load())
+                    throw new Exception("No existe el cliente " + plataforma.CodCliente);
+                ErpAlbaranCliente al = new ErpAlbaranCliente();
+                al.AddNew();
+                al.AlbaranClienteSerie = sSerie;
+                al.AlbaranClienteEjercicio = dtFecha.Year.ToString();
+                al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, sSerie);
+                al.AlbaranClienteFecha = dtFecha;
+                al.AlbaranClienteActivo = true;
+                al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+                al.AlbaranClienteClinombre = cliente.ClienteNombre;
+                al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+                al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+                al.AlbaranClienteCliaplicaRE = false;
+                al.AlbaranClienteStatusFacturado = 0;
+                al.AlbaranClienteFalta = DateTime.Now;
+                al.AlbaranClienteFmodifica = DateTime.Now;
+                al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+                al.AlbaranClienteUserMod = EmpresaData.Usuario;
+                al.AlbaranClienteCajeroAlta = iDependiente.ToString();
+                al.Save();
+                decimal iva = p.es_reav ? 0 : plataforma.IvaVenta.GetValueOrDefault();
+                string referencia = al.AlbaranClienteSerie + "/" + al.AlbaranClienteNum + "/" + al.AlbaranClienteEjercicio;
+                for (int i = 0; i < p.lineas_alb.Count; i++)
+                {
+                    TiendaComun.Enumerados.lineaAlbExpediente la = p.lineas_alb[i];
+                    ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+                    l.AddNew();
+                    l.AlbCliLineaAlbaranFk = al.AlbaranClienteId;
+                    l.AlbCliLineaCodArticulo = la.codigo_prod;
+                    l.AlbCliLineaProdDescripcion = la.descripcion;
+                    l.AlbCliLineaCantidad = la.cantidad;
+                    l.AlbCliLineaPrecio = la.precio;
+                    l.AlbCliLineaPrecioIva = Math.Round(la.precio + la.precio * iva / 100, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaPorcIVA = iva;
+                    l.AlbCliLineaPorcDto = 0;
+                    l.AlbCliLineaTotal = Math.Round(la.importe, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaCuotaIva = Math.Round(la.importe * iva / 100, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaCuotaIvaTotal = l.AlbCliLineaCuotaIva;
+                    l.AlbCliLineaTotalIva = l.AlbCliLineaTotal + l.AlbCliLineaCuotaIva;
+                    l.AlbCliLineaOrden = i + 1;
+                    l.Save();
+                    la.factura = referencia;
+                    p.lineas_alb[i] = la;
+                }
+                RecalcularAlbaranServicios(al.AlbaranClienteId.GetValueOrDefault(), false);
+                Actualiza_Comisiones_Dependiente(al.AlbaranClienteId.GetValueOrDefault(), iDependiente);
+            }
+        }
+
+        /// <summary>
         /// Settles a delivery note with its carrier: a supplier note for the carrier's supplier, in
         /// the carrier's series, dated fecha, with one line for the note's base and VAT; the
         /// customer note keeps the supplier note's id (AlbaranclienteAlbProvFk). Returns that id.

@@ -227,6 +227,29 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>
+        /// Records an employee's hours of a day as the time app sends them (ERP_HORAS_VALORES): from
+        /// hora_ini to hora_fin (whole hours of that date), all ordinary, on the job given (-1 none),
+        /// with the lunch and holiday allowances as ticked. The phase (apartado) is taken as given.
+        /// False when it fails.
+        /// </summary>
+        public static bool inserta_registros_hora_app(int id_empleado, int id_obra, int id_apartado, string fecha, int hora_ini, int hora_fin, bool comida, bool festivo)
+        {
+            try
+            {
+                DateTime dia = Convert.ToDateTime(fecha).Date;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_HORAS_VALORES (fecha, hora_ini, hora_fin, ordinaria, extra, tarifa_festivo, plus_festivo, plus_comida, plus_noctuno, empleado_fk, obra_fk) " +
+                    "VALUES (@p0, @p1, @p2, @p3, 0, 0, @p4, @p5, 0, @p6, @p7)",
+                    dia, dia.AddHours(hora_ini), dia.AddHours(hora_fin), (decimal)Math.Max(0, hora_fin - hora_ini), festivo, comida, id_empleado, id_obra == -1 ? null : (object)id_obra);
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         /// <summary>Every job, by code (the job selector's list).</summary>
         public static void ObtenerTodas(TiendaDatos.ObrasDS obras)
         {
