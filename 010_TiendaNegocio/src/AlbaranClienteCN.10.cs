@@ -238,6 +238,69 @@ namespace TiendaNegocio
             return id_factura;
         }
 
+        /// <summary>
+        /// A proforma (a quote, ERP_PRESUPUESTO) for the service due dates given, of one customer as the
+        /// caller groups them: the header by PresupuestoCN.GeneraCabecera in the service's series (else
+        /// the customer's default one), dated fecha, for the dependant code and department given; a
+        /// line per due date with its service's article, quantity, price and discount; each due date
+        /// keeping its proforma and line (pre_fk, linea_pre_fk); the totals and the proforma's
+        /// receivables (VencimientosEmitidas). resultado and the result are its id, -1 when there are
+        /// no due dates. cod_obra is taken as given.
+        /// </summary>
+        public static int GenerarProformaServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra, ref int resultado)
+        {
+            if (vencimientos == null || vencimientos.Count == 0) return -1;
+            ErpVencimientosServicios primero = new ErpVencimientosServicios();
+            ErpServicios servicio = new ErpServicios();
+            ErpCliente cliente = new ErpCliente();
+            if (!primero.LoadByPrimaryKey(vencimientos[0]) || !servicio.LoadByPrimaryKey(primero.ServicioCltFk.GetValueOrDefault())
+                || !cliente.LoadByPrimaryKey(servicio.ClienteFk.GetValueOrDefault())) return -1;
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos["Cliente"] = cliente.ClienteCodigo;
+            datos["Serie"] = !string.IsNullOrEmpty(servicio.SerieFk) ? servicio.SerieFk : cliente.ClienteSeriepordefecto;
+            datos["Fecha"] = fecha;
+            datos["Dependiente"] = coddep;
+            datos["Departamento"] = departamento.ToString();
+            int pre = PresupuestoCN.GeneraCabecera(datos);
+            int dec = EmpresaData.DECIMALES;
+            int orden = 0;
+            foreach (int idvencimiento in vencimientos)
+            {
+                ErpVencimientosServicios v = new ErpVencimientosServicios();
+                ErpServicios s = new ErpServicios();
+                ErpMaestroServicios m = new ErpMaestroServicios();
+                ErpProducto producto = new ErpProducto();
+                if (!v.LoadByPrimaryKey(idvencimiento) || !s.LoadByPrimaryKey(v.ServicioCltFk.GetValueOrDefault())) continue;
+                if (m.LoadByPrimaryKey(s.ServicioFk.GetValueOrDefault())) producto.LoadByPrimaryKey(m.ProductoFk.GetValueOrDefault());
+                decimal cantidad = v.Cantidad ?? 1, precio = v.Precio.GetValueOrDefault(), dto = v.Descuento.GetValueOrDefault();
+                decimal iva = producto.ProductoPorcIvaVenta.GetValueOrDefault();
+                decimal neto = Math.Round(cantidad * precio * (1 - dto / 100), dec, MidpointRounding.AwayFromZero);
+                orden++;
+                ErpPresupuestoLineas l = new ErpPresupuestoLineas();
+                l.AddNew();
+                l.PresLineaPresupuestoFk = pre;
+                l.PresLineaCodArticulo = producto.ProductoCodigo;
+                l.PreslineaProdDescripcion = !string.IsNullOrEmpty(s.Descripcion) ? s.Descripcion : (!string.IsNullOrEmpty(v.DesServicio) ? v.DesServicio : producto.ProductoDescripcion);
+                l.PresLineaTipoProducto = producto.ProductoCodTipo;
+                l.PresLineaCantidad = cantidad;
+                l.PresLineaPrecio = precio;
+                l.PresLineaPorcDto = dto;
+                l.PresLineaPorcIVA = iva;
+                l.PresLineaPrecioIva = Math.Round(precio + precio * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.PresLineaTotal = neto;
+                l.PresLineaCuotaIva = Math.Round(neto * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.PresLineaCuotaIvaTotal = l.PresLineaCuotaIva;
+                l.PresLineaTotalIva = neto + l.PresLineaCuotaIva;
+                l.PresLineaOrden = orden;
+                l.Save();
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET pre_fk = @p0, linea_pre_fk = @p1 WHERE id = @p2", pre, l.PresLineaId.GetValueOrDefault(), idvencimiento);
+            }
+            PresupuestoCN.RecalcularPresupuesto(pre);
+            VencimientosEmitidas(pre);
+            resultado = pre;
+            return pre;
+        }
+
         /// <summary>The delivery note of the revisions' due dates (GenerarAlbaranServicios), made by the employee iDependiente.</summary>
         public static int GenerarAlbaranServiciosIntegral(List<int> vencimientos, string fecha, string coddep, int iDependiente)
         {
