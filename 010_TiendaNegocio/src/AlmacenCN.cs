@@ -639,6 +639,23 @@ namespace TiendaNegocio
                 }
             }
         }
+        /// <summary>
+        /// A stock exit as the service-notice charges form sends it: the gross amount, applied and
+        /// original prices and the price-exception reason it names have no column in the movement, so
+        /// the exit is the one above with the comment, the base price type and the price given.
+        /// </summary>
+        public static string GenerarSalidaAlmacen(string sCodProducto, string AlmacenOrigen, string sImpBruto, string sPrecioAplicado,
+                                                  string sPrecioOrigen, string sIdMotivoExcepcion, string sMotivoExcepcion,
+                                                  string sComentarios, decimal dbUnidades, string[] asNumerosSerie,
+                                                  TiendaComun.Enumerados.TiposPrecioMvto _tipoPrecio, string sTipoPrecioProducto,
+                                                  TiendaComun.Enumerados.TiposPrecioMvto _tipoPrecioUtilizado, DateTime dtFCaducidad,
+                                                  DateTime fechasalida, out int idMov, AlmacenClass.enuOrigenMovimiento enuTipoMovimiento,
+                                                  string _sDestino, string _sOrigen, string _sDocumento, string _sSerie, decimal precio_venta)
+        {
+            return GenerarSalidaAlmacen(sCodProducto, AlmacenOrigen, "", "", "", "", "", sComentarios, dbUnidades, asNumerosSerie,
+                _tipoPrecio, dtFCaducidad, fechasalida, out idMov, enuTipoMovimiento, _sDestino, _sOrigen, _sDocumento, _sSerie, precio_venta);
+        }
+
         public static string GenerarSalidaAlmacen(string sCodProducto, string AlmacenOrigen, string sLoteProducto,
                                                   string sAtributo1, string sAtributo2, string sCarac1, string sCarac2,
                                                   string sComentarios, decimal dbUnidades, string[] asNumerosSerie,
