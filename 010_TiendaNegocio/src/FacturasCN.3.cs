@@ -47,6 +47,28 @@ namespace TiendaNegocio
             cliente = serie + "\\" + numFactura + "\\" + ejercicio;
         }
 
+        /// <summary>
+        /// True when the delivery notes chosen can go on one invoice: all of one customer and none
+        /// invoiced yet. Otherwise the user is told which notes stop it, and false.
+        /// </summary>
+        public static bool Comprobar_albaranes(TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow[] albaranes)
+        {
+            if (albaranes == null || albaranes.Length == 0) return false;
+            string cliente = albaranes[0].IsNull("albaranCliente_CodCliente") ? "" : albaranes[0].albaranCliente_CodCliente;
+            string motivos = "";
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTERow a in albaranes)
+            {
+                string doc = (a.IsNull("albaranCliente_Serie") ? "" : a.albaranCliente_Serie) + "/" + (a.IsNull("albaranCliente_Num") ? "" : a.albaranCliente_Num.ToString());
+                if ((a.IsNull("albaranCliente_CodCliente") ? "" : a.albaranCliente_CodCliente) != cliente)
+                    motivos += "El albarán " + doc + " es de otro cliente.\n";
+                if (!a.IsNull("albaranCliente_statusFacturado") && Convert.ToInt32(a["albaranCliente_statusFacturado"]) == 1)
+                    motivos += "El albarán " + doc + " ya está facturado.\n";
+            }
+            if (motivos == "") return true;
+            System.Windows.Forms.MessageBox.Show("Imposible facturar los albaranes seleccionados:\n" + motivos);
+            return false;
+        }
+
         /// <summary>Next invoice number of the series and year, skipping numbers already used.</summary>
         public static int SiguienteNumFactura(string sEjercicio, string sSerie)
         {
