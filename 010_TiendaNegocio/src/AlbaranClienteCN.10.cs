@@ -168,6 +168,7 @@ namespace TiendaNegocio
             al.AlbaranClienteEjercicio = fecha.Year.ToString();
             al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, al.AlbaranClienteSerie);
             al.AlbaranClienteFecha = fecha;
+            al.AlbaranClientePeriodo = Funciones.CapturarPeriodo(fecha);
             al.AlbaranClienteActivo = true;
             al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
             al.AlbaranClienteClinombre = cliente.ClienteNombre;

@@ -1831,6 +1831,7 @@ namespace TiendaNegocio
                 al.AlbaranClienteEjercicio = dtFecha.Year.ToString();
                 al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, sSerie);
                 al.AlbaranClienteFecha = dtFecha;
+                al.AlbaranClientePeriodo = Funciones.CapturarPeriodo(dtFecha);
                 al.AlbaranClienteActivo = true;
                 al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
                 al.AlbaranClienteClinombre = cliente.ClienteNombre;

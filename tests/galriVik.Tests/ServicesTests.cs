@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using BusinessObjects;
+using EntitySpaces.Interfaces;
+using TiendaComun;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    // Contracted services (Servicios > FrmContratos, FrmVencimientosServicios): a new contract's
+    // instalments laid out for review (generar_vencimientos_aux), and its due date put on a
+    // delivery note (GenerarAlbaranServicios), on the seeded company database.
+    public class ServicesTests : IClassFixture<Arranque>
+    {
+        public ServicesTests(Arranque a)
+        {
+            UsuarioDS usuario = UsuarioCN.ValidarUsuario("admin", "admin", a.Ruta);
+            UsuarioData.CargaUsuario(a.Ruta, usuario.ERP_USUARIO[0].usuario_id.ToString());
+            EmpresaDS empresa = new EmpresaDS();
+            EmpresaCN.CargarEmpresa(empresa, UsuarioData.Empresa);
+            ConfigSQL.Empresa = ConfigSQL.DameSQL(a.Ruta) + UsuarioData.Empresa + ";";
+            EmpresaData.Usuario = "admin";
+            EmpresaData.Empresa = empresa.ERP_EMPRESAS[0].empresa_id;
+            esConnectionElement conexion = new esConnectionElement();
+            conexion.Name = "SQL";
+            conexion.ConnectionString = ConfigSQL.Empresa;
+            conexion.Provider = "EntitySpaces.SqlClientProvider";
+            conexion.ProviderClass = "DataProvider";
+            conexion.SqlAccessType = esSqlAccessType.DynamicSQL;
+            conexion.ProviderMetadataKey = "esDefault";
+            esConfigSettings.ConnectionInfo.Connections.Add(conexion);
+            esConfigSettings.ConnectionInfo.Default = "SQL";
+        }
+
+        [Fact]
+        public void Yearly_cash_contract_lays_out_one_instalment_and_bills_its_due_date_on_a_delivery_note()
+        {
+            ErpProducto producto = new ErpProducto();
+            producto.Query.Where(producto.Query.ProductoCodigo == "0001");
+            Assert.True(producto.Query.Load());
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == "1");
+            Assert.True(cliente.Query.Load());
+
+            ErpTipoServicios tipo = new ErpTipoServicios();
+            tipo.AddNew();
+            tipo.Nombre = "Mantenimiento anual";
+            tipo.Tipo = 0;
+            tipo.Save();
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            maestro.AddNew();
+            maestro.Codigo = "MANUAL";
+            maestro.Descripcion = "Mantenimiento";
+            maestro.ProductoFk = producto.ProductoId;
+            maestro.TipoServicioFk = tipo.Id;
+            maestro.Precio = 100;
+            maestro.RetencionFk = 1;
+            maestro.Save();
+            ErpPeriodo periodo = new ErpPeriodo();
+            periodo.AddNew();
+            periodo.Dias = 360;
+            periodo.Save();
+            ErpServicios servicio = new ErpServicios();
+            servicio.AddNew();
+            servicio.ServicioFk = maestro.Id;
+            servicio.ClienteFk = cliente.ClienteId;
+            servicio.PeriodoFk = periodo.Id;
+            servicio.FormaPagoFacFk = 1;
+            servicio.FechaContrato = DateTime.Today;
+            servicio.Cantidad = 1;
+            servicio.Precio = 100;
+            servicio.PrecioFac = 100;
+            servicio.Descuento = 0;
+            servicio.SerieFk = "A";
+            servicio.Save();
+            int id = servicio.Id.GetValueOrDefault();
+
+            ServiciosCN.generar_vencimientos_aux(id, "");
+            ErpVencimientosServiciosAuxCollection aux = new ErpVencimientosServiciosAuxCollection();
+            aux.Query.Where(aux.Query.ServicioCltFk == id & aux.Query.IdUsuario == UsuarioData.Id_Usuario);
+            aux.Query.Load();
+            Assert.Equal(1, aux.Count);
+            Assert.Equal(DateTime.Today, aux[0].FechaVencimiento.Value.Date);
+            Assert.Equal(DateTime.Today.AddMonths(12).AddDays(-1), aux[0].PeriodoFinal.Value.Date);
+
+            ErpVencimientosServicios vencimiento = new ErpVencimientosServicios();
+            vencimiento.AddNew();
+            vencimiento.ServicioCltFk = id;
+            vencimiento.CltFk = cliente.ClienteId;
+            vencimiento.FechaVencimiento = DateTime.Today;
+            vencimiento.Precio = 100;
+            vencimiento.Cantidad = 1;
+            vencimiento.Descuento = 0;
+            vencimiento.Facturado = false;
+            vencimiento.Save();
+
+            int albaran = AlbaranClienteCN.GenerarAlbaranServicios(new List<int> { vencimiento.Id.GetValueOrDefault() }, DateTime.Today.ToShortDateString(), "admin", -1, "0");
+            Assert.True(albaran > 0);
+            ErpAlbaranCliente nota = new ErpAlbaranCliente();
+            Assert.True(nota.LoadByPrimaryKey(albaran));
+            Assert.Equal("1", nota.AlbaranClienteCodCliente);
+            Assert.Equal("A", nota.AlbaranClienteSerie);
+            ErpAlbaranClienteLineasCollection lineas = new ErpAlbaranClienteLineasCollection();
+            lineas.Query.Where(lineas.Query.AlbCliLineaAlbaranFk == albaran);
+            Assert.True(lineas.Query.Load());
+            Assert.Equal("0001", lineas[0].AlbCliLineaCodArticulo);
+            ErpVencimientosServicios leido = new ErpVencimientosServicios();
+            leido.LoadByPrimaryKey(vencimiento.Id.GetValueOrDefault());
+            Assert.Equal(albaran, leido.AlbaranFk);
+        }
+    }
+}
