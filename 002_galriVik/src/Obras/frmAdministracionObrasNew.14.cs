@@ -86,7 +86,7 @@ namespace galriVik.Obras
             {
                 CrmNegocios n = TiendaNegocio.CRM.devuelve_negocio_x_codigo(int.Parse(edtnegocio.Text));
                 // An unknown deal code leaves the job's previous deal link unchanged.
-                if (n != null)
+                if (n.Id != null)
                     obrancho.ObraNegocioFk = n.Id.GetValueOrDefault();
             }
             else

@@ -124,7 +124,7 @@ namespace galriVik.Obras
                 }
 
                 CrmNegocios n = TiendaNegocio.CRM.devuelve_negocio_x_codigo_x_cliente(int.Parse(edtnegocio.Text), Cliente_codigoTextBox.Text.Trim());
-                if (n != null)
+                if (n.Id != null)
                 {
                     edfnombrenegocio.Text = n.Descripcion;
                 }
@@ -139,7 +139,7 @@ namespace galriVik.Obras
                 // The deal is looked up by code alone, without the client, and is saved only when
                 // its editor returns OK.
                 CrmNegocios n = TiendaNegocio.CRM.devuelve_negocio_x_codigo(int.Parse(edtnegocio.Text));
-                if (n != null)
+                if (n.Id != null)
                 {
                     galriVik.CRM.frmnegocios fn = new CRM.frmnegocios(n);
                     fn.ShowDialog();
