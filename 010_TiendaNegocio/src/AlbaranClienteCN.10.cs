@@ -154,6 +154,193 @@ namespace TiendaNegocio
             a.AlbaranclienteTotalLiquido = a.AlbaranClienteTotalCobrar;
             a.Save();
         }
+        // The header of a delivery note for a customer's services: in the service's series (else
+        // the customer's default one), dated fecha, made by coddep, for the department, job
+        // (cod_obra, "0" for none) and delegation given, with the service's payment terms.
+        private static ErpAlbaranCliente CabeceraAlbaranServicios(ErpServicios servicio, DateTime fecha, string coddep, int departamento, string cod_obra)
+        {
+            ErpCliente cliente = new ErpCliente();
+            if (!cliente.LoadByPrimaryKey(servicio.ClienteFk.GetValueOrDefault()))
+                throw new Exception("No existe el cliente del servicio " + servicio.Id);
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = !string.IsNullOrEmpty(servicio.SerieFk) ? servicio.SerieFk : cliente.ClienteSeriepordefecto;
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, al.AlbaranClienteSerie);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClientePeriodo = Funciones.CapturarPeriodo(fecha);
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+            al.AlbaranClienteClinombre = cliente.ClienteNombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+            al.AlbaranClienteCliaplicaRE = cliente.ClienteAplicaRe.GetValueOrDefault();
+            if (servicio.FormaPagoFacFk.HasValue) al.AlbaranClienteClicondicionPagoFk = servicio.FormaPagoFacFk.Value.ToString();
+            if (servicio.DelegaFk.HasValue) al.AlbaranClienteIdDelegacion = servicio.DelegaFk;
+            if (departamento != -1) al.AlbaranclienteIdDepartamento = departamento;
+            int obra;
+            if (int.TryParse(cod_obra, out obra) && obra != 0) al.AlbaranClienteNumObra = obra;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.AlbaranClienteCajeroAlta = coddep;
+            al.Save();
+            return al;
+        }
+
+        /// <summary>
+        /// One delivery note for the service due dates given (ERP_VENCIMIENTOS_SERVICIOS ids, all of
+        /// one customer, as the callers group them): the header from the first one's service, the
+        /// lines of each due date (GenerarLineasAlbaranServicio), each due date marked with the note,
+        /// and the note's totals. Returns the note's id, or -1 when there are no due dates.
+        /// </summary>
+        public static int GenerarAlbaranServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra)
+        {
+            if (vencimientos == null || vencimientos.Count == 0) return -1;
+            ErpVencimientosServicios primero = new ErpVencimientosServicios();
+            ErpServicios servicio = new ErpServicios();
+            if (!primero.LoadByPrimaryKey(vencimientos[0]) || !servicio.LoadByPrimaryKey(primero.ServicioCltFk.GetValueOrDefault())) return -1;
+            ErpAlbaranCliente al = CabeceraAlbaranServicios(servicio, DateTime.Parse(fecha), coddep, departamento, cod_obra);
+            int id = al.AlbaranClienteId.GetValueOrDefault();
+            int orden = 0;
+            foreach (int idvencimiento in vencimientos)
+            {
+                orden += 10;
+                GenerarLineasAlbaranServicio(idvencimiento, id, orden);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET albaran_fk = @p0 WHERE id = @p1", id, idvencimiento);
+            }
+            RecalcularAlbaranServicios(id, al.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            return id;
+        }
+
+        /// <summary>
+        /// Invoices the service due dates given at once: their delivery note (GenerarAlbaranServicios)
+        /// is invoiced in its series on that date (FacturasCN.FacturarAlbaranCliente), the due dates
+        /// are marked invoiced and the note's commissions go to iDependiente. id_factura and the
+        /// result are the new invoice's id (ERP_FACTURAS_EMITIDAS), -1 when nothing was invoiced.
+        /// </summary>
+        public static int GenerarAlbaranFacturaServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra, ref int id_factura, int iDependiente)
+        {
+            int id = GenerarAlbaranServicios(vencimientos, fecha, coddep, departamento, cod_obra);
+            if (id == -1) return -1;
+            Actualiza_Comisiones_Dependiente(id, iDependiente);
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.LoadByPrimaryKey(id);
+            DateTime dtFecha = DateTime.Parse(fecha);
+            int numFactura = 0;
+            string cliente = "";
+            FacturasCN.FacturarAlbaranCliente(ref numFactura, dtFecha, al.AlbaranClienteSerie, ref cliente, al.AlbaranClienteClicondicionPagoFk, -1, new List<int> { id });
+            foreach (int idvencimiento in vencimientos)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET facturado = 1 WHERE id = @p0", idvencimiento);
+            object idfac = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Id_Factura FROM ERP_FACTURAS_EMITIDAS WHERE Serie_Factura = @p0 AND Numero_Factura = @p1 AND Ejercicio_Factura = @p2", al.AlbaranClienteSerie, numFactura, dtFecha.Year);
+            id_factura = idfac == null ? -1 : Convert.ToInt32(idfac);
+            return id_factura;
+        }
+
+        /// <summary>
+        /// A proforma (a quote, ERP_PRESUPUESTO) for the service due dates given, of one customer as the
+        /// caller groups them: the header by PresupuestoCN.GeneraCabecera in the service's series (else
+        /// the customer's default one), dated fecha, for the dependant code and department given; a
+        /// line per due date with its service's article, quantity, price and discount; each due date
+        /// keeping its proforma and line (pre_fk, linea_pre_fk); the totals and the proforma's
+        /// receivables (VencimientosEmitidas). resultado and the result are its id, -1 when there are
+        /// no due dates. cod_obra is taken as given.
+        /// </summary>
+        public static int GenerarProformaServicios(List<int> vencimientos, string fecha, string coddep, int departamento, string cod_obra, ref int resultado)
+        {
+            if (vencimientos == null || vencimientos.Count == 0) return -1;
+            ErpVencimientosServicios primero = new ErpVencimientosServicios();
+            ErpServicios servicio = new ErpServicios();
+            ErpCliente cliente = new ErpCliente();
+            if (!primero.LoadByPrimaryKey(vencimientos[0]) || !servicio.LoadByPrimaryKey(primero.ServicioCltFk.GetValueOrDefault())
+                || !cliente.LoadByPrimaryKey(servicio.ClienteFk.GetValueOrDefault())) return -1;
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos["Cliente"] = cliente.ClienteCodigo;
+            datos["Serie"] = !string.IsNullOrEmpty(servicio.SerieFk) ? servicio.SerieFk : cliente.ClienteSeriepordefecto;
+            datos["Fecha"] = fecha;
+            datos["Dependiente"] = coddep;
+            datos["Departamento"] = departamento.ToString();
+            int pre = PresupuestoCN.GeneraCabecera(datos);
+            int dec = EmpresaData.DECIMALES;
+            int orden = 0;
+            foreach (int idvencimiento in vencimientos)
+            {
+                ErpVencimientosServicios v = new ErpVencimientosServicios();
+                ErpServicios s = new ErpServicios();
+                ErpMaestroServicios m = new ErpMaestroServicios();
+                ErpProducto producto = new ErpProducto();
+                if (!v.LoadByPrimaryKey(idvencimiento) || !s.LoadByPrimaryKey(v.ServicioCltFk.GetValueOrDefault())) continue;
+                if (m.LoadByPrimaryKey(s.ServicioFk.GetValueOrDefault())) producto.LoadByPrimaryKey(m.ProductoFk.GetValueOrDefault());
+                decimal cantidad = v.Cantidad ?? 1, precio = v.Precio.GetValueOrDefault(), dto = v.Descuento.GetValueOrDefault();
+                decimal iva = producto.ProductoPorcIvaVenta.GetValueOrDefault();
+                decimal neto = Math.Round(cantidad * precio * (1 - dto / 100), dec, MidpointRounding.AwayFromZero);
+                orden++;
+                ErpPresupuestoLineas l = new ErpPresupuestoLineas();
+                l.AddNew();
+                l.PresLineaPresupuestoFk = pre;
+                l.PresLineaCodArticulo = producto.ProductoCodigo;
+                l.PreslineaProdDescripcion = !string.IsNullOrEmpty(s.Descripcion) ? s.Descripcion : (!string.IsNullOrEmpty(v.DesServicio) ? v.DesServicio : producto.ProductoDescripcion);
+                l.PresLineaTipoProducto = producto.ProductoCodTipo;
+                l.PresLineaCantidad = cantidad;
+                l.PresLineaPrecio = precio;
+                l.PresLineaPorcDto = dto;
+                l.PresLineaPorcIVA = iva;
+                l.PresLineaPrecioIva = Math.Round(precio + precio * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.PresLineaTotal = neto;
+                l.PresLineaCuotaIva = Math.Round(neto * iva / 100, dec, MidpointRounding.AwayFromZero);
+                l.PresLineaCuotaIvaTotal = l.PresLineaCuotaIva;
+                l.PresLineaTotalIva = neto + l.PresLineaCuotaIva;
+                l.PresLineaOrden = orden;
+                l.Save();
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_VENCIMIENTOS_SERVICIOS SET pre_fk = @p0, linea_pre_fk = @p1 WHERE id = @p2", pre, l.PresLineaId.GetValueOrDefault(), idvencimiento);
+            }
+            PresupuestoCN.RecalcularPresupuesto(pre);
+            VencimientosEmitidas(pre);
+            resultado = pre;
+            return pre;
+        }
+
+        /// <summary>The delivery note of the revisions' due dates (GenerarAlbaranServicios), made by the employee iDependiente.</summary>
+        public static int GenerarAlbaranServiciosIntegral(List<int> vencimientos, string fecha, string coddep, int iDependiente)
+        {
+            int id = GenerarAlbaranServicios(vencimientos, fecha, coddep, -1, "0");
+            if (id != -1) Actualiza_Comisiones_Dependiente(id, iDependiente);
+            return id;
+        }
+
+        /// <summary>
+        /// One delivery note for the new contract services given (ERP_SERVICIOS ids, grouped by the
+        /// caller): a line per service (GenerarLineaAlbaranServicioContrato) at its invoicing price and
+        /// discount, each service keeping its note and line (AlbaranContratoFk, AlbaranLineaContratoFk).
+        /// Returns the note's id, or -1 when there are no services.
+        /// </summary>
+        public static int GenerarAlbaranContratos(List<int> servicios, string fecha, string coddep, int iDependiente)
+        {
+            if (servicios == null || servicios.Count == 0) return -1;
+            ErpServicios primero = new ErpServicios();
+            if (!primero.LoadByPrimaryKey(servicios[0])) return -1;
+            ErpAlbaranCliente al = CabeceraAlbaranServicios(primero, DateTime.Parse(fecha), coddep, -1, "0");
+            int id = al.AlbaranClienteId.GetValueOrDefault();
+            decimal orden = 0;
+            foreach (int idservicio in servicios)
+            {
+                ErpServicios servicio = new ErpServicios();
+                if (!servicio.LoadByPrimaryKey(idservicio)) continue;
+                orden += 10;
+                ListBox descuentos = new ListBox();
+                descuentos.Items.Add(al.AlbaranClientePorcDto.GetValueOrDefault().ToString("n2"));
+                int linea = GenerarLineaAlbaranServicioContrato(idservicio, id, orden, servicio.PrecioFac ?? servicio.Precio ?? 0, servicio.Descuento.GetValueOrDefault(), descuentos);
+                servicio.AlbaranContratoFk = id;
+                servicio.AlbaranLineaContratoFk = linea;
+                servicio.Save();
+            }
+            RecalcularAlbaranServicios(id, al.AlbaranClienteCliaplicaRE.GetValueOrDefault());
+            Actualiza_Comisiones_Dependiente(id, iDependiente);
+            return id;
+        }
+
             /// <summary>
         /// Adds the line of a contract service (ERP_SERVICIOS) to the delivery note at the order
         /// given: the service's product, its description (or the service's own), one unit at the

@@ -1618,6 +1618,12 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>True when the payment method (ERP_FORMA_PAGO) goes through a bank: a bank receipt or a transfer.</summary>
+        public static bool tiene_banco(int id_forma_pago)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Comun, "SELECT COUNT(*) FROM ERP_FORMA_PAGO WHERE fpago_id = @p0 AND (recibo = 1 OR Tranferencia = 1)", id_forma_pago)) > 0;
+        }
+
         /// <summary>The dry cleaner's ticket: the sale on the ticket printer, as Imprimir_Albaran_Factura prints it.</summary>
         public static void Imprimir_Albaran_Tintoreria(ErpAlbaranCliente albaran, string sCaja, decimal dEntrega, decimal dCambio)
         {
@@ -1798,6 +1804,74 @@ namespace TiendaNegocio
             l.AlbCliLineaOrden = 1;
             l.Save();
             return al;
+        }
+
+        /// <summary>
+        /// The sales of case files (expedientes) as delivery notes: one per platform with lines, for
+        /// the platform's customer (ERP_EXPEDIENTES_PLATAFORMAS.Cod_cliente), in series sSerie, dated
+        /// dtFecha, made by iDependiente, a line per case-file balance at the platform's sale VAT (none
+        /// under the REAV scheme). Each line's factura gets the note's "serie/num/ejercicio".
+        /// </summary>
+        public static void Generar_Albaran_desde_expediente(string sSerie, List<TiendaComun.Enumerados.plataformas> plataformas, int iDependiente, DateTime dtFecha, int iUsuario)
+        {
+            int dec = EmpresaData.DECIMALES;
+            foreach (TiendaComun.Enumerados.plataformas p in plataformas)
+            {
+                if (p.lineas_alb == null || p.lineas_alb.Count == 0) continue;
+                ErpExpedientesPlataformas plataforma = new ErpExpedientesPlataformas();
+                if (!plataforma.LoadByPrimaryKey(p.id))
+                    throw new Exception("No existe la plataforma " + p.id);
+                ErpCliente cliente = new ErpCliente();
+                cliente.Query.Where(cliente.Query.ClienteCodigo == plataforma.CodCliente.GetValueOrDefault().ToString());
+                if (!cliente.Query.Load())
+                    throw new Exception("No existe el cliente " + plataforma.CodCliente);
+                ErpAlbaranCliente al = new ErpAlbaranCliente();
+                al.AddNew();
+                al.AlbaranClienteSerie = sSerie;
+                al.AlbaranClienteEjercicio = dtFecha.Year.ToString();
+                al.AlbaranClienteNum = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.AlbaranCliente, al.AlbaranClienteEjercicio, sSerie);
+                al.AlbaranClienteFecha = dtFecha;
+                al.AlbaranClientePeriodo = Funciones.CapturarPeriodo(dtFecha);
+                al.AlbaranClienteActivo = true;
+                al.AlbaranClienteCodCliente = cliente.ClienteCodigo;
+                al.AlbaranClienteClinombre = cliente.ClienteNombre;
+                al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+                al.AlbaranClienteCliidentificacionFiscal = cliente.ClienteIdentificacionFiscal;
+                al.AlbaranClienteCliaplicaRE = false;
+                al.AlbaranClienteStatusFacturado = 0;
+                al.AlbaranClienteFalta = DateTime.Now;
+                al.AlbaranClienteFmodifica = DateTime.Now;
+                al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+                al.AlbaranClienteUserMod = EmpresaData.Usuario;
+                al.AlbaranClienteCajeroAlta = iDependiente.ToString();
+                al.Save();
+                decimal iva = p.es_reav ? 0 : plataforma.IvaVenta.GetValueOrDefault();
+                string referencia = al.AlbaranClienteSerie + "/" + al.AlbaranClienteNum + "/" + al.AlbaranClienteEjercicio;
+                for (int i = 0; i < p.lineas_alb.Count; i++)
+                {
+                    TiendaComun.Enumerados.lineaAlbExpediente la = p.lineas_alb[i];
+                    ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+                    l.AddNew();
+                    l.AlbCliLineaAlbaranFk = al.AlbaranClienteId;
+                    l.AlbCliLineaCodArticulo = la.codigo_prod;
+                    l.AlbCliLineaProdDescripcion = la.descripcion;
+                    l.AlbCliLineaCantidad = la.cantidad;
+                    l.AlbCliLineaPrecio = la.precio;
+                    l.AlbCliLineaPrecioIva = Math.Round(la.precio + la.precio * iva / 100, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaPorcIVA = iva;
+                    l.AlbCliLineaPorcDto = 0;
+                    l.AlbCliLineaTotal = Math.Round(la.importe, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaCuotaIva = Math.Round(la.importe * iva / 100, dec, MidpointRounding.AwayFromZero);
+                    l.AlbCliLineaCuotaIvaTotal = l.AlbCliLineaCuotaIva;
+                    l.AlbCliLineaTotalIva = l.AlbCliLineaTotal + l.AlbCliLineaCuotaIva;
+                    l.AlbCliLineaOrden = i + 1;
+                    l.Save();
+                    la.factura = referencia;
+                    p.lineas_alb[i] = la;
+                }
+                RecalcularAlbaranServicios(al.AlbaranClienteId.GetValueOrDefault(), false);
+                Actualiza_Comisiones_Dependiente(al.AlbaranClienteId.GetValueOrDefault(), iDependiente);
+            }
         }
 
         /// <summary>
