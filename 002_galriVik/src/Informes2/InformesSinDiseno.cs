@@ -41,6 +41,31 @@ namespace galriVik.Informes2.CRM
 {
     public partial class informeAceptacionLOPD : DevExpress.XtraReports.UI.XtraReport
     {
+        // The card holder's acceptance (frmCRMnuevocliente): the text of the delivery, the holder and his
+        // DNI, and the data-protection clause whose @_..._@ placeholders the caller fills with the company's data.
+        public DevExpress.XtraReports.Parameters.Parameter porlapresente = new DevExpress.XtraReports.Parameters.Parameter { Name = "porlapresente", Description = "Por la presente" };
+        public DevExpress.XtraReports.Parameters.Parameter nombreapellidos = new DevExpress.XtraReports.Parameters.Parameter { Name = "nombreapellidos", Description = "Nombre y apellidos" };
+        public DevExpress.XtraReports.Parameters.Parameter dni = new DevExpress.XtraReports.Parameters.Parameter { Name = "dni", Description = "DNI" };
+        public DevExpress.XtraReports.UI.XRRichText xrRichText1 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichText1" };
+
+        public informeAceptacionLOPD()
+        {
+            Parameters.Add(porlapresente);
+            Parameters.Add(nombreapellidos);
+            Parameters.Add(dni);
+            xrRichText1.Text = "En cumplimiento de la normativa de protección de datos de carácter personal, le informamos de que sus datos " +
+                "se incorporarán a un fichero responsabilidad de @_empresa_@, con domicilio en @_direccion_@, @_cod_postal_@ @_localidad_@ (@_provincia_@), " +
+                "con la finalidad de gestionar la Tarjeta Cliente y enviarle información de promociones. Puede ejercer sus derechos de acceso, " +
+                "rectificación, cancelación y oposición dirigiéndose a la dirección indicada o a @_correo_@.";
+            var detalle = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "ReportHeader" };
+            detalle.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Name = "lblPorlapresente", LocationFloat = new DevExpress.Utils.PointFloat(0, 0), DataBindings = { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Parameters.porlapresente") } });
+            xrRichText1.LocationFloat = new DevExpress.Utils.PointFloat(0, 100);
+            detalle.Controls.Add(xrRichText1);
+            detalle.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Name = "lblNombre", LocationFloat = new DevExpress.Utils.PointFloat(0, 200), DataBindings = { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Parameters.nombreapellidos") } });
+            detalle.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Name = "lblDni", LocationFloat = new DevExpress.Utils.PointFloat(0, 300), DataBindings = { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Parameters.dni") } });
+            Bands.Add(detalle);
+            Controls.Add(detalle);
+        }
     }
 }
 
@@ -216,6 +241,21 @@ namespace galriVik.Informes2.OrdenFabricacion
 {
     public partial class XtraReport1 : DevExpress.XtraReports.UI.XtraReport
     {
+        // The production label (frmEtiquetas): the lot's bar code, customer, product, date and quantity.
+        public DevExpress.XtraReports.Parameters.Parameter lote = new DevExpress.XtraReports.Parameters.Parameter { Name = "lote", Description = "Lote" };
+        public DevExpress.XtraReports.Parameters.Parameter cliente = new DevExpress.XtraReports.Parameters.Parameter { Name = "cliente", Description = "Cliente" };
+        public DevExpress.XtraReports.Parameters.Parameter producto = new DevExpress.XtraReports.Parameters.Parameter { Name = "producto", Description = "Producto" };
+        public DevExpress.XtraReports.Parameters.Parameter fecha = new DevExpress.XtraReports.Parameters.Parameter { Name = "fecha", Description = "Fecha", ParameterType = DevExpress.XtraReports.Parameters.ParameterType.DateTime };
+        public DevExpress.XtraReports.Parameters.Parameter cantidad = new DevExpress.XtraReports.Parameters.Parameter { Name = "cantidad", Description = "Cantidad" };
+
+        public XtraReport1()
+        {
+            Parameters.Add(lote);
+            Parameters.Add(cliente);
+            Parameters.Add(producto);
+            Parameters.Add(fecha);
+            Parameters.Add(cantidad);
+        }
     }
 }
 

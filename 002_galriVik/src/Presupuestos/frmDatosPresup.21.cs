@@ -157,7 +157,7 @@ namespace galriVik.Presupuestos
                                         // The component price comes from the tariff code typed on
                                         // the form and the mode chosen in the tariff combo box. It
                                         // is the price without VAT.
-                                        eRPMovimientosComponentesCAN.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(productoCAN.ProductoCodigo, identificador_tarifa, ref dtos, ref pdto1, ref pdto2, ref pdto3, galriVik.Genericas.Funciones_Estandar.ObtenerModoTarifa(comboBoxTarifa.SelectedIndex), linea_cambio.PresLinea_CodAlmacen);
+                                        eRPMovimientosComponentesCAN.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(productoCAN.ProductoCodigo, identificador_tarifa, out dtos, out pdto1, out pdto2, out pdto3, galriVik.Genericas.Funciones_Estandar.ObtenerModoTarifa(comboBoxTarifa.SelectedIndex), linea_cambio.PresLinea_CodAlmacen);
                                         eRPMovimientosComponentesCAN.MovimientosComponentesTipo = 2;
                                         eRPMovimientosComponentesCAN.MovimientosComponentesAlmacen = linea_cambio.PresLinea_CodAlmacen;
                                         eRPMovimientosComponentesCAN.MovimientosComponentesIdDoc = linea_cambio.PresLinea_presupuesto_fk;
@@ -221,7 +221,7 @@ namespace galriVik.Presupuestos
                                         dtos = pdto1 = pdto2 = pdto3 = 0;
                                         item.MovimientosComponentesCodarticulo = p_nuevoProductoComponente.ProductoCodigo;
                                         item.MovimientosComponentesDescripcion = p_nuevoProductoComponente.ProductoDescripcion;
-                                        item.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(p_nuevoProductoComponente.ProductoCodigo, item.MovimientosComponentesTarifa, ref dtos, ref pdto1, ref pdto2, ref pdto3, galriVik.Genericas.Funciones_Estandar.ObtenerModoTarifa(comboBoxTarifa.SelectedIndex), item.MovimientosComponentesAlmacen);
+                                        item.MovimientosComponentesPrecio = TarifaPreciosCN.DamePrecioTarifaSinIva(p_nuevoProductoComponente.ProductoCodigo, item.MovimientosComponentesTarifa, out dtos, out pdto1, out pdto2, out pdto3, galriVik.Genericas.Funciones_Estandar.ObtenerModoTarifa(comboBoxTarifa.SelectedIndex), item.MovimientosComponentesAlmacen);
                                         item.MovimientosComponentesCosto = ProductoCN.Devuelve_Tipo_Precio(item.MovimientosComponentesCodarticulo, item.MovimientosComponentesAlmacen, Enumerados.TiposPrecioMvto.COSTO);
                                         item.MovimientosComponentesIdHijo = p_nuevoProductoComponente.ProductoId.GetValueOrDefault();
                                         // Each component amount is rounded before it is added, so
