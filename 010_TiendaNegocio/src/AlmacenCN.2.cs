@@ -58,5 +58,27 @@ namespace TiendaNegocio
         {
             return new TiendaNegocioAlmacen.AlmacenClass().DesHacerMovimiento(iIdMov);
         }
+    
+        /// <summary>
+        /// The real stock exit of a delivery document's line (ERP_DOCUMENTO_ENTREGA_LINEAS): the
+        /// article of its customer order line leaves the order line's warehouse, lot and attributes
+        /// in the quantity given. The movement's id, -1 when the line or its order line is missing.
+        /// </summary>
+        public static int CreaSalidaRealDocumentoEntrega(int iIdLineaSalida, decimal dCantidad)
+        {
+            ErpDocumentoEntregaLineas linea = new ErpDocumentoEntregaLineas();
+            if (!linea.LoadByPrimaryKey(iIdLineaSalida)) return -1;
+            ErpPedidoClienteLineas lp = new ErpPedidoClienteLineas();
+            if (!lp.LoadByPrimaryKey(linea.LineaSalidaPedlineaFk.GetValueOrDefault())) return -1;
+            ErpDocumentoEntrega doc = new ErpDocumentoEntrega();
+            bool hayDoc = doc.LoadByPrimaryKey(linea.LineaSalidaDocFk.GetValueOrDefault());
+            int idMov;
+            GenerarSalidaAlmacen(lp.PedCliLineaCodArticulo, lp.PedCliLineaCodAlmacen, lp.PedCliLineaLoteProducto ?? "",
+                lp.PedCliLineaAtributo1 ?? "", lp.PedCliLineaAtributo2 ?? "", lp.PedCliLineaCaracteristica1 ?? "", lp.PedCliLineaCaracteristica2 ?? "",
+                "Documento de entrega " + (hayDoc ? doc.SalidaDocNumero.ToString() : ""), dCantidad, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.PrecioMedioCompra, DateTime.MinValue, hayDoc && doc.SalidaDocFecha.HasValue ? doc.SalidaDocFecha.Value : DateTime.Now,
+                out idMov, TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.enuVenta, "", "ERP_DOCUMENTO_ENTREGA_LINEAS", iIdLineaSalida.ToString());
+            return idMov;
+        }
     }
 }

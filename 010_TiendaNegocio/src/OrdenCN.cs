@@ -327,5 +327,102 @@ namespace TiendaNegocio
             sMotivo = "Órdenes sin finalizar: " + abiertas;
             return false;
         }
+    
+        /// <summary>
+        /// Deletes a delivery document's line: its stock exit is undone, the package sub-orders
+        /// made for it (with their exits and consumption) are removed, the customer order line
+        /// gets back the quantity as pending, and the line goes.
+        /// </summary>
+        public static void Elimina_Linea_Documento_Entrega(int idLinea)
+        {
+            ErpDocumentoEntregaLineas linea = new ErpDocumentoEntregaLineas();
+            if (!linea.LoadByPrimaryKey(idLinea)) return;
+            if (linea.LineaSalidaMovFk.GetValueOrDefault() > 0) AlmacenCN.deshacermovimiento(linea.LineaSalidaMovFk.Value);
+            ErpSubOrdenTrabajoCollection subordenes = new ErpSubOrdenTrabajoCollection();
+            subordenes.Query.Where(subordenes.Query.LineaDocFk == idLinea & subordenes.Query.TipoDoc == (int)BusinessObjects.Enumerados.TipoDocuSubOrden.Paquetes);
+            if (subordenes.Query.Load())
+            {
+                foreach (ErpSubOrdenTrabajo s in subordenes)
+                {
+                    if (s.MovFk.GetValueOrDefault() > 0) AlmacenCN.deshacermovimiento(s.MovFk.Value);
+                    ErpConsumoSubOrdenCollection consumos = new ErpConsumoSubOrdenCollection();
+                    consumos.Query.Where(consumos.Query.SubOrdenFk == s.IdSuborden.GetValueOrDefault());
+                    if (consumos.Query.Load()) { consumos.MarkAllAsDeleted(); consumos.Save(); }
+                }
+                subordenes.MarkAllAsDeleted();
+                subordenes.Save();
+            }
+            ErpPedidoClienteLineas lp = new ErpPedidoClienteLineas();
+            if (lp.LoadByPrimaryKey(linea.LineaSalidaPedlineaFk.GetValueOrDefault()))
+            {
+                decimal cantidad = linea.LineaSalidaCantidad.GetValueOrDefault();
+                lp.PedCliLineaServido = lp.PedCliLineaServido.GetValueOrDefault() - cantidad;
+                lp.PedCliLineaPdteRecibir = Math.Min(lp.PedCliLineaCantidad.GetValueOrDefault(), lp.PedCliLineaPdteRecibir.GetValueOrDefault() + cantidad);
+                lp.Save();
+            }
+            linea.MarkAsDeleted();
+            linea.Save();
+        }
+
+        /// <summary>
+        /// Board article: a wood article (see articulo_madera) sold by the sheet, with both a
+        /// width and a length (producto_dimension_ancho, producto_dimension_largo).
+        /// </summary>
+        public static bool articulo_tablero(string sCodArticulo)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            return p.Query.Load() && p.ProductoUnidadMedida.GetValueOrDefault() > 0
+                && p.ProductoDimensionAncho.GetValueOrDefault() > 0 && p.ProductoDimensionLargo.GetValueOrDefault() > 0;
+        }
+
+        /// <summary>
+        /// A delivery document's sub-order is ready when every consumption row that takes pieces
+        /// has its package; otherwise sMensaje names the measures still without one.
+        /// </summary>
+        public static bool comprueba_estado_sub_orden_documento_entrega(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, ref string sMensaje)
+        {
+            string sin = "";
+            foreach (ErpConsumoSubOrden c in consumo)
+                if (c.Cantidad.GetValueOrDefault() > 0 && c.PaqueteFk == null) sin += (sin == "" ? "" : ", ") + c.MedidaPieza;
+            if (sin == "") return true;
+            sMensaje = "Medidas sin paquete asignado: " + sin;
+            return false;
+        }
+
+        /// <summary>
+        /// Whether the warehouse's packages hold, measure by measure, the pieces that the rows
+        /// without a package still need; otherwise sMensaje names the measures short of stock.
+        /// </summary>
+        public static bool comprueba_estado_sub_orden_documento_entrega_solo_stock(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, ref string sMensaje)
+        {
+            string faltan = "";
+            foreach (ErpConsumoSubOrden c in consumo)
+            {
+                if (c.Cantidad.GetValueOrDefault() <= 0 || c.PaqueteFk != null) continue;
+                int disponible = 0;
+                foreach (System.Data.DataRow paq in PaquetesConPiezas(c.CodAlmacen, c.CodArticulo, c.MedidaPieza.GetValueOrDefault(), suborden.IdSuborden.GetValueOrDefault()).Rows)
+                    disponible += Convert.ToInt32(paq["disponible"]);
+                if (disponible < c.Cantidad.GetValueOrDefault()) faltan += (faltan == "" ? "" : ", ") + c.MedidaPieza;
+            }
+            if (faltan == "") return true;
+            sMensaje = "Stock insuficiente de las medidas: " + faltan;
+            return false;
+        }
+
+        /// <summary>
+        /// The real stock exit of the wood a sub-order consumed, served by a delivery document's
+        /// line: the line's quantity leaves the warehouse (AlmacenCN.CreaSalidaRealDocumentoEntrega)
+        /// and the sub-order keeps the movement.
+        /// </summary>
+        public static void Crea_movimiento_real_madera_Documento_Salida(int idSuborden, int idLineaSalida)
+        {
+            ErpSubOrdenTrabajo suborden = new ErpSubOrdenTrabajo();
+            ErpDocumentoEntregaLineas linea = new ErpDocumentoEntregaLineas();
+            if (!suborden.LoadByPrimaryKey(idSuborden) || !linea.LoadByPrimaryKey(idLineaSalida)) return;
+            if (suborden.MovFk.GetValueOrDefault() > 0) AlmacenCN.deshacermovimiento(suborden.MovFk.Value);
+            suborden.MovFk = AlmacenCN.CreaSalidaRealDocumentoEntrega(idLineaSalida, linea.LineaSalidaCantidad.GetValueOrDefault());
+            suborden.Save();
+        }
     }
 }

@@ -187,5 +187,17 @@ namespace TiendaNegocio
             Rellena_Nuevos_Datos_Linea_PedidoCli(iIdLinea, iIdPedido, sCodArticulo, sCodAlmacen, dCosto, dCostoMedio, sTarifa, dUnidadesAlquiler, bSoloLinea);
             return iIdLinea;
         }
+    
+        /// <summary>
+        /// After a delivery document serves part of an order line (its pending quantity already
+        /// stored): the reservations of the line's article in its warehouse are shared out again
+        /// over the pending order lines.
+        /// </summary>
+        public static void actualizar_linea_pedido(int iIdPedido, int iIdLinea, decimal dPendiente)
+        {
+            ErpPedidoClienteLineas linea = new ErpPedidoClienteLineas();
+            if (!linea.LoadByPrimaryKey(iIdLinea) || linea.PedCliLineaPedidoFk.GetValueOrDefault() != iIdPedido) return;
+            AlmacenCN.Generar_Reservado_pedido(linea.PedCliLineaCodAlmacen, linea.PedCliLineaCodArticulo);
+        }
     }
 }
