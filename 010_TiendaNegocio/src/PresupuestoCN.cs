@@ -248,5 +248,165 @@ namespace TiendaNegocio
             decimal b = 0, i = 0;
             return ObtenerDesgloseIva(lineas, ref b, ref i, bRedondea);
         }
+    
+        /// <summary>
+        /// Whether this certification closes the quote: every line (chapters aside) has, with what
+        /// is already executed and what is selected now, its whole amount executed.
+        /// </summary>
+        public static bool es_ultima_certificacion(ErpPresupuestoLineasCollection lineas)
+        {
+            foreach (ErpPresupuestoLineas l in lineas)
+            {
+                if (l.PreslineaEsCapitulo.GetValueOrDefault()) continue;
+                if (l.PreslineaEjecutado.GetValueOrDefault() + l.PreslineaEjecutadoSeleccion.GetValueOrDefault() < l.PresLineaTotal.GetValueOrDefault()) return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The amounts of a certification of the quote as an unsaved delivery-note header: the base
+        /// is the selected amount of each line (chapters aside), or with bPorUnidades the selected
+        /// units at the line's net unit price; the last certification takes what each line has
+        /// left. VAT at each line's rate; TotalCobrar is base plus VAT.
+        /// </summary>
+        public static ErpAlbaranCliente Importe_Certificacion(int iIdPresupuesto, ErpPresupuestoLineasCollection lineas, bool bPorUnidades, bool bUltima)
+        {
+            int dec = EmpresaData.DECIMALES;
+            decimal baseImp = 0, iva = 0;
+            foreach (ErpPresupuestoLineas l in lineas)
+            {
+                if (l.PresLineaPresupuestoFk.GetValueOrDefault() != iIdPresupuesto || l.PreslineaEsCapitulo.GetValueOrDefault()) continue;
+                decimal total = l.PresLineaTotal.GetValueOrDefault();
+                decimal importe;
+                if (bUltima)
+                    importe = total - l.PreslineaEjecutado.GetValueOrDefault();
+                else if (bPorUnidades && l.PresLineaCantidad.GetValueOrDefault() != 0)
+                    importe = Math.Round(l.PreslineaCantidadEjecutadaSeleccion.GetValueOrDefault() * total / l.PresLineaCantidad.Value, dec, MidpointRounding.AwayFromZero);
+                else
+                    importe = l.PreslineaEjecutadoSeleccion.GetValueOrDefault();
+                baseImp += importe;
+                iva += Math.Round(importe * l.PresLineaPorcIVA.GetValueOrDefault() / 100, dec, MidpointRounding.AwayFromZero);
+            }
+            ErpAlbaranCliente albaran = new ErpAlbaranCliente();
+            albaran.AlbaranClienteBaseImp = baseImp;
+            albaran.AlbaranClienteIVA = iva;
+            albaran.AlbaranClienteImporte = baseImp + iva;
+            albaran.AlbaranClienteTotalCobrar = baseImp + iva;
+            return albaran;
+        }
+
+        /// <summary>Deletes the breakdown components of the quote's lines (kind 2 of ERP_MOVIMIENTOS_COMPONENTES).</summary>
+        public static void Elimina_desglose(int iIdPresupuesto)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "DELETE FROM ERP_MOVIMIENTOS_COMPONENTES WHERE movimientos_componentes_tipo = 2 AND movimientos_componentes_linea_alb IN " +
+                "(SELECT PresLinea_Id FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0)", iIdPresupuesto);
+        }
+
+        /// <summary>
+        /// An advance invoice cannot be made on the quote when it holds back a guarantee or its
+        /// customer pays the equivalence surcharge (or the quote does not exist).
+        /// </summary>
+        public static bool No_aplica_acuenta(int iIdPresupuesto)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            if (!p.LoadByPrimaryKey(iIdPresupuesto)) return true;
+            return p.PresupuestoPorcGarantia.GetValueOrDefault() > 0 || p.PresupuestoCliaplicaRE.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// The header of the delivery note of an advance on the quote (datos: Serie, Fecha,
+        /// Dependiente): the quote's customer data and payment condition, the next number of the
+        /// series and year, marked as an advance invoice's note. Returns its id.
+        /// </summary>
+        public static int CreaCabeceraAlbaranAcuenta(int iIdPresupuesto, Dictionary<string, string> datos)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            p.LoadByPrimaryKey(iIdPresupuesto);
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == p.PresupuestoCodCliente);
+            cliente.Query.Load();
+            DateTime fecha = DateTime.Parse(datos["Fecha"]);
+            ErpAlbaranCliente al = new ErpAlbaranCliente();
+            al.AddNew();
+            al.AlbaranClienteSerie = datos["Serie"];
+            al.AlbaranClienteEjercicio = fecha.Year.ToString();
+            al.AlbaranClienteNum = AlbaranClienteCN.SiguienteNumAlbaran(al.AlbaranClienteEjercicio, al.AlbaranClienteSerie, EmpresaData.Empresa, fecha);
+            al.AlbaranClienteFecha = fecha;
+            al.AlbaranClienteActivo = true;
+            al.AlbaranClienteNumPresup = p.PresupuestoNum;
+            al.AlbaranClienteSeriePresup = p.PresupuestoSerie;
+            al.AlbaranClienteEjercicioPresup = p.PresupuestoEjercicio;
+            al.AlbaranclienteIdDepartamento = p.PresupuestoIdDepartamento;
+            al.AlbaranclienteFacturaAcuenta = true;
+            al.AlbaranClienteCodCliente = p.PresupuestoCodCliente;
+            al.AlbaranClienteClinombre = p.PresupuestoClinombre;
+            al.AlbaranClienteClirazonSocial = cliente.ClienteRazonSocial;
+            al.AlbaranClienteCliidentificacionFiscal = p.PresupuestoCliidentificacionFiscal;
+            al.AlbaranClienteClicalleFact = p.PresupuestoClicalleFact;
+            al.AlbaranClienteClicodPostalFact = p.PresupuestoClicodPostalFact;
+            al.AlbaranClienteClilocalidadFact = p.PresupuestoClilocalidadFact;
+            al.AlbaranClienteCliprovinciaFact = p.PresupuestoCliprovinciaFact;
+            al.AlbaranClienteClipaisFact = p.PresupuestoClipaisFact;
+            al.AlbaranClienteCligrupoFk = p.PresupuestoCligrupoFk;
+            al.AlbaranClienteCligrupoIva = p.PresupuestoCligrupoIva;
+            al.AlbaranClienteClicondicionPagoFk = p.PresupuestoClicondicionPagoFk;
+            al.AlbaranClienteFactCondPagoFk = p.PresupuestoClicondicionPagoFk;
+            al.AlbaranClienteCliaplicaRE = false;
+            if (datos["Dependiente"].Trim() != "") al.AlbaranClienteAgenteFk = int.Parse(datos["Dependiente"].Trim());
+            al.AlbaranClienteCajeroAlta = datos["Dependiente"].Trim();
+            al.AlbaranClienteBaseImp = 0;
+            al.AlbaranClienteIVA = 0;
+            al.AlbaranClienteRE = 0;
+            al.AlbaranClienteImporte = 0;
+            al.AlbaranClienteTotalCobrar = 0;
+            al.AlbaranClienteStatusFacturado = 0;
+            al.AlbaranClienteFalta = DateTime.Now;
+            al.AlbaranClienteFmodifica = DateTime.Now;
+            al.AlbaranClienteUserAlta = EmpresaData.Usuario;
+            al.AlbaranClienteUserMod = EmpresaData.Usuario;
+            al.Save();
+            return al.AlbaranClienteId.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// The advance's line on its delivery note: the text, the amount without VAT and the VAT
+        /// rate given; the advance is recorded on the quote (ERP_ACUENTAS_PRESUPUESTO) under the note.
+        /// </summary>
+        public static void GenerarLineaAcuenta(int idAlbaran, string sComentario, decimal dImporte, decimal dIva)
+        {
+            ErpAlbaranCliente albaran = new ErpAlbaranCliente();
+            albaran.LoadByPrimaryKey(idAlbaran);
+            int dec = EmpresaData.DECIMALES;
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = idAlbaran;
+            l.AlbCliLineaCodArticulo = EmpresaData.CODIGOVARIOS;
+            l.AlbCliLineaProdDescripcion = sComentario;
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = dImporte;
+            l.AlbCliLineaPorcDto = 0;
+            l.AlbCliLineaPorcIVA = dIva;
+            l.AlbCliLineaCuotaIva = Math.Round(dImporte * dIva / 100, dec, MidpointRounding.AwayFromZero);
+            l.AlbCliLineaCuotaIvaTotal = l.AlbCliLineaCuotaIva;
+            l.AlbCliLineaPrecioIva = dImporte + l.AlbCliLineaCuotaIva;
+            l.AlbCliLineaTotal = Math.Round(dImporte, dec, MidpointRounding.AwayFromZero);
+            l.AlbCliLineaTotalIva = l.AlbCliLineaPrecioIva;
+            l.AlbcliLineaEsCapitulo = false;
+            l.AlbCliLineaOrden = 1;
+            l.Save();
+            ErpPresupuesto p = new ErpPresupuesto();
+            p.Query.Where(p.Query.PresupuestoSerie == albaran.AlbaranClienteSeriePresup & p.Query.PresupuestoNum == albaran.AlbaranClienteNumPresup & p.Query.PresupuestoEjercicio == albaran.AlbaranClienteEjercicioPresup);
+            if (!p.Query.Load()) return;
+            ErpAcuentasPresupuesto a = new ErpAcuentasPresupuesto();
+            a.AddNew();
+            a.AcuentaFecha = albaran.AlbaranClienteFecha;
+            a.AcuentaPresupuestoFk = p.PresupuestoId;
+            a.AcuentaImporte = dImporte;
+            a.AcuentaIva = dIva;
+            a.AcuentaComentario = sComentario;
+            a.AcuentaAlbaranFk = idAlbaran;
+            a.Save();
+        }
     }
 }
