@@ -234,7 +234,7 @@ namespace galriVik.AlbaranCliente
                                 // A zone id is picked, but the field stores the zone's tariff
                                 // code. It is read from the first loaded zone row only after the
                                 // zone is confirmed to exist.
-                                if (TarifasZonasCN.ExisteZonasTarifas(int.Parse(qZon), ref err))
+                                if (TarifasZonasCN.ExisteZonasTarifas(int.Parse(qZon), out err))
                                 {
                                     TarifasZonaDS ds = new TarifasZonaDS();
                                     TarifasZonasCN.CargaZonas(ds, int.Parse(qZon));
@@ -813,7 +813,7 @@ namespace galriVik.AlbaranCliente
             if (tCodTipoIdentificacion.Text != "")
             {
                 string qDesc = "";
-                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), ref qDesc);
+                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), out qDesc);
                 if (qDesc != "")
                 {
                     tDescTipoIdent.Text = qDesc;
@@ -837,7 +837,7 @@ namespace galriVik.AlbaranCliente
             if (tCodTipoCalleEnv.Text != "")
             {
                 string qDesc = "";
-                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), ref qDesc);
+                TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), out qDesc);
                 if (qDesc != "")
                 {
                     tDescTipoCalleEnv.Text = qDesc;

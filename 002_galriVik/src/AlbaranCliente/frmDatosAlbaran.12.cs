@@ -30,7 +30,7 @@ namespace galriVik.AlbaranCliente
 				string sDescTip = "";
 				// Int32.Parse throws on text that is not a number, so a non-numeric code is not
 				// reported through PonError. An empty description means the code does not exist.
-				TipoCalleCN.ExisteCodigo(Int32.Parse(this.tCodTipoCalleFact.Text),ref sDescTip);
+				TipoCalleCN.ExisteCodigo(Int32.Parse(this.tCodTipoCalleFact.Text),out sDescTip);
 				if(sDescTip != "")
 				{
 					this.tDescTipoCalleFact.Text = sDescTip;
@@ -50,7 +50,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodPaisEnv.Text != "")
 			{
 				string sDescPais = "";
-				PaisCN.ExisteCodigo(Int32.Parse(this.tCodPaisEnv.Text),ref sDescPais);
+				PaisCN.ExisteCodigo(Int32.Parse(this.tCodPaisEnv.Text),out sDescPais);
 				if(sDescPais != "")
 				{
 					this.tDescPaisEnv.Text = sDescPais;
@@ -70,7 +70,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodPaisFact.Text != "")
 			{
 				string sDescPais = "";
-				PaisCN.ExisteCodigo(Int32.Parse(this.tCodPaisFact.Text),ref sDescPais);
+				PaisCN.ExisteCodigo(Int32.Parse(this.tCodPaisFact.Text),out sDescPais);
 				if(sDescPais != "")
 				{
 					this.tDescPaisFact.Text = sDescPais;
@@ -90,7 +90,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodProvEnv.Text != "")
 			{
 				string sDescProv = "";
-				ProvinciaCN.ExisteCodigo(this.tCodProvEnv.Text,ref sDescProv);
+				ProvinciaCN.ExisteCodigo(this.tCodProvEnv.Text,out sDescProv);
 				if(sDescProv != "")
 				{
 					this.tDescProvEnv.Text = sDescProv;
@@ -110,7 +110,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodProvFact.Text != "")
 			{
 				string sDescProv = "";
-				ProvinciaCN.ExisteCodigo(this.tCodProvFact.Text,ref sDescProv);
+				ProvinciaCN.ExisteCodigo(this.tCodProvFact.Text,out sDescProv);
 				if(sDescProv != "")
 				{
 					this.tDescProvFact.Text = sDescProv;
@@ -130,7 +130,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodLocEnv.Text != "")
 			{
 				string sDescLoc = "";
-				LocalidadCN.ExisteCodigo(this.tCodLocEnv.Text,ref sDescLoc);
+				LocalidadCN.ExisteCodigo(this.tCodLocEnv.Text,out sDescLoc);
 				if(sDescLoc != "")
 				{
 					this.tDescLocEnv.Text = sDescLoc;
@@ -150,7 +150,7 @@ namespace galriVik.AlbaranCliente
 			if(this.tCodLocFact.Text != "")
 			{
 				string sDescLoc = "";
-				LocalidadCN.ExisteCodigo(this.tCodLocFact.Text,ref sDescLoc);
+				LocalidadCN.ExisteCodigo(this.tCodLocFact.Text,out sDescLoc);
 				if(sDescLoc != "")
 				{
 					this.tDescLocFact.Text = sDescLoc;

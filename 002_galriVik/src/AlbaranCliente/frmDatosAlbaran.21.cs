@@ -303,7 +303,7 @@ namespace galriVik.AlbaranCliente
                 {
                     case 0:
                         string DescTarifaZona = "";
-                        if ( TiendaNegocio.TarifasZonasCN.ExisteZonasTarifasCodigo( tCodTarifa.Text, ref DescTarifaZona ) )
+                        if ( TiendaNegocio.TarifasZonasCN.ExisteZonasTarifasCodigo( tCodTarifa.Text, out DescTarifaZona ) )
                         {
                             lblDescTarifa.Text = DescTarifaZona;
                         }

@@ -152,7 +152,7 @@ namespace galriVik.AlbaranCliente
                                 TiendaComun.Funciones.DameValoresPrecio((decimal)new_linea.AlbCliLineaPrecioIva,
                                     (decimal)new_linea.AlbCliLineaPorcIVA,
                                     (decimal)new_linea.AlbCliLineaCantidad, 0, 0,
-                                    ref precio_linea_con_descuentos, ref cuota_iva, ref precio_linea_sin_iva);
+                                    out precio_linea_con_descuentos, out cuota_iva, out precio_linea_sin_iva);
 
                                 // The net total is rounded to the company's decimals. The total
                                 // with tax is always rounded to 2 decimals, whatever the company

@@ -148,7 +148,7 @@ namespace galriVik.AlbaranCliente
                     // BaseImp, IVA and RE are filled by reference from the current lines; the
                     // result table drives the breakdown grid.
                     DataSet totales = TiendaNegocio.AlbaranClienteCN.ObtenerDesgloseIva(this.albaranClienteDS.ERP_ALBARAN_CLIENTE_LINEAS, albaran.albaranCliente_cliaplicaRE,
-                                                                                        ref BaseImp, ref IVA, ref RE, true, importe_max);
+                                                                                        out BaseImp, out IVA, out RE, true, importe_max);
 
 
                     // The breakdown grid is only rebound when the call returns a table; otherwise

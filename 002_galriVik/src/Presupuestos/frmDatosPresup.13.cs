@@ -207,7 +207,7 @@ namespace galriVik.Presupuestos
 							if (KeyData.Iva_Inc_Precios)
 							{
 								decimal decImport = 0;decimal decAuxOperaImp = 0;decimal decOperaSinImp = 0;
-								TiendaComun.Funciones.DameValoresPrecio(cl.PresLineaPrecioIva.GetValueOrDefault(), cl.PresLineaPorcIVA.GetValueOrDefault(),cl.PresLineaCantidad.GetValueOrDefault(),0,0,ref decAuxOperaImp,ref decImport,ref decOperaSinImp);
+								TiendaComun.Funciones.DameValoresPrecio(cl.PresLineaPrecioIva.GetValueOrDefault(), cl.PresLineaPorcIVA.GetValueOrDefault(),cl.PresLineaCantidad.GetValueOrDefault(),0,0,out decAuxOperaImp,out decImport,out decOperaSinImp);
 								decimal decTotalTareaSinIVA = decOperaSinImp;
 								decimal total = Math.Round(decTotalTareaSinIVA * cl.PresLineaCantidad.GetValueOrDefault(), EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
 								decimal totalIva = Math.Round(decAuxOperaImp * cl.PresLineaCantidad.GetValueOrDefault(),2,MidpointRounding.AwayFromZero);

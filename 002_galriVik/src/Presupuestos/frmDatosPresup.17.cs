@@ -511,7 +511,7 @@ namespace galriVik.Presupuestos
                 switch (comboBoxTarifa.SelectedIndex)
                 {
                     case (int)TiendaComun.Enumerados.TipoTarifa.ZONAS:
-                        if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodTarifa.Text, ref desc) == true)
+                        if (TarifasZonasCN.ExisteZonasTarifasCodigo(tCodTarifa.Text, out desc) == true)
                         {
                             lblDescTarifa.Text = desc;
                         }

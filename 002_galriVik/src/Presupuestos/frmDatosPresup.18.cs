@@ -58,7 +58,7 @@ namespace galriVik.Presupuestos
                 String sCod = "";
                 // int.Parse throws if the text is not numeric. sCod stays empty when the code is
                 // not found.
-                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), ref sCod);
+                TipoIdentificacionCN.ExisteCodigo(int.Parse(tCodTipoIdentificacion.Text), out sCod);
                 if (sCod != "")
                 {
                     tDescTipoIdent.Text = sCod;
@@ -81,7 +81,7 @@ namespace galriVik.Presupuestos
             {
                 String sCod = "";
                 // Same check as the identification type, applied to the shipping country.
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), ref sCod);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisEnv.Text), out sCod);
                 if (sCod != "")
                 {
                     tDescPaisEnv.Text = sCod;
@@ -102,7 +102,7 @@ namespace galriVik.Presupuestos
             {
                 String sCod = "";
                 // Same check, applied to the billing country.
-                PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), ref sCod);
+                PaisCN.ExisteCodigo(int.Parse(tCodPaisFact.Text), out sCod);
                 if (sCod != "")
                 {
                     tDescPaisFact.Text = sCod;

@@ -571,7 +571,7 @@ namespace galriVik.Presupuestos
 			if (tCodTipoCalleEnv.Text != "")
 			{
 				string d = "";
-				TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), ref d);
+				TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleEnv.Text), out d);
 				if (d != "")
 				{
 					tDescTipoCalleEnv.Text = d;
@@ -592,7 +592,7 @@ namespace galriVik.Presupuestos
 			if (tCodTipoCalleFact.Text != "")
 			{
 				string d = "";
-				TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), ref d);
+				TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(tCodTipoCalleFact.Text), out d);
 				if (d != "")
 				{
 					tDescTipoCalleFact.Text = d;

@@ -303,7 +303,7 @@ namespace galriVik.Presupuestos
                             if (id_zona.Trim().Length > 0)
                             {
                                 string msgtarifa = "";
-                                if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(id_zona), ref msgtarifa))
+                                if (TiendaNegocio.TarifasZonasCN.ExisteZonasTarifas(Int32.Parse(id_zona), out msgtarifa))
                                 {
                                     TiendaDatos.TarifasZonaDS tarifazonadsPref = new TiendaDatos.TarifasZonaDS();
                                     TiendaNegocio.TarifasZonasCN.CargaZonas(tarifazonadsPref, Int32.Parse(id_zona));
@@ -453,7 +453,7 @@ namespace galriVik.Presupuestos
                 string desc = "";
                 // int.Parse throws on text that is not a number, and so it does in the other
                 // handlers that parse codes.
-                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(this.tCodTipoIdentificacion.Text), ref desc);
+                TiendaNegocio.TipoIdentificacionCN.ExisteCodigo(int.Parse(this.tCodTipoIdentificacion.Text), out desc);
                 if (desc != "")
                 {
                     this.tDescTipoIdent.Text = desc;
@@ -482,7 +482,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodTipoCalleEnv.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(this.tCodTipoCalleEnv.Text), ref desc);
+                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(this.tCodTipoCalleEnv.Text), out desc);
                     if (desc != "")
                     {
                         this.tDescTipoCalleEnv.Text = desc;
@@ -516,7 +516,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodPaisEnv.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(this.tCodPaisEnv.Text), ref desc);
+                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(this.tCodPaisEnv.Text), out desc);
                     if (desc != "")
                     {
                         this.tDescPaisEnv.Text = desc;
@@ -548,7 +548,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodProvEnv.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.ProvinciaCN.ExisteCodigo(this.tCodProvEnv.Text, ref desc);
+                    TiendaNegocio.ProvinciaCN.ExisteCodigo(this.tCodProvEnv.Text, out desc);
                     if (desc != "")
                     {
                         this.tDescProvEnv.Text = desc;
@@ -579,7 +579,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodLocEnv.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.LocalidadCN.ExisteCodigo(this.tCodLocEnv.Text, ref desc);
+                    TiendaNegocio.LocalidadCN.ExisteCodigo(this.tCodLocEnv.Text, out desc);
                     if (desc != "")
                     {
                         this.tDescLocEnv.Text = desc;
@@ -611,7 +611,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodTipoCalleFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(this.tCodTipoCalleFact.Text), ref desc);
+                    TiendaNegocio.TipoCalleCN.ExisteCodigo(int.Parse(this.tCodTipoCalleFact.Text), out desc);
                     if (desc != "")
                     {
                         this.tDescTipoCalleFact.Text = desc;
@@ -639,7 +639,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodPaisFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(this.tCodPaisFact.Text), ref desc);
+                    TiendaNegocio.PaisCN.ExisteCodigo(int.Parse(this.tCodPaisFact.Text), out desc);
                     if (desc != "")
                     {
                         this.tDescPaisFact.Text = desc;
@@ -667,7 +667,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodProvFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.ProvinciaCN.ExisteCodigo(this.tCodProvFact.Text, ref desc);
+                    TiendaNegocio.ProvinciaCN.ExisteCodigo(this.tCodProvFact.Text, out desc);
                     if (desc != "")
                     {
                         this.tDescProvFact.Text = desc;
@@ -696,7 +696,7 @@ namespace galriVik.Presupuestos
                 if (this.tCodLocFact.Text != "")
                 {
                     string desc = "";
-                    TiendaNegocio.LocalidadCN.ExisteCodigo(this.tCodLocFact.Text, ref desc);
+                    TiendaNegocio.LocalidadCN.ExisteCodigo(this.tCodLocFact.Text, out desc);
                     if (desc != "")
                     {
                         this.tDescLocFact.Text = desc;
