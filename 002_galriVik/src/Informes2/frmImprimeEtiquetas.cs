@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BusinessObjects;
-using galriVik.Ayuda;
 using ControlFormulario;
 using TiendaComun;
 using galriVik.Informes;
