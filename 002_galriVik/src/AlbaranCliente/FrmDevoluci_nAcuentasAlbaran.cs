@@ -123,7 +123,7 @@ namespace galriVik.AlbaranCliente
             {
                 if (MessageBox.Show("La configuración de los datos del TPV no es válida ¿ Configurar y continuar ?", "TPV", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
-                    galriVik.Administracion.frmDatosUsuario f = new galriVik.Administracion.frmDatosUsuario(this.mainSGI.UsuarioActual);
+                    galriVik.Administracion.frmDatosUsuario f = new galriVik.Administracion.frmDatosUsuario(mainSGI.UsuarioActual);
                     f.ShowDialog();
                     f.Dispose();
                     configValid = configuracionValida();

@@ -14,36 +14,11 @@ namespace galriVik.Clientes
 {
     public partial class frmFichaCliente : FormBase
     {
-        /// <summary>
-        /// Current customer row. The shortcuts, the edit and delete actions and the contract
-        /// handlers all read it, and it is replaced by a freshly loaded row after edits.
-        /// </summary>
-        private ClienteDS.ERP_CLIENTERow _datosCliente = null;
 
 
     
      
 
-        private TabControl tbVentasGen;
-        private TabControl tabControl3;
-        private TextBox cliente_observacionTextBox;
-        private System.Windows.Forms.DataGridView cargarFacturasAsociadasDataGridView;
-        private System.Windows.Forms.TabControl tabControl4;
-        private System.Windows.Forms.DataGridView eRP_PRESUPUESTODataGridView;
-        private System.Windows.Forms.DataGridView eRP_PEDIDO_CLIENTEDataGridView;
-        private System.Windows.Forms.DataGridView eRP_ALBARAN_CLIENTEDataGridView;
-        private System.Windows.Forms.DataGridView cargarBancosClienteDataGridView;
-        private System.Windows.Forms.BindingSource eRP_RECIBOBindingSource;
-        private ReciboDS reciboDS;
-        private ImageList imgmarcas;
-        private System.Windows.Forms.DataGridViewTextBoxColumn recibo_estado_nombre;
-        private DataGridView dgPagosCuenta;
-        private ContratosDS contratosDS1;
-        private BindingSource ERP_CONTRATOS_BS;
-        private DataGridView dgContratos;
-        private ComboBox cbEjer2;
-        private ComboBox cbEjer1;
-        private System.ComponentModel.IContainer components;
 
   
 
