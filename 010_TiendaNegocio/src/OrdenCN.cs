@@ -424,5 +424,28 @@ namespace TiendaNegocio
             suborden.MovFk = AlmacenCN.CreaSalidaRealDocumentoEntrega(idLineaSalida, linea.LineaSalidaCantidad.GetValueOrDefault());
             suborden.Save();
         }
+    
+        /// <summary>
+        /// Deletes a sub-order of the cutting shop with its consumption and the work orders made
+        /// for it (with their process steps).
+        /// </summary>
+        public static void Elimina_sub_orden(int idSuborden)
+        {
+            ErpConsumoSubOrdenCollection consumos = new ErpConsumoSubOrdenCollection();
+            consumos.Query.Where(consumos.Query.SubOrdenFk == idSuborden);
+            if (consumos.Query.Load()) { consumos.MarkAllAsDeleted(); consumos.Save(); }
+            ErpOrdenTrabajoCollection ordenes = new ErpOrdenTrabajoCollection();
+            ordenes.Query.Where(ordenes.Query.SubOrdenFk == idSuborden);
+            if (ordenes.Query.Load())
+                foreach (ErpOrdenTrabajo o in ordenes) Elimina_Orden(o.IdOrden.GetValueOrDefault());
+            ErpSubOrdenTrabajo s = new ErpSubOrdenTrabajo();
+            if (s.LoadByPrimaryKey(idSuborden)) { s.MarkAsDeleted(); s.Save(); }
+        }
+
+        /// <summary>Deletes the work order of a board line (PedLineaTableroFk) with its process steps.</summary>
+        public static void Elimina_Orden_tablero(int idOrden)
+        {
+            Elimina_Orden(idOrden);
+        }
     }
 }
