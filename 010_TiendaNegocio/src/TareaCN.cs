@@ -1,140 +1,33 @@
 using System;
-using TiendaDatos.TareaDSTableAdapters;
-using System.Data.SqlClient;
-using System.Data.Common;
-using System.Data;
+using TiendaComun;
+using TiendaDatos;
 
 namespace TiendaNegocio
 {
-    public class TareaCN
+    /// <summary>The statuses of a customer's tasks (ERP_ESTADO_TAREA), for the task card.</summary>
+    public static class EstadoTareaCN
     {
-
-        /// <summary>
-        /// Reports whether the task-user link already exists; the lookup runs outside any open
-        /// transaction.
-        /// </summary>
-        public static bool existeAsoc(int tarea, int usuario)
+        /// <summary>Every task status, by name.</summary>
+        public static void cargarTodos(EstadoTareaDS estados)
         {
-            TareaClienteDA clidAdapter = new TareaClienteDA();
-            TiendaDatos.TareaDS.ERP_TAREA_USUARIODataTable clid = new TiendaDatos.TareaDS.ERP_TAREA_USUARIODataTable();
-            clidAdapter.FillByPrimaryKey(clid, tarea, usuario);
-            return clid.Count > 0;
+            ConsultaCN.Rellenar(estados.ERP_ESTADO_TAREA, ConfigSQL.Empresa, "SELECT * FROM ERP_ESTADO_TAREA ORDER BY estado_tarea_nombre");
         }
 
-        public static void ActualizarTarea(TiendaDatos.TareaDS.ERP_TAREARow datosTarea, TiendaComun.Enumerados.TipoTarea tipoInser, int? iEntidadId)
+        /// <summary>Whether a task in that status may be finished (it then takes an end date).</summary>
+        public static bool puedeFinalizar(int iIdEstado)
         {
-            SqlConnection conn = new SqlConnection(TiendaComun.ConfigSQL.Empresa);
-            SqlTransaction transaccion = null;
-            try
-            {
-                Boolean actualiza = false;
-                conn.Open();
-                transaccion = conn.BeginTransaction();
-                // Tarea.
-                TareaDA tareaAdapter = new TareaDA();
-                tareaAdapter._estableceTransaccionAdapter(transaccion);
-                TiendaDatos.TareaDS datos = new TiendaDatos.TareaDS();
-                if (datosTarea.RowState == DataRowState.Added)
-                {
-                    // Audit fields are stamped only for added or modified rows; unchanged rows are
-                    // imported as they are.
-                    datosTarea.tarea_FechaAlta = DateTime.Now;
-                    datosTarea.tarea_fmodificacion = DateTime.Now;
-                    datosTarea.tarea_userAlta = TiendaComun.EmpresaData.Usuario;
-                    datosTarea.tarea_userMod = TiendaComun.EmpresaData.Usuario;
-                }
-                else if (datosTarea.RowState == DataRowState.Modified)
-                {
-                    datosTarea.tarea_fmodificacion = DateTime.Now;
-                    datosTarea.tarea_userMod = TiendaComun.EmpresaData.Usuario;
-                }
-                // ImportRow keeps the row state, so the adapter inserts or updates the row as it
-                // was, without changing the caller's row.
-                datos.ERP_TAREA.ImportRow(datosTarea);
-                tareaAdapter.Update(datos.ERP_TAREA);
-
-                // relacamos los datos de la entidad con la tarea.
-                if (tipoInser != TiendaComun.Enumerados.TipoTarea.GENERAL && iEntidadId != null)
-                {
-                    if (tipoInser == TiendaComun.Enumerados.TipoTarea.USUARIO)
-                    {
-                        // The existence check uses the caller's tarea_id. For a new task this is
-                        // the id before the insert, while the link itself uses the id read back
-                        // after the update.
-                        if (!existeAsoc(datosTarea.tarea_id, (int) iEntidadId))
-                        {
-                            actualiza = true;
-                            TiendaDatos.TareaDS.ERP_TAREA_USUARIORow clienteDirec = datos.ERP_TAREA_USUARIO.NewERP_TAREA_USUARIORow();
-                            clienteDirec.tarea_fk = datos.ERP_TAREA[0].tarea_id;
-                            clienteDirec.usuario_fk = (int) iEntidadId;
-                            datos.ERP_TAREA_USUARIO.AddERP_TAREA_USUARIORow(clienteDirec);
-                        }
-                    }
-                }
-
-                //Aceptamos los cambios
-                if (actualiza)
-                {
-                    if (tipoInser == TiendaComun.Enumerados.TipoTarea.USUARIO)
-                    {
-                        TareaClienteDA clienteDirecAdapter = new TareaClienteDA();
-                        clienteDirecAdapter._estableceTransaccionAdapter(transaccion);
-                        clienteDirecAdapter.Update(datos.ERP_TAREA_USUARIO);
-                    }
-
-                }
-                // The task and its user link commit together, or both roll back on error.
-                transaccion.Commit();
-
-            }
-            catch (Exception e)
-            {
-                if (transaccion != null)
-                    transaccion.Rollback();
-                // When the helper returns false the failure is swallowed and the caller sees no
-                // error.
-                if (TiendaComun.Funciones.ProcesaExcepcionCNegocio(e))
-                    throw;
-            }
-            finally
-            {
-                if (conn != null)
-                    conn.Close();
-                transaccion = null;
-            }
+            object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT estado_tarea_puede_finalizar FROM ERP_ESTADO_TAREA WHERE estado_tarea_id = @p0", iIdEstado);
+            return v != null && v != DBNull.Value && Convert.ToBoolean(v);
         }
+    }
 
-        public static void ActualizaTareas(TiendaDatos.TareaDS tareas)
+    /// <summary>The priorities of a customer's tasks (ERP_PRIORIDAD_TAREA), for the task card.</summary>
+    public static class PrioridadTareaCN
+    {
+        /// <summary>Every task priority, in the order they were created.</summary>
+        public static void cargarTodas(PrioridadTareaDS prioridades)
         {
-            SqlConnection conn = new SqlConnection(TiendaComun.ConfigSQL.Empresa);
-            SqlTransaction transaccion = null;
-            try
-            {
-                conn.Open();
-                transaccion = conn.BeginTransaction();
-                TareaDA tareaAdapter = new TareaDA();
-                tareaAdapter._estableceTransaccionAdapter(transaccion);
-                tareaAdapter.Update(tareas.ERP_TAREA);
-                transaccion.Commit();
-
-            }
-            catch (Exception e)
-            {
-                if (transaccion != null)
-                    transaccion.Rollback();
-                if (TiendaComun.Funciones.ProcesaExcepcionCNegocio(e))
-                    throw;
-            }
-            finally
-            {
-                if (conn != null)
-                    conn.Close();
-                transaccion = null;
-            }
+            ConsultaCN.Rellenar(prioridades.ERP_PRIORIDAD_TAREA, ConfigSQL.Empresa, "SELECT * FROM ERP_PRIORIDAD_TAREA ORDER BY prioridad_tarea_id");
         }
-
-
-
-
     }
 }
