@@ -2,7 +2,7 @@ namespace TiendaDatos
 {
     /// <summary>
     /// What the customer card reads through the customer's row: its bank accounts (read again when
-    /// RefrescaDatosBanco is set), its invoices and its orders.
+    /// RefrescaDatosBanco is set), its invoices, delivery notes, quotes, orders, opportunities and tasks.
     /// </summary>
     public partial class ClienteDS
     {
@@ -33,6 +33,45 @@ namespace TiendaDatos
                     facturas.CodigoCliente = this.cliente_codigo;
                     facturas.CargarBusqueda();
                     return facturas;
+                }
+            }
+
+            public AlbaranClienteDS CargarAlbaranesAsociados {
+                get {
+                    AlbaranClienteDS albaranes = new AlbaranClienteDS();
+                    albaranes.CargarBusqueda(this.cliente_codigo);
+                    return albaranes;
+                }
+            }
+
+            /// <summary>The customer's quotes, newest first.</summary>
+            public PresupuestoDS PresupuestosAsociados {
+                get {
+                    PresupuestoDS presupuestos = new PresupuestoDS();
+                    Busqueda b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_PRESUPUESTO");
+                    b.Y("presupuesto_CodCliente = {0}", this.cliente_codigo);
+                    b.Cargar(presupuestos, presupuestos.ERP_PRESUPUESTO, "presupuesto_Fecha DESC");
+                    return presupuestos;
+                }
+            }
+
+            /// <summary>The customer's sales opportunities (ClienteCod set to its code), newest first.</summary>
+            public OportunidadDS CargarOportunidadesCliente {
+                get {
+                    OportunidadDS oportunidades = new OportunidadDS();
+                    oportunidades.ClienteCod = this.cliente_codigo;
+                    Busqueda b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_OPORTUNIDAD");
+                    b.Y("Oportunidad_cliente_fk = {0}", this.cliente_codigo);
+                    b.Cargar(oportunidades, oportunidades.ERP_OPORTUNIDAD, "Oportunidad_fecha DESC");
+                    return oportunidades;
+                }
+            }
+
+            public TareaDS CargarTareasCliente {
+                get {
+                    TareaDS tareas = new TareaDS();
+                    tareas.CargaTareasCliente(this.cliente_codigo);
+                    return tareas;
                 }
             }
 
