@@ -2206,5 +2206,19 @@ namespace TiendaNegocio
                 ActualizarDatos(ds, iDependiente);
             }
         }
+    
+        /// <summary>The customer's sales of the fiscal year: the total of its delivery notes.</summary>
+        public static decimal ObtenerTotalVentasEjercicioCliente(int iCodCliente, string sEjercicio)
+        {
+            object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(albaranCliente_Importe) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_CodCliente = @p0 AND albaranCliente_Ejercicio = @p1", iCodCliente.ToString(), sEjercicio);
+            return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
+        }
+
+        /// <summary>The part of the customer's sales of the fiscal year still to invoice (notes not invoiced).</summary>
+        public static decimal ObtenerTotalVentasEjercicioClienteNoFacturado(int iCodCliente, string sEjercicio)
+        {
+            object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(albaranCliente_Importe) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_CodCliente = @p0 AND albaranCliente_Ejercicio = @p1 AND ISNULL(albaranCliente_statusFacturado, 0) = 0", iCodCliente.ToString(), sEjercicio);
+            return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
+        }
     }
 }

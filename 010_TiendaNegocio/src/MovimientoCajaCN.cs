@@ -334,5 +334,12 @@ namespace TiendaNegocio
             decimal pendiente = a.AlbaranClientePendiente.GetValueOrDefault();
             Cobrar_Albaran(iIdAlbaran, iUsuario, sObservaciones, datos, bDevolucion ? -pendiente : pendiente, iIdAgrupa);
         }
+    
+        /// <summary>All the customer's payments on account (the customer card's "pagos a cuenta").</summary>
+        public static void ObtenerMovCajaPagosCliente(MovCajaDS ds, int iCodCliente)
+        {
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa,
+                "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE ISNULL(movCaja_IdRecibo, 0) <= 0 AND movCaja_cantidad > 0 AND movCaja_CodCliente = @p0 ORDER BY movCaja_id", iCodCliente.ToString());
+        }
     }
 }
