@@ -68,6 +68,21 @@ namespace TiendaNegocio
                     throw;
             }
         }
+
+        /// <summary>Saves the one customer row the card edits (new or changed).</summary>
+        public static void ActualizarDatosCliente(ClienteDS.ERP_CLIENTERow cliente)
+        {
+            try
+            {
+                ERP_CLIENTETableAdapter adaptador = new ERP_CLIENTETableAdapter();
+                adaptador.Update(cliente);
+            }
+            catch (Exception ex)
+            {
+                if (Funciones.ProcesaExcepcionCNegocio(ex))
+                    throw;
+            }
+        }
             /// <summary>Loads the customer's bank account with that id (of those bancoCliente_cliente_fk gives the customer).</summary>
         public static void CargarDatosBancariosClienteCodigo(ClienteDS cliente, int iClienteId, int iBancoId)
         {

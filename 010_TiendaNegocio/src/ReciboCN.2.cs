@@ -21,6 +21,12 @@ namespace TiendaNegocio
                 iNumFactura, sSerieFactura, sEjercicioFactura);
         }
 
+        /// <summary>Loads the receipt with that id into the table.</summary>
+        public static void cargarReciboID(ReciboDS.ERP_RECIBODataTable recibos, int iIdRecibo)
+        {
+            ConsultaCN.Rellenar(recibos, ConfigSQL.Empresa, "SELECT * FROM ERP_RECIBO WHERE recibo_id = @p0", iIdRecibo);
+        }
+
         /// <summary>Saves the customer's receipts (new, changed and deleted rows).</summary>
         public static void ActualizarDatos(ReciboDS recibos, string sCodCliente)
         {
