@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using TiendaComun;
 using TiendaDatos;
 
@@ -28,6 +29,37 @@ namespace TiendaNegocio
         public static void cargarTodas(PrioridadTareaDS prioridades)
         {
             ConsultaCN.Rellenar(prioridades.ERP_PRIORIDAD_TAREA, ConfigSQL.Empresa, "SELECT * FROM ERP_PRIORIDAD_TAREA ORDER BY prioridad_tarea_id");
+        }
+    }
+
+    /// <summary>
+    /// Tasks (ERP_TAREA): a customer's task carries its code in tarea_cliente_fk and is assigned to
+    /// the user who saves it (ERP_TAREA_USUARIO); a general task has neither.
+    /// </summary>
+    public static class TareaCN
+    {
+        /// <summary>Saves the tasks' additions, changes and deletions.</summary>
+        public static void ActualizaTareas(TareaDS tareas)
+        {
+            ConsultaCN.GuardarTabla(tareas.ERP_TAREA, ConfigSQL.Empresa, "ERP_TAREA", "tarea_id");
+        }
+
+        /// <summary>Saves one task, stamped with who and when; a customer's task is assigned to the user given.</summary>
+        public static void ActualizarTarea(TareaDS.ERP_TAREARow tarea, Enumerados.TipoTarea tipo, int? iIdUsuario)
+        {
+            if (tarea.RowState == DataRowState.Added || tarea.RowState == DataRowState.Detached)
+            {
+                tarea.tarea_userAlta = EmpresaData.Usuario;
+                tarea.tarea_FechaAlta = DateTime.Now;
+            }
+            tarea.tarea_userMod = EmpresaData.Usuario;
+            tarea.tarea_fmodificacion = DateTime.Now;
+            if (tarea.RowState == DataRowState.Detached)
+                tarea.Table.Rows.Add(tarea);
+            ConsultaCN.GuardarTabla(tarea.Table, ConfigSQL.Empresa, "ERP_TAREA", "tarea_id");
+            if (tipo == Enumerados.TipoTarea.tareaCliente && iIdUsuario.HasValue
+                && Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_TAREA_USUARIO WHERE tarea_fk = @p0 AND usuario_fk = @p1", tarea.tarea_id, iIdUsuario.Value)) == 0)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_TAREA_USUARIO (tarea_fk, usuario_fk) VALUES (@p0, @p1)", tarea.tarea_id, iIdUsuario.Value);
         }
     }
 }
