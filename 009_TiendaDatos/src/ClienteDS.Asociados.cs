@@ -67,6 +67,49 @@ namespace TiendaDatos
                 }
             }
 
+            /// <summary>Whether the card shows all the customer's delivery notes / invoices, not only the year's.</summary>
+            public bool VerTodosAlbCliente { get; set; }
+            public bool VerTodasFactCliente { get; set; }
+
+            /// <summary>The code a new customer takes with automatic numbering: one more than the highest numeric code.</summary>
+            public string CodigoSiguienteCliente {
+                get {
+                    int maximo = 0, n;
+                    using (System.Data.SqlClient.SqlConnection c = new System.Data.SqlClient.SqlConnection(TiendaComun.ConfigSQL.Empresa))
+                    using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("SELECT cliente_codigo FROM ERP_CLIENTE", c)) {
+                        c.Open();
+                        using (System.Data.SqlClient.SqlDataReader r = cmd.ExecuteReader())
+                            while (r.Read())
+                                if (!r.IsDBNull(0) && int.TryParse(System.Convert.ToString(r.GetValue(0)), out n) && n > maximo) maximo = n;
+                    }
+                    return (maximo + 1).ToString();
+                }
+            }
+
+            /// <summary>The customer's receipts.</summary>
+            public ReciboDS CargarRecibosCliente {
+                get {
+                    ReciboDS recibos = new ReciboDS();
+                    Busqueda b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_RECIBO");
+                    b.Y("recibo_cliente = {0}", this.cliente_codigo);
+                    b.Cargar(recibos, recibos.ERP_RECIBO, "recibo_id");
+                    return recibos;
+                }
+            }
+
+            /// <summary>The customer's contacts (contacto_cliente_fk holds its code).</summary>
+            public ContactoDS CargarContactosCliente {
+                get {
+                    ContactoDS contactos = new ContactoDS();
+                    int codigo;
+                    if (!int.TryParse(this.cliente_codigo, out codigo)) return contactos;
+                    Busqueda b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_CONTACTO");
+                    b.Y("contacto_cliente_fk = {0}", codigo);
+                    b.Cargar(contactos, contactos.ERP_CONTACTO, "contacto_nombre");
+                    return contactos;
+                }
+            }
+
             public TareaDS CargarTareasCliente {
                 get {
                     TareaDS tareas = new TareaDS();

@@ -21,6 +21,12 @@ namespace TiendaNegocio
                 iNumFactura, sSerieFactura, sEjercicioFactura);
         }
 
+        /// <summary>Loads the customer's receipts.</summary>
+        public static void CargarRecibosCliente(ReciboDS recibos, string sCodCliente)
+        {
+            ConsultaCN.Rellenar(recibos.ERP_RECIBO, ConfigSQL.Empresa, "SELECT * FROM ERP_RECIBO WHERE recibo_cliente = @p0 ORDER BY recibo_id", sCodCliente);
+        }
+
         /// <summary>Loads the receipt with that id into the table.</summary>
         public static void cargarReciboID(ReciboDS.ERP_RECIBODataTable recibos, int iIdRecibo)
         {
