@@ -153,8 +153,8 @@ namespace galriVik.AlbaranCliente
                     }
                     // VAT is forced to 0 when the client or delegation is VAT-exempt, or when the
                     // series is hidden. Otherwise the product's sales VAT rate is used.
-                    if (cliF.ClienteId.GetValueOrDefault().Cliente_o_Delegacion_Sin_Iva(nDelega) ||
-                        albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie.EsSerieOculta())
+                    if (TiendaNegocio.ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliF.ClienteId.GetValueOrDefault(), nDelega) ||
+                        TiendaNegocio.SeriesCN.EsSerieOculta(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie))
                         activoLineaAdd.AlbCliLinea_PorcIVA = 0;
                     else
                         activoLineaAdd.AlbCliLinea_PorcIVA = prod.ProductoPorcIvaVenta.GetValueOrDefault();
@@ -416,8 +416,8 @@ namespace galriVik.AlbaranCliente
                     {
                         nDelega = int.Parse(internodelega.Text);
                     }
-                    if (cliF.ClienteId.GetValueOrDefault().Cliente_o_Delegacion_Sin_Iva(nDelega) ||
-                        albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie.EsSerieOculta())
+                    if (TiendaNegocio.ClienteCN.Cliente_o_Delegacion_Sin_Iva(cliF.ClienteId.GetValueOrDefault(), nDelega) ||
+                        TiendaNegocio.SeriesCN.EsSerieOculta(albaranClienteDS.ERP_ALBARAN_CLIENTE[0].albaranCliente_Serie))
                         activoLineaAdd.AlbCliLinea_PorcIVA = 0;
                     else
                         activoLineaAdd.AlbCliLinea_PorcIVA = prodTemp.ProductoPorcIvaVenta.GetValueOrDefault();
