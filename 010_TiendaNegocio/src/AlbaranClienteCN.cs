@@ -2220,5 +2220,78 @@ namespace TiendaNegocio
             object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(albaranCliente_Importe) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_CodCliente = @p0 AND albaranCliente_Ejercicio = @p1 AND ISNULL(albaranCliente_statusFacturado, 0) = 0", iCodCliente.ToString(), sEjercicio);
             return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
         }
+    
+        /// <summary>
+        /// How the company reckons a line's profit (as the job-charge forms do): on the line's cost
+        /// or on the average cost (ERP_EMPRESAS.empresa_benef_costo_linea, 1 the line's cost), and as
+        /// a markup on cost or a margin on the sale price (EmpresaData.TIPOGANACIA, true markup).
+        /// </summary>
+        private static void ModoBeneficio(out bool sobreCostoLinea, out bool recargoSobreCoste)
+        {
+            object valor = DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_EMPRESAS", "empresa_benef_costo_linea", "empresa_id=" + EmpresaData.Empresa.ToString());
+            sobreCostoLinea = !(valor is int) || (int)valor == 1;
+            recargoSobreCoste = EmpresaData.TIPOGANACIA;
+        }
+
+        /// <summary>The sale total that gives the profit percentage over the cost; correcto false when it cannot (no cost, or a 100 % margin).</summary>
+        private static decimal TotalSobreBeneficio(decimal costoLinea, decimal costoMedio, decimal beneficio, out bool correcto)
+        {
+            bool sobreCostoLinea, recargo;
+            ModoBeneficio(out sobreCostoLinea, out recargo);
+            decimal costo = sobreCostoLinea ? costoLinea : costoMedio;
+            decimal porcentaje = beneficio / 100;
+            correcto = costo != 0 && (recargo || porcentaje != 1);
+            if (!correcto) return 0;
+            decimal total = recargo ? costo * (1 + porcentaje) : -costo / (porcentaje - 1);
+            return Math.Round(total, EmpresaData.DECIMALES, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The profit percentage of a sale total over the cost (0 when there is no cost or no total).</summary>
+        private static decimal BeneficioDeTotal(decimal total, decimal costoLinea, decimal costoMedio)
+        {
+            bool sobreCostoLinea, recargo;
+            ModoBeneficio(out sobreCostoLinea, out recargo);
+            decimal costo = sobreCostoLinea ? costoLinea : costoMedio;
+            if (costo == 0 || (!recargo && total == 0)) return 0;
+            decimal beneficio = recargo ? (total / costo - 1) * 100 : (1 - costo / total) * 100;
+            return Math.Round(beneficio, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The line total that gives the profit percentage (cambio false when it cannot be worked out).</summary>
+        public static decimal calcular_total_venta_sobre_beneficio(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal precio_compra_medio, decimal beneficio, out bool cambio)
+        {
+            return calcular_total_venta_sobre_beneficio_retal(linea, precio_compra_medio, beneficio, out cambio, linea.AlbCliLinea_Cantidad);
+        }
+
+        /// <summary>As calcular_total_venta_sobre_beneficio for a remnant or rental line, whose quantity is given (units times rental units).</summary>
+        public static decimal calcular_total_venta_sobre_beneficio_retal(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal precio_compra_medio, decimal beneficio, out bool cambio, decimal cantidad)
+        {
+            if (linea.AlbCliLinea_CodArticulo == EmpresaData.CODIGOCAPITULO) { cambio = false; return 0; }
+            decimal costo = linea.IsNull("AlbCliLinea_precioCosto") ? 0 : linea.AlbCliLinea_precioCosto;
+            return TotalSobreBeneficio(costo * cantidad, precio_compra_medio * cantidad, beneficio, out cambio);
+        }
+
+        /// <summary>The line's profit percentage over its cost.</summary>
+        public static decimal calcular_porcentaje_beneficio_linea(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal precio_compra_medio)
+        {
+            return calcular_porcentaje_beneficio_linea_retal(linea, precio_compra_medio, linea.AlbCliLinea_Cantidad);
+        }
+
+        /// <summary>As calcular_porcentaje_beneficio_linea for a remnant or rental line, whose quantity is given.</summary>
+        public static decimal calcular_porcentaje_beneficio_linea_retal(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, decimal precio_compra_medio, decimal cantidad)
+        {
+            decimal costo = linea.IsNull("AlbCliLinea_precioCosto") ? 0 : linea.AlbCliLinea_precioCosto;
+            decimal total = linea.IsNull("AlbCliLinea_Total") ? 0 : linea.AlbCliLinea_Total;
+            return BeneficioDeTotal(total, costo * cantidad, precio_compra_medio * cantidad);
+        }
+
+        /// <summary>The stored line's profit percentage over its cost (0 when it does not exist).</summary>
+        public static decimal Obterner_porcentaje_beneficio_linea(int iIdLinea)
+        {
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            if (!l.LoadByPrimaryKey(iIdLinea)) return 0;
+            decimal cantidad = l.AlbCliLineaCantidad.GetValueOrDefault();
+            return BeneficioDeTotal(l.AlbCliLineaTotal.GetValueOrDefault(), l.AlbCliLineaPrecioCosto.GetValueOrDefault() * cantidad, l.AlbCliLineaCostoMedio.GetValueOrDefault() * cantidad);
+        }
     }
 }
