@@ -408,5 +408,18 @@ namespace TiendaNegocio
             a.AcuentaAlbaranFk = idAlbaran;
             a.Save();
         }
+    
+        /// <summary>The hours of work the quote's lines hold (Preslinea_horas_tarea, chapters aside).</summary>
+        public static decimal Total_Horas_Presupuesto(int iIdPresupuesto)
+        {
+            object v = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(Preslinea_horas_tarea) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0", iIdPresupuesto);
+            return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
+        }
+
+        /// <summary>The quote's hours increased by the percentage given.</summary>
+        public static decimal Total_Horas_Presupuesto_Incremento(int iIdPresupuesto, decimal dPorcentaje)
+        {
+            return Math.Round(Total_Horas_Presupuesto(iIdPresupuesto) * (1 + dPorcentaje / 100), 2, MidpointRounding.AwayFromZero);
+        }
     }
 }
