@@ -21,6 +21,7 @@ namespace TiendaDatos {
             public ERP_RECIBODataTable() : base("ERP_RECIBO", "recibo_cantidad:Decimal,recibo_cliente:String,recibo_contabilizado:Boolean,recibo_estado:Int32,recibo_estado_nombre:String,recibo_fCreacion:DateTime,recibo_fModificacion:DateTime,recibo_facturaEjercicio:String!,recibo_facturaNumero:Int32!,recibo_facturaSerie:String!,recibo_femision:DateTime,recibo_formapago_fk:Int32,recibo_id:Int32*,recibo_marca1:Byte[]-,recibo_notainterna:String,recibo_pagado:Boolean,recibo_userCrea:String,recibo_userModifica:String,recibo_marca:Byte[],recibo_banco_codigo:String,recibo_banco_oficina:String,recibo_banco_dc:String,recibo_banco_cuenta:String,recibo_fecha_impresion:DateTime,Ceconta_Contab:Boolean,recibo_codcli:Int32,recibo_id_remesa:Int32,recibo_cod_remesa:Int32,recibo_id_movcaja_cobro:Int32,recibo_presup_fk:Int32,recibo_efecto:String,recibo_observaciones:String") { }
             internal ERP_RECIBODataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn recibo_idColumn { get { return this.Columns["recibo_id"]; } }
+            public global::System.Data.DataColumn recibo_pagadoColumn { get { return this.Columns["recibo_pagado"]; } }
             public ERP_RECIBORow NewERP_RECIBORow() { return this.NewTypedRow(); }
             public void AddERP_RECIBORow(ERP_RECIBORow row) { this.Add(row); }
             public void RemoveERP_RECIBORow(ERP_RECIBORow row) { this.Remove(row); }
