@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
-        public object Info { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridFooterCellInfoArgs Info { get; set; } = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridFooterCellInfoArgs();
         public bool Handled { get; set; }
     }
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
