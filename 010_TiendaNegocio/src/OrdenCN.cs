@@ -262,12 +262,6 @@ namespace TiendaNegocio
                 regularizaciones.Add(entrada_automatica(suborden.LineaDocFk.GetValueOrDefault(), suborden.TipoDoc.GetValueOrDefault(), dependiente, alm, art, f.Key, f.Value));
         }
 
-        /// <summary>Removes a line of an exit (delivery) document.</summary>
-        public static void Elimina_Linea_Documento_Entrega(int iIdLinea)
-        {
-            ConsultaCN.Ejecutar(TiendaComun.ConfigSQL.Empresa, "DELETE FROM ERP_DOCUMENTO_ENTREGA_LINEAS WHERE linea_salida_id = @p0", iIdLinea);
-        }
-
             /// <summary>
         /// Stores a sub-order as the piece registration left it: the sub-order, its consumption
         /// (rows removed in the form are deleted), each row's cut details, and the pieces
