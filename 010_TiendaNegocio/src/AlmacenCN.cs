@@ -1023,6 +1023,45 @@ namespace TiendaNegocio
                 }
             }
         }
+
+        /// <summary>
+        /// The transfer, giving back the ids of its exit and entry movements (left as they came
+        /// when the transfer fails).
+        /// </summary>
+        public static string GenerarMovimientoInternoAlmacen(int sDOC, string sCodProducto, string sCodAlmacenSalida,
+            string sCodAlmacenEntrada, string sLoteProducto, string sAtributo1, string sAtributo2, string sCarac1, string sCarac2,
+                                                  string sComentarios, decimal dbUnidades, string[] asNumerosSerie,
+                                                  TiendaComun.Enumerados.TiposPrecioMvto _tipoPrecio, DateTime dtFCaducidad, DateTime fechamovimiento,
+                                                  ref int idMovimientoSalida, ref int idMovimientoEntrada)
+        {
+            string resultado = GenerarMovimientoInternoAlmacen(sDOC, sCodProducto, sCodAlmacenSalida, sCodAlmacenEntrada, sLoteProducto, sAtributo1, sAtributo2,
+                sCarac1, sCarac2, sComentarios, dbUnidades, asNumerosSerie, _tipoPrecio, dtFCaducidad, fechamovimiento);
+            // The result reads "TRASPASO<doc> <exit>;<entry>".
+            int espacio = resultado.LastIndexOf(' ');
+            if (espacio >= 0)
+            {
+                string[] ids = resultado.Substring(espacio + 1).Split(';');
+                int salida, entrada;
+                if (ids.Length == 2 && int.TryParse(ids[0], out salida) && int.TryParse(ids[1], out entrada))
+                {
+                    idMovimientoSalida = salida;
+                    idMovimientoEntrada = entrada;
+                }
+            }
+            return resultado;
+        }
+
+        /// <summary>
+        /// The product's own stock minimum and maximum (producto_stockMinimo/Maximo) become the
+        /// sum of its active warehouse settings in Producto_PRA, for each product given.
+        /// </summary>
+        public static void RecalculaStockMaxMinGenerico(System.Collections.Generic.List<string> codigos)
+        {
+            foreach (string codigo in codigos)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_PRODUCTO SET producto_stockMinimo = (SELECT ISNULL(SUM(StockMinimo), 0) FROM Producto_PRA WHERE Codigo = @p0 AND ISNULL(Activa, 1) = 1), " +
+                    "producto_stockMaximo = (SELECT ISNULL(SUM(StockMaximo), 0) FROM Producto_PRA WHERE Codigo = @p0 AND ISNULL(Activa, 1) = 1) WHERE producto_codigo = @p0", codigo);
+        }
         #endregion
     
         /// <summary>

@@ -327,5 +327,109 @@ namespace TiendaNegocio
             sMotivo = "Órdenes sin finalizar: " + abiertas;
             return false;
         }
+
+        /// <summary>Units of sale of the pieces: pieces times measure (mm) / 1000 times the article's multiplier, rounded to 4 places.</summary>
+        private static decimal consumo_piezas(IEnumerable<KeyValuePair<int, int>> piezasMedida, string sCodArticulo)
+        {
+            decimal multiplicador = establece_Multiplicador(sCodArticulo);
+            decimal total = 0;
+            foreach (KeyValuePair<int, int> pm in piezasMedida)
+                total += Math.Round((decimal)pm.Value / 1000 * multiplicador, 4, MidpointRounding.AwayFromZero) * pm.Key;
+            return total;
+        }
+
+        /// <summary>Quantity of the article taken by the pieces of a request line.</summary>
+        public static decimal salida_consumo(ErpPiezasPeticionLineasCollection piezas, string sCodArticulo)
+        {
+            List<KeyValuePair<int, int>> l = new List<KeyValuePair<int, int>>();
+            foreach (ErpPiezasPeticionLineas p in piezas)
+                l.Add(new KeyValuePair<int, int>(p.Cantidad.GetValueOrDefault(), p.Medida.GetValueOrDefault()));
+            return consumo_piezas(l, sCodArticulo);
+        }
+
+        /// <summary>Quantity of the article counted by the pieces of an inventory line.</summary>
+        public static decimal salida_consumo(ErpPiezasInventarioCollection piezas, string sCodArticulo)
+        {
+            List<KeyValuePair<int, int>> l = new List<KeyValuePair<int, int>>();
+            foreach (ErpPiezasInventario p in piezas)
+                l.Add(new KeyValuePair<int, int>(p.Piezas.GetValueOrDefault(), p.Medida.GetValueOrDefault()));
+            return consumo_piezas(l, sCodArticulo);
+        }
+
+        /// <summary>Quantity of the article held by stock pieces (ERP_PIEZAS_COMPRAS).</summary>
+        public static decimal salida_consumo(ErpPiezasComprasCollection piezas, string sCodArticulo)
+        {
+            List<KeyValuePair<int, int>> l = new List<KeyValuePair<int, int>>();
+            foreach (ErpPiezasCompras p in piezas)
+                l.Add(new KeyValuePair<int, int>(p.Cantidad.GetValueOrDefault(), p.Medida.GetValueOrDefault()));
+            return consumo_piezas(l, sCodArticulo);
+        }
+
+        /// <summary>Stores the pieces counted on an inventory line, in place of those it had.</summary>
+        public static void entrada_linea_inventario(int iLineaInventario, ErpPiezasInventarioCollection piezas)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_INVENTARIO WHERE linea_inventario_fk = @p0", iLineaInventario);
+            foreach (ErpPiezasInventario p in piezas)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_INVENTARIO (linea_inventario_fk, piezas, medida, paquete, nom_paquete) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                    iLineaInventario, p.Piezas.GetValueOrDefault(), p.Medida.GetValueOrDefault(), (object)p.Paquete ?? DBNull.Value, (object)p.NomPaquete ?? DBNull.Value);
+        }
+
+        /// <summary>
+        /// The pieces counted in an inventory become the article's pieces in the warehouse: the
+        /// earlier entries (ERP_PIEZAS_COMPRAS) are replaced by the counted ones, tied to the
+        /// inventory; a package article (tipomadera 1) keeps each piece's package.
+        /// </summary>
+        public static void inserta_inventario_articulo(string sInventario, string codAlmacen, string codArticulo, int tipomadera, ErpPiezasInventarioCollection piezas)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE codigo_alm = @p0 AND codigo_art = @p1", codAlmacen, codArticulo);
+            foreach (ErpPiezasInventario p in piezas)
+            {
+                if (p.Piezas.GetValueOrDefault() == 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, cantidad, inventario_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    codArticulo, codAlmacen, tipomadera == 1 && p.Paquete != null ? (object)p.Paquete.Value : DBNull.Value, p.Medida.GetValueOrDefault(), p.Piezas.GetValueOrDefault(), sInventario);
+            }
+        }
+
+        /// <summary>The pieces of a request line leave the warehouse of the exit movement (negative entries in ERP_PIEZAS_COMPRAS).</summary>
+        public static void inserta_salida_almacen(ErpPeticionAlmacenLineas linea, ErpPiezasPeticionLineasCollection piezas, int idMovimiento)
+        {
+            object alm = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT movimiento_codAlmacen FROM ERP_MOVIMIENTO WHERE movimiento_id = @p0", idMovimiento);
+            object art = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT movimiento_codigoProducto FROM ERP_MOVIMIENTO WHERE movimiento_id = @p0", idMovimiento);
+            foreach (ErpPiezasPeticionLineas p in piezas)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, cantidad, linea_peticion_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    art == null ? "" : art.ToString(), alm == null ? "" : alm.ToString(), (object)p.Paquete ?? DBNull.Value, p.Medida.GetValueOrDefault(), -p.Cantidad.GetValueOrDefault(), linea.PeticionLineaId.GetValueOrDefault());
+        }
+
+        /// <summary>The pieces of a request line come into the warehouse given.</summary>
+        public static void inserta_entrada_almacen(ErpPeticionAlmacenLineas linea, ErpPiezasPeticionLineasCollection piezas, string codAlmacen)
+        {
+            ErpProducto prod = new ErpProducto();
+            prod.LoadByPrimaryKey(linea.PeticionLineaProdFk.GetValueOrDefault());
+            foreach (ErpPiezasPeticionLineas p in piezas)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_COMPRAS (codigo_art, codigo_alm, paquete_fk, medida, cantidad, linea_peticion_fk) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    prod.ProductoCodigo ?? "", codAlmacen ?? "", (object)p.Paquete ?? DBNull.Value, p.Medida.GetValueOrDefault(), p.Cantidad.GetValueOrDefault(), linea.PeticionLineaId.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// The regularizations chosen when a request is confirmed are settled: each is marked
+        /// regulated, tied to its request line (the key) and to the employee who confirmed.
+        /// </summary>
+        public static void Inserta_Regularizaciones_Peticion(Dictionary<int, ErpVistaPiezasRegularizacionCollection> conjunto, int dependiente)
+        {
+            object nombre = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Nombre FROM ERP_DEPENDIENTES WHERE Codigo = @p0", dependiente);
+            foreach (KeyValuePair<int, ErpVistaPiezasRegularizacionCollection> c in conjunto)
+                foreach (ErpVistaPiezasRegularizacion r in c.Value)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PIEZAS_REGULARIZACION SET regulada = 1, peticion_regularizacion_fk = @p0, usuario_regula = @p1, nombre_usuario_regula = @p2 WHERE id_regula = @p3",
+                        c.Key, dependiente.ToString(), nombre == null ? "" : nombre.ToString(), r.IdRegula.GetValueOrDefault());
+        }
+
+        /// <summary>Discards a regularization: the automatic stock entry it made is removed and it is marked discarded.</summary>
+        public static void descarta_regularizaciones(int idRegula)
+        {
+            object compra = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT compras_fk FROM ERP_PIEZAS_REGULARIZACION WHERE id_regula = @p0", idRegula);
+            if (compra != null && compra != DBNull.Value)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_COMPRAS WHERE id_entrada = @p0", Convert.ToInt32(compra));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PIEZAS_REGULARIZACION SET descartada = 1 WHERE id_regula = @p0", idRegula);
+        }
     }
 }

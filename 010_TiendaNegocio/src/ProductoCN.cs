@@ -1156,6 +1156,24 @@ namespace TiendaNegocio
                     componente.MovimientosComponentesLineaAlb, componente.MovimientosComponentesIdHijo, id);
         }
 
+        /// <summary>
+        /// The serial numbers marked in the list come into the warehouse as the product's (those it
+        /// has not got yet are added, in stock); returns their ERP_PRODUCTO_SERIE ids.
+        /// </summary>
+        public static List<int> ActualizarSeriesNuevoProducto(string sCodAlmacen, string sCodProducto, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key)) > 0)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_codAlmacen = @p2 WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key, sCodAlmacen);
+                else
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PRODUCTO_SERIE (prodSerie_CodProducto, prodSerie_NumSerie, prodSerie_estado, prodSerie_codAlmacen, prodSerie_FechaEntrada) VALUES (@p0, @p1, 1, @p2, @p3)",
+                        sCodProducto, s.Key, sCodAlmacen, DateTime.Now);
+            }
+            return SeriesNuevas(sCodProducto, datosSeries);
+        }
+
 
         /// <summary>
         /// Sets the product's last purchase date to the date of its latest supplier note, leaving

@@ -73,8 +73,8 @@ namespace galriVik.Almacenes
                 AlmacenCN.GenerarMovimientoInternoAlmacen(secDOC, productoM.ProductoCodigo, codigo_almacen_origen,
                     codigo_almacen_destino, operacion,
                     precio_producto_con_iva, precio_producto_sin_iva, numero_serie, FORMA_PAGO1, comentario,
-                    linea.PeticionLineaCantidadGenera.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, out movimiento_origen,
-                    out movimiento_destino);
+                    linea.PeticionLineaCantidadGenera.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, ref movimiento_origen,
+                    ref movimiento_destino);
             // Copy the ids out only after the call returns, because the batch inserts below need
             // them and the caller reads them through the ref parameters.
             mov_origen = movimiento_origen;
@@ -150,7 +150,7 @@ namespace galriVik.Almacenes
                     codigo_almacen_destino, operacion,
                     precio_producto_con_iva, precio_producto_sin_iva, numero_serie, FORMA_PAGO1, comentario,
                     linea.PeticionLineaCantidadGenera.GetValueOrDefault(), new string[0], tipo, alb, DateTime.Now,
-                    out movimiento_origen, out movimiento_destino);
+                    ref movimiento_origen, ref movimiento_destino);
             mov_origen = movimiento_origen;
             mov_destino = movimiento_destino;
 
@@ -215,8 +215,8 @@ namespace galriVik.Almacenes
                 AlmacenCN.GenerarMovimientoInternoAlmacen(secDOC, productoM.ProductoCodigo, codigo_almacen_origen,
                     codigo_almacen_destino, operacion,
                     precio_producto_con_iva, precio_producto_sin_iva, numero_serie, FORMA_PAGO1, comentario,
-                    linea.PeticionLineaCantidadEntrega.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, out movimiento_origen,
-                    out movimiento_destino);
+                    linea.PeticionLineaCantidadEntrega.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, ref movimiento_origen,
+                    ref movimiento_destino);
             mov_origen = movimiento_origen;
             mov_destino = movimiento_destino;
 
@@ -283,8 +283,8 @@ namespace galriVik.Almacenes
                 AlmacenCN.GenerarMovimientoInternoAlmacen(secDOC, productoM.ProductoCodigo, codigo_almacen_origen,
                     codigo_almacen_destino, operacion,
                     precio_producto_con_iva, precio_producto_sin_iva, numero_serie, FORMA_PAGO1, comentario,
-                    linea.PeticionLineaCantidadGenera.GetValueOrDefault() - linea.PeticionLineaCantidadEntrega.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, out movimiento_origen,
-                    out movimiento_destino);
+                    linea.PeticionLineaCantidadGenera.GetValueOrDefault() - linea.PeticionLineaCantidadEntrega.GetValueOrDefault(), serie, tipo, alb, DateTime.Now, ref movimiento_origen,
+                    ref movimiento_destino);
             mov_origen = movimiento_origen;
             mov_destino = movimiento_destino;
 
