@@ -187,6 +187,22 @@ namespace TiendaNegocio
             if (doc != -1) Renumera(tipo, doc, -1, idLinea);
         }
 
+        /// <summary>
+        /// Before a supplier delivery-note line is deleted: the lines after it in the note move
+        /// up one place (APLinea_orden; supplier notes have neither chapters nor fee lines).
+        /// </summary>
+        public static void Elimina_Orden_Linea_Tasa_Albaran_Proveedor(string sIdLinea, TiendaDatos.AlbaranProvDS ds)
+        {
+            int id = Convert.ToInt32(sIdLinea);
+            TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASRow borrada = null;
+            foreach (TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASRow r in ds.ERP_ALB_PROV_LINEAS)
+                if (r.RowState != DataRowState.Deleted && r.APLinea_Id == id) borrada = r;
+            if (borrada == null || borrada.IsAPLinea_ordenNull()) return;
+            foreach (TiendaDatos.AlbaranProvDS.ERP_ALB_PROV_LINEASRow r in ds.ERP_ALB_PROV_LINEAS)
+                if (r.RowState != DataRowState.Deleted && r != borrada && !r.IsAPLinea_ordenNull() && r.APLinea_orden > borrada.APLinea_orden)
+                    r.APLinea_orden = r.APLinea_orden - 1;
+        }
+
         /// <summary>The chapters' totals after a line left the chapter idPadre.</summary>
         public static void Recalcula_Capitulos_Padre(int tipo, int idDocumento, int idPadre)
         {

@@ -197,16 +197,8 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PED_PROV_LINEAS SET PPLinea_RecepParcial = 0 WHERE PPLinea_PEDProveedor_fk = @p0", iIdPedido);
         }
 
-        /// <summary>
-        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
-        /// in series datos["Serie"] (the company's when empty) with its next number, dated
-        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
-        /// work, section and department when datos gives them (-1: none); a line per customer
-        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
-        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
-        /// Returns the new order's id.
-        /// </summary>
-        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        /// <summary>The header of a new supplier order from datos (see GeneraPedidoProveedorDesdePedClienteMultiple), saved.</summary>
+        private static ErpPedidoProveedor NuevoPedido(Dictionary<string, string> datos)
         {
             Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
             Func<string, int?> entero = k => { int n; return int.TryParse(dato(k), out n) && n != -1 ? n : (int?)null; };
@@ -238,6 +230,22 @@ namespace TiendaNegocio
             if (entero("Apartado").HasValue) ped.PedProveedorIdApartado = entero("Apartado");
             if (entero("Departamento").HasValue) ped.PedProveedorIdDepartamento = entero("Departamento");
             ped.Save();
+            return ped;
+        }
+
+        /// <summary>
+        /// A supplier order for the customer order lines given: for the supplier datos["Proveedor"],
+        /// in series datos["Serie"] (the company's when empty) with its next number, dated
+        /// datos["Fecha"] (today when empty) and expected on datos["FPrevista"], with its state,
+        /// work, section and department when datos gives them (-1: none); a line per customer
+        /// line with its product, description and quantity, in warehouse datos["Almacen"] (the
+        /// line's own with -1), at the product's purchase price and VAT, all pending to receive.
+        /// Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdePedClienteMultiple(List<int> lineasPedidoCliente, Dictionary<string, string> datos)
+        {
+            Func<string, string> dato = k => { string v; return datos != null && datos.TryGetValue(k, out v) && v != null ? v.Trim() : ""; };
+            ErpPedidoProveedor ped = NuevoPedido(datos);
             decimal baseImp = 0, iva = 0;
             int orden = 1;
             foreach (int idLinea in lineasPedidoCliente)
@@ -281,6 +289,30 @@ namespace TiendaNegocio
             ped.PedProveedorIVA = iva;
             ped.PedProveedorImporte = baseImp + iva;
             ped.Save();
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// A copy of supplier-order lines (their ids) in a new order whose header comes from datos
+        /// (as in GeneraPedidoProveedorDesdePedClienteMultiple): each line as it was, all pending to
+        /// receive; the new order's totals from its lines. Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoDuplicado(List<int> lineasOrigen, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            int orden = 1;
+            foreach (int idLinea in lineasOrigen)
+            {
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                if (!l.LoadByPrimaryKey(idLinea)) continue;
+                l.MarkAllColumnsAsDirty(DataRowState.Added);
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaPdteRecibir = l.PPLineaCantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaOrden = orden++;
+                l.Save();
+            }
+            CompletaLineas(ped.PedProveedorId.GetValueOrDefault(), false);
             return ped.PedProveedorId.GetValueOrDefault();
         }
 

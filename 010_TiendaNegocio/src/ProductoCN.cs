@@ -1174,6 +1174,37 @@ namespace TiendaNegocio
             return SeriesNuevas(sCodProducto, datosSeries);
         }
 
+        /// <summary>
+        /// A quantity typed in boxes becomes units: times the article's units per box
+        /// (producto_undsporcaja); false, and the quantity as it was, when it has none. bVenta
+        /// tells a sales line from a purchase line; both count boxes alike.
+        /// </summary>
+        public static bool UnidadesPorCaja(string sCodArticulo, ref decimal cantidad, bool bVenta)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            if (!p.Query.Load() || p.ProductoUndsporcaja.GetValueOrDefault() <= 0) return false;
+            cantidad = cantidad * p.ProductoUndsporcaja.Value;
+            return true;
+        }
+
+        /// <summary>Removes the cut pieces of a supplier-order line (ERP_PIEZAS_PEDIDO).</summary>
+        public static void EliminaPiezasPedido(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PEDIDO WHERE ped_linea_prov_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>Stores the pieces chosen for a supplier-order line: pieces of each measure (ERP_PIEZAS_PEDIDO).</summary>
+        public static void ActualizarPiezasProductoPedido(int iIdLinea, ErpVistaPiezasComprasCollection piezas)
+        {
+            foreach (ErpVistaPiezasCompras p in piezas)
+            {
+                if (p.Piezas.GetValueOrDefault() == 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_PEDIDO (ped_linea_prov_medida, ped_linea_prov_cantidad, ped_linea_prov_fk) VALUES (@p0, @p1, @p2)",
+                    p.Medida.GetValueOrDefault(), p.Piezas.GetValueOrDefault(), iIdLinea);
+            }
+        }
+
 
         /// <summary>
         /// Sets the product's last purchase date to the date of its latest supplier note, leaving

@@ -581,7 +581,7 @@ namespace galriVik.AlbaranProveedor
                     // key event in progress.
                     galriVik.Genericas.Funciones_Estandar.enter = false;
 
-                    if (e.Control && e.KeyCode == Keys.I && EmpresaData.Soy_Syvavo)
+                    if (e.Control && e.KeyCode == Keys.I && KeyData.Soy_Syvavo)
                     {
                         APLinea_totaliva.Enabled = !APLinea_totaliva.Enabled;
                         aPLinea_PorcIVATextBox.Enabled = !aPLinea_PorcIVATextBox.Enabled;
@@ -591,7 +591,7 @@ namespace galriVik.AlbaranProveedor
                             APLinea_totaliva.Validated -= new System.EventHandler(tTotalIva_Validado);
                     }
 
-                    if (e.Control && e.KeyCode == Keys.B && EmpresaData.Soy_Syvavo)
+                    if (e.Control && e.KeyCode == Keys.B && KeyData.Soy_Syvavo)
                     {
                         // Ctrl+B does the same for the line total.
                         aPLinea_TotalTextBox.Enabled = !aPLinea_TotalTextBox.Enabled;

@@ -233,6 +233,14 @@ namespace TiendaComun
             set { EmpresaData._porcentRet = value; }
         }
 
+        static System.Windows.Forms.Keys _TeclaRegulariza = System.Windows.Forms.Keys.F10;
+        /// <summary>Key that sets a purchase line's fixed price (F10 unless changed).</summary>
+        public static System.Windows.Forms.Keys TeclaRegulariza
+        {
+            get { return EmpresaData._TeclaRegulariza; }
+            set { EmpresaData._TeclaRegulariza = value; }
+        }
+
     }
 
     /// <summary>
