@@ -27,6 +27,14 @@ namespace ControlFormulario {
             set { resourceCulture = value; }
         }
         
+        public static System.Drawing.Bitmap aceptar {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("aceptar", resourceCulture))); }
+        }
+        
+        public static System.Drawing.Bitmap bSalir {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("bSalir", resourceCulture))); }
+        }
+        
         public static System.Drawing.Bitmap list_remove {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("list_remove", resourceCulture))); }
         }

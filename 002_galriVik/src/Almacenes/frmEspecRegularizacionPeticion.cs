@@ -87,13 +87,13 @@ namespace galriVik.Almacenes
                 { 
                     {
                         // se selecciona todas las piezas que pueden ser trabajadas.
-                        foreach (ErpVistaPiezasRegularizacion item in coleccion_piezas)
+                        foreach (ErpVistaPiezasRegularizacion pieza in coleccion_piezas)
                         {
-                            item.Seleccionado = true;
+                            pieza.Seleccionado = true;
                             // Tags each piece with its request line. btnacepta_Click later groups
                             // the confirmed pieces by this value.
-                            item.PeticionProvFk = linea_escandallo; 
-                            erpVistaPiezasRegularizacionCollection1.Add(item); 
+                            pieza.PeticionProvFk = linea_escandallo; 
+                            erpVistaPiezasRegularizacionCollection1.Add(pieza); 
                         }
 
                     }
@@ -628,7 +628,7 @@ namespace galriVik.Almacenes
                         }
 
 
-                        long ped = albs.AlbCliLineaAlbaranFk.GetValueOrDefault();
+                        int ped = albs.AlbCliLineaAlbaranFk.GetValueOrDefault();
                         galriVik.AlbaranCliente.frmDatosAlbaran frm =
                             new galriVik.AlbaranCliente.frmDatosAlbaran(ped);
 
@@ -642,7 +642,7 @@ namespace galriVik.Almacenes
                         {
                             // The delivery document is opened through its header id, taken from
                             // its line.
-                            long ped = ent.LineaSalidaDocFk.GetValueOrDefault();
+                            int ped = ent.LineaSalidaDocFk.GetValueOrDefault();
                             galriVik.DocumentoEntrega.FrmDocumentoEntrega frm =
                                 new galriVik.DocumentoEntrega.FrmDocumentoEntrega(ped);
 

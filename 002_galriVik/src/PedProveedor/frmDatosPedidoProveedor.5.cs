@@ -521,7 +521,7 @@ namespace galriVik.PedProveedor
             {
                 // An unknown brand code cancels validation so focus stays in the field. An empty
                 // code is allowed and shows "Sin Marca".
-                e.Cancel = !MarcaCN.ExisteCodigo(producto_marca_fkTextBox.Text.Trim(),ref sNombreMarca);
+                e.Cancel = !MarcaCN.ExisteCodigo(producto_marca_fkTextBox.Text.Trim(),out sNombreMarca);
             }
             lblMarca.Text = sNombreMarca;
         }

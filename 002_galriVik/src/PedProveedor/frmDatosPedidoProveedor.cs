@@ -190,7 +190,7 @@ namespace galriVik.PedProveedor
                 }
                 inicializa_departamento(pedProveedor_SerieTextBox.Text, edtdep.Text, ref id_departamento);
 
-                object oo = DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_ESTADO_PEDIDOS_PROVEEDOR", "estprov_id", "estprov_estadodefecto=1 ");
+                oo = DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_ESTADO_PEDIDOS_PROVEEDOR", "estprov_id", "estprov_estadodefecto=1 ");
                 // The default status is only applied when the query returns an int; when no status
                 // is marked as default, the field is left empty.
                 if (oo is int)
