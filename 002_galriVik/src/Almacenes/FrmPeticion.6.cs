@@ -62,7 +62,7 @@ namespace galriVik.Almacenes {
 
                 // The report is shown only when the request has at least one line.
                 if (reunion.Query.Load()) {
-                    InformePeticion resumen = new InformePeticion();
+                    Informes2.Almacen.InformePeticion resumen = new Informes2.Almacen.InformePeticion();
                     resumen.DataSource = reunion;
 
                     ImprimirInforme imp = new ImprimirInforme(resumen, "PeticionAlmacen");

@@ -426,7 +426,7 @@ namespace galriVik.Almacenes
                 // shown.
                 if (coleccion.Query.Load())
                 {
-                    InformePeticion informe = new InformePeticion();
+                    Informes2.Almacen.InformePeticion informe = new Informes2.Almacen.InformePeticion();
                     informe.DataSource = coleccion;
                     ImprimirInforme formu = new ImprimirInforme(informe, "PeticionAlmacen");
                     formu.ShowDialog();

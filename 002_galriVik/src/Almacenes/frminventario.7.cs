@@ -47,7 +47,7 @@ namespace galriVik.Almacenes
                     else
                         c.CustomCargarInventarioNoGenerado(int.Parse(txtInventarioCodigo.Text.Trim()));
 
-                    InformePeticion i1 = new InformePeticion();
+                    Informes2.Almacen.InformePeticion i1 = new Informes2.Almacen.InformePeticion();
                     i1.DataSource = c;
 
                     ImprimirInforme i = new ImprimirInforme(i1, "Inventario");
@@ -80,7 +80,7 @@ namespace galriVik.Almacenes
                     //Obtengo Usuario
                     UsuarioDSTableAdapters.UsuarioDA ta_usuario = new UsuarioDSTableAdapters.UsuarioDA();
                     UsuarioDS ds_usuario = new UsuarioDS();
-                    ta_usuario.FillByLogin(ds_usuario.ERP_USUARIO, EmpresaData.Usuario);
+                    ta_usuario.FillByLogin(ds_usuario.ERP_USUARIO, TiendaComun.EmpresaData.Usuario);
 
                     ConfiguracionRejillaDS ds_conf = new ConfiguracionRejillaDS();
                     ConfiguracionRejillaCN.ObtenerConfiguracion(ds_conf, int.Parse(menuItem.Tag.ToString()));

@@ -697,5 +697,12 @@ namespace galriVik.Almacenes
                     break;
             }
         }
+
+        /// <summary>The inventory lines grid shows its lines again after they were loaded or regenerated.</summary>
+        private void RefrescaGrid()
+        {
+            bindingSourceInventarioLineasCol.ResetBindings(false);
+            gridControl1.RefreshDataSource();
+        }
     }
 }
