@@ -171,6 +171,26 @@ namespace TiendaNegocio
             return compuesto(iDepartamento, sCodArticulo, false);
         }
 
+        /// <summary>
+        /// Department of a stock regularization of the type given (ERP_TIPO_REGULARIZACION): the
+        /// node whose income account is the type's income account for an entry (iSalida 0), or
+        /// whose account is the type's expense account for an exit (any other value); -1 when the
+        /// company keeps no departmental control, the type is unknown or no node carries it.
+        /// sCodAlmacen is the warehouse the regularization moves.
+        /// </summary>
+        public static int devuelve_departamento_compuesto_regularizacion(string sCodAlmacen, int iTipoRegularizacion, int iSalida)
+        {
+            if (!EmpresaCN.EmpresaControlDep(EmpresaData.Empresa)) return -1;
+            object cuenta = ConsultaCN.Escalar(ConfigSQL.Empresa, iSalida == 0
+                ? "SELECT tipo_regularizacion_ingreso FROM ERP_TIPO_REGULARIZACION WHERE tipo_regularizacion_id = @p0"
+                : "SELECT tipo_regularizacion_gasto FROM ERP_TIPO_REGULARIZACION WHERE tipo_regularizacion_id = @p0", iTipoRegularizacion);
+            if (cuenta == null || cuenta == DBNull.Value || cuenta.ToString().Trim() == "") return -1;
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa, iSalida == 0
+                ? "SELECT MIN(Id_Depart) FROM ERP_DEPARTAMENTOS WHERE Cuenta_C_Ingresos = @p0"
+                : "SELECT MIN(Id_Depart) FROM ERP_DEPARTAMENTOS WHERE Cuenta_C = @p0", cuenta.ToString().Trim());
+            return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+        }
+
         /// <summary>Adds to hijos the ids of every node below iId (FrmAdmDepartamentos, on removing a
         /// department or turning its control off).</summary>
         public static void obten_nodo_hijo_presupuesto(int iId, ref List<int> hijos)

@@ -145,7 +145,7 @@ namespace galriVik.Almacenes
                                     }
                                     // The last argument is 0 for entries and 1 for exits. A result
                                     // of -1 leaves the line's current department unchanged.
-                                    int compuestoid = Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 0);
+                                    int compuestoid = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 0);
                                     if (compuestoid != -1)
                                         linea.PeticionLineaDepartamento = compuestoid;
                                     break;
@@ -160,7 +160,7 @@ namespace galriVik.Almacenes
                                         movimientoSalida.Save();
                                         if (bReservamos) TiendaNegocio.AlmacenCN.Generar_Reservado_pedido(movimientoSalida.MovimientoCodAlmacen, movimientoSalida.MovimientoCodigoProducto);
                                     }
-                                    compuestoid = Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 1);
+                                    compuestoid = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 1);
                                     if (compuestoid != -1)
                                         linea.PeticionLineaDepartamento = compuestoid;
                                     break;

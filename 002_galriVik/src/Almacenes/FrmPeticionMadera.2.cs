@@ -141,7 +141,7 @@ namespace galriVik.Almacenes
                                    
                                 }
                                 //autorización margen
-                                int departamento_entrada = Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 0);
+                                int departamento_entrada = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 0);
                                 // The department is set on the line only when one exists.
                                 // Otherwise the line keeps its current value.
                                 if (departamento_entrada != -1) // SI ES -1 ES QUE NO EXISTE MOVIMIENTO (O UNO NULO O UNO SIMPLE) Y AL GUARDAR CAMBIARÁ A DOCUMENTO.
@@ -202,7 +202,7 @@ namespace galriVik.Almacenes
                                         TiendaNegocio.AlmacenCN.Generar_Reservado_pedido(movimiento2.MovimientoCodAlmacen, movimiento2.MovimientoCodigoProducto);
                                 }
                                 //autorización margen
-                                int departamento_salida = Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 1);
+                                int departamento_salida = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(peticion.PeticionAlmOrigen, peticion.PeticionTipoMovFk.GetValueOrDefault(), 1);
                                 if (departamento_salida != -1) // SI ES -1 ES QUE NO EXISTE MOVIMIENTO (O UNO NULO O UNO SIMPLE) Y AL GUARDAR CAMBIARÁ A DOCUMENTO.
                                     spd.PeticionLineaDepartamento = departamento_salida;//salidas
                                 break;

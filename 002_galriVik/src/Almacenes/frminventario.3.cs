@@ -490,7 +490,7 @@ namespace galriVik.Almacenes
                                                 // The last argument is 1 for an exit and 0 for an
                                                 // entry. A result of -1 leaves the line's department
                                                 // as it was.
-                                                int dep = Departamentos.devuelve_departamento_compuesto_regularizacion(txtAlmacen.Text.Trim(), l.InventarioLineasTipoId.GetValueOrDefault(), 1);
+                                                int dep = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(txtAlmacen.Text.Trim(), l.InventarioLineasTipoId.GetValueOrDefault(), 1);
                                                 if (dep != -1) l.InventarioLineasDepartamento = dep;
                                             }
                                             lineas.Save();
@@ -554,7 +554,7 @@ namespace galriVik.Almacenes
                                                 // the department unchanged.
                                                 if (aregularizar != 0)
                                                 {
-                                                    int dep = Departamentos.devuelve_departamento_compuesto_regularizacion(txtAlmacen.Text.Trim(), l.InventarioLineasTipoId.GetValueOrDefault(), 0);
+                                                    int dep = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(txtAlmacen.Text.Trim(), l.InventarioLineasTipoId.GetValueOrDefault(), 0);
                                                     if (dep != -1) l.InventarioLineasDepartamento = dep;
                                                 }
                                             }

@@ -1069,7 +1069,7 @@ namespace galriVik.Productos
                                         bool entrada = true;
                                         registroInventarioLin.InventarioLineasTipoId = regularizacioninfo.TipoRegularizacionId.GetValueOrDefault();
                                         registroInventarioLin.InvetarioLineasTipoNombre = regularizacioninfo.TipoRegularizacionNombre;
-                                        registroInventarioLin.InventarioLineasDepartamento = Departamentos.devuelve_departamento_compuesto_regularizacion(registroinv.InventarioCodAlmacenFk, registroInventarioLin.InventarioLineasTipoId.GetValueOrDefault(), entrada ? 1 : 2);
+                                        registroInventarioLin.InventarioLineasDepartamento = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(registroinv.InventarioCodAlmacenFk, registroInventarioLin.InventarioLineasTipoId.GetValueOrDefault(), entrada ? 1 : 2);
 
                                     }
                                     if (registroInventarioLin.InventarioLineasDepartamento == -1)
@@ -1151,7 +1151,7 @@ namespace galriVik.Productos
                                         bool entrada = true;
                                         registroInventarioLin.InventarioLineasTipoId = regularizacioninfo.TipoRegularizacionId.GetValueOrDefault();
                                         registroInventarioLin.InvetarioLineasTipoNombre = regularizacioninfo.TipoRegularizacionNombre;
-                                        registroInventarioLin.InventarioLineasDepartamento = Departamentos.devuelve_departamento_compuesto_regularizacion(registroinv.InventarioCodAlmacenFk, registroInventarioLin.InventarioLineasTipoId.GetValueOrDefault(), entrada ? 1 : 2);
+                                        registroInventarioLin.InventarioLineasDepartamento = TiendaNegocio.Departamentos.devuelve_departamento_compuesto_regularizacion(registroinv.InventarioCodAlmacenFk, registroInventarioLin.InventarioLineasTipoId.GetValueOrDefault(), entrada ? 1 : 2);
 
                                     }
                                     if (registroInventarioLin.InventarioLineasDepartamento == -1)
