@@ -814,6 +814,27 @@ namespace TiendaComun
             EnviodeTransitorio = TRASPASO_ALMACEN_INTERMEDIO
         }
 
+        /// <summary>The type of a wood request's line (PeticionLineaTipo): entry, exit, exit to another warehouse's stock.</summary>
+        public enum Vistaalbacart
+        {
+            ALBCARTENT = 0,
+            ALBCARTSAL = 1,
+            ALBCARTSALSTOCK = 2
+        }
+
+        /// <summary>How FrmRegistraSalidaPiezas takes the pieces out (its modo): straight out of stock, or to be moved into another warehouse's stock.</summary>
+        public enum TypeSalidaMadera
+        {
+            SALIDA_DIRECTA_MATERIAL = 0,
+            SALIDA_PARA_STOCK = 1
+        }
+
+        /// <summary>The sub-order a wood stock query leaves out: 0 (none) gives the pieces available in the warehouse.</summary>
+        public enum TypeOperacionMaderaAlmacen
+        {
+            PIEZAS_DISPONIBLES = 0
+        }
+
         /// <summary>
         /// The state of a stock request (PeticionEstado): 3 confirmed (shown as "Finalizado"),
         /// 4 in transit.
