@@ -646,5 +646,43 @@ namespace TiendaNegocio
             Suma_previsto_Gasto(g.Id.GetValueOrDefault());
             return 1;
         }
+
+        /// <summary>
+        /// A stock request's line charged to a job: a material charge (ERP_OBR_CARGOS_MATERIALES)
+        /// of the job, its section (apartado) and department (iSeccion, -1 none) for the line's
+        /// article and quantity, at the article's sale and cost prices, from the request's origin
+        /// warehouse and tied to the line's exit movement.
+        /// </summary>
+        public static void registra_Cargo_Linea_Almacen(ErpPeticionAlmacenLineas linea, int iSeccion, int iObra, int iApartado)
+        {
+            ErpProducto p = new ErpProducto();
+            if (!p.LoadByPrimaryKey(linea.PeticionLineaProdFk.GetValueOrDefault())) return;
+            ErpPeticionAlmacen peticion = new ErpPeticionAlmacen();
+            peticion.LoadByPrimaryKey(linea.PeticionLineaPetFk.GetValueOrDefault());
+            ErpObras obra = new ErpObras();
+            obra.LoadByPrimaryKey(iObra);
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            cargo.AddNew();
+            cargo.Obra = iObra;
+            if (iApartado != -1) cargo.Fase = iApartado;
+            if (iSeccion != -1) cargo.DepartamentoFk = iSeccion;
+            if (!string.IsNullOrEmpty(obra.ObraCodCliente))
+            {
+                ErpCliente cliente = new ErpCliente();
+                cliente.Query.Where(cliente.Query.ClienteCodigo == obra.ObraCodCliente);
+                if (cliente.Query.Load()) cargo.Cliente = cliente.ClienteId;
+            }
+            cargo.CodigoArt = p.ProductoCodigo;
+            cargo.Descripcion = p.ProductoDescripcion;
+            cargo.Comentario = linea.PeticionLineaComentario;
+            cargo.Cantidad = linea.PeticionLineaCantidadGenera ?? linea.PeticionLineaCantidad.GetValueOrDefault();
+            cargo.Precio = p.ProductoPrecioVenta1SinIva.GetValueOrDefault();
+            cargo.PrecioCosto = linea.PeticionLineaCoste ?? p.ProductoPrecioCompra.GetValueOrDefault();
+            cargo.Almacen = peticion.PeticionAlmOrigen;
+            cargo.Fecha = DateTime.Now;
+            cargo.IdMov = linea.PeticionLineaIdMovOrigen;
+            cargo.Facturar = true;
+            cargo.Save();
+        }
     }
 }
