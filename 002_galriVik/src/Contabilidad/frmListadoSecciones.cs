@@ -38,7 +38,7 @@ namespace galriVik.Contabilidad
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "seccion_desc", Caption = "Descripción", Name = "colseccion_desc", Visible = true, VisibleIndex = 1 } });
             this.gridControl1.KeyDown += delegate (object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == ControlFormulario.KeyData.tinserta) this.secciones.ERP_CONTASEC.Rows.Add(this.secciones.ERP_CONTASEC.NewRow());
+                if (e.KeyCode == ControlFormulario.KeyData.tinserta) NuevaFila();
                 else if (e.KeyCode == ControlFormulario.KeyData.tguarda) Guardar();
                 else if (e.KeyCode == Keys.Escape) this.Close();
             };
@@ -46,6 +46,12 @@ namespace galriVik.Contabilidad
             this.ClientSize = new System.Drawing.Size(600, 450);
             this.Name = "frmListadoSecciones";
             this.Titulo = "Secciones";
+        }
+
+        /// <summary>Adds an empty section to the grid, to be typed in.</summary>
+        protected void NuevaFila()
+        {
+            this.secciones.ERP_CONTASEC.Rows.Add(this.secciones.ERP_CONTASEC.NewRow());
         }
 
         private void Cargar()
