@@ -27,6 +27,15 @@ namespace galriVik.Genericas
         }
 
         /// <summary>
+        /// La seleccion de un articulo desde un documento de un cliente (sCliente, su codigo): el
+        /// mismo cuadro de dialogo, con la tarifa y el modo que el documento ya trae del cliente.
+        /// </summary>
+        public static string Selecciona_Articulo(string tarifa, TiendaNegocio.TarifasCN.ModoTarifa modo, string alm, bool soloalquiler, bool desactivados, string sCliente)
+        {
+            return Selecciona_Articulo(tarifa, modo, alm, soloalquiler, desactivados);
+        }
+
+        /// <summary>
         /// Cuadro de dialogo que permite la seleccion de un articulo de tipo retal
         /// </summary>
         /// <returns>Devuelvo el codigo de producto elejido</returns>
