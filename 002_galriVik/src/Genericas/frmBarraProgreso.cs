@@ -33,6 +33,28 @@ namespace galriVik.Genericas
             this.Text = mensaje;
         }
 
+        private Button bCancelar;
+
+        /// <summary>
+        /// With cancela the window shows a Cancelar button; pressing it gives the window the
+        /// result Cancel, which HiloCN.HiloDeCargaCancelar reads as the task cancelled.
+        /// </summary>
+        public bool cancela
+        {
+            get { return bCancelar != null && bCancelar.Visible; }
+            set
+            {
+                if (bCancelar == null)
+                {
+                    bCancelar = new Button { Text = "Cancelar", Location = new Point(313, 70), Size = new Size(75, 23), Name = "bCancelar" };
+                    bCancelar.Click += delegate { this.DialogResult = DialogResult.Cancel; };
+                    this.Controls.Add(bCancelar);
+                }
+                bCancelar.Visible = value;
+                this.ClientSize = new Size(400, value ? 104 : 76);
+            }
+        }
+
         public frmBarraProgreso(string mensaje, int maximo) : this(mensaje)
         {
             this.bprogreso.Style = ProgressBarStyle.Continuous;
