@@ -317,9 +317,27 @@ namespace TiendaDatos
         public bool _buscatraspaso;
 
         /// <summary>Loads ERP_MOVIMIENTO with the warehouse movements that the filters set.</summary>
-        public void CargarBusqueda()
+        public void CargarBusqueda() { CargarBusqueda(null); }
+
+        /// <summary>
+        /// The same, only movements of the kind given: transfers (document TRASPASO…), entries or
+        /// exits; returns this data set.
+        /// </summary>
+        public System.Data.DataSet CargarBusqueda(TiendaComun.Enumerados.TipoCargaMovimientosAlm tipo)
+        {
+            CargarBusqueda((TiendaComun.Enumerados.TipoCargaMovimientosAlm?)tipo);
+            return this;
+        }
+
+        void CargarBusqueda(TiendaComun.Enumerados.TipoCargaMovimientosAlm? tipo)
         {
             var b = new Busqueda(TiendaComun.ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO");
+            if (tipo == TiendaComun.Enumerados.TipoCargaMovimientosAlm.Traspaso)
+                b.Y("movimiento_documento LIKE {0}", "TRASPASO%");
+            else if (tipo == TiendaComun.Enumerados.TipoCargaMovimientosAlm.Entrada)
+                b.Y("movimiento_fechaEntrada IS NOT NULL");
+            else if (tipo == TiendaComun.Enumerados.TipoCargaMovimientosAlm.Salida)
+                b.Y("movimiento_fechaSalida IS NOT NULL");
             b.Comunes("movimiento_ejercicio", "ISNULL(movimiento_fechaEntrada, movimiento_fechaSalida)", "ISNULL(movimiento_importeEntrada, movimiento_importeSalida)",
                 _buscaejer, EjercicioDesde, EjercicioHasta, _buscafecha, FechaDesde, FechaHasta, _buscaimporte, ImporteDesde, ImporteHasta);
             if (_buscaalmacenes && Almacen != "")

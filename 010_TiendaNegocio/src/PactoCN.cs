@@ -135,6 +135,13 @@ namespace TiendaNegocio
             return obtener_precio(sCodArticulo, sCodProveedor, Tipo(tipo), fecha, ref descuentos, out precio, cantidad, sCodAlmacen);
         }
 
+        /// <summary>The same, for a warehouse given by its number.</summary>
+        public static bool inicializaPrecioCompra(int iEmpresa, ref string referencia, DateTime fecha, ref List<decimal> descuentos, ref decimal precio,
+            decimal cantidad, string sCodArticulo, string sCodProveedor, int iCodAlmacen)
+        {
+            return inicializaPrecioCompra(iEmpresa, ref referencia, fecha, ref descuentos, ref precio, cantidad, sCodArticulo, sCodProveedor, iCodAlmacen.ToString());
+        }
+
         /// <summary>
         /// The same start price without a list on screen (the supply proposals): the agreement
         /// price when one is in force, else the last purchase price, else the product's purchase

@@ -145,7 +145,7 @@ namespace galriVik.PedProveedor
                                 // quantity are filled by reference for this article and the
                                 // supplier code in the header text box. They stay 0 or null if the
                                 // call does not set them.
-                                Funciones.DameValoresPrecioCompra2(valor, PedProveedorCodProveedorTextEdit.Text, ref precio, ref descuento, ref descuentolin, ref refprov, ref cantidad);
+                                Funciones.DameValoresPrecioCompra2(valor, PedProveedorCodProveedorTextEdit.Text, out precio, out descuento, out descuentolin, out refprov, out cantidad);
                                 gridView1.SetRowCellValue(e.RowHandle, colPPLineaCantidad, cantidad);
                                 // Pending-to-receive starts equal to the supplied default
                                 // quantity.
