@@ -4,7 +4,6 @@ using BusinessObjects;
 using es.mityc.firmaJava.libreria.xades;
 using es.mityc.javasign.xml.xades.policy;
 using es.mityc.javasign.trust;
-using BusinessObjects.Genericas;
 using TiendaComun;
 using TiendaNegocio;
 using TiendaDatos;
