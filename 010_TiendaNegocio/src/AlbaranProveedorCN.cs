@@ -266,5 +266,30 @@ namespace TiendaNegocio
                 "AND prodSerie_CodProducto = (SELECT APLinea_CodArticulo FROM ERP_ALB_PROV_LINEAS WHERE APLinea_Id = @p0)", iIdLinea);
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALB_PROV_LINEA_SERIES WHERE lineaPSerie_linea_fk = @p0", iIdLinea);
         }
+            /// <summary>The article's latest purchase lines (iNumero of them, all with -1), newest first.</summary>
+        public static ErpAlbProvLineasQuery Devuelve_ultimas_Compras_Articulo(string sCodArticulo, int iNumero)
+        {
+            ErpAlbProvLineasQuery q = new ErpAlbProvLineasQuery("L");
+            q.Where(q.APLineaCodArticulo == sCodArticulo);
+            q.OrderBy(q.APLineaId.Descending);
+            if (iNumero > 0) q.es.Top = iNumero;
+            return q;
+        }
+
+        /// <summary>Date and supplier code of a supplier delivery note.</summary>
+        public static void Devuelve_Datos_Cabecera(int iIdAlbaran, ref DateTime fecha, ref string sCodProveedor)
+        {
+            ErpAlbaranProveedor a = new ErpAlbaranProveedor();
+            if (!a.LoadByPrimaryKey(iIdAlbaran)) return;
+            fecha = a.AlbProveedorFecha.GetValueOrDefault(fecha);
+            sCodProveedor = a.AlbProveedorCodProveedor ?? "";
+        }
+
+        /// <summary>The chained discounts of a supplier-order line, as stored ("10|5"); "" without them.</summary>
+        public static string devuelve_dto_anidados_pedido_prov(int iIdLineaPedido)
+        {
+            ErpPedProvLineas l = new ErpPedProvLineas();
+            return l.LoadByPrimaryKey(iIdLineaPedido) ? l.PPLineaDescAnidados ?? "" : "";
+        }
     }
 }
