@@ -411,7 +411,7 @@ namespace galriVik.Almacenes.Aprovisionamiento
             }
             else
             {
-                Almacenes.Aprovisionamiento.FrmListadoBajoPedido fs = new FrmListadoBajoPedido();
+                Almacenes.FrmListadoBajoPedido fs = new FrmListadoBajoPedido();
                 fs.ShowDialog();
                 fs.Dispose();
                 // add_cesta is read after Dispose, so the flag must remain valid on the disposed
