@@ -219,7 +219,7 @@ namespace galriVik.Administracion
                
                 ErpPartesAvisoCollection par_av_imp = new ErpPartesAvisoCollection();
                 par_av_imp.CustomImprimirParteAvisos(ids_seleccion);
-                Parte_Aviso reporte = new Parte_Aviso();
+                Informes2.Obras.Parte_Aviso reporte = new Informes2.Obras.Parte_Aviso();
                 reporte.DataSource = par_av_imp;
 
                 ImprimirInforme ii = new ImprimirInforme(reporte, "PartesAviso");

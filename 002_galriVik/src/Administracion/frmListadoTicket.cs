@@ -29,6 +29,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using System.Data;
 using KeyData = TiendaComun.KeyData;
+using FrmObtenerDatosFactura = galriVik.Oportunidad.PartesAviso.FrmObtenerDatosFactura;
 
 namespace galriVik.Administracion
 {
@@ -586,7 +587,7 @@ namespace galriVik.Administracion
                 ErpPartesAvisoCollection partesAvisos = new ErpPartesAvisoCollection();
                 partesAvisos.CustomImprimirParteAvisos(partesID);
 
-                Parte_Aviso informe = new Parte_Aviso();
+                Informes2.Obras.Parte_Aviso informe = new Informes2.Obras.Parte_Aviso();
                 informe.DataSource = partesAvisos;
                 ImprimirInforme impreso = new ImprimirInforme(informe, "PartesAviso");
                 impreso.ShowDialog();
