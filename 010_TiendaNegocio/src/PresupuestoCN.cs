@@ -248,5 +248,19 @@ namespace TiendaNegocio
             decimal b = 0, i = 0;
             return ObtenerDesgloseIva(lineas, ref b, ref i, bRedondea);
         }
+
+        /// <summary>
+        /// Total sale of a breakdown component that gives the margin porcentaje over its cost (cost
+        /// times quantity), as the company reckons margins (TIPOGANACIA: over cost, else over sale);
+        /// comparar_costo is false, and nothing is to change, when the component has no cost or the
+        /// margin over sale is 100.
+        /// </summary>
+        public static decimal calcular_total_venta_sobre_beneficio(ErpMovimientosComponentes mov, decimal porcentaje, out bool comparar_costo)
+        {
+            decimal costo = mov.MovimientosComponentesCosto.GetValueOrDefault() * mov.MovimientosComponentesCantidad.GetValueOrDefault();
+            comparar_costo = costo != 0 && (EmpresaData.TIPOGANACIA || porcentaje != 100);
+            if (!comparar_costo) return 0;
+            return EmpresaData.TIPOGANACIA ? costo * (1m + porcentaje / 100m) : costo / (1m - porcentaje / 100m);
+        }
     }
 }
