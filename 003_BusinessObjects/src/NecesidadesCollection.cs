@@ -18,6 +18,21 @@ namespace BusinessObjects
 		{
 		}
 
+		/// <summary>
+		/// Units of the product that requests already given to a shipment from the warehouse are still
+		/// to take from it: their sent quantity while no stock movement records them.
+		/// </summary>
+		public static decimal stockPendienteDeServir(string producto, string almacenEnvio)
+		{
+			NecesidadesCollection necesidades = new NecesidadesCollection();
+			necesidades.Query.Where(necesidades.Query.Producto == producto & necesidades.Query.EnvioAlmacen == almacenEnvio & necesidades.Query.Envio.IsNotNull()
+				& (necesidades.Query.MovimientoStock.IsNull() | necesidades.Query.MovimientoStock == ""));
+			decimal total = 0;
+			if (necesidades.Query.Load())
+				foreach (Necesidades n in necesidades) total += n.CantidadEnviada.GetValueOrDefault();
+			return total;
+		}
+
 		/// <summary>The shipment number the next shipment of requests takes: one after the highest given.</summary>
 		public static int dameSiguienteNumeroEnvio()
 		{
