@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using TiendaDatos;
+using TiendaNegocio;
+using Xunit;
+
+namespace galriVik.Tests
+{
+    // Supplier orders duplicated from the order form (frmDatosPedidoProveedor, "duplicar"): the
+    // chosen lines go into a new order for the supplier the dialog gives, pending to receive.
+    public class SupplyTests : IClassFixture<Compras>
+    {
+        public SupplyTests(Compras c) { }
+
+        [Fact]
+        public void A_duplicated_supplier_order_gets_the_lines_chosen_in_a_new_numbered_order()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 3, 2);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            foreach (decimal cantidad in new[] { 4m, 1m })
+            {
+                PedProveedorDS.ERP_PED_PROV_LINEASRow l = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
+                l.PPLinea_PEDProveedor_fk = r.PedProveedor_Id;
+                l.PPLinea_CodArticulo = "0001";
+                l.PPLinea_CodAlmacen = "01";
+                l.PPLinea_Cantidad = cantidad;
+                l.PPLinea_PdteRecibir = cantidad;
+                l.PPLinea_Precio = 10m;
+                l.PPLinea_PorcIVA = 21m;
+                l.RecalculaLinea();
+                ds.ERP_PED_PROV_LINEAS.AddERP_PED_PROV_LINEASRow(l);
+            }
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+            PedProveedorDS origen = new PedProveedorDS();
+            PedidoProveedorCN.CargarLineasPedido(origen, r.PedProveedor_Id);
+            List<int> lineas = new List<int> { origen.ERP_PED_PROV_LINEAS[0].PPLinea_Id };
+
+            Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "P" }, { "Proveedor", "1" }, { "Estado", "-1" } };
+            int id = PedidoProveedorCN.GeneraPedidoDuplicado(lineas, datos);
+
+            Assert.NotEqual(r.PedProveedor_Id, id);
+            PedProveedorDS copia = new PedProveedorDS();
+            PedidoProveedorCN.CargarPedido(copia, id);
+            PedidoProveedorCN.CargarLineasPedido(copia, id);
+            Assert.Equal("1", copia.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_CodProveedor);
+            Assert.Single(copia.ERP_PED_PROV_LINEAS);
+            Assert.Equal(origen.ERP_PED_PROV_LINEAS[0].PPLinea_Cantidad, copia.ERP_PED_PROV_LINEAS[0].PPLinea_PdteRecibir);
+            Assert.Equal(origen.ERP_PED_PROV_LINEAS[0].PPLinea_Total, copia.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_BaseImp);
+        }
+    }
+}
