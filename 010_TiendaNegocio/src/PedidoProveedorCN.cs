@@ -317,6 +317,47 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A supplier order from the order generator's lines of one supplier (header from datos, as
+        /// in GeneraPedidoProveedorDesdePedClienteMultiple): a line per article with the units to
+        /// order (Pedir) in its warehouse at the purchase price found (PrecioUC) less the total
+        /// discount (DtoTotal), at the product's purchase VAT, all pending to receive. Returns the
+        /// new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdeGenerador(List<ErpGeneraPedidos> lineas, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            int orden = 1;
+            foreach (ErpGeneraPedidos g in lineas)
+            {
+                if (g.Pedir.GetValueOrDefault() <= 0) continue;
+                ErpProducto p = new ErpProducto();
+                p.Query.Where(p.Query.ProductoCodigo == g.Codigo);
+                p.Query.Load();
+                decimal cantidad = g.Pedir.Value;
+                decimal precio = g.PrecioUC.GetValueOrDefault();
+                decimal dto = g.DtoTotal.GetValueOrDefault();
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = g.Codigo;
+                l.PPLineaArticuloDescripcion = g.ProductoDescripcion ?? p.ProductoDescripcion;
+                l.PPLineaCodAlmacen = g.Almacen;
+                l.PPLineaCantidad = cantidad;
+                l.PPLineaPdteRecibir = cantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = precio;
+                l.PPLineaPorcDto = dto;
+                l.PPLineaDctoLineal = 0;
+                l.PPLineaPorcIVA = p.ProductoPorcIvaCompra.GetValueOrDefault();
+                l.PPLineaTotal = Math.Round(cantidad * precio * (1 - dto / 100), EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                l.PPLineaOrden = orden++;
+                l.Save();
+            }
+            CompletaLineas(ped.PedProveedorId.GetValueOrDefault(), false);
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
         /// Completes the saved lines of the order (only those pasted, marked "porta-", when
         /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
         /// the order's base, VAT and total from its lines.
