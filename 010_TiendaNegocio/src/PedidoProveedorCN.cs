@@ -298,6 +298,71 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A copy of supplier-order lines (their ids) in a new order whose header comes from datos
+        /// (as in GeneraPedidoProveedorDesdePedClienteMultiple): each line as it was, all pending to
+        /// receive; the new order's totals from its lines. Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoDuplicado(List<int> lineasOrigen, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            int orden = 1;
+            foreach (int idLinea in lineasOrigen)
+            {
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                if (!l.LoadByPrimaryKey(idLinea)) continue;
+                l.MarkAllColumnsAsDirty(DataRowState.Added);
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaPdteRecibir = l.PPLineaCantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaOrden = orden++;
+                l.Save();
+            }
+            CompletaLineas(ped.PedProveedorId.GetValueOrDefault(), false);
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
+        /// A supplier order from the order generator's lines of one supplier (header from datos, as
+        /// in GeneraPedidoProveedorDesdePedClienteMultiple): a line per article with the units to
+        /// order (Pedir) in its warehouse at the purchase price found (PrecioUC) less the total
+        /// discount (DtoTotal), at the product's purchase VAT, all pending to receive. Returns the
+        /// new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdeGenerador(List<ErpGeneraPedidos> lineas, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            int orden = 1;
+            foreach (ErpGeneraPedidos g in lineas)
+            {
+                if (g.Pedir.GetValueOrDefault() <= 0) continue;
+                ErpProducto p = new ErpProducto();
+                p.Query.Where(p.Query.ProductoCodigo == g.Codigo);
+                p.Query.Load();
+                decimal cantidad = g.Pedir.Value;
+                decimal precio = g.PrecioUC.GetValueOrDefault();
+                decimal dto = g.DtoTotal.GetValueOrDefault();
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = g.Codigo;
+                l.PPLineaArticuloDescripcion = g.ProductoDescripcion ?? p.ProductoDescripcion;
+                l.PPLineaCodAlmacen = g.Almacen;
+                l.PPLineaCantidad = cantidad;
+                l.PPLineaPdteRecibir = cantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = precio;
+                l.PPLineaPorcDto = dto;
+                l.PPLineaDctoLineal = 0;
+                l.PPLineaPorcIVA = p.ProductoPorcIvaCompra.GetValueOrDefault();
+                l.PPLineaTotal = Math.Round(cantidad * precio * (1 - dto / 100), EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                l.PPLineaOrden = orden++;
+                l.Save();
+            }
+            CompletaLineas(ped.PedProveedorId.GetValueOrDefault(), false);
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
         /// Completes the saved lines of the order (only those pasted, marked "porta-", when
         /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
         /// the order's base, VAT and total from its lines.
@@ -338,55 +403,5 @@ namespace TiendaNegocio
                 iIdLinea, m("unidades"), m("medida1"), m("medida2"), m("medida3"));
         }
 
-        /// <summary>
-        /// A copy of supplier-order lines in a new order made from the order data the dialog gives
-        /// (see NuevoPedido): each line with its product, description, warehouse, quantity (all
-        /// pending to receive), price, discounts and VAT. Returns the new order's id.
-        /// </summary>
-        public static int GeneraPedidoDuplicado(List<int> lineasOrigen, Dictionary<string, string> datos)
-        {
-            ErpPedidoProveedor ped = NuevoPedido(datos);
-            decimal baseImp = 0, iva = 0;
-            int orden = 1;
-            foreach (int idLinea in lineasOrigen)
-            {
-                ErpPedProvLineas o = new ErpPedProvLineas();
-                if (!o.LoadByPrimaryKey(idLinea)) continue;
-                ErpPedProvLineas l = new ErpPedProvLineas();
-                l.AddNew();
-                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
-                l.PPLineaCodArticulo = o.PPLineaCodArticulo;
-                l.PPLineaArticuloDescripcion = o.PPLineaArticuloDescripcion;
-                l.PPLineaCodAlmacen = o.PPLineaCodAlmacen;
-                l.PPLineaAlmacenNombre = o.PPLineaAlmacenNombre;
-                l.PPLineaCantidad = o.PPLineaCantidad;
-                l.PPLineaPdteRecibir = o.PPLineaCantidad;
-                l.PPLineaRecibido = 0;
-                l.PPLineaPrecio = o.PPLineaPrecio;
-                l.PPLineaPorcDto = o.PPLineaPorcDto;
-                l.PPLineaDctoLineal = o.PPLineaDctoLineal;
-                l.PPLineaDescAnidados = o.PPLineaDescAnidados;
-                l.PPLineaPorcIVA = o.PPLineaPorcIVA;
-                l.PPLineaTotal = o.PPLineaTotal;
-                l.PPLineaCuotaIva = o.PPLineaCuotaIva;
-                l.PPLineaCuotaIvaTotal = o.PPLineaCuotaIvaTotal;
-                l.PPLineaPrecioIva = o.PPLineaPrecioIva;
-                l.PPLineaTotalIva = o.PPLineaTotalIva;
-                l.PPLineaRefProveedor = o.PPLineaRefProveedor;
-                l.PPLineaProdcaduca = o.PPLineaProdcaduca;
-                l.PPLineaProdlote = o.PPLineaProdlote;
-                l.PPLineaProdtallaColor = o.PPLineaProdtallaColor;
-                l.PPLineaProdNumSerie = o.PPLineaProdNumSerie;
-                l.PPLineaOrden = orden++;
-                l.Save();
-                baseImp += o.PPLineaTotal.GetValueOrDefault();
-                iva += o.PPLineaCuotaIvaTotal.GetValueOrDefault();
-            }
-            ped.PedProveedorBaseImp = baseImp;
-            ped.PedProveedorIVA = iva;
-            ped.PedProveedorImporte = baseImp + iva;
-            ped.Save();
-            return ped.PedProveedorId.GetValueOrDefault();
-        }
     }
 }

@@ -1170,6 +1170,55 @@ namespace TiendaNegocio
                     componente.MovimientosComponentesLineaAlb, componente.MovimientosComponentesIdHijo, id);
         }
 
+        /// <summary>
+        /// The serial numbers marked in the list come into the warehouse as the product's (those it
+        /// has not got yet are added, in stock); returns their ERP_PRODUCTO_SERIE ids.
+        /// </summary>
+        public static List<int> ActualizarSeriesNuevoProducto(string sCodAlmacen, string sCodProducto, Dictionary<string, List<string>> datosSeries)
+        {
+            foreach (KeyValuePair<string, List<string>> s in datosSeries)
+            {
+                if (s.Value.Count > 5 && s.Value[5] != "1") continue;
+                if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO_SERIE WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key)) > 0)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_codAlmacen = @p2 WHERE prodSerie_CodProducto = @p0 AND prodSerie_NumSerie = @p1", sCodProducto, s.Key, sCodAlmacen);
+                else
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PRODUCTO_SERIE (prodSerie_CodProducto, prodSerie_NumSerie, prodSerie_estado, prodSerie_codAlmacen, prodSerie_FechaEntrada) VALUES (@p0, @p1, 1, @p2, @p3)",
+                        sCodProducto, s.Key, sCodAlmacen, DateTime.Now);
+            }
+            return SeriesNuevas(sCodProducto, datosSeries);
+        }
+
+        /// <summary>
+        /// A quantity typed in boxes becomes units: times the article's units per box
+        /// (producto_undsporcaja); false, and the quantity as it was, when it has none. bVenta
+        /// tells a sales line from a purchase line; both count boxes alike.
+        /// </summary>
+        public static bool UnidadesPorCaja(string sCodArticulo, ref decimal cantidad, bool bVenta)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodArticulo);
+            if (!p.Query.Load() || p.ProductoUndsporcaja.GetValueOrDefault() <= 0) return false;
+            cantidad = cantidad * p.ProductoUndsporcaja.Value;
+            return true;
+        }
+
+        /// <summary>Removes the cut pieces of a supplier-order line (ERP_PIEZAS_PEDIDO).</summary>
+        public static void EliminaPiezasPedido(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PEDIDO WHERE ped_linea_prov_fk = @p0", iIdLinea);
+        }
+
+        /// <summary>Stores the pieces chosen for a supplier-order line: pieces of each measure (ERP_PIEZAS_PEDIDO).</summary>
+        public static void ActualizarPiezasProductoPedido(int iIdLinea, ErpVistaPiezasComprasCollection piezas)
+        {
+            foreach (ErpVistaPiezasCompras p in piezas)
+            {
+                if (p.Piezas.GetValueOrDefault() == 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_PEDIDO (ped_linea_prov_medida, ped_linea_prov_cantidad, ped_linea_prov_fk) VALUES (@p0, @p1, @p2)",
+                    p.Medida.GetValueOrDefault(), p.Piezas.GetValueOrDefault(), iIdLinea);
+            }
+        }
+
 
         /// <summary>
         /// Sets the product's last purchase date to the date of its latest supplier note, leaving
@@ -1438,34 +1487,5 @@ namespace TiendaNegocio
             linea.RecalculaLinea();
         }
 
-        /// <summary>
-        /// Converts a quantity typed in boxes into units: the boxes times the product's units per
-        /// box (producto_undsporcaja); with bRedondea a quantity of units goes up to whole boxes.
-        /// False, leaving the quantity as it is, when the product has no units per box.
-        /// </summary>
-        public static bool UnidadesPorCaja(string sCodProducto, ref decimal cantidad, bool bRedondea)
-        {
-            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
-            if (p == null || p.ProductoUndsporcaja.GetValueOrDefault() <= 0) return false;
-            decimal porCaja = p.ProductoUndsporcaja.Value;
-            cantidad = bRedondea ? Math.Ceiling(cantidad / porCaja) * porCaja : cantidad * porCaja;
-            return true;
-        }
-
-        /// <summary>Removes the pieces (lengths) a supplier-order line asked for.</summary>
-        public static void EliminaPiezasPedido(int iIdLinea)
-        {
-            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PEDIDO WHERE ped_linea_prov_fk = @p0", iIdLinea);
-        }
-
-        /// <summary>The pieces (lengths) a supplier-order line asks for, replacing those it had.</summary>
-        public static void ActualizarPiezasProductoPedido(int iIdLinea, ErpVistaPiezasComprasCollection piezas)
-        {
-            EliminaPiezasPedido(iIdLinea);
-            if (piezas == null) return;
-            foreach (ErpVistaPiezasCompras p in piezas)
-                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_PEDIDO (ped_linea_prov_medida, ped_linea_prov_cantidad, ped_linea_prov_fk) VALUES (@p0, @p1, @p2)",
-                    p.Medida, p.Piezas, iIdLinea);
-        }
     }
 }

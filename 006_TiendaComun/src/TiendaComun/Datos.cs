@@ -236,6 +236,14 @@ namespace TiendaComun
             set { EmpresaData._porcentRet = value; }
         }
 
+        static System.Windows.Forms.Keys _TeclaRegulariza = System.Windows.Forms.Keys.F10;
+        /// <summary>Key that sets a purchase line's fixed price (F10 unless changed).</summary>
+        public static System.Windows.Forms.Keys TeclaRegulariza
+        {
+            get { return EmpresaData._TeclaRegulariza; }
+            set { EmpresaData._TeclaRegulariza = value; }
+        }
+
     }
 
     /// <summary>
@@ -807,6 +815,27 @@ namespace TiendaComun
             Traspaso = TRASPASO,
             Traspaso_Con_Peticion = TRASPASO,
             EnviodeTransitorio = TRASPASO_ALMACEN_INTERMEDIO
+        }
+
+        /// <summary>The type of a wood request's line (PeticionLineaTipo): entry, exit, exit to another warehouse's stock.</summary>
+        public enum Vistaalbacart
+        {
+            ALBCARTENT = 0,
+            ALBCARTSAL = 1,
+            ALBCARTSALSTOCK = 2
+        }
+
+        /// <summary>How FrmRegistraSalidaPiezas takes the pieces out (its modo): straight out of stock, or to be moved into another warehouse's stock.</summary>
+        public enum TypeSalidaMadera
+        {
+            SALIDA_DIRECTA_MATERIAL = 0,
+            SALIDA_PARA_STOCK = 1
+        }
+
+        /// <summary>The sub-order a wood stock query leaves out: 0 (none) gives the pieces available in the warehouse.</summary>
+        public enum TypeOperacionMaderaAlmacen
+        {
+            PIEZAS_DISPONIBLES = 0
         }
 
         /// <summary>
