@@ -1431,21 +1431,23 @@ namespace TiendaNegocio
         }
 
         /// <summary>
-        /// The breakdown with a global discount (a percentage, 0 none) taken off every line's net
-        /// amount before the VAT is worked out.
+        /// The breakdown of a certification that is not the last one: importe_max (the guarantee
+        /// field, 0 none) caps the certified net amount, every line's net taken down in proportion.
         /// </summary>
-        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, int iDescuentoGlobal)
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, out decimal baseImponible, out decimal cuotaIva, out decimal cuotaRE, bool bRedondea, decimal importe_max)
         {
-            List<decimal[]> l = new List<decimal[]>();
-            foreach (decimal[] d in Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"))
-                l.Add(new decimal[] { d[0], d[1], d[2] * (100 - iDescuentoGlobal) / 100 });
+            List<decimal[]> l = new List<decimal[]>(Lineas(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"));
+            decimal neto = 0;
+            foreach (decimal[] d in l) neto += d[2];
+            if (importe_max > 0 && neto > importe_max)
+                foreach (decimal[] d in l) d[2] = d[2] * importe_max / neto;
             return Desglose(l, aplicaRE, bRedondea, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
-        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, int iDescuentoGlobal)
+        public static DataSet ObtenerDesgloseIva(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASDataTable lineas, bool aplicaRE, bool bRedondea, decimal importe_max)
         {
             decimal b, i, re;
-            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, iDescuentoGlobal);
+            return ObtenerDesgloseIva(lineas, aplicaRE, out b, out i, out re, bRedondea, importe_max);
         }
 
         /// <summary>

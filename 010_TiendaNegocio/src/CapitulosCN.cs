@@ -95,6 +95,43 @@ namespace TiendaNegocio
             return esta.Padre > 0 ? esta.Padre : -1;
         }
 
+        /// <summary>The lines that go with the given one when it is deleted: every line below it.</summary>
+        public static List<int> devuelve_hijos_eliminar(int tipo, int idLinea)
+        {
+            return devuelve_hijos(tipo, idLinea);
+        }
+
+        /// <summary>
+        /// Before a customer delivery-note line that carries a fee (tasa) is deleted: its fee
+        /// lines (AlbcliLinea_id_padre_tasa) are deleted from the note with it.
+        /// </summary>
+        public static void Elimina_Orden_Linea_Tasa_Albaran(int idLinea, TiendaDatos.AlbaranClienteDS ds)
+        {
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow r in new List<TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow>(ds.ERP_ALBARAN_CLIENTE_LINEAS))
+                if (r.RowState != DataRowState.Deleted && r.AlbCliLinea_Id != idLinea && r["AlbcliLinea_id_padre_tasa"] != DBNull.Value && Convert.ToInt32(r["AlbcliLinea_id_padre_tasa"]) == idLinea)
+                    r.Delete();
+        }
+
+        /// <summary>
+        /// Before a customer delivery-note line is deleted: the offer lines it gave rise to
+        /// (AlbCliLinea_oferta, AlbCliLinea_idLineaOferta = the line) are deleted with it. True
+        /// when there was one.
+        /// </summary>
+        public static bool Elimina_Orden_Linea_Oferta_Albaran(TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, TiendaDatos.AlbaranClienteDS ds)
+        {
+            if (linea.RowState == DataRowState.Deleted || linea.RowState == DataRowState.Detached) return false;
+            int id = linea.AlbCliLinea_Id;
+            bool aplicada = false;
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow r in new List<TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow>(ds.ERP_ALBARAN_CLIENTE_LINEAS))
+                if (r.RowState != DataRowState.Deleted && r != linea && r["AlbCliLinea_oferta"] != DBNull.Value && Convert.ToBoolean(r["AlbCliLinea_oferta"])
+                    && r["AlbCliLinea_idLineaOferta"] != DBNull.Value && Convert.ToInt32(r["AlbCliLinea_idLineaOferta"]) == id)
+                {
+                    r.Delete();
+                    aplicada = true;
+                }
+            return aplicada;
+        }
+
         /// <summary>Ids of every line below the given one.</summary>
         public static List<int> devuelve_hijos(int tipo, int idLinea)
         {

@@ -429,6 +429,15 @@ namespace TiendaNegocio
                     t[1] + " = @p0 AND " + t[2] + " = @p1 AND " + t[3] + " = @p2 AND Estado = 'F'", serie, num, ejercicio);
         }
 
+        /// <summary>
+        /// Frees the job material charges that went onto that delivery-note line (Linea_Doc), so
+        /// they can be invoiced again.
+        /// </summary>
+        public static void Deshacer_Enlace_Albaran_Linea(int id_linea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBR_CARGOS_MATERIALES SET Estado = NULL, Facturado = 0, Serie_Doc = NULL, Num_Doc = NULL, Ejer_Doc = NULL, Linea_Doc = NULL WHERE Linea_Doc = @p0 AND Estado = 'F'", id_linea);
+        }
+
         /// <summary>Moves the work report's charges to its customer, job and section.</summary>
         public static void CambiarUbicacionCargos(int id_parte, int cliente, int? id_obra, int? id_apartado)
         {

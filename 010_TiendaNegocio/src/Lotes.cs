@@ -104,6 +104,23 @@ namespace TiendaNegocio
         }
 
         /// <summary>The lots a supplier note line brought in.</summary>
+        /// <summary>The lots a customer note line takes out (ERP_ALB_CLI_LINEA_LOTES).</summary>
+        public static List<Lotes> Devuelve_Lotes_Linea_Alb_Cli(int idLinea)
+        {
+            List<Lotes> lotes = new List<Lotes>();
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT * FROM ERP_ALB_CLI_LINEA_LOTES WHERE LineaLote_IdLinea = @p0 ORDER BY LineaLoteId", idLinea).Rows)
+                lotes.Add(new Lotes
+                {
+                    N_Lote = Convert.ToString(r["LineaLote_NumLote"]),
+                    Cantidad = r["LineaLote_Cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(r["LineaLote_Cantidad"]),
+                    F_Caducidad = r["LineaLote_FechaCaducidad"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(r["LineaLote_FechaCaducidad"]),
+                    ubica = Convert.ToString(r["LineaLote_Ubicacion"]),
+                    cajas = r["LineaLote_Cajas"] == DBNull.Value ? 0 : Convert.ToInt32(r["LineaLote_Cajas"]),
+                    id_entrada = r["LineaLote_IdEntrada"] == DBNull.Value ? 0 : Convert.ToInt32(r["LineaLote_IdEntrada"]),
+                    id_propio = Convert.ToInt32(r["LineaLoteId"])
+                });
+            return lotes;
+        }
         public static List<Lotes> Devuelve_Lotes_Linea_Alb_Prov(int idLinea)
         {
             List<Lotes> lotes = new List<Lotes>();

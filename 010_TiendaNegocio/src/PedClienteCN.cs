@@ -69,6 +69,12 @@ namespace TiendaNegocio
                 (int)BusinessObjects.Enumerados.TipoContador.PedidoCliente, pedido.PedidoClienteSerie, pedido.PedidoClienteEjercicio.ToString(), pedido.PedidoClienteNum.GetValueOrDefault());
         }
 
+        /// <summary>The order's basket is removed: its lines (ERP_PEDIDO_CLIENTE_LINEAS), before the callers delete the order row.</summary>
+        public static void Elimina_Cesta(int idPedido)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0", idPedido);
+        }
+
         /// <summary>The delegation the order is for, 0 when none (or no such order).</summary>
         public static int Devuelve_delegacion_pedido(int iIdPedido)
         {

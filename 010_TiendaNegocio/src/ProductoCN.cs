@@ -696,6 +696,71 @@ namespace TiendaNegocio
             return series;
         }
 
+        /// <summary>
+        /// The serial numbers chosen for the breakdown components of a customer delivery-note line
+        /// (ERP_DESGLOSE_SERIE), by component product.
+        /// </summary>
+        public static Dictionary<int, List<string>> devuelve_series_desglose(int idLinea)
+        {
+            Dictionary<int, List<string>> series = new Dictionary<int, List<string>>();
+            foreach (ErpMovimientosComponentes m in devuelve_movimientos_desglose(idLinea))
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (series.ContainsKey(hijo)) continue;
+                List<string> numeros = new List<string>();
+                foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT s.prodSerie_NumSerie FROM ERP_DESGLOSE_SERIE d JOIN ERP_PRODUCTO_SERIE s ON s.prodSerie_id = d.producto_serie_fk WHERE d.id_linea_padre = @p0 AND d.id_art_desglosado = @p1",
+                    m.MovimientosComponentesIdLinea.GetValueOrDefault(), hijo).Rows)
+                    numeros.Add(Convert.ToString(r[0]));
+                if (numeros.Count > 0) series.Add(hijo, numeros);
+            }
+            return series;
+        }
+
+        /// <summary>
+        /// The lots chosen for the breakdown components of a customer delivery-note line
+        /// (ERP_DESGLOSE_LOTES), by component product.
+        /// </summary>
+        public static Dictionary<int, List<Lotes>> devuelve_lotes_desglose(int idLinea)
+        {
+            Dictionary<int, List<Lotes>> lotes = new Dictionary<int, List<Lotes>>();
+            foreach (ErpMovimientosComponentes m in devuelve_movimientos_desglose(idLinea))
+            {
+                int hijo = m.MovimientosComponentesIdHijo.GetValueOrDefault();
+                if (lotes.ContainsKey(hijo)) continue;
+                List<Lotes> lista = new List<Lotes>();
+                foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT * FROM ERP_DESGLOSE_LOTES WHERE desglose_lote_padre = @p0 ORDER BY desglose_lote_id", m.MovimientosComponentesIdLinea.GetValueOrDefault()).Rows)
+                    lista.Add(new Lotes
+                    {
+                        N_Lote = Convert.ToString(r["desglose_loteNumlote"]),
+                        Cantidad = r["desglose_lote_cantidad"] == DBNull.Value ? 0 : Convert.ToDecimal(r["desglose_lote_cantidad"]),
+                        F_Caducidad = r["desglose_lote_FechaCaducidad"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(r["desglose_lote_FechaCaducidad"]),
+                        ubica = Convert.ToString(r["desglose_lote_ubicacion"]),
+                        cajas = r["desglose_lote_cajas"] == DBNull.Value ? 0 : Convert.ToInt32(r["desglose_lote_cajas"]),
+                        id_entrada = r["desglose_lote_id_entrada"] == DBNull.Value ? 0 : Convert.ToInt32(r["desglose_lote_id_entrada"])
+                    });
+                if (lista.Count > 0) lotes.Add(hijo, lista);
+            }
+            return lotes;
+        }
+
+        /// <summary>
+        /// The serial numbers of a customer delivery-note line as the serial picker left them: a
+        /// chosen one (true) is written on the line (ERP_ALB_CLI_LINEA_SERIES) and leaves stock
+        /// (prodSerie_estado 0); one not chosen leaves the line and is in stock again (1).
+        /// </summary>
+        public static void ActualizarSeriesProductoVenta(int idLinea, Dictionary<string, bool> series)
+        {
+            if (idLinea <= 0 || series == null) return;
+            object cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT AlbCliLinea_CodArticulo FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_Id = @p0", idLinea);
+            foreach (KeyValuePair<string, bool> serie in series)
+            {
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALB_CLI_LINEA_SERIES WHERE lineaSerie_linea_fk = @p0 AND lineaSerie_numSerie = @p1", idLinea, serie.Key);
+                if (serie.Value)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_ALB_CLI_LINEA_SERIES (lineaSerie_linea_fk, lineaSerie_numSerie) VALUES (@p0, @p1)", idLinea, serie.Key);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO_SERIE SET prodSerie_estado = @p0 WHERE prodSerie_CodProducto = @p1 AND prodSerie_NumSerie = @p2", serie.Value ? 0 : 1, cod, serie.Key);
+            }
+        }
+
         private static ErpMovimientosComponentesCollection movimientos_desglose(int idLinea, int tipo)
         {
             ErpMovimientosComponentesCollection movs = new ErpMovimientosComponentesCollection();

@@ -532,7 +532,7 @@ namespace galriVik.TPV
                                 medidas_.Add(datosLinea.AlbCliLinea_Id, new Dictionary<int, Dictionary<int, decimal>>());
                                 activo_medidas = true;
                             }
-                            using (galriVik.Productos.FrmCalculoMedidas frm = new galriVik.Productos.FrmCalculoMedidas(producto.ProductoId.GetValueOrDefault(), medidas_[datosLinea.AlbCliLinea_Id]))
+                            using (galriVik.Productos.FrmCalculoMedidas frm = new galriVik.Productos.FrmCalculoMedidas(producto.ProductoId.GetValueOrDefault(), medidas_[datosLinea.AlbCliLinea_Id], -1))
                             {
                                 if (frm.ShowDialog() == DialogResult.OK)
                                 {
