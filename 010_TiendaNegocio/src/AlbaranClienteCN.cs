@@ -2191,6 +2191,81 @@ namespace TiendaNegocio
             Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
         }
 
+        /// <summary>Completes the lines pasted into the note as those priced again from the tariffs are (see Rellena_Nuevos_Datos_Desde_Tarifas).</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdAlbaran)
+        {
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdAlbaran);
+        }
+
+        /// <summary>Completes the pasted lines after their prices were taken again from the tariffs.</summary>
+        public static void Rellena_Nuevos_Datos_Portapapeles_Desde_Tarifas(int iIdAlbaran)
+        {
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdAlbaran);
+        }
+
+        /// <summary>
+        /// Lines just added to the saved note (not yet placed: no chapter order) are placed one
+        /// after another from position dPrimero, under the chapter idPadre when it is above 0;
+        /// the note is then renumbered, its chapters' totals and its VAT worked out again.
+        /// </summary>
+        private static void ColocaNuevasLineas(int iIdAlbaran, decimal dPrimero, int idPadre)
+        {
+            DataTable nuevas = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT AlbCliLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND ISNULL(AlbcliLinea_Orden_Capitulo, 0) = 0 AND AlbCliLinea_Id <> @p1 ORDER BY AlbCliLinea_Id", iIdAlbaran, idPadre);
+            decimal pos = dPrimero;
+            foreach (DataRow r in nuevas.Rows)
+            {
+                if (idPadre > 0)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbcliLinea_Orden_Capitulo = @p0, AlbcliLinea_id_padre = @p1 WHERE AlbCliLinea_Id = @p2", pos, idPadre, r[0]);
+                else
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbcliLinea_Orden_Capitulo = @p0 WHERE AlbCliLinea_Id = @p1", pos, r[0]);
+                pos++;
+            }
+            CapitulosCN.Recalcula_Capitulos_Orden(1, iIdAlbaran);
+            if (idPadre > 0) CapitulosCN.Recalcula_Capitulos_Padre(1, iIdAlbaran, idPadre);
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdAlbaran);
+        }
+
+        /// <summary>
+        /// Lines pasted from the customer's history: placed after position dOrden (under the
+        /// chapter heading idCabecera when it is above 0) and completed.
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Desde_Historial(int iIdAlbaran, decimal dOrden, int idCabecera)
+        {
+            ColocaNuevasLineas(iIdAlbaran, dOrden + 1, idCabecera);
+        }
+
+        /// <summary>The lines of a package added under its heading idCabecera, from position dPrimero, completed.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Paquete(int iIdAlbaran, decimal dPrimero, int idCabecera)
+        {
+            ColocaNuevasLineas(iIdAlbaran, dPrimero, idCabecera);
+        }
+
+        /// <summary>The machining lines added to the note, placed at the root from position dPrimero, completed.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Mecanizado(int iIdAlbaran, decimal dPrimero)
+        {
+            ColocaNuevasLineas(iIdAlbaran, dPrimero, -1);
+        }
+
+        /// <summary>
+        /// Adds the VAT to the note's lines: each line (chapters aside) that carries no VAT takes
+        /// its article's sale rate (producto_porcIvaVenta), unless the customer is VAT-exempt.
+        /// The caller works the totals out again afterwards.
+        /// </summary>
+        public static void anadeIVAalbaran(AlbaranClienteDS albaran, int iDependiente)
+        {
+            if (albaran.ERP_ALBARAN_CLIENTE.Count == 0) return;
+            if (ClienteCN.Cliente_Exento_Iva(albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_CodCliente)) return;
+            foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l in albaran.ERP_ALBARAN_CLIENTE_LINEAS)
+            {
+                if (l.RowState == DataRowState.Deleted) continue;
+                if (l["AlbcliLinea_es_capitulo"] != DBNull.Value && Convert.ToBoolean(l["AlbcliLinea_es_capitulo"])) continue;
+                if (l["AlbCliLinea_PorcIVA"] != DBNull.Value && Convert.ToDecimal(l["AlbCliLinea_PorcIVA"]) != 0) continue;
+                object iva = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_porcIvaVenta FROM ERP_PRODUCTO WHERE producto_codigo = @p0", l.AlbCliLinea_CodArticulo);
+                if (iva == null || iva == DBNull.Value) continue;
+                l.AlbCliLinea_PorcIVA = Convert.ToDecimal(iva);
+            }
+        }
+
         /// <summary>The note takes the operation type of its customer.</summary>
         public static void Actualiza_Tipo_Operacion_desde_cliente(int iIdAlbaran)
         {

@@ -132,6 +132,20 @@ namespace TiendaNegocio
             return aplicada;
         }
 
+        /// <summary>
+        /// After lines were pasted into the saved delivery note at its root: the note is
+        /// renumbered with them after position dOrdenPrevio and its chapters' totals worked out.
+        /// </summary>
+        public static void Recalcula_Nuevos_Datos_Desde_Portapapeles_Albaran(int idAlbaran, decimal dOrdenPrevio)
+        {
+            string[] c = Columnas(1);
+            decimal pos = dOrdenPrevio;
+            foreach (DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT " + c[1] + " FROM " + c[0] + " WHERE " + c[2] + " = @p0 AND ISNULL(" + c[6] + ", 0) = 0 ORDER BY " + c[1], idAlbaran).Rows)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE " + c[0] + " SET " + c[6] + " = @p0 WHERE " + c[1] + " = @p1", ++pos, r[0]);
+            Renumera(1, idAlbaran, -1, -1);
+            Recalcula_Capitulos(1, idAlbaran, -1, false);
+        }
+
         /// <summary>Ids of every line below the given one.</summary>
         public static List<int> devuelve_hijos(int tipo, int idLinea)
         {
