@@ -53,6 +53,22 @@ namespace TiendaDatos
                 return CalculoLinea.Venta(this, "AlbCliLinea_", IvaIncluido(), EmpresaData.DECIMALES, alquiler ? unidadesAlquiler : 1, porcRetencion);
             }
 
+            /// <summary>
+            /// Recalculates with the total held fixed: the price (net of the line's discount) that
+            /// gives the present total at its quantity is put back on the line, which is then
+            /// worked out again from it.
+            /// </summary>
+            public decimal RecalculaLinea_FijandoTotal()
+            {
+                decimal cantidad = Porcentaje("AlbCliLinea_Cantidad");
+                decimal dto = Porcentaje("AlbCliLinea_PorcDto");
+                if (cantidad == 0 || dto >= 100) return RecalculaLinea();
+                decimal precio = Porcentaje("AlbCliLinea_Total") / cantidad / (1 - dto / 100);
+                this["AlbCliLinea_Precio"] = precio;
+                this["AlbCliLinea_PrecioIva"] = precio * (1 + Porcentaje("AlbCliLinea_PorcIVA") / 100);
+                return RecalculaLinea();
+            }
+
             /// <summary>Recalculates the line from its price with VAT.</summary>
             public decimal RecalculaLineaPrecio()
             {

@@ -256,6 +256,12 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS ORDER BY obra_Codigo");
         }
 
+        /// <summary>The job with that code (obra_Codigo, the number the forms show).</summary>
+        public static void CargarObra(TiendaDatos.ObrasDS obras, int iCodigo)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS WHERE obra_Codigo = @p0", iCodigo);
+        }
+
         /// <summary>The jobs whose name or customer code contains the filter.</summary>
         public static void ObtenerObrasFiltro(TiendaDatos.ObrasDS obras, string sFiltro)
         {

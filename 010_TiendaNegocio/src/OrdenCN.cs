@@ -469,6 +469,25 @@ namespace TiendaNegocio
             return consumo_piezas(l, sCodArticulo);
         }
 
+        /// <summary>
+        /// Quantity of the article taken by an order's consumption (pieces of a measure), less
+        /// the remnants given back (sobrantes, may be null); the article is that of the first
+        /// consumption when sCodArticulo is null.
+        /// </summary>
+        public static decimal salida_consumo(ErpConsumoSubOrdenCollection consumos, ErpConsumoSubOrdenCollection sobrantes, string sCodArticulo)
+        {
+            List<KeyValuePair<int, int>> l = new List<KeyValuePair<int, int>>();
+            foreach (ErpConsumoSubOrden c in consumos)
+            {
+                if (sCodArticulo == null) sCodArticulo = c.CodArticulo;
+                l.Add(new KeyValuePair<int, int>(c.Cantidad.GetValueOrDefault(), c.ConsumoPieza ?? c.MedidaPieza.GetValueOrDefault()));
+            }
+            if (sobrantes != null)
+                foreach (ErpConsumoSubOrden c in sobrantes)
+                    l.Add(new KeyValuePair<int, int>(-c.Cantidad.GetValueOrDefault(), c.MedidaPieza.GetValueOrDefault()));
+            return sCodArticulo == null ? 0 : consumo_piezas(l, sCodArticulo);
+        }
+
         /// <summary>Quantity of the article counted by the pieces of an inventory line.</summary>
         public static decimal salida_consumo(ErpPiezasInventarioCollection piezas, string sCodArticulo)
         {

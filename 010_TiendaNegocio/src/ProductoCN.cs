@@ -1386,6 +1386,37 @@ namespace TiendaNegocio
             return p != null && p.ProductoMecanizado.GetValueOrDefault();
         }
 
+        /// <summary>Puts the price, price with VAT and discount of the tariff sCodTarifa (as modo asks) on a delivery-note line, and works it out again.</summary>
+        public static void CambioTarifaAlbaranCliente(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodTarifa, TarifasCN.ModoTarifa modo)
+        {
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            string almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? "" : Convert.ToString(linea["AlbCliLinea_CodAlmacen"]);
+            TarifaPreciosCN.DamePrecioTarifa((sCodProducto ?? "").Trim(), sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["AlbCliLinea_CodTarifa"] = sCodTarifa ?? "";
+            linea["AlbCliLinea_Precio"] = precio;
+            linea["AlbCliLinea_PrecioIva"] = precioIva;
+            linea["AlbCliLinea_PorcDto"] = dto;
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>CambioTarifaAlbaranCliente for a line cut from a remnant (idRetal): the remnant sells at its product's tariff.</summary>
+        public static void CambioTarifaAlbaranClienteRetal(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodTarifa, TarifasCN.ModoTarifa modo, int idRetal)
+        {
+            CambioTarifaAlbaranCliente(sCodProducto, linea, sCodTarifa, modo);
+        }
+
+        /// <summary>Puts the price, price with VAT and discount of the tariff sCodTarifa on an order line cut from a remnant (idRetal, sold at its product's tariff), and works it out again.</summary>
+        public static void CambioTarifaPedClienteRetal(string sCodProducto, TiendaDatos.PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow linea, string sCodTarifa, TarifasCN.ModoTarifa modo, int idRetal)
+        {
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            string almacen = linea.IsNull("PedCliLinea_CodAlmacen") ? "" : Convert.ToString(linea["PedCliLinea_CodAlmacen"]);
+            TarifaPreciosCN.DamePrecioTarifa((sCodProducto ?? "").Trim(), sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["PedCliLinea_Precio"] = precio;
+            linea["PedCliLinea_PrecioIva"] = precioIva;
+            linea["PedCliLinea_PorcDto"] = dto;
+            linea.RecalculaLinea(false, 1);
+        }
+
         /// <summary>
         /// Fills a delivery-note line from the product typed, in the warehouse sCodAlmacen, with
         /// the price of the customer's tariff sCodTarifa as modo asks (see InsertaDatosEnAlbaranClienteTPV).

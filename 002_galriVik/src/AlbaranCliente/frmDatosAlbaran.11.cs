@@ -211,7 +211,7 @@ namespace galriVik.AlbaranCliente
                         string nom = "";
                         // The selector returns the internal branch id. The code and name shown are
                         // looked up from it.
-                        Delegaciones.Devuelve_info_delegacion(int.Parse(qNumCodigo),ref cod,ref nom);
+                        TiendaNegocio.Delegaciones.Devuelve_info_delegacion(int.Parse(qNumCodigo),ref cod,ref nom);
                         internodelega.Text = qNumCodigo;
                         coddelega.Text = cod;
                         nomdelega.Text = nom;

@@ -91,7 +91,7 @@ namespace galriVik.AlbaranCliente
                         erpALCL.LoadByPrimaryKey(idlin);
 
                         bool error = false;
-                        decimal totalVenta = TiendaNegocio.AlbaranClienteCN.calcular_total_venta_sobre_beneficio(row, erpALCL.AlbCliLineaPrecioCosto ?? 0, porcentaje, ref error);
+                        decimal totalVenta = TiendaNegocio.AlbaranClienteCN.calcular_total_venta_sobre_beneficio(row, erpALCL.AlbCliLineaPrecioCosto ?? 0, porcentaje, out error);
                         if (error)
                         {
                             decimal divisor = 1 - row.AlbCliLinea_PorcDto / 100;
