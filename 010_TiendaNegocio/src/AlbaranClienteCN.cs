@@ -2191,6 +2191,29 @@ namespace TiendaNegocio
             Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
         }
 
+        /// <summary>
+        /// Completes a line just saved from the line form: its average cost, withholding
+        /// (percentage and amount), warehouse name, rental units, parcel, its place in the chapter
+        /// tree (parent idPadre, position dOrden) and its VAT amounts; the note is renumbered with
+        /// the line at that position, its chapters' totals and its VAT summary worked out again.
+        /// Returns the line's id.
+        /// </summary>
+        public static int Rellena_Nuevos_Datos_Linea_Albaran_Nueva(int iIdLinea, int iIdAlbaran, string sCodArticulo, decimal dCostoMedio, decimal dPorcRet, decimal dImpRet,
+            string sCodAlmacen, decimal dUnidadesAlquiler, int idPadre, decimal dOrden, int iBulto)
+        {
+            if (iIdLinea <= 0) return -1;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbCliLinea_CostoMedio = @p1, AlbCliLinea_PorcentRet = @p2, AlbCliLinea_ImpRetencion = @p3, " +
+                "AlbCliLinea_AlmacenNombre = (SELECT almacen_nombre FROM ERP_ALMACEN WHERE almacen_codigo = @p4), AlbcliLinea_Undes_Alquiler = @p5, " +
+                "AlbcliLinea_id_padre = @p6, AlbcliLinea_Orden_Capitulo = @p7, albclilinea_bulto = @p8, " +
+                "AlbCliLinea_CuotaIvaTotal = ROUND(ISNULL(AlbCliLinea_Total, 0) * ISNULL(AlbCliLinea_PorcIVA, 0) / 100, 2), " +
+                "AlbCliLinea_TotalIva = ROUND(ISNULL(AlbCliLinea_Total, 0) * (1 + ISNULL(AlbCliLinea_PorcIVA, 0) / 100), 2) - @p3 WHERE AlbCliLinea_Id = @p0",
+                iIdLinea, dCostoMedio, dPorcRet, dImpRet, sCodAlmacen ?? "", dUnidadesAlquiler, Math.Max(0, idPadre), dOrden, iBulto);
+            CapitulosCN.Recalcula_Orden_Nodo(1, iIdLinea);
+            Actualiza_Info_Iva_Cabecera(iIdAlbaran, false);
+            return iIdLinea;
+        }
+
         /// <summary>Completes the lines pasted into the note as those priced again from the tariffs are (see Rellena_Nuevos_Datos_Desde_Tarifas).</summary>
         public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdAlbaran)
         {
