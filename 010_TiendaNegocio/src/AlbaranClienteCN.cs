@@ -1539,6 +1539,47 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>
+        /// Puts an energy surcharge line taken out of the note (CapitulosCN.Elimina_Orden_Linea_Energetica_Albaran)
+        /// back at the root of the note at position dOrden, which then moves on one. Returns the
+        /// new line's id, -1 when it could not be written.
+        /// </summary>
+        private static int Recargo_Electrico(ErpAlbaranClienteLineas original, ref decimal dOrden)
+        {
+            try
+            {
+                ErpAlbaranClienteLineasCollection col = new ErpAlbaranClienteLineasCollection();
+                ErpAlbaranClienteLineas linea = col.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna.IndexOf("rowversion", StringComparison.OrdinalIgnoreCase) < 0)
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                linea.AlbcliLineaIdPadre = 0;
+                linea.AlbcliLineaOrdenCapitulo = dOrden;
+                col.Save();
+                dOrden++;
+                return linea.AlbCliLineaId.GetValueOrDefault(-1);
+            }
+            catch
+            {
+                return -1;
+            }
+        }
+
+        /// <summary>The fixed energy surcharge line back at position dOrden (see Recargo_Electrico).</summary>
+        public static int Recargo_Electrico_Fijo(ErpAlbaranClienteLineas linea, ref decimal dOrden)
+        {
+            return Recargo_Electrico(linea, ref dOrden);
+        }
+
+        /// <summary>The sheet's energy surcharge line back at position dOrden (see Recargo_Electrico).</summary>
+        public static int Recargo_Electrico_Hoja(ErpAlbaranClienteLineas linea, ref decimal dOrden)
+        {
+            return Recargo_Electrico(linea, ref dOrden);
+        }
+
         /// <summary>The order a new line of the note takes: after its last line.</summary>
         public static decimal devuelve_siguiente_order(int iIdAlbaran)
         {

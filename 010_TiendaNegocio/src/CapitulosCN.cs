@@ -146,6 +146,30 @@ namespace TiendaNegocio
             Recalcula_Capitulos(1, idAlbaran, -1, false);
         }
 
+        /// <summary>
+        /// Takes the energy surcharge lines out of the delivery note (lines of a product of energy
+        /// type 3, the fixed one, "Fija", or 4, the one on the sheet, "Hoja"), so they can go back
+        /// at the end of the note: the rows are deleted from ds (the caller saves), and the lines
+        /// as they were stored are returned by kind.
+        /// </summary>
+        public static Dictionary<string, BusinessObjects.ErpAlbaranClienteLineas> Elimina_Orden_Linea_Energetica_Albaran(TiendaDatos.AlbaranClienteDS ds)
+        {
+            Dictionary<string, BusinessObjects.ErpAlbaranClienteLineas> res = new Dictionary<string, BusinessObjects.ErpAlbaranClienteLineas>();
+            foreach (TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow r in new List<TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow>(ds.ERP_ALBARAN_CLIENTE_LINEAS))
+            {
+                if (r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Added || r.RowState == DataRowState.Detached) continue;
+                object tipo = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_tipo_energetico FROM ERP_PRODUCTO WHERE producto_codigo = @p0", r.AlbCliLinea_CodArticulo);
+                int t = tipo == null || tipo == DBNull.Value ? 0 : Convert.ToInt32(tipo);
+                string clave = t == 3 ? "Fija" : t == 4 ? "Hoja" : null;
+                if (clave == null || res.ContainsKey(clave)) continue;
+                BusinessObjects.ErpAlbaranClienteLineas linea = new BusinessObjects.ErpAlbaranClienteLineas();
+                if (!linea.LoadByPrimaryKey(r.AlbCliLinea_Id)) continue;
+                res.Add(clave, linea);
+                r.Delete();
+            }
+            return res;
+        }
+
         /// <summary>Ids of every line below the given one.</summary>
         public static List<int> devuelve_hijos(int tipo, int idLinea)
         {

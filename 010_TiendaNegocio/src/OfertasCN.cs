@@ -40,6 +40,46 @@ namespace TiendaNegocio
                 sCodArticulo, sAlmacen ?? "", DateTime.Today);
         }
 
+        /// <summary>
+        /// The gift offer of a saved delivery-note line: when its article has an offer with a gift
+        /// (oferta_codRegalo) in force on that date in its warehouse, every oferta_cantVenta units
+        /// sold give oferta_cantRegalo units of the gift, written as a line at price 0 (marked
+        /// AlbCliLinea_oferta, AlbCliLinea_idLineaOferta the line) right after the line, in its
+        /// chapter, at position dOrden + 1 (dOrden moves on). The line's earlier gift lines go
+        /// first. The new line's id is added to lineasActualizadas and returned; -1 when none.
+        /// </summary>
+        public static int Aplica_Ofertas(AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, DateTime fecha, ref decimal dOrden, List<int> lineasActualizadas)
+        {
+            if (linea == null || linea.RowState == DataRowState.Deleted || linea.RowState == DataRowState.Detached || linea.AlbCliLinea_Id <= 0) return -1;
+            int id = linea.AlbCliLinea_Id;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_idLineaOferta = @p0 AND AlbCliLinea_oferta = 1 AND AlbCliLinea_Id <> @p0", id);
+            string almacen = linea.IsNull("AlbCliLinea_CodAlmacen") ? "" : Convert.ToString(linea["AlbCliLinea_CodAlmacen"]);
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT TOP 1 oferta_codRegalo, oferta_cantVenta, oferta_cantRegalo, oferta_descripcion FROM ERP_OFERTAS WHERE oferta_codVenta = @p0 AND ISNULL(oferta_codRegalo, '') <> '' AND ISNULL(oferta_cantVenta, 0) > 0 " +
+                "AND (oferta_almacen IS NULL OR oferta_almacen = '' OR oferta_almacen = @p1) AND oferta_finicio <= @p2 AND (oferta_ffin IS NULL OR oferta_ffin >= @p2) ORDER BY oferta_finicio DESC, oferta_id DESC",
+                linea.AlbCliLinea_CodArticulo, almacen, fecha.Date);
+            if (t.Rows.Count == 0) return -1;
+            decimal cantVenta = Convert.ToDecimal(t.Rows[0]["oferta_cantVenta"]);
+            decimal cantRegalo = t.Rows[0]["oferta_cantRegalo"] == DBNull.Value ? 0 : Convert.ToDecimal(t.Rows[0]["oferta_cantRegalo"]);
+            decimal regalo = Math.Floor(linea.AlbCliLinea_Cantidad / cantVenta) * cantRegalo;
+            if (regalo <= 0) return -1;
+            string codRegalo = Convert.ToString(t.Rows[0]["oferta_codRegalo"]);
+            object descripcion = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_descripcion FROM ERP_PRODUCTO WHERE producto_codigo = @p0", codRegalo);
+            dOrden++;
+            object nuevo = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_prodDescripcion, AlbCliLinea_CodAlmacen, AlbCliLinea_Cantidad, " +
+                "AlbCliLinea_Precio, AlbCliLinea_PrecioIva, AlbCliLinea_PorcDto, AlbCliLinea_Total, AlbCliLinea_TotalIva, AlbCliLinea_CuotaIvaTotal, AlbCliLinea_PorcIVA, " +
+                "AlbCliLinea_oferta, AlbCliLinea_idLineaOferta, AlbcliLinea_id_padre, AlbcliLinea_Orden_Capitulo, AlbcliLinea_es_capitulo) " +
+                "VALUES (@p0, @p1, @p2, @p3, @p4, 0, 0, 0, 0, 0, 0, @p5, 1, @p6, @p7, @p8, 0); SELECT CAST(SCOPE_IDENTITY() AS int)",
+                linea.AlbCliLinea_albaran_fk, codRegalo, descripcion == null ? t.Rows[0]["oferta_descripcion"] : descripcion, almacen, regalo,
+                linea.IsNull("AlbCliLinea_PorcIVA") ? 0 : linea.AlbCliLinea_PorcIVA, id,
+                linea.IsNull("AlbcliLinea_id_padre") ? 0 : linea["AlbcliLinea_id_padre"], dOrden);
+            if (nuevo == null || nuevo == DBNull.Value) return -1;
+            int idNuevo = Convert.ToInt32(nuevo);
+            if (lineasActualizadas != null) lineasActualizadas.Add(idNuevo);
+            return idNuevo;
+        }
+
         /// <summary>True when the product has an offer running on fecha for the store (or for every store).</summary>
         public static bool EstaEnOferta(string sCodArticulo, DateTime fecha, string sAlmacen)
         {
