@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using TiendaComun;
 using TiendaDatos;
@@ -97,6 +98,98 @@ namespace TiendaNegocio
                 albaran.ERP_ALBARAN_CLIENTE_LINEAS.Rows.Add(linea);
             }
             return albaran;
+        }
+
+        /// <summary>
+        /// A new delivery note (not yet saved) serving customer orders: the first order's customer,
+        /// payment and other data in the header (each pedidoCliente_ column to its albaranCliente_
+        /// twin), in the series and on the date of datos ("Serie", "Fecha"; numbered on save), and
+        /// for every order line with a quantity received (PedCliLinea_Recibido, set by the caller)
+        /// a line with that quantity, tied to its order line (AlbCliLinea_PedidoLinea_Id).
+        /// lineaPedido gets each note line's id to its order line's id. restoServir (the measures
+        /// still to serve of measured lines) is not needed: the received quantity is served.
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosAlbaranPedido(List<int> idsPedidos, Dictionary<string, string> datos, ref Dictionary<int, int> lineaPedido,
+            Dictionary<int, Dictionary<string, decimal>> restoServir, int iDependiente)
+        {
+            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            if (lineaPedido == null) lineaPedido = new Dictionary<int, int>();
+            if (idsPedidos == null || idsPedidos.Count == 0) return albaran;
+            DateTime fecha;
+            string sFecha, sSerie;
+            if (datos == null || !datos.TryGetValue("Fecha", out sFecha) || !DateTime.TryParse(sFecha, out fecha)) fecha = DateTime.Today;
+            if (datos == null || !datos.TryGetValue("Serie", out sSerie) || string.IsNullOrEmpty(sSerie)) sSerie = SeriesData.SERIEALBCLI;
+
+            string[] propias = { "Id", "Num", "RowVersion", "Fecha", "Ejercicio", "Periodo", "Serie", "falta", "fmodifica", "statusFacturado",
+                "serieFactura", "numeroFactura", "FechaFactura", "facturaEjercicio", "facturaPeriodo", "factura_fk", "arqueado", "traspasado", "Pendiente",
+                "BaseImp", "IVA", "RE", "Importe", "totalCobrar" };
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera = null;
+            decimal orden = 1;
+            foreach (int idPedido in idsPedidos)
+            {
+                PedClienteDS pedido = new PedClienteDS();
+                PedClienteCN.CargarPedido(pedido, idPedido, true);
+                PedClienteCN.CargarLineasPedido(pedido, idPedido, false);
+                if (pedido.ERP_PEDIDO_CLIENTE.Count == 0) continue;
+                if (cabecera == null)
+                {
+                    cabecera = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+                    Copia(pedido.ERP_PEDIDO_CLIENTE[0], "pedidoCliente_", cabecera, "albaranCliente_", propias);
+                    cabecera.albaranCliente_Serie = sSerie;
+                    cabecera.albaranCliente_Fecha = fecha;
+                    cabecera.albaranCliente_Ejercicio = fecha.Year.ToString();
+                    Pon(cabecera, "albaranCliente_Periodo", Funciones.CapturarPeriodo(fecha));
+                    Pon(cabecera, "albaranCliente_statusFacturado", 0);
+                    Pon(cabecera, "albaranCliente_Activo", true);
+                    albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cabecera);
+                }
+                foreach (PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l in pedido.ERP_PEDIDO_CLIENTE_LINEAS)
+                {
+                    decimal recibido = l.IsNull("PedCliLinea_Recibido") ? 0 : Convert.ToDecimal(l["PedCliLinea_Recibido"]);
+                    if (recibido == 0) continue;
+                    AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                    Copia(l, "PedCliLinea_", linea, "AlbCliLinea_", new[] { "Id", "albaran_fk", "pedido_fk", "movimiento_fk", "Recibido", "PdteRecibir", "orden" });
+                    linea.AlbCliLinea_albaran_fk = cabecera.albaranCliente_Id;
+                    linea.AlbCliLinea_Cantidad = recibido;
+                    Pon(linea, "AlbCliLinea_PedidoLinea_Id", l.PedCliLinea_Id);
+                    Pon(linea, "AlbCliLinea_orden", orden++);
+                    linea.RecalculaLinea();
+                    albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+                    lineaPedido[linea.AlbCliLinea_Id] = l.PedCliLinea_Id;
+                }
+            }
+            return albaran;
+        }
+
+        /// <summary>
+        /// Makes and saves the delivery note of a whole customer order (the queued job of the
+        /// order daemon): everything still pending on the order is served, in the series sSerie
+        /// (the job's extra parameter; the default note series when empty), dated today. The
+        /// order's lines get their served quantities again. Returns the note's id, -1 when nothing
+        /// was left to serve.
+        /// </summary>
+        public static int genera_albaran_desde_pedido(int iIdPedido, string sSerie, int iDependiente)
+        {
+            PedClienteDS pedido = new PedClienteDS();
+            PedClienteCN.CargarPedido(pedido, iIdPedido, true);
+            PedClienteCN.CargarLineasPedido(pedido, iIdPedido, false);
+            if (pedido.ERP_PEDIDO_CLIENTE.Count == 0) return -1;
+            foreach (PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l in pedido.ERP_PEDIDO_CLIENTE_LINEAS)
+                l["PedCliLinea_Recibido"] = l.IsNull("PedCliLinea_PdteRecibir") ? 0 : l["PedCliLinea_PdteRecibir"];
+            PedClienteCN.ActualizarDatos(pedido, true);
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos["Serie"] = string.IsNullOrEmpty(sSerie) ? SeriesData.SERIEALBCLI : sSerie;
+            datos["Fecha"] = DateTime.Today.ToString();
+            datos["Dependiente"] = iDependiente.ToString();
+            Dictionary<int, int> lineas = new Dictionary<int, int>();
+            AlbaranClienteDS albaran = GeneraDatosAlbaranPedido(new List<int> { iIdPedido }, datos, ref lineas, null, iDependiente);
+            if (albaran.ERP_ALBARAN_CLIENTE.Count == 0 || albaran.ERP_ALBARAN_CLIENTE_LINEAS.Count == 0) return -1;
+            ActualizarDatos(albaran, iDependiente);
+            int id = albaran.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PEDIDO_ALBARAN_CLIENTe (pedCliente_fk, albCliente_fk) VALUES (@p0, @p1)", iIdPedido, id);
+            Actualiza_Info_Iva_Cabecera(id, false);
+            Actualiza_lineas_albaran_generado(id);
+            return id;
         }
 
         /// <summary>Copies each column of origen named prefijo+X into destino's prefijoDestino+X (any case), but the ones left out.</summary>

@@ -377,6 +377,12 @@ namespace TiendaNegocio
                 && p.ProductoDimensionAncho.GetValueOrDefault() > 0 && p.ProductoDimensionLargo.GetValueOrDefault() > 0;
         }
 
+        /// <summary>A delivery-note line's sub-order is ready as a delivery document's is (see comprueba_estado_sub_orden_documento_entrega).</summary>
+        public static bool comprueba_estado_sub_orden(ErpSubOrdenTrabajo suborden, ErpConsumoSubOrdenCollection consumo, ref string sMensaje)
+        {
+            return comprueba_estado_sub_orden_documento_entrega(suborden, consumo, ref sMensaje);
+        }
+
         /// <summary>
         /// A delivery document's sub-order is ready when every consumption row that takes pieces
         /// has its package; otherwise sMensaje names the measures still without one.
