@@ -2308,7 +2308,7 @@ namespace TiendaNegocio
         }
 
         /// <summary>The sale total that gives the profit percentage over the cost; correcto false when it cannot (no cost, or a 100 % margin).</summary>
-        private static decimal TotalSobreBeneficio(decimal costoLinea, decimal costoMedio, decimal beneficio, out bool correcto)
+        internal static decimal TotalSobreBeneficio(decimal costoLinea, decimal costoMedio, decimal beneficio, out bool correcto)
         {
             bool sobreCostoLinea, recargo;
             ModoBeneficio(out sobreCostoLinea, out recargo);
@@ -2321,7 +2321,7 @@ namespace TiendaNegocio
         }
 
         /// <summary>The profit percentage of a sale total over the cost (0 when there is no cost or no total).</summary>
-        private static decimal BeneficioDeTotal(decimal total, decimal costoLinea, decimal costoMedio)
+        internal static decimal BeneficioDeTotal(decimal total, decimal costoLinea, decimal costoMedio)
         {
             bool sobreCostoLinea, recargo;
             ModoBeneficio(out sobreCostoLinea, out recargo);

@@ -113,6 +113,13 @@ namespace TiendaNegocio
             return res;
         }
 
+        /// <summary>Adds to hijos the ids of every quote line below iId (a chapter deleted with its subtree).</summary>
+        public static void obten_nodo_hijo_presupuesto(int iId, ref List<int> hijos)
+        {
+            foreach (int h in devuelve_hijos(0, iId))
+                if (!hijos.Contains(h)) hijos.Add(h);
+        }
+
         /// <summary>
         /// Renumbers the document: brothers get positions 1, 2, 3 … in their present order, and
         /// the global order follows the tree depth first. True when anything changed.

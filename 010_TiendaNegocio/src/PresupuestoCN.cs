@@ -436,5 +436,73 @@ namespace TiendaNegocio
             if (!comparar_costo) return 0;
             return EmpresaData.TIPOGANACIA ? costo * (1m + porcentaje / 100m) : costo / (1m - porcentaje / 100m);
         }
+
+        /// <summary>The quote line total that gives the profit percentage (cambio false when it cannot be worked out).</summary>
+        public static decimal calcular_total_venta_sobre_beneficio(PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, decimal precio_compra_medio, decimal beneficio, out bool cambio)
+        {
+            return calcular_total_venta_sobre_beneficio_retal(linea, precio_compra_medio, beneficio, out cambio, linea.PresLinea_Cantidad);
+        }
+
+        /// <summary>As calcular_total_venta_sobre_beneficio for a remnant or rental line, whose quantity is given (units times rental units).</summary>
+        public static decimal calcular_total_venta_sobre_beneficio_retal(PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, decimal precio_compra_medio, decimal beneficio, out bool cambio, decimal cantidad)
+        {
+            if (linea.PresLinea_CodArticulo == EmpresaData.CODIGOCAPITULO) { cambio = false; return 0; }
+            decimal costo = linea.IsNull("preslinea_costo") ? 0 : linea.preslinea_costo;
+            return AlbaranClienteCN.TotalSobreBeneficio(costo * cantidad, precio_compra_medio * cantidad, beneficio, out cambio);
+        }
+
+        /// <summary>The quote line's profit percentage over its cost.</summary>
+        public static decimal calcular_porcentaje_beneficio_linea(PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, decimal precio_compra_medio)
+        {
+            return calcular_porcentaje_beneficio_linea_Retal(linea, precio_compra_medio, linea.PresLinea_Cantidad);
+        }
+
+        /// <summary>As calcular_porcentaje_beneficio_linea for a remnant or rental line, whose quantity is given.</summary>
+        public static decimal calcular_porcentaje_beneficio_linea_Retal(PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, decimal precio_compra_medio, decimal cantidad)
+        {
+            decimal costo = linea.IsNull("preslinea_costo") ? 0 : linea.preslinea_costo;
+            decimal total = linea.IsNull("PresLinea_Total") ? 0 : linea.PresLinea_Total;
+            return AlbaranClienteCN.BeneficioDeTotal(total, costo * cantidad, precio_compra_medio * cantidad);
+        }
+
+        /// <summary>The stored quote line's profit percentage over its cost (0 when it does not exist).</summary>
+        public static decimal Obterner_porcentaje_beneficio_linea(int iIdLinea)
+        {
+            ErpPresupuestoLineas l = new ErpPresupuestoLineas();
+            if (!l.LoadByPrimaryKey(iIdLinea)) return 0;
+            decimal cantidad = l.PresLineaCantidad.GetValueOrDefault();
+            return AlbaranClienteCN.BeneficioDeTotal(l.PresLineaTotal.GetValueOrDefault(), l.PreslineaCosto.GetValueOrDefault() * cantidad, l.PresLineaCostoMedio.GetValueOrDefault() * cantidad);
+        }
+
+        /// <summary>Deletes the measurements recorded for a quote line (kind 2).</summary>
+        public static void elimina_datos_medida(int iIdLinea)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_LINEADOC_MEDIDA WHERE lineamedida_lineadoc = @p0 AND lineamedida_tipo = 2", iIdLinea);
+        }
+
+        /// <summary>
+        /// Stores the measures of a quote line: its measure details (ERP_LINEADOC_MEDIDA, kind 2,
+        /// detail → multiple → quantity) replace those it had, the remnant it was cut from
+        /// (idRetal, -1 none) and, when given, its cutting measures (unidades, medida1-3, libre).
+        /// </summary>
+        public static void rellena_datos_medida(int iIdLinea, int idRetal, Dictionary<int, Dictionary<int, decimal>> medidas, Dictionary<string, decimal> medidasCorte)
+        {
+            elimina_datos_medida(iIdLinea);
+            if (medidas != null)
+                foreach (KeyValuePair<int, Dictionary<int, decimal>> det in medidas)
+                    foreach (KeyValuePair<int, decimal> m in det.Value)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_LINEADOC_MEDIDA (lineamedida_detallemedidafk, lineamedida_lineadoc, lineamedida_cantidad, lineamedida_multiplo, lineamedida_tipo) VALUES (@p0, @p1, @p2, @p3, 2)",
+                            det.Key, iIdLinea, m.Value, m.Key);
+            if (idRetal != -1)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_retal = @p1 WHERE PresLinea_Id = @p0", iIdLinea, idRetal);
+            if (medidasCorte != null)
+            {
+                Func<string, decimal> v = k => medidasCorte.ContainsKey(k) ? medidasCorte[k] : 0;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_unidades_piezas = @p1, Preslinea_medida1 = @p2, Preslinea_medida2 = @p3, Preslinea_medida3 = @p4, Preslinea_libre = @p5 WHERE PresLinea_Id = @p0",
+                    iIdLinea, v("unidades"), v("medida1"), v("medida2"), v("medida3"), v("libre"));
+            }
+        }
     }
 }

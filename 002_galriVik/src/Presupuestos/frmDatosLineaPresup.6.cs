@@ -252,9 +252,9 @@ namespace galriVik.Presupuestos
 				bool sobre_benefiocio = false;
 				decimal t=0;
 				if(!alquiler && !retal)
-				 t = PresupuestoCN.calcular_total_venta_sobre_beneficio(row, precio_compra_medio, Convert.ToDecimal(editmargen.Value), ref sobre_benefiocio);
+				 t = PresupuestoCN.calcular_total_venta_sobre_beneficio(row, precio_compra_medio, Convert.ToDecimal(editmargen.Value), out sobre_benefiocio);
 				else
-				 t = PresupuestoCN.calcular_total_venta_sobre_beneficio_retal(row, precio_compra_medio, Convert.ToDecimal(editmargen.Value), ref sobre_benefiocio, Convert.ToDecimal(edit_unides_alquiler.Text) * row.PresLinea_Cantidad);
+				 t = PresupuestoCN.calcular_total_venta_sobre_beneficio_retal(row, precio_compra_medio, Convert.ToDecimal(editmargen.Value), out sobre_benefiocio, Convert.ToDecimal(edit_unides_alquiler.Text) * row.PresLinea_Cantidad);
 				if (sobre_benefiocio)
 				{
 					decimal cantidad = row.PresLinea_Cantidad;

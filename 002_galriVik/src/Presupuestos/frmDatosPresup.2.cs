@@ -36,7 +36,7 @@ namespace galriVik.Presupuestos
         string ejeralba = "";
         private Dictionary<int, bool> expandedNodes = new Dictionary<int, bool>();
         int numalba = -1;
-        bool trinfinity = KeyData.Trinfinity;
+        bool trinfinity = ControlFormulario.KeyData.Trinfinity;
         bool edicion_en_rejilla = false;
         bool es_nueva_linea = false;
         bool dentro_de_rejilla = false;

@@ -35,13 +35,13 @@ namespace galriVik.Presupuestos
                 if (!madera)
                 {
                     if (ClienteCN.Es_Contado(presupuesto_CodClienteTextBox.Text.Trim()))
-                        negocio = CRM.devuelve_negocio_x_codigo(int.Parse(edtnegocio.Text));
+                        negocio = TiendaNegocio.CRM.devuelve_negocio_x_codigo(int.Parse(edtnegocio.Text));
                     else
-                        negocio = CRM.devuelve_negocio_x_codigo_x_cliente(int.Parse(edtnegocio.Text), presupuesto_CodClienteTextBox.Text.Trim());
+                        negocio = TiendaNegocio.CRM.devuelve_negocio_x_codigo_x_cliente(int.Parse(edtnegocio.Text), presupuesto_CodClienteTextBox.Text.Trim());
                 }
                 else
-                    negocio = CRM.devuelve_negocio_x_codigo_x_cliente(int.Parse(edtnegocio.Text), presupuesto_CodClienteTextBox.Text.Trim());
-                if (negocio != null)
+                    negocio = TiendaNegocio.CRM.devuelve_negocio_x_codigo_x_cliente(int.Parse(edtnegocio.Text), presupuesto_CodClienteTextBox.Text.Trim());
+                if (negocio.Id != null)
                 {
                     edfnombrenegocio.Text = negocio.Descripcion;
                     lblidnegocio.Text = negocio.Id.GetValueOrDefault().ToString();
@@ -222,8 +222,8 @@ namespace galriVik.Presupuestos
         {
             bool resul = false;
             string errores = "";
-            object result = TiendaNegocio.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, "ERP_PRESUPUESTO",
-                "presupuesto_Id", " presupuesto_Id=" + idpresup.ToString() + " And presupuesto_firma is null", ref errores);
+            object result = BusinessObjects.DBHelperBusiness.Ejecuta_Consulta_estandar(TiendaComun.UsuarioData.Empresa, "ERP_PRESUPUESTO",
+                "presupuesto_Id", " presupuesto_Id=" + idpresup.ToString() + " And presupuesto_firma is null", out errores);
             resul = !(result is Int32);
             return resul;
         }

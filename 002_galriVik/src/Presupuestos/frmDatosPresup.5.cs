@@ -124,7 +124,7 @@ namespace galriVik.Presupuestos
                                     decimal porc_bene = PresupuestoCN.Obterner_porcentaje_beneficio_linea(linea.PresLinea_Id);
                                     // The callee receives inc_costo by ref and may clear it, and
                                     // when it does the line price is left as it is.
-                                    decimal safeVenta = PresupuestoCN.calcular_total_venta_sobre_beneficio(linea, costoMedio_, porc_bene, ref inc_costo);
+                                    decimal safeVenta = PresupuestoCN.calcular_total_venta_sobre_beneficio(linea, costoMedio_, porc_bene, out inc_costo);
                                     if (inc_costo)
                                     {
                                         // Fraction of the price that remains after the line
