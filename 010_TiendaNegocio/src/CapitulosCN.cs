@@ -113,6 +113,40 @@ namespace TiendaNegocio
             return res;
         }
 
+        /// <summary>
+        /// Before a quote line that carries a fee (tasa) is deleted or changed: its fee lines
+        /// (Preslinea_id_padre_tasa) are deleted from the quote with it. True when there was one.
+        /// </summary>
+        public static bool Elimina_Orden_Linea_Tasa_Presupuesto(int idLinea, TiendaDatos.PresupuestoDS ds)
+        {
+            bool borrada = false;
+            foreach (TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow r in new List<TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow>(ds.ERP_PRESUPUESTO_LINEAS))
+                if (r.RowState != DataRowState.Deleted && r.PresLinea_Id != idLinea && r["Preslinea_id_padre_tasa"] != DBNull.Value && Convert.ToInt32(r["Preslinea_id_padre_tasa"]) == idLinea)
+                {
+                    r.Delete();
+                    borrada = true;
+                }
+            return borrada;
+        }
+
+        /// <summary>
+        /// Before a quote line is deleted or changed: the offer lines it gave rise to
+        /// (preslinea_oferta, PresLinea_idLineaOferta = the line) are deleted with it. True when
+        /// there was one.
+        /// </summary>
+        public static bool Elimina_Orden_Linea_Oferta_Presupuesto(int idLinea, TiendaDatos.PresupuestoDS ds)
+        {
+            bool aplicada = false;
+            foreach (TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow r in new List<TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow>(ds.ERP_PRESUPUESTO_LINEAS))
+                if (r.RowState != DataRowState.Deleted && r.PresLinea_Id != idLinea && r["preslinea_oferta"] != DBNull.Value && Convert.ToBoolean(r["preslinea_oferta"])
+                    && r["PresLinea_idLineaOferta"] != DBNull.Value && Convert.ToInt32(r["PresLinea_idLineaOferta"]) == idLinea)
+                {
+                    r.Delete();
+                    aplicada = true;
+                }
+            return aplicada;
+        }
+
         /// <summary>Adds to hijos the ids of every quote line below iId (a chapter deleted with its subtree).</summary>
         public static void obten_nodo_hijo_presupuesto(int iId, ref List<int> hijos)
         {

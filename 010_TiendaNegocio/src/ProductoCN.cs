@@ -1428,6 +1428,114 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_PIEZAS_PRESUPUESTO WHERE pre_linea_fk = @p0", iIdLinea);
         }
 
+        /// <summary>Puts the price, price with VAT and discount of the tariff sCodTarifa (as modo asks) on a quote line, and its totals.</summary>
+        public static void CambioTarifa(string sCodProducto, TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, string sCodTarifa, TarifasCN.ModoTarifa modo)
+        {
+            decimal precio = 0, cuota = 0, precioIva = 0, dto = 0;
+            string almacen = linea.IsNull("PresLinea_CodAlmacen") ? "" : Convert.ToString(linea["PresLinea_CodAlmacen"]);
+            TarifaPreciosCN.DamePrecioTarifa((sCodProducto ?? "").Trim(), sCodTarifa, ref precio, ref cuota, ref precioIva, ref dto, modo, almacen);
+            linea["PresLinea_CodTarifa"] = sCodTarifa ?? "";
+            linea["PresLinea_Precio"] = precio;
+            linea["PresLinea_PrecioIva"] = precioIva;
+            linea["PresLinea_PorcDto"] = dto;
+            linea.RecalculaLinea();
+        }
+
+        /// <summary>CambioTarifa for a line cut from a remnant (idRetal): the remnant sells at its product's tariff.</summary>
+        public static void CambioTarifaRetal(string sCodProducto, TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, string sCodTarifa, TarifasCN.ModoTarifa modo, int idRetal)
+        {
+            CambioTarifa(sCodProducto, linea, sCodTarifa, modo);
+        }
+
+        /// <summary>The product's long description ("" when it has none).</summary>
+        public static string Descripcion_Larga(string sCodProducto)
+        {
+            object d = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_desc_larga FROM ERP_PRODUCTO WHERE producto_codigo = @p0", (sCodProducto ?? "").Trim());
+            return d == null || d == DBNull.Value ? "" : d.ToString();
+        }
+
+        /// <summary>The description of the product's presentation format (ERP_FORMATO_PRODUCTO), "" when it has none.</summary>
+        public static string Devuelve_Formato_Venta(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null || p.ProductoFormatoPresentacion == null) return "";
+            ErpFormatoProducto f = new ErpFormatoProducto();
+            f.Query.Where(f.Query.FormatoCodigo.Equal(p.ProductoFormatoPresentacion));
+            return f.Query.Load() ? f.FormatoDescripcion ?? "" : "";
+        }
+
+        /// <summary>
+        /// The code of the product that already carries the Presto reference, "" when none: the
+        /// reference goes in the barcode or the supplier reference, as Bc3Conf.DestinoActual says.
+        /// </summary>
+        public static string existe_referencia_presto(string sReferencia)
+        {
+            Bc3ConfCollection c = new Bc3ConfCollection();
+            string campo = c.LoadAll() && c.Count > 0 && c[0].DestinoActual.GetValueOrDefault() == 1 ? "producto_refproveedor" : "producto_codigoBarras";
+            object cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 producto_codigo FROM ERP_PRODUCTO WHERE " + campo + " = @p0", sReferencia);
+            return cod == null || cod == DBNull.Value ? "" : cod.ToString();
+        }
+
+        /// <summary>A tariff price (1 to 6) of a product in another company's database (sConexion, a virtual warehouse's company).</summary>
+        private static decimal precio_tarifa_virtual(string sCodProducto, int iTarifa, string sConexion, string sSufijo)
+        {
+            if (iTarifa < 1 || iTarifa > 6) return 0;
+            ErpProducto p = new ErpProducto();
+            if (!string.IsNullOrEmpty(sConexion))
+                p.Query.es.Connection.ConnectionString = ConfigSQL.DameSQL(AppDomain.CurrentDomain.BaseDirectory) + sConexion + ";";
+            p.Query.Where(p.Query.ProductoCodigo.Equal(sCodProducto));
+            if (!p.Query.Load()) return 0;
+            return Convert.ToDecimal(p.GetColumn("producto_precioVenta" + iTarifa + sSufijo) ?? 0m);
+        }
+
+        /// <summary>The price with VAT of tariff iTarifa of a product of a virtual warehouse's company.</summary>
+        public static decimal dame_precio_con_iva_tarifa_Virtual(string sCodProducto, int iTarifa, string sConexion)
+        {
+            return precio_tarifa_virtual(sCodProducto, iTarifa, sConexion, "");
+        }
+
+        /// <summary>The price without VAT of tariff iTarifa of a product of a virtual warehouse's company.</summary>
+        public static decimal dame_precio_sin_iva_tarifa_virtual(string sCodProducto, int iTarifa, string sConexion)
+        {
+            return precio_tarifa_virtual(sCodProducto, iTarifa, sConexion, "SinIva");
+        }
+
+        /// <summary>Records the pieces (lengths and how many of each) a quote line asks for.</summary>
+        public static void ActualizarPiezasProductoPresupuesto(int iIdLinea, ErpVistaPiezasComprasCollection piezas)
+        {
+            foreach (ErpVistaPiezasCompras p in piezas)
+            {
+                if (p.Piezas.GetValueOrDefault() == 0) continue;
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PIEZAS_PRESUPUESTO (pre_linea_piezas_medida, pre_linea_piezas_cantidad, pre_linea_fk) VALUES (@p0, @p1, @p2)",
+                    p.Medida.GetValueOrDefault(), p.Piezas.GetValueOrDefault(), iIdLinea);
+            }
+        }
+
+        /// <summary>Hangs the pieces of a package's line on the quote line made from it, and saves them.</summary>
+        public static void ActualizarPiezasProductoPaquetePresupuesto(int iIdLinea, ErpPiezasPresupuestoCollection piezas)
+        {
+            foreach (ErpPiezasPresupuesto p in piezas)
+                p.PreLineaFk = iIdLinea;
+            piezas.Save();
+        }
+
+        /// <summary>Saves a quote line's breakdown (kind 2), hung on the line when one is given (-1 keeps theirs).</summary>
+        public static void ActualizarDesglosePresupuesto(ErpMovimientosComponentesCollection componentes, int iIdLinea)
+        {
+            foreach (ErpMovimientosComponentes c in componentes)
+            {
+                if (iIdLinea != -1) c.MovimientosComponentesLineaAlb = iIdLinea;
+                c.MovimientosComponentesTipo = 2;
+            }
+            componentes.Save();
+        }
+
+        /// <summary>Removes a quote line's breakdown (kind 2).</summary>
+        public static void EliminaDesglosePresupuesto(int iIdLinea)
+        {
+            EliminaDesglose(iIdLinea, 2);
+        }
+
         /// <summary>
         /// Sets the product's last sale date to the date of its latest delivery note, leaving out
         /// line iIdLinea (as when that line is removed or changes product).

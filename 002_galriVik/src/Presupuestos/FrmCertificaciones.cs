@@ -824,7 +824,7 @@ public class FrmCertificaciones : FormBase
     private void bGuardar_Click(object sender, EventArgs e)
     {
         System.Collections.Generic.Dictionary<int, int> id_albaran = null;
-        if (mbox.msgbox("¿Deseas Generar la Certificación?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultNo: false) != DialogResult.Yes)
+        if (mbox.msgbox("¿Deseas Generar la Certificación?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
@@ -851,7 +851,7 @@ public class FrmCertificaciones : FormBase
         {
             TiendaNegocio.MovimientoCajaCN.Crea_Cobros_de_Presupuesto_a_Albaran(id_pre, num);
         }
-        if (mbox.msgbox("¿ Deseas ver el albarán generado ?", "Albarán", MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultNo: false) == DialogResult.Yes)
+        if (mbox.msgbox("¿ Deseas ver el albarán generado ?", "Albarán", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
             AlbaranCliente.frmDatosAlbaran frmDatosAlbaran = new AlbaranCliente.frmDatosAlbaran(num);
             frmDatosAlbaran.ShowDialog();

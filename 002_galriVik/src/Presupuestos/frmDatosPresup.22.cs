@@ -242,7 +242,7 @@ namespace galriVik.Presupuestos
                                 // terms produce no due dates.
                                 if (AlbaranClienteCN.Debe_Generar_Vencimientos(albaran.AlbaranClienteClicondicionPagoFk, "-1"))
                                 {
-                                    AlbaranClienteCN.VencimientosEmitidas(num_factura, albaran.AlbaranClienteSerie, albaran.AlbaranClienteFecha.Value.Year.ToString(), BancoCN.SeleccionBanco.SELECCION_NINGUNO, -1);
+                                    AlbaranClienteCN.VencimientosEmitidas(num_factura, albaran.AlbaranClienteSerie, albaran.AlbaranClienteFecha.Value.Year.ToString(), BancoCN.SeleccionBanco.Ninguno, -1);
                                     vence = true;
                                 }
 
@@ -533,7 +533,7 @@ namespace galriVik.Presupuestos
                 {
                     PresupuestoDS.ERP_PRESUPUESTORow rowPresupuesto = (PresupuestoDS.ERP_PRESUPUESTORow)((DataRowView)this.eRP_PRESUPUESTOBindingSource.Current).Row;
 
-                    AlbaranClienteCN.VencimientosEmitidas(rowPresupuesto.presupuesto_Id, BancoCN.SeleccionBanco.SELECCION_NINGUNO);
+                    AlbaranClienteCN.VencimientosEmitidas(rowPresupuesto.presupuesto_Id, BancoCN.SeleccionBanco.Ninguno);
 
                     List<int> col = new List<int>();
                     col.Add(rowPresupuesto.presupuesto_Id);
@@ -564,7 +564,7 @@ namespace galriVik.Presupuestos
                     {
                         if (mbox.msgbox("No Existen Vencimientos Creados, ¿ Deseas Crearlos ?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            AlbaranClienteCN.VencimientosEmitidas(rowPresupuesto.presupuesto_Id, BancoCN.SeleccionBanco.SELECCION_NINGUNO);
+                            AlbaranClienteCN.VencimientosEmitidas(rowPresupuesto.presupuesto_Id, BancoCN.SeleccionBanco.Ninguno);
                         }
                     }
 

@@ -188,7 +188,7 @@ namespace galriVik.Presupuestos
                         TiendaNegocio.ProductoCN.ActualizarDesglosePresupuesto(col_desgable, -1);
                     TiendaNegocio.CapitulosCN.Recalcula_Orden_Nodo(0, linea_id);
 
-                    Funciones_Estandar.Actualizar_descuentos_anidados(linea_id, lista_descuentos);
+                    Funciones_Estandar.Actualizar_descuentos_anidados(linea_id, lista_descuentos, 3);
                     // Accessories and offers advance pos_capitulo by ref, so each inserted line
                     // takes the next position. Each returns -1 when nothing was inserted.
                     int insertado = Procesa_Accesorios(linea_id, ref pos_capitulo);
