@@ -113,6 +113,31 @@ namespace TiendaDatos
 
     public partial class PresupuestoDS
     {
+        public partial class ERP_PRESUPUESTO_LINEASDataTable
+        {
+            /// <summary>
+            /// Joins the quote's lines of the same article, warehouse, price, discount and chapter
+            /// into the first of them: it takes their quantities and is worked out again, and the
+            /// others are deleted. Chapter and offer lines stay as they are.
+            /// </summary>
+            public void AgruparLineasPresupuesto()
+            {
+                System.Collections.Generic.Dictionary<string, ERP_PRESUPUESTO_LINEASRow> primeras = new System.Collections.Generic.Dictionary<string, ERP_PRESUPUESTO_LINEASRow>();
+                foreach (ERP_PRESUPUESTO_LINEASRow r in new System.Collections.Generic.List<ERP_PRESUPUESTO_LINEASRow>(System.Linq.Enumerable.Cast<ERP_PRESUPUESTO_LINEASRow>(this.Rows)))
+                {
+                    if (r.RowState == System.Data.DataRowState.Deleted || r.IsNull("PresLinea_CodArticulo") || (string)r["PresLinea_CodArticulo"] == EmpresaData.CODIGOCAPITULO
+                        || (!r.IsNull("Preslinea_es_capitulo") && (bool)r["Preslinea_es_capitulo"]) || (!r.IsNull("preslinea_oferta") && (bool)r["preslinea_oferta"]))
+                        continue;
+                    string clave = r["PresLinea_CodArticulo"] + "|" + r["PresLinea_CodAlmacen"] + "|" + r["PresLinea_Precio"] + "|" + r["PresLinea_PorcDto"] + "|" + r["Preslinea_id_padre"];
+                    ERP_PRESUPUESTO_LINEASRow primera;
+                    if (!primeras.TryGetValue(clave, out primera)) { primeras.Add(clave, r); continue; }
+                    primera["PresLinea_Cantidad"] = (primera.IsNull("PresLinea_Cantidad") ? 0 : (decimal)primera["PresLinea_Cantidad"]) + (r.IsNull("PresLinea_Cantidad") ? 0 : (decimal)r["PresLinea_Cantidad"]);
+                    primera.RecalculaLinea();
+                    r.Delete();
+                }
+            }
+        }
+
         public partial class ERP_PRESUPUESTO_LINEASRow
         {
             /// <summary>The mark the quote form keeps on a line it is going to remove.</summary>

@@ -147,6 +147,34 @@ namespace TiendaNegocio
             return aplicada;
         }
 
+        /// <summary>Ids of the lines under padre that come after position orden (orden capítulo) in the document.</summary>
+        public static List<int> devuelve_hermanos(int tipo, int padre, int idDocumento, decimal orden)
+        {
+            List<int> res = new List<int>();
+            foreach (Linea l in Hijos(Lineas(tipo, idDocumento), padre))
+                if (l.OrdenCapitulo > orden) res.Add(l.Id);
+            return res;
+        }
+
+        /// <summary>
+        /// The lines just pasted into a quote (marked "porta-" in PresLinea_ProdCaracteristica2Nombre)
+        /// go under padre, at the positions after orden in the order they were pasted, and lose the
+        /// mark; id_pos gets the last of them. Returns how many there were.
+        /// </summary>
+        public static int Recalcula_Nuevos_Datos_Desde_Portapapeles_Presupuesto(int idPresupuesto, decimal orden, int padre, ref int id_pos)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT PresLinea_Id, PresLinea_ProdCaracteristica2Nombre FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND PresLinea_ProdCaracteristica2Nombre LIKE 'porta-%' ORDER BY PresLinea_Id", idPresupuesto);
+            int n = 0;
+            foreach (DataRow r in t.Rows)
+            {
+                n++;
+                id_pos = Convert.ToInt32(r[0]);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_id_padre = @p1, PresLinea_Orden_Capitulo = @p2, PresLinea_ProdCaracteristica2Nombre = @p3 WHERE PresLinea_Id = @p0",
+                    id_pos, padre, orden + n, r[1].ToString().Substring(6));
+            }
+            return n;
+        }
+
         /// <summary>Adds to hijos the ids of every quote line below iId (a chapter deleted with its subtree).</summary>
         public static void obten_nodo_hijo_presupuesto(int iId, ref List<int> hijos)
         {

@@ -232,6 +232,14 @@ namespace galriVik.Presupuestos
         public int id_padre = -1;
 
        
+        /// <summary>Shows each text as the hint (tooltip) of the control at the same position.</summary>
+        private void Asignar_Hints(Control[] controles, string[] textos)
+        {
+            ToolTip hints = new ToolTip();
+            for (int i = 0; i < controles.Length && i < textos.Length; i++)
+                hints.SetToolTip(controles[i], textos[i]);
+        }
+
         private void frmDatosLineaPresup_Load(object sender, EventArgs e)
         {
             // Keeps the original position of the quantity box before anything on the form moves
