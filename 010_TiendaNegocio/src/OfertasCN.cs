@@ -48,6 +48,50 @@ namespace TiendaNegocio
                 sCodArticulo, sAlmacen ?? "", fecha.Date)) > 0;
         }
 
+        /// <summary>
+        /// Applies to a saved quote line the offer its article has on fecha, as the quote form
+        /// does: once its quantity reaches the offer's, a price or discount offer sets the line's
+        /// price or discount; a quantity offer adds after it (at ++orden, under the same chapter)
+        /// the gift line, free, one gift lot per lot sold, saved with the quote. Returns the id
+        /// of the line added, -1 when none.
+        /// </summary>
+        public static int Aplica_Ofertas(TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea, DateTime fecha, ref decimal orden)
+        {
+            string almacen = linea.IsNull("PresLinea_CodAlmacen") ? "" : linea.PresLinea_CodAlmacen.Trim();
+            if (linea.IsNull("PresLinea_CodArticulo") || (!linea.IsNull("preslinea_oferta") && linea.preslinea_oferta) || !EstaEnOferta(linea.PresLinea_CodArticulo, fecha, almacen))
+                return -1;
+            OfertasDS ofertas = new OfertasDS();
+            CargaOfertasArticulo(ofertas, linea.PresLinea_CodArticulo, almacen);
+            if (ofertas.ERP_OFERTAS.Count == 0) return -1;
+            OfertasDS.ERP_OFERTASRow oferta = ofertas.ERP_OFERTAS[0];
+            decimal cantidad = linea.IsNull("PresLinea_Cantidad") ? 0 : linea.PresLinea_Cantidad;
+            if (oferta.oferta_cantVenta <= 0 || cantidad < oferta.oferta_cantVenta) return -1;
+            TiendaDatos.PresupuestoDS presupuesto = (TiendaDatos.PresupuestoDS)linea.Table.DataSet;
+            linea.preslinea_oferta = true;
+            if (oferta.oferta_tipooferta)
+            {
+                if (oferta.oferta_tipodctoprecio) linea.PresLinea_Precio = oferta.oferta_Precio;
+                else linea.PresLinea_PorcDto = descuento(oferta.oferta_id);
+                linea.RecalculaLinea(false);
+                PresupuestoCN.ActualizarDatos(presupuesto, false);
+                return -1;
+            }
+            TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow regalo = presupuesto.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
+            regalo.PresLinea_presupuesto_fk = linea.PresLinea_presupuesto_fk;
+            ProductoCN.InsertaDatosEnPresupuestoOferta(oferta.oferta_codRegalo, regalo, "", 0, oferta.oferta_cantRegalo * Math.Floor(cantidad / oferta.oferta_cantVenta));
+            regalo["PresLinea_CodAlmacen"] = linea["PresLinea_CodAlmacen"];
+            regalo["PresLinea_AlmacenNombre"] = linea["PresLinea_AlmacenNombre"];
+            regalo.preslinea_oferta = true;
+            regalo.PresLinea_idLineaOferta = linea.PresLinea_Id;
+            regalo.preslinea_capitulo = "";
+            regalo["Preslinea_id_padre"] = linea["Preslinea_id_padre"];
+            orden += 1;
+            regalo["PresLinea_Orden_Capitulo"] = orden;
+            presupuesto.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(regalo);
+            PresupuestoCN.ActualizarDatos(presupuesto, false);
+            return regalo.PresLinea_Id;
+        }
+
         /// <summary>The discount (%) of the offer.</summary>
         public static decimal descuento(int idOferta)
         {

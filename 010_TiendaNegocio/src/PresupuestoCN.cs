@@ -474,6 +474,31 @@ namespace TiendaNegocio
             return AlbaranClienteCN.BeneficioDeTotal(l.PresLineaTotal.GetValueOrDefault(), l.PreslineaCosto.GetValueOrDefault() * cantidad, l.PresLineaCostoMedio.GetValueOrDefault() * cantidad);
         }
 
+        /// <summary>
+        /// Completes a quote line just saved from the line form: its average cost, rental units,
+        /// chapter (parent and position), the product code in the virtual warehouse's company,
+        /// the serial, the long description and the warehouse's name; then the line's and the
+        /// quote's VAT and totals (see Rellena_Nuevos_Datos_Desde_Tarifas).
+        /// </summary>
+        public static void Rellena_Nuevos_Datos_Linea_Presupuesto(int iIdLinea, int iIdPresupuesto, string sCodArticulo, decimal dCostoMedio, string sCodAlmacen, decimal dUnidadesAlquiler,
+            int iIdPadre, decimal dOrdenCapitulo, string sCodArtEmpresaOrigen, int iSerie, string sDesAmpliada)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRESUPUESTO_LINEAS SET PresLinea_CostoMedio = @p1, PresLinea_Undes_Alquiler = @p2, Preslinea_id_padre = @p3, PresLinea_Orden_Capitulo = @p4, " +
+                "Preslinea_virtual_codProd = NULLIF(@p5, ''), Preslinea_ProdSerie = CASE WHEN @p6 > 0 THEN @p6 ELSE Preslinea_ProdSerie END, PresLinea_Desc_Larga = @p7, " +
+                "PresLinea_AlmacenNombre = (SELECT almacen_nombre FROM ERP_ALMACEN WHERE almacen_codigo = @p8) WHERE PresLinea_Id = @p0",
+                iIdLinea, dCostoMedio, dUnidadesAlquiler, iIdPadre, dOrdenCapitulo, sCodArtEmpresaOrigen ?? "", iSerie, sDesAmpliada ?? "", sCodAlmacen ?? "");
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdPresupuesto);
+        }
+
+        /// <summary>The same completion for a line just added (see Rellena_Nuevos_Datos_Linea_Presupuesto); returns the line's id.</summary>
+        public static int Rellena_Nuevos_Datos_Linea_Presupuesto_Nueva(int iIdLinea, int iIdPresupuesto, string sCodArticulo, decimal dCostoMedio, string sCodAlmacen, decimal dUnidadesAlquiler,
+            int iIdPadre, decimal dOrdenCapitulo, string sCodArtEmpresaOrigen, int iSerie, string sDesAmpliada)
+        {
+            Rellena_Nuevos_Datos_Linea_Presupuesto(iIdLinea, iIdPresupuesto, sCodArticulo, dCostoMedio, sCodAlmacen, dUnidadesAlquiler, iIdPadre, dOrdenCapitulo, sCodArtEmpresaOrigen, iSerie, sDesAmpliada);
+            return iIdLinea;
+        }
+
         /// <summary>Deletes the measurements recorded for a quote line (kind 2).</summary>
         public static void elimina_datos_medida(int iIdLinea)
         {
