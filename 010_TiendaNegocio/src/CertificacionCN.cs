@@ -21,6 +21,12 @@ namespace TiendaNegocio
             return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CERTIFICACION WHERE cert_codObra = @p0 AND cert_pcosto_fk = @p1", iObra, iPlantilla)) > 0;
         }
 
+        /// <summary>True when the job has certifications made from a cost template other than iPlantillaExcluida (int.MaxValue: any).</summary>
+        public static bool ExisteCertificacion(int iObra, int iPlantillaExcluida)
+        {
+            return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CERTIFICACION WHERE cert_codObra = @p0 AND ISNULL(cert_pcosto_fk, 0) <> @p1", iObra, iPlantillaExcluida)) > 0;
+        }
+
         /// <summary>Loads the certification.</summary>
         public static void CargaCertificacion(CertificacionDS ds, int iCertId)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using TiendaComun;
 using TiendaDatos;
 using TiendaDatos.PresupuestoDSTableAdapters;
@@ -154,6 +155,45 @@ namespace TiendaNegocio
         public static void Rellena_Nuevos_Datos_Desde_Portapapeles(int iIdPresupuesto)
         {
             Rellena_Nuevos_Datos_Desde_Tarifas(iIdPresupuesto);
+        }
+
+        /// <summary>Completes the pasted lines priced again from the tariffs (see Rellena_Nuevos_Datos_Desde_Tarifas).</summary>
+        public static void Rellena_Nuevos_Datos_Portapapeles_Desde_Tarifas(int iIdPresupuesto)
+        {
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdPresupuesto);
+        }
+
+        /// <summary>
+        /// The lines the quote form has just added marked with prefijo in
+        /// PresLinea_ProdCaracteristica2Nombre go, in the order they were added, under the chapter
+        /// iIdPadre (0 the root) from position dOrden on, and lose the mark; then the quote's
+        /// totals are worked out (see Rellena_Nuevos_Datos_Desde_Tarifas).
+        /// </summary>
+        private static void Coloca_Lineas_Marcadas(int iIdPresupuesto, string prefijo, decimal dOrden, int iIdPadre)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT PresLinea_Id FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND PresLinea_ProdCaracteristica2Nombre LIKE @p1 ORDER BY PresLinea_Id", iIdPresupuesto, prefijo + "%");
+            foreach (DataRow r in t.Rows)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_id_padre = @p1, PresLinea_Orden_Capitulo = @p2, PresLinea_ProdCaracteristica2Nombre = NULL WHERE PresLinea_Id = @p0",
+                    r[0], iIdPadre, dOrden++);
+            Rellena_Nuevos_Datos_Desde_Tarifas(iIdPresupuesto);
+        }
+
+        /// <summary>The lines brought from the sales history go under the chapter iIdPadre from position dOrden on.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Historial(int iIdPresupuesto, decimal dOrden, int iIdPadre)
+        {
+            Coloca_Lineas_Marcadas(iIdPresupuesto, "historial-", dOrden, iIdPadre);
+        }
+
+        /// <summary>The lines of a package go under its chapter iIdPadre from position dOrden on.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Paquete(int iIdPresupuesto, decimal dOrden, int iIdPadre)
+        {
+            Coloca_Lineas_Marcadas(iIdPresupuesto, "paquete-", dOrden, iIdPadre);
+        }
+
+        /// <summary>The machining lines go at the quote's top level from position dOrden on.</summary>
+        public static void Rellena_Nuevos_Datos_Desde_Mecanizado(int iIdPresupuesto, decimal dOrden)
+        {
+            Coloca_Lineas_Marcadas(iIdPresupuesto, "paquete-", dOrden, 0);
         }
     }
 }
