@@ -57,5 +57,29 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_INCIDENCIAS_PARTE SET incidencia_parte_fk = @p0 WHERE incidencia_id = @p1", parte.ParteId.Value, vista.Numero.GetValueOrDefault());
             return parte.ParteId.Value;
         }
+
+        /// <summary>
+        /// A new work report for the quote's customer and job, its observations the problem, taken
+        /// by the employee iDependiente and linked to the quote (parte_presup_fk); returns its id,
+        /// -1 when the quote does not exist or its customer code is not a number.
+        /// </summary>
+        public static int CraPartesdePresupuesto(int iIdPresupuesto, int iDependiente)
+        {
+            BusinessObjects.ErpPresupuesto presupuesto = new BusinessObjects.ErpPresupuesto();
+            int cliente;
+            if (!presupuesto.LoadByPrimaryKey(iIdPresupuesto) || !int.TryParse(presupuesto.PresupuestoCodCliente, out cliente)) return -1;
+            BusinessObjects.ErpPartesAviso parte = new BusinessObjects.ErpPartesAviso();
+            parte.AddNew();
+            parte.ParteFechaalta = DateTime.Now;
+            parte.ParteClienteCodigo = cliente;
+            int obra = presupuesto.PresupuestoObra.GetValueOrDefault() && presupuesto.PresupuestoNumobra.HasValue ? ObrasCN.devuelve_id_obra(presupuesto.PresupuestoNumobra.Value, cliente) : -1;
+            if (obra != -1) parte.ParteObraId = obra;
+            parte.ParteProblema = presupuesto.PresupuestoObservacion;
+            parte.ParteUsuarioCreaId = iDependiente;
+            parte.PartePresupFk = iIdPresupuesto;
+            parte.ParteAtendido = false;
+            parte.Save();
+            return parte.ParteId.Value;
+        }
     }
 }
