@@ -363,6 +363,28 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// The same supplier order from lines of the quotes' shopping basket (ERP_VISTA_CESTA_PRESUPUESTO)
+        /// of one supplier: the units to order (Pedir) of each article in its warehouse at the
+        /// product's purchase price.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdeGenerador(List<ErpVistaCestaPresupuesto> lineas, Dictionary<string, string> datos)
+        {
+            List<ErpGeneraPedidos> generador = new List<ErpGeneraPedidos>();
+            foreach (ErpVistaCestaPresupuesto c in lineas)
+            {
+                ErpGeneraPedidos g = new ErpGeneraPedidos();
+                g.Codigo = c.ProductoCodigo;
+                g.ProductoDescripcion = c.ProductoDescripcion;
+                g.Almacen = c.CestaAlm;
+                g.Pedir = c.Pedir;
+                g.PrecioUC = c.ProductoPrecioCompraSinIva;
+                g.DtoTotal = 0;
+                generador.Add(g);
+            }
+            return GeneraPedidoProveedorDesdeGenerador(generador, datos);
+        }
+
+        /// <summary>
         /// Completes the saved lines of the order (only those pasted, marked "porta-", when
         /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
         /// the order's base, VAT and total from its lines.
