@@ -364,7 +364,7 @@ namespace TiendaNegocio
 
         /// <summary>
         /// The same supplier order from lines of the quotes' shopping basket (ERP_VISTA_CESTA_PRESUPUESTO)
-        /// of one supplier: the units to order (Pedir) of each article in its warehouse at the
+        /// of one supplier: the basket quantity of each article in its warehouse at the
         /// product's purchase price.
         /// </summary>
         public static int GeneraPedidoProveedorDesdeGenerador(List<ErpVistaCestaPresupuesto> lineas, Dictionary<string, string> datos)
@@ -376,7 +376,7 @@ namespace TiendaNegocio
                 g.Codigo = c.ProductoCodigo;
                 g.ProductoDescripcion = c.ProductoDescripcion;
                 g.Almacen = c.CestaAlm;
-                g.Pedir = c.Pedir;
+                g.Pedir = c.CestaCantidad;
                 g.PrecioUC = c.ProductoPrecioCompraSinIva;
                 g.DtoTotal = 0;
                 generador.Add(g);
