@@ -27,6 +27,15 @@ namespace TiendaNegocio
             return Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CERTIFICACION WHERE cert_codObra = @p0 AND ISNULL(cert_pcosto_fk, 0) <> @p1", iObra, iPlantillaExcluida)) > 0;
         }
 
+        /// <summary>The certifications made of the quote's lines, by number (the quote's certification history).</summary>
+        public static System.Data.DataTable CertificacionesPresupuesto(int iIdPresupuesto)
+        {
+            return ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT cert_numerocert AS Numero, cert_fecha AS Fecha, cert_baseimp AS Base, cert_iva AS Iva, cert_total AS Total, cert_pagada AS Pagada, cert_obs AS Observaciones FROM ERP_CERTIFICACION " +
+                "WHERE cert_id IN (SELECT d.cert_detalle_certid FROM ERP_CERTIFICACION_DETALLE d INNER JOIN ERP_PRESUPUESTO_LINEAS l ON l.PresLinea_Id = d.cert_detalle_linea_fk WHERE l.PresLinea_presupuesto_fk = @p0) ORDER BY cert_numerocert",
+                iIdPresupuesto);
+        }
+
         /// <summary>Loads the certification.</summary>
         public static void CargaCertificacion(CertificacionDS ds, int iCertId)
         {
