@@ -199,5 +199,36 @@ namespace TiendaNegocio
             if (!linea.LoadByPrimaryKey(iIdLinea) || linea.PedCliLineaPedidoFk.GetValueOrDefault() != iIdPedido) return;
             AlmacenCN.Generar_Reservado_pedido(linea.PedCliLineaCodAlmacen, linea.PedCliLineaCodArticulo);
         }
+
+        /// <summary>
+        /// A customer order of series sSerie and date made from the quote: the quote's customer
+        /// and terms in the header, in state iEstado, numbered iNumero (0: the series' next
+        /// number), linked to the quote; a line for each of its article lines (chapters aside),
+        /// all pending to serve, with the quote line's cost; then the order's totals. Returns the
+        /// new order's id.
+        /// </summary>
+        public static int Generar_Pedido_Cliente_desde_Presupuesto(int iIdPresupuesto, string sSerie, DateTime fecha, int iEstado, int iNumero)
+        {
+            string ejercicio = fecha.Year.ToString();
+            if (iNumero == 0) iNumero = ContadorCN.SiguienteContador(TiendaComun.Enumerados.TipoContador.PedidoCliente, sSerie, ejercicio);
+            int id = Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Num, pedidoCliente_Serie, pedidoCliente_Fecha, pedidoCliente_Ejercicio, pedidoCliente_Periodo, pedidoCliente_FCreacion, pedidoCliente_Activo, " +
+                "pedidoCliente_estado_fk, pedidoCliente_estado_desc, pedidoCliente_presupuesto_fk, pedidoCliente_userAlta, pedidoCliente_CodCliente, pedidoCliente_cligrupo_fk, pedidoCliente_clinombre, pedidoCliente_clirazonSocial, pedidoCliente_clitipoIdentificacion_fk, pedidoCliente_cliidentificacionFiscal, pedidoCliente_clitipoCalleEnv, pedidoCliente_clicalleEnv, pedidoCliente_clilocalidadEnv, pedidoCliente_cliprovEnvio, pedidoCliente_clipaisEnvio, pedidoCliente_clicalleFact, pedidoCliente_clilocalidadFact, pedidoCliente_cliprovinciaFact, pedidoCliente_clipaisFact, pedidoCliente_clicodPostalEnvio, pedidoCliente_clicodPostalFact, pedidoCliente_clitelefono, pedidoCliente_clitipoCalleFact, pedidoCliente_clioLocalidadEnv, pedidoCliente_clioLocalidadFact, pedidoCliente_cligrupoIva, pedidoCliente_clicondicionPago_fk, pedidoCliente_clibancoCodigo, pedidoCliente_clibancoOficina, pedidoCliente_clibancoDC, pedidoCliente_clibancoCuenta, pedidoCliente_observacion, pedidoCliente_notaInterna, pedidoCliente_cliaplicaRE, pedidoCliente_CodDep, pedidoCliente_NombreDep, pedidoCliente_IdDelegacion, pedidoCliente_codTarifa, pedidoCliente_modoTarifa, pedidoCliente_desGlobal, pedidoCliente_fprev_recogida, pedidoCliente_fprev_entrega, pedidoCliente_id_departamento) " +
+                "SELECT @p1, @p2, @p3, @p4, @p5, GETDATE(), 1, @p6, (SELECT estcli_desc FROM ERP_ESTADO_PEDIDOS_CLIENTE WHERE estcli_id = @p6), presupuesto_Id, presupuesto_userAlta, presupuesto_CodCliente, presupuesto_cligrupo_fk, presupuesto_clinombre, presupuesto_clirazonSocial, presupuesto_clitipoIdentificacion_fk, presupuesto_cliidentificacionFiscal, presupuesto_clitipoCalleEnv, presupuesto_clicalleEnv, presupuesto_clilocalidadEnv, presupuesto_cliprovEnvio, presupuesto_clipaisEnvio, presupuesto_clicalleFact, presupuesto_clilocalidadFact, presupuesto_cliprovinciaFact, presupuesto_clipaisFact, presupuesto_clicodPostalEnvio, presupuesto_clicodPostalFact, presupuesto_clitelefono, presupuesto_clitipoCalleFact, presupuesto_clioLocalidadEnv, presupuesto_clioLocalidadFact, presupuesto_cligrupoIva, presupuesto_clicondicionPago_fk, presupuesto_clibancoCodigo, presupuesto_clibancoOficina, presupuesto_clibancoDC, presupuesto_clibancoCuenta, presupuesto_observacion, presupuesto_notaInterna, presupuesto_cliaplicaRE, presupuesto_CodDep, presupuesto_NombreDep, presupuesto_IdDelegacion, presupuesto_codTarifa, presupuesto_modoTarifa, presupuesto_desGlobal, presupuesto_fprev_recogida, presupuesto_fprev_entrega, presupuesto_id_departamento " +
+                "FROM ERP_PRESUPUESTO WHERE presupuesto_Id = @p0; SELECT SCOPE_IDENTITY()",
+                iIdPresupuesto, iNumero, sSerie, fecha, ejercicio, fecha.Month.ToString("00"), iEstado));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_PEDIDO_CLIENTE_LINEAS (PedCliLinea_pedido_fk, PedCliLinea_PdteRecibir, PedCliLinea_Recibido, PedCliLinea_Costo, PedCliLinea_CodArticulo, PedCliLinea_Atributo1, PedCliLinea_Atributo2, PedCliLinea_Caracteristica1, PedCliLinea_LoteProducto, PedCliLinea_Precio, PedCliLinea_Cantidad, PedCliLinea_PorcDto, PedCliLinea_PorcIVA, PedCliLinea_Total, PedCliLinea_FechaCaducidad, PedCliLinea_DctoLineal, PedCliLinea_Prodatributo1Nombre, PedCliLinea_Prodatributo2Nombre, PedCliLinea_ProdCaracteristica1Nombre, PedCliLinea_ProdcodFamilia, PedCliLinea_ProdFamiliaDescripcion, PedCliLinea_CodAlmacen, PedCliLinea_AlmacenNombre, PedCliLinea_Prodcaduca, PedCliLinea_Prodlote, PedCliLinea_ProdtallaColor, PedCliLinea_orden, PedCliLinea_prodDescripcion, PedCliLinea_CuotaIva, PedCliLinea_CuotaIvaTotal, PedCliLinea_PrecioIva, PedCliLinea_TotalIva, PedCliLinea_RefProveedor, PedCliLinea_Desc_Larga, PedCliLinea_ReferenciaWeb, PedCliLinea_CostoMedio, PedCliLinea_DescAnidados) " +
+                "SELECT @p1, PresLinea_Cantidad, 0, preslinea_costo, PresLinea_CodArticulo, PresLinea_Atributo1, PresLinea_Atributo2, PresLinea_Caracteristica1, PresLinea_LoteProducto, PresLinea_Precio, PresLinea_Cantidad, PresLinea_PorcDto, PresLinea_PorcIVA, PresLinea_Total, PresLinea_FechaCaducidad, PresLinea_DctoLineal, PresLinea_Prodatributo1Nombre, PresLinea_Prodatributo2Nombre, PresLinea_ProdCaracteristica1Nombre, PresLinea_ProdcodFamilia, PresLinea_ProdFamiliaDescripcion, PresLinea_CodAlmacen, PresLinea_AlmacenNombre, PresLinea_Prodcaduca, PresLinea_Prodlote, PresLinea_ProdtallaColor, PresLinea_orden, PresLinea_prodDescripcion, PresLinea_CuotaIva, PresLinea_CuotaIvaTotal, PresLinea_PrecioIva, PresLinea_TotalIva, PresLinea_RefProveedor, PresLinea_Desc_Larga, PresLinea_ReferenciaWeb, PresLinea_CostoMedio, PresLinea_DescAnidados FROM ERP_PRESUPUESTO_LINEAS " +
+                "WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0 AND PresLinea_CodArticulo <> @p2 ORDER BY PresLinea_orden",
+                iIdPresupuesto, id, EmpresaData.CODIGOCAPITULO);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PRESUP_PEDIDO_CLIENTE (presupuesto_fk, pedido_fk) VALUES (@p0, @p1)", iIdPresupuesto, id);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_CLIENTE SET " +
+                "pedidoCliente_BaseImp = (SELECT ISNULL(SUM(PedCliLinea_Total), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0), " +
+                "pedidoCliente_IVA = (SELECT ISNULL(SUM(PedCliLinea_CuotaIvaTotal), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0), " +
+                "pedidoCliente_Importe = (SELECT ISNULL(SUM(PedCliLinea_TotalIva), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0) WHERE pedidoCliente_Id = @p0", id);
+            return id;
+        }
     }
 }
