@@ -261,5 +261,26 @@ namespace TiendaNegocio
         {
             ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS WHERE obra_nombre LIKE @p0 OR obra_codCliente LIKE @p0 ORDER BY obra_Codigo", "%" + (sFiltro ?? "") + "%");
         }
+
+        /// <summary>
+        /// A job made from the quote: the next job code, named by the quote's title (else its
+        /// series and number), for the quote's customer with its data, created by the user; the
+        /// quote is tied to it (presupuesto_obra, presupuesto_numobra) and the job's planned totals
+        /// are worked out from it. Returns the job's id.
+        /// </summary>
+        public static int Creando_Obra_De_Presupuesto(int iIdPresupuesto, int iUsuario)
+        {
+            int codigo = Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT ISNULL(MAX(obra_Codigo), 0) + 1 FROM ERP_OBRAS"));
+            string ejercicio = DateTime.Today.Year.ToString();
+            int id = Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_OBRAS (obra_Codigo, obra_ejercicio, obra_nombre, obra_codCliente, obra_fechaCreacion, obra_codUsuario, obra_cligrupo_fk, obra_clinombre, obra_clirazonSocial, obra_clitipoIdentificacion_fk, obra_cliidentificacionFiscal, obra_clitipoCalleEnv, obra_clicalleEnv, obra_clilocalidadEnv, obra_cliprovEnvio, obra_clipaisEnvio, obra_clicalleFact, obra_clilocalidadFact, obra_cliprovinciaFact, obra_clipaisFact, obra_clicodPostalEnvio, obra_clicodPostalFact, obra_clitelefono, obra_clitipoCalleFact, obra_clioLocalidadEnv, obra_clioLocalidadFact, obra_cligrupoIva, obra_clicondicionPago_fk, obra_clibancoCodigo, obra_clibancoOficina, obra_clibancoDC, obra_clibancoCuenta, obra_cliaplicaRE) " +
+                "SELECT @p1, @p2, ISNULL(NULLIF(presupuesto_titulo, ''), presupuesto_Serie + '/' + CAST(presupuesto_Num AS nvarchar(20))), presupuesto_CodCliente, GETDATE(), @p3, presupuesto_cligrupo_fk, presupuesto_clinombre, presupuesto_clirazonSocial, presupuesto_clitipoIdentificacion_fk, presupuesto_cliidentificacionFiscal, presupuesto_clitipoCalleEnv, presupuesto_clicalleEnv, presupuesto_clilocalidadEnv, presupuesto_cliprovEnvio, presupuesto_clipaisEnvio, presupuesto_clicalleFact, presupuesto_clilocalidadFact, presupuesto_cliprovinciaFact, presupuesto_clipaisFact, presupuesto_clicodPostalEnvio, presupuesto_clicodPostalFact, presupuesto_clitelefono, presupuesto_clitipoCalleFact, presupuesto_clioLocalidadEnv, presupuesto_clioLocalidadFact, presupuesto_cligrupoIva, presupuesto_clicondicionPago_fk, presupuesto_clibancoCodigo, presupuesto_clibancoOficina, presupuesto_clibancoDC, presupuesto_clibancoCuenta, presupuesto_cliaplicaRE " +
+                "FROM ERP_PRESUPUESTO WHERE presupuesto_Id = @p0; SELECT SCOPE_IDENTITY()",
+                iIdPresupuesto, codigo, ejercicio, iUsuario.ToString()));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRESUPUESTO SET presupuesto_obra = 1, presupuesto_numobra = @p1, presupuesto_ejercicioobra = @p2 WHERE presupuesto_Id = @p0",
+                iIdPresupuesto, codigo, ejercicio);
+            recalcular_previsto(id);
+            return id;
+        }
     }
 }
