@@ -341,5 +341,14 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa,
                 "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE ISNULL(movCaja_IdRecibo, 0) <= 0 AND movCaja_cantidad > 0 AND movCaja_CodCliente = @p0 ORDER BY movCaja_id", iCodCliente.ToString());
         }
+
+        /// <summary>What the customer has paid at the till on the quote of that series, number and year (movCaja_DocPresu names it).</summary>
+        public static decimal TotalPagosClienteDocumento(string sSerie, int iNum, string sEjercicio, int iCodCliente)
+        {
+            object suma = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "SELECT SUM(movCaja_cantidad) FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_DocPresu = @p0 AND movCaja_CodCliente = @p1",
+                sSerie.Trim() + "\\" + iNum + "\\" + sEjercicio.Trim(), iCodCliente.ToString());
+            return suma == null || suma == DBNull.Value ? 0 : Convert.ToDecimal(suma);
+        }
     }
 }
