@@ -27,6 +27,12 @@ namespace TiendaNegocio
             ConsultaCN.Rellenar(ds.ERP_CERTIFICACION, ConfigSQL.Empresa, "SELECT * FROM ERP_CERTIFICACION WHERE cert_id = @p0", iCertId);
         }
 
+        /// <summary>Loads the certification numbered iNumCert of the customer on the cost template.</summary>
+        public static void CargaCertNumCertClientePlantilla(CertificacionDS ds, int iNumCert, int iCodCliente, int iPlantilla)
+        {
+            ConsultaCN.Rellenar(ds.ERP_CERTIFICACION, ConfigSQL.Empresa, "SELECT * FROM ERP_CERTIFICACION WHERE cert_numerocert = @p0 AND cert_codcliente = @p1 AND cert_pcosto_fk = @p2", iNumCert, iCodCliente, iPlantilla);
+        }
+
         /// <summary>Saves the certification's lines and header: deleted lines go before their header.</summary>
         public static void ActualizarDatos(CertificacionDS ds)
         {

@@ -964,6 +964,28 @@ namespace TiendaNegocio
             return AlbaranClienteCN.Desglose(AlbaranClienteCN.LineasTabla(lineas, "AlbCliLinea_", "AlbcliLinea_es_capitulo"), aplicaRE, true, out baseImponible, out cuotaIva, out cuotaRE);
         }
 
+        /// <summary>
+        /// The VAT breakdown of an invoice not yet posted to the accounts (its lines as they stand);
+        /// the pre-invoice table, the view kind and the last argument do not change the rates.
+        /// </summary>
+        public static System.Data.DataSet ObtenerDesgloseIvaInf2(TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTE_LINEASDataTable lineas, System.Data.DataTable prefactura, bool aplicaRE, int tipovista, object extra)
+        {
+            decimal b = 0, i = 0, re = 0;
+            return ObtenerDesgloseIvaInf(lineas, aplicaRE, ref b, ref i, ref re);
+        }
+
+        /// <summary>
+        /// Loads the invoice (number, series, year) of the customer with the lines of its delivery notes;
+        /// nivel is the depth of the layout (chapters, sub-chapters, lines): every line is loaded.
+        /// </summary>
+        public static void CargarFactura3Niveles(TiendaDatos.FacturaDS ds, int iNumFactura, string sSerie, string sEjercicio, string sCodCliente, int nivel)
+        {
+            CargarFactura(ds, iNumFactura, sSerie, sEjercicio, sCodCliente);
+            foreach (TiendaDatos.FacturaDS.ERP_FACTURA_CLIENTERow r in ds.ERP_FACTURA_CLIENTE)
+                ConsultaCN.Rellenar(ds.ERP_FACTURA_CLIENTE_LINEAS, ConfigSQL.Empresa,
+                    "SELECT * FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 ORDER BY AlbCliLinea_Id", r["albaranCliente_Id"]);
+        }
+
 
         /// <summary>
         /// Invoices supplier notes of one supplier: the supplier's invoice sFacProv (its concept), dated fecha,

@@ -56,6 +56,13 @@ namespace TiendaNegocio
                 sFactProveedor, sCodProveedor, sEjercicio ?? "");
         }
 
+        /// <summary>The VAT breakdown of the supplier invoice's lines (one row per VAT rate).</summary>
+        public static System.Data.DataSet ObtenerDesgloseIvaInf(TiendaDatos.FacturaProveedorDS.ERP_FACT_PROV_LINEASDataTable lineas)
+        {
+            decimal b, i, re;
+            return AlbaranClienteCN.Desglose(AlbaranClienteCN.LineasTabla(lineas, "APLinea_", "APLinea_es_capitulo"), false, true, out b, out i, out re);
+        }
+
         /// <summary>The supplier invoice (reference, supplier, year) undone: its delivery notes no longer invoiced.</summary>
         public static void EliminarFacturaProveedor(string sFactProveedor, string sCodProveedor, string sEjercicio)
         {

@@ -1430,7 +1430,7 @@ namespace galriVik.Informes
                                         // BASE_IMPONIBLE, CUOTA_IVA and TOTALCOBRAR get non-zero
                                         // values.
                                         if (hayContabilidad)//la factura ya esta en modo echa
-                                            infPrep.OpenSubreport("CRDesgloseIVA").SetDataSource(TiendaNegocio.FacturasCN.ObtenerDesgloseIvaInf(factDS.ERP_FACTURA_CLIENTE_LINEAS, factDS.ERP_FACTURA_CLIENTE[0].albaranCliente_cliaplicaRE, tipovistafactura, ref base_imponible, ref iva, ref cuotaIva).Tables[0]);
+                                            infPrep.OpenSubreport("CRDesgloseIVA").SetDataSource(TiendaNegocio.FacturasCN.ObtenerDesgloseIvaInf(factDS.ERP_FACTURA_CLIENTE_LINEAS, factDS.ERP_FACTURA_CLIENTE[0].albaranCliente_cliaplicaRE, ref base_imponible, ref iva, ref cuotaIva).Tables[0]);
 
 
                                             else
@@ -1478,7 +1478,7 @@ namespace galriVik.Informes
                                     infPrep.OpenSubreport("CREmpresa").SetDataSource((DataSet)empda);
                                     if (cbInformes.SelectedValue.ToString().IndexOf("NV") == -1)
                                     {
-                                        infPrep.OpenSubreport("CRDesgloseIVA").SetDataSource(TiendaNegocio.FacturasCN.ObtenerDesgloseIvaInf(factDS.ERP_FACTURA_CLIENTE_LINEAS, factDS.ERP_FACTURA_CLIENTE[0].albaranCliente_cliaplicaRE, tipovistafactura, ref base_imponible, ref iva, ref cuotaIva).Tables[0]);
+                                        infPrep.OpenSubreport("CRDesgloseIVA").SetDataSource(TiendaNegocio.FacturasCN.ObtenerDesgloseIvaInf(factDS.ERP_FACTURA_CLIENTE_LINEAS, factDS.ERP_FACTURA_CLIENTE[0].albaranCliente_cliaplicaRE, ref base_imponible, ref iva, ref cuotaIva).Tables[0]);
                                         infPrep.OpenSubreport("CRDetalleRecibosFACTURA.rpt").SetDataSource(reciboDS);
                                     }
                                     infPrep.SetDataSource(factDS);

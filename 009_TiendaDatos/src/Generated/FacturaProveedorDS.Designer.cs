@@ -38,6 +38,7 @@ namespace TiendaDatos {
         public partial class ERP_FACTURA_PROVEEDORDataTable : TablaTipada<ERP_FACTURA_PROVEEDORRow> {
             public ERP_FACTURA_PROVEEDORDataTable() : base("ERP_FACTURA_PROVEEDOR", "AlbProveedor_CodProveedor:String,AlbProveedor_Ejercicio:String,AlbProveedor_FactProveedor:String,AlbProveedor_FechaFactura:DateTime,AlbProveedor_provcalle:String,AlbProveedor_provlocalidad:String,AlbProveedor_provpais:String,AlbProveedor_provprovincia:String,AlbProveedor_provtipoCalle:Int32") { }
             internal ERP_FACTURA_PROVEEDORDataTable(global::System.Data.DataTable table) : this() { }
+            public global::System.Data.DataColumn AlbProveedor_provcalleColumn { get { return this.Columns["AlbProveedor_provcalle"]; } }
             public ERP_FACTURA_PROVEEDORRow NewERP_FACTURA_PROVEEDORRow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_PROVEEDORRow(ERP_FACTURA_PROVEEDORRow row) { this.Add(row); }
             public void RemoveERP_FACTURA_PROVEEDORRow(ERP_FACTURA_PROVEEDORRow row) { this.Remove(row); }
@@ -62,7 +63,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_FACTURA_PROVEEDOR_MINIMALDataTable : TablaTipada<ERP_FACTURA_PROVEEDOR_MINIMALRow> {
-            public ERP_FACTURA_PROVEEDOR_MINIMALDataTable() : base("ERP_FACTURA_PROVEEDOR_MINIMAL", "AlbProveedor_BaseIVA:String,AlbProveedor_ImporteIVA:String") { }
+            public ERP_FACTURA_PROVEEDOR_MINIMALDataTable() : base("ERP_FACTURA_PROVEEDOR_MINIMAL", "AlbProveedor_BaseIVA:Decimal,AlbProveedor_ImporteIVA:Decimal") { }
             internal ERP_FACTURA_PROVEEDOR_MINIMALDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACTURA_PROVEEDOR_MINIMALRow NewERP_FACTURA_PROVEEDOR_MINIMALRow() { return this.NewTypedRow(); }
             public void AddERP_FACTURA_PROVEEDOR_MINIMALRow(ERP_FACTURA_PROVEEDOR_MINIMALRow row) { this.Add(row); }
@@ -73,12 +74,12 @@ namespace TiendaDatos {
 
         public partial class ERP_FACTURA_PROVEEDOR_MINIMALRow : global::System.Data.DataRow {
             internal ERP_FACTURA_PROVEEDOR_MINIMALRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-            public string AlbProveedor_BaseIVA { get { return ((string)(this["AlbProveedor_BaseIVA"])); } set { this["AlbProveedor_BaseIVA"] = value; } }
-            public string AlbProveedor_ImporteIVA { get { return ((string)(this["AlbProveedor_ImporteIVA"])); } set { this["AlbProveedor_ImporteIVA"] = value; } }
+            public decimal AlbProveedor_BaseIVA { get { return ((decimal)(this["AlbProveedor_BaseIVA"])); } set { this["AlbProveedor_BaseIVA"] = value; } }
+            public decimal AlbProveedor_ImporteIVA { get { return ((decimal)(this["AlbProveedor_ImporteIVA"])); } set { this["AlbProveedor_ImporteIVA"] = value; } }
         }
 
         public partial class ERP_FACT_PROV_LINEASDataTable : TablaTipada<ERP_FACT_PROV_LINEASRow> {
-            public ERP_FACT_PROV_LINEASDataTable() : base("ERP_FACT_PROV_LINEAS", "APLinea_AlmacenNombre:String,APLinea_BaseIva:String,APLinea_DctoLineal:Decimal,APLinea_Id:Int32*,APLinea_ImporteIva:String,APLinea_PorcDto:Decimal,APLinea_ProveedorFk:String") { }
+            public ERP_FACT_PROV_LINEASDataTable() : base("ERP_FACT_PROV_LINEAS", "APLinea_AlmacenNombre:String,APLinea_BaseIva:Decimal,APLinea_DctoLineal:Decimal,APLinea_Id:Int32*,APLinea_ImporteIva:Decimal,APLinea_PorcDto:Decimal,APLinea_ProveedorFk:Int32,APLinea_PorcIVA:Decimal,APLinea_Precio:Decimal,APLinea_Cantidad:Decimal,APLinea_Total:Decimal,APLinea_TotalIva:Decimal") { }
             internal ERP_FACT_PROV_LINEASDataTable(global::System.Data.DataTable table) : this() { }
             public ERP_FACT_PROV_LINEASRow NewERP_FACT_PROV_LINEASRow() { return this.NewTypedRow(); }
             public void AddERP_FACT_PROV_LINEASRow(ERP_FACT_PROV_LINEASRow row) { this.Add(row); }
@@ -91,14 +92,15 @@ namespace TiendaDatos {
         public partial class ERP_FACT_PROV_LINEASRow : global::System.Data.DataRow {
             internal ERP_FACT_PROV_LINEASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string APLinea_AlmacenNombre { get { return ((string)(this["APLinea_AlmacenNombre"])); } set { this["APLinea_AlmacenNombre"] = value; } }
-            public string APLinea_BaseIva { get { return ((string)(this["APLinea_BaseIva"])); } set { this["APLinea_BaseIva"] = value; } }
+            public decimal APLinea_BaseIva { get { return ((decimal)(this["APLinea_BaseIva"])); } set { this["APLinea_BaseIva"] = value; } }
             public decimal APLinea_DctoLineal { get { return ((decimal)(this["APLinea_DctoLineal"])); } set { this["APLinea_DctoLineal"] = value; } }
             public bool IsAPLinea_DctoLinealNull() { return this.IsNull("APLinea_DctoLineal"); }
             public int APLinea_Id { get { return ((int)(this["APLinea_Id"])); } set { this["APLinea_Id"] = value; } }
-            public string APLinea_ImporteIva { get { return ((string)(this["APLinea_ImporteIva"])); } set { this["APLinea_ImporteIva"] = value; } }
+            public decimal APLinea_ImporteIva { get { return ((decimal)(this["APLinea_ImporteIva"])); } set { this["APLinea_ImporteIva"] = value; } }
             public decimal APLinea_PorcDto { get { return ((decimal)(this["APLinea_PorcDto"])); } set { this["APLinea_PorcDto"] = value; } }
             public bool IsAPLinea_PorcDtoNull() { return this.IsNull("APLinea_PorcDto"); }
-            public string APLinea_ProveedorFk { get { return ((string)(this["APLinea_ProveedorFk"])); } set { this["APLinea_ProveedorFk"] = value; } }
+            public int APLinea_ProveedorFk { get { return ((int)(this["APLinea_ProveedorFk"])); } set { this["APLinea_ProveedorFk"] = value; } }
+            public decimal APLinea_TotalIva { get { return ((decimal)(this["APLinea_TotalIva"])); } set { this["APLinea_TotalIva"] = value; } }
         }
 
         public partial class ERP_FACT_PROV_LINEA_SERIESDataTable : TablaTipada<ERP_FACT_PROV_LINEA_SERIESRow> {
