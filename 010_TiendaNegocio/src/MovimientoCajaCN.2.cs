@@ -8,6 +8,33 @@ namespace TiendaNegocio
 {
     public static partial class MovimientoCajaCN
     {
+        /// <summary>The movements of the till session (movCaja_detalleCaja_fk), for the movements listing.</summary>
+        public static MovCajaDS ObtenerMovimientosDetalleCR(int iDetalleCaja)
+        {
+            MovCajaDS ds = new MovCajaDS();
+            ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_detalleCaja_fk = @p0 ORDER BY movCaja_id", iDetalleCaja);
+            return ds;
+        }
+
+        /// <summary>As above, only the movements of the tills whose series (centre) is in the comma-separated list.</summary>
+        public static MovCajaDS ObtenerMovimientosDetalleCRcentros(int iDetalleCaja, string sCentros)
+        {
+            string[] centros = sCentros.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            object[] valores = new object[centros.Length + 1];
+            string lista = "";
+            valores[0] = iDetalleCaja;
+            for (int i = 0; i < centros.Length; i++)
+            {
+                valores[i + 1] = centros[i].Trim().Trim('\'');
+                lista += (i > 0 ? ", " : "") + "@p" + (i + 1);
+            }
+            MovCajaDS ds = new MovCajaDS();
+            if (centros.Length > 0)
+                ConsultaCN.Rellenar(ds.ERP_MOVIMIENTO_CAJA, ConfigSQL.Empresa,
+                    "SELECT * FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_detalleCaja_fk = @p0 AND movCaja_caja_fk IN (SELECT caja_id FROM ERP_CAJA WHERE caja_serie IN (" + lista + ")) ORDER BY movCaja_id", valores);
+            return ds;
+        }
+
         /// <summary>Saves the till movements.</summary>
         public static void ActualizarDatos(MovCajaDS movimientos)
         {
