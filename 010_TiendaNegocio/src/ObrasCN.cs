@@ -250,6 +250,41 @@ namespace TiendaNegocio
             }
         }
 
+        /// <summary>Loads the job by its code (number).</summary>
+        public static void CargarObra(TiendaDatos.ObrasDS obras, int codigo)
+        {
+            ConsultaCN.Rellenar(obras.ERP_OBRAS, ConfigSQL.Empresa, "SELECT * FROM ERP_OBRAS WHERE obra_Codigo = @p0", codigo);
+        }
+
+        private const string CargosDeObra = "SELECT * FROM ERP_VISTA_CARGOS_OBRA WHERE Obra IN (SELECT obra_id FROM ERP_OBRAS WHERE obra_Codigo = @p0)";
+
+        /// <summary>The job's material charges, but for products of the expenses family (those go with the expenses).</summary>
+        public static void CargaMaterial(TiendaDatos.VistaObrasDS ds, int codigo)
+        {
+            ConsultaCN.Rellenar(ds.ERP_VISTA_CARGOS_OBRA, ConfigSQL.Empresa, CargosDeObra +
+                " AND Tipo = 'MATERIALES' AND Codigo NOT IN (SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_familia_fk = @p1) ORDER BY Fecha", codigo, EmpresaData.CODFAMGASTOS);
+        }
+
+        /// <summary>The job's labour charges.</summary>
+        public static void CargaManoObra(TiendaDatos.VistaObrasDS ds, int codigo)
+        {
+            ConsultaCN.Rellenar(ds.ERP_VISTA_CARGOS_OBRA, ConfigSQL.Empresa, CargosDeObra + " AND Tipo = 'MANO DE OBRA' ORDER BY Fecha", codigo);
+        }
+
+        /// <summary>The job's expense charges and its material charges of the expenses family.</summary>
+        public static void CargaGastos(TiendaDatos.VistaObrasDS ds, int codigo, string sFamiliaGastos)
+        {
+            ConsultaCN.Rellenar(ds.ERP_VISTA_CARGOS_OBRA, ConfigSQL.Empresa, CargosDeObra +
+                " AND (Tipo = 'GASTOS' OR (Tipo = 'MATERIALES' AND Codigo IN (SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_familia_fk = @p1))) ORDER BY Fecha", codigo, sFamiliaGastos);
+        }
+
+        /// <summary>The job's cost: every charge's quantity at its cost price.</summary>
+        public static decimal DameCosto(int codigo)
+        {
+            object costo = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT SUM(ISNULL(Cantidad, 0) * ISNULL(Preciocosto, 0)) FROM (" + CargosDeObra + ") c", codigo);
+            return costo == null || costo == DBNull.Value ? 0 : Convert.ToDecimal(costo);
+        }
+
         /// <summary>Every job, by code (the job selector's list).</summary>
         public static void ObtenerTodas(TiendaDatos.ObrasDS obras)
         {

@@ -3,12 +3,32 @@
 namespace TiendaDatos {
 
     public partial class VistaObrasDS : global::System.Data.DataSet {
+        private ERP_VISTA_CARGOS_OBRADataTable tableERP_VISTA_CARGOS_OBRA;
         public VistaObrasDS() { this.BeginInit(); this.InitClass(); this.EndInit(); }
+        [global::System.ComponentModel.Browsable(false)]
+        public ERP_VISTA_CARGOS_OBRADataTable ERP_VISTA_CARGOS_OBRA { get { return this.tableERP_VISTA_CARGOS_OBRA; } }
         public override global::System.Data.DataSet Clone() { VistaObrasDS cln = (VistaObrasDS)base.Clone(); cln.InitVars(); return cln; }
         private void InitClass() {
             this.DataSetName = "VistaObrasDS";
+            this.tableERP_VISTA_CARGOS_OBRA = new ERP_VISTA_CARGOS_OBRADataTable();
+            base.Tables.Add(this.tableERP_VISTA_CARGOS_OBRA);
         }
         internal void InitVars() {
+            this.tableERP_VISTA_CARGOS_OBRA = ((ERP_VISTA_CARGOS_OBRADataTable)(base.Tables["ERP_VISTA_CARGOS_OBRA"]));
+        }
+
+        public partial class ERP_VISTA_CARGOS_OBRADataTable : TablaTipada<ERP_VISTA_CARGOS_OBRARow> {
+            public ERP_VISTA_CARGOS_OBRADataTable() : base("ERP_VISTA_CARGOS_OBRA", "Id:Int32,Obra:Int32,Tipo:String,Codigo:String,Cantidad:Decimal,Preciocosto:Decimal") { }
+            internal ERP_VISTA_CARGOS_OBRADataTable(global::System.Data.DataTable table) : this() { }
+            public ERP_VISTA_CARGOS_OBRARow NewERP_VISTA_CARGOS_OBRARow() { return this.NewTypedRow(); }
+            public void AddERP_VISTA_CARGOS_OBRARow(ERP_VISTA_CARGOS_OBRARow row) { this.Add(row); }
+            public void RemoveERP_VISTA_CARGOS_OBRARow(ERP_VISTA_CARGOS_OBRARow row) { this.Remove(row); }
+            protected override global::System.Data.DataTable CreateInstance() { return new ERP_VISTA_CARGOS_OBRADataTable(); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_VISTA_CARGOS_OBRARow(builder); }
+        }
+
+        public partial class ERP_VISTA_CARGOS_OBRARow : global::System.Data.DataRow {
+            internal ERP_VISTA_CARGOS_OBRARow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }
