@@ -9,6 +9,12 @@ namespace TiendaNegocio
     /// </summary>
     public class PartesAvisoCN
     {
+        /// <summary>Loads every work report, for the reports listing.</summary>
+        public static void CargaVistasPartes(TiendaDatos.PartesAvisoDS ds)
+        {
+            ConsultaCN.Rellenar(ds.ERP_PARTES_AVISO, ConfigSQL.Empresa, "SELECT * FROM ERP_PARTES_AVISO ORDER BY parte_id");
+        }
+
         /// <summary>How many work reports are in that state.</summary>
         public static int ExisteEstado(int id_estado)
         {

@@ -3,12 +3,33 @@
 namespace TiendaDatos {
 
     public partial class PartesAvisoDS : global::System.Data.DataSet {
+        private ERP_PARTES_AVISODataTable tableERP_PARTES_AVISO;
         public PartesAvisoDS() { this.BeginInit(); this.InitClass(); this.EndInit(); }
+        [global::System.ComponentModel.Browsable(false)]
+        public ERP_PARTES_AVISODataTable ERP_PARTES_AVISO { get { return this.tableERP_PARTES_AVISO; } }
         public override global::System.Data.DataSet Clone() { PartesAvisoDS cln = (PartesAvisoDS)base.Clone(); cln.InitVars(); return cln; }
         private void InitClass() {
             this.DataSetName = "PartesAvisoDS";
+            this.tableERP_PARTES_AVISO = new ERP_PARTES_AVISODataTable();
+            base.Tables.Add(this.tableERP_PARTES_AVISO);
         }
         internal void InitVars() {
+            this.tableERP_PARTES_AVISO = ((ERP_PARTES_AVISODataTable)(base.Tables["ERP_PARTES_AVISO"]));
+        }
+
+        public partial class ERP_PARTES_AVISODataTable : TablaTipada<ERP_PARTES_AVISORow> {
+            public ERP_PARTES_AVISODataTable() : base("ERP_PARTES_AVISO", "parte_id:Int32*,parte_fechaalta:DateTime,parte_fechavisita:DateTime,parte_fechaprevista:DateTime,parte_problema:String,parte_solucion:String,parte_tiempo:Decimal,parte_desplazamiento:Boolean,parte_mantenimiento:Boolean,parte_cliente_codigo:Int32,parte_estado_id:Int32,parte_albaran:String,parte_usuarioCrea_id:Int32,parte_usuarioRealiza_id:Int32,parte_apartado:Int32,parte_persona_avisa:String,parte_atendido:Boolean,parte_lugar:String,parte_garantia:Boolean,parte_fecha_fin:DateTime,parte_fecha_prevista_fin:DateTime,parte_obra_id:Int32,parte_concepto:String,parte_numserie:String,parte_presup_fk:Int32,parte_tipo_fk:Int32,contrato_fk:Int32,parte_prioridad_fk:Int32,parte_nota_interna:String,parte_necesita_presupuesto:Boolean,parte_departamentofk:Int32,parte_clasificacionfk:Int32,parte_direccion:String,parte_codprov:String,parte_pais:Int32,parte_otralocalidad:String,parte_codlocalidad:String,parte_codpostal:String,parte_direccion_aviso:String,parte_cargo1:String,parte_cargo2:String,parte_contacto1:String,parte_contacto2:String,parte_numero_incidencia:String,parte_via_aviso:String,parte_delega_fk:Int32,parte_area:Int32,parte_sub_area:Int32,parte_descrip_corta:String,parte_es_soporte:Boolean,parte_prefijo:String,parte_cliente_grupo:Int32,parte_llamado1:String,parte_llamado2:String,parte_contacto:String,parte_tipo_via:Int32,parte_seccion:String,kilometraje:Decimal,parte_canal_entrada:Int32,parte_facturada:Int32,parte_calidad:Int32,parte_encuesta:Int32,Firma1:Byte[],Firma2:Byte[],parte_encuesta_per:Int32,parte_enc_obs:String,parte_encper_obs:String,parte_calidad_obs:String") { }
+            internal ERP_PARTES_AVISODataTable(global::System.Data.DataTable table) : this() { }
+            public ERP_PARTES_AVISORow NewERP_PARTES_AVISORow() { return this.NewTypedRow(); }
+            public void AddERP_PARTES_AVISORow(ERP_PARTES_AVISORow row) { this.Add(row); }
+            public void RemoveERP_PARTES_AVISORow(ERP_PARTES_AVISORow row) { this.Remove(row); }
+            public ERP_PARTES_AVISORow FindByparte_id(int parte_id) { return ((ERP_PARTES_AVISORow)(this.Rows.Find(new object[] { parte_id }))); }
+            protected override global::System.Data.DataTable CreateInstance() { return new ERP_PARTES_AVISODataTable(); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ERP_PARTES_AVISORow(builder); }
+        }
+
+        public partial class ERP_PARTES_AVISORow : global::System.Data.DataRow {
+            internal ERP_PARTES_AVISORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }
     }
 }
