@@ -1059,7 +1059,7 @@ namespace galriVik.Informes
             // bSig1
             // 
             this.bSig1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bSig1.Image = global::Resource16.go_next;
+            this.bSig1.Image = global::galriVik.Resource16.go_next;
             this.bSig1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bSig1.Location = new System.Drawing.Point(634, 359);
             this.bSig1.Name = "bSig1";
@@ -1252,7 +1252,7 @@ namespace galriVik.Informes
             // bAtras1
             // 
             this.bAtras1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bAtras1.Image = global::Resource16.go_previous;
+            this.bAtras1.Image = global::galriVik.Resource16.go_previous;
             this.bAtras1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bAtras1.Location = new System.Drawing.Point(540, 359);
             this.bAtras1.Name = "bAtras1";
@@ -1266,7 +1266,7 @@ namespace galriVik.Informes
             // bSig2
             // 
             this.bSig2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bSig2.Image = global::Resource16.printer;
+            this.bSig2.Image = global::galriVik.Resource16.printer;
             this.bSig2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bSig2.Location = new System.Drawing.Point(619, 359);
             this.bSig2.Name = "bSig2";
@@ -1289,7 +1289,7 @@ namespace galriVik.Informes
             // bLimites
             // 
             this.bLimites.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bLimites.Image = global::Resource16.edit_paste;
+            this.bLimites.Image = global::galriVik.Resource16.edit_paste;
             this.bLimites.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bLimites.Location = new System.Drawing.Point(12, 359);
             this.bLimites.Name = "bLimites";
