@@ -363,6 +363,54 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// A supplier order from the lines imported from a spreadsheet (header from datos, as in
+        /// GeneraPedidoProveedorDesdePedClienteMultiple): a line per imported line with its product,
+        /// description, quantity, price, VAT and destination, in warehouse datos["Almacen"], its three
+        /// discounts taken one after another as one percentage and its discount in euros as the
+        /// linear discount (a unit's), all pending to receive. Returns the new order's id.
+        /// </summary>
+        public static int GeneraPedidoProveedorDesdeImportador(ErpVistaLineaPedidoImportarCollection lineas, Dictionary<string, string> datos)
+        {
+            ErpPedidoProveedor ped = NuevoPedido(datos);
+            string almacen;
+            if (datos == null || !datos.TryGetValue("Almacen", out almacen) || almacen == "-1") almacen = null;
+            int orden = 1;
+            foreach (ErpVistaLineaPedidoImportar i in lineas)
+            {
+                ErpProducto p = new ErpProducto();
+                p.Query.Where(p.Query.ProductoCodigo == i.Codigo);
+                p.Query.Load();
+                decimal cantidad = i.Cantidad.GetValueOrDefault();
+                decimal precio = i.Precio.GetValueOrDefault();
+                decimal dto = 100 - 100 * (1 - i.Dto1.GetValueOrDefault() / 100) * (1 - i.Dto2.GetValueOrDefault() / 100) * (1 - i.Dto3.GetValueOrDefault() / 100);
+                decimal dtoLineal = i.DtoEuros.GetValueOrDefault();
+                ErpPedProvLineas l = new ErpPedProvLineas();
+                l.AddNew();
+                l.PPLineaPEDProveedorFk = ped.PedProveedorId;
+                l.PPLineaCodArticulo = i.Codigo;
+                l.PPLineaArticuloDescripcion = i.Descripcion ?? p.ProductoDescripcion;
+                l.PPLineaCodAlmacen = almacen;
+                l.PPLineaDestinoArt = i.Destino;
+                l.PPLineaCantidad = cantidad;
+                l.PPLineaPdteRecibir = cantidad;
+                l.PPLineaRecibido = 0;
+                l.PPLineaPrecio = precio;
+                l.PPLineaPorcDto = dto;
+                l.PPLineaDctoLineal = dtoLineal;
+                l.PPLineaPorcIVA = i.Iva.HasValue ? i.Iva.Value : p.ProductoPorcIvaCompra.GetValueOrDefault();
+                l.PPLineaTotal = Math.Round(cantidad * (precio * (1 - dto / 100) - dtoLineal), EmpresaData.DECIMALESCOMPRAS, MidpointRounding.AwayFromZero);
+                l.PPLineaOrden = orden++;
+                l.PPLineaProdcaduca = p.ProductoCaduca.GetValueOrDefault();
+                l.PPLineaProdlote = p.ProductoLote.GetValueOrDefault();
+                l.PPLineaProdtallaColor = p.ProductoTallaColor.GetValueOrDefault();
+                l.PPLineaProdNumSerie = p.ProductoControlaSerie.GetValueOrDefault();
+                l.Save();
+            }
+            CompletaLineas(ped.PedProveedorId.GetValueOrDefault(), false);
+            return ped.PedProveedorId.GetValueOrDefault();
+        }
+
+        /// <summary>
         /// Completes the saved lines of the order (only those pasted, marked "porta-", when
         /// soloPortapapeles) from their products: family, the VAT amounts and total with VAT; then
         /// the order's base, VAT and total from its lines.
