@@ -11,6 +11,18 @@ namespace TiendaNegocio
     public partial class CargoObraCN
     {
         /// <summary>
+        /// True when the product's family (or one of its ancestors) lies in the range of family
+        /// codes iFamIni..iFamFin (FamiliaCN.FamiliaEnRango); false for an unknown product.
+        /// </summary>
+        public static bool contenidoenfamilia(string sCodProducto, int iFamIni, int iFamFin)
+        {
+            ErpProducto p = new ErpProducto();
+            p.Query.Where(p.Query.ProductoCodigo == sCodProducto);
+            if (!p.Query.Load() || string.IsNullOrEmpty(p.ProductoFamiliaFk)) return false;
+            return FamiliaCN.FamiliaEnRango(p.ProductoFamiliaFk, iFamIni.ToString(), iFamFin.ToString());
+        }
+
+        /// <summary>
         /// Takes one property-side labour charge line off its employee's master totals, in the
         /// bucket chosen by the line's unit. Quantity and amount are adjusted together, so the pair
         /// for a unit stays consistent.

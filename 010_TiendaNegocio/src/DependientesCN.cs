@@ -61,6 +61,40 @@ namespace TiendaNegocio
             return a.Query.Load() && (a.AlmacenEncargado ?? "").Trim() == d.Codigo.GetValueOrDefault().ToString();
         }
 
+        /// <summary>Ids of the departments the assistant (by id) is responsible for (ERP_DEPENDIENTES_DEPARTAMENTOS).</summary>
+        public static System.Collections.Generic.List<int> Listado_departamentos(int iIdDependiente)
+        {
+            System.Collections.Generic.List<int> lista = new System.Collections.Generic.List<int>();
+            ErpDependientesDepartamentosCollection col = new ErpDependientesDepartamentosCollection();
+            col.Query.Where(col.Query.DepDepartResFk == iIdDependiente);
+            if (col.Query.Load())
+                foreach (ErpDependientesDepartamentos d in col)
+                    if (d.DepDepartDptoFk.HasValue && !lista.Contains(d.DepDepartDptoFk.Value)) lista.Add(d.DepDepartDptoFk.Value);
+            return lista;
+        }
+
+        /// <summary>Codes of the warehouses the assistant (by id) is responsible for (ERP_DEPENDIENTE_ALMACEN).</summary>
+        public static System.Collections.Generic.List<string> Listado_almacenes(int iIdDependiente)
+        {
+            System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
+            ErpDependienteAlmacenCollection col = new ErpDependienteAlmacenCollection();
+            col.Query.Where(col.Query.DepAlmResFk == iIdDependiente);
+            if (col.Query.Load())
+                foreach (ErpDependienteAlmacen a in col)
+                    if (!string.IsNullOrEmpty(a.DepAlmAlmacenCod) && !lista.Contains(a.DepAlmAlmacenCod)) lista.Add(a.DepAlmAlmacenCod);
+            return lista;
+        }
+
+        /// <summary>
+        /// True when the assistant (by id) is responsible for the department of a request; a request
+        /// without department falls to the one responsible for its origin warehouse.
+        /// </summary>
+        public static bool Es_Responsable_departamento(int iIdDepartamento, int iIdDependiente, string sCodAlmacen)
+        {
+            if (iIdDepartamento > 0) return Listado_departamentos(iIdDependiente).Contains(iIdDepartamento);
+            return !string.IsNullOrEmpty(sCodAlmacen) && Listado_almacenes(iIdDependiente).Contains(sCodAlmacen);
+        }
+
         /// <summary>
         /// Removes the commissions worked out for a delivery note so they can be worked out again.
         /// Returns false, removing nothing, when any of them is already in a settlement.

@@ -1004,6 +1004,14 @@ namespace TiendaNegocio
             return p == null ? 0 : Convert.ToInt32(p.GetColumn("producto_num_piezas") ?? 0);
         }
 
+        /// <summary>Dry-cleaning kind of the article: 1 when it is handed back packaged (producto_gestion_paquete),
+        /// 0 when it goes on a hanger (FrmTintoreria gives a free hanger only to these).</summary>
+        public static int articulo_tintoreria(string sCodProducto)
+        {
+            ErpProducto p = PorCodigo(sCodProducto);
+            return p != null && p.ProductoGestionPaquete.GetValueOrDefault() ? 1 : 0;
+        }
+
         /// <summary>True when the article is counted by pieces, so each unit sold takes a line of its own.</summary>
         public static bool numero_piezas_repeticion(string sCodProducto)
         {
