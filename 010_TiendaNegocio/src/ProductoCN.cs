@@ -1004,6 +1004,20 @@ namespace TiendaNegocio
             return p == null ? 0 : Convert.ToInt32(p.GetColumn("producto_num_piezas") ?? 0);
         }
 
+        /// <summary>
+        /// Code of the product that already carries this Presto (BC3) reference, or "". The reference
+        /// is kept in the bar code or the supplier reference, as Bc3Conf.DestinoActual says (0 / 1).
+        /// </summary>
+        public static string existe_referencia_presto(string sReferencia)
+        {
+            Bc3ConfCollection conf = new Bc3ConfCollection();
+            int destino = conf.LoadAll() && conf.Count > 0 ? conf[0].DestinoActual.GetValueOrDefault() : 0;
+            ErpProducto p = new ErpProducto();
+            if (destino == 1) p.Query.Where(p.Query.ProductoRefproveedor == sReferencia);
+            else p.Query.Where(p.Query.ProductoCodigoBarras == sReferencia);
+            return p.Query.Load() ? p.ProductoCodigo : "";
+        }
+
         /// <summary>Dry-cleaning kind of the article: 1 when it is handed back packaged (producto_gestion_paquete),
         /// 0 when it goes on a hanger (FrmTintoreria gives a free hanger only to these).</summary>
         public static int articulo_tintoreria(string sCodProducto)
