@@ -1033,7 +1033,7 @@ namespace galriVik.Proyectos
                         ProyectosDS.ERP_PROYECTOS_DETTellaTow _albaran = ((ProyectosDS.ERP_PROYECTOS_DETTellaTow)((DataRowView)ERP_PROYECTOS_DET_BS.Current).Row);
                         // Uses the id stored by AñadeDoc; the lookup returns null when that id is
                         // not among this customer's delivery notes.
-                        albaranes[j] = sal.ERP_ALBARAN_CLIENTE.FindByalbaranCliente_Id(_albaran.proydet_idElto);
+                        albaranes[j] = (AlbaranClienteDS.ERP_ALBARAN_CLIENTERow)System.Linq.Enumerable.FirstOrDefault(sal.ERP_ALBARAN_CLIENTE.Select("albaranCliente_Id=" + _albaran.proydet_idElto));
                         j++;
                     }
                 }
