@@ -425,7 +425,7 @@ namespace galriVik.Almacenes
             if (e.KeyCode == Keys.Return)
             {
                 e.Handled = true;
-                this.mcontrol(Genericas.controles.Siguiente);
+                this.mcontrol(1);
             }
         }
 

@@ -36,8 +36,6 @@ namespace galriVik.TPV
         private void frmGenTicketTactil2_Load(object sender, EventArgs e)
         {
             AjustarPanelSegunResolucion();
-            Object id_puerto = DBHelperBusiness.Obtener_Campo_ERP_COMUN("ERP_USUARIO", "usuario_puerto_visor", "usuario_id=" + mainSGI.UsuarioActual.ToString());
-            puerto_visor = (id_puerto is string) ? id_puerto.ToString().ToUpper() : "NINGUNO";
 
             // Each optional behaviour is switched on just by the presence of a local .cfg file.
             if (Existe_cfg("AcuentaTPVTactil.cfg")) btncobro.Visible = true;

@@ -193,8 +193,6 @@ namespace galriVik.TPV
         /// Second click guard, apart from procesando_clik.
         /// </summary>
         private bool procesandoClick = false;
-        // Puerto del visor de cliente del usuario ("NINGUNO" sin visor), leído al cargar.
-        private string puerto_visor = "";
         
         int imagen_familia = 0;
         /// <summary>

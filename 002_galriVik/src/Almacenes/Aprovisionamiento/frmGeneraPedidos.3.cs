@@ -131,7 +131,7 @@ namespace galriVik.Almacenes.Aprovisionamiento
                 // Keeps a reference to the bound row so that, once the dialog closes, its stock
                 // and level fields can be refreshed in place without reloading the whole grid.
                 BusinessObjects.VistaGeneraPedidosV2 vpedido = (BusinessObjects.VistaGeneraPedidosV2)gridView1.GetRow(gridView1.GetSelectedRows()[0]);
-                if (BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, BusinessObjects.EnumPermisos.Admon))
+                if (BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual, "ADMINISTRADOR"))
                 {
                     frmPRAResumen f = new frmPRAResumen(vpedido.Codigo);
                     f.ShowDialog();
@@ -152,7 +152,7 @@ namespace galriVik.Almacenes.Aprovisionamiento
                 {
                     // Real stock is looked up for the current calendar year with the fixed "99"
                     // argument, separately from the levels read in the record above.
-                    vpedido.StockR = StockCN.ConsultarStockProducto(vpedido.Codigo, DateTime.Now.Year.ToString(), "99", vpedido.Almacen ).dStockReal;
+                    vpedido.StockR = ProductoCN.ConsultarStockProducto(vpedido.Codigo, DateTime.Now.Year.ToString(), "99", vpedido.Almacen ).dStockReal;
                     vpedido.StockMinimo = cp[0].StockMinimo;
                     vpedido.StockMaximo = cp[0].StockMaximo;
                     vpedido.PuntoPedido = cp[0].PuntoPedido;
@@ -175,7 +175,7 @@ namespace galriVik.Almacenes.Aprovisionamiento
                         pCodigos += ";" + gridView1.GetRowCellDisplayText(selectedRowHandle, "Codigo");
                 }
 
-                if (BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual,BusinessObjects.EnumPermisos.Admon))
+                if (BusinessObjects.ErpPermisosUsuarioCollection.tienepermiso(mainSGI.UsuarioActual,"ADMINISTRADOR"))
                 {
                     frmPRAResumen f = new frmPRAResumen(pCodigos, true);
                     f.StartPosition = FormStartPosition.CenterParent;
