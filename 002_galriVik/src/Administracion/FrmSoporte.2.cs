@@ -71,6 +71,12 @@ namespace galriVik.Administracion
         {
         }
 
+        /// <summary>True for a character that ends a word: blank, punctuation or symbol.</summary>
+        private static bool kw(char c)
+        {
+            return char.IsWhiteSpace(c) || char.IsPunctuation(c) || char.IsSymbol(c);
+        }
+
         /// <summary>
         /// Returns the word around the caret by walking outwards one character at a time until kw
         /// reports a boundary; returns "" when the caret sits between two boundaries, and the
