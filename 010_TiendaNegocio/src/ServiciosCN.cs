@@ -395,6 +395,31 @@ namespace TiendaNegocio
         }
 
         /// <summary>
+        /// Sets the state of a work order's pickup line (ERP_PARTE_DETALLE_RECOGIDA): 0 pending,
+        /// 1 discarded, 2 done; a stock movement id above 0 is recorded on the line with it.
+        /// </summary>
+        public static void genera_movimientos_recogida(int id_mov, int estado, int id_mov_almacen)
+        {
+            if (id_mov_almacen > 0)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PARTE_DETALLE_RECOGIDA SET estado = @p0, id_mov_almacen = @p1 WHERE id_mov = @p2", estado, id_mov_almacen, id_mov);
+            else
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PARTE_DETALLE_RECOGIDA SET estado = @p0 WHERE id_mov = @p1", estado, id_mov);
+        }
+
+        /// <summary>
+        /// Sets the state of a work order's delivery line (ERP_PARTE_DETALLE_ENTREGA): 0 pending,
+        /// 1 discarded, 2 done. A delivery marked done settles the extinguisher movement it
+        /// waited on (resuelve_movimientos_extintores).
+        /// </summary>
+        public static void genera_movimientos_entrega(int id_mov, int estado)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PARTE_DETALLE_ENTREGA SET estado = @p0 WHERE id_mov = @p1", estado, id_mov);
+            ErpParteDetalleEntrega det = new ErpParteDetalleEntrega();
+            if (estado == 2 && det.LoadByPrimaryKey(id_mov) && det.MovExtintor.HasValue)
+                resuelve_movimientos_extintores(det.MovExtintor.Value);
+        }
+
+        /// <summary>
         /// Settles an extinguisher movement (ERP_MOVIMIENTOS_EXTINTORES) that waited on a work order's
         /// pickup or delivery: it stops being pending.
         /// </summary>
