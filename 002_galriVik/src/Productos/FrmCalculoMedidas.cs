@@ -58,6 +58,13 @@ namespace galriVik.Productos
             this.Titulo = "Medidas";
         }
 
+        /// <summary>Solo consulta: las medidas se muestran sin poder cambiarlas y Aceptar solo cierra.</summary>
+        public bool solo_ver
+        {
+            get { return grid.ReadOnly; }
+            set { grid.ReadOnly = value; grid.AllowUserToAddRows = !value; grid.AllowUserToDeleteRows = !value; }
+        }
+
         private void Cargar()
         {
             foreach (ErpMedidaDetalle d in detalles)
@@ -82,6 +89,7 @@ namespace galriVik.Productos
 
         private void Aceptar()
         {
+            if (solo_ver) { this.Close(); return; }
             grid.EndEdit();
             Dictionary<int, Dictionary<int, decimal>> nuevas = new Dictionary<int, Dictionary<int, decimal>>();
             decimal suma = 0;
