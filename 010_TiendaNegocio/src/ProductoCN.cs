@@ -1582,18 +1582,6 @@ namespace TiendaNegocio
             return f.Query.Load() ? f.FormatoDescripcion ?? "" : "";
         }
 
-        /// <summary>
-        /// The code of the product that already carries the Presto reference, "" when none: the
-        /// reference goes in the barcode or the supplier reference, as Bc3Conf.DestinoActual says.
-        /// </summary>
-        public static string existe_referencia_presto(string sReferencia)
-        {
-            Bc3ConfCollection c = new Bc3ConfCollection();
-            string campo = c.LoadAll() && c.Count > 0 && c[0].DestinoActual.GetValueOrDefault() == 1 ? "producto_refproveedor" : "producto_codigoBarras";
-            object cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT TOP 1 producto_codigo FROM ERP_PRODUCTO WHERE " + campo + " = @p0", sReferencia);
-            return cod == null || cod == DBNull.Value ? "" : cod.ToString();
-        }
-
         /// <summary>A tariff price (1 to 6) of a product in another company's database (sConexion, a virtual warehouse's company).</summary>
         private static decimal precio_tarifa_virtual(string sCodProducto, int iTarifa, string sConexion, string sSufijo)
         {
