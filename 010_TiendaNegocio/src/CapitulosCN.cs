@@ -147,6 +147,30 @@ namespace TiendaNegocio
             return aplicada;
         }
 
+        /// <summary>
+        /// Takes the energy surcharge lines out of the quote (lines of a product of energy type 3,
+        /// the fixed one, "Fija", or 4, the one on the sheet, "Hoja"), so they can go back at the
+        /// end of the quote: the rows are deleted from ds (the caller saves), and the lines as they
+        /// were stored are returned by kind.
+        /// </summary>
+        public static Dictionary<string, BusinessObjects.ErpPresupuestoLineas> Elimina_Orden_Linea_Energetica_Presupuesto(TiendaDatos.PresupuestoDS ds)
+        {
+            Dictionary<string, BusinessObjects.ErpPresupuestoLineas> res = new Dictionary<string, BusinessObjects.ErpPresupuestoLineas>();
+            foreach (TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow r in new List<TiendaDatos.PresupuestoDS.ERP_PRESUPUESTO_LINEASRow>(ds.ERP_PRESUPUESTO_LINEAS))
+            {
+                if (r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Added || r.RowState == DataRowState.Detached) continue;
+                object tipo = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_tipo_energetico FROM ERP_PRODUCTO WHERE producto_codigo = @p0", r.PresLinea_CodArticulo);
+                int t = tipo == null || tipo == DBNull.Value ? 0 : Convert.ToInt32(tipo);
+                string clave = t == 3 ? "Fija" : t == 4 ? "Hoja" : null;
+                if (clave == null || res.ContainsKey(clave)) continue;
+                BusinessObjects.ErpPresupuestoLineas linea = new BusinessObjects.ErpPresupuestoLineas();
+                if (!linea.LoadByPrimaryKey(r.PresLinea_Id)) continue;
+                res.Add(clave, linea);
+                r.Delete();
+            }
+            return res;
+        }
+
         /// <summary>Ids of the lines under padre that come after position orden (orden capítulo) in the document.</summary>
         public static List<int> devuelve_hermanos(int tipo, int padre, int idDocumento, decimal orden)
         {

@@ -499,6 +499,47 @@ namespace TiendaNegocio
             return iIdLinea;
         }
 
+        /// <summary>
+        /// Puts an energy surcharge line taken out of the quote (CapitulosCN.Elimina_Orden_Linea_Energetica_Presupuesto)
+        /// back at the root of the quote at position dOrden, which then moves on one. Returns the
+        /// new line's id, -1 when it could not be written.
+        /// </summary>
+        private static int Recargo_Electrico(ErpPresupuestoLineas original, ref decimal dOrden)
+        {
+            try
+            {
+                ErpPresupuestoLineasCollection col = new ErpPresupuestoLineasCollection();
+                ErpPresupuestoLineas linea = col.AddNew();
+                for (int i = 0; i < original.es.Meta.Columns.Count; i++)
+                {
+                    string columna = original.es.Meta.Columns[i].Name;
+                    if (!original.es.Meta.Columns[i].IsInPrimaryKey && columna.IndexOf("rowversion", StringComparison.OrdinalIgnoreCase) < 0)
+                        linea.SetColumn(columna, original.GetColumn(columna));
+                }
+                linea.PreslineaIdPadre = 0;
+                linea.PresLineaOrdenCapitulo = dOrden;
+                col.Save();
+                dOrden++;
+                return linea.PresLineaId.GetValueOrDefault(-1);
+            }
+            catch
+            {
+                return -1;
+            }
+        }
+
+        /// <summary>The fixed energy surcharge line back at position dOrden (see Recargo_Electrico).</summary>
+        public static int Recargo_Electrico_Fijo(ErpPresupuestoLineas linea, ref decimal dOrden)
+        {
+            return Recargo_Electrico(linea, ref dOrden);
+        }
+
+        /// <summary>The sheet's energy surcharge line back at position dOrden (see Recargo_Electrico).</summary>
+        public static int Recargo_Electrico_Hoja(ErpPresupuestoLineas linea, ref decimal dOrden)
+        {
+            return Recargo_Electrico(linea, ref dOrden);
+        }
+
         /// <summary>Deletes the measurements recorded for a quote line (kind 2).</summary>
         public static void elimina_datos_medida(int iIdLinea)
         {
