@@ -438,6 +438,23 @@ namespace TiendaNegocio
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_OBR_CARGOS_MATERIALES SET Estado = NULL, Facturado = 0, Serie_Doc = NULL, Num_Doc = NULL, Ejer_Doc = NULL, Linea_Doc = NULL WHERE Linea_Doc = @p0 AND Estado = 'F'", id_linea);
         }
 
+        /// <summary>
+        /// A chapter line (the company's chapter code, sDescripcion) at the end of the root of the
+        /// customer delivery note, to gather the payments on account; returns its id.
+        /// </summary>
+        public static int GenerarLineaAlbaranCapituloAcuenta(string sDescripcion, int id_albaran)
+        {
+            decimal orden = CapitulosCN.Obtener_Siguiente_Orden(1, 0, id_albaran);
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_prodDescripcion, AlbCliLinea_Cantidad, AlbCliLinea_Precio, AlbCliLinea_PrecioIva, " +
+                "AlbCliLinea_Total, AlbCliLinea_TotalIva, AlbCliLinea_CuotaIvaTotal, AlbCliLinea_PorcIVA, AlbcliLinea_es_capitulo, AlbcliLinea_id_padre, AlbcliLinea_Orden_Capitulo, AlbCliLinea_orden) " +
+                "VALUES (@p0, @p1, @p2, 1, 0, 0, 0, 0, 0, 0, 1, 0, @p3, @p3); SELECT CAST(SCOPE_IDENTITY() AS int)",
+                id_albaran, EmpresaData.CODIGOCAPITULO ?? "", sDescripcion ?? "", orden);
+            int nuevo = id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+            if (nuevo != -1) CapitulosCN.Recalcula_Capitulos_Orden(1, id_albaran);
+            return nuevo;
+        }
+
         /// <summary>Moves the work report's charges to its customer, job and section.</summary>
         public static void CambiarUbicacionCargos(int id_parte, int cliente, int? id_obra, int? id_apartado)
         {

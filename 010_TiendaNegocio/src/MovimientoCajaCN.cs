@@ -232,6 +232,29 @@ namespace TiendaNegocio
         }
     
         /// <summary>
+        /// The payments on account of a customer order (movCaja_id_ped) not yet tied to a
+        /// document go to the delivery note made from it, as Crea_Cobros_de_Presupuesto_a_Albaran
+        /// does for a quote's.
+        /// </summary>
+        public static void Crea_Cobros_de_Pedido_a_Albaran(int idPedido, int idAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(idAlbaran)) return;
+            string docAlbaran = a.AlbaranClienteSerie + "\\" + a.AlbaranClienteNum + "\\" + a.AlbaranClienteEjercicio;
+            ErpMovimientoCajaCollection col = new ErpMovimientoCajaCollection();
+            col.Query.Where(col.Query.MovCajaIdPed == idPedido);
+            if (!col.Query.Load()) return;
+            foreach (ErpMovimientoCaja m in col)
+            {
+                if (!string.IsNullOrEmpty(m.MovCajaDoc) && m.MovCajaDoc.Trim() != "") continue;
+                m.MovCajaDoc = docAlbaran;
+                m.MovCajaTipoDoc = (int)TipoDocCaja.Albaran;
+                if (string.IsNullOrEmpty(m.MovCajaCodCliente)) m.MovCajaCodCliente = a.AlbaranClienteCodCliente;
+            }
+            col.Save();
+        }
+
+        /// <summary>
         /// True when a payment of the delivery note is already in a closed till count (arqueo):
         /// the note can no longer be deleted with its payments.
         /// </summary>

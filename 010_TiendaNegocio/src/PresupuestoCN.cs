@@ -436,5 +436,26 @@ namespace TiendaNegocio
             if (!comparar_costo) return 0;
             return EmpresaData.TIPOGANACIA ? costo * (1m + porcentaje / 100m) : costo / (1m - porcentaje / 100m);
         }
+            /// <summary>
+        /// A payment on account of the quote taken off the delivery note: a line under the chapter
+        /// idCapitulo (root when -1) of quantity 1 and the payment's amount (acuenta_importe, with
+        /// the VAT rate acuenta_iva included) negative; returns the line's id.
+        /// </summary>
+        public static int GenerarLineaAcuentaAsignado(int idAlbaran, ErpAcuentasPresupuesto acuenta, int idCapitulo)
+        {
+            decimal porcIva = acuenta.AcuentaIva.GetValueOrDefault();
+            decimal importe = -acuenta.AcuentaImporte.GetValueOrDefault();
+            decimal neto = Math.Round(importe / (1 + porcIva / 100), 2, MidpointRounding.AwayFromZero);
+            int padre = Math.Max(0, idCapitulo);
+            decimal orden = CapitulosCN.Obtener_Siguiente_Orden(1, padre, idAlbaran);
+            string descripcion = "Entrega a cuenta " + (acuenta.AcuentaFecha.HasValue ? acuenta.AcuentaFecha.Value.ToShortDateString() : "") +
+                (string.IsNullOrEmpty(acuenta.AcuentaComentario) ? "" : " " + acuenta.AcuentaComentario);
+            object id = ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_prodDescripcion, AlbCliLinea_Cantidad, AlbCliLinea_Precio, AlbCliLinea_PrecioIva, " +
+                "AlbCliLinea_Total, AlbCliLinea_TotalIva, AlbCliLinea_CuotaIvaTotal, AlbCliLinea_PorcIVA, AlbcliLinea_es_capitulo, AlbcliLinea_id_padre, AlbcliLinea_Orden_Capitulo, AlbCliLinea_orden) " +
+                "VALUES (@p0, '', @p1, 1, @p2, @p3, @p2, @p3, @p4, @p5, 0, @p6, @p7, @p7); SELECT CAST(SCOPE_IDENTITY() AS int)",
+                idAlbaran, descripcion, neto, importe, importe - neto, porcIva, padre, orden);
+            return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+        }
     }
 }
