@@ -1011,7 +1011,7 @@ namespace galriVik.AlbaranCliente
 
         private void bExcel_Click(object sender, EventArgs e)
         {
-            Genericas.FuncionesComponentes.ExportaExcel(this.gridControl1, false, "", true);
+            FuncionesComponentes.ExportaExcel(this.gridControl1, false, "", true);
         }
 
         private void bImprimirRejilla_Click(object sender, EventArgs e)

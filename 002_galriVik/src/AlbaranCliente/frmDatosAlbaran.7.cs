@@ -424,7 +424,7 @@ namespace galriVik.AlbaranCliente
                             AlbaranClienteCN.ActualizarDatos(albaranClienteDS, mainSGI.DependActual);
                             // The pool is cleaned every 50 deletions, as the counter is passed in,
                             // to keep long runs from building up connections.
-                            Configuracion.FuncionesComponentes.LimpiaPool(cont, 50); cont++;
+                            FuncionesComponentes.LimpiaPool(cont, 50); cont++;
                             if (pedidolinea > 0)
                             {
                                 ErpPedidoClienteLineas pedidolin = new ErpPedidoClienteLineas();
