@@ -1160,6 +1160,18 @@ namespace TiendaNegocio
             Imprimir_Albaran_Factura(albaran, sCaja, dEntrega, dCambio);
         }
 
+        /// <summary>Loads the links between the ticket and every till movement of it (ERP_ALB_CLIENTE_MOV_CAJA).</summary>
+        public static void cargarDatosMovCajaTickect(TiendaDatos.AlbaranClienteDS albaran, int iIdAlbaran)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALB_CLIENTE_MOV_CAJA, ConfigSQL.Empresa, "SELECT * FROM ERP_ALB_CLIENTE_MOV_CAJA WHERE albaranCliente_fk = @p0", iIdAlbaran);
+        }
+
+        /// <summary>Loads the delivery notes made at that till in that till session (ERP_CAJA_DETALLE id).</summary>
+        public static void ObtenerAlbaranesCajaDetalle(TiendaDatos.AlbaranClienteDS albaran, int iIdCaja, int iIdDetalleCaja)
+        {
+            ConsultaCN.Rellenar(albaran.ERP_ALBARAN_CLIENTE, ConfigSQL.Empresa, "SELECT * FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Caja = @p0 AND albaranCliente_detallecaja_fk = @p1 ORDER BY albaranCliente_Id", iIdCaja, iIdDetalleCaja);
+        }
+
         /// <summary>Loads the links between the ticket and the payments taken for it.</summary>
         public static void cargarDatosMovCajaTickectSoloPagos(TiendaDatos.AlbaranClienteDS albaran, int iIdAlbaran)
         {
