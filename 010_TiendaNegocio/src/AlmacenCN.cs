@@ -16,6 +16,76 @@ namespace TiendaNegocio
 {
     static public partial class AlmacenCN
     {
+        /// <summary>
+        /// ABC analysis of a stored header (ERP_MAESTRO_ABC): one ERP_DETALLE_ABC row per product sold
+        /// in the period (and warehouse, when the header has one) with units, sales and cost (tipo 0:
+        /// the lines' cost, 1: the product's last purchase price); rows ordered by sales take their
+        /// share and running share, and the classifications of ERP_CLASIFICACION_ALMACEN, in their
+        /// order, each take the next clas_alm_volumen % of the sales. False when nothing was sold.
+        /// </summary>
+        public static bool GeneraClasificacion(ErpMaestroAbc abc)
+        {
+            int id = abc.IdMaestroAbc.GetValueOrDefault();
+            DateTime ini = abc.PeriodoInicialAbc ?? DateTime.MinValue.AddYears(1800);
+            DateTime fin = abc.PeriodoFinalAbc ?? DateTime.Now;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_DETALLE_ABC WHERE abc_maestro_fk = @p0", id);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_DETALLE_ABC (abc_producto_fk, abc_unidades_venta, abc_venta, abc_ventas, abc_costo, abc_meses_operacion, abc_maestro_fk) " +
+                "SELECT p.producto_id, SUM(ISNULL(l.AlbCliLinea_Cantidad, 0)), SUM(ISNULL(l.AlbCliLinea_Total, 0)), SUM(ISNULL(l.AlbCliLinea_Total, 0)), " +
+                "SUM(ISNULL(l.AlbCliLinea_Cantidad, 0) * (CASE WHEN @p3 = 1 THEN ISNULL(p.producto_PrecioCompraSinIva, 0) ELSE ISNULL(l.AlbCliLinea_precioCosto, 0) END)), @p4, @p0 " +
+                "FROM ERP_ALBARAN_CLIENTE_LINEAS l INNER JOIN ERP_ALBARAN_CLIENTE a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk " +
+                "INNER JOIN ERP_PRODUCTO p ON p.producto_codigo = l.AlbCliLinea_CodArticulo " +
+                "WHERE a.albaranCliente_Fecha >= @p1 AND a.albaranCliente_Fecha <= @p2 AND (@p5 = '' OR l.AlbCliLinea_CodAlmacen = @p5) " +
+                "GROUP BY p.producto_id",
+                id, ini, fin, abc.TipoCostoAbc.GetValueOrDefault(), MonthDifference(fin, ini) + 1, abc.AlmacenAbc ?? "");
+
+            ErpDetalleAbcCollection det = new ErpDetalleAbcCollection();
+            det.Query.Where(det.Query.AbcMaestroFk == id);
+            det.Query.OrderBy(det.Query.AbcVentas.Descending);
+            if (!det.Query.Load()) return false;
+            decimal total = 0;
+            foreach (ErpDetalleAbc d in det) total += d.AbcVentas.GetValueOrDefault();
+
+            ErpClasificacionAlmacenCollection clas = new ErpClasificacionAlmacenCollection();
+            clas.Query.Where(clas.Query.ClasInmovilizado.IsNull() | clas.Query.ClasInmovilizado == false);
+            clas.Query.OrderBy(clas.Query.ClasAlmOrden.Ascending);
+            clas.Query.Load();
+
+            decimal acumulado = 0;
+            foreach (ErpDetalleAbc d in det)
+            {
+                decimal unidades = d.AbcUnidadesVenta.GetValueOrDefault();
+                d.AbcCostoUnitario = unidades != 0 ? d.AbcCosto.GetValueOrDefault() / unidades : 0;
+                acumulado += d.AbcVentas.GetValueOrDefault();
+                d.AbcAcumuladoVentas = acumulado;
+                d.AbcPorcVenta = total != 0 ? d.AbcVentas.GetValueOrDefault() * 100 / total : 0;
+                d.AbcAcumuladoPorcVenta = total != 0 ? acumulado * 100 / total : 0;
+                decimal limite = 0;
+                foreach (ErpClasificacionAlmacen c in clas)
+                {
+                    limite += c.ClasAlmVolumen.GetValueOrDefault();
+                    d.AbcClasificacion = c.ClasAlmId;
+                    if (d.AbcAcumuladoPorcVenta.GetValueOrDefault() - d.AbcPorcVenta.GetValueOrDefault() < limite) break;
+                }
+            }
+            det.Save();
+            return true;
+        }
+
+        /// <summary>
+        /// Gives every product of a generated ABC analysis its classification (producto_clas_alm)
+        /// and marks the header as assigned (generado_abc).
+        /// </summary>
+        public static void GeneraAsignacionClasificacion(int id_maestro_abc)
+        {
+            ErpDetalleAbcCollection det = new ErpDetalleAbcCollection();
+            det.Query.Where(det.Query.AbcMaestroFk == id_maestro_abc & det.Query.AbcClasificacion.IsNotNull());
+            if (det.Query.Load())
+                foreach (ErpDetalleAbc d in det)
+                    ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_PRODUCTO SET producto_clas_alm = @p0 WHERE producto_id = @p1", d.AbcClasificacion, d.AbcProductoFk);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_MAESTRO_ABC SET generado_abc = 1, fecha_generacion_abc = @p1 WHERE id_maestro_abc = @p0", id_maestro_abc, DateTime.Now);
+        }
+
         public static int MonthDifference(DateTime FechaFin, DateTime FechaInicio)
         {
             // Days are ignored and the result is never negative. For example, from month 11 of one
