@@ -6,14 +6,13 @@ using TiendaComun;
 namespace galriVik.Facturas
 {
     /// <summary>
-    /// Asignación de los cobros a cuenta del cliente a una factura, abierta al cobrar una factura
+    /// Asignación de los cobros a cuenta del cliente a un documento (albarán o factura), abierta al cobrarlo
     /// cuyo cliente tiene cobros a cuenta: lista esos cobros (los de CustomObtenerCobrosACuenta) y
-    /// los seleccionados pasan a ser cobros de la factura (documento y tipo de documento de la
-    /// factura) y suman en lo cobrado de la factura, sin pasar de lo que le queda por cobrar.
+    /// los seleccionados pasan a ser cobros del documento (su número y tipo) y se apuntan en él,
+    /// sin pasar de lo que le queda por cobrar.
     /// </summary>
-    public class FrmAsignacionAcuentaFactura : ControlFormulario.FormBase
+    public abstract class FrmAsignacionAcuentaDocumento : ControlFormulario.FormBase
     {
-        private ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
         private ErpMovimientoCajaCollection cobros = new ErpMovimientoCajaCollection();
 
         private ToolStrip barra;
@@ -23,17 +22,32 @@ namespace galriVik.Facturas
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
 
-        public FrmAsignacionAcuentaFactura(int id_fac)
+        /// <summary>aDocumento: "al albarán", "a la factura"; delDocumento: "del albarán", "de la factura".</summary>
+        protected FrmAsignacionAcuentaDocumento(string aDocumento, string delDocumento)
         {
-            InitializeComponent();
-            factura.LoadByPrimaryKey(id_fac);
+            this.delDocumento = delDocumento;
+            InitializeComponent(aDocumento);
             this.Load += delegate { recarga(); };
         }
 
-        private void InitializeComponent()
+        private readonly string delDocumento;
+
+        /// <summary>Lo que le queda por cobrar al documento.</summary>
+        protected abstract decimal Pendiente();
+        /// <summary>El cliente del documento.</summary>
+        protected abstract string CodCliente { get; }
+        /// <summary>"Albarán" o "Factura", para la etiqueta.</summary>
+        protected abstract string Clase { get; }
+        /// <summary>Serie\número\ejercicio del documento, como lo guardan los cobros.</summary>
+        protected abstract string Documento { get; }
+        protected abstract TiendaComun.Enumerados.TipoDocMovimientoCaja TipoDoc { get; }
+        /// <summary>Apunta en el documento los cobros asignados, por su importe.</summary>
+        protected abstract void Cobrar(decimal cantidad);
+
+        private void InitializeComponent(string aDocumento)
         {
             this.barra = new ToolStrip();
-            this.bAsignar = new ToolStripButton("Asignar a la factura");
+            this.bAsignar = new ToolStripButton("Asignar " + aDocumento);
             this.bSalir = new ToolStripButton("Salir");
             this.lblPendiente = new Label();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
@@ -56,8 +70,8 @@ namespace galriVik.Facturas
             this.gradientPanel1.Controls.Add(this.lblPendiente);
             this.gradientPanel1.Controls.Add(this.barra);
             this.ClientSize = new System.Drawing.Size(700, 400);
-            this.Name = "FrmAsignacionAcuentaFactura";
-            this.Titulo = "Asignar cobros a cuenta a la factura";
+            this.Name = GetType().Name;
+            this.Titulo = "Asignar cobros a cuenta " + aDocumento;
         }
 
         private static DevExpress.XtraGrid.Columns.GridColumn Columna(string campo, string titulo, int indice)
@@ -65,17 +79,12 @@ namespace galriVik.Facturas
             return new DevExpress.XtraGrid.Columns.GridColumn { FieldName = campo, Caption = titulo, Name = "col" + campo, Visible = true, VisibleIndex = indice };
         }
 
-        private decimal Pendiente()
-        {
-            return factura.TotalCobrar.GetValueOrDefault() - factura.Cobrado.GetValueOrDefault();
-        }
-
         private void recarga()
         {
             cobros = new ErpMovimientoCajaCollection();
-            cobros.CustomObtenerCobrosACuenta(factura.CodCliente.GetValueOrDefault().ToString());
+            cobros.CustomObtenerCobrosACuenta(CodCliente);
             gridControl1.DataSource = cobros;
-            lblPendiente.Text = "Factura " + factura.SerieFactura + "\\" + factura.NumeroFactura.GetValueOrDefault() + "\\" + factura.EjercicioFactura.GetValueOrDefault() + "   Pendiente de cobro: " + Pendiente().ToString("N2");
+            lblPendiente.Text = Clase + " " + Documento + "   Pendiente de cobro: " + Pendiente().ToString("N2");
         }
 
         private void bAsignar_Click(object sender, EventArgs e)
@@ -91,22 +100,44 @@ namespace galriVik.Facturas
                 cantidad += ((ErpMovimientoCaja)gridView1.GetRow(f)).MovCajaCantidad.GetValueOrDefault();
             if (cantidad > Pendiente())
             {
-                mbox.msgbox("Los cobros seleccionados suman " + cantidad.ToString("N2") + ", más de lo pendiente de la factura (" + Pendiente().ToString("N2") + ")", false);
+                mbox.msgbox("Los cobros seleccionados suman " + cantidad.ToString("N2") + ", más de lo pendiente " + delDocumento + " (" + Pendiente().ToString("N2") + ")", false);
                 return;
             }
-            string doc = factura.SerieFactura + "\\" + factura.NumeroFactura.GetValueOrDefault() + "\\" + factura.EjercicioFactura.GetValueOrDefault();
+            string doc = Documento;
             foreach (int f in filas)
             {
                 ErpMovimientoCaja tabla = new ErpMovimientoCaja();
                 tabla.LoadByPrimaryKey(((ErpMovimientoCaja)gridView1.GetRow(f)).MovCajaId.GetValueOrDefault());
-                tabla.MovCajaTipoDoc = (int)TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura;
+                tabla.MovCajaTipoDoc = (int)TipoDoc;
                 tabla.MovCajaDoc = doc;
                 tabla.Save();
             }
-            factura.Cobrado = factura.Cobrado.GetValueOrDefault() + cantidad;
-            factura.Save();
+            Cobrar(cantidad);
             recarga();
             if (cobros.Count == 0 || Pendiente() == 0) this.Close();
+        }
+    }
+
+    /// <summary>Los cobros a cuenta asignados suman en lo cobrado de la factura.</summary>
+    public class FrmAsignacionAcuentaFactura : FrmAsignacionAcuentaDocumento
+    {
+        private ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
+
+        public FrmAsignacionAcuentaFactura(int id_fac) : base("a la factura", "de la factura")
+        {
+            factura.LoadByPrimaryKey(id_fac);
+        }
+
+        protected override decimal Pendiente() { return factura.TotalCobrar.GetValueOrDefault() - factura.Cobrado.GetValueOrDefault(); }
+        protected override string CodCliente { get { return factura.CodCliente.GetValueOrDefault().ToString(); } }
+        protected override string Clase { get { return "Factura"; } }
+        protected override string Documento { get { return factura.SerieFactura + "\\" + factura.NumeroFactura.GetValueOrDefault() + "\\" + factura.EjercicioFactura.GetValueOrDefault(); } }
+        protected override TiendaComun.Enumerados.TipoDocMovimientoCaja TipoDoc { get { return TiendaComun.Enumerados.TipoDocMovimientoCaja.Factura; } }
+
+        protected override void Cobrar(decimal cantidad)
+        {
+            factura.Cobrado = factura.Cobrado.GetValueOrDefault() + cantidad;
+            factura.Save();
         }
     }
 }
