@@ -14262,3 +14262,7 @@ CREATE TABLE [dbo].[ERP_PERIODOS_FACTURACION] (
 	CONSTRAINT [PK_ERP_PERIODOS_FACTURACION] PRIMARY KEY ([id])
 )
 GO
+
+-- The products of the intra-community operation (TiendaNegocio.UsuarioCN.ProdIntraOperacion).
+ALTER TABLE [dbo].[ERP_PRODUCTO] ADD [producto_intraOperacion] bit NULL
+GO

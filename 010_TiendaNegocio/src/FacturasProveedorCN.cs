@@ -56,6 +56,21 @@ namespace TiendaNegocio
                 sFactProveedor, sCodProveedor, sEjercicio ?? "");
         }
 
+        /// <summary>
+        /// The supplier's invoice of the series for the product (the "ghost" invoice of a null-VAT
+        /// invoice): the invoiced lines of that product on the series' delivery notes, each with its
+        /// real VAT base (APLinea_BaseIva) and VAT total, keyed by the product (APLinea_ProveedorFk).
+        /// </summary>
+        public static void CargarFacturadesdeProveedor(TiendaDatos.FacturaProveedorDS ds, int idProducto, string sSerie)
+        {
+            ConsultaCN.Rellenar(ds.ERP_FACT_PROV_LINEAS, ConfigSQL.Empresa,
+                "SELECT l.*, p.producto_id AS APLinea_ProveedorFk, l.APLinea_Total AS APLinea_BaseIva, l.APLinea_CuotaIvaTotal AS APLinea_ImporteIva" +
+                " FROM ERP_ALB_PROV_LINEAS l JOIN ERP_ALBARAN_PROVEEDOR a ON a.AlbProveedor_Id = l.APLinea_AlbProveedor_fk" +
+                " JOIN ERP_PRODUCTO p ON p.producto_codigo = l.APLinea_CodArticulo" +
+                " WHERE p.producto_id = @p0 AND a.AlbProveedor_Serie = @p1 AND a.AlbProveedor_FactProveedor IS NOT NULL",
+                idProducto, sSerie);
+        }
+
         /// <summary>The VAT breakdown of the supplier invoice's lines (one row per VAT rate).</summary>
         public static System.Data.DataSet ObtenerDesgloseIvaInf(TiendaDatos.FacturaProveedorDS.ERP_FACT_PROV_LINEASDataTable lineas)
         {

@@ -329,6 +329,18 @@ namespace TiendaNegocio
             }
             return rol_usuario;
         }
+        /// <summary>
+        /// The products of the intra-community operation (producto_intraOperacion): the lines of a
+        /// null-VAT supplier invoice that carry one of them take their VAT from the supplier's own
+        /// invoice (frmImprimir).
+        /// </summary>
+        public static System.Collections.Generic.List<int> ProdIntraOperacion()
+        {
+            System.Collections.Generic.List<int> productos = new System.Collections.Generic.List<int>();
+            foreach (System.Data.DataRow r in ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT producto_id FROM ERP_PRODUCTO WHERE producto_intraOperacion = @p0", true).Rows)
+                productos.Add(Convert.ToInt32(r[0]));
+            return productos;
+        }
         public static int devuelve_plantilla_defecto(int id_usuario)
         {
             // -1 means no default template could be read.
