@@ -18,6 +18,30 @@ namespace TiendaNegocio
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
+        /// <summary>
+        /// The customer's job the user picks from a list of its jobs (code and name): its code
+        /// (obra_Codigo) as text, "" when the customer has none or nothing is picked.
+        /// </summary>
+        public static string Seleccionar_Obra(string codCliente)
+        {
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa, "SELECT obra_Codigo, obra_nombre FROM ERP_OBRAS WHERE obra_codCliente = @p0 ORDER BY obra_Codigo", codCliente ?? "");
+            if (t.Rows.Count == 0) return "";
+            using (System.Windows.Forms.Form f = new System.Windows.Forms.Form())
+            {
+                System.Windows.Forms.ListBox lista = new System.Windows.Forms.ListBox();
+                lista.Dock = System.Windows.Forms.DockStyle.Fill;
+                foreach (DataRow r in t.Rows) lista.Items.Add(r["obra_Codigo"] + " - " + r["obra_nombre"]);
+                lista.SelectedIndex = 0;
+                lista.DoubleClick += delegate { f.DialogResult = System.Windows.Forms.DialogResult.OK; };
+                lista.KeyDown += delegate(object o, System.Windows.Forms.KeyEventArgs e) { if (e.KeyCode == System.Windows.Forms.Keys.Enter) f.DialogResult = System.Windows.Forms.DialogResult.OK; };
+                f.Text = "Seleccione la obra";
+                f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+                f.Controls.Add(lista);
+                if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK || lista.SelectedIndex < 0) return "";
+                return t.Rows[lista.SelectedIndex]["obra_Codigo"].ToString();
+            }
+        }
+
         /// <summary>True when a job has that code.</summary>
         public static bool ExisteObra(int codigo)
         {
