@@ -6,8 +6,8 @@ using TiendaComun;
 namespace galriVik.Agenda
 {
     /// <summary>
-    /// The user's agenda: the events (Appointments) the user created or that are assigned to the
-    /// user, from the first date shown on. Opened for the support desk (soporte), a double click on
+    /// The user's agenda (by login): the events (Appointments) the user created or that are
+    /// assigned to the user, from the first date shown on. Opened for the support desk (soporte), a double click on
     /// an event of a work report hands that report back in parte (-1 when none is picked).
     /// </summary>
     public class frmAgendaV2 : ControlFormulario.FormBase
@@ -22,9 +22,11 @@ namespace galriVik.Agenda
 
         public frmAgendaV2() : this(EmpresaData.Usuario) { }
 
-        public frmAgendaV2(int _id_usuario)
+        public frmAgendaV2(string login)
         {
-            id_usuario = _id_usuario;
+            TiendaDatos.UsuarioDS usuario = new TiendaDatos.UsuarioDS();
+            TiendaNegocio.UsuarioCN.CargarUsuario(usuario, login);
+            id_usuario = usuario.ERP_USUARIO.Count > 0 ? usuario.ERP_USUARIO[0].usuario_id : -1;
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.dtDesde = new DateTimePicker();
