@@ -2092,6 +2092,11 @@ namespace galriVik.Administracion
             this.dateEditFechaFin.DataBindings.Add("EditValue", this.ERP_PARTESAVISO_BS, "ParteFechaFin", true);
             this.timeEditHoraFin.DataBindings.Add("EditValue", this.ERP_PARTESAVISO_BS, "ParteFechaFin", true);
             this.tDuracion.DataBindings.Add("Text", this.ERP_PARTESAVISO_BS, "ParteTiempo", true);
+            this.bGuardar.Click += this.bGuardar_Click;
+            this.bBuscar.Click += this.bBuscar_Click;
+            this.tabControl1.SelectedTabChanged += this.ultraTabControl1_SelectedTabChanged;
+            this.re_aviso.PopupMenuShowing += this.re_aviso_PopupMenuShowing;
+            this.re_solucion.PopupMenuShowing += this.re_solucion_PopupMenuShowing;
             this.gradientPanel1.Controls.Add(this.tabControl1);
             this.gradientPanel1.Controls.Add(this.ERP_MODULOS_NAV);
             this.gradientPanel1.Controls.Add(this.miniToolStrip);
