@@ -6,6 +6,12 @@ namespace galriVik
     static class Program
     {
         /// <summary>
+        /// Server mode: nothing sets it, so the quick-invoice dialog opened from the VAT breakdown
+        /// list lets the user choose the grouping.
+        /// </summary>
+        public static bool ModoServidor;
+
+        /// <summary>
         /// The program's start: the main window does the rest (configuration, login, company, licence, menus).
         /// </summary>
         [STAThread]
