@@ -236,5 +236,58 @@ namespace TiendaNegocio
                 "pedidoCliente_Importe = (SELECT ISNULL(SUM(PedCliLinea_TotalIva), 0) FROM ERP_PEDIDO_CLIENTE_LINEAS WHERE PedCliLinea_pedido_fk = @p0) WHERE pedidoCliente_Id = @p0", id);
             return id;
         }
+
+        /// <summary>
+        /// A rental booking as a customer order of series sSerie dated today, in the default order
+        /// state: the customer's data in the header (cliente_ columns to their pedidoCliente_
+        /// twins), the assistant iDependiente, delivery on dtInicio and pickup on dtFin
+        /// (pedidoCliente_fprev_entrega / _fprev_recogida); one line of the product from the
+        /// user's warehouse, one unit rented dDias units (pedCliLinea_Undes_Alquiler) at dPrecio,
+        /// pending to serve; then the order's totals. Returns the new order's id, -1 when the
+        /// customer or the product does not exist.
+        /// </summary>
+        public static int GeneraPedidoAlquiler(string sSerie, int iDependiente, string sCodCliente, string sCodProducto, decimal dDias, decimal dPrecio, DateTime dtInicio, DateTime dtFin)
+        {
+            if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_CLIENTE WHERE cliente_codigo = @p0", sCodCliente)) == 0
+                || Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_codigo = @p0", sCodProducto)) == 0)
+                return -1;
+            DateTime fecha = DateTime.Today;
+            string ejercicio = fecha.Year.ToString();
+            int numero = ContadorCN.SiguienteContador(TiendaComun.Enumerados.TipoContador.PedidoCliente, sSerie, ejercicio);
+            int estado = EstadoPedClienteCN.Obtener_estado_defecto();
+            int id = Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Num, pedidoCliente_Serie, pedidoCliente_Fecha, pedidoCliente_Ejercicio, pedidoCliente_Periodo, pedidoCliente_FCreacion, pedidoCliente_Activo, " +
+                "pedidoCliente_estado_fk, pedidoCliente_estado_desc, pedidoCliente_userAlta, pedidoCliente_CodDep, pedidoCliente_NombreDep, pedidoCliente_fprev_entrega, pedidoCliente_fprev_recogida, " +
+                "pedidoCliente_CodCliente, pedidoCliente_cligrupo_fk, pedidoCliente_clinombre, pedidoCliente_clirazonSocial, pedidoCliente_clitipoIdentificacion_fk, pedidoCliente_cliidentificacionFiscal, pedidoCliente_clitipoCalleEnv, pedidoCliente_clicalleEnv, pedidoCliente_clilocalidadEnv, pedidoCliente_cliprovEnvio, pedidoCliente_clipaisEnvio, pedidoCliente_clicalleFact, pedidoCliente_clilocalidadFact, pedidoCliente_cliprovinciaFact, pedidoCliente_clipaisFact, pedidoCliente_clicodPostalEnvio, pedidoCliente_clicodPostalFact, pedidoCliente_clitelefono, pedidoCliente_clitipoCalleFact, pedidoCliente_clioLocalidadEnv, pedidoCliente_clioLocalidadFact, pedidoCliente_cligrupoIva, pedidoCliente_clicondicionPago_fk, pedidoCliente_cliaplicaRE, pedidoCliente_codTarifa, pedidoCliente_desGlobal, pedidoCliente_BaseImp, pedidoCliente_IVA, pedidoCliente_Importe) " +
+                "SELECT @p1, @p2, @p3, @p4, @p5, GETDATE(), 1, @p6, (SELECT estcli_desc FROM ERP_ESTADO_PEDIDOS_CLIENTE WHERE estcli_id = @p6), @p7, @p8, @p9, @p10, @p11, " +
+                "cliente_codigo, cliente_grupo_fk, cliente_nombre, cliente_razonSocial, cliente_tipoIdentificacion_fk, cliente_identificacionFiscal, cliente_tipoCalleEnv, cliente_calleEnv, cliente_localidadEnv, cliente_provEnvio, cliente_paisEnvio, cliente_calleFact, cliente_localidadFact, cliente_provinciaFact, cliente_paisFact, cliente_codPostalEnvio, cliente_codPostalFact, cliente_telefono1, cliente_tipoCalleFact, cliente_oLocalidadEnv, cliente_oLocalidadFact, cliente_grupoIva, cliente_condicionPago_fk, cliente_aplicaRe, cliente_Tarifa_fk, cliente_descuento, 0, 0, 0 " +
+                "FROM ERP_CLIENTE WHERE cliente_codigo = @p0; SELECT SCOPE_IDENTITY()",
+                sCodCliente, numero, sSerie, fecha, ejercicio, fecha.Month.ToString("00"), estado, EmpresaData.Usuario, iDependiente,
+                DependientesCN.Dependiente_toString(iDependiente.ToString()), dtInicio, dtFin));
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "INSERT INTO ERP_PEDIDO_CLIENTE_LINEAS (PedCliLinea_pedido_fk, PedCliLinea_CodArticulo, PedCliLinea_prodDescripcion, PedCliLinea_ProdcodFamilia, PedCliLinea_Prodcaduca, PedCliLinea_Prodlote, PedCliLinea_ProdtallaColor, PedCliLinea_prodNumSerie, " +
+                "PedCliLinea_CodAlmacen, PedCliLinea_AlmacenNombre, PedCliLinea_Costo, PedCliLinea_PorcIVA, PedCliLinea_Cantidad, PedCliLinea_PdteRecibir, PedCliLinea_Recibido, pedCliLinea_servido, PedCliLinea_PorcDto, PedCliLinea_DctoLineal, PedCliLinea_Precio, PedCliLinea_PrecioIva, PedCliLinea_orden) " +
+                "SELECT @p1, producto_codigo, producto_descripcion, producto_familia_fk, producto_caduca, producto_lote, producto_tallaColor, producto_controlaSerie, @p2, @p3, producto_PrecioCompra, producto_porcIvaVenta, 1, 1, 0, 0, 0, 0, @p4, @p4, 1 " +
+                "FROM ERP_PRODUCTO WHERE producto_codigo = @p0",
+                sCodProducto, id, UsuarioData.Almacen, AlmacenCN.AlmacenToString(UsuarioData.Almacen), dPrecio);
+
+            PedClienteDS pedido = new PedClienteDS();
+            CargarPedido(pedido, id, true);
+            CargarLineasPedido(pedido, id, true);
+            decimal baseImp = 0, iva = 0, importe = 0;
+            foreach (PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l in pedido.ERP_PEDIDO_CLIENTE_LINEAS)
+            {
+                l.RecalculaLinea(true, dDias);
+                baseImp += l.PedCliLinea_Total;
+                importe += l.PedCliLinea_TotalIva;
+            }
+            iva = importe - baseImp;
+            PedClienteDS.ERP_PEDIDO_CLIENTERow cabecera = pedido.ERP_PEDIDO_CLIENTE[0];
+            cabecera.pedidoCliente_BaseImp = baseImp;
+            cabecera.pedidoCliente_IVA = iva;
+            cabecera.pedidoCliente_Importe = importe;
+            ActualizarDatos(pedido, true);
+            return id;
+        }
     }
 }
