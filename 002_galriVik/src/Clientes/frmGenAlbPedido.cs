@@ -16,9 +16,11 @@ namespace galriVik.Clientes
     /// serve dialog gives them) it serves what the caller left in PedCliLinea_Recibido and the
     /// caller then counts it served; without them the quantity to serve is typed here (the
     /// pending one by default), the date and series asked in FrmObtenerDatosDoc, and the order
-    /// lines count what was served. Opened with a note already made (from a quote or a job), it
-    /// shows the note's lines and Aceptar confirms it (any other result lets the caller undo it).
-    /// inserta_acuenta puts the quote's unassigned down payments on the note as lines.
+    /// lines count what was served (the note takes the orders' series unless
+    /// NoArrastreSerieDocumentos.cfg gives the default note series). Opened with a note already
+    /// made (from a quote or a job), it shows the note's lines and Aceptar confirms it (any other
+    /// result lets the caller undo it). inserta_acuenta puts the quote's unassigned down payments
+    /// on the note as lines.
     /// </summary>
     public class frmGenAlbPedido : ControlFormulario.FormBase
     {
@@ -155,7 +157,8 @@ namespace galriVik.Clientes
                 }
                 if (_pedidosDS.ERP_PEDIDO_CLIENTE.Count == 0) return;
                 PedClienteDS.ERP_PEDIDO_CLIENTERow primero = _pedidosDS.ERP_PEDIDO_CLIENTE[0];
-                FrmObtenerDatosDoc obtener = new FrmObtenerDatosDoc(primero.pedidoCliente_Serie, mainSGI.DependActual, _pedidos, false);
+                string serie = Existe_cfg("NoArrastreSerieDocumentos.cfg") ? SeriesData.SERIEALBCLI : primero.pedidoCliente_Serie;
+                FrmObtenerDatosDoc obtener = new FrmObtenerDatosDoc(serie, mainSGI.DependActual, _pedidos, false);
                 if (obtener.ShowDialog(this) != DialogResult.OK)
                 {
                     obtener.Dispose();
