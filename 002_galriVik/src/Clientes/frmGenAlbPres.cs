@@ -14,8 +14,8 @@ namespace galriVik.Clientes
     /// (FrmObtenerDatosDoc; the series taken from the quote unless NoArrastreSerieDocumentos.cfg
     /// gives the default note series) and accepting makes the note with
     /// AlbaranClienteCN.GeneraDatosAlbaran as the quote form does: saved, its taxes and quote
-    /// data filled in, the quote's down payments put on it when asked, each line's article sold
-    /// on its date and the quote's payments moved to it. _iNumPresup and _sSeriePresup name the
+    /// data filled in, less pending by what the quote was paid, the quote's down payments put on
+    /// it when asked, each line's article sold on its date and the quote's payments moved to it. _iNumPresup and _sSeriePresup name the
     /// quote.
     /// </summary>
     public class frmGenAlbPres : FrmObtenerDatosDoc
@@ -80,6 +80,20 @@ namespace galriVik.Clientes
                 AlbaranClienteCN.RecalcularAlbaranServicios(id_albaran, false);
             AlbaranClienteCN.Actualiza_Info_Iva_Cabecera(id_albaran, false);
             AlbaranClienteCN.actualiza_nuevos_datos_Cabecera_albaran_desde_presupuesto(_idPresupuesto, id_albaran);
+            AlbaranClienteCN.actualiza_nuevos_datos_lineas_pre(_idPresupuesto);
+            // What the quote has already been paid is not pending on the note.
+            ErpPresupuesto p = new ErpPresupuesto();
+            int codCliente;
+            if (p.LoadByPrimaryKey(_idPresupuesto) && int.TryParse(p.PresupuestoCodCliente, out codCliente))
+            {
+                decimal cobrado = MovimientoCajaCN.TotalPagosClienteDocumento(p.PresupuestoSerie, p.PresupuestoNum.GetValueOrDefault(), p.PresupuestoEjercicio, codCliente);
+                ErpAlbaranCliente guardado = new ErpAlbaranCliente();
+                if (cobrado != 0 && guardado.LoadByPrimaryKey(id_albaran))
+                {
+                    guardado.AlbaranClientePendiente = guardado.AlbaranClienteTotalCobrar.GetValueOrDefault() - cobrado;
+                    guardado.Save();
+                }
+            }
             if (DatosFactura.ContainsKey("Acuenta") && DatosFactura["Acuenta"] == "1")
                 frmGenAlbPedido.InsertaAcuentas(id_albaran, new List<int> { _idPresupuesto }, !a.IsalbaranCliente_cliaplicaRENull() && a.albaranCliente_cliaplicaRE);
             foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow l in alb.ERP_ALBARAN_CLIENTE_LINEAS)
