@@ -63,6 +63,7 @@ namespace galriVik.Clientes
                 {
                     mbox.msgbox("Error inexperado: " + ex.Message, false);
                     e.Cancel = true;
+                    DialogResult = DialogResult.None;
                     return;
                 }
             }

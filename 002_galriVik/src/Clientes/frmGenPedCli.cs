@@ -46,6 +46,7 @@ namespace galriVik.Clientes
                 {
                     MessageBox.Show("error inexperado, " + ex.Message);
                     e.Cancel = true;
+                    DialogResult = DialogResult.None;
                     return;
                 }
                 ErpPedidoCliente p = new ErpPedidoCliente();
