@@ -10,6 +10,7 @@ namespace galriVik.Productos
     /// unidades, medida1 a medida3 y libre, bajo esas claves en medidas. Al aceptar, total es
     /// unidades por cada medida dada (las que son 0 no cuentan) más libre, y pasa a la cantidad de
     /// la línea (su columna *_Cantidad); en recepción parcial (parcial) solo se devuelve total.
+    /// Con nocambiomedidas (línea que viene de un pedido) las medidas no se pueden cambiar.
     /// </summary>
     public class FrmCalculoCorteM2 : ControlFormulario.FormBase
     {
@@ -19,6 +20,7 @@ namespace galriVik.Productos
         public Dictionary<string, decimal> medidas;
         public decimal total = 0;
         public bool parcial = false;
+        public bool nocambiomedidas = false;
 
         public FrmCalculoCorteM2(object linea_, Dictionary<string, decimal> medidas_)
         {
@@ -47,6 +49,11 @@ namespace galriVik.Productos
             {
                 if (e.KeyCode == Keys.F3 || e.KeyCode == ControlFormulario.KeyData.tguarda) Aceptar();
                 else if (e.KeyCode == Keys.Escape) { this.DialogResult = DialogResult.Cancel; this.Close(); }
+            };
+            this.Load += delegate
+            {
+                foreach (string k in new[] { "medida1", "medida2", "medida3" })
+                    campos[k].ReadOnly = nocambiomedidas;
             };
             this.gradientPanel1.Controls.Add(panel);
             this.ClientSize = new System.Drawing.Size(320, 260);

@@ -12,6 +12,7 @@ using galriVik.Genericas;
 using System.Data.OleDb;
 using galriVik.PedProveedor;
 using galriVik.Informes2;
+using galriVik.Informes2.PedidoProveedor;
 using ControlFormulario;
 
 namespace galriVik.Almacenes.Aprovisionamiento
