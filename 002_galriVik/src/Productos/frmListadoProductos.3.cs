@@ -515,7 +515,7 @@ namespace galriVik.Productos
                     if (filtr == "") filtr = gridView1.GetRowCellDisplayText(filas[i], "ProductoCodigo");
                     else filtr = filtr + ";" + gridView1.GetRowCellDisplayText(filas[i], "ProductoCodigo");
                 }
-                galriVik.Informes2.frmGeneraEtiquetas FrmSustratos = new galriVik.Informes2.frmGeneraEtiquetas(filtr,0);
+                galriVik.Informes2.frmImprimeEtiquetas FrmSustratos = new galriVik.Informes2.frmImprimeEtiquetas(filtr,0);
                 FrmSustratos.ShowDialog();
                 FrmSustratos.Dispose();            
             }
