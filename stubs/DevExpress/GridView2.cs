@@ -78,12 +78,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class ColumnHeaderCustomDrawEventArgs : EventArgs
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public object Painter { get; set; }
+        public DevExpress.Utils.Drawing.ObjectPainter Painter { get; set; }
         public object Cache { get; set; }
         public GridColumn Column { get; set; }
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
-        public object Info { get; set; }
+        public DevExpress.Utils.Drawing.HeaderObjectInfoArgs Info { get; set; }
         public bool Handled { get; set; }
     }
     public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
