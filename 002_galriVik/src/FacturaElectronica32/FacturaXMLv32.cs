@@ -10,7 +10,6 @@ using TiendaDatos;
 using System.Windows.Forms;
 using galriVik.Genericas;
 using sviudes;
-using galriVik;
 
 namespace FacturaElectronica32
 {
