@@ -179,9 +179,9 @@ namespace FacturaElectronica32
                 if (digcon.Length == 1) digcon = "0" + digcon;
                 
                 correcto = true;
-                // The returned value still ends with the "142800" suffix appended above, so
-                // callers receive the CCC plus that suffix after "ES" and the check digits.
-                return "ES" + digcon + ccc;
+                // The IBAN is "ES", the check digits and the 20-digit CCC, without the "142800"
+                // appended above for the calculation.
+                return "ES" + digcon + ccc.Substring(0, 20);
             }
         }
         
