@@ -2520,5 +2520,131 @@ namespace TiendaNegocio
             decimal cantidad = l.AlbCliLineaCantidad.GetValueOrDefault();
             return BeneficioDeTotal(l.AlbCliLineaTotal.GetValueOrDefault(), l.AlbCliLineaPrecioCosto.GetValueOrDefault() * cantidad, l.AlbCliLineaCostoMedio.GetValueOrDefault() * cantidad);
         }
+
+        /// <summary>
+        /// A new delivery note (not yet saved) of a whole saved quote: the quote's customer,
+        /// payment and address data in the header (each presupuesto_ column to its albaranCliente_
+        /// twin) with the quote's series, number and year as its origin, in the series and on the
+        /// date of datos ("Serie", "Fecha" (today when empty), "Dependiente" the agent; numbered on
+        /// save), and each quote line as a note line. The quote line's id goes in
+        /// AlbCliLinea_ProdCaracteristica2Nombre ("presupuesto-id") until
+        /// actualiza_nuevos_datos_lineas_pre ties the saved lines to it.
+        /// </summary>
+        public static AlbaranClienteDS GeneraDatosAlbaran(int iIdPresupuesto, Dictionary<string, string> datos)
+        {
+            PresupuestoDS presupuesto = new PresupuestoDS();
+            PresupuestoCN.CargarPresupuesto(presupuesto, iIdPresupuesto);
+            PresupuestoCN.CargarLineasPresupuesto(presupuesto, iIdPresupuesto);
+            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            if (presupuesto.ERP_PRESUPUESTO.Count == 0) return albaran;
+            DataRow p = presupuesto.ERP_PRESUPUESTO[0];
+            DateTime fecha;
+            string valor;
+            int n;
+            if (datos == null || !datos.TryGetValue("Fecha", out valor) || !DateTime.TryParse(valor, out fecha)) fecha = DateTime.Today;
+
+            string[] propias = { "Id", "Num", "RowVersion", "Fecha", "Ejercicio", "Periodo", "Serie", "falta", "fmodifica", "userAlta", "userMod",
+                "BaseImp", "IVA", "RE", "Importe", "estado", "obra", "numobra", "ejercicioobra" };
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            Copia(p, "presupuesto_", cabecera, "albaranCliente_", propias);
+            cabecera.albaranCliente_Serie = datos != null && datos.TryGetValue("Serie", out valor) && !string.IsNullOrEmpty(valor) ? valor : SeriesData.SERIEALBCLI;
+            cabecera.albaranCliente_Fecha = fecha;
+            cabecera.albaranCliente_Ejercicio = fecha.Year.ToString();
+            Pon(cabecera, "albaranCliente_Periodo", Funciones.CapturarPeriodo(fecha));
+            Pon(cabecera, "albaranCliente_statusFacturado", 0);
+            Pon(cabecera, "albaranCliente_Activo", true);
+            Pon(cabecera, "albaranCliente_traspasado", false);
+            Pon(cabecera, "albaranCliente_numPresup", p["presupuesto_Num"]);
+            Pon(cabecera, "albaranCliente_seriePresup", p["presupuesto_Serie"]);
+            Pon(cabecera, "albaranCliente_ejercicioPresup", p["presupuesto_Ejercicio"]);
+            if (p.Table.Columns.Contains("presupuesto_numobra") && p["presupuesto_numobra"] != DBNull.Value && Convert.ToInt32(p["presupuesto_numobra"]) != 0)
+            {
+                Pon(cabecera, "albaranCliente_numObra", p["presupuesto_numobra"]);
+                if (p.Table.Columns.Contains("presupuesto_ejercicioobra")) Pon(cabecera, "albaranCliente_ejercicioObra", p["presupuesto_ejercicioobra"]);
+            }
+            if (datos != null && datos.TryGetValue("Dependiente", out valor) && int.TryParse(valor, out n) && n != -1)
+                Pon(cabecera, "albaranCliente_Agente_fk", n);
+            albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cabecera);
+
+            foreach (PresupuestoDS.ERP_PRESUPUESTO_LINEASRow l in presupuesto.ERP_PRESUPUESTO_LINEAS)
+            {
+                AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+                Copia(l, "PresLinea_", linea, "AlbCliLinea_", new[] { "Id", "albaran_fk", "presupuesto_fk", "movimiento_fk", "ProdCaracteristica2Nombre" });
+                linea.AlbCliLinea_albaran_fk = cabecera.albaranCliente_Id;
+                Pon(linea, "AlbCliLinea_precioCosto", l["preslinea_costo"]);
+                Pon(linea, "AlbCliLinea_ProdCaracteristica2Nombre", "presupuesto-" + l.PresLinea_Id);
+                albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+            }
+            return albaran;
+        }
+
+        /// <summary>
+        /// After the note made from the quote is saved: the header data its DataSet does not carry
+        /// (title, reference, tender, delivery date, tariff, global discount, department,
+        /// delegation and address prefixes) taken from the quote, and the quote tied to the note
+        /// (ERP_PRESUP_ALBARAN_CLIENTE).
+        /// </summary>
+        public static void actualiza_nuevos_datos_Cabecera_albaran_desde_presupuesto(int iIdPresupuesto, int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_ALBARAN_CLIENTE SET albarancliente_titulo = p.presupuesto_titulo, albarancliente_referencia = p.presupuesto_referencia, " +
+                "albarancliente_licitacion = p.presupuesto_licitacion, albarancliente_fentrega = p.presupuesto_fprev_entrega, " +
+                "albaranCliente_codTarifa = p.presupuesto_codTarifa, albarancliente_modoTarifa = p.presupuesto_modoTarifa, " +
+                "albaranCliente_PorcDto = p.presupuesto_desGlobal, albarancliente_id_departamento = p.presupuesto_id_departamento, " +
+                "albaranCliente_IdDelegacion = p.presupuesto_IdDelegacion, albarancliente_porc_garantia = p.presupuesto_porc_garantia, " +
+                "albarancliente_prefijo_env = p.presupuesto_prefijo_env, albarancliente_prefijo_fac = p.presupuesto_prefijo_fac " +
+                "FROM ERP_PRESUPUESTO p WHERE albaranCliente_Id = @p1 AND p.presupuesto_Id = @p0", iIdPresupuesto, iIdAlbaran);
+            if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRESUP_ALBARAN_CLIENTE WHERE albaranCliente_fk = @p0 AND presupCliente_fk = @p1", iIdAlbaran, iIdPresupuesto)) == 0)
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "INSERT INTO ERP_PRESUP_ALBARAN_CLIENTE (albaranCliente_fk, presupCliente_fk) VALUES (@p0, @p1)", iIdAlbaran, iIdPresupuesto);
+        }
+
+        /// <summary>
+        /// After the note made from the quote (GeneraDatosAlbaran) is saved: each of its lines
+        /// still marked with its quote line gets the line data the DataSet does not carry (long
+        /// description, chapter order and flag, parent line as the note's own line, cost,
+        /// supplier and web references, nested discounts, rental units, pieces and measures) and
+        /// its characteristic name back, and loses the mark. Returns each note line's id to its
+        /// quote line's id.
+        /// </summary>
+        public static Dictionary<int, int> actualiza_nuevos_datos_lineas_pre(int iIdPresupuesto)
+        {
+            Dictionary<int, int> lineas = new Dictionary<int, int>();
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT a.AlbCliLinea_Id, p.PresLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS a INNER JOIN ERP_PRESUPUESTO_LINEAS p ON a.AlbCliLinea_ProdCaracteristica2Nombre = 'presupuesto-' + CAST(p.PresLinea_Id AS nvarchar(20)) " +
+                "WHERE p.PresLinea_presupuesto_fk = @p0", iIdPresupuesto);
+            Dictionary<int, int> nota = new Dictionary<int, int>();
+            foreach (DataRow r in t.Rows)
+            {
+                lineas[Convert.ToInt32(r[0])] = Convert.ToInt32(r[1]);
+                nota[Convert.ToInt32(r[1])] = Convert.ToInt32(r[0]);
+            }
+            foreach (KeyValuePair<int, int> l in lineas)
+            {
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbCliLinea_Desc_Larga = p.PresLinea_Desc_Larga, AlbCliLinea_RefProveedor = p.PresLinea_RefProveedor, " +
+                    "ALbCliLinea_ReferenciaWeb = p.PresLinea_ReferenciaWeb, AlbCliLinea_CostoMedio = p.PresLinea_CostoMedio, AlbCliLinea_DescAnidados = p.PresLinea_DescAnidados, " +
+                    "AlbcliLinea_Undes_Alquiler = p.PresLinea_Undes_Alquiler, AlbcliLinea_Orden_Capitulo = p.PresLinea_Orden_Capitulo, AlbcliLinea_es_capitulo = p.Preslinea_es_capitulo, " +
+                    "AlbcliLinea_tasa = p.Preslinea_tasa, AlbcliLinea_parte_id = p.Preslinea_parte_id, Albclilinea_unidades_piezas = p.Preslinea_unidades_piezas, " +
+                    "Albclilinea_medida1 = p.Preslinea_medida1, Albclilinea_medida2 = p.Preslinea_medida2, Albclilinea_medida3 = p.Preslinea_medida3, Albclilinea_libre = p.Preslinea_libre, " +
+                    "AlbCliLinea_ProdCaracteristica2Nombre = p.PresLinea_ProdCaracteristica2Nombre " +
+                    "FROM ERP_PRESUPUESTO_LINEAS p WHERE AlbCliLinea_Id = @p0 AND p.PresLinea_Id = @p1", l.Key, l.Value);
+                object padre = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT Preslinea_id_padre FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_Id = @p0", l.Value);
+                int idPadre = padre == null || padre == DBNull.Value ? 0 : Convert.ToInt32(padre);
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE_LINEAS SET AlbcliLinea_id_padre = @p1 WHERE AlbCliLinea_Id = @p0",
+                    l.Key, nota.ContainsKey(idPadre) ? nota[idPadre] : idPadre);
+            }
+            return lineas;
+        }
+
+        /// <summary>
+        /// The order lines the note's lines serve get no quantity received waiting to be served
+        /// (PedCliLinea_Recibido 0), once the note is kept or undone.
+        /// </summary>
+        public static void reinicia_linea_pedido(int iIdAlbaran)
+        {
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PEDIDO_CLIENTE_LINEAS SET PedCliLinea_Recibido = 0 WHERE PedCliLinea_Id IN (SELECT AlbCliLinea_PedidoLinea_Id FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0)",
+                iIdAlbaran);
+        }
     }
 }

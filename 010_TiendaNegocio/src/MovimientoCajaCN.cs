@@ -218,6 +218,18 @@ namespace TiendaNegocio
             if (!p.LoadByPrimaryKey(idPresupuesto) || !a.LoadByPrimaryKey(idAlbaran)) return;
             string docPresu = p.PresupuestoSerie.Trim() + "\\" + p.PresupuestoNum.ToString().Trim() + "\\" + p.PresupuestoEjercicio.Trim();
             string docAlbaran = a.AlbaranClienteSerie + "\\" + a.AlbaranClienteNum + "\\" + a.AlbaranClienteEjercicio;
+            Asigna_Cobros_de_Presupuesto_a_Albaran(docPresu, docAlbaran, idAlbaran);
+        }
+
+        /// <summary>
+        /// The same move as Crea_Cobros_de_Presupuesto_a_Albaran, given the quote's and the note's
+        /// references ("serie\num\ejercicio"): the quote's payments not yet on a document name
+        /// the note (idAlbaran, whose customer they take when they have none).
+        /// </summary>
+        public static void Asigna_Cobros_de_Presupuesto_a_Albaran(string docPresu, string docAlbaran, int idAlbaran)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            if (!a.LoadByPrimaryKey(idAlbaran)) return;
             ErpMovimientoCajaCollection col = new ErpMovimientoCajaCollection();
             col.Query.Where(col.Query.MovCajaDocPresu == docPresu);
             if (!col.Query.Load()) return;

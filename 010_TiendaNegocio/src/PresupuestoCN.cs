@@ -217,6 +217,31 @@ namespace TiendaNegocio
             return factura.IdFactura.GetValueOrDefault(-1);
         }
 
+        /// <summary>
+        /// Invoices a proforma as FacturarProforma does, for the quote form, which then lets the
+        /// user go over the lines of each note of the invoice: lineas gets each note line's id to
+        /// its quote line's id, and generar_vencimientos tells whether the invoice's payment terms
+        /// make due dates and something is left to collect. Returns the invoice's id, -1 when
+        /// none was made.
+        /// </summary>
+        public static int FacturarProformaNoAutomatica(int iIdPresupuesto, Dictionary<string, string> parametros, ref bool generar_vencimientos, ref Dictionary<int, int> lineas, int iDependiente)
+        {
+            ErpPresupuesto p = new ErpPresupuesto();
+            if (!p.LoadByPrimaryKey(iIdPresupuesto)) return -1;
+            if (lineas == null) lineas = new Dictionary<int, int>();
+            ErpAlbaranCliente albaran = AlbaranClienteCN.Generar_Albaran_Cliente_desde_Proforma(p, parametros, ref lineas);
+            DateTime fecha = Convert.ToDateTime(parametros["Fecha"]);
+            int numero = 0;
+            string referencia = "";
+            FacturasCN.FacturarAlbaranCliente(ref numero, fecha, albaran.AlbaranClienteSerie, ref referencia, albaran.AlbaranClienteFactCondPagoFk, -1, new int[] { albaran.AlbaranClienteId.GetValueOrDefault() });
+            ErpFacturasEmitidas factura = new ErpFacturasEmitidas();
+            factura.Query.Where(factura.Query.SerieFactura == albaran.AlbaranClienteSerie & factura.Query.NumeroFactura == numero & factura.Query.EjercicioFactura == fecha.Year);
+            if (!factura.Query.Load()) return -1;
+            generar_vencimientos = AlbaranClienteCN.Debe_Generar_Vencimientos(albaran.AlbaranClienteFactCondPagoFk, "-1") &&
+                factura.TotalCobrar.GetValueOrDefault() - factura.Cobrado.GetValueOrDefault() != 0;
+            return factura.IdFactura.GetValueOrDefault(-1);
+        }
+
         /// <summary>The quote's reference (serie/número/ejercicio), "" when it does not exist.</summary>
         public static string DEvuelve_datos_presup(int iIdPresupuesto)
         {
