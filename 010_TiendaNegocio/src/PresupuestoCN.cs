@@ -18,7 +18,8 @@ namespace TiendaNegocio
         public static void Deshacer_Certificaciones(int iIdAlbaran)
         {
             ConsultaCN.Ejecutar(ConfigSQL.Empresa,
-                "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_cantidad_ejecutada = (SELECT MIN(c.certificacion_linea_ejecutado_anterior) FROM ERP_CERTIFICACIONES_LINEAS c WHERE c.certificacion_linea_preslinea_fk = ERP_PRESUPUESTO_LINEAS.PresLinea_Id AND c.certificacion_linea_alb_fk = @p0) " +
+                "UPDATE ERP_PRESUPUESTO_LINEAS SET Preslinea_ejecutado = (SELECT MIN(c.certificacion_linea_ejecutado_anterior) FROM ERP_CERTIFICACIONES_LINEAS c WHERE c.certificacion_linea_preslinea_fk = ERP_PRESUPUESTO_LINEAS.PresLinea_Id AND c.certificacion_linea_alb_fk = @p0), " +
+                "Preslinea_cantidad_ejecutada = (SELECT MIN(c.certifiacion_linea_cantidad_anterior) FROM ERP_CERTIFICACIONES_LINEAS c WHERE c.certificacion_linea_preslinea_fk = ERP_PRESUPUESTO_LINEAS.PresLinea_Id AND c.certificacion_linea_alb_fk = @p0) " +
                 "WHERE PresLinea_Id IN (SELECT certificacion_linea_preslinea_fk FROM ERP_CERTIFICACIONES_LINEAS WHERE certificacion_linea_alb_fk = @p0)", iIdAlbaran);
             ConsultaCN.Ejecutar(ConfigSQL.Empresa, "DELETE FROM ERP_CERTIFICACIONES_LINEAS WHERE certificacion_linea_alb_fk = @p0", iIdAlbaran);
         }
@@ -240,6 +241,135 @@ namespace TiendaNegocio
             generar_vencimientos = AlbaranClienteCN.Debe_Generar_Vencimientos(albaran.AlbaranClienteFactCondPagoFk, "-1") &&
                 factura.TotalCobrar.GetValueOrDefault() - factura.Cobrado.GetValueOrDefault() != 0;
             return factura.IdFactura.GetValueOrDefault(-1);
+        }
+
+        /// <summary>
+        /// Makes and saves the delivery note of a certification of the quote: the quote's header
+        /// (AlbaranClienteCN.GeneraDatosAlbaran, with datos' series, date, agent, payment terms
+        /// "Fpago" and remark "Comentario") and, of the quote lines (lineas, with the user's
+        /// selection), each one with something to certify, in the quantity that certifies it: the
+        /// selected units ("PorUnidades" "1"), or the line's quantity in the share of its total the
+        /// selected amount is; the last certification takes what each line has left. The
+        /// chapters of those lines come along. The note is marked as a certification (and as the
+        /// last one when it closes the quote). lineasAlbaran gets each note line's id to its quote
+        /// line's id. Returns the note's id, -1 when nothing was certified.
+        /// </summary>
+        public static int GeneraCertificacion(int iIdPresupuesto, Dictionary<string, string> datos, ErpPresupuestoLineasCollection lineas, ref Dictionary<int, int> lineasAlbaran, int iDependiente)
+        {
+            lineasAlbaran = new Dictionary<int, int>();
+            string valor;
+            bool porUnidades = datos.TryGetValue("PorUnidades", out valor) && valor == "1";
+            bool ultima = es_ultima_certificacion(lineas);
+            Dictionary<int, decimal> cantidades = new Dictionary<int, decimal>();
+            Dictionary<int, int> padres = new Dictionary<int, int>();
+            foreach (ErpPresupuestoLineas l in lineas)
+            {
+                padres[l.PresLineaId.GetValueOrDefault()] = l.PreslineaIdPadre.GetValueOrDefault();
+                if (l.PreslineaEsCapitulo.GetValueOrDefault()) continue;
+                decimal total = l.PresLineaTotal.GetValueOrDefault(), cantidad = l.PresLineaCantidad.GetValueOrDefault();
+                decimal certificada;
+                if (porUnidades && !ultima)
+                    certificada = l.PreslineaCantidadEjecutadaSeleccion.GetValueOrDefault();
+                else
+                {
+                    decimal importe = ultima ? total - l.PreslineaEjecutado.GetValueOrDefault() : l.PreslineaEjecutadoSeleccion.GetValueOrDefault();
+                    certificada = total == 0 ? 0 : Math.Round(cantidad * importe / total, 6, MidpointRounding.AwayFromZero);
+                }
+                if (certificada != 0) cantidades[l.PresLineaId.GetValueOrDefault()] = certificada;
+            }
+            if (cantidades.Count == 0) return -1;
+            List<int> capitulos = new List<int>();
+            foreach (int id in cantidades.Keys)
+                for (int padre = padres[id]; padre > 0 && padres.ContainsKey(padre) && !capitulos.Contains(padre); padre = padres[padre])
+                    capitulos.Add(padre);
+
+            AlbaranClienteDS albaran = AlbaranClienteCN.GeneraDatosAlbaran(iIdPresupuesto, datos);
+            if (albaran.ERP_ALBARAN_CLIENTE.Count == 0) return -1;
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cabecera = albaran.ERP_ALBARAN_CLIENTE[0];
+            if (datos.TryGetValue("Fpago", out valor) && valor.Trim() != "")
+            {
+                cabecera["albaranCliente_clicondicionPago_fk"] = valor;
+                cabecera["albaranCliente_factCondPago_fk"] = valor;
+            }
+            if (datos.TryGetValue("Comentario", out valor) && valor.Trim() != "")
+                cabecera["albaranCliente_observacion"] = valor;
+            foreach (AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea in albaran.ERP_ALBARAN_CLIENTE_LINEAS.Select())
+            {
+                int idLinea = int.Parse(linea.AlbCliLinea_ProdCaracteristica2Nombre.Substring("presupuesto-".Length));
+                if (cantidades.ContainsKey(idLinea))
+                {
+                    linea.AlbCliLinea_Cantidad = cantidades[idLinea];
+                    linea.RecalculaLinea();
+                }
+                else if (!capitulos.Contains(idLinea))
+                    linea.Delete();
+            }
+            AlbaranClienteCN.ActualizarDatos(albaran, iDependiente);
+            int idAlbaran = cabecera.albaranCliente_Id;
+            AlbaranClienteCN.actualiza_nuevos_datos_Cabecera_albaran_desde_presupuesto(iIdPresupuesto, idAlbaran);
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa, "UPDATE ERP_ALBARAN_CLIENTE SET albarancliente_certificacion = 1, albarancliente_ult_cert = @p1 WHERE albaranCliente_Id = @p0", idAlbaran, ultima);
+            lineasAlbaran = AlbaranClienteCN.actualiza_nuevos_datos_lineas_pre(iIdPresupuesto);
+            AlbaranClienteCN.Actualiza_Info_Iva_Cabecera(idAlbaran, false);
+            return idAlbaran;
+        }
+
+        /// <summary>
+        /// Records what the certification's note (iIdAlbaran) certified of each quote line
+        /// (lineasAlbaran: note line id to quote line id): the note line's amount and quantity,
+        /// the share of the quote line's total, and what the quote line had executed before, for
+        /// Deshacer_Certificaciones to go back to.
+        /// </summary>
+        public static void Rellena_Lineas_Certificaciones(int iIdAlbaran, ErpPresupuestoLineasCollection lineas, Dictionary<int, int> lineasAlbaran)
+        {
+            if (iIdAlbaran == -1 || lineasAlbaran == null) return;
+            foreach (KeyValuePair<int, int> par in lineasAlbaran)
+            {
+                ErpPresupuestoLineas l = lineas.FindByPrimaryKey(par.Value);
+                if (l == null || l.PreslineaEsCapitulo.GetValueOrDefault()) continue;
+                ErpAlbaranClienteLineas al = new ErpAlbaranClienteLineas();
+                if (!al.LoadByPrimaryKey(par.Key)) continue;
+                decimal total = l.PresLineaTotal.GetValueOrDefault();
+                decimal importe = al.AlbCliLineaTotal.GetValueOrDefault();
+                ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                    "INSERT INTO ERP_CERTIFICACIONES_LINEAS (certificacion_linea_alb_fk, certificacion_linea_preslinea_fk, certificacion_linea_ejecutado, certificacion_linea_porcentaje, " +
+                    "certificacion_linea_cantidad, certificacion_linea_alblinea_fk, certificacion_linea_ejecutado_anterior, certificacion_linea_porcentaje_anterior, certifiacion_linea_cantidad_anterior) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)",
+                    iIdAlbaran, par.Value, importe, total == 0 ? 0 : Math.Round(importe * 100 / total, 2), al.AlbCliLineaCantidad.GetValueOrDefault(), par.Key,
+                    l.PreslineaEjecutado.GetValueOrDefault(), total == 0 ? 0 : Math.Round(l.PreslineaEjecutado.GetValueOrDefault() * 100 / total, 6), l.PreslineaCantidadEjecutada.GetValueOrDefault());
+            }
+        }
+
+        /// <summary>
+        /// After the certification's note (iIdAlbaran): each quote line adds what the note
+        /// certified of it (ERP_CERTIFICACIONES_LINEAS) to its executed amount and quantity and
+        /// loses the user's selection; the quote takes the state sEstado (a state code) and its
+        /// total executed.
+        /// </summary>
+        public static void Rellena_Datos_Presupuesto_De_Certificacion(int iIdPresupuesto, int iIdAlbaran, string sEstado, ErpPresupuestoLineasCollection lineas, int iDependiente)
+        {
+            if (iIdAlbaran == -1) return;
+            DataTable t = ConsultaCN.Tabla(ConfigSQL.Empresa,
+                "SELECT certificacion_linea_preslinea_fk, SUM(certificacion_linea_ejecutado), SUM(certificacion_linea_cantidad) FROM ERP_CERTIFICACIONES_LINEAS WHERE certificacion_linea_alb_fk = @p0 GROUP BY certificacion_linea_preslinea_fk", iIdAlbaran);
+            foreach (DataRow r in t.Rows)
+            {
+                ErpPresupuestoLineas l = lineas.FindByPrimaryKey(Convert.ToInt32(r[0]));
+                if (l == null) continue;
+                l.PreslineaEjecutado = l.PreslineaEjecutado.GetValueOrDefault() + (r[1] == DBNull.Value ? 0 : Convert.ToDecimal(r[1]));
+                l.PreslineaCantidadEjecutada = l.PreslineaCantidadEjecutada.GetValueOrDefault() + (r[2] == DBNull.Value ? 0 : Convert.ToDecimal(r[2]));
+            }
+            foreach (ErpPresupuestoLineas l in lineas)
+            {
+                l.PreslineaEjecutadoSeleccion = 0;
+                l.PreslineaCantidadEjecutadaSeleccion = 0;
+                l.PreslineaPorcSeleccion = 0;
+                l.Seleccionado = false;
+            }
+            lineas.Save();
+            int estado;
+            ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                "UPDATE ERP_PRESUPUESTO SET presupuesto_certificacion = 1, presupuesto_estado = CASE WHEN @p1 < 0 THEN presupuesto_estado ELSE @p1 END, " +
+                "presupuesto_total_ejecutado = (SELECT ISNULL(SUM(Preslinea_ejecutado), 0) FROM ERP_PRESUPUESTO_LINEAS WHERE PresLinea_presupuesto_fk = @p0 AND ISNULL(Preslinea_es_capitulo, 0) = 0) " +
+                "WHERE presupuesto_Id = @p0", iIdPresupuesto, int.TryParse((sEstado ?? "").Trim(), out estado) ? estado : -1);
         }
 
         /// <summary>The quote's reference (serie/número/ejercicio), "" when it does not exist.</summary>

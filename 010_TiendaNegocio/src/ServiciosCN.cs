@@ -240,6 +240,51 @@ namespace TiendaNegocio
             return true;
         }
 
+        /// <summary>
+        /// Makes the contract (one ERP_SERVICIOS) of a sold delivery-note line: the service
+        /// master whose code is datos["modelo"], for the note's customer, the line's quantity,
+        /// price, discount and description, contracted on datos["fecha"], tied to the line and
+        /// its note. idServicio gets its id. False,
+        /// with the reason in mensaje, when the master or the customer is not found.
+        /// </summary>
+        public static bool genera_servicios_desde_albaran(ErpAlbaranClienteLineas linea, Dictionary<string, string> datos, ref string mensaje, ref int idServicio)
+        {
+            ErpMaestroServicios maestro = new ErpMaestroServicios();
+            maestro.Query.Where(maestro.Query.Codigo == datos["modelo"]);
+            if (!maestro.Query.Load())
+            {
+                mensaje = "No existe el servicio " + datos["modelo"] + ".";
+                return false;
+            }
+            ErpAlbaranCliente albaran = new ErpAlbaranCliente();
+            albaran.LoadByPrimaryKey(linea.AlbCliLineaAlbaranFk.GetValueOrDefault());
+            object cliente = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT cliente_id FROM ERP_CLIENTE WHERE cliente_codigo = @p0", albaran.AlbaranClienteCodCliente);
+            if (cliente == null)
+            {
+                mensaje = "El albarán no tiene cliente.";
+                return false;
+            }
+            DateTime fecha;
+            if (!DateTime.TryParse(datos["fecha"], out fecha)) fecha = DateTime.Today;
+            ErpServicios servicio = new ErpServicios();
+            servicio.AddNew();
+            servicio.ServicioFk = maestro.Id;
+            servicio.ClienteFk = Convert.ToInt32(cliente);
+            servicio.Cantidad = linea.AlbCliLineaCantidad;
+            servicio.Precio = linea.AlbCliLineaPrecio;
+            servicio.PrecioFac = linea.AlbCliLineaPrecio;
+            servicio.Descuento = linea.AlbCliLineaPorcDto;
+            servicio.Descripcion = linea.AlbCliLineaProdDescripcion;
+            servicio.FechaAlta = DateTime.Today;
+            servicio.FechaContrato = fecha;
+            servicio.AlbaranLineaContratoFk = linea.AlbCliLineaId;
+            servicio.AlbaranContratoFk = linea.AlbCliLineaAlbaranFk;
+            servicio.Baja = false;
+            servicio.Save();
+            idServicio = servicio.Id.GetValueOrDefault();
+            return true;
+        }
+
         /// <summary>genera_servicios_desde_cargo without the new services' ids.</summary>
         public static bool genera_servicios_desde_cargo(ErpObrCargosMateriales cargo, int tipo_contrato, bool especial, List<int> series, out string mensaje)
         {
