@@ -372,6 +372,38 @@ namespace TiendaNegocio
                 "WHERE presupuesto_Id = @p0", iIdPresupuesto, int.TryParse((sEstado ?? "").Trim(), out estado) ? estado : -1);
         }
 
+        /// <summary>
+        /// Before a quote becomes an order: each line served from a virtual warehouse (the key,
+        /// whose stock is another company's, the database named in almacen_emp_virtual) is tied
+        /// to a local article standing for that company's article (PreslineaVirtualCodProd): the
+        /// one coded warehouse + "_" + that code, as the line form looks it up, made from the
+        /// other company's article (description, type, family, VAT, cost and sale prices) when it
+        /// does not exist yet. The line takes that article.
+        /// </summary>
+        public static void Crea_enlaces_virtuales(Dictionary<string, List<ErpPresupuestoLineas>> almacenes, int iIdPresupuesto)
+        {
+            const string columnas = "producto_descripcion, producto_codTipo, producto_familia_fk, producto_porcIvaVenta, producto_codIvaVenta, producto_porcIvaCompra, producto_codIvaCompra, " +
+                "producto_PrecioCompra, producto_PrecioCompraSinIva, producto_precioVenta1, producto_precioVenta1SinIva, producto_precioVenta2, producto_precioVenta2SinIva, producto_precioVenta3, producto_precioVenta3SinIva";
+            foreach (KeyValuePair<string, List<ErpPresupuestoLineas>> almacen in almacenes)
+            {
+                object empresa = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT almacen_emp_virtual FROM ERP_ALMACEN WHERE almacen_codigo = @p0", almacen.Key);
+                if (empresa == null || empresa == DBNull.Value || empresa.ToString().Trim() == "") continue;
+                string origen = "[" + empresa.ToString().Trim().Replace("]", "]]") + "].dbo.ERP_PRODUCTO";
+                foreach (ErpPresupuestoLineas linea in almacen.Value)
+                {
+                    if (linea.PresLineaPresupuestoFk.GetValueOrDefault() != iIdPresupuesto || string.IsNullOrEmpty(linea.PreslineaVirtualCodProd)) continue;
+                    string codigo = almacen.Key.Trim() + "_" + linea.PreslineaVirtualCodProd.Trim();
+                    if (Convert.ToInt32(ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT COUNT(*) FROM ERP_PRODUCTO WHERE producto_codigo = @p0", codigo)) == 0)
+                        ConsultaCN.Ejecutar(ConfigSQL.Empresa,
+                            "INSERT INTO ERP_PRODUCTO (producto_codigo, producto_fCreacion, producto_userAlta, " + columnas + ") SELECT @p0, @p1, @p2, " + columnas + " FROM " + origen + " WHERE producto_codigo = @p3",
+                            codigo, DateTime.Now, EmpresaData.Usuario, linea.PreslineaVirtualCodProd.Trim());
+                    if (linea.PresLineaCodArticulo == codigo) continue;
+                    linea.PresLineaCodArticulo = codigo;
+                    linea.Save();
+                }
+            }
+        }
+
         /// <summary>The quote's reference (serie/número/ejercicio), "" when it does not exist.</summary>
         public static string DEvuelve_datos_presup(int iIdPresupuesto)
         {
