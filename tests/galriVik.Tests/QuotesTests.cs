@@ -66,5 +66,54 @@ namespace galriVik.Tests
             Assert.Equal(idLineaPresupuesto, lineas[linea.AlbCliLineaId.Value]);
             Assert.True(string.IsNullOrEmpty(linea.AlbCliLineaProdCaracteristica2Nombre));
         }
+
+        // Presupuestos > Certificaciones: the amount selected on a quote line is certified in a
+        // delivery note, the line's executed amount grows by it, and deleting the note undoes it.
+        [Fact]
+        public void Certification_of_a_quote_line_is_made_and_undone()
+        {
+            string ejercicio = Funciones.WorkYear;
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = ejercicio;
+            c["presupuesto_Serie"] = "A";
+            c["presupuesto_Fecha"] = DateTime.Today;
+            c["presupuesto_Num"] = PresupuestoCN.SiguienteNumPresupuesto(ejercicio, "A", EmpresaData.Empresa, DateTime.Today);
+            c["presupuesto_CodCliente"] = "1";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
+            PresupuestoDS.ERP_PRESUPUESTO_LINEASRow l = ds.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
+            l["PresLinea_presupuesto_fk"] = c.presupuesto_Id;
+            l["PresLinea_CodArticulo"] = "0001";
+            l["PresLinea_Cantidad"] = 3m;
+            l["PresLinea_Precio"] = 5m;
+            l["PresLinea_Total"] = 15m;
+            ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(l);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            int idPresupuesto = ds.ERP_PRESUPUESTO[0].presupuesto_Id;
+
+            ErpPresupuestoLineasCollection lineas = new ErpPresupuestoLineasCollection();
+            lineas.Query.Where(lineas.Query.PresLineaPresupuestoFk == idPresupuesto);
+            lineas.Query.Load();
+            lineas[0].PreslineaEjecutadoSeleccion = 6m;
+            Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "A" }, { "Fpago", "" }, { "Dependiente", "1" }, { "Fecha", "" },
+                { "Estado", "" }, { "Comentario", "" }, { "Agrupado", "0" }, { "PorUnidades", "0" }, { "Acuenta", "0" } };
+            Dictionary<int, int> lineasAlbaran = null;
+            int idAlbaran = PresupuestoCN.GeneraCertificacion(idPresupuesto, datos, lineas, ref lineasAlbaran, 1);
+            PresupuestoCN.Rellena_Lineas_Certificaciones(idAlbaran, lineas, lineasAlbaran);
+            PresupuestoCN.Rellena_Datos_Presupuesto_De_Certificacion(idPresupuesto, idAlbaran, datos["Estado"], lineas, 1);
+
+            ErpAlbaranCliente nota = new ErpAlbaranCliente();
+            Assert.True(nota.LoadByPrimaryKey(idAlbaran));
+            Assert.True(nota.AlbaranclienteCertificacion.GetValueOrDefault());
+            ErpPresupuestoLineas lp = new ErpPresupuestoLineas();
+            lp.LoadByPrimaryKey(lineas[0].PresLineaId.Value);
+            Assert.Equal(6m, lp.PreslineaEjecutado.GetValueOrDefault());
+            Assert.Equal(0m, lp.PreslineaEjecutadoSeleccion.GetValueOrDefault());
+
+            PresupuestoCN.Deshacer_Certificaciones(idAlbaran);
+            lp = new ErpPresupuestoLineas();
+            lp.LoadByPrimaryKey(lineas[0].PresLineaId.Value);
+            Assert.Equal(0m, lp.PreslineaEjecutado.GetValueOrDefault());
+        }
     }
 }
