@@ -2575,7 +2575,29 @@ namespace TiendaNegocio
                 Pon(linea, "AlbCliLinea_ProdCaracteristica2Nombre", "presupuesto-" + l.PresLinea_Id);
                 albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
             }
+            TotalesDesdeLineas(albaran);
             return albaran;
+        }
+
+        /// <summary>
+        /// The header totals of a note not yet saved from its lines (those not deleted): base,
+        /// VAT, no surcharge, amount, to collect and pending.
+        /// </summary>
+        internal static void TotalesDesdeLineas(AlbaranClienteDS albaran)
+        {
+            decimal baseImp = 0, iva = 0;
+            foreach (DataRow l in albaran.ERP_ALBARAN_CLIENTE_LINEAS.Select())
+            {
+                if (l["AlbCliLinea_Total"] != DBNull.Value) baseImp += Convert.ToDecimal(l["AlbCliLinea_Total"]);
+                if (l["AlbCliLinea_CuotaIvaTotal"] != DBNull.Value) iva += Convert.ToDecimal(l["AlbCliLinea_CuotaIvaTotal"]);
+            }
+            DataRow c = albaran.ERP_ALBARAN_CLIENTE[0];
+            Pon(c, "albaranCliente_BaseImp", baseImp);
+            Pon(c, "albaranCliente_IVA", iva);
+            Pon(c, "albaranCliente_RE", 0m);
+            Pon(c, "albaranCliente_Importe", baseImp + iva);
+            Pon(c, "albaranCliente_totalCobrar", baseImp + iva);
+            Pon(c, "albaranCliente_Pendiente", baseImp + iva);
         }
 
         /// <summary>

@@ -304,6 +304,7 @@ namespace TiendaNegocio
                 else if (!capitulos.Contains(idLinea))
                     linea.Delete();
             }
+            AlbaranClienteCN.TotalesDesdeLineas(albaran);
             AlbaranClienteCN.ActualizarDatos(albaran, iDependiente);
             int idAlbaran = cabecera.albaranCliente_Id;
             AlbaranClienteCN.actualiza_nuevos_datos_Cabecera_albaran_desde_presupuesto(iIdPresupuesto, idAlbaran);

@@ -47,6 +47,7 @@ namespace galriVik.Tests
 
             Dictionary<string, string> datos = new Dictionary<string, string> { { "Serie", "A" }, { "Dependiente", "1" }, { "Fecha", "" }, { "Acuenta", "0" } };
             AlbaranClienteDS alb = AlbaranClienteCN.GeneraDatosAlbaran(idPresupuesto, datos);
+            Assert.Equal(15m, alb.ERP_ALBARAN_CLIENTE[0].albaranCliente_totalCobrar);
             AlbaranClienteCN.ActualizarDatos(alb, 1);
             int idAlbaran = alb.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
             AlbaranClienteCN.actualiza_nuevos_datos_Cabecera_albaran_desde_presupuesto(idPresupuesto, idAlbaran);
