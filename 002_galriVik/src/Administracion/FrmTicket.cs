@@ -95,7 +95,6 @@ namespace galriVik.Administracion
             {
                 mbox.msgbox("El código de cliente indicado no existe", false);
                 tCliente.Text = "";
-                e.Cancel = true;
             }
         }
 
