@@ -553,14 +553,18 @@ GO
 -- Seed rows: one company (GALRIVIK), one user (login admin, password admin), its settings row,
 -- the current fiscal year and its periods, and the lookup rows the forms' combos read.
 -- ---------------------------------------------------------------------------------------------
-INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'España', N'es')
+-- The code takes country 6 as Spain (the Facturae export, banks, the customer card's NIF check).
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Alemania', N'de')
 INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Portugal', N'pt')
 INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Francia', N'fr')
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Italia', N'it')
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'Andorra', N'ca')
+INSERT INTO [dbo].[ERP_PAIS] ([pais_nombre], [pais_idioma]) VALUES (N'España', N'es')
 GO
-INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'28', N'Madrid', 1)
-INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'08', N'Barcelona', 1)
-INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'46', N'Valencia', 1)
-INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'41', N'Sevilla', 1)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'28', N'Madrid', 6)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'08', N'Barcelona', 6)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'46', N'Valencia', 6)
+INSERT INTO [dbo].[ERP_PROVINCIA] ([provincia_codigo], [provincia_nombre], [provincia_pais_fk]) VALUES (N'41', N'Sevilla', 6)
 GO
 INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'28079', N'Madrid', N'28')
 INSERT INTO [dbo].[ERP_LOCALIDAD] ([localidad_codigo], [localidad_nombre], [localidad_provincia_fk]) VALUES (N'28005', N'Alcalá de Henares', N'28')
@@ -632,7 +636,7 @@ INSERT INTO [dbo].[ERP_EMPRESAS] ([empresa_nombre], [empresa_directorio], [empre
 	[empresa_codvarios], [empresa_cli_seriealbcredito], [empresa_longCodContable], [empresa_codtarifaalbaran], [empresa_webbot], [empresa_decimalescompras], [empresa_actualizaprecioventa], [empresa_productoslongitudcodigo], [empresa_tarjeta_fidelidad], [empresa_muestra_cambio],
 	[empresa_dtomarcas], [empresa_sjtoRet], [empresa_porcentRet], [empresa_tipoCostoMedio], [empresa_factura_copia], [empresa_pedido_copia], [empresa_albaran_copia], [empresa_saldo_devolucion],
 	[empresa_venta_rapida], [empresa_pregunta_cajero], [empresa_modifica_ticket], [empresa_precio_iva_ticket], [empresa_debajo_stock], [empresa_venta_rapida_tactil], [empresa_digitos_balanza], [empresa_ivainc], [empresa_ticket_num_caracteres], [empresa_modo_historial])
-VALUES (N'galriVik Demo', N'GALRIVIK', N'galriVik Demo S.L.', N'B00000000', N'GALRIVIK', N'Calle Mayor 1', N'28079', N'28', N'1', N'28001',
+VALUES (N'galriVik Demo', N'GALRIVIK', N'galriVik Demo S.L.', N'B00000000', N'GALRIVIK', N'Calle Mayor 1', N'28079', N'28', N'6', N'28001',
 	N'910000000', N'info@example.com', N'1', GETDATE(), 0, N'T', N'General', 0, N'1', 1,
 	N'General', 0, 1, N'1', N'01', N'A', N'A', N'A', N'A', N'A',
 	N'A', 2, 1, 0, 1, 30, 0, N'CAP', N'A', 0,

@@ -18,13 +18,13 @@ namespace galriVik.Tests
             ProvinciaDS.ERP_PROVINCIARow fila = nueva.ERP_PROVINCIA.NewERP_PROVINCIARow();
             fila.provincia_codigo = ProvinciaCN.DameCodigo();
             fila.provincia_nombre = "Zamora";
-            fila.provincia_pais_fk = 1;
+            fila.provincia_pais_fk = 6;
             nueva.ERP_PROVINCIA.AddERP_PROVINCIARow(fila);
             ProvinciaCN.ActualizarDatos(nueva);
             Assert.Equal("47", fila.provincia_codigo);
 
             ProvinciaDS espana = new ProvinciaDS();
-            ProvinciaCN.ObtenerProvinciasPorPais(espana, 1);
+            ProvinciaCN.ObtenerProvinciasPorPais(espana, 6);
             Assert.Contains(espana.ERP_PROVINCIA, p => p.provincia_nombre == "Zamora");
             ProvinciaDS portugal = new ProvinciaDS();
             ProvinciaCN.ObtenerProvinciasPorPais(portugal, 2);
