@@ -14266,3 +14266,8 @@ GO
 -- The products of the intra-community operation (TiendaNegocio.UsuarioCN.ProdIntraOperacion).
 ALTER TABLE [dbo].[ERP_PRODUCTO] ADD [producto_intraOperacion] bit NULL
 GO
+
+-- The default work-report type that the support desk (FrmSoporte) and the work-report forms preselect.
+INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
+VALUES (N'G', N'General', 1, 1, 1)
+GO

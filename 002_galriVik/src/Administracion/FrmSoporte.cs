@@ -2095,6 +2095,8 @@ namespace galriVik.Administracion
             this.bGuardar.Click += this.bGuardar_Click;
             this.bBuscar.Click += this.bBuscar_Click;
             this.tabControl1.SelectedTabChanged += this.ultraTabControl1_SelectedTabChanged;
+            this.comboBoxTipoParte.SelectedIndexChanged += this.comboBoxTipoParte_SelectedIndexChanged;
+            this.comboBoxservicio.SelectedIndexChanged += this.comboBoxservicio_SelectedIndexChanged;
             this.re_aviso.PopupMenuShowing += this.re_aviso_PopupMenuShowing;
             this.re_solucion.PopupMenuShowing += this.re_solucion_PopupMenuShowing;
             this.gradientPanel1.Controls.Add(this.tabControl1);
