@@ -7,7 +7,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build galriVik.sln -nologo -v:q -clp:ErrorsOnly
 mkdir -p run/data
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data run/data --init database --port "${PORT:=1433}" > run/sqlserver.log 2>&1 &
+PORT=${PORT:-1433}
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data run/data --init database --port "$PORT" > run/sqlserver.log 2>&1 &
 sql=$!
 trap 'kill $sql 2>/dev/null' EXIT
 until grep -q "listening on 127.0.0.1:$PORT" run/sqlserver.log; do
