@@ -78,7 +78,12 @@ namespace galriVik.Configuracion
 
         private void btnGuardar_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            // The bar takes no focus, so the text being typed is written to the format here.
+            if (bsFormatos.Current != null)
+            {
+                tDescripcion.DataBindings["Text"].WriteValue();
+                tEtiqueta.DataBindings["Text"].WriteValue();
+            }
             bsFormatos.EndEdit();
             foreach (ErpEtiqTermi f in formatos)
             {
