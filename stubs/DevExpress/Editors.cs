@@ -766,7 +766,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
         protected override bool IsTextReadOnly => true;
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
-        protected override void ValueToInner(object value) { inner.Text = value is Color c ? (c.IsNamedColor ? c.Name : c.ToArgb().ToString()) : ""; inner.BackColor = value is Color c2 && !c2.IsEmpty ? c2 : SystemColors.Window; }
+        protected override void ValueToInner(object value) { inner.Text = value is Color c ? (c.IsNamedColor ? c.Name : c.ToArgb().ToString()) : ""; inner.BackColor = value is Color c2 && !c2.IsEmpty ? Color.FromArgb(255, c2) : SystemColors.Window; }
         protected override object ValueFromInner() => base.EditValue;
         protected override void OnClickButton(EditorButton button)
         {

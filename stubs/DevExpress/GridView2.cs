@@ -91,7 +91,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class FilterPopupListBoxEventArgs : EventArgs
     {
         public GridColumn Column { get; set; }
-        public List<object> ComboBox { get; } = new List<object>();
+        public DevExpress.XtraEditors.Repository.RepositoryItemComboBox ComboBox { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
     }
     public delegate void FilterPopupListBoxEventHandler(object sender, FilterPopupListBoxEventArgs e);
 

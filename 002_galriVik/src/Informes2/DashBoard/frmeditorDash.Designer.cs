@@ -4,7 +4,7 @@ namespace galriVik.Informes2.DashBoard
 {
     partial class frmeditorDash
     {
-        private DevExpress.DashboardCommon.Dashboard cuadro;
+        public DevExpress.DashboardCommon.Dashboard cuadro;
         private DevExpress.DashboardWin.DashboardDesigner dashboardDesigner1;
         private System.Windows.Forms.ToolStrip barra;
         private System.Windows.Forms.ToolStripButton btnguarda;
