@@ -778,7 +778,7 @@ namespace galriVik {
             // bgestionpermisos
             // 
             this.bgestionpermisos.Caption = "Gestionar permisos";
-            this.bgestionpermisos.Description = "galriVik.Permisos.frmGestionPermisos";
+            this.bgestionpermisos.Description = "galriVik.Administracion.frmCambioPermisos";
             this.bgestionpermisos.Id = 53;
             this.bgestionpermisos.Name = "bgestionpermisos";
             // 
