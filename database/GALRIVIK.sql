@@ -14271,3 +14271,8 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+
+-- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
+GO
