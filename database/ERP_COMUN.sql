@@ -684,3 +684,7 @@ GO
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (1, N'Usuario')
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (2, N'Administrador')
 GO
+
+-- The comment of a bank, which its card (frmNuevoBanco) shows and saves.
+ALTER TABLE [dbo].[ERP_BANCO] ADD [banco_comentario] nvarchar(50) NULL
+GO

@@ -288,21 +288,21 @@ namespace galriVik {
             // bbancos
             // 
             this.bbancos.Caption = "Bancos";
-            this.bbancos.Description = "galriVik.Comunes.frmNuevoBanco";
+            this.bbancos.Description = "galriVik.Comunes.frmListadoBancos";
             this.bbancos.Id = 26;
             this.bbancos.Name = "bbancos";
             // 
             // btiposiva
             // 
             this.btiposiva.Caption = "Tipos de IVA";
-            this.btiposiva.Description = "galriVik.Comunes.frmNuevoTipoIva";
+            this.btiposiva.Description = "galriVik.Comunes.frmListadoTipoIva";
             this.btiposiva.Id = 27;
             this.btiposiva.Name = "btiposiva";
             // 
             // bpaises
             // 
             this.bpaises.Caption = "Paises";
-            this.bpaises.Description = "galriVik.Comunes.frmNuevoPais";
+            this.bpaises.Description = "galriVik.Comunes.frmListadoPaises";
             this.bpaises.Id = 33;
             this.bpaises.Name = "bpaises";
             // 
@@ -343,7 +343,7 @@ namespace galriVik {
             // bseries
             // 
             this.bseries.Caption = "Series";
-            this.bseries.Description = "galriVik.Comunes.frmSeries";
+            this.bseries.Description = "galriVik.Comunes.frmListadoSeries";
             this.bseries.Id = 21;
             this.bseries.Name = "bseries";
             // 
@@ -410,14 +410,14 @@ namespace galriVik {
             // bmarcas
             // 
             this.bmarcas.Caption = "Marcas";
-            this.bmarcas.Description = "galriVik.Comunes.frmNuevaMarca";
+            this.bmarcas.Description = "galriVik.Comunes.frmListadoMarcas";
             this.bmarcas.Id = 15;
             this.bmarcas.Name = "bmarcas";
             // 
             // btipoproducto
             // 
             this.btipoproducto.Caption = "Tipos de producto";
-            this.btipoproducto.Description = "galriVik.Comunes.frmNuevoTipoProducto";
+            this.btipoproducto.Description = "galriVik.Comunes.frmListadoTipoProducto";
             this.btipoproducto.Id = 16;
             this.btipoproducto.Name = "btipoproducto";
             this.btipoproducto.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
@@ -486,7 +486,7 @@ namespace galriVik {
             // bgruposclientes
             // 
             this.bgruposclientes.Caption = "Grupos de clientes";
-            this.bgruposclientes.Description = "galriVik.Comunes.frmNuevoGrupCliente";
+            this.bgruposclientes.Description = "galriVik.Comunes.frmListadoGrupCliente";
             this.bgruposclientes.Id = 30;
             this.bgruposclientes.Name = "bgruposclientes";
             // 
@@ -570,7 +570,7 @@ namespace galriVik {
             // bformaspago
             // 
             this.bformaspago.Caption = "Formas de pago";
-            this.bformaspago.Description = "galriVik.Comunes.frmNuevaCondPago";
+            this.bformaspago.Description = "galriVik.Comunes.frmListadoCondPago";
             this.bformaspago.Id = 29;
             this.bformaspago.Name = "bformaspago";
             // 

@@ -49,7 +49,49 @@ namespace DevExpress.XtraEditors
                                 bs.Position = a.NewIndex;
                         };
                 }
+            EscribeAlPulsar(this);
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// On .NET, BindingSource.EndEdit pulls the value being typed in a bound control into its row
+        /// (CurrencyManager.EndCurrentEdit); Mono's does not, and a toolbar button or a function key
+        /// takes no focus, so a save would lose the field being typed. The form's toolbars write the
+        /// active control's bindings on mouse down, before their buttons' Click; function keys do so
+        /// in OnKeyDown.
+        /// </summary>
+        void EscribeAlPulsar(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                if (c is ToolStrip) c.MouseDown += (s, a) => EscribeActivo();
+                EscribeAlPulsar(c);
+            }
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24) EscribeActivo();
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>Writes each binding of the active control (and its parents up to the form) whose shown value differs from its row's.</summary>
+        void EscribeActivo()
+        {
+            Control c = ActiveControl;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null)
+                c = ((ContainerControl)c).ActiveControl;
+            for (; c != null && c != this; c = c.Parent)
+                foreach (Binding b in c.DataBindings)
+                {
+                    object fila = b.BindingManagerBase == null || b.BindingManagerBase.Count == 0 ? null : b.BindingManagerBase.Current;
+                    PropertyDescriptor campo = fila == null ? null : TypeDescriptor.GetProperties(fila).Find(b.BindingMemberInfo.BindingField, true);
+                    PropertyDescriptor propiedad = TypeDescriptor.GetProperties(c).Find(b.PropertyName, true);
+                    if (campo == null || propiedad == null) continue;
+                    object mostrado = propiedad.GetValue(c), guardado = campo.GetValue(fila);
+                    if (Convert.ToString(mostrado) != Convert.ToString(guardado) && !(mostrado as string == "" && guardado is DBNull))
+                        b.WriteValue();
+                }
         }
     }
 }

@@ -18,7 +18,7 @@ namespace TiendaDatos {
         }
 
         public partial class ERP_BANCODataTable : TablaTipada<ERP_BANCORow> {
-            public ERP_BANCODataTable() : base("ERP_BANCO", "banco_id:Int32*,banco_nombre:String,banco_codigo:String,banco_bic:String") { }
+            public ERP_BANCODataTable() : base("ERP_BANCO", "banco_id:Int32*,banco_nombre:String,banco_codigo:String,banco_bic:String,banco_comentario:String") { }
             internal ERP_BANCODataTable(global::System.Data.DataTable table) : this() { }
             public global::System.Data.DataColumn banco_idColumn { get { return this.Columns["banco_id"]; } }
             public global::System.Data.DataColumn banco_nombreColumn { get { return this.Columns["banco_nombre"]; } }
