@@ -1,5 +1,6 @@
 // DevExpress stand-in: members the shared, administration, configuration and report forms call on existing classes.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
@@ -65,8 +66,34 @@ namespace DevExpress.XtraEditors
             foreach (Control c in padre.Controls)
             {
                 if (c is ToolStrip) c.MouseDown += (s, a) => EscribeActivo();
+                if (c is ComboBox && ((ComboBox)c).DataSource is IBindingList) SigueLista((ComboBox)c);
                 EscribeAlPulsar(c);
             }
+        }
+
+        /// <summary>
+        /// On .NET a bound combo box shows its list's rows and selects the current one when the list is
+        /// filled; Mono's may keep no items and leaves SelectedIndex at -1, so a form that fills a combo
+        /// in Load and reads SelectedValue finds nothing. When its list changes, the combo takes the
+        /// rows again if it lacks them and follows the list's position.
+        /// </summary>
+        void SigueLista(ComboBox combo)
+        {
+            ((IBindingList)combo.DataSource).ListChanged += (s, a) =>
+            {
+                if (combo.Items.Count != ((IList)combo.DataSource).Count)
+                {
+                    string mostrar = combo.DisplayMember, valor = combo.ValueMember;
+                    object lista = combo.DataSource;
+                    combo.DataSource = null;
+                    combo.DataSource = lista;
+                    combo.DisplayMember = mostrar;
+                    combo.ValueMember = valor;
+                }
+                BindingManagerBase cm = BindingContext[combo.DataSource];
+                if (combo.SelectedIndex != cm.Position && cm.Position >= 0 && cm.Position < combo.Items.Count)
+                    combo.SelectedIndex = cm.Position;
+            };
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
