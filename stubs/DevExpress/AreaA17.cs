@@ -66,9 +66,29 @@ namespace DevExpress.XtraEditors
             foreach (Control c in padre.Controls)
             {
                 if (c is ToolStrip) c.MouseDown += (s, a) => EscribeActivo();
+                if (c is ListControl) TablaDelMiembro((ListControl)c);
                 if (c is ComboBox && ((ComboBox)c).DataSource is IBindingList) SigueLista((ComboBox)c);
                 EscribeAlPulsar(c);
             }
+        }
+
+        /// <summary>
+        /// A list bound to a DataSet through "TABLE.column" members (DisplayMember
+        /// "ERP_PAIS.pais_nombre") shows that table's rows on .NET; Mono's ListControl does not follow
+        /// the path and shows the DataSet itself as one item. The list is bound to the table's view
+        /// that the form's BindingContext holds, with the column names alone.
+        /// </summary>
+        void TablaDelMiembro(ListControl lista)
+        {
+            string mostrar = lista.DisplayMember, valor = lista.ValueMember;
+            if (!(lista.DataSource is IListSource) || lista.DataSource is IList || mostrar == null || mostrar.IndexOf('.') < 0) return;
+            string miembro = mostrar.Substring(0, mostrar.LastIndexOf('.'));
+            object fuente = lista.DataSource;
+            lista.ValueMember = "";
+            lista.DisplayMember = "";
+            lista.DataSource = ((CurrencyManager)BindingContext[fuente, miembro]).List;
+            lista.DisplayMember = mostrar.Substring(miembro.Length + 1);
+            lista.ValueMember = valor != null && valor.StartsWith(miembro + ".") ? valor.Substring(miembro.Length + 1) : valor;
         }
 
         /// <summary>
