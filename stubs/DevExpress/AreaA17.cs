@@ -52,6 +52,28 @@ namespace DevExpress.XtraEditors
                 }
             EscribeAlPulsar(this);
             base.OnLoad(e);
+            RecargaRejillas(this);
+        }
+
+        /// <summary>
+        /// A grid whose list the form's Load filled shows those rows on .NET; under Mono it may keep
+        /// the empty list it was bound to. After Load, a grid showing fewer rows than its list holds is
+        /// bound to it again.
+        /// </summary>
+        static void RecargaRejillas(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                DataGridView rejilla = c as DataGridView;
+                IList lista = rejilla == null ? null : ListBindingHelper.GetList(rejilla.DataSource, rejilla.DataMember) as IList;
+                if (lista != null && rejilla.Rows.Count - (rejilla.AllowUserToAddRows ? 1 : 0) < lista.Count)
+                {
+                    object fuente = rejilla.DataSource;
+                    rejilla.DataSource = null;
+                    rejilla.DataSource = fuente;
+                }
+                RecargaRejillas(c);
+            }
         }
 
         /// <summary>
