@@ -14,6 +14,7 @@ namespace galriVik.Clientes
     {
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private ToolStrip barra;
         private readonly bool _seleccion;
 
         /// <summary>Cuando es true, CargarClientes filtra por sFiltradoClientes (código, nombre, razón social o NIF).</summary>
@@ -52,6 +53,10 @@ namespace galriVik.Clientes
                 Columna("ClienteRazonSocial", "Razón social", 2), Columna("ClienteIdentificacionFiscal", "NIF", 3),
                 Columna("ClienteTelefono1", "Teléfono", 4), Columna("ClienteMovil", "Móvil", 5),
                 Columna("ClienteLocalidadFact", "Localidad", 6), Columna("ClienteEmail", "Email", 7) });
+            this.barra = new ToolStrip { Name = "barra" };
+            this.barra.Items.Add("Nuevo", null, delegate { AbrirFicha(-1); });
+            this.barra.Items.Add("Editar", null, delegate { Seleccionar(); });
+            this.barra.Items.Add("Refrescar", null, delegate { CargarClientes(); });
             this.gridControl1.DoubleClick += delegate { Seleccionar(); };
             this.gridControl1.KeyDown += delegate (object sender, KeyEventArgs e)
             {
@@ -59,6 +64,7 @@ namespace galriVik.Clientes
                 else if (e.KeyCode == Keys.Escape) this.Close();
             };
             this.gradientPanel1.Controls.Add(this.gridControl1);
+            this.gradientPanel1.Controls.Add(this.barra);
             this.ClientSize = new System.Drawing.Size(900, 550);
             this.Name = "frmListadoClientes";
             this.Titulo = "Listado de Clientes";
@@ -85,12 +91,28 @@ namespace galriVik.Clientes
             this.gridControl1.DataSource = col;
         }
 
+        /// <summary>Como selector devuelve el cliente enfocado; como listado abre su ficha.</summary>
         private void Seleccionar()
         {
             ErpCliente cliente = this.gridView1.GetFocusedRow() as ErpCliente;
-            if (!_seleccion || cliente == null) return;
+            if (cliente == null) return;
+            if (!_seleccion)
+            {
+                AbrirFicha(cliente.ClienteId.Value);
+                return;
+            }
             CodigoClienteSeleccionado = cliente.ClienteCodigo;
             this.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>Abre la ficha del cliente (frmNuevoCliente2), en alta con -1; al guardar se recarga la lista.</summary>
+        private void AbrirFicha(int idCliente)
+        {
+            frmNuevoCliente2 ficha = idCliente == -1 ? new frmNuevoCliente2() : new frmNuevoCliente2(idCliente);
+            ficha.modo_nuevo = idCliente == -1;
+            ficha.CambioDatosClientes += delegate { CargarClientes(); };
+            ficha.MdiParent = this.MdiParent;
+            ficha.Show();
         }
     }
 }

@@ -625,8 +625,7 @@ namespace galriVik.Clientes
                     // controls show them.
                     ClienteDS.ERP_CLIENTERow nuevoCliente = clienteDS.ERP_CLIENTE.NewERP_CLIENTERow();
                     clienteDS.ERP_CLIENTE.AddERP_CLIENTERow(nuevoCliente);
-                    // Find with an id that is not in the table returns -1.
-                    eRP_CLIENTEBindingSource.Position = eRP_CLIENTEBindingSource.Find(clienteDS.ERP_CLIENTE.cliente_idColumn.ColumnName, m_iClienteId);
+                    eRP_CLIENTEBindingSource.Position = eRP_CLIENTEBindingSource.Find(clienteDS.ERP_CLIENTE.cliente_idColumn.ColumnName, nuevoCliente.cliente_id);
 
                     Cargar_defecto(nuevoCliente);
 

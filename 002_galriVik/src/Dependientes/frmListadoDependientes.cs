@@ -13,6 +13,7 @@ namespace galriVik.Dependientes
     {
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private ToolStrip barra;
 
         public frmListadoDependientes()
         {
@@ -36,11 +37,17 @@ namespace galriVik.Dependientes
                 Columna("Codigo", "Código", 0), Columna("Nombre", "Nombre", 1),
                 Columna("ComisionVenta", "Comisión venta", 2), Columna("CodSupervisor", "Supervisor", 3),
                 Columna("EsCajero", "Cajero", 4), Columna("CodSerie", "Serie", 5) });
+            this.barra = new ToolStrip { Name = "barra" };
+            this.barra.Items.Add("Nuevo", null, delegate { AbrirFicha(-1); });
+            this.barra.Items.Add("Editar", null, delegate { Editar(); });
+            this.gridControl1.DoubleClick += delegate { Editar(); };
             this.gridControl1.KeyDown += delegate (object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Escape) this.Close();
+                if (e.KeyCode == Keys.Enter) Editar();
+                else if (e.KeyCode == Keys.Escape) this.Close();
             };
             this.gradientPanel1.Controls.Add(this.gridControl1);
+            this.gradientPanel1.Controls.Add(this.barra);
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Name = "frmListadoDependientes";
             this.Titulo = "Listado de Dependientes";
@@ -59,6 +66,20 @@ namespace galriVik.Dependientes
             q.OrderBy(q.Codigo.Ascending);
             ((esDynamicQuery)q).Load();
             this.gridControl1.DataSource = col;
+        }
+
+        private void Editar()
+        {
+            ErpDependientes dependiente = this.gridView1.GetFocusedRow() as ErpDependientes;
+            if (dependiente != null) AbrirFicha(dependiente.IdDependiente.Value);
+        }
+
+        /// <summary>Abre la ficha del dependiente (frmDatosDependiente), en alta con -1, y recarga la lista al cerrarla.</summary>
+        private void AbrirFicha(int idDependiente)
+        {
+            using (frmDatosDependiente ficha = new frmDatosDependiente(idDependiente))
+                ficha.ShowDialog();
+            CargarDependientes();
         }
     }
 }

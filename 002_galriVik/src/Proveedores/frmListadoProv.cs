@@ -13,6 +13,7 @@ namespace galriVik.Proveedores
     {
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private ToolStrip barra;
 
         public frmListadoProv()
         {
@@ -37,11 +38,18 @@ namespace galriVik.Proveedores
                 Columna("ProveedorRazonSocial", "Razón social", 2), Columna("ProveedorIdentificacionFiscal", "NIF", 3),
                 Columna("ProveedorTelefono1", "Teléfono", 4), Columna("ProveedorMovil", "Móvil", 5),
                 Columna("ProveedorLocalidad", "Localidad", 6), Columna("ProveedorEmail", "Email", 7) });
+            this.barra = new ToolStrip { Name = "barra" };
+            this.barra.Items.Add("Nuevo", null, delegate { AbrirFicha(-1); });
+            this.barra.Items.Add("Editar", null, delegate { Editar(); });
+            this.barra.Items.Add("Refrescar", null, delegate { CargarProveedores(); });
+            this.gridControl1.DoubleClick += delegate { Editar(); };
             this.gridControl1.KeyDown += delegate (object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Escape) this.Close();
+                if (e.KeyCode == Keys.Enter) Editar();
+                else if (e.KeyCode == Keys.Escape) this.Close();
             };
             this.gradientPanel1.Controls.Add(this.gridControl1);
+            this.gradientPanel1.Controls.Add(this.barra);
             this.ClientSize = new System.Drawing.Size(900, 550);
             this.Name = "frmListadoProv";
             this.Titulo = "Listado de Proveedores / Acreedores";
@@ -60,6 +68,22 @@ namespace galriVik.Proveedores
             q.OrderBy(q.ProveedorNombre.Ascending);
             ((esDynamicQuery)q).Load();
             this.gridControl1.DataSource = col;
+        }
+
+        private void Editar()
+        {
+            ErpProveedor proveedor = this.gridView1.GetFocusedRow() as ErpProveedor;
+            if (proveedor != null) AbrirFicha(proveedor.ProveedorId.Value);
+        }
+
+        /// <summary>Abre la ficha del proveedor (frmNuevoProveedor), en alta con -1; al guardar se recarga la lista.</summary>
+        private void AbrirFicha(int idProveedor)
+        {
+            frmNuevoProveedor ficha = idProveedor == -1 ? new frmNuevoProveedor() : new frmNuevoProveedor(idProveedor);
+            ficha.modo_nuevo = idProveedor == -1;
+            ficha.CambioDatosProveedores += delegate { CargarProveedores(); };
+            ficha.MdiParent = this.MdiParent;
+            ficha.Show();
         }
     }
 }
