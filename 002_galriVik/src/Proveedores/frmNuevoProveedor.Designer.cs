@@ -705,7 +705,7 @@ namespace galriVik.Proveedores
 			// 
 			// proveedor_ActivoCheckBox
 			// 
-			this.proveedor_ActivoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.eRP_PROVEEDORBindingSource, "proveedor_Activo", true));
+			this.proveedor_ActivoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_PROVEEDORBindingSource, "proveedor_Activo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
 			this.proveedor_ActivoCheckBox.Location = new System.Drawing.Point(681, 61);
 			this.proveedor_ActivoCheckBox.Name = "proveedor_ActivoCheckBox";
 			this.proveedor_ActivoCheckBox.Size = new System.Drawing.Size(38, 24);
@@ -1695,7 +1695,7 @@ namespace galriVik.Proveedores
 			// 
 			// proveedor_bloqueoAlbaranCheckBox
 			// 
-			this.proveedor_bloqueoAlbaranCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.eRP_PROVEEDORBindingSource, "proveedor_bloqueoAlbaran", true));
+			this.proveedor_bloqueoAlbaranCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_PROVEEDORBindingSource, "proveedor_bloqueoAlbaran", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
 			this.proveedor_bloqueoAlbaranCheckBox.Location = new System.Drawing.Point(131, 16);
 			this.proveedor_bloqueoAlbaranCheckBox.Name = "proveedor_bloqueoAlbaranCheckBox";
 			this.proveedor_bloqueoAlbaranCheckBox.Size = new System.Drawing.Size(31, 24);
@@ -1713,7 +1713,7 @@ namespace galriVik.Proveedores
 			// 
 			// proveedor_bloqueoPedidoCheckBox
 			// 
-			this.proveedor_bloqueoPedidoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.eRP_PROVEEDORBindingSource, "proveedor_bloqueoPedido", true));
+			this.proveedor_bloqueoPedidoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_PROVEEDORBindingSource, "proveedor_bloqueoPedido", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
 			this.proveedor_bloqueoPedidoCheckBox.Location = new System.Drawing.Point(676, 13);
 			this.proveedor_bloqueoPedidoCheckBox.Name = "proveedor_bloqueoPedidoCheckBox";
 			this.proveedor_bloqueoPedidoCheckBox.Size = new System.Drawing.Size(28, 24);
