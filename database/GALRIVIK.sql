@@ -13090,7 +13090,7 @@ SELECT
 	pr.[proveedor_nombre],
 	f.familia_nombre AS [Familia],
 	a.[acumulado_lote],
-	a.[acumulado_codAlmacen],
+	al.[almacen_codigo] AS [acumulado_codAlmacen],
 	CAST(NULL AS datetime) AS [Fecha_Ult_Inventario],
 	CAST(NULL AS nchar(10)) AS [Ult_Inventario],
 	a.[acumulado_stockReal],
@@ -13161,7 +13161,9 @@ SELECT
 	CAST(NULL AS decimal(38, 6)) AS [Disponible],
 	CAST(NULL AS varchar(18)) AS [Tipoenergetico]
 FROM dbo.[ERP_PRODUCTO] p
-LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo
+CROSS JOIN dbo.[ERP_ALMACEN] al
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = al.almacen_codigo
+	AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(50)) AND a.acumulado_periodo = '99'
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor

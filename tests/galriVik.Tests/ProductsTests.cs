@@ -164,4 +164,31 @@ namespace galriVik.Tests
             Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
         }
     }
+
+    // Existencias > Productos: a product saved from its card is listed by the list's filter
+    // (frmFiltroProductos' dictionary for the user's warehouse) with the product's own columns.
+    public class ProductListTests : IClassFixture<Ventas>
+    {
+        public ProductListTests(Ventas v) { }
+
+        [Fact]
+        public void A_new_product_is_listed_in_the_warehouse_of_the_user_even_without_stock()
+        {
+            ProductosDS ds = new ProductosDS();
+            ProductosDS.ERP_PRODUCTORow row = ds.ERP_PRODUCTO.NewERP_PRODUCTORow();
+            row.producto_codigo = "PL-300";
+            row.producto_descripcion = "Arandela listada";
+            row.producto_precioVenta1 = 3.5m;
+            ds.ERP_PRODUCTO.AddERP_PRODUCTORow(row);
+            ProductoCN.ActualizarDatos(ds);
+
+            galriVik.Productos.frmFiltroProductos filtro = new galriVik.Productos.frmFiltroProductos(false);
+            filtro.diccionario_filtro["Descripcion"] = "PL-300";
+            VistaProductosConStockCollection lista = new VistaProductosConStockCollection();
+            Assert.True(lista.CustomCargarProductos(filtro.diccionario_filtro));
+            VistaProductosConStock p = Assert.Single(lista);
+            Assert.Equal("Arandela listada", p.ProductoDescripcion);
+            Assert.Equal(UsuarioData.Almacen, p.AcumuladoCodAlmacen);
+        }
+    }
 }

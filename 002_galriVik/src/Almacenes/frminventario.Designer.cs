@@ -352,8 +352,8 @@ namespace galriVik.Almacenes
             panelControles.MaximumSize = new System.Drawing.Size(1200, 360);
             panelControles.AutoScroll = true;
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Controls.Add(this.gridControl1);
-            this.Controls.Add(panelControles);
+            this.gradientPanel1.Controls.Add(this.gridControl1);
+            this.gradientPanel1.Controls.Add(panelControles);
             this.txtInventarioCodigo.Name = "txtInventarioCodigo";
             panelControles.Controls.Add(this.txtInventarioCodigo);
             this.label1.Name = "label1";
@@ -371,7 +371,7 @@ namespace galriVik.Almacenes
             this.label2.Name = "label2";
             panelControles.Controls.Add(this.label2);
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.toolStrip1);
+            this.gradientPanel1.Controls.Add(this.toolStrip1);
             this.panel3.Name = "panel3";
             panelControles.Controls.Add(this.panel3);
             this.groupBox1.Name = "groupBox1";

@@ -1558,10 +1558,10 @@ namespace galriVik.Productos
             panelControles.MaximumSize = new System.Drawing.Size(1200, 360);
             panelControles.AutoScroll = true;
             this.gridEscandallos.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Controls.Add(this.gridEscandallos);
-            this.Controls.Add(panelControles);
+            this.gradientPanel1.Controls.Add(this.gridEscandallos);
+            this.gradientPanel1.Controls.Add(panelControles);
             this.eRP_PRODUCTOBindingNavigator.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.eRP_PRODUCTOBindingNavigator);
+            this.gradientPanel1.Controls.Add(this.eRP_PRODUCTOBindingNavigator);
             this.producto_codigoTextBox.Name = "producto_codigoTextBox";
             panelControles.Controls.Add(this.producto_codigoTextBox);
             this.producto_marca_fkTextBox.Name = "producto_marca_fkTextBox";
@@ -1935,7 +1935,7 @@ namespace galriVik.Productos
             this.btnlote.Name = "btnlote";
             panelControles.Controls.Add(this.btnlote);
             this.bindingNavigator1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.bindingNavigator1);
+            this.gradientPanel1.Controls.Add(this.bindingNavigator1);
             this.edtmetadesc.Name = "edtmetadesc";
             panelControles.Controls.Add(this.edtmetadesc);
             this.edtmetatitulo.Name = "edtmetatitulo";
