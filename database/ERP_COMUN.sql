@@ -684,3 +684,8 @@ GO
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (1, N'Usuario')
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (2, N'Administrador')
 GO
+
+-- The company's default VAT for new customers, suppliers and products is a VAT type code (ERP_TIPO_IVA),
+-- as the product card and the quote read it (issue 19).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = 'G', [empresa_prov_grupoiva] = 'G' WHERE [empresa_cli_grupoiva] = 'General'
+GO
