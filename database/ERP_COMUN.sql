@@ -687,4 +687,7 @@ GO
 
 -- The comment of a bank, which its card (frmNuevoBanco) shows and saves.
 ALTER TABLE [dbo].[ERP_BANCO] ADD [banco_comentario] nvarchar(50) NULL
+-- The company's default VAT for new customers, suppliers and products is a VAT type code (ERP_TIPO_IVA),
+-- as the product card and the quote read it (issue 19).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = 'G', [empresa_prov_grupoiva] = 'G' WHERE [empresa_cli_grupoiva] = 'General'
 GO
