@@ -437,6 +437,8 @@ namespace galriVik.AlbaranCliente
 			eRP_ALBARAN_CLIENTEBindingNavigator.PerformLayout();
 			((ISupportInitialize)eRP_ALBARAN_CLIENTEBindingSource).EndInit();
 			((ISupportInitialize)albaranClienteDS).EndInit();
+			// Mono's BindingSource takes a sort only once its list is bound (after EndInit).
+			eRP_ALBARAN_CLIENTEBindingSource.Sort = "albaranCliente_Fecha desc";
 			((ISupportInitialize)ultraGrid1).EndInit();
 			((ISupportInitialize)gridControl1).EndInit();
 			contextMenuStrip1.ResumeLayout(false);

@@ -545,7 +545,6 @@ namespace galriVik.AlbaranCliente
 			// 
 			this.eRP_ALBARAN_CLIENTEBindingSource.DataMember = "ERP_ALBARAN_CLIENTE";
 			this.eRP_ALBARAN_CLIENTEBindingSource.DataSource = this.albaranClienteDS;
-			this.eRP_ALBARAN_CLIENTEBindingSource.Sort = "albaranCliente_Fecha desc";
 			this.eRP_ALBARAN_CLIENTEBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTEBindingSource_PositionChanged);
 			// 
 			// albaranClienteDS

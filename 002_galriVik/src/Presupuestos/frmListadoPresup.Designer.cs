@@ -271,7 +271,6 @@ namespace galriVik.Presupuestos
             // 
             this.eRP_PRESUPUESTOBindingSource.DataMember = "ERP_PRESUPUESTO";
             this.eRP_PRESUPUESTOBindingSource.DataSource = this.presupuestoDS;
-            this.eRP_PRESUPUESTOBindingSource.Sort = "presupuesto_fecha desc";
             // 
             // presupuestoDS
             // 
@@ -1548,6 +1547,9 @@ namespace galriVik.Presupuestos
             this.eRP_PRESUPUESTOBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eRP_PRESUPUESTOBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.presupuestoDS)).EndInit();
+            // Mono's BindingSource takes a sort only once its list is bound (after EndInit), and
+            // matches the column's name as the DataSet spells it.
+            this.eRP_PRESUPUESTOBindingSource.Sort = "presupuesto_Fecha desc";
             this.ctxtPresup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ugPresupuestos)).EndInit();

@@ -357,7 +357,7 @@ namespace TiendaDatos {
             public decimal albaranCliente_Importe { get { return ((decimal)(this["albaranCliente_Importe"])); } set { this["albaranCliente_Importe"] = value; } }
             public string albaranCliente_Ejercicio { get { return ((string)(this["albaranCliente_Ejercicio"])); } set { this["albaranCliente_Ejercicio"] = value; } }
             public string albaranCliente_Periodo { get { return ((string)(this["albaranCliente_Periodo"])); } set { this["albaranCliente_Periodo"] = value; } }
-            public string albaranCliente_CodCliente { get { return ((string)(this["albaranCliente_CodCliente"])); } set { this["albaranCliente_CodCliente"] = value; } }
+            public string albaranCliente_CodCliente { get { return this.IsNull("albaranCliente_CodCliente") ? "" : ((string)(this["albaranCliente_CodCliente"])); } set { this["albaranCliente_CodCliente"] = value; } }
             public bool IsalbaranCliente_CodClienteNull() { return this.IsNull("albaranCliente_CodCliente"); }
             public string albaranCliente_cligrupo_fk { get { return ((string)(this["albaranCliente_cligrupo_fk"])); } set { this["albaranCliente_cligrupo_fk"] = value; } }
             public string albaranCliente_clinombre { get { return ((string)(this["albaranCliente_clinombre"])); } set { this["albaranCliente_clinombre"] = value; } }
