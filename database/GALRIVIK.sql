@@ -14271,3 +14271,8 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+
+-- The counter customer has no sales agent of its own (0 names none): a sales document made for it
+-- keeps the user's own agent.
+UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
+GO

@@ -484,7 +484,7 @@ namespace galriVik.AlbaranCliente
             this.albaranCliente_cliidentificacionFiscalTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_cliidentificacionFiscal", true));
             this.albaranCliente_cligrupo_fkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_cligrupo_fk", true));
             this.albaranCliente_clitelefonoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_clitelefono", true));
-            this.albaranCliente_albaranPagadoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_albaranPagado", true));
+            this.albaranCliente_albaranPagadoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_albaranPagado", true) { NullValue = false });
             this.albaranCliente_albaranPagadoCheckBox.Text = "albaranCliente_albaranPagadoCheckBox";
             this.albaranCliente_clitelefonoFactTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_clitelefonoFact", true));
             this.albaranCliente_clibancoCuentaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_clibancoCuenta", true));
@@ -493,7 +493,7 @@ namespace galriVik.AlbaranCliente
             this.albaranCliente_clibancoCodigoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_clibancoCodigo", true));
             this.btncopiar.Text = "btncopiar";
             this.btnrecalcular.Text = "btnrecalcular";
-            this.albaranCliente_cliaplicaRECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_cliaplicaRE", true));
+            this.albaranCliente_cliaplicaRECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_cliaplicaRE", true) { NullValue = false });
             this.albaranCliente_cliaplicaRECheckBox.Text = "albaranCliente_cliaplicaRECheckBox";
             this.lbActualizarDatos.Text = "ActualizarDatos";
             this.albaranCliente_FechaDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_Fecha", true));
@@ -823,6 +823,8 @@ namespace galriVik.AlbaranCliente
             panelDatos.Controls.Add(this.edtnumobra);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "comboBoxTarifa", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.comboBoxTarifa);
+            this.comboBoxTarifa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTarifa.Items.AddRange(new object[] { "Alquiler", "Uso y Consumo", "Ambas" });
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "tCodTarifa", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.tCodTarifa);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "comboBoxEstadoAlquiler", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
@@ -885,6 +887,8 @@ namespace galriVik.AlbaranCliente
             panelDatos.Controls.Add(this.timeEditEntrega);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "comboBoxModo", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.comboBoxModo);
+            this.comboBoxModo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxModo.Items.AddRange(new object[] { "Delegación", "Obra" });
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "cmbTipoOperacion", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.cmbTipoOperacion);
             panelDatos.Controls.Add(this.button1);
@@ -934,7 +938,7 @@ namespace galriVik.AlbaranCliente
             this.tabPage1.Text = "Datos";
             this.tabPage1.Controls.Add(panelDatos);
             this.tabPage2.Controls.Add(this.dataGridView1);
-            this.Controls.Add(this.tabControl1);
+            this.gradientPanel1.Controls.Add(this.tabControl1);
             this.toolStrip2.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.Add(this.toolStrip2);
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;

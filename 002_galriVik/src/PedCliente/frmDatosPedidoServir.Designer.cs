@@ -448,7 +448,7 @@ namespace galriVik.PedCliente
             this.tabPage2.Controls.Add(this.dataGridView1);
             this.tabPage3.Controls.Add(this.ugLineas);
             this.tabPage3.Controls.Add(this.gridControl1);
-            this.Controls.Add(this.tabControl1);
+            this.gradientPanel1.Controls.Add(this.tabControl1);
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.Add(this.toolStrip1);
             this.eRP_PEDIDO_CLIENTEBindingNavigator.Dock = System.Windows.Forms.DockStyle.Top;

@@ -758,6 +758,8 @@ namespace galriVik.Presupuestos
             panelDatos.Controls.Add(this.button5);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "comboBoxModo", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.comboBoxModo);
+            this.comboBoxModo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxModo.Items.AddRange(new object[] { "Delegación", "Obra" });
             panelDatos.Controls.Add(this.linkLabel1);
             panelDatos.Controls.Add(this.bcostoultimo);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "edtBenSegunVentaUlt", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
@@ -770,6 +772,8 @@ namespace galriVik.Presupuestos
             panelDatos.Controls.Add(this.edtnumobra);
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "comboBoxTarifa", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.comboBoxTarifa);
+            this.comboBoxTarifa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTarifa.Items.AddRange(new object[] { "Alquiler", "Uso y Consumo", "Ambas" });
             panelDatos.Controls.Add(new System.Windows.Forms.Label { Text = "tCodTarifa", AutoSize = false, Width = 110, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
             panelDatos.Controls.Add(this.tCodTarifa);
             panelDatos.Controls.Add(this.bInfo);
@@ -838,7 +842,7 @@ namespace galriVik.Presupuestos
             this.tabPage1.Controls.Add(panelDatos);
             this.tabPage3.Controls.Add(this.dataGridView1);
             this.tabPage2.Controls.Add(this.ControlRejilla);
-            this.Controls.Add(this.tabControl1);
+            this.gradientPanel1.Controls.Add(this.tabControl1);
             this.toolStrip2.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.Add(this.toolStrip2);
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
