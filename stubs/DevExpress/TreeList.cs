@@ -358,7 +358,7 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; }
         public string DataMember { get; set; }
-        public object DataSource { get => dataSource; set { dataSource = value; PopulateFromSource(); } }
+        public object DataSource { get => dataSource; set { if (dataSource is IBindingList o) o.ListChanged -= SourceListChanged; dataSource = value; if (value is IBindingList b) b.ListChanged += SourceListChanged; PopulateFromSource(); } }
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
