@@ -14,3 +14,25 @@ namespace DevExpress.XtraTreeList
         }
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public partial class ColumnView
+    {
+        int leidas;
+
+        /// <summary>A list that a data adapter fills tells nothing under Mono (its DataView stays silent
+        /// while the table loads): when the list holds another number of rows than the view last read,
+        /// the view reads them again, as the grid does when it shows them.</summary>
+        void RevisaFilas()
+        {
+            if (!building && list != null && list.Count != leidas) RefreshData();
+        }
+
+        void RevisaAlPintar(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+            if (!building && list != null && list.Count != leidas && GridControl?.Grid != null && GridControl.Grid.IsHandleCreated)
+                GridControl.Grid.BeginInvoke(new System.Action(RevisaFilas));
+        }
+    }
+}

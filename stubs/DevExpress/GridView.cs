@@ -93,6 +93,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             props = list is ITypedList tl ? tl.GetItemProperties(null) : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : list != null ? ListBindingHelper.GetListItemProperties(list) : null;
             if (list is IBindingList ibl) { ibl.ListChanged -= OnListChanged; ibl.ListChanged += OnListChanged; }
+            if (GridControl.Grid != null) { GridControl.Grid.Paint -= RevisaAlPintar; GridControl.Grid.Paint += RevisaAlPintar; }
             AttachCurrency();
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
@@ -154,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int keepSource = GetDataSourceRowIndex(focused);
                 var all = new List<int>();
-                int n = list == null ? 0 : list.Count;
+                int n = list == null ? 0 : list.Count; leidas = n;
                 for (int i = 0; i < n; i++) all.Add(i);
                 CriteriaOperator crit = null;
                 try { crit = CriteriaOperator.Parse(CombinedFilter()); } catch (FormatException) { }
@@ -263,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return v;
         }
 
-        public int RowCount => rows.Count;
+        public int RowCount { get { RevisaFilas(); return rows.Count; } }
         public int DataRowCount => rows.Count;
         public override bool IsEmpty => rows.Count == 0;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -232,6 +234,31 @@ namespace galriVik.Tests
             Assert.True(AlbaranClienteCN.noConcuerda(15, "A", ejercicio, new DateTime(2041, 2, 5)));
             Assert.True(AlbaranClienteCN.Existe_albaran_forzado(20, 2041, "A"));
             Assert.False(AlbaranClienteCN.Existe_albaran_forzado(15, 2041, "A"));
+        }
+
+        // Ventas > Albaranes: the list opens (frmListadoAlbaranes, general load) and its grid shows
+        // every delivery note of the year, the one just saved among them.
+        [Fact]
+        public void Delivery_note_list_opened_from_the_menu_shows_the_saved_notes()
+        {
+            Nota(Ejercicio, 900, DateTime.Today);
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.AlbaranCliente.frmListadoAlbaranes f = new galriVik.AlbaranCliente.frmListadoAlbaranes(TiendaComun.Enumerados.CargaAlbaranesClientes.general))
+            {
+                f.Show();
+                Application.DoEvents();
+                object lista = f.GetType().GetField("ctrListado", x).GetValue(f);
+                DevExpress.XtraGrid.Views.Grid.GridView vista = (DevExpress.XtraGrid.Views.Grid.GridView)lista.GetType().GetField("gridView1", x).GetValue(lista);
+                ErpAlbaranClienteCollection notas = new ErpAlbaranClienteCollection();
+                notas.Query.Where(notas.Query.AlbaranClienteEjercicio == Ejercicio);
+                notas.Query.Load();
+                Assert.True(notas.Count > 0);
+                Assert.Equal(notas.Count, vista.RowCount);
+                bool hallada = false;
+                for (int i = 0; i < vista.RowCount; i++)
+                    if (Convert.ToInt32(vista.GetRowCellValue(i, "albaranCliente_Num")) == 900) hallada = true;
+                Assert.True(hallada);
+            }
         }
 
         private static void Nota(string ejercicio, int numero, DateTime fecha)
