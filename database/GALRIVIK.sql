@@ -14277,4 +14277,7 @@ GO
 -- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
 INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
 VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
+-- The counter customer has no sales agent of its own (0 names none): a sales document made for it
+-- keeps the user's own agent.
+UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
 GO
