@@ -78,7 +78,7 @@ namespace DevExpress.Utils
         public Color BackColor2 { get => backColor2; set { backColor2 = value; Raise(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; } }
         public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = true; } }
-        public Font Font { get => font; set { font = value; Options.UseFont = value != null; } }
+        public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; } }
         public Image Image { get => image; set { image = value; Options.UseImage = value != null; } }
         public LinearGradientMode GradientMode { get => gradientMode; set { gradientMode = value; Raise(); } }
         public ContentAlignment ImageAlign { get => imageAlign; set { imageAlign = value; Options.UseImageAlign = true; } }
