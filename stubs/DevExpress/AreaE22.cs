@@ -7,26 +7,37 @@ namespace DevExpress.XtraEditors
     public partial class XtraForm
     {
         /// <summary>
-        /// On .NET a formatting binding that cannot put its row's null into a DateTimePicker (a new
-        /// record's empty date) swallows the error and the picker keeps its date; Mono's throws out
-        /// of the form's Load. The form's date pickers keep their date for a null the same way.
+        /// Two things .NET's formatting bindings do and Mono's do not, for the form's controls: a
+        /// binding that cannot put its row's null into a DateTimePicker (a new record's empty date)
+        /// leaves the picker's date, where Mono's throws out of the form's Load; and a value read
+        /// back from a control is converted to the underlying type of a nullable field (a double of
+        /// an amount box into a decimal?), where Mono's cast fails.
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
-            ConservaFechaEnNulo(this);
+            ComoEnNet(this);
             base.OnHandleCreated(e);
         }
 
-        static void ConservaFechaEnNulo(Control padre)
+        static void ComoEnNet(Control padre)
         {
             foreach (Control c in padre.Controls)
             {
-                DateTimePicker picker = c as DateTimePicker;
-                if (picker != null)
-                    foreach (Binding b in picker.DataBindings)
-                        if (b.PropertyName == "Value")
-                            b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) a.Value = picker.Value; };
-                ConservaFechaEnNulo(c);
+                foreach (Binding b in c.DataBindings)
+                {
+                    if (c is DateTimePicker && b.PropertyName == "Value")
+                    {
+                        DateTimePicker picker = (DateTimePicker)c;
+                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) a.Value = picker.Value; };
+                    }
+                    b.Parse += (s, a) =>
+                    {
+                        Type t = a.DesiredType == null ? null : Nullable.GetUnderlyingType(a.DesiredType);
+                        if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
+                            a.Value = Convert.ChangeType(a.Value, t);
+                    };
+                }
+                ComoEnNet(c);
             }
         }
     }
