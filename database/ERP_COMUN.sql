@@ -684,3 +684,6 @@ GO
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (1, N'Usuario')
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (2, N'Administrador')
 GO
+-- The product type flagged as "incomplete" (the supplier order card and frmGeneraPedidos read it under this spelling).
+ALTER TABLE [dbo].[ERP_TIPO_PRODUCTO] ADD [tipoProudcto_incompleto] bit NULL
+GO
