@@ -616,8 +616,9 @@ INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto],
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Servido', 0, 1, 0, 0, 0, 0, 0, 0, 0)
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, 0, 0, 0, 0)
 GO
-INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Pendiente', 0, 1, 0, 0, 0, N'')
+-- State 1 is the received one (the order card keeps it for "Recepcionar pedido completo"), 2 the pending default it falls back to.
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Recibido', 1, 0, 0, 0, 0, N'')
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Pendiente', 0, 1, 0, 0, 0, N'')
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, N'')
 GO
 INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nombre], [tipoProducto_Observacion], [tipoProducto_controlaStock]) VALUES (N'P', N'Producto', N'', 1)

@@ -6,7 +6,7 @@ namespace TiendaNegocio
     /// </summary>
     public enum PedidoProveedorEstado
     {
-        PENDIENTE = 1,
+        PENDIENTE = 2,
         GENERADO = 4
     }
 }

@@ -93,24 +93,24 @@ namespace TiendaDatos {
         public partial class ERP_PED_PROV_LINEASRow : global::System.Data.DataRow {
             internal ERP_PED_PROV_LINEASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public string PPLinea_AlmacenNombre { get { return ((string)(this["PPLinea_AlmacenNombre"])); } set { this["PPLinea_AlmacenNombre"] = value; } }
-            public string PPLinea_ArticuloDescripcion { get { return ((string)(this["PPLinea_ArticuloDescripcion"])); } set { this["PPLinea_ArticuloDescripcion"] = value; } }
+            public string PPLinea_ArticuloDescripcion { get { return this.IsNull("PPLinea_ArticuloDescripcion") ? "" : ((string)(this["PPLinea_ArticuloDescripcion"])); } set { this["PPLinea_ArticuloDescripcion"] = value; } }
             public string PPLinea_Atributo1 { get { return ((string)(this["PPLinea_Atributo1"])); } set { this["PPLinea_Atributo1"] = value; } }
             public bool IsPPLinea_Atributo1Null() { return this.IsNull("PPLinea_Atributo1"); }
             public string PPLinea_Atributo2 { get { return ((string)(this["PPLinea_Atributo2"])); } set { this["PPLinea_Atributo2"] = value; } }
             public bool IsPPLinea_Atributo2Null() { return this.IsNull("PPLinea_Atributo2"); }
-            public decimal PPLinea_Cantidad { get { return ((decimal)(this["PPLinea_Cantidad"])); } set { this["PPLinea_Cantidad"] = value; } }
+            public decimal PPLinea_Cantidad { get { return this.IsNull("PPLinea_Cantidad") ? 0m : ((decimal)(this["PPLinea_Cantidad"])); } set { this["PPLinea_Cantidad"] = value; } }
             public bool IsPPLinea_CantidadNull() { return this.IsNull("PPLinea_Cantidad"); }
             public string PPLinea_Caracteristica1 { get { return ((string)(this["PPLinea_Caracteristica1"])); } set { this["PPLinea_Caracteristica1"] = value; } }
             public bool IsPPLinea_Caracteristica1Null() { return this.IsNull("PPLinea_Caracteristica1"); }
             public string PPLinea_Caracteristica2 { get { return ((string)(this["PPLinea_Caracteristica2"])); } set { this["PPLinea_Caracteristica2"] = value; } }
             public bool IsPPLinea_Caracteristica2Null() { return this.IsNull("PPLinea_Caracteristica2"); }
-            public string PPLinea_CodAlmacen { get { return ((string)(this["PPLinea_CodAlmacen"])); } set { this["PPLinea_CodAlmacen"] = value; } }
+            public string PPLinea_CodAlmacen { get { return this.IsNull("PPLinea_CodAlmacen") ? "" : ((string)(this["PPLinea_CodAlmacen"])); } set { this["PPLinea_CodAlmacen"] = value; } }
             public bool IsPPLinea_CodAlmacenNull() { return this.IsNull("PPLinea_CodAlmacen"); }
-            public string PPLinea_CodArticulo { get { return ((string)(this["PPLinea_CodArticulo"])); } set { this["PPLinea_CodArticulo"] = value; } }
+            public string PPLinea_CodArticulo { get { return this.IsNull("PPLinea_CodArticulo") ? "" : ((string)(this["PPLinea_CodArticulo"])); } set { this["PPLinea_CodArticulo"] = value; } }
             public bool IsPPLinea_CodArticuloNull() { return this.IsNull("PPLinea_CodArticulo"); }
             public decimal PPLinea_CuotaIva { get { return ((decimal)(this["PPLinea_CuotaIva"])); } set { this["PPLinea_CuotaIva"] = value; } }
-            public decimal PPLinea_CuotaIvaTotal { get { return ((decimal)(this["PPLinea_CuotaIvaTotal"])); } set { this["PPLinea_CuotaIvaTotal"] = value; } }
-            public decimal PPLinea_DctoLineal { get { return ((decimal)(this["PPLinea_DctoLineal"])); } set { this["PPLinea_DctoLineal"] = value; } }
+            public decimal PPLinea_CuotaIvaTotal { get { return this.IsNull("PPLinea_CuotaIvaTotal") ? 0m : ((decimal)(this["PPLinea_CuotaIvaTotal"])); } set { this["PPLinea_CuotaIvaTotal"] = value; } }
+            public decimal PPLinea_DctoLineal { get { return this.IsNull("PPLinea_DctoLineal") ? 0m : ((decimal)(this["PPLinea_DctoLineal"])); } set { this["PPLinea_DctoLineal"] = value; } }
             public bool IsPPLinea_DctoLinealNull() { return this.IsNull("PPLinea_DctoLineal"); }
             public global::System.DateTime PPLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["PPLinea_FechaCaducidad"])); } set { this["PPLinea_FechaCaducidad"] = value; } }
             public bool IsPPLinea_FechaCaducidadNull() { return this.IsNull("PPLinea_FechaCaducidad"); }
@@ -122,10 +122,10 @@ namespace TiendaDatos {
             public int PPLinea_PEDProveedor_fk { get { return ((int)(this["PPLinea_PEDProveedor_fk"])); } set { this["PPLinea_PEDProveedor_fk"] = value; } }
             public decimal PPLinea_PdteRecibir { get { return ((decimal)(this["PPLinea_PdteRecibir"])); } set { this["PPLinea_PdteRecibir"] = value; } }
             public bool IsPPLinea_PdteRecibirNull() { return this.IsNull("PPLinea_PdteRecibir"); }
-            public decimal PPLinea_PorcDto { get { return ((decimal)(this["PPLinea_PorcDto"])); } set { this["PPLinea_PorcDto"] = value; } }
+            public decimal PPLinea_PorcDto { get { return this.IsNull("PPLinea_PorcDto") ? 0m : ((decimal)(this["PPLinea_PorcDto"])); } set { this["PPLinea_PorcDto"] = value; } }
             public bool IsPPLinea_PorcDtoNull() { return this.IsNull("PPLinea_PorcDto"); }
-            public decimal PPLinea_PorcIVA { get { return ((decimal)(this["PPLinea_PorcIVA"])); } set { this["PPLinea_PorcIVA"] = value; } }
-            public decimal PPLinea_Precio { get { return ((decimal)(this["PPLinea_Precio"])); } set { this["PPLinea_Precio"] = value; } }
+            public decimal PPLinea_PorcIVA { get { return this.IsNull("PPLinea_PorcIVA") ? 0m : ((decimal)(this["PPLinea_PorcIVA"])); } set { this["PPLinea_PorcIVA"] = value; } }
+            public decimal PPLinea_Precio { get { return this.IsNull("PPLinea_Precio") ? 0m : ((decimal)(this["PPLinea_Precio"])); } set { this["PPLinea_Precio"] = value; } }
             public bool IsPPLinea_PrecioNull() { return this.IsNull("PPLinea_Precio"); }
             public decimal PPLinea_PrecioIva { get { return ((decimal)(this["PPLinea_PrecioIva"])); } set { this["PPLinea_PrecioIva"] = value; } }
             public string PPLinea_ProdCaracteristica2Nombre { get { return ((string)(this["PPLinea_ProdCaracteristica2Nombre"])); } set { this["PPLinea_ProdCaracteristica2Nombre"] = value; } }
@@ -135,8 +135,8 @@ namespace TiendaDatos {
             public bool PPLinea_ProdtallaColor { get { return ((bool)(this["PPLinea_ProdtallaColor"])); } set { this["PPLinea_ProdtallaColor"] = value; } }
             public decimal PPLinea_Recibido { get { return ((decimal)(this["PPLinea_Recibido"])); } set { this["PPLinea_Recibido"] = value; } }
             public string PPLinea_RefProveedor { get { return ((string)(this["PPLinea_RefProveedor"])); } set { this["PPLinea_RefProveedor"] = value; } }
-            public decimal PPLinea_Total { get { return ((decimal)(this["PPLinea_Total"])); } set { this["PPLinea_Total"] = value; } }
-            public decimal PPLinea_TotalIva { get { return ((decimal)(this["PPLinea_TotalIva"])); } set { this["PPLinea_TotalIva"] = value; } }
+            public decimal PPLinea_Total { get { return this.IsNull("PPLinea_Total") ? 0m : ((decimal)(this["PPLinea_Total"])); } set { this["PPLinea_Total"] = value; } }
+            public decimal PPLinea_TotalIva { get { return this.IsNull("PPLinea_TotalIva") ? 0m : ((decimal)(this["PPLinea_TotalIva"])); } set { this["PPLinea_TotalIva"] = value; } }
             public int PPLinea_orden { get { return ((int)(this["PPLinea_orden"])); } set { this["PPLinea_orden"] = value; } }
             public bool IsPPLinea_ordenNull() { return this.IsNull("PPLinea_orden"); }
             public bool PPLinea_prodNumSerie { get { return ((bool)(this["PPLinea_prodNumSerie"])); } set { this["PPLinea_prodNumSerie"] = value; } }
