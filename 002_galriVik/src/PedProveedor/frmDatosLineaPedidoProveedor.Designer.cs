@@ -860,6 +860,8 @@ namespace galriVik.PedProveedor
             this.MinimizeBox = false;
             this.Name = "frmDatosLineaPedidoProveedor";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            // The form takes its keys first: Escape closes it, the arrows move between fields (frmDatosLineaPedidoProveedor_KeyUp).
+            this.KeyPreview = true;
             this.Text = "Administración Lineas Pedido Proveedor";
             this.Titulo = "Administración Lineas Pedido Proveedor";
             this.Load += new System.EventHandler(this.frmDatosLineaPedidoProveedor_Load);

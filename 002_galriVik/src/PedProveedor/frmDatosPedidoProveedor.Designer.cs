@@ -238,8 +238,9 @@
             //
             // eRP_PED_PROV_LINEASBindingSource
             //
-            this.eRP_PED_PROV_LINEASBindingSource.DataMember = "FK_ERP_PED_PROV_LINEAS_ERP_PEDIDO_PROVEEDOR";
-            this.eRP_PED_PROV_LINEASBindingSource.DataSource = this.eRP_PEDIDO_PROVEEDORBindingSource;
+            // The DataSet holds the one order on the card, so its lines are the table's rows.
+            this.eRP_PED_PROV_LINEASBindingSource.DataMember = "ERP_PED_PROV_LINEAS";
+            this.eRP_PED_PROV_LINEASBindingSource.DataSource = this.pedProveedorDS;
             //
             // eRP_PEDIDO_PROVEEDORBindingNavigator
             //
