@@ -472,6 +472,14 @@ namespace C1.Win.C1FlexGrid
             foreach (DataGridViewColumn c in _vista.Columns)
                 if (string.Equals(c.Name, nombre, StringComparison.OrdinalIgnoreCase) || string.Equals(c.DataPropertyName, nombre, StringComparison.OrdinalIgnoreCase))
                     return c.Index;
+            // A grid bound before its form has a BindingContext (a form's constructor) gets its
+            // columns from the form's context on first use, as the C1 grid has them at once.
+            if (_vista.DataSource != null && _vista.Columns.Count == 0 && FindForm() != null)
+            {
+                _vista.BindingContext = new BindingContext();
+                _vista.BindingContext = FindForm().BindingContext;
+                if (_vista.Columns.Count > 0) return IndiceColumna(nombre);
+            }
             throw new ArgumentException("Column not found: " + nombre, "colName");
         }
 

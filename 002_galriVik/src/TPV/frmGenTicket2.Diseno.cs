@@ -246,8 +246,9 @@ namespace galriVik.TPV
             this.eRP_ALBARAN_CLIENTEBindingSource.DataMember = "ERP_ALBARAN_CLIENTE";
             this.eRP_ALBARAN_CLIENTEBindingSource.DataSource = this.albaranClienteDS;
             this.eRP_ALBARAN_CLIENTEBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTEBindingSource_PositionChanged);
-            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataMember = "ERP_ALBARAN_CLIENTE_ERP_ALBARAN_CLIENTE_LINEAS";
-            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.eRP_ALBARAN_CLIENTEBindingSource;
+            // The DataSet holds the one ticket on the till, so its lines are the table's rows.
+            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataMember = "ERP_ALBARAN_CLIENTE_LINEAS";
+            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.albaranClienteDS;
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_PositionChanged);
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.CurrentChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_CurrentChanged);
             this.albaranClienteDS.DataSetName = "AlbaranClienteDS";
