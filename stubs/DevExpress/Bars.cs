@@ -440,7 +440,7 @@ namespace DevExpress.XtraBars
                 strip.Dock = dock == DockStyle.Left || dock == DockStyle.Right ? dock : DockStyle.Top;
                 if (host == null) { host = form; strip.Dock = dock; }
                 host.Controls.Add(strip);
-                if (bar == MainMenu && form is Form f && strip is MenuStrip ms) f.MainMenuStrip = ms;
+                // Not the form's MainMenuStrip: a bar manager's menu takes in no MDI child's MenuStrip.
             }
         }
         void Rebuild()

@@ -61,6 +61,9 @@ namespace galriVik.TPV
             this.nomdelega.ReadOnly = true;
             this.tCodTarifa.SetBounds(366, 3, 40, 21);
             this.comboBoxTarifa.SetBounds(410, 3, 90, 21);
+            // the price modes in the order the form reads SelectedIndex: customer's tariff, the tariff typed, base price
+            this.comboBoxTarifa.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxTarifa.Items.AddRange(new object[] { "Tarifa cliente", "Tarifa", "Precio base" });
             this.lblDescTarifa.SetBounds(504, 6, 90, 15);
             this.checkBoxdesglose.SetBounds(0, 3, 76, 21);
             this.checkBoxdesglose.Text = "Desglose";
