@@ -283,7 +283,7 @@ namespace galriVik.TPV
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(998, 581);
-            this.Controls.Add(this.gradientPanel1);
+            // gradientPanel1 stays where FormBase places it, inside pannel3
             this.Controls.Add(this.eRP_OPORTUNIDADBindingNavigator);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
