@@ -33,8 +33,8 @@ namespace galriVik.TPV
         private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.eRP_ALBARAN_CLIENTEBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource = new FuenteTicket(this.components);
+            this.eRP_ALBARAN_CLIENTEBindingSource = new FuenteTicket(this.components);
             this.albaranClienteDS = new TiendaDatos.AlbaranClienteDS();
             this.albaranCliente_clipaisEnvioComboBox = new System.Windows.Forms.ComboBox();
             this.albaranCliente_cliprovEnvioComboBox = new System.Windows.Forms.ComboBox();

@@ -100,6 +100,8 @@ namespace galriVik.TPV
             this.dgLineas.KeyDown += new KeyEventHandler(this.dgLineas_KeyDown);
             this.dgLineas.KeyUp += new KeyEventHandler(this.dgLineas_KeyUp);
             this.dgLineas.DoubleClick += new System.EventHandler(this.dgLineas_DoubleClick);
+            this.dgLineas.KeyDownEdit += new C1.Win.C1FlexGrid.KeyEditEventHandler(this.dgLineas_KeyDownEdit);
+            this.dgLineas.KeyUpEdit += new C1.Win.C1FlexGrid.KeyEditEventHandler(this.dgLineas_KeyUpEdit);
             this.Botonera_Rejilla.Dock = DockStyle.Top;
             this.Botonera_Rejilla.AddNewItem = null;
             this.Botonera_Rejilla.CountItem = null;
@@ -249,9 +251,13 @@ namespace galriVik.TPV
             this.eRP_ALBARAN_CLIENTEBindingSource.DataMember = "ERP_ALBARAN_CLIENTE";
             this.eRP_ALBARAN_CLIENTEBindingSource.DataSource = this.albaranClienteDS;
             this.eRP_ALBARAN_CLIENTEBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTEBindingSource_PositionChanged);
-            // The DataSet holds the one ticket on the till, so its lines are the table's rows.
+            this.eRP_ALBARAN_CLIENTEBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.eRP_ALBARAN_CLIENTEBindingSource_AddingNew);
+            this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_AddingNew);
+            // The DataSet holds the one ticket on the till, so its lines are the table's rows, of
+            // whichever DataSet the header's source is given (NuevoTicket gives it a new one).
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataMember = "ERP_ALBARAN_CLIENTE_LINEAS";
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.albaranClienteDS;
+            this.eRP_ALBARAN_CLIENTEBindingSource.DataSourceChanged += (s, e) => this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.eRP_ALBARAN_CLIENTEBindingSource.DataSource;
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_PositionChanged);
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.CurrentChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_CurrentChanged);
             this.albaranClienteDS.DataSetName = "AlbaranClienteDS";
