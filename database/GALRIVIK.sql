@@ -14271,3 +14271,11 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+
+-- The work states that the work form (frmAdministracionObrasNew) lists and preselects, the first as default.
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Abierta', 1, 0, N'A', 0, 1, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
+GO

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -198,6 +200,37 @@ namespace galriVik.Tests
             ErpObras leida = new ErpObras();
             leida.LoadByPrimaryKey(id_obra);
             Assert.Equal(10m, leida.ObraTotalMaterialesRealizado.Value);
+        }
+    
+        // Obras > Gestión de Obras > F10 Nuevo: the work form creates the job with the next code on
+        // opening; the seeded customer's code typed in fills the job's customer and number, and the
+        // title typed in is saved with them.
+        [Fact]
+        public void New_job_typed_in_its_form_for_the_seeded_customer_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.frmAdministracionObrasNew f = new galriVik.Obras.frmAdministracionObrasNew(-1, ""))
+            {
+                f.Show();
+                Type t = f.GetType();
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("Cliente_codigoTextBox", x).GetValue(f), "1");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("textEdit1", x).GetValue(f), "Reforma tecleada");
+                Assert.True((bool)t.GetMethod("guardar_obra", x).Invoke(f, null));
+            }
+            ErpObras obra = new ErpObras();
+            obra.Query.Where(obra.Query.ObraNombre == "Reforma tecleada");
+            Assert.True(obra.Query.Load());
+            Assert.Equal("1", obra.ObraCodCliente);
+            Assert.Equal("Clientes contado", obra.ObraClinombre);
+            Assert.Equal(1, obra.ObraNumero);
+            Assert.True(obra.ObraCodigo > 0);
+        }
+
+        // What typing in a field and leaving it does: its Validating handlers and bindings run.
+        static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
+        {
+            campo.Text = texto;
+            Assert.True(campo.DoValidate());
         }
     }
 }

@@ -4907,6 +4907,43 @@ namespace galriVik.Obras {
             this.cliente_grupo_fkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "cliente_grupo_fk", true));
             this.albaranCliente_clirazonSocialTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "albaranCliente_clirazonSocial", true));
             this.albaranCliente_clinombreTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "albaranCliente_clinombre", true));
+            // The job header follows BsObras (the job collection); the charge grids follow their
+            // binding sources.
+            this.BsObras.DataSource = this.erpObrasCollection1;
+            this.editcodobra.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraCodigo", true));
+            this.edtnumobra.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraNumero", true));
+            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraNombre", true));
+            this.Cliente_codigoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraCodCliente", true));
+            this.textEditNombreClt.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraClinombre", true));
+            this.razon.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraClirazonSocial", true));
+            this.dateEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraFechainicio", true));
+            this.dateEdit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.BsObras, "ObraFechafin", true));
+            this.comboBoxEstadoObra.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BsObras, "ObraEstadoFk", true));
+            this.comboBoxtipoobra.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.BsObras, "ObraTipoObra", true));
+            this.clibancoCodigoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BsObras, "ObraClibancoCodigo", true));
+            this.clibancoOficinaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BsObras, "ObraClibancoOficina", true));
+            this.clibancoDCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BsObras, "ObraClibancoDC", true));
+            this.clibancoCuentaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.BsObras, "ObraClibancoCuenta", true));
+            this.bs_Maquinaria.DataSource = this.erpObrCargosMaquinariaCollection1;
+            this.bs_Terceros.DataSource = this.erpObrCargosTerceroCollection1;
+            this.gridControlMaterial.DataSource = this.bs_Materiales;
+            this.gridControlManoObra.DataSource = this.bs_ManoObra;
+            this.gridControlMaquinaria.DataSource = this.bs_Maquinaria;
+            this.gridControlGasto.DataSource = this.bs_Gastos;
+            this.gridControlTercero.DataSource = this.bs_Terceros;
+            // The charge panels' choices, read by position: invoiced (0) or not (1); sale price (0)
+            // or cost (1); the ordinary rate (0) or the extra ones.
+            this.comboBoxFacturableMaterial.Items.AddRange(new object[] { "Facturable", "No Facturable" });
+            this.comboBoxFacturableManoObra.Items.AddRange(new object[] { "Facturable", "No Facturable" });
+            this.comboBoxFacturableMaquinaria.Items.AddRange(new object[] { "Facturable", "No Facturable" });
+            this.comboBoxFacturableGasto.Items.AddRange(new object[] { "Facturable", "No Facturable" });
+            this.comboBoxFacturableTercero.Items.AddRange(new object[] { "Facturable", "No Facturable" });
+            this.ComboboxTipoManoObra.Items.AddRange(new object[] { "Precio de venta", "Coste" });
+            this.comboBoxTipoMaquinaria.Items.AddRange(new object[] { "Precio de venta", "Coste" });
+            this.ComboboxTipoTercero.Items.AddRange(new object[] { "Precio de venta", "Coste" });
+            this.comboBoxMaquinariaUnidades.Items.AddRange(new object[] { "Ordinario", "Extra 1", "Extra 2" });
+            this.comboBoxTerceroUnidades.Items.AddRange(new object[] { "Ordinario", "Extra 1", "Extra 2" });
+            this.comboBoxTipoMaterial.Items.AddRange(new object[] { "PVP", "PVPK", "PVPOF", "PVPXU", "COSTEXT", "COSTEXTINI", "COSTMED", "PVPMINV", "PVPMAXV" });
             System.Windows.Forms.FlowLayoutPanel panelControles = new System.Windows.Forms.FlowLayoutPanel();
             panelControles.Dock = System.Windows.Forms.DockStyle.Top;
             panelControles.AutoSize = true;
@@ -5810,6 +5847,13 @@ namespace galriVik.Obras {
             this.editTerceroPrevisto.Validating += this.editTerceroPrevisto_Validating;
             this.editcodfpago.Validating += this.editcodfpago_Validating;
             this.editcodobra.Validating += this.editcodobra_Validating;
+            this.Cliente_codigoTextBox.Validating += this.Cliente_codigoTextBox_Validating;
+            this.Cliente_codigoTextBox.EditValueChanged += this.Cliente_codigoTextBox_EditValueChanged;
+            this.Cliente_codigoTextBox.Enter += this.Cliente_codigoTextBox_Enter;
+            this.Cliente_codigoTextBox.ButtonClick += this.Cliente_codigoTextBox_ButtonClick;
+            this.Cliente_identificacionFiscalTextBox.Validating += this.Cliente_identificacionFiscalTextBox_Validating;
+            this.cliente_grupo_fkTextBox.Validating += this.cliente_grupo_fkTextBox_Validating;
+            this.btn_generar_servicios.Click += this.btn_generar_servicios_Click;
             this.editcodtec.Validating += this.editcodtec_Validating;
             this.editdias.Validating += this.editdias_Validating;
             this.editgastoPrevisto.Validated += this.editgastoPrevisto_Validated;
