@@ -5854,6 +5854,8 @@ namespace galriVik.Obras {
             this.Cliente_identificacionFiscalTextBox.Validating += this.Cliente_identificacionFiscalTextBox_Validating;
             this.cliente_grupo_fkTextBox.Validating += this.cliente_grupo_fkTextBox_Validating;
             this.btn_generar_servicios.Click += this.btn_generar_servicios_Click;
+            // The exit button closes the form, as Escape does while it is enabled.
+            this.btnsalir.Click += (s, e) => this.Close();
             this.editcodtec.Validating += this.editcodtec_Validating;
             this.editdias.Validating += this.editdias_Validating;
             this.editgastoPrevisto.Validated += this.editgastoPrevisto_Validated;
