@@ -14280,4 +14280,10 @@ VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
 -- The counter customer has no sales agent of its own (0 names none): a sales document made for it
 -- keeps the user's own agent.
 UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
+-- The work states that the work form (frmAdministracionObrasNew) lists and preselects, the first as default.
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Abierta', 1, 0, N'A', 0, 1, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
 GO
