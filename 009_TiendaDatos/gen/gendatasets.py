@@ -5,7 +5,8 @@ src/Generated/<DataSet>TableAdapters.cs (their TableAdapters and XxxDA wrappers)
 datasets.spec:  DS <Name> <Comun|Empresa> [nods]      nods: the DataSet class itself is written elsewhere
                 T <TABLE> [notable]                   notable: the DataTable class is written elsewhere
                   <column> <Type> [flags]             p typed property, n IsXNull, s SetXNull, c XColumn,
-                                                      k key, a identity key, x not stored in the table, t type as written
+                                                      k key, a identity key, x not stored in the table, z a NULL reads as null
+                                                      (NullValue "(Null)"), t type as written
                                                       (not the one database/ ships); the SQL's {name}
                                                       puts the string parameter name into the text
                 R <PARENT>.<col> <CHILD>.<col> [p] [c]  relation; p: parent getter on child, c: GetXRows on parent
@@ -188,7 +189,9 @@ def gen_ds(ds):
         L.append(f'            internal {R}(global::System.Data.DataRowBuilder rb) : base(rb) {{ }}')
         for c in t['cols']:
             cn, ty = c['name'], CS[c['type']]
-            if 'p' in c['flags']:
+            if 'p' in c['flags'] and 'z' in c['flags']:
+                L.append(f'            public {ty} {cn} {{ get {{ return this.IsNull("{cn}") ? null : (({ty})(this["{cn}"])); }} set {{ this["{cn}"] = value; }} }}')
+            elif 'p' in c['flags']:
                 L.append(f'            public {ty} {cn} {{ get {{ return (({ty})(this["{cn}"])); }} set {{ this["{cn}"] = value; }} }}')
             if 'n' in c['flags']:
                 L.append(f'            public bool Is{cn}Null() {{ return this.IsNull("{cn}"); }}')

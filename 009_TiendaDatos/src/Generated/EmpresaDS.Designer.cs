@@ -74,10 +74,10 @@ namespace TiendaDatos {
             public bool Isempresa_decimalesNull() { return this.IsNull("empresa_decimales"); }
             public int empresa_decimalescompras { get { return ((int)(this["empresa_decimalescompras"])); } set { this["empresa_decimalescompras"] = value; } }
             public bool Isempresa_decimalescomprasNull() { return this.IsNull("empresa_decimalescompras"); }
-            public string empresa_email { get { return ((string)(this["empresa_email"])); } set { this["empresa_email"] = value; } }
+            public string empresa_email { get { return this.IsNull("empresa_email") ? null : ((string)(this["empresa_email"])); } set { this["empresa_email"] = value; } }
             public int empresa_estadorecibos { get { return ((int)(this["empresa_estadorecibos"])); } set { this["empresa_estadorecibos"] = value; } }
             public bool Isempresa_estadorecibosNull() { return this.IsNull("empresa_estadorecibos"); }
-            public string empresa_fax1 { get { return ((string)(this["empresa_fax1"])); } set { this["empresa_fax1"] = value; } }
+            public string empresa_fax1 { get { return this.IsNull("empresa_fax1") ? null : ((string)(this["empresa_fax1"])); } set { this["empresa_fax1"] = value; } }
             public bool Isempresa_fax1Null() { return this.IsNull("empresa_fax1"); }
             public decimal empresa_ganancia { get { return ((decimal)(this["empresa_ganancia"])); } set { this["empresa_ganancia"] = value; } }
             public bool Isempresa_gananciaNull() { return this.IsNull("empresa_ganancia"); }
@@ -112,8 +112,8 @@ namespace TiendaDatos {
             public string empresa_razonSocial { get { return ((string)(this["empresa_razonSocial"])); } set { this["empresa_razonSocial"] = value; } }
             public bool Isempresa_razonSocialNull() { return this.IsNull("empresa_razonSocial"); }
             public string empresa_servidor { get { return ((string)(this["empresa_servidor"])); } set { this["empresa_servidor"] = value; } }
-            public string empresa_sitioWeb { get { return ((string)(this["empresa_sitioWeb"])); } set { this["empresa_sitioWeb"] = value; } }
-            public string empresa_telefono1 { get { return ((string)(this["empresa_telefono1"])); } set { this["empresa_telefono1"] = value; } }
+            public string empresa_sitioWeb { get { return this.IsNull("empresa_sitioWeb") ? null : ((string)(this["empresa_sitioWeb"])); } set { this["empresa_sitioWeb"] = value; } }
+            public string empresa_telefono1 { get { return this.IsNull("empresa_telefono1") ? null : ((string)(this["empresa_telefono1"])); } set { this["empresa_telefono1"] = value; } }
             public bool Isempresa_telefono1Null() { return this.IsNull("empresa_telefono1"); }
             public string empresa_usuariocorreo { get { return ((string)(this["empresa_usuariocorreo"])); } set { this["empresa_usuariocorreo"] = value; } }
         }
