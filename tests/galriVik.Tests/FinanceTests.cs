@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -301,6 +304,86 @@ namespace galriVik.Tests
             Assert.Equal(3, Convert.ToInt32(db.Valor("SELECT albarancliente_tipoalq FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", nuevo.AlbaranClienteId.Value)));
             Assert.Equal("ALQUILADOR", Convert.ToString(db.Valor("SELECT albaranCliente_clirazonSocial FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = @p0", nuevo.AlbaranClienteId.Value)));
             Assert.Equal(50m, Convert.ToDecimal(db.Valor("SELECT AlbCliLinea_Total FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = @p0 AND AlbCliLinea_Cantidad = 5", nuevo.AlbaranClienteId.Value)));
+        }
+            // Impuestos y Finanzas > Finanzas > Préstamos > Nuevo: the loan typed in its card is saved
+        // (the card opens on a new loan whose date is still empty).
+        [Fact]
+        public void A_new_loan_typed_in_its_card_is_saved()
+        {
+            using (galriVik.Bancos.frmCabeceraPrestamos f = new galriVik.Bancos.frmCabeceraPrestamos(-1))
+            {
+                f.Show();
+                Usuario.Teclea(f, "edtdesc", "PRESTAMO FURGONETA");
+                Usuario.Teclea(f, "Importe", "10000");
+                Usuario.Teclea(f, "Amorti", "5");
+                Usuario.Pulsa(f, "btnguardar_Click");
+            }
+            Assert.Equal(10000m, Convert.ToDecimal(db.Valor("SELECT Importe FROM ERP_PRESTAMOS_CAB WHERE Descripcion = @p0", "PRESTAMO FURGONETA")));
+            Assert.Equal(5, Convert.ToInt32(db.Valor("SELECT A_Amorti FROM ERP_PRESTAMOS_CAB WHERE Descripcion = @p0", "PRESTAMO FURGONETA")));
+        }
+
+        // Impuestos y Finanzas > Impuestos > Impuesto de Sociedades > Venc. Pagos: a new due date
+        // typed in the list is saved with its kind, and one without a due date is refused.
+        [Fact]
+        public void A_tax_due_date_is_saved_with_its_kind_and_refused_without_a_date()
+        {
+            List<TiendaComun.Enumerados.Tipos_Vencimientos> tipo = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IMPUESTO_SOCIEDADES };
+            using (galriVik.Impuestos.frmListVencimientosImpuestos f = new galriVik.Impuestos.frmListVencimientosImpuestos(tipo))
+            {
+                f.Show();
+                Usuario.Pulsa(f, "bindingNavigatorAddNewItem_Click");
+                Usuario.Teclea(f, "edtimporte", "250");
+                Assert.Equal(2, Usuario.Pulsa(f, "btnacepta_Click"));
+                Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = 6")));
+                Usuario.Teclea(f, "edtfvenci", new DateTime(2027, 1, 20).ToShortDateString());
+                Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            Assert.Equal(250m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = 6")));
+        }
+
+        // Vencimientos de clientes > Nuevo Vencimiento: a due date typed for an invoice is saved
+        // with its amount.
+        [Fact]
+        public void A_customer_due_date_typed_for_an_invoice_is_saved_with_its_amount()
+        {
+            ErpFacturasEmitidas factura = db.Factura("V", 121);
+            factura.Total = 121;
+            factura.Save();
+            using (galriVik.Facturas.Vencimientos.Nuevo_VenciEmitida f = new galriVik.Facturas.Vencimientos.Nuevo_VenciEmitida(1, "V", factura.NumeroFactura.Value, "2026"))
+            {
+                f.Show();
+                Usuario.Teclea(f, "dateEdit1", new DateTime(2027, 2, 15).ToShortDateString());
+                Usuario.Teclea(f, "BI1", 60.5m.ToString());
+                Usuario.Pulsa(f, "btnelimina_Click");
+            }
+            Assert.Equal(60.5m, Convert.ToDecimal(db.Valor("SELECT Importe FROM VENCIMIENTO_EMITIDAS WHERE FacturaSerie = 'V' AND FacturaNum = @p0", factura.NumeroFactura.Value)));
+        }
+    }
+
+    /// <summary>What a user does on a form: types in a field and leaves it (its bindings take the
+    /// value), presses a button (its handler runs; the message boxes it shows are answered OK and
+    /// counted).</summary>
+    static class Usuario
+    {
+        public static void Teclea(Form f, string campo, string texto)
+        {
+            Control c = (Control)f.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+            c.Text = texto;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        public static int Pulsa(Form f, string manejador)
+        {
+            int mensajes = 0;
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList()) { mensajes++; m.Close(); }
+            };
+            t.Start();
+            try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }); }
+            finally { t.Stop(); t.Dispose(); }
+            return mensajes;
         }
     }
 }
