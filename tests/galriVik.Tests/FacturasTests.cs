@@ -30,6 +30,30 @@ namespace galriVik.Tests
             DBHelperBusiness.bd_comun = antes[3];
         }
 
+        // Ventas > Facturas: the filter dialog's dates and series give the list its invoices, as the
+        // list form loads them.
+        [Fact]
+        public void The_invoice_list_shows_the_invoices_of_the_filtered_dates_and_series()
+        {
+            ErpFacturasEmitidas dentro = db.Factura("L", 50);
+            ErpFacturasEmitidas fuera = db.Factura("L", 70);
+            fuera.FechaFactura = new DateTime(2026, 6, 1);
+            fuera.Save();
+            Filtro filtro = new Filtro();
+            filtro.ReiniciaFiltro();
+            filtro.FiltroFechas = true;
+            filtro.FechaDesde = new DateTime(2026, 3, 1);
+            filtro.FechaHasta = new DateTime(2026, 3, 31);
+            filtro.FiltroSerie = true;
+            filtro.Serie = "L";
+
+            ErpFacturasEmitidasCollection lista = new ErpFacturasEmitidasCollection();
+            lista.Custom_Carga_Todas_Facturas_Con_Delegaciones(filtro, false, false);
+
+            Assert.Contains(lista, f => f.IdFactura == dentro.IdFactura);
+            Assert.DoesNotContain(lista, f => f.IdFactura == fuera.IdFactura);
+        }
+
         // "Abonar Factura": the credit invoice rectifies the invoice for its negated amounts, and
         // with the answer Yes the original note is there again, not invoiced, to be invoiced anew.
         [Fact]
