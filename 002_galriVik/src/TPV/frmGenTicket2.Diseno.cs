@@ -256,11 +256,38 @@ namespace galriVik.TPV
             // The DataSet holds the one ticket on the till, so its lines are the table's rows, of
             // whichever DataSet the header's source is given (NuevoTicket gives it a new one).
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataMember = "ERP_ALBARAN_CLIENTE_LINEAS";
+            OrdenaColumnasLineas(this.albaranClienteDS);
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.albaranClienteDS;
-            this.eRP_ALBARAN_CLIENTEBindingSource.DataSourceChanged += (s, e) => this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.eRP_ALBARAN_CLIENTEBindingSource.DataSource;
+            this.eRP_ALBARAN_CLIENTEBindingSource.DataSourceChanged += (s, e) =>
+            {
+                OrdenaColumnasLineas((TiendaDatos.AlbaranClienteDS)this.eRP_ALBARAN_CLIENTEBindingSource.DataSource);
+                this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.DataSource = this.eRP_ALBARAN_CLIENTEBindingSource.DataSource;
+                OcultaColumnasLineas();
+            };
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.PositionChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_PositionChanged);
             this.eRP_ALBARAN_CLIENTE_LINEASBindingSource.CurrentChanged += new System.EventHandler(this.eRP_ALBARAN_CLIENTE_LINEASBindingSource_CurrentChanged);
             this.albaranClienteDS.DataSetName = "AlbaranClienteDS";
+
+        }
+
+        /// <summary>The lines' fields in the order the form reads the grid's columns by index (code 0,
+        /// description 1, quantity 2, price without VAT 5 ...); the grid's columns follow the table's.</summary>
+        private static readonly string[] columnasLineas = { "AlbCliLinea_CodArticulo", "AlbCliLinea_prodDescripcion", "AlbCliLinea_Cantidad",
+            "AlbCliLinea_PorcDto", "AlbCliLinea_PrecioIva", "AlbCliLinea_Precio", "AlbCliLinea_Total", "AlbCliLinea_TotalIva",
+            "AlbCliLinea_DctoLineal", "AlbCliLinea_codseccion" };
+
+        private static void OrdenaColumnasLineas(TiendaDatos.AlbaranClienteDS ds)
+        {
+            for (int i = 0; i < columnasLineas.Length; i++)
+                ds.ERP_ALBARAN_CLIENTE_LINEAS.Columns[columnasLineas[i]].SetOrdinal(i);
+        }
+
+        /// <summary>Only the lines' fields above show in the grid.</summary>
+        private void OcultaColumnasLineas()
+        {
+            this.dgLineas.Cols[columnasLineas[0]].Visible = true;
+            for (int i = columnasLineas.Length; i < this.dgLineas.Cols.Count; i++)
+                this.dgLineas.Cols[i].Visible = false;
         }
 
         /// <summary>Places a box's controls one under another, two columns wide.</summary>
@@ -299,6 +326,7 @@ namespace galriVik.TPV
             this.Load += new System.EventHandler(this.frmGenTicket2_Load);
             this.Shown += new System.EventHandler(this.frmGenTicket2_Shown);
             this.Activated += new System.EventHandler(this.frmGenTicket2_Activated);
+            this.VisibleChanged += new System.EventHandler(this.frmGenTicket2_VisibleChanged);
             this.FormClosing += new FormClosingEventHandler(this.frmGenTicket2_FormClosing);
             this.KeyUp += new KeyEventHandler(this.frmGenTicket2_KeyUp);
             this.Resize += new System.EventHandler(this.frmGenTicket2_Resize);
@@ -309,6 +337,8 @@ namespace galriVik.TPV
             ((System.ComponentModel.ISupportInitialize)(this.dgLineas)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Botonera_Rejilla)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+
+            OcultaColumnasLineas();
             ((System.ComponentModel.ISupportInitialize)(this.eRP_ALBARAN_CLIENTEBindingNavigator)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eRP_OPORTUNIDADBindingNavigator)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eRPCAJABindingSource)).EndInit();
