@@ -1329,6 +1329,7 @@ namespace galriVik.TPV
             this.Cliente_identificacionFiscalTextBox.Leave += this.Cliente_identificacionFiscalTextBox_Leave;
             this.albaranCliente_clirazonSocialTextBox.KeyUp += this.albaranCliente_clirazonSocialTextBox_KeyUp;
             this.albaranCliente_clirazonSocialTextBox.Click += this.albaranCliente_clirazonSocialTextBox_Click;
+            this.comboBoxModo.Items.AddRange(new object[] { "Delegación", "Obra" });
             this.comboBoxModo.SelectedIndexChanged += this.comboBoxModo_SelectedIndexChanged;
             this.coddelega.Validating += this.coddelega_Validating;
             this.coddelega.Validated += this.coddelega_Validated;
