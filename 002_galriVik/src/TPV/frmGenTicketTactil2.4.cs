@@ -246,6 +246,8 @@ namespace galriVik.TPV
                     // A fresh collection with a single new record replaces the previous ticket;
                     // the header binding source is pointed at it before any data is written.
                     erpAlbaranClienteCollection1 = new ErpAlbaranClienteCollection();
+                    // the lines bind through the header's child collection below
+                    erpAlbaranClienteCollection1.EnableHierarchicalBinding = true;
                     this.eRP_ALBARAN_CLIENTEBindingSource.DataSource = erpAlbaranClienteCollection1;
                     Ticket_actual = null;
                     Ticket_actual = erpAlbaranClienteCollection1.AddNew();
