@@ -14271,3 +14271,7 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+
+-- The touch till (Ventas > Tpv Táctil) shows the seeded product among its favourites
+UPDATE [dbo].[ERP_PRODUCTO] SET [producto_favoritos_tpv] = 1, [producto_no_tpv] = 0 WHERE [producto_codigo] = N'0001'
+GO
