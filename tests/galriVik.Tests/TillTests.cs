@@ -15,6 +15,7 @@ namespace galriVik.Tests
         {
             ConfigSQL.Empresa = Servidor + Empresa;
             EmpresaData.Empresa = 1;
+            BusinessObjects.DBHelperBusiness.empresa_id = EmpresaData.Empresa;
             EmpresaData.DECIMALES = 2;
             esConnectionElement conexion = new esConnectionElement();
             conexion.Name = "SQL";
@@ -165,6 +166,23 @@ namespace galriVik.Tests
             Assert.NotEqual(sesion.detalleCaja_id, siguiente.detalleCaja_id);
             Assert.Equal(5m, siguiente.detalleCaja_CambioInical);
             Assert.Equal(DateTime.Today.AddDays(1), siguiente.detalleCaja_fApertura.Date);
+        }
+
+        // Ventas > Control de cajas (frmListadoCajas): the till's openings and closings as the list
+        // loads them; the session the till opened is listed, not yet counted.
+        [Fact]
+        public void The_till_control_list_shows_the_open_session()
+        {
+            CajaDS.ERP_CAJA_DETTellaTow sesion = CajaCN.ObtenerDetalleCajaActual("1", 1);
+
+            BusinessObjects.ErpCajaDetalleCollection lista = new BusinessObjects.ErpCajaDetalleCollection();
+            lista.CustomCargarDetalleCaja(1);
+
+            BusinessObjects.ErpCajaDetalle fila = null;
+            foreach (BusinessObjects.ErpCajaDetalle d in lista)
+                if (d.DetalleCajaId == sesion.detalleCaja_id) fila = d;
+            Assert.NotNull(fila);
+            Assert.NotEqual(1, fila.DetalleCajaArqueada.GetValueOrDefault());
         }
     }
 }
