@@ -211,6 +211,7 @@ namespace C1.Win.C1FlexGrid
         private bool _ampliarUltima;
         private bool _autoColumnas = true;
         private int _editando = -1;
+        private bool _validando;
 
         public C1FlexGrid()
         {
@@ -242,9 +243,11 @@ namespace C1.Win.C1FlexGrid
             };
             _vista.CellValidating += (s, e) =>
             {
-                if (!_vista.IsCurrentCellInEditMode || ValidateEdit == null) return;
+                // one validation at a time: a handler that refreshes the bound rows ends the same edit again
+                if (!_vista.IsCurrentCellInEditMode || ValidateEdit == null || _validando) return;
                 ValidateEditEventArgs a = new ValidateEditEventArgs(e.RowIndex + 1, e.ColumnIndex, CheckEnum.None);
-                ValidateEdit(this, a);
+                _validando = true;
+                try { ValidateEdit(this, a); } finally { _validando = false; }
                 e.Cancel = a.Cancel;
             };
             _vista.CellEndEdit += (s, e) =>
@@ -267,7 +270,8 @@ namespace C1.Win.C1FlexGrid
                 if (e.Control.Tag == (object)this) return;
                 e.Control.Tag = this;
                 e.Control.KeyDown += (o, k) => { KeyEditEventArgs a = new KeyEditEventArgs(Row, Col, k); if (KeyDownEdit != null) KeyDownEdit(this, a); k.Handled = a.Handled; };
-                e.Control.KeyUp += (o, k) => { KeyEditEventArgs a = new KeyEditEventArgs(Row, Col, k); if (KeyUpEdit != null) KeyUpEdit(this, a); k.Handled = a.Handled; };
+                // a key released once the edit has ended (Enter) is the grid's, as in the C1 grid
+                e.Control.KeyUp += (o, k) => { if (!_vista.IsCurrentCellInEditMode) { OnKeyUp(k); return; } KeyEditEventArgs a = new KeyEditEventArgs(Row, Col, k); if (KeyUpEdit != null) KeyUpEdit(this, a); k.Handled = a.Handled; };
             };
         }
 
