@@ -13090,7 +13090,7 @@ SELECT
 	pr.[proveedor_nombre],
 	f.familia_nombre AS [Familia],
 	a.[acumulado_lote],
-	a.[acumulado_codAlmacen],
+	al.[almacen_codigo] AS [acumulado_codAlmacen],
 	CAST(NULL AS datetime) AS [Fecha_Ult_Inventario],
 	CAST(NULL AS nchar(10)) AS [Ult_Inventario],
 	a.[acumulado_stockReal],
@@ -13161,7 +13161,9 @@ SELECT
 	CAST(NULL AS decimal(38, 6)) AS [Disponible],
 	CAST(NULL AS varchar(18)) AS [Tipoenergetico]
 FROM dbo.[ERP_PRODUCTO] p
-LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo
+CROSS JOIN dbo.[ERP_ALMACEN] al
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = al.almacen_codigo
+	AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(50)) AND a.acumulado_periodo = '99'
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
@@ -14274,4 +14276,16 @@ GO
 
 -- The touch till (Ventas > Tpv Táctil) shows the seeded product among its favourites
 UPDATE [dbo].[ERP_PRODUCTO] SET [producto_favoritos_tpv] = 1, [producto_no_tpv] = 0 WHERE [producto_codigo] = N'0001'
+-- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
+-- The counter customer has no sales agent of its own (0 names none): a sales document made for it
+-- keeps the user's own agent.
+UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
+-- The work states that the work form (frmAdministracionObrasNew) lists and preselects, the first as default.
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Abierta', 1, 0, N'A', 0, 1, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
 GO

@@ -1,0 +1,44 @@
+// DevExpress stand-in: behaviour the invoice, loan and tax forms need from the form base under Mono.
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public partial class XtraForm
+    {
+        /// <summary>
+        /// Two things .NET's formatting bindings do and Mono's do not, for the form's controls: a
+        /// binding that cannot put its row's null into a DateTimePicker (a new record's empty date)
+        /// leaves the picker's date, where Mono's throws out of the form's Load; and a value read
+        /// back from a control is converted to the underlying type of a nullable field (a double of
+        /// an amount box into a decimal?), where Mono's cast fails.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            ComoEnNet(this);
+            base.OnHandleCreated(e);
+        }
+
+        static void ComoEnNet(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                {
+                    if (c is DateTimePicker && b.PropertyName == "Value")
+                    {
+                        DateTimePicker picker = (DateTimePicker)c;
+                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) a.Value = picker.Value; };
+                    }
+                    b.Parse += (s, a) =>
+                    {
+                        Type t = a.DesiredType == null ? null : Nullable.GetUnderlyingType(a.DesiredType);
+                        if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
+                            a.Value = Convert.ChangeType(a.Value, t);
+                    };
+                }
+                ComoEnNet(c);
+            }
+        }
+    }
+}
