@@ -14274,6 +14274,8 @@ INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [t
 VALUES (N'G', N'General', 1, 1, 1)
 GO
 
+-- The touch till (Ventas > Tpv Táctil) shows the seeded product among its favourites
+UPDATE [dbo].[ERP_PRODUCTO] SET [producto_favoritos_tpv] = 1, [producto_no_tpv] = 0 WHERE [producto_codigo] = N'0001'
 -- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
 INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
 VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
