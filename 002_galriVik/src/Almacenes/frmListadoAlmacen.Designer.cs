@@ -176,7 +176,7 @@ namespace galriVik.Almacenes
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 430);
-            this.Controls.Add(this.dgListaAlmacenes);
+            this.gradientPanel1.Controls.Add(this.dgListaAlmacenes);
             this.Controls.Add(this.toolStrip1);
             this.KeyPreview = true;
             this.Name = "frmListadoAlmacen";

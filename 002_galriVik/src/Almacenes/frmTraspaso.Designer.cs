@@ -165,8 +165,8 @@ namespace galriVik.Almacenes
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 380);
-            this.Controls.Add(this.tabla);
-            this.Controls.Add(this.panelBotones);
+            this.gradientPanel1.Controls.Add(this.tabla);
+            this.gradientPanel1.Controls.Add(this.panelBotones);
             this.KeyPreview = true;
             this.Name = "frmTraspaso";
             this.Text = "Nuevo movimiento de stock";

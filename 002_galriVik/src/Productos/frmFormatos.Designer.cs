@@ -86,7 +86,7 @@ namespace galriVik.Productos
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 420);
-            this.Controls.Add(this.dgDatos);
+            this.gradientPanel1.Controls.Add(this.dgDatos);
             this.Controls.Add(this.toolStrip1);
             this.KeyPreview = true;
             this.Name = "frmFormatos";

@@ -228,9 +228,9 @@ namespace galriVik.Productos
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1100, 560);
-            this.Controls.Add(this.dgMovimientos);
-            this.Controls.Add(this.lblTotales);
-            this.Controls.Add(this.panelFiltros);
+            this.gradientPanel1.Controls.Add(this.dgMovimientos);
+            this.gradientPanel1.Controls.Add(this.lblTotales);
+            this.gradientPanel1.Controls.Add(this.panelFiltros);
             this.KeyPreview = true;
             this.Name = "frmMovimientosProducto";
             this.Text = "Consulta de movimientos de Almacén";
