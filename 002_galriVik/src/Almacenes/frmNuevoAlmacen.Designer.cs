@@ -599,7 +599,7 @@ namespace galriVik.Almacenes
             // almacen_predeterminadoCheckBox
             // 
             this.almacen_predeterminadoCheckBox.AutoSize = true;
-            this.almacen_predeterminadoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.eRP_ALMACENBindingSource, "almacen_predeterminado", true));
+            this.almacen_predeterminadoCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.eRP_ALMACENBindingSource, "almacen_predeterminado", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.Windows.Forms.CheckState.Indeterminate));
             this.almacen_predeterminadoCheckBox.Location = new System.Drawing.Point(146, 242);
             this.almacen_predeterminadoCheckBox.Name = "almacen_predeterminadoCheckBox";
             this.almacen_predeterminadoCheckBox.Size = new System.Drawing.Size(15, 14);

@@ -205,7 +205,7 @@ namespace galriVik.Almacenes
 
             else
             {
-                eRP_ALMACENBindingSource.AddNew();
+                eRP_ALMACENBindingSource.Position = eRP_ALMACENBindingSource.IndexOf(eRP_ALMACENBindingSource.AddNew());
                 _bCambioAlmacen = true;
 
             }

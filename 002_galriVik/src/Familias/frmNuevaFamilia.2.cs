@@ -197,7 +197,7 @@ namespace galriVik.Familias
                 }
                 else
                 {
-                    eRP_FAMILIABindingSource.AddNew();
+                    eRP_FAMILIABindingSource.Position = eRP_FAMILIABindingSource.IndexOf(eRP_FAMILIABindingSource.AddNew());
                     this._bCambioFamilia = true;
                 }
 
@@ -407,7 +407,7 @@ namespace galriVik.Familias
                         {
                             // Unlike the toolbar Nuevo button, this shortcut does not clear the
                             // rich-text box or unlock the code field.
-                            this.eRP_FAMILIABindingSource.AddNew();
+                            this.eRP_FAMILIABindingSource.Position = this.eRP_FAMILIABindingSource.IndexOf(this.eRP_FAMILIABindingSource.AddNew());
                             this._bCambioFamilia = true;
                             this.modo_nuevo = true;
                             this.barraMenu(modo_nuevo);
@@ -487,7 +487,7 @@ namespace galriVik.Familias
             // barraMenu(true) also hides it.
             eRP_FAMILIABindingNavigatorSaveItem.Visible = false;
             this.familia_codigoTextBox.ReadOnly = false;
-            this.eRP_FAMILIABindingSource.AddNew();
+            this.eRP_FAMILIABindingSource.Position = this.eRP_FAMILIABindingSource.IndexOf(this.eRP_FAMILIABindingSource.AddNew());
             this._bCambioFamilia = true;
             this.modo_nuevo = true;
             // The rich text is not bound, so it is cleared by hand, otherwise the previous

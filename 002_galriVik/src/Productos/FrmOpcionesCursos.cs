@@ -533,7 +533,7 @@ namespace galriVik.Productos
             // 
             this.editactivo.AutoSize = true;
             this.editactivo.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.editactivo.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bindingSource1, "ProductoCursoActivo", true));
+            this.editactivo.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bindingSource1, "ProductoCursoActivo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.Windows.Forms.CheckState.Indeterminate));
             this.editactivo.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource1, "ProductoCursoActivo", true));
             this.editactivo.Location = new System.Drawing.Point(23, 201);
             this.editactivo.Name = "editactivo";

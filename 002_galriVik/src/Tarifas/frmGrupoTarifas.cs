@@ -96,7 +96,7 @@ namespace galriVik.Tarifas
                 // form stays open.
                 try
                 {
-                    ERP_TARIFAS_GRUPOSBindingSource.AddNew();
+                    ERP_TARIFAS_GRUPOSBindingSource.Position = ERP_TARIFAS_GRUPOSBindingSource.IndexOf(ERP_TARIFAS_GRUPOSBindingSource.AddNew());
                 }
                 catch (Exception ex)
                 {
@@ -114,7 +114,7 @@ namespace galriVik.Tarifas
             tID.Focus();
             bGuardar.Visible = false;
             tID.ReadOnly = false;
-            ERP_TARIFAS_GRUPOSBindingSource.AddNew();
+            ERP_TARIFAS_GRUPOSBindingSource.Position = ERP_TARIFAS_GRUPOSBindingSource.IndexOf(ERP_TARIFAS_GRUPOSBindingSource.AddNew());
             _bCambioTarifaGrupo = true;
             modo_nuevo = true;
             tID.ReadOnly = false;

@@ -94,7 +94,7 @@ namespace galriVik.Tarifas
                 // form stays open.
                 try
                 {
-                    ERP_TARIFAS_ZONASBindingSource.AddNew();
+                    ERP_TARIFAS_ZONASBindingSource.Position = ERP_TARIFAS_ZONASBindingSource.IndexOf(ERP_TARIFAS_ZONASBindingSource.AddNew());
                 }
                 catch (Exception ex)
                 {
@@ -112,7 +112,7 @@ namespace galriVik.Tarifas
             tID.Focus();
             bGuardar.Visible = false;
             tID.ReadOnly = false;
-            ERP_TARIFAS_ZONASBindingSource.AddNew();
+            ERP_TARIFAS_ZONASBindingSource.Position = ERP_TARIFAS_ZONASBindingSource.IndexOf(ERP_TARIFAS_ZONASBindingSource.AddNew());
             _bCambioTarifazona = true;
             modo_nuevo = true;
             tID.ReadOnly = false;
