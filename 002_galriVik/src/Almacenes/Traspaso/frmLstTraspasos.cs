@@ -29,6 +29,7 @@ namespace galriVik.Almacenes.Traspaso
             gridView1.GridControl = gridControl1;
             gridView1.OptionsBehavior.Editable = false;
             gridView1.OptionsView.ShowGroupPanel = false;
+            gridView1.OptionsView.ColumnAutoWidth = false;
             foreach (Enumerados.TipoCargaMovimientosAlm tipo in Enum.GetValues(typeof(Enumerados.TipoCargaMovimientosAlm)))
                 cmbTipo.Items.Add(tipo);
             cmbTipo.SelectedIndex = 0;
