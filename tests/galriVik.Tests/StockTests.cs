@@ -30,6 +30,39 @@ namespace galriVik.Tests
             Assert.False(ProductoCN.existe_serie("NS-A3", ""));
         }
 
+        // Tablas Auxiliares > Almacenes: the card refuses a code in use and saves a new warehouse, which the list shows.
+        [Fact]
+        public void ANewWarehouseIsSavedAndListedAndItsCodeCannotRepeat()
+        {
+            Assert.False(AlmacenCN.CodigoCorrecto(-1, "01"));
+            Assert.True(AlmacenCN.CodigoCorrecto(-1, "AN2"));
+            TiendaDatos.AlmacenDS ds = new TiendaDatos.AlmacenDS();
+            TiendaDatos.AlmacenDS.ERP_ALMACENRow row = ds.ERP_ALMACEN.NewERP_ALMACENRow();
+            row.almacen_codigo = "AN2";
+            row.almacen_nombre = "Almacen norte";
+            ds.ERP_ALMACEN.AddERP_ALMACENRow(row);
+            AlmacenCN.ActualizarDatos(ds);
+
+            TiendaDatos.AlmacenDS lista = new TiendaDatos.AlmacenDS();
+            AlmacenCN.ObtenerTodosAlmacenes(lista);
+            Assert.Contains(lista.ERP_ALMACEN.Cast<TiendaDatos.AlmacenDS.ERP_ALMACENRow>(), a => a.almacen_codigo == "AN2" && a.almacen_nombre == "Almacen norte");
+            Assert.False(AlmacenCN.CodigoCorrecto(-1, "AN2"));
+        }
+
+        // Existencias > Consulta de Entradas/Salidas/Traspasos: an entry is listed among the entries of its warehouse, not among the exits.
+        [Fact]
+        public void AnEntryIsListedAmongTheEntriesOfItsWarehouse()
+        {
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "Entrada listada", 3m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            TiendaDatos.MovAlmacenDS mov = new TiendaDatos.MovAlmacenDS { Almacen = "01", _buscaalmacenes = true };
+            mov.CargarBusqueda(TiendaComun.Enumerados.TipoCargaMovimientosAlm.Entrada);
+            Assert.Contains(mov.ERP_MOVIMIENTO.Cast<System.Data.DataRow>(), m => (int)m["movimiento_id"] == idMov);
+            mov.CargarBusqueda(TiendaComun.Enumerados.TipoCargaMovimientosAlm.Salida);
+            Assert.DoesNotContain(mov.ERP_MOVIMIENTO.Cast<System.Data.DataRow>(), m => (int)m["movimiento_id"] == idMov);
+        }
+
         [Fact]
         public void StockIsReservedForTheOldestPendingOrdersFirst()
         {
