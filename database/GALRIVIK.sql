@@ -13161,7 +13161,7 @@ SELECT
 	CAST(NULL AS decimal(38, 6)) AS [Disponible],
 	CAST(NULL AS varchar(18)) AS [Tipoenergetico]
 FROM dbo.[ERP_PRODUCTO] p
-CROSS JOIN dbo.[ERP_ALMACEN] al
+CROSS JOIN (SELECT [almacen_codigo] FROM dbo.[ERP_ALMACEN] UNION SELECT N'-1') al
 LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = al.almacen_codigo
 	AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(50)) AND a.acumulado_periodo = '99'
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
