@@ -58,7 +58,7 @@ namespace galriVik.Productos
             // panelFiltros
             //
             this.panelFiltros.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelFiltros.Height = 34;
+            this.panelFiltros.Height = 64;
             this.panelFiltros.Name = "panelFiltros";
             this.lCodProducto.AutoSize = true;
             this.lCodProducto.Margin = new System.Windows.Forms.Padding(3, 8, 0, 0);
