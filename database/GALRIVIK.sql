@@ -14273,3 +14273,17 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+
+-- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
+-- The counter customer has no sales agent of its own (0 names none): a sales document made for it
+-- keeps the user's own agent.
+UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
+-- The work states that the work form (frmAdministracionObrasNew) lists and preselects, the first as default.
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Abierta', 1, 0, N'A', 0, 1, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
+GO
