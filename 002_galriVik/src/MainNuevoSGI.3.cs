@@ -517,6 +517,13 @@ namespace galriVik
         {
             if (e.Item == bclientes || e.Item == balbaranes || e.Item == bfacturas || e.Item == btpv || String.IsNullOrEmpty(e.Item.Description))
                 return;
+            // FrmTablasAuxiliares keeps five tables (its constructor's tipo 1 to 5); the item says which.
+            int tabla = Array.IndexOf(new BarItem[] { barButtonItem47, barButtonItem48, barButtonItem49, barButtonItem50, barButtonItem46 }, e.Item) + 1;
+            if (tabla > 0)
+            {
+                posicionForm(new galriVik.Administracion.FrmTablasAuxiliares(tabla), false);
+                return;
+            }
             Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
             if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || tipo.GetConstructor(Type.EmptyTypes) == null)
             {
