@@ -530,7 +530,12 @@ namespace galriVik
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;
             }
-            posicionForm(Activator.CreateInstance(tipo), false);
+            object formulario = Activator.CreateInstance(tipo);
+            // The alerts list shows the tabs its caller names; from the menu, every one.
+            if (formulario is galriVik.Administracion.FrmListadoAlertas)
+                foreach (string alerta in new string[] { "Minimos", "Avisos", "Citas", "Presupuestos", "Verifactu" })
+                    ((galriVik.Administracion.FrmListadoAlertas)formulario).alertas_disponibles[alerta] = true;
+            posicionForm(formulario, false);
         }
 
         private void bclientes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
