@@ -35,6 +35,27 @@ namespace galriVik.Tests
             string nombre;
             Assert.False(ProvinciaCN.ExisteCodigo("47", out nombre));
         }
+
+        // Tablas Auxiliares > Bancos (frmListadoBancos / frmNuevoBanco): a new bank typed with its comment is
+        // saved, its code is then taken, and its card loads it back with the comment.
+        [Fact]
+        public void New_bank_is_saved_with_its_comment()
+        {
+            BancoDS nuevo = new BancoDS();
+            BancoDS.ERP_BANCORow fila = nuevo.ERP_BANCO.NewERP_BANCORow();
+            fila["banco_codigo"] = "0081";
+            fila["banco_nombre"] = "Banco Sabadell";
+            fila["banco_comentario"] = "Nota";
+            nuevo.ERP_BANCO.AddERP_BANCORow(fila);
+            Assert.True(BancoCN.CodigoCorrecto(-1, "0081"));
+            BancoCN.ActualizarDatos(nuevo);
+
+            Assert.False(BancoCN.CodigoCorrecto(-1, "0081"));
+            BancoDS leido = new BancoDS();
+            BancoCN.CargarBanco(leido, "0081");
+            Assert.Equal("Banco Sabadell", leido.ERP_BANCO[0]["banco_nombre"]);
+            Assert.Equal("Nota", leido.ERP_BANCO[0]["banco_comentario"]);
+        }
     }
 
     // Administration jobs on the company's database, after the start's login and company load.
