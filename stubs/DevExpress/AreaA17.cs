@@ -89,9 +89,22 @@ namespace DevExpress.XtraEditors
             {
                 if (c is ToolStrip) c.MouseDown += (s, a) => EscribeActivo();
                 if (c is ListControl) TablaDelMiembro((ListControl)c);
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDownList) GuardaEleccion((ComboBox)c);
                 if (c is ComboBox && ((ComboBox)c).DataSource is IBindingList) SigueLista((ComboBox)c);
                 EscribeAlPulsar(c);
             }
+        }
+
+        /// <summary>
+        /// A drop-down list whose Text is bound keeps its choice on .NET when the row's value is empty
+        /// (an empty text selects nothing there); Mono's clears the choice, so a new row's combo that
+        /// the form preset reads back as "". An empty value shows the combo's current text.
+        /// </summary>
+        static void GuardaEleccion(ComboBox combo)
+        {
+            foreach (Binding b in combo.DataBindings)
+                if (b.PropertyName == "Text")
+                    b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull || a.Value as string == "") a.Value = combo.Text; };
         }
 
         /// <summary>
