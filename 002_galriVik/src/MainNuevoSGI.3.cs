@@ -517,6 +517,26 @@ namespace galriVik
         {
             if (e.Item == bclientes || e.Item == balbaranes || e.Item == bfacturas || e.Item == btpv || String.IsNullOrEmpty(e.Item.Description))
                 return;
+            // Cambio de empresa: the selector is a dialog, and the company and year chosen are loaded
+            // as at the start.
+            if (e.Item == bcambiodeempresa)
+            {
+                galriVik.Configuracion.frmSelectorEmpresa f = new galriVik.Configuracion.frmSelectorEmpresa();
+                f.ShowDialog();
+                f.Dispose();
+                if (f.DialogResult != System.Windows.Forms.DialogResult.OK)
+                    return;
+                TiendaComun.UsuarioData.Empresa = f.Empresa;
+                TiendaComun.UsuarioData.Ejercicio = f.Ejercicio;
+                CargaEmpresa(TiendaComun.UsuarioData.Empresa, TiendaComun.EmpresaData.Usuario);
+                TiendaComun.UsuarioData.Almacen = TiendaComun.EmpresaData.CodigoAlmacen;
+                TiendaComun.UsuarioData.GuardaUsuario(Application.StartupPath, UsuarioActual);
+                m_sEjercicio = TiendaComun.UsuarioData.Ejercicio;
+                TiendaComun.Funciones.WorkYear = TiendaComun.UsuarioData.Ejercicio;
+                this.statusbarlabelempresa.Caption = "Empresa: " + TiendaNegocio.EmpresaCN.EmpresaToString(TiendaComun.UsuarioData.Empresa);
+                this.statusbarlabelejercicio.Caption = "Ejercicio: " + TiendaComun.UsuarioData.Ejercicio;
+                return;
+            }
             // FrmTablasAuxiliares keeps five tables (its constructor's tipo 1 to 5); the item says which.
             int tabla = Array.IndexOf(new BarItem[] { barButtonItem47, barButtonItem48, barButtonItem49, barButtonItem50, barButtonItem46 }, e.Item) + 1;
             if (tabla > 0)
