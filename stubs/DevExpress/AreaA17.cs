@@ -177,3 +177,12 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraReports.UI
+{
+    public partial class XtraReport
+    {
+        /// <summary>The name the report is shown under (the report generator sets it to the format's file name).</summary>
+        public string DisplayName { get; set; }
+    }
+}

@@ -28,7 +28,6 @@ using ControlFormulario;
 using DevExpress.XtraGrid.Columns;
 using TiendaDatos;
 using DevExpress.XtraGrid.Views.Grid;
-using ControlFormulario.C1GridClases;
 using DevExpress.XtraPrinting;
 
 namespace galriVik.Informes2
