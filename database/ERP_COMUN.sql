@@ -586,10 +586,10 @@ INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'CIF')
 INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'NIE')
 INSERT INTO [dbo].[ERP_TIPO_IDENTIFICACION] ([tipoIden_nombre]) VALUES (N'Pasaporte')
 GO
-INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'G', N'General', 21, 5.2)
-INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'R', N'Reducido', 10, 1.4)
-INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'S', N'Superreducido', 4, 0.5)
-INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'E', N'Exento', 0, 0)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'1', N'General', 21, 5.2)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'2', N'Reducido', 10, 1.4)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'3', N'Superreducido', 4, 0.5)
+INSERT INTO [dbo].[ERP_TIPO_IVA] ([tipoIva_codigo], [tipoIva_nombre], [tipoIva_porcIva], [tipoIva_porcRe]) VALUES (N'4', N'Exento', 0, 0)
 GO
 INSERT INTO [dbo].[ERP_GRUPOIVA] ([grupoiva_nombre], [grupoiva_valor]) VALUES (N'General', 0)
 INSERT INTO [dbo].[ERP_GRUPOIVA] ([grupoiva_nombre], [grupoiva_valor]) VALUES (N'Recargo de equivalencia', 1)
@@ -689,8 +689,9 @@ GO
 -- The comment of a bank, which its card (frmNuevoBanco) shows and saves.
 ALTER TABLE [dbo].[ERP_BANCO] ADD [banco_comentario] nvarchar(50) NULL
 -- The company's default VAT for new customers, suppliers and products is a VAT type code (ERP_TIPO_IVA),
--- as the product card and the quote read it (issue 19).
-UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = 'G', [empresa_prov_grupoiva] = 'G' WHERE [empresa_cli_grupoiva] = 'General'
+-- as the product card and the quote read it; the codes are numbers, as the supplier card parses its VAT
+-- into the int ProveedorTipoIva (issues 18, 19).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = '1', [empresa_prov_grupoiva] = '1' WHERE [empresa_cli_grupoiva] = 'General'
 -- The product type flagged as "incomplete" (the supplier order card and frmGeneraPedidos read it under this spelling).
 ALTER TABLE [dbo].[ERP_TIPO_PRODUCTO] ADD [tipoProudcto_incompleto] bit NULL
 GO
