@@ -537,6 +537,19 @@ namespace galriVik
                 this.statusbarlabelejercicio.Caption = "Ejercicio: " + TiendaComun.UsuarioData.Ejercicio;
                 return;
             }
+            // The tax due-date items all name frmListVencimientosImpuestos: each opens it for its own kind.
+            List<TiendaComun.Enumerados.Tipos_Vencimientos> tipos = null;
+            if (e.Item == btnpagosiva) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IVA };
+            else if (e.Item == btnpagosSegSocial) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.SS_EMPLEADO, TiendaComun.Enumerados.Tipos_Vencimientos.SS_EMPRESA };
+            else if (e.Item == btnpagosirpfnominas) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_NOMINA };
+            else if (e.Item == btnirpfretenciones) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_FACTURA };
+            else if (e.Item == barButtonItem63) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_Arrendamientos };
+            else if (e.Item == btnimpusociedades) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IMPUESTO_SOCIEDADES };
+            if (tipos != null)
+            {
+                posicionForm(new galriVik.Impuestos.frmListVencimientosImpuestos(tipos), false);
+                return;
+            }
             // FrmTablasAuxiliares keeps five tables (its constructor's tipo 1 to 5); the item says which.
             int tabla = Array.IndexOf(new BarItem[] { barButtonItem47, barButtonItem48, barButtonItem49, barButtonItem50, barButtonItem46 }, e.Item) + 1;
             if (tabla > 0)
