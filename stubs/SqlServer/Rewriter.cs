@@ -62,6 +62,7 @@ namespace SqlServer
             public override void Visit(FunctionCall n) { if (Renamed.Contains(n.FunctionName.Value) || n.CallTarget != null) r.Add(n); }
             public override void Visit(ConvertCall n) => r.Add(n);
             public override void Visit(LeftFunctionCall n) => r.Add(n);
+            public override void Visit(OdbcFunctionCall n) => r.Add(n);
             public override void Visit(RightFunctionCall n) => r.Add(n);
             public override void Visit(CastCall n) => r.Add(n);
             public override void Visit(TryConvertCall n) => r.Add(n);
@@ -214,6 +215,9 @@ namespace SqlServer
                     }
                 case QuerySpecification q: return Query(q);
                 case FunctionCall f: return Function(f);
+                case OdbcFunctionCall o:
+                    // { fn NOW() } and the other ODBC escapes: NOW is the current date and time.
+                    return o.Name.Value.Equals("now", StringComparison.OrdinalIgnoreCase) ? "getdate()" : o.Name.Value + "(" + string.Join(", ", o.Parameters.Select(Render)) + ")";
                 case LeftFunctionCall lf: return "substr(" + Render(lf.Parameters[0]) + ", 1, " + Render(lf.Parameters[1]) + ")";
                 case RightFunctionCall rf: return "tsql_right(" + Render(rf.Parameters[0]) + ", " + Render(rf.Parameters[1]) + ")";
                 case ConvertCall cv: return "tsql_convert('" + TypeText(cv.DataType) + "', " + Render(cv.Parameter) + ", " + (cv.Style != null ? Render(cv.Style) : "NULL") + ")";
