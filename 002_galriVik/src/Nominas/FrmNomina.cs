@@ -42,9 +42,9 @@ namespace galriVik.Nominas
             FrmNomina.CargarFormasPago(recibo_formapago_fkComboBox);
             primera_carga = false;
         }
-        public FrmNomina()
+        /// <summary>The menu's "Nueva Nómina" opens the form without arguments: a new payslip.</summary>
+        public FrmNomina() : this(true)
         {
-            InitializeComponent();
         }
 
         private void rellena_datos_forma_pago(int forma_pago)
