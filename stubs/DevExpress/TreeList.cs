@@ -358,7 +358,8 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; }
         public string DataMember { get; set; }
-        public object DataSource { get => dataSource; set { dataSource = value; PopulateFromSource(); } }
+        public object DataSource { get => dataSource; set { if (dataSource is IBindingList o) o.ListChanged -= FuenteRecargada; dataSource = value; if (value is IBindingList n) n.ListChanged += FuenteRecargada; PopulateFromSource(); } }
+        void FuenteRecargada(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset) PopulateFromSource(); }
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
