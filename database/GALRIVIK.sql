@@ -11303,14 +11303,14 @@ GO
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOCLIENTE]
 AS
 SELECT 
-	CASE WHEN ISNUMERIC(c.cliente_codigo) = 1 THEN CAST(c.cliente_codigo AS int) END AS [cliente_codigo]
+	MAX(CASE WHEN ISNUMERIC(c.cliente_codigo) = 1 THEN CAST(c.cliente_codigo AS int) END) AS [cliente_codigo]
 FROM dbo.[ERP_CLIENTE] c
 GO
 
 CREATE VIEW [dbo].[ERP_VISTA_GENERA_CODIGOPROVEEDOR]
 AS
 SELECT 
-	CASE WHEN ISNUMERIC(p.proveedor_codigo) = 1 THEN CAST(p.proveedor_codigo AS int) END AS [proveedor_codigo]
+	MAX(CASE WHEN ISNUMERIC(p.proveedor_codigo) = 1 THEN CAST(p.proveedor_codigo AS int) END) AS [proveedor_codigo]
 FROM dbo.[ERP_PROVEEDOR] p
 GO
 
