@@ -120,5 +120,22 @@ namespace galriVik.Tests
             Assert.True(crm.Query.Load());
             Assert.Equal(ds.ERP_CLIENTE[0].cliente_razonSocial, crm.Nombre);
         }
+
+        [Fact]
+        public void Customer_card_proposes_the_next_numeric_code_once_there_are_several_customers()
+        {
+            foreach (string codigo in new[] { "41", "T18X" })
+            {
+                ClienteDS ds = new ClienteDS();
+                ClienteDS.ERP_CLIENTERow row = ds.ERP_CLIENTE.NewERP_CLIENTERow();
+                row.cliente_codigo = codigo;
+                row.cliente_nombre = "Cliente " + codigo;
+                row.cliente_razonSocial = "Cliente " + codigo;
+                ds.ERP_CLIENTE.AddERP_CLIENTERow(row);
+                ClienteCN.ActualizarDatos(ds);
+            }
+
+            Assert.Equal("42", TiendaComun.Funciones.NuevoCodigoEntidad("ERP_CLIENTE", "cliente_codigo"));
+        }
     }
 }
