@@ -51,6 +51,11 @@ namespace galriVik.Campañas
         private BusinessObjects.ErpCampanyasCollection erpCampanyasCollection1;
         private ToolStripButton toolStripButton1;
 
+        /// <summary>The menu's Campañas de Mailing opens the list without arguments: the customers' campaigns.</summary>
+        public frmListacampanyas() : this(false)
+        {
+        }
+
         public frmListacampanyas(bool _Empleados=false)
         {
             InitializeComponent();
