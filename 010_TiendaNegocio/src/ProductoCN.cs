@@ -1447,6 +1447,15 @@ namespace TiendaNegocio
         {
             if (!string.IsNullOrEmpty(sCodAlmacen)) linea["AlbCliLinea_CodAlmacen"] = sCodAlmacen;
             InsertaDatosEnAlbaranClienteTPV(sCodProducto, linea, sCodCliente, sCodTarifa, modo, true);
+            // The line card reads the product's kind and the tariff asked for, and shows the lot and
+            // expiry fields by the product's flags.
+            ErpProducto p = PorCodigo((sCodProducto ?? "").Trim());
+            if (p == null) return;
+            linea["AlbCliLinea_tipoProducto"] = p.ProductoCodTipo ?? "";
+            linea["AlbCliLinea_CodTarifa"] = sCodTarifa ?? "";
+            linea["AlbCliLinea_Prodcaduca"] = p.ProductoCaduca.GetValueOrDefault();
+            linea["AlbCliLinea_Prodlote"] = p.ProductoLote.GetValueOrDefault();
+            linea["AlbCliLinea_ProdtallaColor"] = p.ProductoTallaColor.GetValueOrDefault();
         }
 
         /// <summary>
