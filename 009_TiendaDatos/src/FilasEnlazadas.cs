@@ -79,4 +79,10 @@ namespace TiendaDatos
         [TypeDescriptionProvider(typeof(FilaEnlazable))]
         public partial class ERP_ALBARAN_CLIENTE_LINEASRow { }
     }
+
+    public partial class PresupuestoDS
+    {
+        [TypeDescriptionProvider(typeof(FilaEnlazable))]
+        public partial class ERP_PRESUPUESTO_LINEASRow { }
+    }
 }

@@ -37,6 +37,10 @@ namespace TiendaNegocio
             {
                 ERP_PRESUPUESTOTableAdapter cabeceras = new ERP_PRESUPUESTOTableAdapter();
                 ERP_PRESUPUESTO_LINEASTableAdapter lineas = new ERP_PRESUPUESTO_LINEASTableAdapter();
+                // A new quote takes the next number of its series and year when it is first saved.
+                foreach (PresupuestoDS.ERP_PRESUPUESTORow r in presupuesto.ERP_PRESUPUESTO)
+                    if (r.RowState == System.Data.DataRowState.Added && (r.IsNull("presupuesto_Num") || r.presupuesto_Num <= 0))
+                        r.presupuesto_Num = SiguienteNumPresupuesto(r.presupuesto_Ejercicio, r.IsNull("presupuesto_Serie") ? "" : r.presupuesto_Serie, EmpresaData.Empresa, r.IsNull("presupuesto_Fecha") ? DateTime.Now : r.presupuesto_Fecha);
                 ConsultaCN.GuardarDocumento(presupuesto.ERP_PRESUPUESTO, "presupuesto_Id", presupuesto.ERP_PRESUPUESTO_LINEAS, "PresLinea_presupuesto_fk",
                     filas => cabeceras.Update(filas), filas => lineas.Update(filas));
                 if (bEdicionEnRejilla)

@@ -58,7 +58,7 @@ namespace TiendaDatos {
         public partial class ERP_PRESUPUESTORow : global::System.Data.DataRow {
             internal ERP_PRESUPUESTORow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public decimal presupuesto_BaseImp { get { return ((decimal)(this["presupuesto_BaseImp"])); } set { this["presupuesto_BaseImp"] = value; } }
-            public string presupuesto_CodCliente { get { return ((string)(this["presupuesto_CodCliente"])); } set { this["presupuesto_CodCliente"] = value; } }
+            public string presupuesto_CodCliente { get { return this.IsNull("presupuesto_CodCliente") ? "" : ((string)(this["presupuesto_CodCliente"])); } set { this["presupuesto_CodCliente"] = value; } }
             public string presupuesto_Ejercicio { get { return ((string)(this["presupuesto_Ejercicio"])); } set { this["presupuesto_Ejercicio"] = value; } }
             public global::System.DateTime presupuesto_Fecha { get { return ((global::System.DateTime)(this["presupuesto_Fecha"])); } set { this["presupuesto_Fecha"] = value; } }
             public decimal presupuesto_IVA { get { return ((decimal)(this["presupuesto_IVA"])); } set { this["presupuesto_IVA"] = value; } }
