@@ -151,6 +151,24 @@ namespace galriVik.Tests
             Assert.Equal(10m, ficha.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Total);
         }
 
+        // Ventas > Presupuestos > F10: the card saves a new quote with no number typed; the first
+        // save gives it the next number of its series and year, and the next quote the one after.
+        [Fact]
+        public void New_quote_saved_without_a_number_takes_the_next_of_its_series()
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = "2042";
+            c["presupuesto_Serie"] = "Q";
+            c["presupuesto_Fecha"] = new DateTime(2042, 5, 1);
+            c["presupuesto_CodCliente"] = "1";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            int primero = ds.ERP_PRESUPUESTO[0].presupuesto_Num;
+            Assert.True(primero > 0);
+            Assert.Equal(primero + 1, PresupuestoCN.SiguienteNumPresupuesto("2042", "Q", EmpresaData.Empresa, new DateTime(2042, 5, 1)));
+        }
+
         // Tablas Auxiliares > Documentos > Estados de presupuestos (frmListaEstadoPresup / frmEstadoPresup).
         [Fact]
         public void New_quote_status_is_saved_and_its_kind_guards_the_quote_card()
