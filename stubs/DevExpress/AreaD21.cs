@@ -36,3 +36,15 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 }
+
+namespace DevExpress.Utils
+{
+    public partial class ImageCollection
+    {
+        ImageCollectionStreamer imageStream;
+
+        /// <summary>The image strip a form's resources hold is not shipped (no .resx): in its place the
+        /// collection holds this many blank 16x16 images, which the form then names by index.</summary>
+        const int PlaceholderImages = 16;
+    }
+}

@@ -202,7 +202,7 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageList.ImageCollection Images => list.Images;
         public Size ImageSize { get => list.ImageSize; set => list.ImageSize = value; }
-        public ImageCollectionStreamer ImageStream { get; set; }
+        public ImageCollectionStreamer ImageStream { get => imageStream; set { imageStream = value; while (value == null && list.Images.Count < PlaceholderImages) list.Images.Add(new Bitmap(16, 16)); } }
         public Image this[int index] => list.Images[index];
         public ImageList ImageList => list;
         public void AddImage(Image image) { list.Images.Add(image); }
