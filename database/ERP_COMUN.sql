@@ -616,8 +616,9 @@ INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto],
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Servido', 0, 1, 0, 0, 0, 0, 0, 0, 0)
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_CLIENTE] ([estcli_desc], [estcli_defecto], [estcli_estadofinal], [estcli_cancelado], [estcli_prestashop], [estcli_no_mostrar], [estcli_parcial], [estcli_preparado], [estcli_color], [estcli_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, 0, 0, 0, 0)
 GO
-INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Pendiente', 0, 1, 0, 0, 0, N'')
+-- State 1 is the received one (the order card keeps it for "Recepcionar pedido completo"), 2 the pending default it falls back to.
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Recibido', 1, 0, 0, 0, 0, N'')
+INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Pendiente', 0, 1, 0, 0, 0, N'')
 INSERT INTO [dbo].[ERP_ESTADO_PEDIDOS_PROVEEDOR] ([estprob_desc], [estprov_estadofinal], [estprov_estadodefecto], [estprov_estadocancelado], [estprov_estadoparcial], [estprov_color], [estprov_fuente]) VALUES (N'Cancelado', 0, 0, 1, 0, 0, N'')
 GO
 INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nombre], [tipoProducto_Observacion], [tipoProducto_controlaStock]) VALUES (N'P', N'Producto', N'', 1)
@@ -683,4 +684,13 @@ CREATE TABLE [dbo].[ERP_ROLES] (
 GO
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (1, N'Usuario')
 INSERT INTO [dbo].[ERP_ROLES] ([rol_id], [rol_nombre]) VALUES (2, N'Administrador')
+GO
+
+-- The comment of a bank, which its card (frmNuevoBanco) shows and saves.
+ALTER TABLE [dbo].[ERP_BANCO] ADD [banco_comentario] nvarchar(50) NULL
+-- The company's default VAT for new customers, suppliers and products is a VAT type code (ERP_TIPO_IVA),
+-- as the product card and the quote read it (issue 19).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = 'G', [empresa_prov_grupoiva] = 'G' WHERE [empresa_cli_grupoiva] = 'General'
+-- The product type flagged as "incomplete" (the supplier order card and frmGeneraPedidos read it under this spelling).
+ALTER TABLE [dbo].[ERP_TIPO_PRODUCTO] ADD [tipoProudcto_incompleto] bit NULL
 GO
