@@ -279,6 +279,32 @@ namespace galriVik.Tests
             }
         }
 
+        // Ventas > Albaranes > a note's new line: the line card opens on the empty line row and the
+        // product code typed in fills the line from the product (description, price, VAT, kind).
+        [Fact]
+        public void Product_typed_in_a_new_delivery_note_line_fills_the_line()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            linea.AlbCliLinea_albaran_fk = 0;
+            linea.AlbCliLinea_CodAlmacen = "01";
+            ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+            using (galriVik.AlbaranCliente.frmDatosLineaAlbaran f = new galriVik.AlbaranCliente.frmDatosLineaAlbaran(linea, DateTime.Today, "1", "", TarifasCN.ModoTarifa.Ambas, 0m, false))
+            {
+                f.Show();
+                TextBox codigo = (TextBox)f.GetType().GetField("albCliLinea_CodArticuloTextBox", x).GetValue(f);
+                codigo.Text = "0001";
+                foreach (Binding b in codigo.DataBindings) b.WriteValue();
+                f.GetType().GetMethod("albCliLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
+            }
+            Assert.Equal("0001", linea.AlbCliLinea_CodArticulo);
+            Assert.Equal("Producto de ejemplo", linea.AlbCliLinea_prodDescripcion);
+            Assert.Equal(21m, linea.AlbCliLinea_PorcIVA);
+            Assert.Equal(10m, linea.AlbCliLinea_Precio);
+            Assert.Equal("P", linea.AlbCliLinea_tipoProducto);
+        }
+
         private static void Nota(string ejercicio, int numero, DateTime fecha)
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
