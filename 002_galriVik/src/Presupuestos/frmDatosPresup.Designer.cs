@@ -374,7 +374,7 @@ namespace galriVik.Presupuestos
             this.presupuesto_EjercicioTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_Ejercicio", true));
             this.presupuesto_SerieTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_Serie", true));
             this.btnrecalcular.Text = "btnrecalcular";
-            this.presupuesto_FechaDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_Fecha", true));
+            this.presupuesto_FechaDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_Fecha", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.btncopiar.Text = "btncopiar";
             this.presupuesto_clitelefonoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_clitelefono", true));
             this.presupuesto_clibancoCuentaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eRP_PRESUPUESTOBindingSource, "presupuesto_clibancoCuenta", true));
