@@ -58,7 +58,7 @@ namespace galriVik.Productos
             // panelFiltros
             //
             this.panelFiltros.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelFiltros.Height = 34;
+            this.panelFiltros.Height = 64;
             this.panelFiltros.Name = "panelFiltros";
             this.lCodProducto.AutoSize = true;
             this.lCodProducto.Margin = new System.Windows.Forms.Padding(3, 8, 0, 0);
@@ -228,9 +228,9 @@ namespace galriVik.Productos
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1100, 560);
-            this.Controls.Add(this.dgMovimientos);
-            this.Controls.Add(this.lblTotales);
-            this.Controls.Add(this.panelFiltros);
+            this.gradientPanel1.Controls.Add(this.dgMovimientos);
+            this.gradientPanel1.Controls.Add(this.lblTotales);
+            this.gradientPanel1.Controls.Add(this.panelFiltros);
             this.KeyPreview = true;
             this.Name = "frmMovimientosProducto";
             this.Text = "Consulta de movimientos de Almacén";
