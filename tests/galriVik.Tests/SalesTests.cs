@@ -151,6 +151,24 @@ namespace galriVik.Tests
             Assert.Equal(10m, ficha.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Total);
         }
 
+        // Ventas > Presupuestos > F10: the card saves a new quote with no number typed; the first
+        // save gives it the next number of its series and year, and the next quote the one after.
+        [Fact]
+        public void New_quote_saved_without_a_number_takes_the_next_of_its_series()
+        {
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = "2042";
+            c["presupuesto_Serie"] = "Q";
+            c["presupuesto_Fecha"] = new DateTime(2042, 5, 1);
+            c["presupuesto_CodCliente"] = "1";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
+            PresupuestoCN.ActualizarDatos(ds, false);
+            int primero = ds.ERP_PRESUPUESTO[0].presupuesto_Num;
+            Assert.True(primero > 0);
+            Assert.Equal(primero + 1, PresupuestoCN.SiguienteNumPresupuesto("2042", "Q", EmpresaData.Empresa, new DateTime(2042, 5, 1)));
+        }
+
         // Tablas Auxiliares > Documentos > Estados de presupuestos (frmListaEstadoPresup / frmEstadoPresup).
         [Fact]
         public void New_quote_status_is_saved_and_its_kind_guards_the_quote_card()
@@ -259,6 +277,32 @@ namespace galriVik.Tests
                     if (Convert.ToInt32(vista.GetRowCellValue(i, "albaranCliente_Num")) == 900) hallada = true;
                 Assert.True(hallada);
             }
+        }
+
+        // Ventas > Albaranes > a note's new line: the line card opens on the empty line row and the
+        // product code typed in fills the line from the product (description, price, VAT, kind).
+        [Fact]
+        public void Product_typed_in_a_new_delivery_note_line_fills_the_line()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            AlbaranClienteDS ds = new AlbaranClienteDS();
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
+            linea.AlbCliLinea_albaran_fk = 0;
+            linea.AlbCliLinea_CodAlmacen = "01";
+            ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
+            using (galriVik.AlbaranCliente.frmDatosLineaAlbaran f = new galriVik.AlbaranCliente.frmDatosLineaAlbaran(linea, DateTime.Today, "1", "", TarifasCN.ModoTarifa.Ambas, 0m, false))
+            {
+                f.Show();
+                TextBox codigo = (TextBox)f.GetType().GetField("albCliLinea_CodArticuloTextBox", x).GetValue(f);
+                codigo.Text = "0001";
+                foreach (Binding b in codigo.DataBindings) b.WriteValue();
+                f.GetType().GetMethod("albCliLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
+            }
+            Assert.Equal("0001", linea.AlbCliLinea_CodArticulo);
+            Assert.Equal("Producto de ejemplo", linea.AlbCliLinea_prodDescripcion);
+            Assert.Equal(21m, linea.AlbCliLinea_PorcIVA);
+            Assert.Equal(10m, linea.AlbCliLinea_Precio);
+            Assert.Equal("P", linea.AlbCliLinea_tipoProducto);
         }
 
         private static void Nota(string ejercicio, int numero, DateTime fecha)
