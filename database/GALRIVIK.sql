@@ -14279,3 +14279,8 @@ GO
 INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
 VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
 GO
+
+-- The recipe (escandallo) of the sample product, active and the default, that a production order by hand (frmOrdenProduccion) follows.
+INSERT INTO [dbo].[ERP_ESCANDALLO] ([escandallo_fecha_alta], [escandallo_descripcion], [escandallo_codigo_producto], [escandallo_descripcion_producto], [escandallo_activo], [escandallo_costefijo_sino], [escandallo_costefijo_euros], [escandallo_pordefecto], [escandallo_unidadesproducidas], [escandallo_add_manoobra])
+VALUES (GETDATE(), N'Escandallo de ejemplo', N'0001', N'Producto de ejemplo', 1, 0, 0, 1, 1, 0)
+GO

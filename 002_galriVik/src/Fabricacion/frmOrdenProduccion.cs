@@ -130,7 +130,7 @@ namespace galriVik.Fabricacion
             this.btnCancelar.DialogResult = DialogResult.Cancel;
             this.gradientPanel1.Controls.AddRange(new Control[] { this.txtProducto, this.lblDescripcion, this.txtCantidad, this.dtFecha, this.txtLote, this.cmbAlmacen, this.cmbEscandallo, this.chkIniciar, this.btnAceptar, this.btnCancelar });
             this.CancelButton = this.btnCancelar;
-            this.ClientSize = new Size(535, 300);
+            this.ClientSize = new Size(535, 350);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Name = "frmOrdenProduccion";
             this.Titulo = "Orden de producción";
