@@ -64,5 +64,46 @@ namespace galriVik.Tests
             Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_PIEZAS_COMPRAS WHERE id_entrada = " + reg.ComprasFk)));
             Assert.Equal(0, Convert.ToInt32(caja.Valor("SELECT COUNT(*) FROM ERP_PIEZAS_REGULARIZACION WHERE linea_doc_fk = 7001")));
         }
+    
+        // Producción > Producción > Ctrl+ Nuevo: the order saved for a product follows its recipe:
+        // its components become the order's materials for the quantity ordered.
+        [Fact]
+        public void New_order_for_a_product_takes_its_recipe_components_as_materials()
+        {
+            BusinessObjects.ErpEscandallo receta = new BusinessObjects.ErpEscandallo();
+            receta.AddNew();
+            receta.EscandalloDescripcion = "Receta de prueba";
+            receta.EscandalloCodigoProducto = "0001";
+            receta.EscandalloActivo = true;
+            receta.EscandalloUnidadesproducidas = 1;
+            receta.Save();
+            BusinessObjects.ErpEscandalloLineas linea = new BusinessObjects.ErpEscandalloLineas();
+            linea.AddNew();
+            linea.EscandallolineaEscandalloFk = receta.EscandalloId;
+            linea.EscandallolineaTipolinea = "COMPONENTE";
+            linea.EscandallolineaCodigo = "0001";
+            linea.EscandallolineaNombre = "Componente de prueba";
+            linea.EscandallolineaCantidad = 2;
+            linea.Save();
+
+            BusinessObjects.ErpOrdenProduccion orden = new BusinessObjects.ErpOrdenProduccion();
+            orden.AddNew();
+            orden.OrdenCodigoproducto = "0001";
+            orden.OrdenCantidad = 3;
+            orden.OrdenCantidadreal = 3;
+            orden.OrdenFecha = DateTime.Today;
+            orden.OrdenEstado = "PENDIENTE";
+            orden.OrdenFinalizada = false;
+            orden.OrdenIniciada = false;
+            orden.OrdenEscandalloid = receta.EscandalloId;
+            orden.Save();
+            typeof(galriVik.Fabricacion.frmPropuestaFabricacion).GetMethod("GeneraFasesDeEscandallo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { orden, receta.EscandalloId.Value });
+
+            BusinessObjects.ErpOrdenProduccionMaterialCollection materiales = new BusinessObjects.ErpOrdenProduccionMaterialCollection();
+            materiales.Query.Where(materiales.Query.OrdenmaterialOrdenid == orden.OrdenId);
+            Assert.True(materiales.Query.Load());
+            Assert.Equal("0001", materiales[0].OrdenmaterialCodigoproducto);
+            Assert.Equal(6m, materiales[0].OrdenmaterialCantidadprevista);
+        }
     }
 }
