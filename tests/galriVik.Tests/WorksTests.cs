@@ -226,6 +226,41 @@ namespace galriVik.Tests
             Assert.True(obra.ObraCodigo > 0);
         }
 
+        // Tablas Auxiliares > Gestión de catálogos BC3 > Importar Archivo: a FIEBDC-3 catalogue file
+        // becomes a catalogue of families and products (code, description, unit, price), each
+        // product in the family whose breakdown names it.
+        [Fact]
+        public void Bc3_catalogue_file_imports_its_family_and_products()
+        {
+            string archivo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(archivo, string.Join("\r\n", new[] {
+                "~V|PRUEBA|FIEBDC-3/2016|galriVik|",
+                "~C|CATP##||Catalogo de prueba||150326|0|",
+                "~D|CATP##|BALD1\\1\\1\\|",
+                "~C|BALD1|m2|Baldosa de prueba|12.50|150326|0|",
+                "" }), System.Text.Encoding.GetEncoding("iso-8859-15"));
+            // The import ends telling its start and end times in a message box: it is accepted.
+            Timer aceptar = new Timer { Interval = 200 };
+            aceptar.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
+            aceptar.Start();
+            // The program runs in Spanish (LANG=es_ES): a price's decimal point is read as its comma.
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            typeof(galriVik.MainNuevoSGI).Assembly.GetType("galriVik.Genericas.Funciones_Estandar").GetMethod("Importar_Archivo_BC3").Invoke(null, new object[] { archivo, false });
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            aceptar.Stop();
+
+            Bc3Productos producto = new Bc3Productos();
+            producto.Query.Where(producto.Query.CodProducto == "BALD1" & producto.Query.Documento == "CATP");
+            Assert.True(producto.Query.Load());
+            Assert.Equal("Baldosa de prueba", producto.Descripcion);
+            Assert.Equal("m2", producto.Unidad);
+            Assert.Equal(12.50m, producto.Precio);
+            Bc3Familias familia = new Bc3Familias();
+            Assert.True(familia.LoadByPrimaryKey(producto.IdFamilia.Value));
+            Assert.Equal("CATP", familia.Codigo);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
