@@ -14,6 +14,23 @@ namespace galriVik.Obras
         private readonly DataGridView rejilla = new DataGridView();
         private readonly ErpTareasObrasCollection tareas = new ErpTareasObrasCollection();
 
+        /// <summary>
+        /// From the menu (Obras > Planning): the job is chosen first in the planning's job selector
+        /// (frmSeleccionaObraPlanning); leaving it without a choice shows an empty planning.
+        /// </summary>
+        public Frmplaning() : this(EligeObra())
+        {
+        }
+
+        private static int EligeObra()
+        {
+            using (frmSeleccionaObraPlanning selector = new frmSeleccionaObraPlanning())
+            {
+                selector.ShowDialog();
+                return selector.seleccionado;
+            }
+        }
+
         public Frmplaning(int id_obra)
         {
             tareas.Query.Where(tareas.Query.ObraFk.Equal(id_obra));

@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using BusinessObjects;
+
+namespace galriVik.Buques
+{
+    /// <summary>
+    /// Tablas Auxiliares > Gestión de Puertos: the ports (ERP_PUERTOS: code, name, address, town,
+    /// province, postcode, remarks) that the shipping forms and the code selector
+    /// (VentanasSeleccion.Puertos) read, in an editable grid where a new row adds a port, saved
+    /// when the form closes. The repository lacks the form; this is its plainest working form.
+    /// </summary>
+    public class FrmPuertos : ControlFormulario.FormBase
+    {
+        private readonly DataGridView rejilla = new DataGridView();
+        private readonly ErpPuertosCollection puertos = new ErpPuertosCollection();
+
+        public FrmPuertos()
+        {
+            puertos.Query.OrderBy(puertos.Query.Codigo.Ascending);
+            puertos.Query.Load();
+            galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, puertos, "Gestión de Puertos");
+            rejilla.ReadOnly = false;
+            rejilla.AllowUserToAddRows = true;
+            this.FormClosing += (s, e) => { rejilla.EndEdit(); puertos.Save(); };
+        }
+    }
+}
