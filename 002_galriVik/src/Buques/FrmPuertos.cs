@@ -6,8 +6,8 @@ namespace galriVik.Buques
     /// <summary>
     /// Tablas Auxiliares > Gestión de Puertos: the ports (ERP_PUERTOS: code, name, address, town,
     /// province, postcode, remarks) that the shipping forms and the code selector
-    /// (VentanasSeleccion.Puertos) read, in an editable grid where a new row adds a port, saved
-    /// when the form closes. The repository lacks the form; this is its plainest working form.
+    /// (VentanasSeleccion.Puertos) read, in an editable grid (Nuevo adds a port), saved by Guardar
+    /// and when the form closes. The repository lacks the form; this is its plainest working form.
     /// </summary>
     public class FrmPuertos : ControlFormulario.FormBase
     {
@@ -20,7 +20,10 @@ namespace galriVik.Buques
             puertos.Query.Load();
             galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, puertos, "Gestión de Puertos");
             rejilla.ReadOnly = false;
-            rejilla.AllowUserToAddRows = true;
+            ToolStrip botonera = new ToolStrip { Dock = DockStyle.Bottom };
+            botonera.Items.Add("Nuevo", null, (s, e) => { rejilla.EndEdit(); puertos.AddNew(); });
+            botonera.Items.Add("Guardar", null, (s, e) => { rejilla.EndEdit(); puertos.Save(); });
+            this.Controls.Add(botonera);
             this.FormClosing += (s, e) => { rejilla.EndEdit(); puertos.Save(); };
         }
     }

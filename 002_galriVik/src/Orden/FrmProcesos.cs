@@ -5,8 +5,8 @@ namespace galriVik.Orden
 {
     /// <summary>
     /// Orden de Trabajo > Procesos: the work-order processes (ERP_PROCESOS_OT: code, name, created
-    /// automatically with each order) that the order forms list, in an editable grid where a new
-    /// row adds a process, saved when the form closes. The repository lacks the form; this is its
+    /// automatically with each order) that the order forms list, in an editable grid (Nuevo adds a
+    /// process), saved by Guardar or when the form closes. The repository lacks the form; this is its
     /// plainest working form, beside FrmSeccionOt for the sections.
     /// </summary>
     public class FrmProcesos : ControlFormulario.FormBase
@@ -19,7 +19,10 @@ namespace galriVik.Orden
             procesos.LoadAll();
             galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, procesos, "Procesos");
             rejilla.ReadOnly = false;
-            rejilla.AllowUserToAddRows = true;
+            ToolStrip botonera = new ToolStrip { Dock = DockStyle.Bottom };
+            botonera.Items.Add("Nuevo", null, (s, e) => { rejilla.EndEdit(); procesos.AddNew(); });
+            botonera.Items.Add("Guardar", null, (s, e) => { rejilla.EndEdit(); procesos.Save(); });
+            this.Controls.Add(botonera);
             this.FormClosing += (s, e) => { rejilla.EndEdit(); procesos.Save(); };
         }
     }
