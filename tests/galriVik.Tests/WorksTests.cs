@@ -261,6 +261,27 @@ namespace galriVik.Tests
             Assert.Equal("CATP", familia.Codigo);
         }
 
+        // Obras > Menú Obras > Tipos de Obra > Nueva Entrada: the code and name typed are saved as a
+        // new work type when accepted.
+        [Fact]
+        public void New_work_type_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmTiposObra f = new galriVik.Obras.FrmTiposObra())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f), "RHB");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editperiodo", x).GetValue(f), "Rehabilitación");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpTipoObra tipo = new ErpTipoObra();
+            tipo.Query.Where(tipo.Query.TipoobraCodigo == "RHB");
+            Assert.True(tipo.Query.Load());
+            Assert.Equal("Rehabilitación", tipo.TipoobraNombre);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
