@@ -563,7 +563,10 @@ namespace galriVik
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;
             }
-            object formulario = Activator.CreateInstance(tipo);
+            // A constructor whose parameters are all optional is how the form's other callers open it
+            // (the work form: a new work); else the parameterless one.
+            System.Reflection.ConstructorInfo opcional = tipo.GetConstructors().FirstOrDefault(c => c.GetParameters().Length > 0 && c.GetParameters().All(p => p.IsOptional));
+            object formulario = opcional != null ? opcional.Invoke(opcional.GetParameters().Select(p => p.DefaultValue).ToArray()) : Activator.CreateInstance(tipo);
             // The alerts list shows the tabs its caller names; from the menu, every one.
             if (formulario is galriVik.Administracion.FrmListadoAlertas)
                 foreach (string alerta in new string[] { "Minimos", "Avisos", "Citas", "Presupuestos", "Verifactu" })
