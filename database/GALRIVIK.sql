@@ -14271,3 +14271,8 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_PARTE] ([tipo_parte_codigo], [tipo_parte_nombre], [tipo_parte_defecto], [tipo_parte_defecto_servicios], [tipo_parte_prioridad_fk])
 VALUES (N'G', N'General', 1, 1, 1)
 GO
+-- The company itself as a client ("yo mismo"): the extinguisher movements take from it the
+-- warehouses a unit enters, is kept in and leaves to (the one seeded warehouse).
+INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_yo_mismo], [cliente_almacen_entrada], [cliente_almacen_salida], [cliente_almacen_clientes], [cliente_almacen_desposito])
+VALUES (N'EMP', N'galriVik Demo', N'galriVik Demo', GETDATE(), N'admin', 1, 1, 1, 1, 1)
+GO

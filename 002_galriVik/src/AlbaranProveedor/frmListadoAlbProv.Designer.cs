@@ -112,13 +112,16 @@
             this.bRefrescar.Click += new System.EventHandler(this.bRefrescar_Click);
             this.bSalir.Click += new System.EventHandler(this.bSalir_Click);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmListadoAlbProv_KeyUp);
-            this.Controls.Add(this.eRP_ALBARAN_PROVEEDORDataGridView);
+            // The grid sits in the form's panel under its title, as the other lists place theirs.
+            this.gradientPanel1.Controls.Add(this.eRP_ALBARAN_PROVEEDORDataGridView);
+            this.gradientPanel1.Controls.SetChildIndex(this.eRP_ALBARAN_PROVEEDORDataGridView, 0);
             this.Controls.Add(this.toolStrip1);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.KeyPreview = true;
             this.Name = "frmListadoAlbProv";
             this.Text = "Albaranes de Proveedor";
+            this.Titulo = "Albaranes de Proveedor";
             ((System.ComponentModel.ISupportInitialize)(this.albaranProvDS)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eRP_ALBARAN_PROVEEDORBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eRP_ALBARAN_PROVEEDORDataGridView)).EndInit();

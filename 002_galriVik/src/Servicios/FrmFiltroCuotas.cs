@@ -194,6 +194,13 @@ public class FrmFiltroCuotas : FormBase
 		// FrmVen afterwards.
 		base.DialogResult = DialogResult.OK;
 		bAceptar.Enabled = true;
+		// Opened from the menu (Gestión de Servicios > Cuotas de Servicios) it is no dialog: the
+		// due dates it selects open beside it in the main window.
+		if (!Modal)
+		{
+			if (padre == null) padre = MdiParent;
+			posicionForm(FrmVen, false);
+		}
 	}
 
 	public void posicionForm(object formu, bool centrado)

@@ -393,6 +393,13 @@ namespace galriVik.Servicios
             // leaves filtro as it was.
             this.DialogResult = DialogResult.OK;
             bAceptar.Enabled = true;
+            // Opened from the menu (Gestión de Servicios > Servicios Contratados) it is no dialog:
+            // the contracted services it selects open beside it in the main window.
+            if (!Modal)
+            {
+                if (padre == null) padre = MdiParent;
+                posicionForm(new FrmServiciosContratados(filtro), false);
+            }
 
 
         }
