@@ -37,7 +37,8 @@ namespace galriVik.PartesAviso
         int contador_item = 0;
         int contador_tipo = 0;
         int index_tab = 0;
-        bool iniciando = false;
+        // Raised from construction (the combos get their lists there) until the end of Load.
+        bool iniciando = true;
         bool imprimiendo = false;
         bool eliminado = false;
         bool modo_change = false;

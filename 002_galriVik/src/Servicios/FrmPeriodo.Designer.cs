@@ -100,7 +100,7 @@ namespace galriVik.Servicios
             this.gridControl1.Location = new System.Drawing.Point(0, 33);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(765, 245);
+            this.gridControl1.Size = new System.Drawing.Size(765, 180);
             this.gridControl1.TabIndex = 42;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
@@ -172,7 +172,7 @@ namespace galriVik.Servicios
             this.groupBox1.Controls.Add(label1);
             this.groupBox1.Controls.Add(this.editcod);
             this.groupBox1.Controls.Add(caja_codigoLabel);
-            this.groupBox1.Location = new System.Drawing.Point(12, 284);
+            this.groupBox1.Location = new System.Drawing.Point(12, 218);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(741, 112);
             this.groupBox1.TabIndex = 43;
