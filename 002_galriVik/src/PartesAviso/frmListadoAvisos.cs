@@ -241,6 +241,9 @@ namespace galriVik.PartesAviso
         /// A non-empty clt fixes the list to that customer. The filter dialog is then not shown at
         /// startup, and the value is passed on to every notice card opened from here.
         /// </summary>
+        /// <summary>The whole list, as the menu (Soporte > Avisos) opens it.</summary>
+        public frmListadoAvisos() : this("") { }
+
         public frmListadoAvisos(string clt="")
         {
             InitializeComponent();
