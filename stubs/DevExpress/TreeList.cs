@@ -358,7 +358,7 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; }
         public string DataMember { get; set; }
-        public object DataSource { get => dataSource; set { dataSource = value; PopulateFromSource(); } }
+        public object DataSource { get => dataSource; set { Seguir(dataSource, value); dataSource = value; PopulateFromSource(); } }
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
