@@ -37,6 +37,7 @@ namespace galriVik.AlbaranProveedor
             if (dt.Year.ToString() != Funciones.WorkYear)
                 dt = new DateTime(int.Parse(Funciones.WorkYear), 12, 31);
             r["AlbProveedor_Activo"] = (short)1;
+            r["AlbProveedor_aplicaRE"] = false;
             r.AlbProveedor_Ejercicio = dt.Year.ToString();
             r.AlbProveedor_periodo = dt.Month.ToString("00");
             r.AlbProveedor_Fecha = dt;
