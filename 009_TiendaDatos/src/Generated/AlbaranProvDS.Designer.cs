@@ -116,7 +116,7 @@ namespace TiendaDatos {
             internal ERP_ALB_PROV_LINEASRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int APLinea_Id { get { return ((int)(this["APLinea_Id"])); } set { this["APLinea_Id"] = value; } }
             public int APLinea_AlbProveedor_fk { get { return ((int)(this["APLinea_AlbProveedor_fk"])); } set { this["APLinea_AlbProveedor_fk"] = value; } }
-            public string APLinea_CodArticulo { get { return ((string)(this["APLinea_CodArticulo"])); } set { this["APLinea_CodArticulo"] = value; } }
+            public string APLinea_CodArticulo { get { return this.IsNull("APLinea_CodArticulo") ? "" : ((string)(this["APLinea_CodArticulo"])); } set { this["APLinea_CodArticulo"] = value; } }
             public string APLinea_Atributo1 { get { return ((string)(this["APLinea_Atributo1"])); } set { this["APLinea_Atributo1"] = value; } }
             public bool IsAPLinea_Atributo1Null() { return this.IsNull("APLinea_Atributo1"); }
             public string APLinea_Atributo2 { get { return ((string)(this["APLinea_Atributo2"])); } set { this["APLinea_Atributo2"] = value; } }
@@ -125,41 +125,41 @@ namespace TiendaDatos {
             public bool IsAPLinea_Caracteristica1Null() { return this.IsNull("APLinea_Caracteristica1"); }
             public string APLinea_Caracteristica2 { get { return ((string)(this["APLinea_Caracteristica2"])); } set { this["APLinea_Caracteristica2"] = value; } }
             public bool IsAPLinea_Caracteristica2Null() { return this.IsNull("APLinea_Caracteristica2"); }
-            public string APLinea_LoteProducto { get { return ((string)(this["APLinea_LoteProducto"])); } set { this["APLinea_LoteProducto"] = value; } }
+            public string APLinea_LoteProducto { get { return this.IsNull("APLinea_LoteProducto") ? "" : ((string)(this["APLinea_LoteProducto"])); } set { this["APLinea_LoteProducto"] = value; } }
             public bool IsAPLinea_LoteProductoNull() { return this.IsNull("APLinea_LoteProducto"); }
-            public decimal APLinea_Precio { get { return ((decimal)(this["APLinea_Precio"])); } set { this["APLinea_Precio"] = value; } }
+            public decimal APLinea_Precio { get { return this.IsNull("APLinea_Precio") ? 0m : ((decimal)(this["APLinea_Precio"])); } set { this["APLinea_Precio"] = value; } }
             public bool IsAPLinea_PrecioNull() { return this.IsNull("APLinea_Precio"); }
-            public decimal APLinea_Cantidad { get { return ((decimal)(this["APLinea_Cantidad"])); } set { this["APLinea_Cantidad"] = value; } }
+            public decimal APLinea_Cantidad { get { return this.IsNull("APLinea_Cantidad") ? 0m : ((decimal)(this["APLinea_Cantidad"])); } set { this["APLinea_Cantidad"] = value; } }
             public bool IsAPLinea_CantidadNull() { return this.IsNull("APLinea_Cantidad"); }
-            public decimal APLinea_PorcDto { get { return ((decimal)(this["APLinea_PorcDto"])); } set { this["APLinea_PorcDto"] = value; } }
+            public decimal APLinea_PorcDto { get { return this.IsNull("APLinea_PorcDto") ? 0m : ((decimal)(this["APLinea_PorcDto"])); } set { this["APLinea_PorcDto"] = value; } }
             public bool IsAPLinea_PorcDtoNull() { return this.IsNull("APLinea_PorcDto"); }
-            public decimal APLinea_PorcIVA { get { return ((decimal)(this["APLinea_PorcIVA"])); } set { this["APLinea_PorcIVA"] = value; } }
+            public decimal APLinea_PorcIVA { get { return this.IsNull("APLinea_PorcIVA") ? 0m : ((decimal)(this["APLinea_PorcIVA"])); } set { this["APLinea_PorcIVA"] = value; } }
             public bool IsAPLinea_PorcIVANull() { return this.IsNull("APLinea_PorcIVA"); }
-            public decimal APLinea_Total { get { return ((decimal)(this["APLinea_Total"])); } set { this["APLinea_Total"] = value; } }
-            public string APLinea_CodAlmacen { get { return ((string)(this["APLinea_CodAlmacen"])); } set { this["APLinea_CodAlmacen"] = value; } }
+            public decimal APLinea_Total { get { return this.IsNull("APLinea_Total") ? 0m : ((decimal)(this["APLinea_Total"])); } set { this["APLinea_Total"] = value; } }
+            public string APLinea_CodAlmacen { get { return this.IsNull("APLinea_CodAlmacen") ? "" : ((string)(this["APLinea_CodAlmacen"])); } set { this["APLinea_CodAlmacen"] = value; } }
             public global::System.DateTime APLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["APLinea_FechaCaducidad"])); } set { this["APLinea_FechaCaducidad"] = value; } }
             public bool IsAPLinea_FechaCaducidadNull() { return this.IsNull("APLinea_FechaCaducidad"); }
             public void SetAPLinea_FechaCaducidadNull() { this["APLinea_FechaCaducidad"] = global::System.Convert.DBNull; }
             public int APLinea_Movimiento_fk { get { return ((int)(this["APLinea_Movimiento_fk"])); } set { this["APLinea_Movimiento_fk"] = value; } }
-            public decimal APLinea_DctoLineal { get { return ((decimal)(this["APLinea_DctoLineal"])); } set { this["APLinea_DctoLineal"] = value; } }
+            public decimal APLinea_DctoLineal { get { return this.IsNull("APLinea_DctoLineal") ? 0m : ((decimal)(this["APLinea_DctoLineal"])); } set { this["APLinea_DctoLineal"] = value; } }
             public bool IsAPLinea_DctoLinealNull() { return this.IsNull("APLinea_DctoLineal"); }
-            public string APLinea_ArticuloDescripcion { get { return ((string)(this["APLinea_ArticuloDescripcion"])); } set { this["APLinea_ArticuloDescripcion"] = value; } }
+            public string APLinea_ArticuloDescripcion { get { return this.IsNull("APLinea_ArticuloDescripcion") ? "" : ((string)(this["APLinea_ArticuloDescripcion"])); } set { this["APLinea_ArticuloDescripcion"] = value; } }
             public string APLinea_Prodatributo2Nombre { get { return ((string)(this["APLinea_Prodatributo2Nombre"])); } set { this["APLinea_Prodatributo2Nombre"] = value; } }
             public string APLinea_ProdCaracteristica2Nombre { get { return ((string)(this["APLinea_ProdCaracteristica2Nombre"])); } set { this["APLinea_ProdCaracteristica2Nombre"] = value; } }
             public bool IsAPLinea_ProdCaracteristica2NombreNull() { return this.IsNull("APLinea_ProdCaracteristica2Nombre"); }
             public string APLinea_ProdFamiliaDescripcion { get { return ((string)(this["APLinea_ProdFamiliaDescripcion"])); } set { this["APLinea_ProdFamiliaDescripcion"] = value; } }
             public string APLinea_AlmacenNombre { get { return ((string)(this["APLinea_AlmacenNombre"])); } set { this["APLinea_AlmacenNombre"] = value; } }
-            public bool APLinea_Prodcaduca { get { return ((bool)(this["APLinea_Prodcaduca"])); } set { this["APLinea_Prodcaduca"] = value; } }
-            public bool APLinea_Prodlote { get { return ((bool)(this["APLinea_Prodlote"])); } set { this["APLinea_Prodlote"] = value; } }
+            public bool APLinea_Prodcaduca { get { return this.IsNull("APLinea_Prodcaduca") ? false : ((bool)(this["APLinea_Prodcaduca"])); } set { this["APLinea_Prodcaduca"] = value; } }
+            public bool APLinea_Prodlote { get { return this.IsNull("APLinea_Prodlote") ? false : ((bool)(this["APLinea_Prodlote"])); } set { this["APLinea_Prodlote"] = value; } }
             public bool APLinea_ProdtallaColor { get { return ((bool)(this["APLinea_ProdtallaColor"])); } set { this["APLinea_ProdtallaColor"] = value; } }
             public int APLinea_orden { get { return ((int)(this["APLinea_orden"])); } set { this["APLinea_orden"] = value; } }
             public bool IsAPLinea_ordenNull() { return this.IsNull("APLinea_orden"); }
             public bool APLinea_prodNumSerie { get { return ((bool)(this["APLinea_prodNumSerie"])); } set { this["APLinea_prodNumSerie"] = value; } }
             public bool IsAPLinea_prodNumSerieNull() { return this.IsNull("APLinea_prodNumSerie"); }
             public decimal APLinea_CuotaIva { get { return ((decimal)(this["APLinea_CuotaIva"])); } set { this["APLinea_CuotaIva"] = value; } }
-            public decimal APLinea_CuotaIvaTotal { get { return ((decimal)(this["APLinea_CuotaIvaTotal"])); } set { this["APLinea_CuotaIvaTotal"] = value; } }
+            public decimal APLinea_CuotaIvaTotal { get { return this.IsNull("APLinea_CuotaIvaTotal") ? 0m : ((decimal)(this["APLinea_CuotaIvaTotal"])); } set { this["APLinea_CuotaIvaTotal"] = value; } }
             public decimal APLinea_PrecioIva { get { return ((decimal)(this["APLinea_PrecioIva"])); } set { this["APLinea_PrecioIva"] = value; } }
-            public decimal APLinea_TotalIva { get { return ((decimal)(this["APLinea_TotalIva"])); } set { this["APLinea_TotalIva"] = value; } }
+            public decimal APLinea_TotalIva { get { return this.IsNull("APLinea_TotalIva") ? 0m : ((decimal)(this["APLinea_TotalIva"])); } set { this["APLinea_TotalIva"] = value; } }
             public int APLinea_PedidoLinea_id { get { return ((int)(this["APLinea_PedidoLinea_id"])); } set { this["APLinea_PedidoLinea_id"] = value; } }
             public bool IsAPLinea_PedidoLinea_idNull() { return this.IsNull("APLinea_PedidoLinea_id"); }
             public ERP_ALB_PROV_LINEA_SERIESRow[] GetERP_ALB_PROV_LINEA_SERIESRows() { return global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Cast<ERP_ALB_PROV_LINEA_SERIESRow>(this.GetChildRows(this.Table.ChildRelations["FK_ERP_ALB_PROV_LINEA_SERIES_ERP_ALB_PROV_LINEAS"]))); }
