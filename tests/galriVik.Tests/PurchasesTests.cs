@@ -96,6 +96,27 @@ namespace galriVik.Tests
             Assert.True(EstPedProvCN.es_cancelado(cancelado.ToString()));
             Assert.False(EstPedProvCN.es_cancelado(EstPedProvCN.CargarEstadoFinalId().ToString()));
             Assert.False(EstPedProvCN.es_cancelado(""));
+            // The order card keeps state 1 for "Recepcionar pedido completo" and falls back to 2.
+            Assert.Equal(1, EstPedProvCN.CargarEstadoFinalId());
+            Assert.Equal("Pendiente", EstPedProvCN.EstadoToString((int)PedidoProveedorEstado.PENDIENTE));
+        }
+
+        // Compras / Gastos and the purchases tables: each item opens its form the way the main
+        // window's item click does (the Description's type, made with no arguments).
+        [Theory]
+        [InlineData(" galriVik.AlbaranProveedor.frmListadoAlbProv")]
+        [InlineData("galriVik.PedProveedor.frmListPedProveedor")]
+        [InlineData("galriVik.FacturasProv.frmListadoFacturasProveedor")]
+        [InlineData("galriVik.FacturasProv.Vencimientos.frmListaVencimientosRecibidas")]
+        [InlineData("galriVik.PedProveedor.frmListaEstadoPedProv")]
+        [InlineData("galriVik.FacturasProv.Familias.FrmListadoFamiliaNew")]
+        [InlineData("galriVik.AlbaranProveedor.FrmMercanciaServir")]
+        public void Purchases_menu_items_name_a_form_the_main_window_can_open(string descripcion)
+        {
+            Type tipo = typeof(galriVik.MainNuevoSGI).Assembly.GetType(descripcion);
+            Assert.NotNull(tipo);
+            Assert.True(typeof(System.Windows.Forms.Form).IsAssignableFrom(tipo));
+            Assert.NotNull(tipo.GetConstructor(Type.EmptyTypes));
         }
 
         [Fact]

@@ -110,5 +110,32 @@ namespace galriVik.Tests
             leido.LoadByPrimaryKey(vencimiento.Id.GetValueOrDefault());
             Assert.Equal(albaran, leido.AlbaranFk);
         }
+        // Gestión de Servicios, Soporte > Avisos, the service-call items of Obras and the tables:
+        // each item opens its form the way the main window's item click does (the Description's
+        // type, made with no arguments).
+        [Theory]
+        [InlineData("galriVik.Servicios.FrmFiltroServicios")]
+        [InlineData("galriVik.Servicios.FrmRevisionOperador")]
+        [InlineData("galriVik.Servicios.FrmFiltroCuotas")]
+        [InlineData("galriVik.Servicios.FrmMovimientoExtintores")]
+        [InlineData("galriVik.Servicios.FrmMovimientosExtintoresPendientes")]
+        [InlineData("galriVik.Servicios.FrmMaestroServicio")]
+        [InlineData("galriVik.Servicios.FrmEstadoServicios")]
+        [InlineData("galriVik.Servicios.FrmTipoServicio")]
+        [InlineData("galriVik.Servicios.FrmSubTipoServicios")]
+        [InlineData("galriVik.Servicios.FrmPeriodo")]
+        [InlineData("galriVik.Servicios.FrmListadoHojaInstalacion")]
+        [InlineData("galriVik.Servicios.FrmRetencion")]
+        [InlineData("galriVik.Servicios.FrmSeleccionarSerie")]
+        [InlineData("galriVik.PartesAviso.frmListadoAvisos")]
+        [InlineData("galriVik.PartesAviso.frmListadoEstAvisos")]
+        [InlineData("galriVik.PartesAviso.frmFichaParteAviso")]
+        public void Services_menu_items_name_a_form_the_main_window_can_open(string descripcion)
+        {
+            Type tipo = typeof(galriVik.MainNuevoSGI).Assembly.GetType(descripcion);
+            Assert.NotNull(tipo);
+            Assert.True(typeof(System.Windows.Forms.Form).IsAssignableFrom(tipo));
+            Assert.NotNull(tipo.GetConstructor(Type.EmptyTypes));
+        }
     }
 }
