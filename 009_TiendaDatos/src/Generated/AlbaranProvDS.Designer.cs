@@ -137,7 +137,7 @@ namespace TiendaDatos {
             public bool IsAPLinea_PorcIVANull() { return this.IsNull("APLinea_PorcIVA"); }
             public decimal APLinea_Total { get { return this.IsNull("APLinea_Total") ? 0m : ((decimal)(this["APLinea_Total"])); } set { this["APLinea_Total"] = value; } }
             public string APLinea_CodAlmacen { get { return this.IsNull("APLinea_CodAlmacen") ? "" : ((string)(this["APLinea_CodAlmacen"])); } set { this["APLinea_CodAlmacen"] = value; } }
-            public global::System.DateTime APLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["APLinea_FechaCaducidad"])); } set { this["APLinea_FechaCaducidad"] = value; } }
+            public global::System.DateTime APLinea_FechaCaducidad { get { return this.IsNull("APLinea_FechaCaducidad") ? global::System.DateTime.MinValue : ((global::System.DateTime)(this["APLinea_FechaCaducidad"])); } set { this["APLinea_FechaCaducidad"] = value == global::System.DateTime.MinValue ? (object)global::System.Convert.DBNull : value; } }
             public bool IsAPLinea_FechaCaducidadNull() { return this.IsNull("APLinea_FechaCaducidad"); }
             public void SetAPLinea_FechaCaducidadNull() { this["APLinea_FechaCaducidad"] = global::System.Convert.DBNull; }
             public int APLinea_Movimiento_fk { get { return ((int)(this["APLinea_Movimiento_fk"])); } set { this["APLinea_Movimiento_fk"] = value; } }
