@@ -13090,7 +13090,7 @@ SELECT
 	pr.[proveedor_nombre],
 	f.familia_nombre AS [Familia],
 	a.[acumulado_lote],
-	a.[acumulado_codAlmacen],
+	al.[almacen_codigo] AS [acumulado_codAlmacen],
 	CAST(NULL AS datetime) AS [Fecha_Ult_Inventario],
 	CAST(NULL AS nchar(10)) AS [Ult_Inventario],
 	a.[acumulado_stockReal],
@@ -13161,7 +13161,9 @@ SELECT
 	CAST(NULL AS decimal(38, 6)) AS [Disponible],
 	CAST(NULL AS varchar(18)) AS [Tipoenergetico]
 FROM dbo.[ERP_PRODUCTO] p
-LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo
+CROSS JOIN (SELECT [almacen_codigo] FROM dbo.[ERP_ALMACEN] UNION SELECT N'-1') al
+LEFT JOIN dbo.[ERP_ACUMULADO] a ON a.acumulado_CodProducto = p.producto_codigo AND a.acumulado_codAlmacen = al.almacen_codigo
+	AND a.acumulado_ejercicio = CAST(YEAR(GETDATE()) AS nvarchar(50)) AND a.acumulado_periodo = '99'
 LEFT JOIN ERP_COMUN.dbo.[ERP_MARCAS] m ON m.marca_codigo = p.producto_marca_fk
 LEFT JOIN dbo.[ERP_FAMILIA] f ON f.familia_codigo = p.producto_familia_fk
 LEFT JOIN dbo.[ERP_PROVEEDOR] pr ON pr.proveedor_codigo = p.producto_codproveedor
@@ -14145,7 +14147,7 @@ VALUES (N'1', N'Proveedor general', N'Proveedor general S.A.', 1, N'admin', GETD
 GO
 
 INSERT INTO [dbo].[ERP_PRODUCTO] ([producto_codigo], [producto_descripcion], [producto_desc_corta], [producto_fCreacion], [producto_porcIvaVenta], [producto_porcIvaCompra], [producto_codIvaVenta], [producto_codIvaCompra], [producto_precioVenta1], [producto_precioVenta1SinIva], [producto_PrecioCompra], [producto_PrecioCompraSinIva], [producto_margenVenta1], [producto_marca_fk], [producto_familia_fk], [producto_codTipo], [producto_codproveedor], [producto_codseccion], [producto_codigoBarras], [producto_userAlta], [producto_caduca], [producto_lote], [producto_tallaColor], [producto_stockMinimo], [producto_stockMaximo], [producto_valoracionStock], [producto_bloqueadoVenta], [producto_bloqueadoCompra], [producto_precioVenta2], [producto_precioVenta3], [producto_identificaCliente], [producto_lotepedido], [producto_seccion], [producto_zona], [producto_agente1_fk], [producto_agente2_fk], [producto_agente3_fk], [producto_coms1], [producto_coms2], [producto_coms3], [producto_precioVenta4], [producto_precioVenta5], [producto_precioVenta6], [producto_precioVenta4SinIva], [producto_precioVenta5SinIva], [producto_precioVenta6SinIva], [producto_margenVenta4], [producto_margenVenta5], [producto_margenVenta6], [producto_color_codigo], [producto_dimension_ancho], [producto_dimension_largo], [producto_dimension_alto], [producto_peso], [producto_esFabricado], [producto_formatoCompraEquivalenciaUnidades], [producto_orden], [producto_fijar_precio_venta], [producto_stock_disponible_para_venta], [producto_pvpr], [producto_en_liquidacion], [producto_aprovisionamiento], [producto_publicarEnWeb], [producto_visibleIndividualmente], [producto_cantidadDeUnidadDeMedida], [producto_precioOfertaSinIva], [producto_precioOfertaConIva], [producto_padreId], [producto_ordenHijo], [producto_desactivado], [producto_publicarEnWebSinStock], [producto_conDesglose], [producto_mostraprecioenweb], [producto_unidadesminimasweb], [producto_marcaaguaoferta], [producto_disponibleVentaWeb], [producto_undsporcaja], [producto_retencion_fk], [producto_regla_actprecio], [producto_PrecioCompraFijo], [producto_estado], [producto_visibilidad], [producto_alquiler], [producto_no_tocar_margen], [producto_idceges], [producto_pacto_defecto_fk], [producto_clas_alm], [producto_cantidad_entera], [producto_tipo], [producto_operacion], [producto_pedir], [producto_no_alerta], [producto_gastos_envio], [producto_preferencia_disponibilidad], [producto_unidad_medida], [producto_dimension], [producto_retal], [producto_es_despiece], [producto_min_1], [producto_min_2], [producto_min_3], [producto_mult_1], [producto_mult_2], [producto_mult_3], [producto_gestion_paquete], [producto_mecanizado], [producto_graduacion], [producto_no_tpv], [producto_imagen_tpv], [producto_favoritos_tpv], [producto_num_piezas], [producto_permite_orden], [producto_equivalencia_m], [producto_equivalencia_p], [producto_multixcaja], [producto_mostrar_nota_interna], [producto_undsporenvase], [producto_marcado_para_etiquetas], [producto_orden_etiqueta], [producto_orden_favorito], [producto_orden_familia], [producto_tipo_energetico], [producto_horas_curso], [producto_curso_activo], [producto_plantilla_curso_fk])
-VALUES (N'0001', N'Producto de ejemplo', N'Producto ejemplo', GETDATE(), 21, 21, N'G', N'G', 12.1, 10, 6.05, 5, 100, N'GEN', N'01', N'P', N'1', N'01', N'8400000000017', N'admin', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+VALUES (N'0001', N'Producto de ejemplo', N'Producto ejemplo', GETDATE(), 21, 21, N'1', N'1', 12.1, 10, 6.05, 5, 100, N'GEN', N'01', N'P', N'1', N'01', N'8400000000017', N'admin', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
 
 GO
 
@@ -14275,4 +14277,19 @@ GO
 -- warehouses a unit enters, is kept in and leaves to (the one seeded warehouse).
 INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_yo_mismo], [cliente_almacen_entrada], [cliente_almacen_salida], [cliente_almacen_clientes], [cliente_almacen_desposito])
 VALUES (N'EMP', N'galriVik Demo', N'galriVik Demo', GETDATE(), N'admin', 1, 1, 1, 1, 1)
+
+-- The touch till (Ventas > Tpv Táctil) shows the seeded product among its favourites
+UPDATE [dbo].[ERP_PRODUCTO] SET [producto_favoritos_tpv] = 1, [producto_no_tpv] = 0 WHERE [producto_codigo] = N'0001'
+-- A rectifying series, which a till card requires (frmDatosCaja: Serie Rectificativa).
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'R', N'Rectificativas', N'S', N'R', N'01', 0, 0, 0, 0, 0, 1)
+-- The counter customer has no sales agent of its own (0 names none): a sales document made for it
+-- keeps the user's own agent.
+UPDATE [dbo].[ERP_CLIENTE] SET [cliente_agente1_fk] = NULL, [cliente_agente2_fk] = NULL, [cliente_agente3_fk] = NULL WHERE [cliente_codigo] = N'1'
+-- The work states that the work form (frmAdministracionObrasNew) lists and preselects, the first as default.
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Abierta', 1, 0, N'A', 0, 1, 1, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESTADOS_OBRA] ([estado_obra_descripcion], [estado_obra_defecto], [estado_obra_finalizado], [estado_obra_codigo], [estado_obra_provisional], [estado_obra_aceptada], [estado_obra_abierta], [estado_obra_probable], [estado_obra_anulada])
+VALUES (N'Finalizada', 0, 1, N'F', 0, 1, 0, 0, 0)
 GO

@@ -517,13 +517,58 @@ namespace galriVik
         {
             if (e.Item == bclientes || e.Item == balbaranes || e.Item == bfacturas || e.Item == btpv || String.IsNullOrEmpty(e.Item.Description))
                 return;
+            // Cambio de empresa: the selector is a dialog, and the company and year chosen are loaded
+            // as at the start.
+            if (e.Item == bcambiodeempresa)
+            {
+                galriVik.Configuracion.frmSelectorEmpresa f = new galriVik.Configuracion.frmSelectorEmpresa();
+                f.ShowDialog();
+                f.Dispose();
+                if (f.DialogResult != System.Windows.Forms.DialogResult.OK)
+                    return;
+                TiendaComun.UsuarioData.Empresa = f.Empresa;
+                TiendaComun.UsuarioData.Ejercicio = f.Ejercicio;
+                CargaEmpresa(TiendaComun.UsuarioData.Empresa, TiendaComun.EmpresaData.Usuario);
+                TiendaComun.UsuarioData.Almacen = TiendaComun.EmpresaData.CodigoAlmacen;
+                TiendaComun.UsuarioData.GuardaUsuario(Application.StartupPath, UsuarioActual);
+                m_sEjercicio = TiendaComun.UsuarioData.Ejercicio;
+                TiendaComun.Funciones.WorkYear = TiendaComun.UsuarioData.Ejercicio;
+                this.statusbarlabelempresa.Caption = "Empresa: " + TiendaNegocio.EmpresaCN.EmpresaToString(TiendaComun.UsuarioData.Empresa);
+                this.statusbarlabelejercicio.Caption = "Ejercicio: " + TiendaComun.UsuarioData.Ejercicio;
+                return;
+            }
+            // The tax due-date items all name frmListVencimientosImpuestos: each opens it for its own kind.
+            List<TiendaComun.Enumerados.Tipos_Vencimientos> tipos = null;
+            if (e.Item == btnpagosiva) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IVA };
+            else if (e.Item == btnpagosSegSocial) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.SS_EMPLEADO, TiendaComun.Enumerados.Tipos_Vencimientos.SS_EMPRESA };
+            else if (e.Item == btnpagosirpfnominas) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_NOMINA };
+            else if (e.Item == btnirpfretenciones) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_FACTURA };
+            else if (e.Item == barButtonItem63) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IRPF_Arrendamientos };
+            else if (e.Item == btnimpusociedades) tipos = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IMPUESTO_SOCIEDADES };
+            if (tipos != null)
+            {
+                posicionForm(new galriVik.Impuestos.frmListVencimientosImpuestos(tipos), false);
+                return;
+            }
+            // FrmTablasAuxiliares keeps five tables (its constructor's tipo 1 to 5); the item says which.
+            int tabla = Array.IndexOf(new BarItem[] { barButtonItem47, barButtonItem48, barButtonItem49, barButtonItem50, barButtonItem46 }, e.Item) + 1;
+            if (tabla > 0)
+            {
+                posicionForm(new galriVik.Administracion.FrmTablasAuxiliares(tabla), false);
+                return;
+            }
             Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
             if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || tipo.GetConstructor(Type.EmptyTypes) == null)
             {
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;
             }
-            posicionForm(Activator.CreateInstance(tipo), false);
+            object formulario = Activator.CreateInstance(tipo);
+            // The alerts list shows the tabs its caller names; from the menu, every one.
+            if (formulario is galriVik.Administracion.FrmListadoAlertas)
+                foreach (string alerta in new string[] { "Minimos", "Avisos", "Citas", "Presupuestos", "Verifactu" })
+                    ((galriVik.Administracion.FrmListadoAlertas)formulario).alertas_disponibles[alerta] = true;
+            posicionForm(formulario, false);
         }
 
         private void bclientes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
