@@ -47,8 +47,12 @@ namespace galriVik.Tests
             filtro.FiltroSerie = true;
             filtro.Serie = "L";
 
+            // The program runs in Spanish (LANG=es_ES): the filter writes its dates day first.
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
             ErpFacturasEmitidasCollection lista = new ErpFacturasEmitidasCollection();
             lista.Custom_Carga_Todas_Facturas_Con_Delegaciones(filtro, false, false);
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
 
             Assert.Contains(lista, f => f.IdFactura == dentro.IdFactura);
             Assert.DoesNotContain(lista, f => f.IdFactura == fuera.IdFactura);
