@@ -348,6 +348,7 @@ namespace DevExpress.XtraReports.UI
                         linea(grupos[g], fila);
                     }
                     if (detalle != null) linea(detalle, fila);
+                    LineasDetalle(fila, lineas);
                 }
             }
             foreach (var b in bandas.Where(b => b is ReportFooterBand || b is BottomMarginBand)) linea(b, list != null && list.Count > 0 ? list[list.Count - 1] : null);

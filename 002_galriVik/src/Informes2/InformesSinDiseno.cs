@@ -12,6 +12,34 @@ namespace galriVik.Informes2.AlbaranCliente
         public inf01_albaran_venta_valorado()
         {
             Parameters.Add(lblpie);
+            // Each note: its number, date, customer and totals, then its lines; the packaging at the foot.
+            var nota = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail" };
+            nota.Controls.Add(Campo("AlbaranClienteSerie", "Albarán {0}", 0));
+            nota.Controls.Add(Campo("AlbaranClienteNum", "{0}", 60));
+            nota.Controls.Add(Campo("AlbaranClienteEjercicio", "/{0}", 120));
+            nota.Controls.Add(Campo("AlbaranClienteFecha", "{0:d}", 180));
+            nota.Controls.Add(Campo("AlbaranClienteClirazonSocial", "Cliente: {0}", 260));
+            nota.Controls.Add(Campo("AlbaranClienteBaseImp", "Base: {0:n2}", 500));
+            nota.Controls.Add(Campo("AlbaranClienteIVA", "IVA: {0:n2}", 580));
+            nota.Controls.Add(Campo("AlbaranClienteImporte", "Total: {0:n2}", 660));
+            var linea = new DevExpress.XtraReports.UI.DetailBand { Name = "DetailLineas" };
+            linea.Controls.Add(Campo("AlbCliLineaCodArticulo", "{0}", 0));
+            linea.Controls.Add(Campo("AlbCliLineaProdDescripcion", "{0}", 100));
+            linea.Controls.Add(Campo("AlbCliLineaCantidad", "{0:n2}", 400));
+            linea.Controls.Add(Campo("AlbCliLineaPrecio", "{0:n2}", 480));
+            linea.Controls.Add(Campo("AlbCliLineaTotal", "{0:n2}", 560));
+            var lineas = new DevExpress.XtraReports.UI.DetailReportBand { Name = "DetailReport", DataMember = "ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk" };
+            lineas.Bands.Add(linea);
+            var pie = new DevExpress.XtraReports.UI.ReportFooterBand { Name = "ReportFooter" };
+            pie.Controls.Add(Campo("Parameters.lblpie", "{0}", 0));
+            Bands.Add(nota);
+            Bands.Add(lineas);
+            Bands.Add(pie);
+        }
+
+        static DevExpress.XtraReports.UI.XRLabel Campo(string campo, string formato, float x)
+        {
+            return new DevExpress.XtraReports.UI.XRLabel { Name = "lbl" + campo, LocationFloat = new DevExpress.Utils.PointFloat(x, 0), DataBindings = { new DevExpress.XtraReports.UI.XRBinding("Text", null, campo, formato) } };
         }
     }
 }
