@@ -14294,3 +14294,22 @@ GO
 INSERT INTO [dbo].[ERP_ESCANDALLO] ([escandallo_fecha_alta], [escandallo_descripcion], [escandallo_codigo_producto], [escandallo_descripcion_producto], [escandallo_activo], [escandallo_costefijo_sino], [escandallo_costefijo_euros], [escandallo_pordefecto], [escandallo_unidadesproducidas], [escandallo_add_manoobra])
 VALUES (GETDATE(), N'Escandallo de ejemplo', N'0001', N'Producto de ejemplo', 1, 0, 0, 1, 1, 0)
 GO
+
+-- Appointments of the seeded user (admin, usuario_id 1) that the agenda (Soporte > Agenda, frmAgendaV2) shows from today on.
+INSERT INTO [dbo].[Appointments] ([Type], [StartDate], [EndDate], [AllDay], [Subject], [Location], [Description], [Status], [Label], [ResourceID], [Id_Creador_Evento])
+VALUES (0, DATEADD(hour, 24, GETDATE()), DATEADD(hour, 25, GETDATE()), 0, N'Visita cliente', N'Oficina del cliente', N'Presentar la oferta', 0, 0, 1, 1)
+GO
+INSERT INTO [dbo].[Appointments] ([Type], [StartDate], [EndDate], [AllDay], [Subject], [Location], [Description], [Status], [Label], [ResourceID], [Id_Creador_Evento])
+VALUES (0, DATEADD(hour, 48, GETDATE()), DATEADD(hour, 50, GETDATE()), 0, N'Revisión de la instalación', N'Almacén', N'Revisión anual', 0, 0, 1, 1)
+GO
+
+-- Sales lines of this year's delivery notes that the sales analysis (Ventas > Análisis de ventas, frmAnaliticoVentasNew) aggregates and charts.
+INSERT INTO [dbo].[ERP_ESTADISTICAS_VENTAS] ([albaranCliente_Id], [albaranCliente_Num], [albaranCliente_Serie], [albaranCliente_Ejercicio], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [periodo], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_PorcIVA], [Beneficio], [AlbCliLinea_Cantidad], [AlbCliLinea_precioCosto], [AlbCliLinea_CuotaIva], [desc_producto], [desactivado], [Fecha])
+VALUES (1, 1, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente contado', N'Cliente contado', 1, N'0001', 100, 21, 40, 2, 60, 21, N'Producto de ejemplo', 0, GETDATE())
+GO
+INSERT INTO [dbo].[ERP_ESTADISTICAS_VENTAS] ([albaranCliente_Id], [albaranCliente_Num], [albaranCliente_Serie], [albaranCliente_Ejercicio], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [periodo], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_PorcIVA], [Beneficio], [AlbCliLinea_Cantidad], [AlbCliLinea_precioCosto], [AlbCliLinea_CuotaIva], [desc_producto], [desactivado], [Fecha])
+VALUES (2, 2, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente contado', N'Cliente contado', 2, N'0001', 150, 21, 60, 3, 90, 31.5, N'Producto de ejemplo', 0, GETDATE())
+GO
+INSERT INTO [dbo].[ERP_ESTADISTICAS_VENTAS] ([albaranCliente_Id], [albaranCliente_Num], [albaranCliente_Serie], [albaranCliente_Ejercicio], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [periodo], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_PorcIVA], [Beneficio], [AlbCliLinea_Cantidad], [AlbCliLinea_precioCosto], [AlbCliLinea_CuotaIva], [desc_producto], [desactivado], [Fecha])
+VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente contado', N'Cliente contado', 2, N'0001', 50, 21, 20, 1, 30, 10.5, N'Producto de ejemplo', 0, GETDATE())
+GO
