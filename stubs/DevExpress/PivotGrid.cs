@@ -40,7 +40,7 @@ namespace DevExpress.XtraPivotGrid
     /// <summary>A field of the pivot: the source column it reads, the area it sits in and how it is shown.</summary>
     public partial class PivotGridField : Component
     {
-        PivotArea area;
+        PivotArea area = PivotArea.FilterArea;
         public PivotGridField() { }
         public PivotGridField(string fieldName, PivotArea area) { FieldName = fieldName; Caption = fieldName; this.area = area; }
 
@@ -526,6 +526,7 @@ namespace DevExpress.XtraPivotGrid
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Right && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) { MenuAreaCampos(e.Location); return; }
             if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
             var h = HitTest(e.X, e.Y);
             var hit = CalcHitInfo(e.Location);
