@@ -245,6 +245,7 @@ namespace DevExpress.XtraPivotGrid
             lista.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Orden", ValueType = typeof(int), Width = 50 });
             lista.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = "Visible", Width = 50 });
             Controls.Add(lista);
+            Button aceptar = new Button { Text = "Aceptar", Dock = DockStyle.Bottom }; aceptar.Click += (s, e) => Close(); Controls.Add(aceptar);
         }
 
         /// <summary>Shows the fields of the pivot; on closing, their new area, order and visibility apply.</summary>
