@@ -40,7 +40,7 @@ namespace DevExpress.XtraPivotGrid
     /// <summary>A field of the pivot: the source column it reads, the area it sits in and how it is shown.</summary>
     public partial class PivotGridField : Component
     {
-        PivotArea area;
+        PivotArea area = PivotArea.FilterArea;
         public PivotGridField() { }
         public PivotGridField(string fieldName, PivotArea area) { FieldName = fieldName; Caption = fieldName; this.area = area; }
 
@@ -245,6 +245,7 @@ namespace DevExpress.XtraPivotGrid
             lista.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Orden", ValueType = typeof(int), Width = 50 });
             lista.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = "Visible", Width = 50 });
             Controls.Add(lista);
+            Button aceptar = new Button { Text = "Aceptar", Dock = DockStyle.Bottom }; aceptar.Click += (s, e) => Close(); Controls.Add(aceptar);
         }
 
         /// <summary>Shows the fields of the pivot; on closing, their new area, order and visibility apply.</summary>
@@ -526,6 +527,7 @@ namespace DevExpress.XtraPivotGrid
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Right && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) { MenuAreaCampos(e.Location); return; }
             if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
             var h = HitTest(e.X, e.Y);
             var hit = CalcHitInfo(e.Location);
