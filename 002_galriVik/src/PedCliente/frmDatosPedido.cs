@@ -38,6 +38,8 @@ namespace galriVik.PedCliente
         private ToolStrip toolStrip1;
         private ToolStripButton tsbttGuardar;
         private ToolStripButton bSalir;
+        private ToolStripButton tsbttNuevaLinea;
+        private ToolStripButton bGenerarAlbaran;
 
         public frmDatosPedido(PedClienteDS.ERP_PEDIDO_CLIENTERow pedido)
         {
@@ -51,7 +53,11 @@ namespace galriVik.PedCliente
             toolStrip1 = new ToolStrip { Name = "toolStrip1" };
             tsbttGuardar = new ToolStripButton { Text = "Guardar", Name = "tsbttGuardar" };
             bSalir = new ToolStripButton { Text = "Salir", Name = "bSalir" };
-            toolStrip1.Items.AddRange(new ToolStripItem[] { tsbttGuardar, bSalir });
+            tsbttNuevaLinea = new ToolStripButton { Text = "Nueva Línea", Name = "tsbttNuevaLinea" };
+            bGenerarAlbaran = new ToolStripButton { Text = "Generar Albarán", Name = "bGenerarAlbaran" };
+            toolStrip1.Items.AddRange(new ToolStripItem[] { tsbttGuardar, tsbttNuevaLinea, bGenerarAlbaran, bSalir });
+            tsbttNuevaLinea.Click += new EventHandler(tsbttNuevaLinea_Click);
+            bGenerarAlbaran.Click += new EventHandler(bGenerarAlbaran_Click);
             tsbttGuardar.Click += new EventHandler(tsbttGuardar_Click);
             bSalir.Click += new EventHandler(bSalir_Click);
 
@@ -71,11 +77,19 @@ namespace galriVik.PedCliente
             txtCodCliente.Leave += new EventHandler(txtCodCliente_Leave);
 
             bsLineas = new BindingSource();
-            dgLineas = new DataGridView { Dock = DockStyle.Fill, Name = "dgLineas", DataSource = bsLineas };
+            dgLineas = new DataGridView { Dock = DockStyle.Fill, Name = "dgLineas", AutoGenerateColumns = false, DataSource = bsLineas };
+            foreach (string[] c in new string[][] { new[] { "PedCliLinea_CodArticulo", "Artículo" }, new[] { "PedCliLinea_prodDescripcion", "Descripción" },
+                new[] { "PedCliLinea_Cantidad", "Cantidad" }, new[] { "PedCliLinea_Precio", "Precio" }, new[] { "PedCliLinea_PorcDto", "% Dto." },
+                new[] { "PedCliLinea_PorcIVA", "% IVA" }, new[] { "PedCliLinea_Total", "Total" }, new[] { "PedCliLinea_PdteRecibir", "Pendiente" } })
+                dgLineas.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c[0], Name = c[0], HeaderText = c[1] });
+            dgLineas.CellDoubleClick += new DataGridViewCellEventHandler(dgLineas_CellDoubleClick);
 
-            Controls.Add(dgLineas);
-            Controls.Add(cabecera);
+            // the header and the lines go in the form's working area (FormBase's gradientPanel1)
+            gradientPanel1.Controls.Add(dgLineas);
+            gradientPanel1.Controls.Add(cabecera);
             Controls.Add(toolStrip1);
+            KeyPreview = true;
+            KeyUp += new KeyEventHandler(frmDatosPedido_KeyUp);
             ClientSize = new System.Drawing.Size(760, 460);
             StartPosition = FormStartPosition.CenterParent;
             Name = "frmDatosPedido";
@@ -155,7 +169,71 @@ namespace galriVik.PedCliente
             txtNumero.Text = _pedido.pedidoCliente_Num.ToString();
             txtSerie.ReadOnly = true;
             bsLineas.Filter = "PedCliLinea_pedido_fk = " + _pedido.pedidoCliente_Id;
-            DialogResult = DialogResult.OK;
+            // a new order stays open once saved, so its lines can be added next
+            if (!nuevo)
+                DialogResult = DialogResult.OK;
+        }
+
+        private void frmDatosPedido_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == KeyData.tnuevo) tsbttNuevaLinea_Click(sender, e);
+            else if (e.KeyCode == KeyData.ttarifa) ModificaLinea();
+            else if (e.KeyCode == KeyData.trefrescar) bGenerarAlbaran_Click(sender, e);
+        }
+
+        /// <summary>A new line of the saved order, typed in the line card as the serving card does it.</summary>
+        private void tsbttNuevaLinea_Click(object sender, EventArgs e)
+        {
+            if (EsNuevo)
+            {
+                mbox.msgbox("Guarde el pedido antes de añadir líneas", false);
+                return;
+            }
+            PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow linea = _ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+            linea.PedCliLinea_pedido_fk = _pedido.pedidoCliente_Id;
+            linea.PedCliLinea_CodAlmacen = UsuarioData.Almacen;
+            linea.PedCliLinea_AlmacenNombre = AlmacenCN.AlmacenToString(UsuarioData.Almacen);
+            _ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(linea);
+            frmDatosLineaPedido frm = new frmDatosLineaPedido(linea, "", "", TarifasCN.ModoTarifa.ventas, 0, false);
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                linea.PedCliLinea_PdteRecibir = linea.PedCliLinea_Cantidad;
+                decimal precio = linea.IsPedCliLinea_CostoNull() ? 0 : linea.PedCliLinea_Costo;
+                PedClienteCN.ActualizarDatos(_ds, true);
+                int id = PedClienteCN.Rellena_Nuevos_Datos_Linea_PedidoCli_Nueva(linea.PedCliLinea_Id, linea.PedCliLinea_pedido_fk, linea.PedCliLinea_CodArticulo,
+                    linea.PedCliLinea_CodAlmacen, precio, frm.precio_compra_medio, frm.starifa, frm.unidades_alquiler, false);
+                Genericas.Funciones_Estandar.Actualizar_descuentos_anidados(id, frm.descuentos, 2, "");
+            }
+            frm.Dispose();
+            PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
+        }
+
+        /// <summary>The current line opened in the line card.</summary>
+        private void ModificaLinea()
+        {
+            if (bsLineas.Current == null) return;
+            PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow linea = (PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow)((DataRowView)bsLineas.Current).Row;
+            frmDatosLineaPedido frm = new frmDatosLineaPedido(linea, "", "", TarifasCN.ModoTarifa.ventas, 0, false);
+            if (frm.ShowDialog() == DialogResult.OK)
+                PedClienteCN.ActualizarDatos(_ds, true);
+            frm.Dispose();
+            PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
+        }
+
+        private void dgLineas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) ModificaLinea();
+        }
+
+        /// <summary>The saved order served to a customer delivery note (what is pending of each line).</summary>
+        private void bGenerarAlbaran_Click(object sender, EventArgs e)
+        {
+            if (EsNuevo) return;
+            Clientes.frmGenAlbPedido frm = new Clientes.frmGenAlbPedido(new System.Collections.Generic.List<int> { _pedido.pedidoCliente_Id },
+                new System.Collections.Generic.List<string> { _pedido.pedidoCliente_Serie });
+            if (frm.ShowDialog(this) == DialogResult.OK)
+                PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
+            frm.Dispose();
         }
 
         private void bSalir_Click(object sender, EventArgs e)
