@@ -85,4 +85,10 @@ namespace TiendaDatos
         [TypeDescriptionProvider(typeof(FilaEnlazable))]
         public partial class ERP_PRESUPUESTO_LINEASRow { }
     }
+
+    public partial class PedClienteDS
+    {
+        [TypeDescriptionProvider(typeof(FilaEnlazable))]
+        public partial class ERP_PEDIDO_CLIENTE_LINEASRow { }
+    }
 }
