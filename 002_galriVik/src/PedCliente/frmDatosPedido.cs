@@ -77,11 +77,12 @@ namespace galriVik.PedCliente
             txtCodCliente.Leave += new EventHandler(txtCodCliente_Leave);
 
             bsLineas = new BindingSource();
-            dgLineas = new DataGridView { Dock = DockStyle.Fill, Name = "dgLineas", AutoGenerateColumns = false, DataSource = bsLineas };
+            dgLineas = new DataGridView { Dock = DockStyle.Fill, Name = "dgLineas", AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false };
             foreach (string[] c in new string[][] { new[] { "PedCliLinea_CodArticulo", "Artículo" }, new[] { "PedCliLinea_prodDescripcion", "Descripción" },
                 new[] { "PedCliLinea_Cantidad", "Cantidad" }, new[] { "PedCliLinea_Precio", "Precio" }, new[] { "PedCliLinea_PorcDto", "% Dto." },
                 new[] { "PedCliLinea_PorcIVA", "% IVA" }, new[] { "PedCliLinea_Total", "Total" }, new[] { "PedCliLinea_PdteRecibir", "Pendiente" } })
                 dgLineas.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c[0], Name = c[0], HeaderText = c[1] });
+            dgLineas.DataSource = bsLineas;
             dgLineas.CellDoubleClick += new DataGridViewCellEventHandler(dgLineas_CellDoubleClick);
 
             // the header and the lines go in the form's working area (FormBase's gradientPanel1)
@@ -206,6 +207,7 @@ namespace galriVik.PedCliente
             }
             frm.Dispose();
             PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
+            bsLineas.ResetBindings(false);
         }
 
         /// <summary>The current line opened in the line card.</summary>
@@ -218,6 +220,7 @@ namespace galriVik.PedCliente
                 PedClienteCN.ActualizarDatos(_ds, true);
             frm.Dispose();
             PedClienteCN.CargarLineasPedido(_ds, _pedido.pedidoCliente_Id, true);
+            bsLineas.ResetBindings(false);
         }
 
         private void dgLineas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
