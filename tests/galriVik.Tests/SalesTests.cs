@@ -151,6 +151,49 @@ namespace galriVik.Tests
             Assert.Equal(10m, ficha.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Total);
         }
 
+        // Ventas > Pedidos > a saved order's "Generar Albarán" (Clientes.frmGenAlbPedido): what is to be
+        // served of its lines becomes a new delivery note, tied to the order lines, listed under Albaranes.
+        [Fact]
+        public void Order_served_to_a_delivery_note_is_listed_with_its_line()
+        {
+            PedClienteDS ds = new PedClienteDS();
+            PedClienteDS.ERP_PEDIDO_CLIENTERow c = ds.ERP_PEDIDO_CLIENTE.NewERP_PEDIDO_CLIENTERow();
+            c["pedidoCliente_Ejercicio"] = Ejercicio;
+            c["pedidoCliente_Serie"] = "A";
+            c["pedidoCliente_Fecha"] = DateTime.Today;
+            c["pedidoCliente_Num"] = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, Ejercicio, "A");
+            c["pedidoCliente_CodCliente"] = "1";
+            c["pedidoCliente_clirazonSocial"] = "CLIENTE PEDIDO SERVIDO";
+            ds.ERP_PEDIDO_CLIENTE.AddERP_PEDIDO_CLIENTERow(c);
+            PedClienteDS.ERP_PEDIDO_CLIENTE_LINEASRow l = ds.ERP_PEDIDO_CLIENTE_LINEAS.NewERP_PEDIDO_CLIENTE_LINEASRow();
+            l["PedCliLinea_pedido_fk"] = c.pedidoCliente_Id;
+            l["PedCliLinea_CodArticulo"] = "0001";
+            l["PedCliLinea_Cantidad"] = 4m;
+            l["PedCliLinea_PdteRecibir"] = 4m;
+            l["PedCliLinea_Recibido"] = 3m;
+            l["PedCliLinea_Precio"] = 10m;
+            l["PedCliLinea_Total"] = 40m;
+            ds.ERP_PEDIDO_CLIENTE_LINEAS.AddERP_PEDIDO_CLIENTE_LINEASRow(l);
+            PedClienteCN.ActualizarDatos(ds, true);
+            int idPedido = ds.ERP_PEDIDO_CLIENTE[0].pedidoCliente_Id;
+
+            System.Collections.Generic.Dictionary<int, int> lineas = new System.Collections.Generic.Dictionary<int, int>();
+            System.Collections.Generic.Dictionary<string, string> datos = new System.Collections.Generic.Dictionary<string, string> { { "Serie", "A" }, { "Fecha", DateTime.Today.ToString() } };
+            AlbaranClienteDS alb = AlbaranClienteCN.GeneraDatosAlbaranPedido(new System.Collections.Generic.List<int> { idPedido }, datos, ref lineas, null, 1);
+            AlbaranClienteCN.ActualizarDatos(alb, 1);
+            int id = alb.ERP_ALBARAN_CLIENTE[0].albaranCliente_Id;
+
+            AlbaranClienteDS lista = new AlbaranClienteDS();
+            lista.CargarBusqueda();
+            Assert.Contains(lista.ERP_ALBARAN_CLIENTE.Cast<AlbaranClienteDS.ERP_ALBARAN_CLIENTERow>(), r => r.albaranCliente_Id == id && (string)r["albaranCliente_clirazonSocial"] == "CLIENTE PEDIDO SERVIDO");
+            AlbaranClienteDS ficha = new AlbaranClienteDS();
+            AlbaranClienteCN.CargarLineasAlbaran(ficha, id);
+            Assert.Equal(1, ficha.ERP_ALBARAN_CLIENTE_LINEAS.Count);
+            Assert.Equal("0001", ficha.ERP_ALBARAN_CLIENTE_LINEAS[0].AlbCliLinea_CodArticulo);
+            Assert.Equal(3m, ficha.ERP_ALBARAN_CLIENTE_LINEAS[0].AlbCliLinea_Cantidad);
+            Assert.Equal(ds.ERP_PEDIDO_CLIENTE_LINEAS[0].PedCliLinea_Id, Convert.ToInt32(ficha.ERP_ALBARAN_CLIENTE_LINEAS[0]["AlbCliLinea_PedidoLinea_Id"]));
+        }
+
         // Ventas > Presupuestos > F10: the card saves a new quote with no number typed; the first
         // save gives it the next number of its series and year, and the next quote the one after.
         [Fact]
