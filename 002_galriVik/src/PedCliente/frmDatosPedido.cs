@@ -76,7 +76,7 @@ namespace galriVik.PedCliente
                 new Label { Left = 8, Top = 41, Width = 50, Text = "Cliente" }, txtCodCliente, txtRazonSocial });
             txtCodCliente.Leave += new EventHandler(txtCodCliente_Leave);
 
-            bsLineas = new BindingSource();
+            bsLineas = new BindingSource { DataSource = _ds.ERP_PEDIDO_CLIENTE_LINEAS };
             dgLineas = new DataGridView { Dock = DockStyle.Fill, Name = "dgLineas", AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false };
             foreach (string[] c in new string[][] { new[] { "PedCliLinea_CodArticulo", "Artículo" }, new[] { "PedCliLinea_prodDescripcion", "Descripción" },
                 new[] { "PedCliLinea_Cantidad", "Cantidad" }, new[] { "PedCliLinea_Precio", "Precio" }, new[] { "PedCliLinea_PorcDto", "% Dto." },
@@ -118,7 +118,6 @@ namespace galriVik.PedCliente
             dtFecha.Value = _pedido.IsNull("pedidoCliente_Fecha") ? DateTime.Now : _pedido.pedidoCliente_Fecha;
             txtCodCliente.Text = _pedido.IsNull("pedidoCliente_CodCliente") ? "" : _pedido.pedidoCliente_CodCliente;
             txtRazonSocial.Text = _pedido.IsNull("pedidoCliente_clirazonSocial") ? "" : _pedido.pedidoCliente_clirazonSocial;
-            bsLineas.DataSource = _ds.ERP_PEDIDO_CLIENTE_LINEAS;
             bsLineas.Filter = "PedCliLinea_pedido_fk = " + _pedido.pedidoCliente_Id;
             _ds.ERP_PEDIDO_CLIENTE_LINEAS.TableNewRow += ERP_PEDIDO_CLIENTE_LINEAS_TableNewRow;
         }
