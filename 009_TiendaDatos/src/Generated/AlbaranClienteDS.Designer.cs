@@ -391,8 +391,8 @@ namespace TiendaDatos {
             public string albaranCliente_clitelefono { get { return ((string)(this["albaranCliente_clitelefono"])); } set { this["albaranCliente_clitelefono"] = value; } }
             public int albaranCliente_clitipoCalleFact { get { return ((int)(this["albaranCliente_clitipoCalleFact"])); } set { this["albaranCliente_clitipoCalleFact"] = value; } }
             public void SetalbaranCliente_clitipoCalleFactNull() { this["albaranCliente_clitipoCalleFact"] = global::System.Convert.DBNull; }
-            public string albaranCliente_clioLocalidadEnv { get { return ((string)(this["albaranCliente_clioLocalidadEnv"])); } set { this["albaranCliente_clioLocalidadEnv"] = value; } }
-            public string albaranCliente_clioLocalidadFact { get { return ((string)(this["albaranCliente_clioLocalidadFact"])); } set { this["albaranCliente_clioLocalidadFact"] = value; } }
+            public string albaranCliente_clioLocalidadEnv { get { return this.IsNull("albaranCliente_clioLocalidadEnv") ? null : ((string)(this["albaranCliente_clioLocalidadEnv"])); } set { this["albaranCliente_clioLocalidadEnv"] = value; } }
+            public string albaranCliente_clioLocalidadFact { get { return this.IsNull("albaranCliente_clioLocalidadFact") ? null : ((string)(this["albaranCliente_clioLocalidadFact"])); } set { this["albaranCliente_clioLocalidadFact"] = value; } }
             public string albaranCliente_clicondicionPago_fk { get { return ((string)(this["albaranCliente_clicondicionPago_fk"])); } set { this["albaranCliente_clicondicionPago_fk"] = value; } }
             public global::System.DateTime albaranCliente_falta { get { return ((global::System.DateTime)(this["albaranCliente_falta"])); } set { this["albaranCliente_falta"] = value; } }
             public global::System.DateTime albaranCliente_fmodifica { get { return ((global::System.DateTime)(this["albaranCliente_fmodifica"])); } set { this["albaranCliente_fmodifica"] = value; } }
