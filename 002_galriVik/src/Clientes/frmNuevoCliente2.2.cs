@@ -840,6 +840,7 @@ namespace galriVik.Clientes
             // The Validating handlers run after all values are set so the description labels match
             // the codes; the order of country, province and then locality follows the data
             // hierarchy.
+            eRP_CLIENTEBindingSource.ResetBindings(false);
             eRP_CLIENTE_BANCOBindingSource.ResetBindings(false);
 
             tCodPaisEnv_Validating(this, new CancelEventArgs());
