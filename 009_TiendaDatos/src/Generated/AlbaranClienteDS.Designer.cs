@@ -359,7 +359,7 @@ namespace TiendaDatos {
             public string albaranCliente_Periodo { get { return ((string)(this["albaranCliente_Periodo"])); } set { this["albaranCliente_Periodo"] = value; } }
             public string albaranCliente_CodCliente { get { return this.IsNull("albaranCliente_CodCliente") ? "" : ((string)(this["albaranCliente_CodCliente"])); } set { this["albaranCliente_CodCliente"] = value; } }
             public bool IsalbaranCliente_CodClienteNull() { return this.IsNull("albaranCliente_CodCliente"); }
-            public string albaranCliente_cligrupo_fk { get { return ((string)(this["albaranCliente_cligrupo_fk"])); } set { this["albaranCliente_cligrupo_fk"] = value; } }
+            public string albaranCliente_cligrupo_fk { get { return this.IsNull("albaranCliente_cligrupo_fk") ? null : ((string)(this["albaranCliente_cligrupo_fk"])); } set { this["albaranCliente_cligrupo_fk"] = value; } }
             public string albaranCliente_clinombre { get { return ((string)(this["albaranCliente_clinombre"])); } set { this["albaranCliente_clinombre"] = value; } }
             public bool IsalbaranCliente_clinombreNull() { return this.IsNull("albaranCliente_clinombre"); }
             public string albaranCliente_clirazonSocial { get { return ((string)(this["albaranCliente_clirazonSocial"])); } set { this["albaranCliente_clirazonSocial"] = value; } }
