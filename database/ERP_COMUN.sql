@@ -695,3 +695,7 @@ UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_cli_grupoiva] = '1', [empresa_prov_grup
 -- The product type flagged as "incomplete" (the supplier order card and frmGeneraPedidos read it under this spelling).
 ALTER TABLE [dbo].[ERP_TIPO_PRODUCTO] ADD [tipoProudcto_incompleto] bit NULL
 GO
+-- The voucher payment method: the till's payment (frmPagar2) looks up the company's voucher method to tell a voucher payment from others (issue 24).
+INSERT INTO [dbo].[ERP_FORMA_PAGO] ([fpago_descripcion], [recibo], [Efectivo], [Vale], [Tranferencia], [aplica_caja], [id_fpago_doc_caja], [Cod_FPago], [Nom_FPago], [Clave], [devolucion], [bizum], [pagare], [empresa_fk], [id_clave_cobro], [fpago_web])
+	VALUES (N'Vale', 0, 0, 1, 0, 1, 0, N'VAL', N'Vale', 0, 0, 0, 0, 1, 0, 0)
+GO
