@@ -699,3 +699,6 @@ GO
 INSERT INTO [dbo].[ERP_FORMA_PAGO] ([fpago_descripcion], [recibo], [Efectivo], [Vale], [Tranferencia], [aplica_caja], [id_fpago_doc_caja], [Cod_FPago], [Nom_FPago], [Clave], [devolucion], [bizum], [pagare], [empresa_fk], [id_clave_cobro], [fpago_web])
 	VALUES (N'Vale', 0, 0, 1, 0, 1, 0, N'VAL', N'Vale', 0, 0, 0, 0, 1, 0, 0)
 GO
+-- The company's cash-payment limit (Spain's 1,000 EUR): the till refuses a payment whose cash part goes over it, so a null limit (0) refused every cash sale (issue 24).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_limite_efectivo] = 1000 WHERE [empresa_limite_efectivo] IS NULL
+GO
