@@ -168,6 +168,29 @@ namespace galriVik.Tests
             Assert.Equal(DateTime.Today.AddDays(1), siguiente.detalleCaja_fApertura.Date);
         }
 
+        // Ventas > TPV, F5 on a cash sale whose customer carries a tax id: the customer card opens
+        // filled from the ticket's header (whose other-locality and group fields are empty).
+        [Fact]
+        public void A_cash_sale_with_tax_id_opens_the_customer_card_filled_from_the_ticket()
+        {
+            AlbaranClienteDS albaran = new AlbaranClienteDS();
+            AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE.NewERP_ALBARAN_CLIENTERow();
+            ClienteCN.InsertarDatosClienteAlbaran("1", cab);
+            albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
+
+            using (galriVik.Clientes.frmNuevoCliente2 f = new galriVik.Clientes.frmNuevoCliente2())
+            {
+                f.modo_nuevo = true;
+                f.desde_tpv = true;
+                f.AlbaranTpv = cab;
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+
+                Assert.Equal("Clientes contado", f.Controls.Find("Cliente_razonSocialTextBox", true)[0].Text);
+                Assert.Equal("00000000T", f.Controls.Find("Cliente_identificacionFiscalTextBox", true)[0].Text);
+            }
+        }
+
         // Ventas > Control de cajas (frmListadoCajas): the till's openings and closings as the list
         // loads them; the session the till opened is listed, not yet counted.
         [Fact]
