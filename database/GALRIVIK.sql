@@ -14294,3 +14294,8 @@ GO
 INSERT INTO [dbo].[ERP_ESCANDALLO] ([escandallo_fecha_alta], [escandallo_descripcion], [escandallo_codigo_producto], [escandallo_descripcion_producto], [escandallo_activo], [escandallo_costefijo_sino], [escandallo_costefijo_euros], [escandallo_pordefecto], [escandallo_unidadesproducidas], [escandallo_add_manoobra])
 VALUES (GETDATE(), N'Escandallo de ejemplo', N'0001', N'Producto de ejemplo', 1, 0, 0, 1, 1, 0)
 GO
+
+-- The seeded family is a main family: it names no parent (NULL, not 0), as the product card's
+-- family text (FamiliaCN.FamiliaToString) reads it.
+UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
+GO
