@@ -585,6 +585,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var s = SortInfo.Find(i => i.Column == c);
                 dc.HeaderCell.SortGlyphDirection = s == null ? System.Windows.Forms.SortOrder.None : s.SortOrder == ColumnSortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
             }
+            SyncFilterRow();
         }
 
         DataGridViewCell Cell(int rowHandle, GridColumn c)
