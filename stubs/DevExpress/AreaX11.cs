@@ -11,6 +11,9 @@ namespace DevExpress.XtraGrid.Views.Base
     public partial class ColumnView
     {
         Panel filterRow;
+        /// <summary>The grid whose events the view already raises: setting GridControl again (the
+        /// designer sets it from both sides) must not hand each click on twice.</summary>
+        GridControl eventsAttachedTo;
         readonly List<TextBox> filterBoxes = new List<TextBox>();
 
         /// <summary>Shows the auto filter row when the view asks for it, one box per shown column.</summary>

@@ -526,7 +526,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnHeaderMouseClick += OnHeaderClick;
             g.SelectionChanged -= OnGridSelection; g.SelectionChanged += OnGridSelection;
             g.DataError -= OnDataError; g.DataError += OnDataError;
-            AttachEvents(gc);
+            if (eventsAttachedTo != gc) { eventsAttachedTo = gc; AttachEvents(gc); }
             inited = true;
             SyncGrid();
         }
