@@ -14316,4 +14316,7 @@ VALUES (2, 2, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 GO
 INSERT INTO [dbo].[ERP_ESTADISTICAS_VENTAS] ([albaranCliente_Id], [albaranCliente_Num], [albaranCliente_Serie], [albaranCliente_Ejercicio], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [periodo], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_PorcIVA], [Beneficio], [AlbCliLinea_Cantidad], [AlbCliLinea_precioCosto], [AlbCliLinea_CuotaIva], [desc_producto], [desactivado], [Fecha])
 VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente contado', N'Cliente contado', 2, N'0001', 50, 21, 20, 1, 30, 10.5, N'Producto de ejemplo', 0, GETDATE())
+-- The seeded family is a main family: it names no parent (NULL, not 0), as the product card's
+-- family text (FamiliaCN.FamiliaToString) reads it.
+UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
