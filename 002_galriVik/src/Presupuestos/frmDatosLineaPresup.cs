@@ -113,6 +113,10 @@ namespace galriVik.Presupuestos
             _decimales = TiendaComun.EmpresaData.DECIMALES;
            
             InitializeComponent();
+            // The designer creates the expiry date's bindings with formatting on; Mono's Binding
+            // constructor drops that flag, so it is set again as .NET has it: an empty expiry date
+            // then leaves the picker as it is instead of throwing.
+            foreach (Binding b in presLinea_FechaCaducidadDateTimePicker.DataBindings) b.FormattingEnabled = true;
 
             sCodCliente = _cliente;
             starifa = _cod_tarifa;
