@@ -1681,7 +1681,7 @@ namespace TiendaNegocio
             linea["PresLinea_ProdcodFamilia"] = p.ProductoFamiliaFk ?? "";
             linea["PresLinea_Prodcaduca"] = p.ProductoCaduca.GetValueOrDefault();
             linea["PresLinea_Prodlote"] = p.ProductoLote.GetValueOrDefault();
-            linea["presLinea_TipoProducto"] = p.ProductoTipo ?? "";
+            linea["presLinea_TipoProducto"] = p.ProductoCodTipo ?? "";
             linea["PresLinea_ProdtallaColor"] = p.ProductoTallaColor.GetValueOrDefault();
             if (almacen != "") linea["PresLinea_CodAlmacen"] = almacen;
             if (!string.IsNullOrEmpty(sCodTarifa)) linea["PresLinea_CodTarifa"] = sCodTarifa;
