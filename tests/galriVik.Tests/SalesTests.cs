@@ -328,5 +328,32 @@ namespace galriVik.Tests
             l["AlbcliLinea_es_capitulo"] = capitulo;
             ds.ERP_ALBARAN_CLIENTE_LINEAS.Rows.Add(l);
         }
+
+        // The quote's "add line" card on a new line (empty expiry date): it opens, takes product
+        // 0001 typed in, and writes a date chosen on its expiry-date picker back to the line.
+        [Fact]
+        public void New_quote_line_card_takes_a_product_and_an_expiry_date()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea = ds.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
+            linea.PresLinea_presupuesto_fk = 0;
+            linea.PresLinea_CodAlmacen = "01";
+            linea.PresLinea_Modulo = true;
+            ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(linea);
+            using (galriVik.Presupuestos.frmDatosLineaPresup f = new galriVik.Presupuestos.frmDatosLineaPresup(linea, true, "1", "", TarifasCN.ModoTarifa.Ambas, 0m, false))
+            {
+                f.Show();
+                TextBox codigo = (TextBox)f.GetType().GetField("presLinea_CodArticuloTextBox", x).GetValue(f);
+                codigo.Text = "0001";
+                foreach (Binding b in codigo.DataBindings) b.WriteValue();
+                f.GetType().GetMethod("presLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
+                DateTimePicker caducidad = (DateTimePicker)f.GetType().GetField("presLinea_FechaCaducidadDateTimePicker", x).GetValue(f);
+                caducidad.Value = new DateTime(2027, 1, 31);
+                foreach (Binding b in caducidad.DataBindings) if (b.PropertyName == "Value") b.WriteValue();
+            }
+            Assert.Equal("0001", linea.PresLinea_CodArticulo);
+            Assert.Equal(new DateTime(2027, 1, 31), linea["PresLinea_FechaCaducidad"]);
+        }
     }
 }
