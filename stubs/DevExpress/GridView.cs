@@ -88,7 +88,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (src is DataSet ds && !string.IsNullOrEmpty(GridControl.DataMember)) src = ds.Tables[GridControl.DataMember];
                 else if (src is DataSet ds2 && ds2.Tables.Count > 0) src = ds2.Tables[0];
-                if (src is BindingSource bs) list = ChainedList(bs) ?? bs;
+                if (src is BindingSource bs) list = bs;
                 else list = ListBindingHelper.GetList(src, GridControl.DataMember == "" || src is DataTable ? null : GridControl.DataMember) as IList;
             }
             props = list is ITypedList tl ? tl.GetItemProperties(null) : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : list != null ? ListBindingHelper.GetListItemProperties(list) : null;

@@ -105,5 +105,40 @@ namespace galriVik.Tests
             Assert.Equal("0001", materiales[0].OrdenmaterialCodigoproducto);
             Assert.Equal(6m, materiales[0].OrdenmaterialCantidadprevista);
         }
+        // Producción > Producción > a new order for the recipe's product, executed
+        // (frmEjecutarOrdenProduccion): the form opens on it and its process grid hands back the
+        // order's processes, not the order.
+        [Fact]
+        public void Executing_an_order_opens_on_its_processes()
+        {
+            BusinessObjects.ErpEscandallo receta = new BusinessObjects.ErpEscandallo();
+            receta.AddNew();
+            receta.EscandalloDescripcion = "Receta a ejecutar";
+            receta.EscandalloCodigoProducto = "0001";
+            receta.EscandalloActivo = true;
+            receta.EscandalloUnidadesproducidas = 1;
+            receta.Save();
+            BusinessObjects.ErpOrdenProduccion orden = new BusinessObjects.ErpOrdenProduccion();
+            orden.AddNew();
+            orden.OrdenCodigoproducto = "0001";
+            orden.OrdenCantidad = 2;
+            orden.OrdenCantidadreal = 2;
+            orden.OrdenFecha = DateTime.Today;
+            orden.OrdenEstado = "PENDIENTE";
+            orden.OrdenFinalizada = false;
+            orden.OrdenIniciada = false;
+            orden.OrdenEscandalloid = receta.EscandalloId;
+            orden.OrdenAlmacendestino = "01";
+            orden.Save();
+            typeof(galriVik.Fabricacion.frmPropuestaFabricacion).GetMethod("GeneraFasesDeEscandallo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { orden, receta.EscandalloId.Value });
+
+            using (galriVik.Fabricacion.frmEjecutarOrdenProduccion f = new galriVik.Fabricacion.frmEjecutarOrdenProduccion(orden.OrdenId.Value))
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView procesos = (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField("gridView1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                for (int i = 0; i < procesos.RowCount; i++)
+                    Assert.IsType<BusinessObjects.ErpOrdenProduccionProceso>(procesos.GetRow(i));
+            }
+        }
     }
 }

@@ -141,7 +141,7 @@ namespace galriVik.Fabricacion
             // and orden stays null, so the binding and procesarOrden that follow run against a
             // null order.
             if (!coleccion.Query.Load()) Close(); else orden = coleccion[0];
-            erpOrdenProduccionCollectionBindingSource.DataSource = orden;
+            EnlazaOrden();
             erpOrdenProduccionCollectionBindingSource.ResetBindings(false);
             erpOrdenProduccionMaterialCollectionByOrdenmaterialFaseidBindingSource.ResetBindings(false);
             erpOrdenProduccionProcesoCollectionByOrdenprocesoFaseidBindingSource.ResetBindings(false);
@@ -160,7 +160,7 @@ namespace galriVik.Fabricacion
 
             coleccion.Query.Where(coleccion.Query.OrdenId == ordenid);
             if (!coleccion.Query.Load()) Close(); else orden = coleccion[0];
-            erpOrdenProduccionCollectionBindingSource.DataSource = orden;
+            EnlazaOrden();
             erpOrdenProduccionCollectionBindingSource.ResetBindings(false);
 
             BusinessObjects.ErpOrdenProduccionMaterialCollection elmec = new ErpOrdenProduccionMaterialCollection();//esto lo hice para que se borrara el error ERpOrden..., que cuando se desprogramaba la orden de fabricación (se borraban todas las fases) se loqueaba al ponerle almacen 0, ya que según la constraint no puede estar el almacen a 0.
@@ -180,6 +180,22 @@ namespace galriVik.Fabricacion
         }
 
         #endregion
+        /// <summary>
+        /// Puts the order on its binding source, with the process and material sources chained to
+        /// its collections. Mono drops a chained source's DataMember that the parent's design-time
+        /// type does not show, and the chained source then lists the order itself; they are chained
+        /// again once the parent holds the order, as .NET keeps them.
+        /// </summary>
+        void EnlazaOrden()
+        {
+            erpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenidBindingSource.DataSource = null;
+            erpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenidBindingSource.DataSource = null;
+            erpOrdenProduccionCollectionBindingSource.DataSource = orden;
+            erpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenidBindingSource.DataMember = "ErpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenid";
+            erpOrdenProduccionProcesoCollectionByOrdenprocesoOrdenidBindingSource.DataSource = erpOrdenProduccionCollectionBindingSource;
+            erpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenidBindingSource.DataMember = "ErpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenid";
+            erpOrdenProduccionMaterialCollectionByOrdenmaterialOrdenidBindingSource.DataSource = erpOrdenProduccionCollectionBindingSource;
+        }
         /// <summary>
         /// Replaced in the Load handler by the product looked up from the order's product code.
         /// </summary>
