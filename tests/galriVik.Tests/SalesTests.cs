@@ -336,12 +336,18 @@ namespace galriVik.Tests
         {
             const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
             PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = Ejercicio;
+            c["presupuesto_Serie"] = "A";
+            c["presupuesto_Fecha"] = DateTime.Today;
+            c["presupuesto_CodCliente"] = "1";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
             PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea = ds.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
-            linea.PresLinea_presupuesto_fk = 0;
+            linea.PresLinea_presupuesto_fk = c.presupuesto_Id;
             linea.PresLinea_CodAlmacen = "01";
-            linea.PresLinea_Modulo = true;
+            linea.PresLinea_Modulo = false;
             ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(linea);
-            using (galriVik.Presupuestos.frmDatosLineaPresup f = new galriVik.Presupuestos.frmDatosLineaPresup(linea, true, "1", "", TarifasCN.ModoTarifa.Ambas, 0m, false))
+            using (galriVik.Presupuestos.frmDatosLineaPresup f = new galriVik.Presupuestos.frmDatosLineaPresup(linea, false, "1", "1", TarifasCN.ModoTarifa.Ambas, 0m, false))
             {
                 f.Show();
                 TextBox codigo = (TextBox)f.GetType().GetField("presLinea_CodArticuloTextBox", x).GetValue(f);
@@ -349,6 +355,7 @@ namespace galriVik.Tests
                 foreach (Binding b in codigo.DataBindings) b.WriteValue();
                 f.GetType().GetMethod("presLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
                 DateTimePicker caducidad = (DateTimePicker)f.GetType().GetField("presLinea_FechaCaducidadDateTimePicker", x).GetValue(f);
+                Assert.NotEqual(IntPtr.Zero, caducidad.Handle);
                 caducidad.Value = new DateTime(2027, 1, 31);
                 foreach (Binding b in caducidad.DataBindings) if (b.PropertyName == "Value") b.WriteValue();
             }

@@ -118,6 +118,8 @@ namespace TiendaDatos {
             public bool IsPresLinea_PorcDtoNull() { return this.IsNull("PresLinea_PorcDto"); }
             public decimal PresLinea_PorcIVA { get { return ((decimal)(this["PresLinea_PorcIVA"])); } set { this["PresLinea_PorcIVA"] = value; } }
             public decimal PresLinea_Total { get { return ((decimal)(this["PresLinea_Total"])); } set { this["PresLinea_Total"] = value; } }
+            public global::System.DateTime PresLinea_FechaCaducidad { get { return ((global::System.DateTime)(this["PresLinea_FechaCaducidad"])); } set { this["PresLinea_FechaCaducidad"] = value; } }
+            public bool IsPresLinea_FechaCaducidadNull() { return this.IsNull("PresLinea_FechaCaducidad"); }
             public decimal PresLinea_DctoLineal { get { return ((decimal)(this["PresLinea_DctoLineal"])); } set { this["PresLinea_DctoLineal"] = value; } }
             public bool IsPresLinea_DctoLinealNull() { return this.IsNull("PresLinea_DctoLineal"); }
             public string PresLinea_ProdCaracteristica2Nombre { get { return ((string)(this["PresLinea_ProdCaracteristica2Nombre"])); } set { this["PresLinea_ProdCaracteristica2Nombre"] = value; } }
