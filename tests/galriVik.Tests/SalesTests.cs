@@ -371,5 +371,39 @@ namespace galriVik.Tests
             l["AlbcliLinea_es_capitulo"] = capitulo;
             ds.ERP_ALBARAN_CLIENTE_LINEAS.Rows.Add(l);
         }
+
+        // The quote's "add line" card on a new line (empty expiry date): it opens, takes product
+        // 0001 typed in, and writes a date chosen on its expiry-date picker back to the line.
+        [Fact]
+        public void New_quote_line_card_takes_a_product_and_an_expiry_date()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            PresupuestoDS ds = new PresupuestoDS();
+            PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
+            c["presupuesto_Ejercicio"] = Ejercicio;
+            c["presupuesto_Serie"] = "A";
+            c["presupuesto_Fecha"] = DateTime.Today;
+            c["presupuesto_CodCliente"] = "1";
+            ds.ERP_PRESUPUESTO.AddERP_PRESUPUESTORow(c);
+            PresupuestoDS.ERP_PRESUPUESTO_LINEASRow linea = ds.ERP_PRESUPUESTO_LINEAS.NewERP_PRESUPUESTO_LINEASRow();
+            linea.PresLinea_presupuesto_fk = c.presupuesto_Id;
+            linea.PresLinea_CodAlmacen = "01";
+            linea.PresLinea_Modulo = false;
+            ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(linea);
+            using (galriVik.Presupuestos.frmDatosLineaPresup f = new galriVik.Presupuestos.frmDatosLineaPresup(linea, false, "1", "1", TarifasCN.ModoTarifa.Ambas, 0m, false))
+            {
+                f.Show();
+                TextBox codigo = (TextBox)f.GetType().GetField("presLinea_CodArticuloTextBox", x).GetValue(f);
+                codigo.Text = "0001";
+                foreach (Binding b in codigo.DataBindings) b.WriteValue();
+                f.GetType().GetMethod("presLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
+                DateTimePicker caducidad = (DateTimePicker)f.GetType().GetField("presLinea_FechaCaducidadDateTimePicker", x).GetValue(f);
+                Assert.NotEqual(IntPtr.Zero, caducidad.Handle);
+                caducidad.Value = new DateTime(2027, 1, 31);
+                foreach (Binding b in caducidad.DataBindings) if (b.PropertyName == "Value") b.WriteValue();
+            }
+            Assert.Equal("0001", linea.PresLinea_CodArticulo);
+            Assert.Equal(new DateTime(2027, 1, 31), linea["PresLinea_FechaCaducidad"]);
+        }
     }
 }
