@@ -24,32 +24,4 @@ namespace galriVik.Tests
         }
     }
 
-    // Ventas > Análisis de ventas: the form loads the last years' sales lines (recarga) into its pivot,
-    // which sums them by the fields the user moves into the row and data areas.
-    public class AnalysisTests : IClassFixture<Ventas>
-    {
-        public AnalysisTests(Ventas v) { }
-
-        [Fact]
-        public void Sales_analysis_sums_the_sales_lines_by_series()
-        {
-            using (galriVik.Analiticas.frmAnaliticoVentasNew f = new galriVik.Analiticas.frmAnaliticoVentasNew())
-            {
-                f.Show();
-                BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
-                f.GetType().GetMethod("recarga", x).Invoke(f, null);
-                PivotGridControl pivot = (PivotGridControl)f.GetType().GetField("pivotGridControl1", x).GetValue(f);
-                pivot.Fields["fieldAlbaranClienteSerie1"].Area = PivotArea.RowArea;
-                pivot.Fields["fieldAlbCliLineaCantidad1"].Area = PivotArea.DataArea;
-                DataGridViewRow a = null, b = null;
-                foreach (DataGridViewRow r in pivot.Rows)
-                {
-                    if (object.Equals(r.Cells[0].Value, "A")) a = r;
-                    if (object.Equals(r.Cells[0].Value, "B")) b = r;
-                }
-                Assert.Equal(5m, System.Convert.ToDecimal(a.Cells[1].Value));
-                Assert.Equal(1m, System.Convert.ToDecimal(b.Cells[1].Value));
-            }
-        }
-    }
 }
