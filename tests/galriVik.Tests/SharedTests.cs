@@ -36,6 +36,30 @@ namespace galriVik.Tests
             Assert.False(ProvinciaCN.ExisteCodigo("47", out nombre));
         }
 
+        // Aplicación > Permisos > Visibilidad de columnas (frmVisivilidad): a column that the column selector
+        // recorded is marked as not selectable by the user, saved, and read back so by the grids' check.
+        [Fact]
+        public void Column_marked_not_selectable_is_saved()
+        {
+            TablasDS registro = new TablasDS();
+            TablasCN.nuevaTabla(registro, "ERP_ZONAS");
+            TablasCN.guardarTabla(registro);
+            TablasDS conTabla = new TablasDS();
+            TablasCN.obtenerTablas(conTabla);
+            TablasCN.nuevaColumna(conTabla, 0, "Descripción de zona", "zona_descripcion");
+            TablasCN.guardarTabla(conTabla);
+
+            TablasDS vista = new TablasDS();
+            TablasCN.obtenerColumnas(vista);
+            Assert.True(TablasCN.Columaconfigurable(vista, "zona_descripcion"));
+            TablasCN.obtenerColumaRow(vista, "zona_descripcion").columna_mostrar = false;
+            TablasCN.guardarTabla(vista);
+
+            TablasDS leido = new TablasDS();
+            TablasCN.obtenerColumnas(leido);
+            Assert.False(TablasCN.Columaconfigurable(leido, "zona_descripcion"));
+        }
+
         // Tablas Auxiliares > Bancos (frmListadoBancos / frmNuevoBanco): a new bank typed with its comment is
         // saved, its code is then taken, and its card loads it back with the comment.
         [Fact]
