@@ -14320,3 +14320,8 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+-- A mail template: the notice-type card (FrmTipoParte) selects the first template of its open and closed
+-- notice combos when it opens.
+INSERT INTO [dbo].[ERP_PLANTILLAS_MAIL] ([Descripcion], [Plantilla], [Aplica_app], [texto_enriquecido])
+VALUES (N'Aviso de parte', N'Parte de aviso', 0, 0)
+GO
