@@ -782,10 +782,12 @@ namespace galriVik.Productos
             this.simpleButton29.Name = "simpleButton29";
             panelControles.Controls.Add(this.simpleButton29);
             this.cmbvisibilidad.Name = "cmbvisibilidad";
+            this.cmbvisibilidad.Items.AddRange(new object[] { "Todos", "Catálogo", "Búsqueda", "Ninguno" });
             panelControles.Controls.Add(this.cmbvisibilidad);
             this.simpleButton30.Name = "simpleButton30";
             panelControles.Controls.Add(this.simpleButton30);
             this.cmbestado.Name = "cmbestado";
+            this.cmbestado.Items.AddRange(new object[] { "Nuevo", "Usado", "Reacondicionado" });
             panelControles.Controls.Add(this.cmbestado);
             this.simpleButton31.Name = "simpleButton31";
             panelControles.Controls.Add(this.simpleButton31);

@@ -273,6 +273,7 @@ namespace galriVik.Productos
             this.SuspendLayout();
             this.gridControl1.MainView = this.gridView1;
             this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.ShowAutoFilterRow = true;
             this.gridControl1.DataSource = this.bindingSource1;
             this.eRP_VISTA_PRODUCTOBindingNavigator.BindingSource = this.bindingSource1;
             this.gridView1.GridControl = this.gridControl1;

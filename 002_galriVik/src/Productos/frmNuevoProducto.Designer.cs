@@ -1955,8 +1955,10 @@ namespace galriVik.Productos
             this.checkBox2.Name = "checkBox2";
             panelControles.Controls.Add(this.checkBox2);
             this.cmbvisibilidad.Name = "cmbvisibilidad";
+            this.cmbvisibilidad.Items.AddRange(new object[] { "Todos", "Catálogo", "Búsqueda", "Ninguno" });
             panelControles.Controls.Add(this.cmbvisibilidad);
             this.cmbestado.Name = "cmbestado";
+            this.cmbestado.Items.AddRange(new object[] { "Nuevo", "Usado", "Reacondicionado" });
             panelControles.Controls.Add(this.cmbestado);
             this.chkalquiler.Name = "chkalquiler";
             panelControles.Controls.Add(this.chkalquiler);
