@@ -35,6 +35,8 @@ namespace DevExpress.XtraEditors
                         Type t = a.DesiredType == null ? null : Nullable.GetUnderlyingType(a.DesiredType);
                         if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
                             a.Value = Convert.ChangeType(a.Value, t);
+                        else if (a.Value is string txt && (t ?? a.DesiredType) == typeof(decimal) && decimal.TryParse(txt, System.Globalization.NumberStyles.Any, null, out decimal importe))
+                            a.Value = importe; // .NET parses a number's text with NumberStyles.Any ("1,50 €"), Mono's with Number only
                     };
                 }
                 ComoEnNet(c);
