@@ -702,3 +702,6 @@ GO
 -- The company's cash-payment limit (Spain's 1,000 EUR): the till refuses a payment whose cash part goes over it, so a null limit (0) refused every cash sale (issue 24).
 UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_limite_efectivo] = 1000 WHERE [empresa_limite_efectivo] IS NULL
 GO
+-- Product type M, the one a new product, a variant or a product taken from a budget gets (frmNuevoProducto): the card refuses an unknown type (issue 19).
+INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nombre], [tipoProducto_Observacion], [tipoProducto_controlaStock]) VALUES (N'M', N'Mercancía', N'', 1)
+GO
