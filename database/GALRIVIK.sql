@@ -14320,3 +14320,25 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+GO
+
+-- The staff member of the seeded user (dependiente 1), the CRM states and types with their colours, and two
+-- CRM appointments he carries out, which the CRM appointments list (CRM > Administración de Citas CRM,
+-- frmlistadoActividades) lists and its planning (frmplanningcrm) draws.
+INSERT INTO [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] ([Codigo], [Nombre], [Emp_Es_Dependiente], [Emp_Es_Usuario], [es_supervisor], [es_responsable_area_trabajo])
+VALUES (1, N'Administrador', 1, 1, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (1, N'Pendiente', -989556, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (2, N'Realizada', -7278960, 0, 1)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (1, N'Visita', 1, -7876870)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (2, N'Llamada', 1, -23296)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Visita comercial', N'Presentar el catálogo', DATEADD(hour, 24, GETDATE()), DATEADD(hour, 26, GETDATE()), 1, 1, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Llamada de seguimiento', N'Confirmar el pedido', DATEADD(hour, 72, GETDATE()), DATEADD(hour, 73, GETDATE()), 2, 2, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO

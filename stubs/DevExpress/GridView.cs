@@ -130,6 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (building) return;
             if (e.ListChangedType == ListChangedType.ItemChanged) { GridControl?.Grid.Invalidate(); UpdateSummaries(); return; }
+            if (e.ListChangedType == ListChangedType.Reset && list is ITypedList tl) props = tl.GetItemProperties(null); // a reload may bring other columns
             RefreshData();
         }
 

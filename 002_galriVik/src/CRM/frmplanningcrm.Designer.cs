@@ -280,6 +280,7 @@ namespace galriVik.CRM
             this.cmbvista.Name = "cmbvista";
             this.cmbvista.Size = new System.Drawing.Size(121, 21);
             this.cmbvista.TabIndex = 55;
+            this.cmbvista.SelectedIndexChanged += new System.EventHandler(this.cmbvista_SelectedIndexChanged);
             // 
             // panel4
             // 
