@@ -423,7 +423,7 @@ namespace galriVik.Agenda
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox edtdesc;
-        private System.Windows.Forms.BindingSource bindingSource1;
+        protected System.Windows.Forms.BindingSource bindingSource1;
         private DevExpress.XtraGrid.Columns.GridColumn colId;
         private DevExpress.XtraGrid.Columns.GridColumn colCodigo;
         private DevExpress.XtraGrid.Columns.GridColumn colDescripcion;
@@ -441,8 +441,8 @@ namespace galriVik.Agenda
         private System.Windows.Forms.ToolStripButton btnacepta;
         private System.Windows.Forms.ToolStripButton btncancela;
         private System.Windows.Forms.CheckBox chkfinal;
-        private System.Windows.Forms.Label label5;
+        protected System.Windows.Forms.Label label5;
         private BusinessObjects.ErpAgendaEstadosCollection erpAgendaEstadosCollection1;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinal;
+        protected DevExpress.XtraGrid.Columns.GridColumn colFinal;
     }
 }

@@ -7,6 +7,7 @@ using BusinessObjects;
 
 using galriVik.Genericas;
 using DevExpress.XtraBars;
+using EntitySpaces.Core;
 using EntitySpaces.Interfaces;
 
 
@@ -16,9 +17,40 @@ namespace galriVik.Agenda
     {
         private Boolean Inserta;
 
+        // The rows the form edits and the column its last check box (chkfinal) shows: the agenda states and
+        // their "final" flag, which only one state may hold; frmlabelsagenda hands in the agenda labels and
+        // their "Asig_destino" flag, and its own messages.
+        protected esEntityCollection coleccion;
+        protected string columnaMarca = ErpAgendaEstadosMetadata.ColumnNames.Final;
+        protected bool marcaUnica = true;
+        protected string msgEliminar = "¿Desea eliminar el estado?";
+        protected string msgPosicion = "Ya hay otro estado con la mismo posición, no pueden existir dos posiciones iguales";
+        protected string msgDefecto = "No puede haber dos estados marcados por defecto";
+
         public frmestadosagenda()
         {
             InitializeComponent();
+            coleccion = erpAgendaEstadosCollection1;
+        }
+
+        /// <summary>A new, empty collection of the edited table, for the checks before a save.</summary>
+        protected virtual esEntityCollection NuevaColeccion()
+        {
+            return new ErpAgendaEstadosCollection();
+        }
+
+        /// <summary>A new row added to the edited collection.</summary>
+        protected virtual esEntity NuevaFila()
+        {
+            return erpAgendaEstadosCollection1.AddNew();
+        }
+
+        /// <summary>True when the table holds a row, other than the one whose Id is idActual, with valor in columna.</summary>
+        private bool Existe(string columna, esSystemType tipo, object valor, int idActual)
+        {
+            esDynamicQuery q = NuevaColeccion().es.Query;
+            q.Where(new esQueryItem(q, columna, tipo) == valor & new esQueryItem(q, ErpAgendaEstadosMetadata.ColumnNames.Id, esSystemType.Int32) != idActual);
+            return q.Load();
         }
 
         private void panel3_Paint(object sender, PaintEventArgs e)
@@ -59,9 +91,10 @@ namespace galriVik.Agenda
             Funciones_Estandar.Habilita_Controles_Contenedor(panel3.Controls, false, "255");
 
             // Rows are listed by position in ascending order.
-            erpAgendaEstadosCollection1.Query.OrderBy(erpAgendaEstadosCollection1.Query.Codigo.Ascending);
+            esDynamicQuery q = coleccion.es.Query;
+            q.OrderBy(new esQueryItem(q, ErpAgendaEstadosMetadata.ColumnNames.Codigo, esSystemType.Int32).Ascending);
 
-            erpAgendaEstadosCollection1.Query.Load();
+            q.Load();
         }
 
         private void btnentrada_Click(object sender, System.EventArgs e)
@@ -98,22 +131,22 @@ namespace galriVik.Agenda
         private void btnmodifica_Click(object sender, System.EventArgs e)
         {
             // With no rows there is no focused row to read, so the operation is refused.
-            if (erpAgendaEstadosCollection1.Count > 0)
+            if (coleccion.Count > 0)
             {
                 gridControl1.Enabled = false;
                 Funciones_Estandar.Habilita_Controles_Contenedor(panel3.Controls, true, "255");
 
                 // The form's fields are filled from this row. Accept later writes back to the same
                 // object.
-                ErpAgendaEstados Agenda = (ErpAgendaEstados)this.gridView1.GetFocusedRow();
+                esEntity Agenda = (esEntity)this.gridView1.GetFocusedRow();
 
                 Inserta = false;
 
-                edtcod.Value = Agenda.Codigo.Value;
-                edtdesc.Text = Agenda.Descripcion;
-                edtcolor.Color = Color.FromArgb(Agenda.Color.Value);
-                chkdefecto.Checked = Agenda.Defecto.Value;
-                chkfinal.Checked = Agenda.Final.Value;
+                edtcod.Value = Convert.ToInt32(Agenda.GetColumn(ErpAgendaEstadosMetadata.ColumnNames.Codigo));
+                edtdesc.Text = Agenda.GetColumn(ErpAgendaEstadosMetadata.ColumnNames.Descripcion) as string;
+                edtcolor.Color = Color.FromArgb(Convert.ToInt32(Agenda.GetColumn(ErpAgendaEstadosMetadata.ColumnNames.Color)));
+                chkdefecto.Checked = Convert.ToBoolean(Agenda.GetColumn(ErpAgendaEstadosMetadata.ColumnNames.Defecto));
+                chkfinal.Checked = !(Agenda.GetColumn(columnaMarca) is DBNull) && Convert.ToBoolean(Agenda.GetColumn(columnaMarca));
 
                 Habilita_Botonera_Aceptar_Cancelar(true);
             }
@@ -125,17 +158,17 @@ namespace galriVik.Agenda
 
         private void btneliminar_Click(object sender, System.EventArgs e)
         {
-            if (erpAgendaEstadosCollection1.Count > 0)
+            if (coleccion.Count > 0)
             {
-                if (MessageBox.Show("¿Desea eliminar el estado?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (MessageBox.Show(msgEliminar, "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     try
                     {
-                        ErpAgendaEstados Rete = (ErpAgendaEstados)this.gridView1.GetFocusedRow();
+                        esEntity Rete = (esEntity)this.gridView1.GetFocusedRow();
                         // The row is only marked here. It is removed from the database by the Save
                         // on the next line.
                         Rete.MarkAsDeleted();
-                        erpAgendaEstadosCollection1.Save();
+                        coleccion.Save();
                         MessageBox.Show("Se ha eliminado la retención correctamente");
                         limpia();
                     }
@@ -153,14 +186,15 @@ namespace galriVik.Agenda
 
         private void btnacepta_Click(object sender, System.EventArgs e)
         {
-            ErpAgendaEstados Agenda = null;
-            ErpAgendaEstadosCollection Agendas=new ErpAgendaEstadosCollection();
+            esEntity Agenda = null;
+            int id = -1;
 
             // In edit mode the target is the grid's focused row. The grid is disabled while
             // editing, so that row cannot change before this point.
             if (!Inserta)
             {
-                Agenda = (ErpAgendaEstados)this.gridView1.GetFocusedRow();
+                Agenda = (esEntity)this.gridView1.GetFocusedRow();
+                id = Convert.ToInt32(Agenda.GetColumn(ErpAgendaEstadosMetadata.ColumnNames.Id));
             }
 
             if (edtdesc.Text.Trim() == "")
@@ -170,77 +204,29 @@ namespace galriVik.Agenda
                 return;
             }
 
-            if (!Inserta)
+            // Excludes the row being edited (id), so it does not clash with its own position; a new
+            // row has no Id yet (-1), so any existing row with the same position counts as a clash.
+            if (Existe(ErpAgendaEstadosMetadata.ColumnNames.Codigo, esSystemType.Int32, (int)edtcod.Value, id))
             {
-                // Excludes the row being edited, so it does not clash with its own position.
-                Agendas.Query.Where(Agendas.Query.Codigo == (int)edtcod.Value & Agendas.Query.Id != Agenda.Id.Value);
+                MessageBox.Show(msgPosicion);
+                return;
+            }
 
-                if (Agendas.Query.Load())
+            if (chkdefecto.Checked)
+            { // Verificar si no hay otro en defecto diferente al actual ...
+                if (Existe(ErpAgendaEstadosMetadata.ColumnNames.Defecto, esSystemType.Boolean, chkdefecto.Checked, id))
                 {
-                    MessageBox.Show("Ya hay otro estado con la mismo posición, no pueden existir dos posiciones iguales");
+                    MessageBox.Show(msgDefecto);
                     return;
-                }
-
-                if (chkdefecto.Checked)
-                { // Verificar si no hay otro en defecto diferente al actual ...
-                    // The same collection is reused for every check, so the previous Where must be
-                    // cleared before adding the next one.
-                    Agendas.QueryReset();
-                    Agendas.Query.Where(Agendas.Query.Defecto == chkdefecto.Checked & Agendas.Query.Id != Agenda.Id.Value);
-
-                    if (Agendas.Query.Load())
-                    {
-                        MessageBox.Show("No puede haber dos estados marcados por defecto");
-                        return;
-                    }
-                }
-
-                if (chkfinal.Checked)
-                { // Verificar si no hay otro en final diferente al actual ...
-                    Agendas.QueryReset();
-                    Agendas.Query.Where(Agendas.Query.Final == chkfinal.Checked & Agendas.Query.Id != Agenda.Id.Value);
-
-                    if (Agendas.Query.Load())
-                    {
-                        MessageBox.Show("No puede haber dos estados marcados como finales");
-                        return;
-                    }
                 }
             }
-            else
-            {
-                // A new row has no Id yet, so any existing row with the same position counts as a
-                // clash.
-                Agendas.Query.Where(Agendas.Query.Codigo == (int)edtcod.Value);
 
-                if (Agendas.Query.Load())
+            if (chkfinal.Checked && marcaUnica)
+            { // Verificar si no hay otro en final diferente al actual ...
+                if (Existe(columnaMarca, esSystemType.Boolean, chkfinal.Checked, id))
                 {
-                    MessageBox.Show("Ya hay otro estado con la mismo posición, no pueden existir dos posiciones iguales");
+                    MessageBox.Show("No puede haber dos estados marcados como finales");
                     return;
-                }
-
-                if (chkdefecto.Checked)
-                { // Verificar si no hay otro en defecto ...
-                    Agendas.QueryReset();
-                    Agendas.Query.Where(Agendas.Query.Defecto == chkdefecto.Checked);
-
-                    if (Agendas.Query.Load())
-                    {
-                        MessageBox.Show("No puede haber dos estados marcados por defecto");
-                        return;
-                    }
-                }
-
-                if (chkfinal.Checked)
-                { // Verificar si no hay otro en final ...
-                    Agendas.QueryReset();
-                    Agendas.Query.Where(Agendas.Query.Final == chkfinal.Checked);
-
-                    if (Agendas.Query.Load())
-                    {
-                        MessageBox.Show("No puede haber dos estados marcados como finales");
-                        return;
-                    }
                 }
             }
 
@@ -248,18 +234,18 @@ namespace galriVik.Agenda
             // input that is rejected leaves no row behind.
             if (Inserta)
             {
-                Agenda = erpAgendaEstadosCollection1.AddNew();
+                Agenda = NuevaFila();
             }
 
             // The editor controls are copied into the entity, and Save writes the changes of the
             // whole collection in one call.
-            Agenda.Codigo = (Int32)edtcod.Value;
-            Agenda.Descripcion = edtdesc.Text;
-            Agenda.Color = edtcolor.Color.ToArgb();
-            Agenda.Defecto = chkdefecto.Checked;
-            Agenda.Final = chkfinal.Checked;
+            Agenda.SetColumn(ErpAgendaEstadosMetadata.ColumnNames.Codigo, (Int32)edtcod.Value);
+            Agenda.SetColumn(ErpAgendaEstadosMetadata.ColumnNames.Descripcion, edtdesc.Text);
+            Agenda.SetColumn(ErpAgendaEstadosMetadata.ColumnNames.Color, edtcolor.Color.ToArgb());
+            Agenda.SetColumn(ErpAgendaEstadosMetadata.ColumnNames.Defecto, chkdefecto.Checked);
+            Agenda.SetColumn(columnaMarca, chkfinal.Checked);
 
-            erpAgendaEstadosCollection1.Save();
+            coleccion.Save();
 
             // Refreshes the grid so the saved values and the new row appear.
             bindingSource1.ResetBindings(false);
