@@ -14342,3 +14342,8 @@ GO
 INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
 VALUES (N'Llamada de seguimiento', N'Confirmar el pedido', DATEADD(hour, 72, GETDATE()), DATEADD(hour, 73, GETDATE()), 2, 2, 1, N'R', 1, 1, GETDATE(), 1, 0)
 GO
+
+-- The seeded supplier has no company bank, representative's id type or associated third party (NULL, not 0),
+-- as the supplier card (frmNuevoProveedor) reads and saves them: 0 names a bank and an id type that do not exist.
+UPDATE [dbo].[ERP_PROVEEDOR] SET [proveedorBancoEmpresaFk] = NULL, [proveedor_tipoIndentificacion_Representante] = NULL, [proveedor_tercero] = NULL WHERE [proveedor_codigo] = N'1'
+GO
