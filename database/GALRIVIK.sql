@@ -14347,3 +14347,11 @@ GO
 -- as the supplier card (frmNuevoProveedor) reads and saves them: 0 names a bank and an id type that do not exist.
 UPDATE [dbo].[ERP_PROVEEDOR] SET [proveedorBancoEmpresaFk] = NULL, [proveedor_tipoIndentificacion_Representante] = NULL, [proveedor_tercero] = NULL WHERE [proveedor_codigo] = N'1'
 GO
+
+-- A department and its budget for this year, which the budget (Gestión Departamental > Contabilidad
+-- Presupuestaria, FrmPresupuestaria) lists and the departmental control and its chart (FrmEstadisticasDepartamento) compare.
+INSERT INTO [dbo].[ERP_DEPARTAMENTOS] ([Codigo], [Nombre]) VALUES (N'01', N'General')
+GO
+INSERT INTO [dbo].[ERP_PRESUPUESTARIA] ([id_departamento], [coste_dep], [ingreso_dep], [coste_subdep], [ingreso_subdep], [coste_total], [ingreso_total], [ejercicio], [porc_costo], [porc_ingreso])
+VALUES (1, 12000, 20000, 0, 0, 12000, 20000, YEAR(GETDATE()), 100, 100)
+GO
