@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -136,6 +137,60 @@ namespace galriVik.Tests
             }
 
             Assert.Equal("42", TiendaComun.Funciones.NuevoCodigoEntidad("ERP_CLIENTE", "cliente_codigo"));
+        }
+    }
+}
+
+namespace galriVik.Tests
+{
+    // Gestión Departamental > Contabilidad Presupuestaria and Resumen Gráfico: a budget line added in the
+    // budget form is saved when it closes, and the chart draws each department's control with its budget.
+    public class DepartmentsTests : IClassFixture<Ventas>
+    {
+        public DepartmentsTests(Ventas v) { }
+
+        [Fact]
+        public void Budget_form_saves_a_new_line_of_the_work_year_when_it_closes()
+        {
+            galriVik.Departamentos.FrmPresupuestaria f = new galriVik.Departamentos.FrmPresupuestaria();
+            try
+            {
+                System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                BusinessObjects.ErpPresupuestariaCollection lineas = (BusinessObjects.ErpPresupuestariaCollection)f.GetType().GetField("presupuestos", x).GetValue(f);
+                Assert.Contains(lineas, l => l.IdDepartamento == 1 && l.CosteTotal == 12000m);
+                f.Show();
+                System.Windows.Forms.ToolStrip barra = f.Controls.OfType<System.Windows.Forms.ToolStrip>().First();
+                barra.Items[0].PerformClick();
+                BusinessObjects.ErpPresupuestaria nueva = lineas[lineas.Count - 1];
+                nueva.IdDepartamento = 1;
+                nueva.CosteTotal = 700m;
+                f.Close();
+            }
+            finally { f.Dispose(); }
+
+            BusinessObjects.ErpPresupuestariaCollection guardadas = new BusinessObjects.ErpPresupuestariaCollection();
+            guardadas.Query.Where(guardadas.Query.CosteTotal == 700m);
+            Assert.True(guardadas.Query.Load());
+            Assert.Equal(DateTime.Today.Year, guardadas[0].Ejercicio);
+        }
+
+        [Fact]
+        public void Departmental_chart_draws_each_department_with_its_budgeted_cost()
+        {
+            BusinessObjects.ErpPresupuestariaCollection lineas = new BusinessObjects.ErpPresupuestariaCollection();
+            lineas.Query.Where(lineas.Query.IdDepartamento == 1 & lineas.Query.Ejercicio == DateTime.Today.Year);
+            lineas.Query.Load();
+            decimal previsto = lineas.Sum(l => l.CosteTotal.GetValueOrDefault());
+
+            galriVik.Departamentos.FrmEstadisticasDepartamento f = new galriVik.Departamentos.FrmEstadisticasDepartamento();
+            try
+            {
+                System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                BusinessObjects.ErpControlDepartamentalCollection control = (BusinessObjects.ErpControlDepartamentalCollection)f.GetType().GetField("control", x).GetValue(f);
+                BusinessObjects.ErpControlDepartamental general = control.Single(c => c.ControdepartamentalNombre == "General");
+                Assert.Equal(previsto, general.ControldepartamentalCostesPresupuestados);
+            }
+            finally { f.Dispose(); }
         }
     }
 }
