@@ -14325,3 +14325,37 @@ GO
 INSERT INTO [dbo].[ERP_PLANTILLAS_MAIL] ([Descripcion], [Plantilla], [Aplica_app], [texto_enriquecido])
 VALUES (N'Aviso de parte', N'Parte de aviso', 0, 0)
 GO
+
+-- The staff member of the seeded user (dependiente 1), the CRM states and types with their colours, and two
+-- CRM appointments he carries out, which the CRM appointments list (CRM > Administración de Citas CRM,
+-- frmlistadoActividades) lists and its planning (frmplanningcrm) draws.
+INSERT INTO [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] ([Codigo], [Nombre], [Emp_Es_Dependiente], [Emp_Es_Usuario], [es_supervisor], [es_responsable_area_trabajo])
+VALUES (1, N'Administrador', 1, 1, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (1, N'Pendiente', -989556, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (2, N'Realizada', -7278960, 0, 1)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (1, N'Visita', 1, -7876870)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (2, N'Llamada', 1, -23296)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Visita comercial', N'Presentar el catálogo', DATEADD(hour, 24, GETDATE()), DATEADD(hour, 26, GETDATE()), 1, 1, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Llamada de seguimiento', N'Confirmar el pedido', DATEADD(hour, 72, GETDATE()), DATEADD(hour, 73, GETDATE()), 2, 2, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO
+
+-- The seeded supplier has no company bank, representative's id type or associated third party (NULL, not 0),
+-- as the supplier card (frmNuevoProveedor) reads and saves them: 0 names a bank and an id type that do not exist.
+UPDATE [dbo].[ERP_PROVEEDOR] SET [proveedorBancoEmpresaFk] = NULL, [proveedor_tipoIndentificacion_Representante] = NULL, [proveedor_tercero] = NULL WHERE [proveedor_codigo] = N'1'
+GO
+
+-- A department and its budget for this year, which the budget (Gestión Departamental > Contabilidad
+-- Presupuestaria, FrmPresupuestaria) lists and the departmental control and its chart (FrmEstadisticasDepartamento) compare.
+INSERT INTO [dbo].[ERP_DEPARTAMENTOS] ([Codigo], [Nombre]) VALUES (N'01', N'General')
+GO
+INSERT INTO [dbo].[ERP_PRESUPUESTARIA] ([id_departamento], [coste_dep], [ingreso_dep], [coste_subdep], [ingreso_subdep], [coste_total], [ingreso_total], [ejercicio], [porc_costo], [porc_ingreso])
+VALUES (1, 12000, 20000, 0, 0, 12000, 20000, YEAR(GETDATE()), 100, 100)
+GO
