@@ -14320,3 +14320,24 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+GO
+
+-- A pending customer order of this year with one line (Ventas > Pedidos lists it; its "Servir"
+-- card, frmDatosPedidoServir, shows the line in its grid) and a delivery note with one line
+-- (Ventas > Albaranes); the series' counters stand at the numbers these take.
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE] ([pedidoCliente_Num], [pedidoCliente_Fecha], [pedidoCliente_Serie], [pedidoCliente_FCreacion], [pedidoCliente_Activo], [pedidoCliente_BaseImp], [pedidoCliente_IVA], [pedidoCliente_Importe], [pedidoCliente_Ejercicio], [pedidoCliente_Periodo], [pedidoCliente_CodCliente], [pedidoCliente_clinombre], [pedidoCliente_clirazonSocial], [pedidoCliente_cliidentificacionFiscal], [pedidoCliente_clicalleEnv], [pedidoCliente_clilocalidadEnv], [pedidoCliente_cliprovEnvio], [pedidoCliente_clipaisEnvio], [pedidoCliente_clicodPostalEnvio], [pedidoCliente_userAlta], [pedidoCliente_cliaplicaRE], [pedidoCliente_estado_fk], [pedidoCliente_estado_desc], [pedidoCliente_albaranSinValorar], [pedidoCliente_envioPorAgencia], [pedidocliente_preparado])
+VALUES (1, GETDATE(), N'A', GETDATE(), 1, 20, 4.2, 24.2, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'1', N'Clientes contado', N'Clientes contado', N'00000000T', N'Calle Mayor 1', N'28079', N'28', 6, N'28001', N'admin', 0, 1, N'Pendiente', 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE_LINEAS] ([PedCliLinea_pedido_fk], [PedCliLinea_CodArticulo], [PedCliLinea_Precio], [PedCliLinea_Cantidad], [PedCliLinea_PorcDto], [PedCliLinea_PorcIVA], [PedCliLinea_Total], [PedCliLinea_DctoLineal], [PedCliLinea_CodAlmacen], [PedCliLinea_orden], [PedCliLinea_prodDescripcion], [PedCliLinea_CuotaIva], [PedCliLinea_CuotaIvaTotal], [PedCliLinea_PrecioIva], [PedCliLinea_TotalIva], [PedCliLinea_PdteRecibir], [PedCliLinea_Recibido], [pedCliLinea_servido])
+VALUES (1, N'0001', 10, 2, 0, 21, 20, 0, N'01', 1, N'Producto de ejemplo', 2.1, 4.2, 12.1, 24.2, 2, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ALBARAN_CLIENTE] ([albaranCliente_Num], [albaranCliente_Fecha], [albaranCliente_Serie], [albaranCliente_BaseImp], [albaranCliente_IVA], [albaranCliente_Importe], [albaranCliente_Ejercicio], [albaranCliente_Periodo], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [albaranCliente_cliidentificacionFiscal], [albaranCliente_traspasado])
+VALUES (1, GETDATE(), N'A', 30, 6.3, 36.3, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'1', N'Clientes contado', N'Clientes contado', N'00000000T', 0)
+GO
+INSERT INTO [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] ([AlbCliLinea_albaran_fk], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_Cantidad], [AlbCliLinea_PorcDto], [AlbCliLinea_PorcIVA], [AlbCliLinea_Total], [AlbCliLinea_CodAlmacen], [AlbCliLinea_prodDescripcion])
+VALUES (1, N'0001', 10, 3, 0, 21, 30, N'01', N'Producto de ejemplo')
+GO
+INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocum_ejercicio], [contdocum_numero]) VALUES (7, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), 1)
+GO
+INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocum_ejercicio], [contdocum_numero]) VALUES (0, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), 1)
+GO

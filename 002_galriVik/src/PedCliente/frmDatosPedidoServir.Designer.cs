@@ -332,6 +332,25 @@ namespace galriVik.PedCliente
             this.colPedCliLinea_PdteRecibir.Visible = true;
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.ViewCollection.Add(this.gridView1);
+            // The lines' band: the line's product, store and quantities, the quantity to serve
+            // (Servir, typed in), its Validar button, the stock light and the stock and reserved
+            // quantities the form fills; the line's other fields stay hidden.
+            Infragistics.Win.UltraWinGrid.UltraGridBand bandLineas = new Infragistics.Win.UltraWinGrid.UltraGridBand("ERP_PEDIDO_CLIENTE_LINEAS", -1);
+            string[] claves = { "PedCliLinea_CodArticulo", "PedCliLinea_prodDescripcion", "PedCliLinea_CodAlmacen", "PedCliLinea_Cantidad", "PedCliLinea_PdteRecibir", "PedCliLinea_Recibido", "Servir", "PedCliLinea_Precio", "PedCliLinea_PorcDto", "PedCliLinea_Total", "PedCliLinea_PrecioIva", "PedCliLinea_TotalIva", "PedCliLinea_PorcIVA", "PedCliLinea_DctoLineal", "Validar", "HayStock", "StockDis", "Reservado" };
+            string[] titulos = { "Artículo", "Descripción", "Almacén", "Cantidad", "Pendiente", "Servido", "Servir", "Precio", "% Dto.", "Total", "Precio IVA", "Total IVA", "% IVA", "Dto. Lineal", "Validar", "Stock", "Stock Disp.", "Reservado" };
+            object[] columnas = new object[claves.Length];
+            for (int i = 0; i < claves.Length; i++)
+            {
+                Infragistics.Win.UltraWinGrid.UltraGridColumn columna = new Infragistics.Win.UltraWinGrid.UltraGridColumn(claves[i]);
+                columna.Header.Caption = titulos[i];
+                columna.Header.VisiblePosition = i;
+                columna.CellActivation = claves[i] == "Servir" ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+                if (claves[i] == "Validar" || claves[i] == "HayStock") columna.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
+                columnas[i] = columna;
+            }
+            bandLineas.Columns.AddRange(columnas);
+            this.ugLineas.DisplayLayout.BandsSerializer.Add(bandLineas);
+            this.ugLineas.DisplayLayout.NewColumnLoadStyle = Infragistics.Win.UltraWinGrid.NewColumnLoadStyle.Hide;
             this.ugLineas.DataSource = this.eRP_PEDIDO_CLIENTE_LINEASBindingSource;
             this.gridControl1.DataSource = this.eRP_PEDIDO_CLIENTE_LINEASBindingSource;
             this.base_imponible.DataPropertyName = "base_imponible";

@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridRow
     {
         internal readonly UltraGrid Grid;
-        internal readonly DataGridViewRow GridRow;
+        internal DataGridViewRow GridRow;
         readonly Dictionary<string, UltraGridCell> cells = new Dictionary<string, UltraGridCell>(StringComparer.OrdinalIgnoreCase);
         readonly AppearanceHolder appearance;
         internal UltraGridRow(UltraGrid grid, DataGridViewRow row)
@@ -34,6 +34,15 @@ namespace Infragistics.Win.UltraWinGrid
         public void Activate() { Grid.ActiveRow = this; }
         public void Delete() { if (!GridRow.IsNewRow) Grid.Rows.RemoveRow(this); }
         public void Refresh() { if (GridRow.Index >= 0 && Grid.IsHandleCreated) Grid.InvalidateRow(GridRow.Index); }
+
+        /// <summary>Stands on the row the DataGridView made anew for the same data item: the unbound cells'
+        /// values and the appearances go onto it.</summary>
+        internal void MoveTo(DataGridViewRow row)
+        {
+            GridRow = row;
+            appearance.ValueOrNull?.ApplyTo(GridRow.DefaultCellStyle);
+            foreach (UltraGridCell c in cells.Values) c.Restore();
+        }
 
         internal UltraGridCell Cell(UltraGridColumn column)
         {
@@ -67,11 +76,30 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; }
         internal DataGridViewCell GridCell => Column.GridColumn == null ? null : Row.GridRow.Cells[Column.GridColumn.Index];
 
-        /// <summary>The cell's value, read from and written to the bound data.</summary>
+        // the value of a cell of an unbound column, which the DataGridView does not keep when it makes its rows anew
+        object kept; bool isKept;
+        bool Unbound => Column.GridColumn != null && string.IsNullOrEmpty(Column.GridColumn.DataPropertyName);
+
+        /// <summary>The cell's value, read from and written to the bound data (kept with the row in an unbound column).</summary>
         public object Value
         {
-            get { return GridCell?.Value; }
-            set { DataGridViewCell c = GridCell; if (c != null) c.Value = value ?? DBNull.Value; }
+            get { return Unbound && isKept ? kept : GridCell?.Value; }
+            set
+            {
+                if (Unbound) { kept = value; isKept = true; }
+                DataGridViewCell c = GridCell; if (c != null) c.Value = value ?? DBNull.Value;
+            }
+        }
+
+        /// <summary>Keeps a value typed in a cell of an unbound column.</summary>
+        internal void Keep() { if (Unbound && GridCell != null) { kept = GridCell.Value; isKept = true; } }
+
+        internal void Restore()
+        {
+            DataGridViewCell c = GridCell;
+            if (c == null) return;
+            if (Unbound && isKept) c.Value = kept ?? DBNull.Value;
+            appearance.ValueOrNull?.ApplyTo(c.Style);
         }
         public string Text => GridCell?.FormattedValue?.ToString() ?? "";
         public object OriginalValue => Value;
