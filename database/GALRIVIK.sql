@@ -14341,3 +14341,22 @@ INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocu
 GO
 INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocum_ejercicio], [contdocum_numero]) VALUES (0, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), 1)
 GO
+
+-- The rentals list (Alquiler > Alquileres, FrmListadoAlquiler, a tree): each rental delivery note
+-- (albarancliente_tipoalq 1) with, under it (Padre), its return and periodic-billing notes (2, 3);
+-- the estado is 1 once the rental's state is a finished one.
+CREATE VIEW [dbo].[ERP_VISTA_ALQUILER] AS
+SELECT a.[albaranCliente_Id] AS [Id], ISNULL(p.[albaranCliente_Fecha], a.[albaranCliente_Fecha]) AS [Fechapadre], a.[albaranCliente_Fecha] AS [Fecha],
+	ISNULL(p.[albaranCliente_Serie], a.[albaranCliente_Serie]) AS [Seriepadre], a.[albaranCliente_Serie] AS [Serie], a.[albaranCliente_Num] AS [Numero],
+	a.[albaranCliente_Ejercicio] AS [Ejercicio], a.[albaranCliente_CodCliente] AS [Codigo_cliente], a.[albaranCliente_clirazonSocial] AS [Razón],
+	a.[albaranCliente_clinombre] AS [Nombre_comercial], a.[albarancliente_tipoalq] AS [Tipo],
+	CASE a.[albarancliente_tipoalq] WHEN 1 THEN 'Alquiler' WHEN 2 THEN 'Devolución Alquiler' WHEN 3 THEN 'Facturación Periódica Alquiler' END AS [Nombre_tipo],
+	a.[albarancliente_fecha_alquiler_fac] AS [Fecha_ini_fac], a.[albaranCliente_Importe] AS [Total], CAST(NULL AS decimal(18, 2)) AS [Pdte_cobro],
+	CASE WHEN e.[estado_alquiler_finalizado] = 1 THEN 1 ELSE 0 END AS [estado],
+	CASE WHEN a.[albarancliente_tipoalq] = 1 THEN 0 ELSE ISNULL(a.[albarancliente_alquiler_fk], 0) END AS [Padre],
+	e.[estado_alquiler_descripcion] AS [nombre_estado], 0 AS [seleccionado]
+FROM [dbo].[ERP_ALBARAN_CLIENTE] a
+LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE] p ON p.[albaranCliente_Id] = a.[albarancliente_alquiler_fk] AND a.[albarancliente_tipoalq] <> 1
+LEFT JOIN [dbo].[ERP_ESTADOS_ALQUILER] e ON e.[estado_alquiler_id] = ISNULL(p.[albarancliente_estado_alquiler_fk], a.[albarancliente_estado_alquiler_fk])
+WHERE a.[albarancliente_tipoalq] > 0
+GO
