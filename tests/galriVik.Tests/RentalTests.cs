@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using BusinessObjects;
 using TiendaComun;
 using TiendaDatos;
 using TiendaNegocio;
@@ -35,6 +36,58 @@ namespace galriVik.Tests
             Assert.Equal(linea.PedCliLinea_TotalIva, pedido.pedidoCliente_Importe);
 
             Assert.Equal(-1, PedClienteCN.GeneraPedidoAlquiler("A", 1, "NO-EXISTE", "0001", 3, 10, inicio, fin));
+        }
+
+        // Alquiler > Alquileres (FrmListadoAlquiler, filtered on pending rentals): a rental
+        // delivery note is a root row and its return note hangs under it; once the rental's state
+        // is a finished one, neither is pending any more.
+        [Fact]
+        public void Rentals_list_shows_a_rental_with_its_return_until_it_is_finished()
+        {
+            ErpEstadosAlquiler finalizado = new ErpEstadosAlquiler();
+            finalizado.AddNew();
+            finalizado.EstadoAlquilerDescripcion = "Devuelto";
+            finalizado.EstadoAlquilerFinalizado = true;
+            finalizado.Save();
+            ErpAlbaranCliente alquiler = Nota(1, null, 700);
+            ErpAlbaranCliente devolucion = Nota(2, alquiler.AlbaranClienteId, 701);
+
+            ErpVistaAlquilerCollection pendientes = Pendientes();
+            ErpVistaAlquiler raiz = pendientes.Cast<ErpVistaAlquiler>().Single(r => r.Id == alquiler.AlbaranClienteId);
+            ErpVistaAlquiler hija = pendientes.Cast<ErpVistaAlquiler>().Single(r => r.Id == devolucion.AlbaranClienteId);
+            Assert.Equal(0, raiz.Padre);
+            Assert.Equal(alquiler.AlbaranClienteId, hija.Padre);
+            Assert.Equal("Alquiler", raiz.NombreTipo);
+            Assert.Equal(700, raiz.Numero);
+
+            alquiler.AlbaranclienteEstadoAlquilerFk = finalizado.EstadoAlquilerId;
+            alquiler.Save();
+            Assert.DoesNotContain(Pendientes().Cast<ErpVistaAlquiler>(), r => r.Id == alquiler.AlbaranClienteId || r.Id == devolucion.AlbaranClienteId);
+        }
+
+        static ErpVistaAlquilerCollection Pendientes()
+        {
+            ErpVistaAlquilerCollection c = new ErpVistaAlquilerCollection();
+            c.Query.Where(c.Query.Estado.Equal(0));
+            c.Query.OrderBy(c.Query.Fecha.Ascending, c.Query.Tipo.Ascending);
+            c.Query.Load();
+            return c;
+        }
+
+        static ErpAlbaranCliente Nota(int tipo, int? alquiler, int numero)
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.AddNew();
+            a.AlbaranClienteSerie = "A";
+            a.AlbaranClienteEjercicio = Funciones.WorkYear;
+            a.AlbaranClienteNum = numero;
+            a.AlbaranClienteFecha = DateTime.Today;
+            a.AlbaranClientePeriodo = DateTime.Today.Month.ToString("00");
+            a.AlbaranClienteCodCliente = "1";
+            a.AlbaranclienteTipoalq = tipo;
+            a.AlbaranclienteAlquilerFk = alquiler;
+            a.Save();
+            return a;
         }
     }
 }
