@@ -341,6 +341,31 @@ namespace galriVik.Tests
             Assert.Equal(250m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = 6")));
         }
 
+        // Impuestos > IVA > Venc. Pago Liquidaciones: the VAT amounts typed key by key stay in the
+        // row, which works out the amount to pay from them, and are saved and read back.
+        [Fact]
+        public void A_VAT_due_date_keeps_the_amounts_typed_and_pays_their_difference()
+        {
+            List<TiendaComun.Enumerados.Tipos_Vencimientos> tipo = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IVA };
+            using (galriVik.Impuestos.frmListVencimientosImpuestos f = new galriVik.Impuestos.frmListVencimientosImpuestos(tipo))
+            {
+                f.Show();
+                Usuario.Pulsa(f, "bindingNavigatorAddNewItem_Click");
+                Usuario.Teclea(f, "edtfvenci", new DateTime(2026, 4, 20).ToShortDateString());
+                Usuario.Teclea(f, "edtperiodo", "1");
+                Usuario.Teclea(f, "edtejercicio", "2026");
+                foreach (var campo in new[] { Tuple.Create("edtrepercu", "2100"), Tuple.Create("edtsoportado", "1350") })
+                {
+                    Control inner = ((DevExpress.XtraEditors.BaseEdit)f.GetType().GetField(campo.Item1, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).InnerControl;
+                    inner.Text = campo.Item2;
+                    typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.D0) });
+                }
+                Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            Assert.Equal(2100m, Convert.ToDecimal(db.Valor("SELECT IVA_Imp_Repercutido FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
+            Assert.Equal(750m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
+        }
+
         // Vencimientos de clientes > Nuevo Vencimiento: a due date typed for an invoice is saved
         // with its amount.
         [Fact]
