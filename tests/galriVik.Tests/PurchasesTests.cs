@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -117,6 +118,43 @@ namespace galriVik.Tests
             Assert.NotNull(tipo);
             Assert.True(typeof(System.Windows.Forms.Form).IsAssignableFrom(tipo));
             Assert.NotNull(tipo.GetConstructor(Type.EmptyTypes));
+        }
+
+        // Pedidos > order > Generar Albarán: the receiving note lists what the order has pending
+        // and makes a note of the order's supplier with those lines; the order has nothing left.
+        [Fact]
+        public void Receiving_an_order_makes_a_delivery_note_with_its_pending_lines()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 6, 1);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            Linea(ds, r.PedProveedor_Id, 3, 10m, 21m);
+            Linea(ds, r.PedProveedor_Id, 2, 5m, 21m);
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+            int id = r.PedProveedor_Id;
+
+            int albaran;
+            using (galriVik.PedProveedor.frmGenAlbPedProveedor f = new galriVik.PedProveedor.frmGenAlbPedProveedor(new List<int> { id }, new List<string> { "P" }, false))
+            {
+                f.datos = new Dictionary<string, string> { { "Fecha", new DateTime(2026, 6, 3).ToShortDateString() }, { "Serie", "" }, { "Numero", "" } };
+                f.Show();
+                Assert.Equal(2, ((System.Windows.Forms.DataGridView)f.Controls.Find("dgLineas", true)[0]).Rows.Count);
+                Assert.Equal(1, Usuario.Pulsa(f, "btnGenerar_Click"));
+                albaran = f.id_albaran;
+            }
+            AlbaranProvDS nota = new AlbaranProvDS();
+            AlbaranProveedorCN.CargarAlbaran(nota, albaran);
+            AlbaranProveedorCN.CargarLineasAlbaran(nota, albaran);
+            Assert.Equal("1", nota.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_CodProveedor);
+            Assert.Equal(new[] { 3m, 2m }, nota.ERP_ALB_PROV_LINEAS.Select(l => l.APLinea_Cantidad).ToArray());
+            Assert.Equal(40m, nota.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_BaseImp);
+            PedProveedorDS pedido = new PedProveedorDS();
+            PedidoProveedorCN.CargarLineasPedido(pedido, id);
+            Assert.All(pedido.ERP_PED_PROV_LINEAS, l => Assert.Equal(0m, l.PPLinea_PdteRecibir));
         }
 
         [Fact]
