@@ -782,7 +782,7 @@
             this.cmbTablaIVA.Enter += new System.EventHandler(this.cmbTablaIVA_Enter);
             this.eRP_ALB_PROV_LINEASDataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.eRP_ALB_PROV_LINEASDataGridView_CellDoubleClick);
             this.Load += new System.EventHandler(this.frmDatosAlbProv_Load);
-            this.Controls.Add(this.panelalb);
+            this.gradientPanel1.Controls.Add(this.panelalb);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.panelBarras);
             this.Controls.Add(this.panel1);

@@ -866,7 +866,7 @@
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1100, 650);
-            this.Controls.Add(this.eRP_PED_PROV_LINEASDataGridView);
+            this.gradientPanel1.Controls.Add(this.eRP_PED_PROV_LINEASDataGridView);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
