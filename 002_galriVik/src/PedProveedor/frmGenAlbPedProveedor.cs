@@ -49,13 +49,14 @@ namespace galriVik.PedProveedor
             Button btnCancelar = new Button { Text = "Cancelar", Top = 8, Left = 136, Width = 80, DialogResult = DialogResult.Cancel, Name = "btnCancelar" };
             btnGenerar.Click += new EventHandler(btnGenerar_Click);
             botones.Controls.AddRange(new Control[] { btnGenerar, btnCancelar });
-            Controls.Add(dgLineas);
-            Controls.Add(botones);
+            gradientPanel1.Controls.Add(dgLineas);
+            gradientPanel1.Controls.Add(botones);
             CancelButton = btnCancelar;
             ClientSize = new System.Drawing.Size(720, 400);
             StartPosition = FormStartPosition.CenterParent;
             Name = "frmGenAlbPedProveedor";
             Text = "Generar albarán de proveedor";
+            Titulo = Text;
             Load += new EventHandler(frmGenAlbPedProveedor_Load);
         }
 
