@@ -14320,3 +14320,18 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+-- A public administration as customer, with the three administrative centres (accounting office,
+-- managing body, processing unit) that a Facturae e-invoice names: its tax id makes it a legal
+-- entity, so its invoices export under its corporate name (FacturaXMLV32).
+INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_grupo_fk], [cliente_tipoIdentificacion_fk], [cliente_identificacionFiscal], [cliente_tipoCalleFact], [cliente_calleFact], [cliente_localidadFact], [cliente_provinciaFact], [cliente_paisFact], [cliente_codPostalFact], [cliente_tipoCalleEnv], [cliente_calleEnv], [cliente_localidadEnv], [cliente_provEnvio], [cliente_paisEnvio], [cliente_codPostalEnvio], [cliente_grupoIva], [cliente_condicionPago_fk], [cliente_email], [cliente_telefono1], [cliente_bloqueoAlbaran], [cliente_bloqueoPedido], [cliente_diapago], [cliente_aplicaRe], [cliente_credito], [cliente_Zona_fk], [cliente_agente1_fk], [cliente_agente2_fk], [cliente_agente3_fk], [cliente_coms1], [cliente_coms2], [cliente_coms3], [cliente_esempresa], [cliente_albaranSinValorar], [cliente_envioPorAgencia], [cliente_saldoinicial], [Cliente_Sin_Iva], [cliente_SujetoRetencion], [cliente_yo_mismo], [cliente_almacen_entrada], [cliente_almacen_salida], [cliente_almacen_clientes], [cliente_almacen_desposito], [cliente_tipoIndentificacion_Representante], [cliente_distribuidor], [cliente_descuento], [cliente_aviso], [cliente_codigo_cnae_fk], [cliente_periodo_fk], [cliente_periodo_fac], [cliente_estado_fk], [cliente_adjuntar_zip], [cliente_idceges], [cliente_aplica_garantia_total], [cliente_permiso_proteccion_datos], [cliente_autorizacion_sepa], [cliente_tipo_envio], [cliente_web_B2B], [cliente_autorizado], [cliente_sin_detalle], [cliente_gasto_financiero], [cliente_garantia_base], [cliente_contado], [cliente_alumno])
+VALUES (N'2', N'Ayuntamiento de Ejemplo', N'Ayuntamiento de Ejemplo', GETDATE(), N'admin', N'1', 1, N'P2807900B', 1, N'Calle Mayor 1', N'28079', N'28', 6, N'28001', 1, N'Calle Mayor 1', N'28079', N'28', 6, N'28001', N'General', 1, N'facturacion@example.com', N'910000003', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 1, [cliente_id], N'L01280796', N'01', N'Oficina contable', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 2, [cliente_id], N'L01280796', N'02', N'Organo gestor', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 3, [cliente_id], N'L01280796', N'03', N'Unidad tramitadora', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+GO

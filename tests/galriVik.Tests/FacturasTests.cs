@@ -101,5 +101,75 @@ namespace galriVik.Tests
             Assert.Equal(-2m, Convert.ToDecimal(db.Valor("SELECT l.AlbCliLinea_Cantidad FROM ERP_ALBARAN_CLIENTE_LINEAS l JOIN ERP_ALBARAN_CLIENTE a ON a.albaranCliente_Id = l.AlbCliLinea_albaran_fk WHERE a.albarancliente_rectifica_fk = @p0", original.IdFactura.Value)));
             Assert.Equal(1, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_CodCliente = '1' AND albaranCliente_Importe = 121 AND albaranCliente_Num <> @p0 AND (albaranCliente_statusFacturado = 0 OR albaranCliente_statusFacturado IS NULL) AND albaranCliente_Fecha > @p1", a.AlbaranClienteNum.Value, fecha)));
         }
+
+        // A self-signed signing certificate (CN=galriVik Demo, RSA 1024, digital signature), PKCS#12
+        // under the password "clave", made with openssl for this test.
+        const string CertificadoPrueba =
+            "MIIGEQIBAzCCBdcGCSqGSIb3DQEHAaCCBcgEggXEMIIFwDCCAr8GCSqGSIb3DQEHBqCCArAwggKsAgEAMIICpQYJKoZIhvcN" +
+            "AQcBMBwGCiqGSIb3DQEMAQMwDgQIZaUz+SKmsJYCAggAgIICeCU73XpHR6mH9PvNLScj49Gtxf4VB6GMpAXCyYPVayBqeDGY" +
+            "ii5FHhdbDaQu193bnaULK+xLA/IhBH9Mg6Lft+rXkaqQBh/N4HXRljVDbSmYwmDzMA7j6MWC62dnhayNM34JQCQOmWzErQNb" +
+            "RbdxiKx310flTeobuvVOvTiJdmeY0UALIccfA+HB/ES6Ov93VerZ+DdMX7cprSQM28qKrN+QJihymiRm/uqlqiHBMvgDfEaq" +
+            "zfqlzKfYaGYIy/HIESXAuNp7TPJtGaZg/5jssO6uCRELzbZ09i6wW9jEkJvR3RU5P08g36uZxXL0CIw364fpVjki6ukrOTDp" +
+            "SQ+0Oe/OPyvZLOzXmj0bl9l06dBXI1ni6lNSVdcqqb3kRE8VsrNSS1ZpFtpy3ktut+Wi4pnIoV0pt3TpL9/ZpLFe5jeWo9Vm" +
+            "DK4vnSA51j0hCHZENLad+4KN9KCpfdxdFso5iWIzKyFb51SnSM9P01fmydH+OkOam0ayHz6TGI9JFnSX2bElbsk46cDc1SRW" +
+            "LZxAZzIDlEduVSDB+/s60qiUcvdbOdkiaa16g+MWFiL3fhy6nUKV7x8RHIIoZBeXDCweRUFVj08baRPlRhJp2z0XsQRIMgsj" +
+            "pxEfpCYUiGFjpi2F4M/scJQut1B4Qn5tmB8gf2uceTHjuTm7sKfsFq7JOJTB1/SYWa703uKHkSrbeLmd/cDqAVtYijztAEVC" +
+            "sRyQW0l0Xw6rWP/RdL+LxCGbFbmF3zyqZW0qC5oNHxTSUQtWAvrxprrylILtTwvTViu9LwfkvHyt6afQYYPNbQNnQwjNnLaS" +
+            "mmlRH5Xcm4MFe1a9SEX3EKly9UEoMIIC+QYJKoZIhvcNAQcBoIIC6gSCAuYwggLiMIIC3gYLKoZIhvcNAQwKAQKgggKmMIIC" +
+            "ojAcBgoqhkiG9w0BDAEDMA4ECCe+qkTfeKwSAgIIAASCAoDSm42qmJESdFH3wbmy8W015f+yRwNc/TBiHOC4kgBX2OVemMVD" +
+            "XCn+nRp0DPFqkVCbLch+EO37KO/Wh8oD5Sun+/zbIDO0KkW3ryg9/EvrCf7cgXpbknAe6ZfPAFiM4jjO0M/d/E6bCPDKIpSz" +
+            "TLWmf/SsvdejolicvQEIH7Q4lSpe5rITjWBMfo4CxQBokCOtfDj2IRMg9FtcrJBx7T8RVPGBDtF5b3s2rDTTQeZ435yGRLbk" +
+            "epn+LeIDf+GyJUhypTSA1t4lVwPeOHFNbUtcGguk3BiDAQPcQtuarQh517Kjt0IugeBZ3Ktc642YWFwEZ79WpROK/DpGQeUN" +
+            "1NkG/lkV/AGv9yTb5/9Hj95tt5ZfwPj9yvSCy0Ce1JVFIEulLnXyjM0dJzPLD3tv7tiYAzfOGEmcyGqj8zN9oqMVZTVm6TCb" +
+            "KIiQPBD6PRRF34ygQqUAGXq0l+sAjtf2LeFhw4Vv/zdLMu2riMsfldE4exqIqnhNC41/UHUlf963TqX0Ru+dGGUcBikwL8/O" +
+            "9rmgEVIxgVorwLCc60fUIAE1f4Ewr+8B057FUH3WkoGzfTx5gtlKwfUfwPTZ4kJ57Chd3nFd/mIy1t4C2UCeVKNm8TsILGRu" +
+            "Zh8wotxw+gF+NnF1M7Iqk+1nPr1DC7OY7szymUjYbzTcdm+49CQErj9DTRgvR45WlCQP5LTBsl2iJylzRWz0dueAhB4yNxK9" +
+            "N6MFaEf/r3rorz8hG4tbiGoywnwtH/egj4tnaxT7I9gs0i7epVHGjcT6xzurq18gSTIjj07TAYqVfBzmPrl2779dQ/C7g6/u" +
+            "u4FdaiztiE66Pq497baBNkwCWnd7XPPZvJMNMSUwIwYJKoZIhvcNAQkVMRYEFJ9x6Wpcn70xtbj3PIiOd4IHWEcEMDEwITAJ" +
+            "BgUrDgMCGgUABBRLKD19WxsGTMrCZblaHt0aRL6amgQI7mHtLzWr77ECAggA";
+
+        // Facturas > Factura electrónica (frmpreviofacturae): an invoice of the seeded public
+        // administration is written as a Facturae 3.2 file naming it a legal entity with its three
+        // administrative centres, and signed with the certificate given.
+        [Fact]
+        public void An_invoice_of_the_administration_is_written_and_signed_as_a_Facturae_file()
+        {
+            int numero = FacturasCN.SiguienteNumFactura("2026", "E");
+            ErpFacturasEmitidas f = new ErpFacturasEmitidas();
+            f.AddNew();
+            f.SerieFactura = "E";
+            f.NumeroFactura = numero;
+            f.EjercicioFactura = 2026;
+            f.FechaFactura = new DateTime(2026, 7, 1);
+            f.CodCliente = 2;
+            f.Base1 = 100; f.Iva1 = 21; f.ImpIva1 = 21;
+            f.Total = 121; f.TotalCobrar = 121; f.Cobrado = 0;
+            f.Save();
+            ErpFacturasEmitidasLineas l = new ErpFacturasEmitidasLineas();
+            l.AddNew();
+            l.IdCabeceraFk = f.IdFactura;
+            l.CodArticulo = "0001";
+            l.Descripcion = "Producto de ejemplo";
+            l.Cantidad = 10; l.Precio = 10; l.PorcIva = 21; l.PorcDto = 0; l.DtoCantidad = 0; l.Total = 100;
+            l.Save();
+
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "facturae" + numero + "-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            string cert = System.IO.Path.Combine(dir, "firma.p12");
+            System.IO.File.WriteAllBytes(cert, Convert.FromBase64String(CertificadoPrueba));
+
+            string firmado = new FacturaElectronica32.FacturaXMLV32("E", numero, "2026", dir, cert, "clave").imprimir();
+
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            xml.Load(System.IO.Path.Combine(dir, numero + "-E2026.xml"));
+            Assert.Equal("J", xml.SelectSingleNode("//*[local-name()='BuyerParty']/*[local-name()='TaxIdentification']/*[local-name()='PersonTypeCode']").InnerText);
+            Assert.Equal("Ayuntamiento de Ejemplo", xml.SelectSingleNode("//*[local-name()='BuyerParty']//*[local-name()='CorporateName']").InnerText);
+            Assert.Equal(3, xml.SelectNodes("//*[local-name()='BuyerParty']//*[local-name()='AdministrativeCentre']").Count);
+            Assert.Equal("121", xml.SelectSingleNode("//*[local-name()='InvoiceTotal']").InnerText);
+            Assert.Equal(System.IO.Path.Combine(dir, numero + "-E2026.xsig").Replace('/', '\\').TrimStart('\\'), firmado.Replace('/', '\\').TrimStart('\\'));
+            System.Xml.XmlDocument xsig = new System.Xml.XmlDocument();
+            xsig.Load(firmado);
+            Assert.Equal(1, xsig.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#").Count);
+        }
     }
 }
