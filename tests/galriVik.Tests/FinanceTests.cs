@@ -366,6 +366,25 @@ namespace galriVik.Tests
             Assert.Equal(750m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
         }
 
+        // Inmovilizados > Resumen Gráfico: each asset's charges are added up by kind.
+        [Fact]
+        public void The_fixed_asset_summary_adds_up_each_assets_charges_by_kind()
+        {
+            db.Valor("INSERT INTO ERP_INMOVILIZADO (descripcion, codigo) VALUES (@p0, 901)", "NAVE INDUSTRIAL");
+            int id = Convert.ToInt32(db.Valor("SELECT id FROM ERP_INMOVILIZADO WHERE codigo = 901"));
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MATERIALES (Descripcion, Cantidad, Precio_Costo, inmo_fk) VALUES (N'Ladrillo', 100, 0.5, @p0)", id);
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MATERIALES (Descripcion, Cantidad, Precio_Costo, inmo_fk) VALUES (N'Cemento', 10, 7, @p0)", id);
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MANO_OBRA (Nombre, Cantidad, Costo, inmo_fk) VALUES (N'Albañil', 8, 20, @p0)", id);
+            using (galriVik.Inmovilizado.FrmEstadisticasInmovilizado f = new galriVik.Inmovilizado.FrmEstadisticasInmovilizado())
+            {
+                f.Show();
+                var filas = f.Costes.Select("Inmovilizado = 'NAVE INDUSTRIAL'");
+                Assert.Equal(2, filas.Length);
+                Assert.Equal(120m, Convert.ToDecimal(filas.Single(r => (string)r["Tipo"] == "Material")["Importe"]));
+                Assert.Equal(160m, Convert.ToDecimal(filas.Single(r => (string)r["Tipo"] == "Mano de obra")["Importe"]));
+            }
+        }
+
         // Vencimientos de clientes > Nuevo Vencimiento: a due date typed for an invoice is saved
         // with its amount.
         [Fact]
