@@ -131,6 +131,8 @@ namespace galriVik.Tests
             r.PedProveedor_Ejercicio = "2026";
             r.PedProveedor_Fecha = new DateTime(2026, 6, 1);
             r.PedProveedor_CodProveedor = "1";
+            r.PedProveedor_provnombre = "Proveedor general";
+            r.PedProveedor_provrazonSocial = "Proveedor general S.A.";
             ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
             Linea(ds, r.PedProveedor_Id, 3, 10m, 21m);
             Linea(ds, r.PedProveedor_Id, 2, 5m, 21m);
@@ -152,6 +154,12 @@ namespace galriVik.Tests
             Assert.Equal("1", nota.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_CodProveedor);
             Assert.Equal(new[] { 3m, 2m }, nota.ERP_ALB_PROV_LINEAS.Select(l => l.APLinea_Cantidad).ToArray());
             Assert.Equal(40m, nota.ERP_ALBARAN_PROVEEDOR[0].AlbProveedor_BaseImp);
+            // Albaranes > Modificar: the note's card opens with the order's lines.
+            using (galriVik.AlbaranProveedor.frmDatosAlbProv ficha = new galriVik.AlbaranProveedor.frmDatosAlbProv(nota.ERP_ALBARAN_PROVEEDOR[0]))
+            {
+                AlbaranProvDS mostrado = (AlbaranProvDS)typeof(galriVik.AlbaranProveedor.frmDatosAlbProv).GetField("albaranProvDS", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ficha);
+                Assert.Equal(2, mostrado.ERP_ALB_PROV_LINEAS.Count);
+            }
             PedProveedorDS pedido = new PedProveedorDS();
             PedidoProveedorCN.CargarLineasPedido(pedido, id);
             Assert.All(pedido.ERP_PED_PROV_LINEAS, l => Assert.Equal(0m, l.PPLinea_PdteRecibir));

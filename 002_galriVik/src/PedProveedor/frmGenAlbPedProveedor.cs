@@ -117,6 +117,9 @@ namespace galriVik.PedProveedor
             a["AlbProveedor_provrazonSocial"] = (object)ped.PedProveedorProvrazonSocial ?? DBNull.Value;
             a["AlbProveedor_userAlta"] = EmpresaData.Usuario;
             a["AlbProveedor_userMod"] = EmpresaData.Usuario;
+            a["AlbProveedor_porcDcto"] = ped.PedProveedorPorcDcto.GetValueOrDefault();
+            a["AlbProveedor_aplicaRE"] = false;
+            a["AlbProveedor_revisado"] = false;
             ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(a);
             decimal baseImp = 0, iva = 0;
             int orden = 1;
