@@ -702,3 +702,6 @@ GO
 -- The company's cash-payment limit (Spain's 1,000 EUR): the till refuses a payment whose cash part goes over it, so a null limit (0) refused every cash sale (issue 24).
 UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_limite_efectivo] = 1000 WHERE [empresa_limite_efectivo] IS NULL
 GO
+-- The company's simplified-invoice limit (Spain's 400 EUR): the touch till's cash payment sends a ticket above it to an ordinary invoice, so a null limit (0) refused every ticket (issue 24).
+UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_limite_simpli] = 400 WHERE [empresa_limite_simpli] IS NULL
+GO

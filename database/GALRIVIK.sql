@@ -14320,3 +14320,8 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+
+-- The touch till (frmGenTicketTactil2.CargarFamilias) shows the families marked for touch: the
+-- demo company's family is one, so its product has a button.
+UPDATE [dbo].[ERP_FAMILIA] SET [familia_tactil] = 1 WHERE [familia_codigo] = N'01'
+GO

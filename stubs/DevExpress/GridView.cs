@@ -426,7 +426,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowEditor() { GridControl?.Grid.BeginEdit(true); }
         public void ShowEditorByMouse() { ShowEditor(); }
         public bool ValidateEditor() { return PostEditor(); }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => GridControl?.Grid.EditingControl?.Parent as DevExpress.XtraEditors.BaseEdit;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => GridControl?.Grid.EditingControl == null ? null : GridControl.Grid.EditingControl.Parent as DevExpress.XtraEditors.BaseEdit ?? EditorDeCelda.De(GridControl.Grid.EditingControl);
         public bool IsEditing => GridControl?.Grid.IsCurrentCellInEditMode ?? false;
         public void SetColumnError(GridColumn column, string error) { var g = GridControl?.Grid; if (g != null && IsValidRowHandle(focused)) { if (column == null) g.Rows[focused].ErrorText = error ?? ""; else if (Cell(focused, column) is DataGridViewCell c) c.ErrorText = error ?? ""; } }
         public void ClearColumnErrors() { var g = GridControl?.Grid; if (g == null) return; foreach (DataGridViewRow r in g.Rows) { r.ErrorText = ""; foreach (DataGridViewCell c in r.Cells) c.ErrorText = ""; } }
@@ -521,6 +521,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged -= OnCurrentCellChanged; g.CurrentCellChanged += OnCurrentCellChanged;
             g.CellFormatting -= OnCellFormatting; g.CellFormatting += OnCellFormatting;
             g.CellBeginEdit -= OnCellBeginEdit; g.CellBeginEdit += OnCellBeginEdit;
+            g.EditingControlShowing -= OnEditingControlShowing; g.EditingControlShowing += OnEditingControlShowing;
             g.CellEndEdit -= OnCellEndEdit; g.CellEndEdit += OnCellEndEdit;
             g.CellValidating -= OnCellValidating; g.CellValidating += OnCellValidating;
             g.ColumnHeaderMouseClick -= OnHeaderClick; g.ColumnHeaderMouseClick += OnHeaderClick;
@@ -540,6 +541,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (layoutDirty)
             {
                 layoutDirty = false;
+                g.CurrentCell = null; // Mono leaves the current cell of the rows that clearing the columns drops
                 g.Columns.Clear();
                 foreach (GridColumn c in Columns)
                 {
@@ -644,8 +646,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             e.Cancel = ce.Cancel;
-            if (!e.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty);
         }
+        void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e) { ShownEditor?.Invoke(this, EventArgs.Empty); }
         void OnCellEndEdit(object s, DataGridViewCellEventArgs e) { HiddenEditor?.Invoke(this, EventArgs.Empty); }
         void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e) { }
 

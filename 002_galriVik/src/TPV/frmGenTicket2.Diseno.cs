@@ -56,6 +56,8 @@ namespace galriVik.TPV
             this.panel3.Controls.AddRange(new Control[] { this.Cliente_identificacionFiscalTextBox, this.coddelega, this.nomdelega,
                 this.tCodTarifa, this.comboBoxTarifa, this.lblDescTarifa, this.checkBoxdesglose });
             this.Cliente_identificacionFiscalTextBox.SetBounds(80, 3, 100, 21);
+            // the sale's tax id, which a cash sale's settlement (bLiquidar) reads to create the customer
+            this.Cliente_identificacionFiscalTextBox.DataBindings.Add(new Binding("Text", this.eRP_ALBARAN_CLIENTEBindingSource, "albaranCliente_cliidentificacionFiscal", true));
             this.coddelega.SetBounds(186, 3, 40, 21);
             this.nomdelega.SetBounds(230, 3, 130, 21);
             this.nomdelega.ReadOnly = true;
@@ -311,12 +313,13 @@ namespace galriVik.TPV
         private void InitializeComponentPart4()
         {
             this.menuStrip1.Dock = DockStyle.Top;
-            this.gradientPanel1.Location = new Point(0, 24);
-            this.gradientPanel1.Size = new Size(998, 528);
+            // gradientPanel1 fills pannel3 (under the menu, the title and over the bottom navigator)
+            // and, anchored on every side, follows it when the till opens maximized in the main window
+            this.gradientPanel1.Location = new Point(0, 0);
+            this.gradientPanel1.Size = new Size(998, 557);
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(998, 581);
-            // gradientPanel1 stays where FormBase places it, inside pannel3
+            this.ClientSize = new Size(998, 639);
             this.Controls.Add(this.eRP_OPORTUNIDADBindingNavigator);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -365,6 +368,9 @@ namespace galriVik.TPV
             this.gradientPanel1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
+            // pannel3 (suspended with the others) resumes once docked to its size, so its panel's
+            // anchors keep the distances above
+            this.pannel3.ResumeLayout(false);
         }
     }
 }

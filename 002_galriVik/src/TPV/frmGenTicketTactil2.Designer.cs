@@ -1480,8 +1480,8 @@ namespace galriVik.TPV
             this.gradientPanel1.Controls.Add(this.menuStrip1);
             this.gradientPanel1.Controls.Add(this.eRP_ALBARAN_CLIENTEBindingNavigator);
             this.gradientPanel1.Controls.Add(this.eRP_OPORTUNIDADBindingNavigator);
-            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "frmGenTicketTactil2";
+            DisposicionTactil();
         }
 
         private System.Windows.Forms.FlowLayoutPanel panelCampos;
