@@ -14411,4 +14411,8 @@ SELECT 2, [cliente_id], N'L01280796', N'02', N'Organo gestor', N'Plaza Mayor 1',
 GO
 INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
 SELECT 3, [cliente_id], N'L01280796', N'03', N'Unidad tramitadora', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+
+-- The touch till (frmGenTicketTactil2.CargarFamilias) shows the families marked for touch: the
+-- demo company's family is one, so its product has a button.
+UPDATE [dbo].[ERP_FAMILIA] SET [familia_tactil] = 1 WHERE [familia_codigo] = N'01'
 GO
