@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using BusinessObjects;
 using Xunit;
@@ -34,6 +36,46 @@ namespace galriVik.Tests
             cuadros.Query.Load();
             Assert.Single(cuadros);
             Assert.Equal(1, cuadros[0].Formperlinea);
+        }
+            // Ventas > Albaranes > Imprimir (frmDatosAlbaran.9: the delivery-note report over the note loaded
+        // with its lines), past ImprimirInforme's evaluation check, which stays: the PDF option of
+        // Opcion_Impresion builds the document and exports it; the file holds the note's line.
+        [Fact]
+        public void Delivery_note_exports_to_a_pdf_holding_its_lines()
+        {
+            ErpAlbaranCliente nota = new ErpAlbaranCliente();
+            nota.AddNew();
+            nota.AlbaranClienteSerie = "A";
+            nota.AlbaranClienteEjercicio = DateTime.Today.Year.ToString();
+            nota.AlbaranClienteNum = 9301;
+            nota.AlbaranClienteFecha = DateTime.Today;
+            nota.AlbaranClienteCodCliente = "1";
+            nota.AlbaranClienteClirazonSocial = "Cliente contado";
+            nota.Save();
+            ErpAlbaranClienteLineas linea = nota.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk.AddNew();
+            linea.AlbCliLineaCodArticulo = "0001";
+            linea.AlbCliLineaProdDescripcion = "Tornillo de prueba impreso";
+            linea.AlbCliLineaCantidad = 3;
+            linea.AlbCliLineaPrecio = 10;
+            linea.AlbCliLineaTotal = 30;
+            nota.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk.Save();
+
+            ErpAlbaranClienteCollection acol = new ErpAlbaranClienteCollection();
+            Assert.True(acol.CustomCargaAlbaran_y_Delegaciones_por_id(nota.AlbaranClienteId.Value));
+            foreach (var itme in acol) itme.cambiaCodigosPorTexto();
+            var report = new galriVik.Informes2.AlbaranCliente.inf01_albaran_venta_valorado();
+            report.lblpie.Value = "";
+            report.DataSource = acol;
+            string pdf = Path.Combine(Path.GetTempPath(), "albaran9301.Pdf");
+            if (File.Exists(pdf)) File.Delete(pdf);
+            report.ShowPrintMarginsWarning = false;
+            report.CreateDocument();
+            report.ExportToPdf(pdf);
+
+            string texto = Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(pdf));
+            Assert.StartsWith("%PDF", texto);
+            Assert.Contains("Tornillo de prueba impreso", texto);
+            Assert.Contains("9301", texto);
         }
     }
 }

@@ -454,7 +454,7 @@ namespace galriVik.Fabricacion
                 return false;
             }
             
-            return (mbox.msgbox("Desea finalizar el proceso seleccionado?","Producción",MessageBoxButtons.OKCancel,MessageBoxIcon.Question,false)==DialogResult.Yes);
+            return (mbox.msgbox("Desea finalizar el proceso seleccionado?","Producción",MessageBoxButtons.OKCancel,MessageBoxIcon.Question,false)==DialogResult.OK);
         }
     }
 }
