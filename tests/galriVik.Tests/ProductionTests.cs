@@ -155,5 +155,56 @@ namespace galriVik.Tests
                     Assert.IsType<BusinessObjects.ErpOrdenProduccionProceso>(procesos.GetRow(i));
             }
         }
+            // Producción > Producción > Ctrl+ Nuevo, an order for the sample product by its seeded recipe (phase
+        // Montaje, process Ensamblado, two of the component a unit), started, then its process finished
+        // (frmEjecutarOrdenProduccion.finalizar_proceso, once its question is accepted): the component
+        // leaves the warehouse, the product enters it and the order is finished.
+        [Fact]
+        public void Finished_order_books_the_product_in_and_its_components_out()
+        {
+            int receta = Convert.ToInt32(caja.Valor("SELECT escandallo_id FROM ERP_ESCANDALLO WHERE escandallo_descripcion = 'Escandallo de ejemplo'"));
+            BusinessObjects.ErpOrdenProduccion orden = new BusinessObjects.ErpOrdenProduccion();
+            orden.AddNew();
+            orden.OrdenCodigoproducto = "0001";
+            orden.OrdenDescripcionproducto = "Producto de ejemplo";
+            orden.OrdenCantidad = 3;
+            orden.OrdenCantidadreal = 3;
+            orden.OrdenFecha = DateTime.Today;
+            orden.OrdenLote = "L-PRUEBA";
+            orden.OrdenAlmacendestino = "01";
+            orden.OrdenEscandalloid = receta;
+            orden.OrdenProduccionpropia = true;
+            orden.OrdenEstado = "PENDIENTE";
+            orden.OrdenFinalizada = false;
+            orden.OrdenIniciada = false;
+            orden.OrdenCosteproduccion = 0;
+            orden.Save();
+            typeof(galriVik.Fabricacion.frmPropuestaFabricacion).GetMethod("GeneraFasesDeEscandallo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { orden, receta });
+            // Started: the phase and the clocking of operator 1 as the time control accepts them.
+            BusinessObjects.ErpOrdenProduccionFase fase = orden.ErpOrdenProduccionFaseCollectionByOrdenfaseOrdenid[0];
+            fase.OrdenfaseIniciada = true;
+            fase.OrdenfaseFechainicio = DateTime.Now;
+            BusinessObjects.ErpOrdenProduccionPicado picado = fase.ErpOrdenProduccionPicadoCollectionByOrdenpicadoOrdenfaseid.AddNew();
+            picado.OrdenpicadoHorainicio = DateTime.Now;
+            picado.OrdenpicadoOrdenfaseid = fase.OrdenfaseId;
+            picado.OrdenpicadoOrdenid = orden.OrdenId;
+            picado.OrdenpicadoCodigooperador = 1;
+            picado.OrdenpicadoHoras = 0;
+            orden.Save();
+            Assert.Equal(6m, Convert.ToDecimal(caja.Valor("SELECT ordenmaterial_cantidadprevista FROM ERP_ORDEN_PRODUCCION_MATERIAL WHERE ordenmaterial_ordenid = " + orden.OrdenId + " AND ordenmaterial_codigoproducto = '0002'")));
+
+            galriVik.Fabricacion.frmEjecutarOrdenProduccion f = new galriVik.Fabricacion.frmEjecutarOrdenProduccion(orden.OrdenId.Value);
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("finalizar_proceso", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, null);
+            }
+            finally { f.Dispose(); }
+
+            string orden_id = orden.OrdenId.ToString();
+            Assert.Equal(3m, Convert.ToDecimal(caja.Valor("SELECT m.movimiento_unidadEntrada FROM ERP_MOVIMIENTO m JOIN ERP_ORDEN_PRODUCCION o ON o.orden_movimientostock = m.movimiento_id WHERE m.movimiento_codigoProducto = '0001' AND o.orden_id = " + orden_id)));
+            Assert.Equal(6m, Convert.ToDecimal(caja.Valor("SELECT m.movimiento_unidadSalida FROM ERP_MOVIMIENTO m JOIN ERP_ORDEN_PRODUCCION_MATERIAL om ON om.ordenmaterial_movimientostock = m.movimiento_id WHERE m.movimiento_codigoProducto = '0002' AND om.ordenmaterial_ordenid = " + orden_id)));
+            Assert.Equal("FINALIZADA", Convert.ToString(caja.Valor("SELECT orden_estado FROM ERP_ORDEN_PRODUCCION WHERE orden_id = " + orden.OrdenId)));
+        }
     }
 }

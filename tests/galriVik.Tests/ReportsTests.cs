@@ -49,6 +49,7 @@ namespace galriVik.Tests
             nota.AlbaranClienteEjercicio = DateTime.Today.Year.ToString();
             nota.AlbaranClienteNum = 9301;
             nota.AlbaranClienteFecha = DateTime.Today;
+            nota.AlbaranClientePeriodo = DateTime.Today.Month.ToString();
             nota.AlbaranClienteCodCliente = "1";
             nota.AlbaranClienteClirazonSocial = "Cliente contado";
             nota.Save();

@@ -168,13 +168,16 @@ namespace Infragistics.Win.UltraWinEditors
     {
         bool readOnly;
         public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
-        public DateTime DateTime { get { return base.Value; } set { base.Value = value; } }
+        public DateTime DateTime { get { return base.Value; } set { nulo = false; base.Value = value; } }
+        bool nulo;
+        protected override void OnValueChanged(EventArgs e) { nulo = false; base.OnValueChanged(e); }
         public new object Value
         {
-            get { return ShowCheckBox && !Checked ? null : (object)base.Value; }
+            get { return ShowCheckBox && !Checked || nulo ? null : (object)base.Value; }
             set
             {
-                if (value == null || value == DBNull.Value) { if (ShowCheckBox) Checked = false; return; }
+                if (value == null || value == DBNull.Value) { if (ShowCheckBox) Checked = false; else nulo = true; return; }
+                nulo = false;
                 base.Value = Convert.ToDateTime(value, CultureInfo.CurrentCulture);
                 if (ShowCheckBox) Checked = true;
             }
