@@ -206,5 +206,35 @@ namespace galriVik.Tests
             Assert.Equal(6m, Convert.ToDecimal(caja.Valor("SELECT m.movimiento_unidadSalida FROM ERP_MOVIMIENTO m JOIN ERP_ORDEN_PRODUCCION_MATERIAL om ON om.ordenmaterial_movimientostock = m.movimiento_id WHERE m.movimiento_codigoProducto = '0002' AND om.ordenmaterial_ordenid = " + orden_id)));
             Assert.Equal("FINALIZADA", Convert.ToString(caja.Valor("SELECT orden_estado FROM ERP_ORDEN_PRODUCCION WHERE orden_id = " + orden.OrdenId)));
         }
+            // Aplicación > Configuración > Administración Plantillas Mail (frmPlantillasMails): the list holds the
+        // mail templates, not the rich-text print ones, and ticking "la aplicación la usa" saves the flag.
+        [Fact]
+        public void Mail_templates_list_their_own_and_save_the_application_flag()
+        {
+            BusinessObjects.ErpPlantillasMail correo = new BusinessObjects.ErpPlantillasMail();
+            correo.AddNew();
+            correo.Descripcion = "Aviso de envío";
+            correo.Plantilla = "<p>Su pedido ha salido</p>";
+            correo.TextoEnriquecido = false;
+            correo.Save();
+            BusinessObjects.ErpPlantillasMail diploma = new BusinessObjects.ErpPlantillasMail();
+            diploma.AddNew();
+            diploma.Descripcion = "Diploma";
+            diploma.TextoEnriquecido = true;
+            diploma.Save();
+
+            galriVik.Plantillas.frmPlantillasMails f = new galriVik.Plantillas.frmPlantillasMails();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.ListBox lista = (System.Windows.Forms.ListBox)f.Controls.Find("lista", true)[0];
+                Assert.Single(lista.Items);
+                Assert.Equal("Aviso de envío", ((BusinessObjects.ErpPlantillasMail)lista.Items[0]).Descripcion);
+                lista.SelectedIndex = 0;
+                ((System.Windows.Forms.CheckBox)f.Controls.Find("chkAplicaApp", true)[0]).Checked = true;
+            }
+            finally { f.Dispose(); }
+            Assert.True(Convert.ToBoolean(caja.Valor("SELECT Aplica_app FROM ERP_PLANTILLAS_MAIL WHERE Id_Plantilla = " + correo.IdPlantilla)));
+        }
     }
 }
