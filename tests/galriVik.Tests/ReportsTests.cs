@@ -78,5 +78,38 @@ namespace galriVik.Tests
             Assert.Contains("Tornillo de prueba impreso", texto);
             Assert.Contains("9301", texto);
         }
+            // Informes > Generador Informes (MainNuevoSGI's item handler): every stored layout is loaded, its
+        // scripts stripped and stored back; a layout that carries scripts is stored without them and
+        // keeps its bands and fields.
+        [Fact]
+        public void Report_generator_item_stores_each_layout_without_its_scripts()
+        {
+            DevExpress.XtraReports.UI.XtraReport diseno = new DevExpress.XtraReports.UI.XtraReport();
+            DevExpress.XtraReports.UI.DetailBand detalle = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail" };
+            detalle.Controls.Add(new DevExpress.XtraReports.UI.XRLabel { Name = "lblCodigo", DataBindings = { new DevExpress.XtraReports.UI.XRBinding("Text", null, "codigo", "{0}") } });
+            diseno.Bands.Add(detalle);
+            MemoryStream ms = new MemoryStream();
+            diseno.SaveLayout(ms);
+            System.Xml.Linq.XElement xml = System.Xml.Linq.XElement.Parse(Encoding.UTF8.GetString(ms.ToArray()).TrimStart('\uFEFF'));
+            xml.SetAttributeValue("ScriptsSource", "private void Detail_BeforePrint() { }");
+            xml.Add(new System.Xml.Linq.XElement("Scripts", new System.Xml.Linq.XElement("OnBeforePrint", "Detail_BeforePrint")));
+            ErpFormatosImpresos formato = new ErpFormatosImpresos();
+            formato.AddNew();
+            formato.TipoFormato = "Generador";
+            formato.NombreArchivo = "Listado con script";
+            formato.Archivo = Encoding.UTF8.GetBytes(xml.ToString());
+            formato.Save();
+
+            galriVik.MainNuevoSGI principal = (galriVik.MainNuevoSGI)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(galriVik.MainNuevoSGI));
+            GC.SuppressFinalize(principal);
+            typeof(galriVik.MainNuevoSGI).GetMethod("barButtonItem17_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { null, null });
+
+            ErpFormatosImpresos guardado = new ErpFormatosImpresos();
+            Assert.True(guardado.LoadByPrimaryKey(formato.Id.Value));
+            string texto = Encoding.UTF8.GetString(guardado.Archivo);
+            Assert.DoesNotContain("ScriptsSource", texto);
+            Assert.DoesNotContain("<Scripts", texto);
+            Assert.Contains("lblCodigo", texto);
+        }
     }
 }
