@@ -111,5 +111,25 @@ namespace galriVik.Tests
             Assert.DoesNotContain("<Scripts", texto);
             Assert.Contains("lblCodigo", texto);
         }
+            // Informes > Imprimir etiquetas (frmEtiquetas): "2*0001" typed in the product box gives a label line
+        // for the seeded product, two labels at its sale price (printing stays behind the evaluation check).
+        [Fact]
+        public void Label_line_is_added_for_the_product_typed_with_its_quantity()
+        {
+            galriVik.Informes.frmEtiquetas f = new galriVik.Informes.frmEtiquetas();
+            try
+            {
+                f.Show();
+                Application.DoEvents();
+                ((TextBox)f.Controls.Find("tCodArtIni", true)[0]).Text = "2*0001";
+                f.GetType().GetMethod("tCodArtIni_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, new System.ComponentModel.CancelEventArgs() });
+                TiendaDatos.EtiquetasDS ds = (TiendaDatos.EtiquetasDS)f.GetType().GetField("etiquetasDS1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                TiendaDatos.EtiquetasDS.ERP_ETIQUETASRow linea = Assert.Single(ds.ERP_ETIQUETAS);
+                Assert.Equal("0001", linea.etiquetas_codproducto);
+                Assert.Equal(2, Convert.ToInt32(linea.etiquetas_cantidad));
+                Assert.Equal(12.1m, Convert.ToDecimal(linea.etiquetas_precio));
+            }
+            finally { f.Dispose(); }
+        }
     }
 }
