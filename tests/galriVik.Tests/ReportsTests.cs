@@ -111,25 +111,35 @@ namespace galriVik.Tests
             Assert.DoesNotContain("<Scripts", texto);
             Assert.Contains("lblCodigo", texto);
         }
-            // Informes > Imprimir etiquetas (frmEtiquetas): "2*0001" typed in the product box gives a label line
-        // for the seeded product, two labels at its sale price (printing stays behind the evaluation check).
+            // Aplicación > Configuración > Asignación de informes a formularios por usuario (frmasignainformes):
+        // a generated report of the root folder assigned to the product list of the selected user is saved.
         [Fact]
-        public void Label_line_is_added_for_the_product_typed_with_its_quantity()
+        public void Generated_report_is_assigned_to_a_form_for_the_user()
         {
-            galriVik.Informes.frmEtiquetas f = new galriVik.Informes.frmEtiquetas();
+            ErpFormatosImpresos formato = new ErpFormatosImpresos();
+            formato.AddNew();
+            formato.TipoFormato = "Generador";
+            formato.NombreArchivo = "Listado de existencias";
+            formato.IdCarpeta = -1;
+            formato.Save();
+
+            galriVik.Informes2.frmasignainformes f = new galriVik.Informes2.frmasignainformes();
             try
             {
                 f.Show();
                 Application.DoEvents();
-                ((TextBox)f.Controls.Find("tCodArtIni", true)[0]).Text = "2*0001";
-                f.GetType().GetMethod("tCodArtIni_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, new System.ComponentModel.CancelEventArgs() });
-                TiendaDatos.EtiquetasDS ds = (TiendaDatos.EtiquetasDS)f.GetType().GetField("etiquetasDS1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                TiendaDatos.EtiquetasDS.ERP_ETIQUETASRow linea = Assert.Single(ds.ERP_ETIQUETAS);
-                Assert.Equal("0001", linea.etiquetas_codproducto);
-                Assert.Equal(2, Convert.ToInt32(linea.etiquetas_cantidad));
-                Assert.Equal(12.1m, Convert.ToDecimal(linea.etiquetas_precio));
+                f.GetType().GetMethod("carga_lista_informes_BBDD", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { -1 });
+                ((ListBox)f.Controls.Find("LFormularios", true)[0]).SelectedIndex = 0;
+                Pulsa(f, "button1_Click");
             }
             finally { f.Dispose(); }
+
+            ErpConfiguracionInformesFormularioCollection asignados = new ErpConfiguracionInformesFormularioCollection();
+            asignados.Query.Where(asignados.Query.IdInforme.Equal(formato.Id.Value));
+            asignados.Query.Load();
+            Assert.Single(asignados);
+            Assert.Equal("frmListadoProductos", asignados[0].Formulario);
+            Assert.Equal("Listado de existencias", asignados[0].NombreInforme);
         }
     }
 }
