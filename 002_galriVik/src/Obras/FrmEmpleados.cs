@@ -1027,6 +1027,8 @@ namespace galriVik.Obras
             this.label37.Name = "label37";
             panelControles.Controls.Add(this.label37);
             this.comboBoxturno.Name = "comboBoxturno";
+            // The shift is stored as the item's index (FrmEmpleados.5.cs): the three shifts of the timesheets (FrmNuevoApunteHorario).
+            this.comboBoxturno.Items.AddRange(new object[] { "Mañana", "Tarde", "Noche" });
             panelControles.Controls.Add(this.comboBoxturno);
             this.label39.Name = "label39";
             panelControles.Controls.Add(this.label39);
