@@ -14355,3 +14355,9 @@ GO
 INSERT INTO [dbo].[ERP_PRESUPUESTARIA] ([id_departamento], [coste_dep], [ingreso_dep], [coste_subdep], [ingreso_subdep], [coste_total], [ingreso_total], [ejercicio], [porc_costo], [porc_ingreso])
 VALUES (1, 12000, 20000, 0, 0, 12000, 20000, YEAR(GETDATE()), 100, 100)
 GO
+
+-- A business type and a way of contact, which a new business (CRM > Negocios, frmnegocios) preselects.
+INSERT INTO [dbo].[CRM_TIPOS_NEGOCIOS] ([codigo], [Nombre]) VALUES (1, N'Venta')
+GO
+INSERT INTO [dbo].[CRM_COMO_CONOCIO] ([Codigo], [Nombre], [defecto], [defecto_servicio]) VALUES (1, N'Recomendación', 1, 0)
+GO
