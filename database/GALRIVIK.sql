@@ -14439,4 +14439,8 @@ SELECT l.[escandallolinea_escandallo_fk], 0, N'PROCESO', N'ENS', N'Ensamblado', 
 GO
 INSERT INTO [dbo].[ERP_ESCANDALLO_LINEAS] ([escandallolinea_escandallo_fk], [escandallolinea_fase], [escandallolinea_tipolinea], [escandallolinea_codigo], [escandallolinea_nombre], [escandallolinea_cantidad], [escandallo_idpadre])
 SELECT l.[escandallolinea_escandallo_fk], 0, N'COMPONENTE', N'0002', N'Componente de ejemplo', 2, l.[escandallolinea_id] FROM [dbo].[ERP_ESCANDALLO_LINEAS] l WHERE l.[escandallolinea_tipolinea] = N'PROCESO' AND l.[escandallolinea_codigo] = N'ENS'
+-- A business type and a way of contact, which a new business (CRM > Negocios, frmnegocios) preselects.
+INSERT INTO [dbo].[CRM_TIPOS_NEGOCIOS] ([codigo], [Nombre]) VALUES (1, N'Venta')
+GO
+INSERT INTO [dbo].[CRM_COMO_CONOCIO] ([Codigo], [Nombre], [defecto], [defecto_servicio]) VALUES (1, N'Recomendación', 1, 0)
 GO
