@@ -282,6 +282,31 @@ namespace galriVik.Tests
             Assert.Equal("Rehabilitación", tipo.TipoobraNombre);
         }
 
+        // Obras > Menú Obras > Maquinarias > Nueva Entrada: the next code is proposed and the name and work
+        // unit typed are saved as a new machine when accepted.
+        [Fact]
+        public void New_machine_typed_in_its_form_is_saved_with_the_next_code()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmMaquinaria f = new galriVik.Obras.FrmMaquinaria())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Assert.Equal("1", codigo.Text);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Retroexcavadora");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("edituds", x).GetValue(f), "Horas");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpObrMaestroMaquinaria maquina = new ErpObrMaestroMaquinaria();
+            maquina.Query.Where(maquina.Query.Codigo == 1);
+            Assert.True(maquina.Query.Load());
+            Assert.Equal("Retroexcavadora", maquina.Nombre);
+            Assert.Equal("Horas", maquina.Unidad);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
