@@ -307,6 +307,29 @@ namespace galriVik.Tests
             Assert.Equal("Horas", maquina.Unidad);
         }
 
+        // Obras > Menú Obras > Gastos (also Inmovilizados > Configuraciones > Gastos) > Nueva Entrada: the
+        // expense typed under the proposed code is saved when accepted.
+        [Fact]
+        public void New_expense_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmGastos f = new galriVik.Obras.FrmGastos())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Dietas");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("edittotal", x).GetValue(f), "25");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpObrMaestroGastos gasto = new ErpObrMaestroGastos();
+            gasto.Query.Where(gasto.Query.Nobmre == "Dietas");
+            Assert.True(gasto.Query.Load());
+            Assert.Equal(25m, gasto.Total);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
