@@ -330,6 +330,28 @@ namespace galriVik.Tests
             Assert.Equal(25m, gasto.Total);
         }
 
+        // Obras > Menú Obras > Tipo Contrato > Nueva Entrada: the contract type typed under the proposed
+        // code is saved when accepted.
+        [Fact]
+        public void New_contract_type_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmTipoContrato f = new galriVik.Obras.FrmTipoContrato())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Obra cerrada");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpTipoContrato tipo = new ErpTipoContrato();
+            tipo.Query.Where(tipo.Query.TipoContratoNombre == "Obra cerrada");
+            Assert.True(tipo.Query.Load());
+            Assert.False(string.IsNullOrEmpty(tipo.TipoContratoCodigo));
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
