@@ -352,6 +352,27 @@ namespace galriVik.Tests
             Assert.False(string.IsNullOrEmpty(tipo.TipoContratoCodigo));
         }
 
+        // Obras > Menú Obras > Tipos de Tareas > Nueva Entrada: the code and description typed are saved as
+        // a new task type when accepted.
+        [Fact]
+        public void New_task_type_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmTiposTareas f = new galriVik.Obras.FrmTiposTareas())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f), "ENC");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editperiodo", x).GetValue(f), "Encofrado");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpTipoTareasObra tarea = new ErpTipoTareasObra();
+            tarea.Query.Where(tarea.Query.TipoTareaCodigo == "ENC");
+            Assert.True(tarea.Query.Load());
+            Assert.Equal("Encofrado", tarea.TipoTareaDescripcion);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
