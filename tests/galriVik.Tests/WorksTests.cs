@@ -282,6 +282,97 @@ namespace galriVik.Tests
             Assert.Equal("Rehabilitación", tipo.TipoobraNombre);
         }
 
+        // Obras > Menú Obras > Maquinarias > Nueva Entrada: the next code is proposed and the name and work
+        // unit typed are saved as a new machine when accepted.
+        [Fact]
+        public void New_machine_typed_in_its_form_is_saved_with_the_next_code()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmMaquinaria f = new galriVik.Obras.FrmMaquinaria())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Assert.Equal("1", codigo.Text);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Retroexcavadora");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("edituds", x).GetValue(f), "Horas");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpObrMaestroMaquinaria maquina = new ErpObrMaestroMaquinaria();
+            maquina.Query.Where(maquina.Query.Codigo == 1);
+            Assert.True(maquina.Query.Load());
+            Assert.Equal("Retroexcavadora", maquina.Nombre);
+            Assert.Equal("Horas", maquina.Unidad);
+        }
+
+        // Obras > Menú Obras > Gastos (also Inmovilizados > Configuraciones > Gastos) > Nueva Entrada: the
+        // expense typed under the proposed code is saved when accepted.
+        [Fact]
+        public void New_expense_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmGastos f = new galriVik.Obras.FrmGastos())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Dietas");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("edittotal", x).GetValue(f), "25");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpObrMaestroGastos gasto = new ErpObrMaestroGastos();
+            gasto.Query.Where(gasto.Query.Nobmre == "Dietas");
+            Assert.True(gasto.Query.Load());
+            Assert.Equal(25m, gasto.Total);
+        }
+
+        // Obras > Menú Obras > Tipo Contrato > Nueva Entrada: the contract type typed under the proposed
+        // code is saved when accepted.
+        [Fact]
+        public void New_contract_type_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmTipoContrato f = new galriVik.Obras.FrmTipoContrato())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit codigo = (DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f);
+                Teclea(codigo, codigo.Text);
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Obra cerrada");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpTipoContrato tipo = new ErpTipoContrato();
+            tipo.Query.Where(tipo.Query.TipoContratoNombre == "Obra cerrada");
+            Assert.True(tipo.Query.Load());
+            Assert.False(string.IsNullOrEmpty(tipo.TipoContratoCodigo));
+        }
+
+        // Obras > Menú Obras > Tipos de Tareas > Nueva Entrada: the code and description typed are saved as
+        // a new task type when accepted.
+        [Fact]
+        public void New_task_type_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmTiposTareas f = new galriVik.Obras.FrmTiposTareas())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f), "ENC");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editperiodo", x).GetValue(f), "Encofrado");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpTipoTareasObra tarea = new ErpTipoTareasObra();
+            tarea.Query.Where(tarea.Query.TipoTareaCodigo == "ENC");
+            Assert.True(tarea.Query.Load());
+            Assert.Equal("Encofrado", tarea.TipoTareaDescripcion);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
