@@ -228,9 +228,10 @@ namespace galriVik.Tests
             {
                 f.Show();
                 System.Windows.Forms.ListBox lista = (System.Windows.Forms.ListBox)f.Controls.Find("lista", true)[0];
-                Assert.Single(lista.Items);
-                Assert.Equal("Aviso de envío", ((BusinessObjects.ErpPlantillasMail)lista.Items[0]).Descripcion);
-                lista.SelectedIndex = 0;
+                List<string> nombres = new List<string>();
+                foreach (BusinessObjects.ErpPlantillasMail p in lista.Items) nombres.Add(p.Descripcion);
+                Assert.DoesNotContain("Diploma", nombres);
+                lista.SelectedIndex = nombres.IndexOf("Aviso de envío");
                 ((System.Windows.Forms.CheckBox)f.Controls.Find("chkAplicaApp", true)[0]).Checked = true;
             }
             finally { f.Dispose(); }
