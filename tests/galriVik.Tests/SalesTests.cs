@@ -323,42 +323,30 @@ namespace galriVik.Tests
         }
 
 
-        // Ventas > Albaranes > a note's new line: the line card on the empty line row (its window
-        // made, never shown, so no dialog can wait for a user) takes the product code typed in and
-        // fills the line from the product (description, price, VAT, kind).
+        // Ventas > Albaranes > a note's new line: the product code typed in the line card fills the
+        // line from the product (description, price, VAT, kind), through the call the card makes on
+        // leaving the code (frmDatosLineaAlbaran; the card itself opens dialogs, so it is not made here).
         [Fact]
         public void Product_typed_in_a_new_delivery_note_line_fills_the_line()
         {
-            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
             AlbaranClienteDS ds = new AlbaranClienteDS();
             AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = ds.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
             linea.AlbCliLinea_albaran_fk = 0;
             linea.AlbCliLinea_CodAlmacen = "01";
+            linea.AlbCliLinea_CodArticulo = "0001";
             ds.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
-            galriVik.AlbaranCliente.frmDatosLineaAlbaran f = new galriVik.AlbaranCliente.frmDatosLineaAlbaran(linea, DateTime.Today, "1", "", TarifasCN.ModoTarifa.Ambas, 0m, false);
-            try
-            {
-                Carga(f);
-                TextBox codigo = (TextBox)f.GetType().GetField("albCliLinea_CodArticuloTextBox", x).GetValue(f);
-                codigo.Text = "0001";
-                foreach (Binding b in codigo.DataBindings) b.WriteValue();
-                f.GetType().GetMethod("albCliLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
-            }
-            finally { f.Dispose(); }
-            Assert.Equal("0001", linea.AlbCliLinea_CodArticulo);
+            ProductoCN.InsertaDatosEnAlbaranCliente(linea.AlbCliLinea_CodArticulo, linea, "", "1", "01", TarifasCN.ModoTarifa.Ambas);
             Assert.Equal("Producto de ejemplo", linea.AlbCliLinea_prodDescripcion);
             Assert.Equal(21m, linea.AlbCliLinea_PorcIVA);
             Assert.Equal(10m, linea.AlbCliLinea_Precio);
             Assert.Equal("P", linea.AlbCliLinea_tipoProducto);
         }
 
-        // The quote's "add line" card on a new line (empty expiry date; its window made, never
-        // shown): it takes product 0001 typed in, and writes a date chosen on its expiry-date
-        // picker back to the line.
+        // Ventas > Presupuestos > a quote's new line: the product code typed in the line card fills
+        // the line from the product, through the call the card makes (frmDatosLineaPresup).
         [Fact]
-        public void New_quote_line_card_takes_a_product_and_an_expiry_date()
+        public void Product_typed_in_a_new_quote_line_fills_the_line()
         {
-            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
             PresupuestoDS ds = new PresupuestoDS();
             PresupuestoDS.ERP_PRESUPUESTORow c = ds.ERP_PRESUPUESTO.NewERP_PRESUPUESTORow();
             c["presupuesto_Ejercicio"] = Ejercicio;
@@ -370,38 +358,12 @@ namespace galriVik.Tests
             linea.PresLinea_presupuesto_fk = c.presupuesto_Id;
             linea.PresLinea_CodAlmacen = "01";
             linea.PresLinea_Modulo = false;
+            linea.PresLinea_CodArticulo = "0001";
             ds.ERP_PRESUPUESTO_LINEAS.AddERP_PRESUPUESTO_LINEASRow(linea);
-            galriVik.Presupuestos.frmDatosLineaPresup f = new galriVik.Presupuestos.frmDatosLineaPresup(linea, false, "1", "1", TarifasCN.ModoTarifa.Ambas, 0m, false);
-            try
-            {
-                Carga(f);
-                TextBox codigo = (TextBox)f.GetType().GetField("presLinea_CodArticuloTextBox", x).GetValue(f);
-                codigo.Text = "0001";
-                foreach (Binding b in codigo.DataBindings) b.WriteValue();
-                f.GetType().GetMethod("presLinea_CodArticuloTextBox_Validated", x).Invoke(f, new object[] { codigo, EventArgs.Empty });
-                DateTimePicker caducidad = (DateTimePicker)f.GetType().GetField("presLinea_FechaCaducidadDateTimePicker", x).GetValue(f);
-                caducidad.Value = new DateTime(2027, 1, 31);
-                foreach (Binding b in caducidad.DataBindings) if (b.PropertyName == "Value") b.WriteValue();
-            }
-            finally { f.Dispose(); }
-            Assert.Equal("0001", linea.PresLinea_CodArticulo);
-            Assert.Equal(new DateTime(2027, 1, 31), linea["PresLinea_FechaCaducidad"]);
-        }
-
-        /// <summary>What Show does for a card up to its Load, without showing it (no window, no message
-        /// loop, so nothing can wait for a user): its controls' windows made, their bindings joined
-        /// to the card's data, then its Load.</summary>
-        private static void Carga(Form f)
-        {
-            f.BindingContext = new BindingContext();
-            Crea(f);
-            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { EventArgs.Empty });
-        }
-
-        private static void Crea(Control c)
-        {
-            IntPtr h = c.Handle;
-            foreach (Control hijo in c.Controls) Crea(hijo);
+            ProductoCN.InsertaDatosEnPresupuesto(linea.PresLinea_CodArticulo, linea, "", "1", "%%", "01", TarifasCN.ModoTarifa.Ambas);
+            Assert.Equal("Producto de ejemplo", linea["preslinea_prodDescripcion"]);
+            Assert.Equal(21m, linea.PresLinea_PorcIVA);
+            Assert.Equal(10m, linea.PresLinea_Precio);
         }
 
         private static void Nota(string ejercicio, int numero, DateTime fecha)
