@@ -14397,6 +14397,7 @@ FROM [dbo].[ERP_ALBARAN_CLIENTE] a
 LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE] p ON p.[albaranCliente_Id] = a.[albarancliente_alquiler_fk] AND a.[albarancliente_tipoalq] <> 1
 LEFT JOIN [dbo].[ERP_ESTADOS_ALQUILER] e ON e.[estado_alquiler_id] = ISNULL(p.[albarancliente_estado_alquiler_fk], a.[albarancliente_estado_alquiler_fk])
 WHERE a.[albarancliente_tipoalq] > 0
+GO
 -- A public administration as customer, with the three administrative centres (accounting office,
 -- managing body, processing unit) that a Facturae e-invoice names: its tax id makes it a legal
 -- entity, so its invoices export under its corporate name (FacturaXMLV32).
