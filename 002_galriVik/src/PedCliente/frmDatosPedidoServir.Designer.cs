@@ -336,7 +336,7 @@ namespace galriVik.PedCliente
             // (Servir, typed in), its Validar button, the stock light and the stock and reserved
             // quantities the form fills; the line's other fields stay hidden.
             Infragistics.Win.UltraWinGrid.UltraGridBand bandLineas = new Infragistics.Win.UltraWinGrid.UltraGridBand("ERP_PEDIDO_CLIENTE_LINEAS", -1);
-            string[] claves = { "PedCliLinea_CodArticulo", "PedCliLinea_prodDescripcion", "PedCliLinea_CodAlmacen", "PedCliLinea_Cantidad", "PedCliLinea_PdteRecibir", "PedCliLinea_Recibido", "Servir", "PedCliLinea_Precio", "PedCliLinea_PorcDto", "PedCliLinea_Total", "PedCliLinea_PrecioIva", "PedCliLinea_TotalIva", "PedCliLinea_PorcIVA", "PedCliLinea_DctoLineal", "Validar", "HayStock", "StockDis", "Reservado" };
+            string[] claves = { "PedCliLinea_CodArticulo", "PedCliLinea_prodDescripcion", "PedCliLinea_CodAlmacen", "PedCliLinea_Cantidad", "PedCliLinea_PdteRecibir", "pedCliLinea_servido", "Servir", "PedCliLinea_Precio", "PedCliLinea_PorcDto", "PedCliLinea_Total", "PedCliLinea_PrecioIva", "PedCliLinea_TotalIva", "PedCliLinea_PorcIVA", "PedCliLinea_DctoLineal", "Validar", "HayStock", "StockDis", "Reservado" };
             string[] titulos = { "Artículo", "Descripción", "Almacén", "Cantidad", "Pendiente", "Servido", "Servir", "Precio", "% Dto.", "Total", "Precio IVA", "Total IVA", "% IVA", "Dto. Lineal", "Validar", "Stock", "Stock Disp.", "Reservado" };
             object[] columnas = new object[claves.Length];
             for (int i = 0; i < claves.Length; i++)

@@ -87,7 +87,11 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (Unbound) { kept = value; isKept = true; }
-                DataGridViewCell c = GridCell; if (c != null) c.Value = value ?? DBNull.Value;
+                DataGridViewCell c = GridCell; if (c == null) return;
+                // the cell of a hidden bound column does not pass its value on to the data under Mono: the row takes it
+                System.Data.DataRowView v = !Unbound && !c.Visible && Row.GridRow.Index >= 0 ? Row.GridRow.DataBoundItem as System.Data.DataRowView : null;
+                if (v != null) v[Column.GridColumn.DataPropertyName] = value ?? DBNull.Value;
+                else c.Value = value ?? DBNull.Value;
             }
         }
 
