@@ -709,7 +709,7 @@ namespace galriVik {
             // btnadmplantillas
             // 
             this.btnadmplantillas.Caption = "Administración Plantillas Mail";
-            this.btnadmplantillas.Description = "galriVik.Plantillas.frmListadoPlantillas";
+            this.btnadmplantillas.Description = "galriVik.Plantillas.frmPlantillasMails";
             this.btnadmplantillas.Id = 171;
             this.btnadmplantillas.Name = "btnadmplantillas";
             // 

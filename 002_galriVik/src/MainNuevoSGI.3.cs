@@ -558,7 +558,7 @@ namespace galriVik
                 return;
             }
             Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
-            if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || tipo.GetConstructor(Type.EmptyTypes) == null)
+            if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || (tipo.GetConstructor(Type.EmptyTypes) == null && !tipo.GetConstructors().Any(c => c.GetParameters().All(p => p.IsOptional))))
             {
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;

@@ -151,6 +151,7 @@ namespace galriVik
 			superToolTip6.Items.Add(toolTipItem6);
 			this.bpedidos.SuperTip = superToolTip6;
 			this.barButtonItemdocumentodeventas.Caption = "Documentos de Entregas";
+			this.barButtonItemdocumentodeventas.Description = "galriVik.DocumentoEntrega.frmListaDocumentoEntrega";
 			this.barButtonItemdocumentodeventas.Id = 396;
 			this.barButtonItemdocumentodeventas.Name = "barButtonItemdocumentodeventas";
 			this.balbaranes.Caption = "Albaranes";
@@ -221,6 +222,7 @@ namespace galriVik
 			this.barButtonItem57.Id = 164;
 			this.barButtonItem57.Name = "barButtonItem57";
 			this.btnListadoHojasCarga.Caption = "Listado Hoja Carga Albaran";
+			this.btnListadoHojasCarga.Description = "galriVik.HojaCarga.FrmListadoHojaCarga";
 			this.btnListadoHojasCarga.Id = 415;
 			this.btnListadoHojasCarga.Name = "btnListadoHojasCarga";
 			this.banalisisdeventas.Caption = "Análisis de ventas";

@@ -473,6 +473,7 @@ namespace galriVik
             // barButtonItemAlquiler
             // 
             this.barButtonItemAlquiler.Caption = "Alquileres";
+            this.barButtonItemAlquiler.Description = "galriVik.Alquiler.FrmListadoAlquiler";
             this.barButtonItemAlquiler.Id = 451;
             this.barButtonItemAlquiler.Name = "barButtonItemAlquiler";
             // 
