@@ -14444,3 +14444,34 @@ INSERT INTO [dbo].[CRM_TIPOS_NEGOCIOS] ([codigo], [Nombre]) VALUES (1, N'Venta')
 GO
 INSERT INTO [dbo].[CRM_COMO_CONOCIO] ([Codigo], [Nombre], [defecto], [defecto_servicio]) VALUES (1, N'Recomendación', 1, 0)
 GO
+-- The delivery documents list (Ventas > Documentos de Entregas, frmListaDocumentoEntrega): each
+-- delivery document (ERP_DOCUMENTO_ENTREGA) with the dependent who made it, its customer order and
+-- the order's advance delivery note and that note's invoice.
+ALTER VIEW [dbo].[ERP_VISTA_DOCUMENTO_ENTREGA]
+AS
+SELECT d.[salida_doc_id] AS [id], d.[salida_doc_numero] AS [numero], d.[salida_doc_fecha] AS [fecha], d.[salida_doc_dep] AS [coddep],
+	dep.[Nombre] AS [nomdep], d.[salida_doc_observacion] AS [observacion], d.[salida_doc_pedclt_fk] AS [idped],
+	CAST(p.[pedidoCliente_Serie] + '/' + CAST(p.[pedidoCliente_Num] AS nvarchar(20)) + '/' + p.[pedidoCliente_Ejercicio] AS nvarchar(154)) AS [Docped],
+	p.[pedidoCliente_clirazonSocial] AS [razon], a.[albaranCliente_Id] AS [idalb],
+	CAST(a.[albaranCliente_Serie] + '/' + CAST(a.[albaranCliente_Num] AS nvarchar(20)) + '/' + a.[albaranCliente_Ejercicio] AS nvarchar(154)) AS [Docalb],
+	f.[Id_Factura] AS [id_fac], CAST(f.[Serie_Factura] + '/' + CAST(f.[Numero_Factura] AS nvarchar(20)) AS nvarchar(146)) AS [doc_fac],
+	p.*
+FROM [dbo].[ERP_DOCUMENTO_ENTREGA] d
+LEFT JOIN [dbo].[ERP_DEPENDIENTES] dep ON dep.[Codigo] = d.[salida_doc_dep]
+LEFT JOIN [dbo].[ERP_PEDIDO_CLIENTE] p ON p.[pedidoCliente_Id] = d.[salida_doc_pedclt_fk]
+LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE] a ON a.[albaranCliente_Id] = p.[pedidocliente_alb_anticipo]
+LEFT JOIN [dbo].[ERP_FACTURAS_EMITIDAS] f ON f.[Id_Factura] = a.[albaranCliente_factura_fk]
+GO
+-- A customer order sold in advance: its goods were already invoiced on the seeded delivery note
+-- (its advance note), so serving it from Ventas > Pedidos ("Servir") makes a delivery document
+-- (frmDatosPedidoServirMercancia, FrmGeneraDocumentoEntrega) instead of a new note.
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE] ([pedidoCliente_Num], [pedidoCliente_Fecha], [pedidoCliente_Serie], [pedidoCliente_FCreacion], [pedidoCliente_Activo], [pedidoCliente_BaseImp], [pedidoCliente_IVA], [pedidoCliente_Importe], [pedidoCliente_Ejercicio], [pedidoCliente_Periodo], [pedidoCliente_CodCliente], [pedidoCliente_clinombre], [pedidoCliente_clirazonSocial], [pedidoCliente_cliidentificacionFiscal], [pedidoCliente_clicalleEnv], [pedidoCliente_clilocalidadEnv], [pedidoCliente_cliprovEnvio], [pedidoCliente_clipaisEnvio], [pedidoCliente_clicodPostalEnvio], [pedidoCliente_userAlta], [pedidoCliente_cliaplicaRE], [pedidoCliente_estado_fk], [pedidoCliente_estado_desc], [pedidoCliente_albaranSinValorar], [pedidoCliente_envioPorAgencia], [pedidocliente_preparado], [pedidocliente_alb_anticipo])
+SELECT 2, GETDATE(), N'A', GETDATE(), 1, 30, 6.3, 36.3, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'1', N'Clientes contado', N'Clientes contado', N'00000000T', N'Calle Mayor 1', N'28079', N'28', 6, N'28001', N'admin', 0, 1, N'Pendiente', 0, 0, 0, [albaranCliente_Id]
+FROM [dbo].[ERP_ALBARAN_CLIENTE] WHERE [albaranCliente_Serie] = N'A' AND [albaranCliente_Num] = 1
+GO
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE_LINEAS] ([PedCliLinea_pedido_fk], [PedCliLinea_CodArticulo], [PedCliLinea_Precio], [PedCliLinea_Cantidad], [PedCliLinea_PorcDto], [PedCliLinea_PorcIVA], [PedCliLinea_Total], [PedCliLinea_DctoLineal], [PedCliLinea_CodAlmacen], [PedCliLinea_orden], [PedCliLinea_prodDescripcion], [PedCliLinea_CuotaIva], [PedCliLinea_CuotaIvaTotal], [PedCliLinea_PrecioIva], [PedCliLinea_TotalIva], [PedCliLinea_PdteRecibir], [PedCliLinea_Recibido], [pedCliLinea_servido])
+SELECT [pedidoCliente_Id], N'0001', 10, 3, 0, 21, 30, 0, N'01', 1, N'Producto de ejemplo', 2.1, 6.3, 12.1, 36.3, 3, 0, 0
+FROM [dbo].[ERP_PEDIDO_CLIENTE] WHERE [pedidoCliente_Serie] = N'A' AND [pedidoCliente_Num] = 2
+GO
+UPDATE [dbo].[ERP_CONTADOR] SET [contdocum_numero] = 2 WHERE [contdocum_tipo] = 7 AND [contdocum_serie] = N'A'
+GO
