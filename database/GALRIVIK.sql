@@ -14475,3 +14475,8 @@ FROM [dbo].[ERP_PEDIDO_CLIENTE] WHERE [pedidoCliente_Serie] = N'A' AND [pedidoCl
 GO
 UPDATE [dbo].[ERP_CONTADOR] SET [contdocum_numero] = 2 WHERE [contdocum_tipo] = 7 AND [contdocum_serie] = N'A'
 GO
+-- A rental series: a new note of Alquiler > Alquileres ("Nuevo", frmDatosAlbaran in rental mode)
+-- takes the first series marked for rentals, and a note of a rental series is a rental.
+INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
+VALUES (N'L', N'Alquileres', N'S', N'A', N'01', 0, 1, 0, 0, 0, 0)
+GO
