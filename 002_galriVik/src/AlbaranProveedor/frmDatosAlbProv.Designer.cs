@@ -453,13 +453,17 @@
             this.cmbTablaIVA.Location = new System.Drawing.Point(584, 124);
             this.cmbTablaIVA.Size = new System.Drawing.Size(140, 20);
             this.groupBox1.Controls.Add(this.cmbTablaIVA);
-            this.label9.Location = new System.Drawing.Point(8, 150);
+            // The orders the note comes from, shown only when it has any (recarga_pedidos).
+            this.panelalb.Location = new System.Drawing.Point(8, 150);
+            this.panelalb.Size = new System.Drawing.Size(266, 20);
+            this.groupBox1.Controls.Add(this.panelalb);
+            this.label9.Location = new System.Drawing.Point(0, 0);
             this.label9.Size = new System.Drawing.Size(60, 20);
             this.label9.Text = "Albaranes:";
-            this.groupBox1.Controls.Add(this.label9);
-            this.comboBoxAlbaranes.Location = new System.Drawing.Point(74, 150);
+            this.panelalb.Controls.Add(this.label9);
+            this.comboBoxAlbaranes.Location = new System.Drawing.Point(66, 0);
             this.comboBoxAlbaranes.Size = new System.Drawing.Size(200, 20);
-            this.groupBox1.Controls.Add(this.comboBoxAlbaranes);
+            this.panelalb.Controls.Add(this.comboBoxAlbaranes);
             this.linkLabel1.Location = new System.Drawing.Point(280, 150);
             this.linkLabel1.Size = new System.Drawing.Size(60, 20);
             this.linkLabel1.Text = "Destino";
@@ -709,9 +713,8 @@
             this.groupBox2.Controls.Add(this.dataGridView1);
             this.groupBox2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelalb.Controls.Add(this.eRP_ALB_PROV_LINEASDataGridView);
-            this.panelalb.Controls.Add(this.toolStrip2);
-            this.panelalb.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gradientPanel1.Controls.Add(this.eRP_ALB_PROV_LINEASDataGridView);
+            this.gradientPanel1.Controls.Add(this.toolStrip2);
             this.eRP_ALB_PROV_LINEASDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eRP_ALB_PROV_LINEASDataGridView.ContextMenuStrip = this.contextMenuStrip1;
             this.panelBarras.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -782,7 +785,6 @@
             this.cmbTablaIVA.Enter += new System.EventHandler(this.cmbTablaIVA_Enter);
             this.eRP_ALB_PROV_LINEASDataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.eRP_ALB_PROV_LINEASDataGridView_CellDoubleClick);
             this.Load += new System.EventHandler(this.frmDatosAlbProv_Load);
-            this.gradientPanel1.Controls.Add(this.panelalb);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.panelBarras);
             this.Controls.Add(this.panel1);

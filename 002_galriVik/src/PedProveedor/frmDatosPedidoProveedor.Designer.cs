@@ -872,6 +872,7 @@
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.eRP_PEDIDO_PROVEEDORBindingNavigator);
             this.KeyPreview = true;
+            this.ActiveControl = this.pedProveedor_SerieTextBox;
             this.Name = "frmDatosPedidoProveedor";
             this.Text = "Pedido a Proveedor";
             ((System.ComponentModel.ISupportInitialize)(this.eRP_PEDIDO_PROVEEDORBindingSource)).EndInit();
