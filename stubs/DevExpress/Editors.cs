@@ -98,7 +98,8 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
-                if (Equals(editValue, value) && !(value is DBNull) == !(editValue is DBNull)) { ShowValue(); return; }
+                // While the user edits, an unchanged value leaves the text typed (say "2100,") as it is.
+                if (Equals(editValue, value) && !(value is DBNull) == !(editValue is DBNull)) { if (!(inner.Focused && Equals(ValueFromInner(), value))) ShowValue(); return; }
                 var ch = new ChangingEventArgs(editValue, value);
                 EditValueChanging?.Invoke(this, ch);
                 if (ch.Cancel || !properties.RaiseEditValueChanging(this, ch)) { ShowValue(); return; }

@@ -354,16 +354,22 @@ namespace galriVik.Tests
                 Usuario.Teclea(f, "edtfvenci", new DateTime(2026, 4, 20).ToShortDateString());
                 Usuario.Teclea(f, "edtperiodo", "1");
                 Usuario.Teclea(f, "edtejercicio", "2026");
-                foreach (var campo in new[] { Tuple.Create("edtrepercu", "2100"), Tuple.Create("edtsoportado", "1350") })
+                foreach (var campo in new[] { Tuple.Create("edtrepercu", 2100m), Tuple.Create("edtsoportado", 1350.25m) })
                 {
+                    // typed key by key, each key's KeyUp working out the amount to pay
                     Control inner = ((DevExpress.XtraEditors.BaseEdit)f.GetType().GetField(campo.Item1, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).InnerControl;
-                    inner.Text = campo.Item2;
-                    typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.D0) });
+                    inner.Focus();
+                    string texto = campo.Item2.ToString();
+                    for (int i = 1; i <= texto.Length; i++)
+                    {
+                        inner.Text = texto.Substring(0, i);
+                        typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.D0) });
+                    }
                 }
                 Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
             }
             Assert.Equal(2100m, Convert.ToDecimal(db.Valor("SELECT IVA_Imp_Repercutido FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
-            Assert.Equal(750m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
+            Assert.Equal(749.75m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
         }
 
         // Inmovilizados > Resumen Gráfico: each asset's charges are added up by kind.
