@@ -191,6 +191,86 @@ namespace galriVik.Tests
             }
         }
 
+        // Ventas > TPV opens the till maximized in the main window's 757x400 work area: its body
+        // follows the window, so the sale's total and the settle bar stay in view.
+        [Fact]
+        public void The_till_shows_its_total_inside_the_main_window()
+        {
+            UsuarioData.Caja = "1";
+            UsuarioData.Almacen = "01";
+            galriVik.TPV.frmGenTicket2 f = new galriVik.TPV.frmGenTicket2();
+            try
+            {
+                f.ClientSize = new System.Drawing.Size(757, 400);
+                f.PerformLayout();
+
+                System.Windows.Forms.Control total = f.Controls.Find("albaranCliente_ImporteTextBox", true)[0];
+                Assert.True(f.gradientPanel1.Bottom <= f.pannel3.ClientSize.Height, f.gradientPanel1.Bounds + " " + f.pannel3.Bounds + " " + total.Bounds);
+                Assert.True(total.Bottom <= f.gradientPanel1.ClientSize.Height);
+                Assert.True(total.Right <= f.gradientPanel1.ClientSize.Width);
+            }
+            finally { f.Dispose(); }
+        }
+
+        // Ventas > Tpv Táctil: the product's button adds its line to the ticket (PulsaProducto), the
+        // ticket is totalled (EstablecePrecios) and "Efectivo" with 20 tendered books one cash
+        // movement with its change and settles the ticket as the form does (btnefectivo_Click).
+        [Fact]
+        public void A_touch_till_ticket_paid_in_cash_is_stored_with_its_line_and_cash_movement()
+        {
+            BusinessObjects.ErpAlbaranClienteCollection tickets = new BusinessObjects.ErpAlbaranClienteCollection();
+            BusinessObjects.ErpAlbaranCliente ticket = tickets.AddNew();
+            ticket.AlbaranClienteActivo = true;
+            ticket.AlbaranClienteCajeroAlta = "1";
+            ticket.AlbaranClienteCodCliente = "1";
+            ticket.AlbaranClienteEjercicio = DateTime.Now.Year.ToString();
+            ticket.AlbaranClienteFecha = ticket.AlbaranClienteFalta = ticket.AlbaranClienteFmodifica = DateTime.Now;
+            ticket.AlbaranClientePeriodo = DateTime.Now.Month.ToString();
+            ticket.AlbaranClienteNotaInterna = ticket.AlbaranClienteObservacion = "";
+            ticket.AlbaranClienteUserAlta = ticket.AlbaranClienteUserMod = "admin";
+            ticket.AlbaranClienteSerie = "T";
+            ticket.AlbaranClienteTipo = 1;
+            ticket.AlbaranClienteStatusFacturado = 0;
+            ticket.AlbaranClienteNum = TicketCN.ObtenerNumeroVirtualTicket(ticket.AlbaranClienteEjercicio, ticket.AlbaranClienteSerie, EmpresaData.Empresa);
+
+            BusinessObjects.ErpAlbaranClienteLineas linea = ticket.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk.AddNew();
+            linea.AlbCliLineaCodArticulo = "0001";
+            linea.AlbCliLineaCodAlmacen = "01";
+            linea.AlbCliLineaCantidad = 1;
+            ProductoCN.InsertaDatosEnAlbaranClienteTPV("0001", linea, "1", "PVP1", TarifasCN.ModoTarifa.NORMAL, true);
+            decimal baseimp, iva, re;
+            AlbaranClienteCN.ObtenerDesgloseIva(ticket.ErpAlbaranClienteLineasCollectionByAlbCliLineaAlbaranFk, false, out baseimp, out iva, out re, false);
+            ticket.AlbaranClienteImporte = ticket.AlbaranClienteTotalCobrar = Math.Round(baseimp + iva + re, 2);
+            Assert.Equal(12.1m, ticket.AlbaranClienteTotalCobrar);
+
+            CajaDS.ERP_CAJA_DETTellaTow sesion = CajaCN.ObtenerDetalleCajaActual("1", 1);
+            BusinessObjects.ErpMovimientoCajaCollection movimientos = new BusinessObjects.ErpMovimientoCajaCollection();
+            BusinessObjects.ErpMovimientoCaja pago = movimientos.AddNew();
+            pago.MovCajaDetalleCajaFk = sesion.detalleCaja_id;
+            pago.MovCajaArqueo = false;
+            pago.MovCajaCajaFk = 1;
+            pago.MovCajaCantidadEntregada = 20;
+            pago.MovCajaCodCliente = "1";
+            pago.MovCajaDoc = ticket.AlbaranClienteSerie + "\\" + ticket.AlbaranClienteNum + "\\" + ticket.AlbaranClienteEjercicio;
+            pago.MovCajaCantidadCambio = 20 - ticket.AlbaranClienteTotalCobrar;
+            pago.MovCajaCantidad = pago.MovCajaCantidadEntregada - pago.MovCajaCantidadCambio;
+            pago.MovCajaTipo = 1;
+            pago.MovCajaTipoDoc = 2;
+            pago.MovCajaCodCajero = "1";
+            pago.MovCajaFCreacion = DateTime.Now;
+            pago.MovCajaFpagoFk = FormasPagoCN.FormaPagoEfectivo();
+            ticket.AlbaranClientePendiente = 0;
+
+            int id = MovimientoCajaCN.ProcesarEntregaFactura(ticket, movimientos, EmpresaData.Empresa, tickets, true);
+
+            Assert.True(id > 0);
+            Assert.Equal("0001", caja.Valor("SELECT AlbCliLinea_CodArticulo FROM ERP_ALBARAN_CLIENTE_LINEAS WHERE AlbCliLinea_albaran_fk = " + id));
+            Assert.Equal(12.1m, Convert.ToDecimal(caja.Valor("SELECT albaranCliente_Importe FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = " + id)));
+            object mov = caja.Valor("SELECT albCliCaja_movimiento_fk FROM ERP_ALB_CLIENTE_MOV_CAJA WHERE albaranCliente_fk = " + id);
+            Assert.Equal(12.1m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidad FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = " + mov)));
+            Assert.Equal(7.9m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidadCambio FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_id = " + mov)));
+        }
+
         // Ventas > Control de cajas (frmListadoCajas): the till's openings and closings as the list
         // loads them; the session the till opened is listed, not yet counted.
         [Fact]

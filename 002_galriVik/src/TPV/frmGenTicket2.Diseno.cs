@@ -368,8 +368,9 @@ namespace galriVik.TPV
             this.gradientPanel1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
-            // pannel3 (suspended with the others) resumes once docked to its size, so its panel's
-            // anchors keep the distances above
+            // pannel3 (suspended with the others) resumes once docked to its size, which its panel
+            // takes, so the panel's anchors keep it filling pannel3
+            this.gradientPanel1.Size = this.pannel3.ClientSize;
             this.pannel3.ResumeLayout(false);
         }
     }
