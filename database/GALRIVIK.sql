@@ -14325,3 +14325,10 @@ GO
 -- demo company's family is one, so its product has a button.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_tactil] = 1 WHERE [familia_codigo] = N'01'
 GO
+
+-- The works' general parameters (the articles their labour, machinery, expense and third-party
+-- charges are billed under): a service call's or a work's charges are billed only once they are
+-- set (CargoObraCN.DefinidoCodigo); the demo company bills them under its product (issue 26).
+INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
+SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
+GO

@@ -210,7 +210,7 @@ namespace galriVik.PartesAviso
             this.btnimpresiontermica = new ToolStripButton("Impresión térmica");
             this.toolStripButton1 = new ToolStripButton("Etiquetas");
             this.btnpresupuesto = new ToolStripButton("Presupuesto");
-            this.btnalbaran = new ToolStripButton("Cargos");
+            this.btnalbaran = new ToolStripButton("Albarán");
             this.btnfacturar = new ToolStripButton("Facturar");
             this.btnacepta = new ToolStripButton("Finalizar");
             this.btncancela = new ToolStripButton("Reabrir");
@@ -261,7 +261,7 @@ namespace galriVik.PartesAviso
             this.nomdelega = Texto("nomdelega", true, 300);
             this.tCodObra = Texto("tCodObra");
             this.tObra = Texto("tObra", true, 300);
-            this.btnaddobra = new Button { Text = "Nueva obra", AutoSize = true };
+            this.btnaddobra = new Button { Text = "Cargos", AutoSize = true };
             this.cmbapartados = new ComboBox { Name = "cmbapartados", DropDownStyle = ComboBoxStyle.DropDownList, Width = 300 };
             this.btnbotonapartado = new Button { Text = "Apartado", AutoSize = true };
             this.EditContrato = Texto("EditContrato");
