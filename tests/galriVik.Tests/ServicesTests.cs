@@ -110,6 +110,73 @@ namespace galriVik.Tests
             leido.LoadByPrimaryKey(vencimiento.Id.GetValueOrDefault());
             Assert.Equal(albaran, leido.AlbaranFk);
         }
+        // Obras > Nuevo Parte de Aviso: a call for the seeded customer, assigned to the staff member,
+        // a billable material charged on it (FrmCargosAviso), finished as "Finalizar" does and
+        // invoiced as "Facturar" does (CargoObraCN.FacturarParte with FrmObtenerDatosFactura's data).
+        [Fact]
+        public void A_service_call_assigned_charged_and_finished_is_invoiced_to_its_customer()
+        {
+            ErpPartesAviso parte = new ErpPartesAviso();
+            parte.AddNew();
+            parte.ParteFechaalta = parte.ParteFechaprevista = parte.ParteFechaPrevistaFin = DateTime.Today;
+            parte.ParteProblema = "Caldera no arranca";
+            parte.ParteClienteCodigo = 1;
+            parte.ParteEstadoId = 1;
+            parte.ParteLugar = "0";
+            parte.ParteTipoFk = 1;
+            parte.PartePrioridadFk = 1;
+            parte.ParteUsuarioRealizaId = EmpleadosCN.Devuelve_Id_Empleado(1);
+            parte.Save();
+            int id = parte.ParteId.GetValueOrDefault();
+            Assert.True(parte.ParteUsuarioRealizaId > 0);
+
+            ErpObrCargosMateriales cargo = new ErpObrCargosMateriales();
+            cargo.AddNew();
+            cargo.ParteId = id;
+            cargo.Cliente = 1;
+            cargo.CodigoArt = "0001";
+            cargo.Descripcion = "Producto de ejemplo";
+            cargo.Cantidad = 2;
+            cargo.Precio = 10;
+            cargo.PrecioCosto = 5;
+            cargo.TipoCar = "1";
+            cargo.Fecha = DateTime.Today;
+            cargo.Almacen = "01";
+            cargo.Facturar = true;
+            cargo.Facturado = false;
+            cargo.Save();
+            Assert.True(CargoObraCN.DefinidoCodigoArticuloParte(id));
+
+            parte.ParteAtendido = true;
+            parte.ParteEstadoId = EstadoPartesAvisoCN.EstadoFinalizado();
+            parte.Save();
+            Assert.True(EstadoPartesAvisoCN.EsEstadoFinalizado(parte.ParteEstadoId.ToString()));
+
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            datos["Fecha"] = DateTime.Today.ToShortDateString();
+            datos["Serie"] = "A";
+            datos["Fpago"] = Convert.ToString(CondPagoCN.Devuelve_Id("CON"));
+            datos["Dependiente"] = "1";
+            foreach (string k in new[] { "Materiales", "ManoObra", "Gastos", "Maquinaria", "Tercero" }) datos[k] = "1";
+            foreach (string k in new[] { "DesCargo", "AgrupArt", "AgrupNoMaterial", "Resumen", "Presupuesto", "Unifica" }) datos[k] = "0";
+            foreach (string k in new[] { "PrecioMaterial", "PrecioManoObra", "PrecioMaquinaria", "PrecioGasto", "PrecioTercero" }) datos[k] = "0";
+            datos["NumAlb"] = "";
+            datos["TextoLinea"] = "";
+            Assert.True(CargoObraCN.ExisteNoFacturadosParte(id, datos));
+            bool vencimientos;
+
+            int factura = CargoObraCN.FacturarParte(id, false, datos, out vencimientos, 1);
+
+            Assert.True(factura > 0);
+            ErpAlbaranClienteCollection albaranes = new ErpAlbaranClienteCollection();
+            albaranes.Query.Where(albaranes.Query.AlbaranClienteCodCliente == "1" & albaranes.Query.AlbaranClienteNumeroFactura > 0);
+            Assert.True(albaranes.Query.Load());
+            ErpObrCargosMateriales leido = new ErpObrCargosMateriales();
+            leido.LoadByPrimaryKey(cargo.Id.GetValueOrDefault());
+            Assert.True(leido.Facturado.GetValueOrDefault());
+            Assert.False(CargoObraCN.ExisteNoFacturadosParte(id, datos));
+        }
+
         // Gestión de Servicios, Soporte > Avisos, the service-call items of Obras and the tables:
         // each item opens its form the way the main window's item click does (the Description's
         // type, made with no arguments).
