@@ -14444,3 +14444,10 @@ INSERT INTO [dbo].[CRM_TIPOS_NEGOCIOS] ([codigo], [Nombre]) VALUES (1, N'Venta')
 GO
 INSERT INTO [dbo].[CRM_COMO_CONOCIO] ([Codigo], [Nombre], [defecto], [defecto_servicio]) VALUES (1, N'Recomendación', 1, 0)
 GO
+
+-- The works' general parameters (the articles their labour, machinery, expense and third-party
+-- charges are billed under): a service call's or a work's charges are billed only once they are
+-- set (CargoObraCN.DefinidoCodigo); the demo company bills them under its product (issue 26).
+INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
+SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
+GO
