@@ -10,3 +10,21 @@ namespace DevExpress.XtraRichEdit
 
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public partial class XtraForm
+    {
+        /// <summary>
+        /// A form may close itself in its Load (a missing setting: the message, then Close). Mono's Form
+        /// then still sends the shown form's first location, and its MDI manager reads the parent the
+        /// closed child no longer has: it throws, and no other child can be opened afterwards. On .NET a
+        /// form closed in Load simply goes; a closed form sends no location.
+        /// </summary>
+        protected override void OnLocationChanged(System.EventArgs e)
+        {
+            if (IsDisposed) return;
+            base.OnLocationChanged(e);
+        }
+    }
+}
