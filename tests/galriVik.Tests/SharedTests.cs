@@ -104,6 +104,35 @@ namespace galriVik.Tests
             EntitySpaces.Interfaces.esConfigSettings.ConnectionInfo.Default = "SQL";
         }
 
+        // Aplicación > Configuración > Configurar Vistas Rejilla (frmCopiaPlantillas): a grid view of one user is
+        // copied to another, whose grid of that window then offers it; a second copy leaves it as it is.
+        [Fact]
+        public void Grid_view_copied_to_another_user_is_offered_in_its_window()
+        {
+            BusinessObjects.ErpConfiguracionRejilla vista = new BusinessObjects.ErpConfiguracionRejilla();
+            vista.AddNew();
+            vista.ConfiguracionRejillaVentana = "frmListadoClientes";
+            vista.ConfiguracionRejillaRejilla = "gridView1";
+            vista.ConfiguracionRejillaNombre = "Por ciudad";
+            vista.ConfiguracionRejillaUsuario = 1;
+            vista.ConfiguracionRejillaDefecto = true;
+            vista.ConfiguracionRejillaXml = new byte[] { 60, 120, 47, 62 };
+            vista.Save();
+
+            galriVik.Genericas.frmCopiaPlantillas f = new galriVik.Genericas.frmCopiaPlantillas();
+            try
+            {
+                Assert.Equal(1, f.Copiar(new System.Collections.Generic.List<BusinessObjects.ErpConfiguracionRejilla> { vista }, 2));
+                Assert.Equal(0, f.Copiar(new System.Collections.Generic.List<BusinessObjects.ErpConfiguracionRejilla> { vista }, 2));
+            }
+            finally { f.Dispose(); }
+            ConfiguracionRejillaDS ofrecidas = new ConfiguracionRejillaDS();
+            ConfiguracionRejillaCN.ObtenerConfiguraciones(ofrecidas, "frmListadoClientes", "gridView1", "2");
+            Assert.Single(ofrecidas.ERP_CONFIGURACION_REJILLA);
+            Assert.Equal("Por ciudad", ofrecidas.ERP_CONFIGURACION_REJILLA[0].configuracion_rejilla_nombre);
+            Assert.False(ofrecidas.ERP_CONFIGURACION_REJILLA[0].configuracion_rejilla_defecto);
+        }
+
         // Administración > Cajas (frmDatosCaja): a new till is saved, gets its id back for the fields saved
         // by id, is found by its code as the user card looks tills up, and is deleted again.
         [Fact]
