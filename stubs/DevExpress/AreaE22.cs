@@ -37,6 +37,8 @@ namespace DevExpress.XtraEditors
                             a.Value = Convert.ChangeType(a.Value, t);
                         else if (a.Value is string txt && (t ?? a.DesiredType) == typeof(decimal) && decimal.TryParse(txt, System.Globalization.NumberStyles.Any, null, out decimal importe))
                             a.Value = importe; // .NET parses a number's text with NumberStyles.Any ("1,50 €"), Mono's with Number only
+                        else if (a.Value is string vacio && vacio.Trim().Length == 0 && a.DesiredType != null && a.DesiredType.IsValueType)
+                            a.Value = t != null ? null : (object)DBNull.Value; // an emptied number or date box gives the field's null, as on .NET
                     };
                 }
                 ComoEnNet(c);

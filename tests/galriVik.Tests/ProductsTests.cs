@@ -163,6 +163,32 @@ namespace galriVik.Tests
             ClienteCN.ObtenerClientesNoTarifaAsoc(resto, "TP9");
             Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
         }
+
+        // Tablas Auxiliares > Productos > Colores: a colour typed in the form's grid reaches its row and is
+        // saved (the form is shown, never a message box: its save is the collection's Save).
+        [Fact]
+        public void AColourTypedInTheGridIsSaved()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmColoresProducto f = new galriVik.Productos.frmColoresProducto();
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("bNuevo_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)f.GetType().GetField("dgDatos", x).GetValue(f);
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Azul marino";
+                grid.EndEdit();
+                ErpProductoColorCollection colores = (ErpProductoColorCollection)f.GetType().GetField("erpProductoColorCollection1", x).GetValue(f);
+                colores.Save();
+            }
+            finally { f.Dispose(); }
+
+            ErpProductoColorCollection leidos = new ErpProductoColorCollection();
+            leidos.LoadAll();
+            Assert.Single(leidos, c => c.ProductocolorNombre == "Azul marino");
+        }
     }
 
     // Existencias > Productos: a product saved from its card is listed by the list's filter

@@ -55,7 +55,6 @@ namespace galriVik.Productos
             this.dgDatos.AutoGenerateColumns = false;
             this.dgDatos.BackgroundColor = System.Drawing.Color.White;
             this.dgDatos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.colProductocolorCodigo, this.colProductocolorNombre, this.colMuestra});
-            this.dgDatos.DataSource = this.bsDatos;
             this.dgDatos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgDatos.Name = "dgDatos";
             this.dgDatos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

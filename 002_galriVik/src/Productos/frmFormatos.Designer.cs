@@ -54,7 +54,6 @@ namespace galriVik.Productos
             this.dgDatos.AutoGenerateColumns = false;
             this.dgDatos.BackgroundColor = System.Drawing.Color.White;
             this.dgDatos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.colFormatoCodigo, this.colFormatoDescripcion, this.colFormatoUnidades, this.colFormatoDimensionUnidades, this.colFormatoUnidadesPorSubdivisionEmbalaje, this.colFormatoTraduccion});
-            this.dgDatos.DataSource = this.bsDatos;
             this.dgDatos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgDatos.Name = "dgDatos";
             this.dgDatos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
