@@ -28,7 +28,9 @@ namespace DevExpress.XtraEditors
                     if (c is DateTimePicker && b.PropertyName == "Value")
                     {
                         DateTimePicker picker = (DateTimePicker)c;
-                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) a.Value = picker.Value; };
+                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) { a.Value = picker.Value;
+                            // a binding that writes on change gives its row the date shown, as .NET's EndEdit would (a new count's date)
+                            if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && picker.IsHandleCreated) picker.BeginInvoke((Action)(() => b.WriteValue())); } };
                     }
                     b.Parse += (s, a) =>
                     {

@@ -135,6 +135,14 @@ namespace galriVik.Almacenes
             this.btnexcelabierto = new System.Windows.Forms.ToolStripButton();
             this.SuspendLayout();
             this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.DataSource = this.bindingSourceInventarioLineasCol;
+            this.bindingSourceInventarioCol.DataSource = this.erpInventarioCollection1;
+            this.txtInventarioCodigo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceInventarioCol, "InventarioCodigo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtAlmacen.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceInventarioCol, "InventarioCodAlmacenFk", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dt_fechahora.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSourceInventarioCol, "InventarioFechaHora", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.edtnombre.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceInventarioCol, "InventarioNombre", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBoxabiertas.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceInventarioCol, "InventarioAbiertas", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBoxapertura.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceInventarioCol, "InventarioApertura", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.gridView1.GridControl = this.gridControl1;
             this.gridControl1.ViewCollection.Add(this.gridView1);
             this.colInventarioLineasId.FieldName = "InventarioLineasId";
