@@ -790,7 +790,8 @@ namespace TiendaNegocio
 
         /// <summary>
         /// The code of the product that already uses the text as its barcode (tipo 1), its
-        /// supplier reference (tipo 2) or one of its extra barcodes (tipo 3); "" when none does.
+        /// supplier reference (tipo 2) or one of its extra barcodes (tipo 3), else the product of that
+        /// code (tipo 0, as the stock count and quote lines look a typed code up); "" when none does.
         /// </summary>
         public static string Existe_Articulo(string sCodigo, ref int tipo)
         {
@@ -800,6 +801,8 @@ namespace TiendaNegocio
             if (cod != null) { tipo = 2; return cod.ToString(); }
             cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT prod_codbarra_codproducto FROM ERP_PRODUCTO_CODBARRAS WHERE prod_codbarra_codigo = @p0", sCodigo);
             if (cod != null) { tipo = 3; return cod.ToString(); }
+            cod = ConsultaCN.Escalar(ConfigSQL.Empresa, "SELECT producto_codigo FROM ERP_PRODUCTO WHERE producto_codigo = @p0", sCodigo);
+            if (cod != null) { tipo = 0; return cod.ToString(); }
             return "";
         }
 

@@ -173,4 +173,36 @@ namespace galriVik.Tests
             }
         }
     }
+
+    // Existencias > Inventarios: a new stock count (Nuevo, its name typed, Guardar) is saved for the user's
+    // warehouse with today's date, not yet generated. The form is shown, never a message box.
+    public class StockCountTests : IClassFixture<Ventas>
+    {
+        public StockCountTests(Ventas v) { }
+
+        [Fact]
+        public void A_new_count_is_saved_for_the_users_warehouse()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Almacenes.frminventario f = new galriVik.Almacenes.frminventario();
+            string codigo;
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("bNuevo_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                ((System.Windows.Forms.TextBox)f.GetType().GetField("edtnombre", x).GetValue(f)).Text = "Recuento anual";
+                System.Windows.Forms.Application.DoEvents();
+                f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                codigo = ((System.Windows.Forms.TextBox)f.GetType().GetField("txtInventarioCodigo", x).GetValue(f)).Text.Trim();
+            }
+            finally { f.Dispose(); }
+
+            BusinessObjects.ErpInventario inv = new BusinessObjects.ErpInventario();
+            Assert.True(inv.LoadByPrimaryKey(codigo));
+            Assert.Equal(UsuarioData.Almacen.ToString(), inv.InventarioCodAlmacenFk);
+            Assert.Equal("Recuento anual", inv.InventarioNombre);
+            Assert.Equal(DateTime.Today, inv.InventarioFechaHora.Value.Date);
+            Assert.False(inv.InventarioGenerado.Value);
+        }
+    }
 }
