@@ -14342,3 +14342,9 @@ CREATE TABLE [dbo].[ERP_INVENTARIO] (
 	CONSTRAINT [PK_ERP_INVENTARIO] PRIMARY KEY ([inventario_codigo])
 )
 GO
+-- Stock movement types (Tablas Auxiliares > Tipos de Movimientos de Almacén), one of each kind the type form offers
+-- (tipo_regularizacion_mov 0 Entrada, 1 Salida, 2 Traspaso): the warehouse requests and movements choose among them (issue 20).
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'ENT', N'Entrada', 0, 0, 0)
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'SAL', N'Salida', 1, 0, 0)
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'TRA', N'Traspaso', 2, 0, 0)
+GO
