@@ -205,4 +205,26 @@ namespace galriVik.Tests
             Assert.False(inv.InventarioGenerado.Value);
         }
     }
+
+    // Tablas Auxiliares > Tipos de Movimientos de Almacén: the form lists the movement types a warehouse
+    // request chooses among (one entry, exit and transfer kind), not the count's own adjustments.
+    public class MovementTypesTests : IClassFixture<Ventas>
+    {
+        public MovementTypesTests(Ventas v) { }
+
+        [Fact]
+        public void The_movement_types_form_lists_an_entry_an_exit_and_a_transfer()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Almacenes.FrmTiposRegularizacion f = new galriVik.Almacenes.FrmTiposRegularizacion();
+            try
+            {
+                f.Show();
+                BusinessObjects.ErpTipoRegularizacionCollection tipos = (BusinessObjects.ErpTipoRegularizacionCollection)f.GetType().GetField("erpTipoRegularizacionCollection1", x).GetValue(f);
+                Assert.Equal(new[] { 0, 1, 2 }, tipos.Where(t => t.TipoRegularizacionCodigo == "ENT" || t.TipoRegularizacionCodigo == "SAL" || t.TipoRegularizacionCodigo == "TRA")
+                    .Select(t => t.TipoRegularizacionMov.GetValueOrDefault()).OrderBy(m => m).ToArray());
+            }
+            finally { f.Dispose(); }
+        }
+    }
 }
