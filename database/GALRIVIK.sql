@@ -14347,4 +14347,123 @@ GO
 INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'ENT', N'Entrada', 0, 0, 0)
 INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'SAL', N'Salida', 1, 0, 0)
 INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'TRA', N'Traspaso', 2, 0, 0)
+-- A mail template: the notice-type card (FrmTipoParte) selects the first template of its open and closed
+-- notice combos when it opens.
+INSERT INTO [dbo].[ERP_PLANTILLAS_MAIL] ([Descripcion], [Plantilla], [Aplica_app], [texto_enriquecido])
+VALUES (N'Aviso de parte', N'Parte de aviso', 0, 0)
+GO
+
+-- The staff member of the seeded user (dependiente 1), the CRM states and types with their colours, and two
+-- CRM appointments he carries out, which the CRM appointments list (CRM > Administración de Citas CRM,
+-- frmlistadoActividades) lists and its planning (frmplanningcrm) draws.
+INSERT INTO [dbo].[ERP_OBR_MAESTRO_EMPLEADOS] ([Codigo], [Nombre], [Emp_Es_Dependiente], [Emp_Es_Usuario], [es_supervisor], [es_responsable_area_trabajo])
+VALUES (1, N'Administrador', 1, 1, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (1, N'Pendiente', -989556, 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ESTADOS] ([Codigo], [Descripcion], [Color], [defecto], [final]) VALUES (2, N'Realizada', -7278960, 0, 1)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (1, N'Visita', 1, -7876870)
+GO
+INSERT INTO [dbo].[CRM_TIPOS] ([Codigo], [Descripcion], [Agenda], [Color]) VALUES (2, N'Llamada', 1, -23296)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Visita comercial', N'Presentar el catálogo', DATEADD(hour, 24, GETDATE()), DATEADD(hour, 26, GETDATE()), 1, 1, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO
+INSERT INTO [dbo].[CRM_ACTIVIDADES] ([Actividad], [Descripcion], [FPrevistaInicio], [FPrevistaFin], [IdEstado], [IdTIpo], [CodCli], [TipoCli], [IdCreador], [UsuarioCrea], [FechaCrea], [IdRealiza], [Agenda])
+VALUES (N'Llamada de seguimiento', N'Confirmar el pedido', DATEADD(hour, 72, GETDATE()), DATEADD(hour, 73, GETDATE()), 2, 2, 1, N'R', 1, 1, GETDATE(), 1, 0)
+GO
+
+-- The seeded supplier has no company bank, representative's id type or associated third party (NULL, not 0),
+-- as the supplier card (frmNuevoProveedor) reads and saves them: 0 names a bank and an id type that do not exist.
+UPDATE [dbo].[ERP_PROVEEDOR] SET [proveedorBancoEmpresaFk] = NULL, [proveedor_tipoIndentificacion_Representante] = NULL, [proveedor_tercero] = NULL WHERE [proveedor_codigo] = N'1'
+GO
+
+-- A department and its budget for this year, which the budget (Gestión Departamental > Contabilidad
+-- Presupuestaria, FrmPresupuestaria) lists and the departmental control and its chart (FrmEstadisticasDepartamento) compare.
+INSERT INTO [dbo].[ERP_DEPARTAMENTOS] ([Codigo], [Nombre]) VALUES (N'01', N'General')
+GO
+INSERT INTO [dbo].[ERP_PRESUPUESTARIA] ([id_departamento], [coste_dep], [ingreso_dep], [coste_subdep], [ingreso_subdep], [coste_total], [ingreso_total], [ejercicio], [porc_costo], [porc_ingreso])
+VALUES (1, 12000, 20000, 0, 0, 12000, 20000, YEAR(GETDATE()), 100, 100)
+GO
+
+-- A pending customer order of this year with one line (Ventas > Pedidos lists it; its "Servir"
+-- card, frmDatosPedidoServir, shows the line in its grid) and a delivery note with one line
+-- (Ventas > Albaranes); the series' counters stand at the numbers these take.
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE] ([pedidoCliente_Num], [pedidoCliente_Fecha], [pedidoCliente_Serie], [pedidoCliente_FCreacion], [pedidoCliente_Activo], [pedidoCliente_BaseImp], [pedidoCliente_IVA], [pedidoCliente_Importe], [pedidoCliente_Ejercicio], [pedidoCliente_Periodo], [pedidoCliente_CodCliente], [pedidoCliente_clinombre], [pedidoCliente_clirazonSocial], [pedidoCliente_cliidentificacionFiscal], [pedidoCliente_clicalleEnv], [pedidoCliente_clilocalidadEnv], [pedidoCliente_cliprovEnvio], [pedidoCliente_clipaisEnvio], [pedidoCliente_clicodPostalEnvio], [pedidoCliente_userAlta], [pedidoCliente_cliaplicaRE], [pedidoCliente_estado_fk], [pedidoCliente_estado_desc], [pedidoCliente_albaranSinValorar], [pedidoCliente_envioPorAgencia], [pedidocliente_preparado])
+VALUES (1, GETDATE(), N'A', GETDATE(), 1, 20, 4.2, 24.2, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'1', N'Clientes contado', N'Clientes contado', N'00000000T', N'Calle Mayor 1', N'28079', N'28', 6, N'28001', N'admin', 0, 1, N'Pendiente', 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_PEDIDO_CLIENTE_LINEAS] ([PedCliLinea_pedido_fk], [PedCliLinea_CodArticulo], [PedCliLinea_Precio], [PedCliLinea_Cantidad], [PedCliLinea_PorcDto], [PedCliLinea_PorcIVA], [PedCliLinea_Total], [PedCliLinea_DctoLineal], [PedCliLinea_CodAlmacen], [PedCliLinea_orden], [PedCliLinea_prodDescripcion], [PedCliLinea_CuotaIva], [PedCliLinea_CuotaIvaTotal], [PedCliLinea_PrecioIva], [PedCliLinea_TotalIva], [PedCliLinea_PdteRecibir], [PedCliLinea_Recibido], [pedCliLinea_servido])
+VALUES (1, N'0001', 10, 2, 0, 21, 20, 0, N'01', 1, N'Producto de ejemplo', 2.1, 4.2, 12.1, 24.2, 2, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ALBARAN_CLIENTE] ([albaranCliente_Num], [albaranCliente_Fecha], [albaranCliente_Serie], [albaranCliente_BaseImp], [albaranCliente_IVA], [albaranCliente_Importe], [albaranCliente_Ejercicio], [albaranCliente_Periodo], [albaranCliente_CodCliente], [albaranCliente_clinombre], [albaranCliente_clirazonSocial], [albaranCliente_cliidentificacionFiscal], [albaranCliente_traspasado])
+VALUES (1, GETDATE(), N'A', 30, 6.3, 36.3, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'1', N'Clientes contado', N'Clientes contado', N'00000000T', 0)
+GO
+INSERT INTO [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] ([AlbCliLinea_albaran_fk], [AlbCliLinea_CodArticulo], [AlbCliLinea_Precio], [AlbCliLinea_Cantidad], [AlbCliLinea_PorcDto], [AlbCliLinea_PorcIVA], [AlbCliLinea_Total], [AlbCliLinea_CodAlmacen], [AlbCliLinea_prodDescripcion])
+VALUES (1, N'0001', 10, 3, 0, 21, 30, N'01', N'Producto de ejemplo')
+GO
+INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocum_ejercicio], [contdocum_numero]) VALUES (7, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), 1)
+GO
+INSERT INTO [dbo].[ERP_CONTADOR] ([contdocum_tipo], [contdocum_serie], [contdocum_ejercicio], [contdocum_numero]) VALUES (0, N'A', CONVERT(nvarchar(4), YEAR(GETDATE())), 1)
+GO
+
+-- The rentals list (Alquiler > Alquileres, FrmListadoAlquiler, a tree): each rental delivery note
+-- (albarancliente_tipoalq 1) with, under it (Padre), its return and periodic-billing notes (2, 3);
+-- the estado is 1 once the rental's state is a finished one.
+CREATE VIEW [dbo].[ERP_VISTA_ALQUILER] AS
+SELECT a.[albaranCliente_Id] AS [Id], ISNULL(p.[albaranCliente_Fecha], a.[albaranCliente_Fecha]) AS [Fechapadre], a.[albaranCliente_Fecha] AS [Fecha],
+	ISNULL(p.[albaranCliente_Serie], a.[albaranCliente_Serie]) AS [Seriepadre], a.[albaranCliente_Serie] AS [Serie], a.[albaranCliente_Num] AS [Numero],
+	a.[albaranCliente_Ejercicio] AS [Ejercicio], a.[albaranCliente_CodCliente] AS [Codigo_cliente], a.[albaranCliente_clirazonSocial] AS [Razón],
+	a.[albaranCliente_clinombre] AS [Nombre_comercial], a.[albarancliente_tipoalq] AS [Tipo],
+	CASE a.[albarancliente_tipoalq] WHEN 1 THEN 'Alquiler' WHEN 2 THEN 'Devolución Alquiler' WHEN 3 THEN 'Facturación Periódica Alquiler' END AS [Nombre_tipo],
+	a.[albarancliente_fecha_alquiler_fac] AS [Fecha_ini_fac], a.[albaranCliente_Importe] AS [Total], CAST(NULL AS decimal(18, 2)) AS [Pdte_cobro],
+	CASE WHEN e.[estado_alquiler_finalizado] = 1 THEN 1 ELSE 0 END AS [estado],
+	CASE WHEN a.[albarancliente_tipoalq] = 1 THEN 0 ELSE ISNULL(a.[albarancliente_alquiler_fk], 0) END AS [Padre],
+	e.[estado_alquiler_descripcion] AS [nombre_estado], 0 AS [seleccionado]
+FROM [dbo].[ERP_ALBARAN_CLIENTE] a
+LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE] p ON p.[albaranCliente_Id] = a.[albarancliente_alquiler_fk] AND a.[albarancliente_tipoalq] <> 1
+LEFT JOIN [dbo].[ERP_ESTADOS_ALQUILER] e ON e.[estado_alquiler_id] = ISNULL(p.[albarancliente_estado_alquiler_fk], a.[albarancliente_estado_alquiler_fk])
+WHERE a.[albarancliente_tipoalq] > 0
+GO
+-- A public administration as customer, with the three administrative centres (accounting office,
+-- managing body, processing unit) that a Facturae e-invoice names: its tax id makes it a legal
+-- entity, so its invoices export under its corporate name (FacturaXMLV32).
+INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_grupo_fk], [cliente_tipoIdentificacion_fk], [cliente_identificacionFiscal], [cliente_tipoCalleFact], [cliente_calleFact], [cliente_localidadFact], [cliente_provinciaFact], [cliente_paisFact], [cliente_codPostalFact], [cliente_tipoCalleEnv], [cliente_calleEnv], [cliente_localidadEnv], [cliente_provEnvio], [cliente_paisEnvio], [cliente_codPostalEnvio], [cliente_grupoIva], [cliente_condicionPago_fk], [cliente_email], [cliente_telefono1], [cliente_bloqueoAlbaran], [cliente_bloqueoPedido], [cliente_diapago], [cliente_aplicaRe], [cliente_credito], [cliente_Zona_fk], [cliente_agente1_fk], [cliente_agente2_fk], [cliente_agente3_fk], [cliente_coms1], [cliente_coms2], [cliente_coms3], [cliente_esempresa], [cliente_albaranSinValorar], [cliente_envioPorAgencia], [cliente_saldoinicial], [Cliente_Sin_Iva], [cliente_SujetoRetencion], [cliente_yo_mismo], [cliente_almacen_entrada], [cliente_almacen_salida], [cliente_almacen_clientes], [cliente_almacen_desposito], [cliente_tipoIndentificacion_Representante], [cliente_distribuidor], [cliente_descuento], [cliente_aviso], [cliente_codigo_cnae_fk], [cliente_periodo_fk], [cliente_periodo_fac], [cliente_estado_fk], [cliente_adjuntar_zip], [cliente_idceges], [cliente_aplica_garantia_total], [cliente_permiso_proteccion_datos], [cliente_autorizacion_sepa], [cliente_tipo_envio], [cliente_web_B2B], [cliente_autorizado], [cliente_sin_detalle], [cliente_gasto_financiero], [cliente_garantia_base], [cliente_contado], [cliente_alumno])
+VALUES (N'2', N'Ayuntamiento de Ejemplo', N'Ayuntamiento de Ejemplo', GETDATE(), N'admin', N'1', 1, N'P2807900B', 1, N'Calle Mayor 1', N'28079', N'28', 6, N'28001', 1, N'Calle Mayor 1', N'28079', N'28', 6, N'28001', N'General', 1, N'facturacion@example.com', N'910000003', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 1, [cliente_id], N'L01280796', N'01', N'Oficina contable', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 2, [cliente_id], N'L01280796', N'02', N'Organo gestor', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+GO
+INSERT INTO [dbo].[ERP_DELEGACIONES] ([delegacion], [cliente_fk], [cod_centro], [rol_centro], [descripcion], [direccion], [codigo_postal], [poblacion], [provincia], [pais], [facturaE])
+SELECT 3, [cliente_id], N'L01280796', N'03', N'Unidad tramitadora', N'Plaza Mayor 1', N'28001', N'Madrid', N'Madrid', 6, 1 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'2'
+
+-- The touch till (frmGenTicketTactil2.CargarFamilias) shows the families marked for touch: the
+-- demo company's family is one, so its product has a button.
+UPDATE [dbo].[ERP_FAMILIA] SET [familia_tactil] = 1 WHERE [familia_codigo] = N'01'
+-- The plainest recipe for the sample product (Producción > Producción): one phase (Montaje, phase 0),
+-- its process (Ensamblado) and a component, the second sample product, two per unit made; a production
+-- order by hand follows it (frmPropuestaFabricacion.GeneraFasesDeEscandallo), is started and finished;
+-- the sample product is a manufactured one, so a finished order books it into stock.
+UPDATE [dbo].[ERP_PRODUCTO] SET [producto_esFabricado] = 1 WHERE [producto_codigo] = N'0001'
+GO
+INSERT INTO [dbo].[ERP_PRODUCTO] ([producto_codigo], [producto_descripcion], [producto_desc_corta], [producto_fCreacion], [producto_porcIvaVenta], [producto_porcIvaCompra], [producto_codIvaVenta], [producto_codIvaCompra], [producto_precioVenta1], [producto_precioVenta1SinIva], [producto_PrecioCompra], [producto_PrecioCompraSinIva], [producto_margenVenta1], [producto_marca_fk], [producto_familia_fk], [producto_codTipo], [producto_codproveedor], [producto_codseccion], [producto_codigoBarras], [producto_userAlta], [producto_caduca], [producto_lote], [producto_tallaColor], [producto_stockMinimo], [producto_stockMaximo], [producto_valoracionStock], [producto_bloqueadoVenta], [producto_bloqueadoCompra], [producto_precioVenta2], [producto_precioVenta3], [producto_identificaCliente], [producto_lotepedido], [producto_seccion], [producto_zona], [producto_agente1_fk], [producto_agente2_fk], [producto_agente3_fk], [producto_coms1], [producto_coms2], [producto_coms3], [producto_precioVenta4], [producto_precioVenta5], [producto_precioVenta6], [producto_precioVenta4SinIva], [producto_precioVenta5SinIva], [producto_precioVenta6SinIva], [producto_margenVenta4], [producto_margenVenta5], [producto_margenVenta6], [producto_color_codigo], [producto_dimension_ancho], [producto_dimension_largo], [producto_dimension_alto], [producto_peso], [producto_esFabricado], [producto_formatoCompraEquivalenciaUnidades], [producto_orden], [producto_fijar_precio_venta], [producto_stock_disponible_para_venta], [producto_pvpr], [producto_en_liquidacion], [producto_aprovisionamiento], [producto_publicarEnWeb], [producto_visibleIndividualmente], [producto_cantidadDeUnidadDeMedida], [producto_precioOfertaSinIva], [producto_precioOfertaConIva], [producto_padreId], [producto_ordenHijo], [producto_desactivado], [producto_publicarEnWebSinStock], [producto_conDesglose], [producto_mostraprecioenweb], [producto_unidadesminimasweb], [producto_marcaaguaoferta], [producto_disponibleVentaWeb], [producto_undsporcaja], [producto_retencion_fk], [producto_regla_actprecio], [producto_PrecioCompraFijo], [producto_estado], [producto_visibilidad], [producto_alquiler], [producto_no_tocar_margen], [producto_idceges], [producto_pacto_defecto_fk], [producto_clas_alm], [producto_cantidad_entera], [producto_tipo], [producto_operacion], [producto_pedir], [producto_no_alerta], [producto_gastos_envio], [producto_preferencia_disponibilidad], [producto_unidad_medida], [producto_dimension], [producto_retal], [producto_es_despiece], [producto_min_1], [producto_min_2], [producto_min_3], [producto_mult_1], [producto_mult_2], [producto_mult_3], [producto_gestion_paquete], [producto_mecanizado], [producto_graduacion], [producto_no_tpv], [producto_imagen_tpv], [producto_favoritos_tpv], [producto_num_piezas], [producto_permite_orden], [producto_equivalencia_m], [producto_equivalencia_p], [producto_multixcaja], [producto_mostrar_nota_interna], [producto_undsporenvase], [producto_marcado_para_etiquetas], [producto_orden_etiqueta], [producto_orden_favorito], [producto_orden_familia], [producto_tipo_energetico], [producto_horas_curso], [producto_curso_activo], [producto_plantilla_curso_fk])
+VALUES (N'0002', N'Componente de ejemplo', N'Componente ejemplo', GETDATE(), 21, 21, N'1', N'1', 12.1, 10, 6.05, 5, 100, N'GEN', N'01', N'P', N'1', N'01', N'8400000000024', N'admin', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESCANDALLO_FASES] ([escandallofase_codigo], [escandallofase_descripcion], [escandallofase_pasiva], [escandallofase_costehora], [escandallofase_deCrecimiento])
+VALUES (N'MON', N'Montaje', 0, 0, 0)
+GO
+INSERT INTO [dbo].[ERP_ESCANDALLO_PROCESOS] ([escandalloproceso_codigo], [escandalloproceso_descripcion], [escandalloproceso_horas])
+VALUES (N'ENS', N'Ensamblado', 1)
+GO
+INSERT INTO [dbo].[ERP_ESCANDALLO_LINEAS] ([escandallolinea_escandallo_fk], [escandallolinea_fase], [escandallolinea_autocompletar], [escandallolinea_tipolinea], [escandallolinea_codigo], [escandallolinea_nombre])
+SELECT [escandallo_id], 0, 0, N'FASE', N'MON', N'Montaje' FROM [dbo].[ERP_ESCANDALLO] WHERE [escandallo_descripcion] = N'Escandallo de ejemplo'
+GO
+INSERT INTO [dbo].[ERP_ESCANDALLO_LINEAS] ([escandallolinea_escandallo_fk], [escandallolinea_fase], [escandallolinea_tipolinea], [escandallolinea_codigo], [escandallolinea_nombre], [escandallolinea_cantidad], [escandallolinea_multiplocantidad], [escandallo_idpadre])
+SELECT l.[escandallolinea_escandallo_fk], 0, N'PROCESO', N'ENS', N'Ensamblado', 3600, 1, l.[escandallolinea_id] FROM [dbo].[ERP_ESCANDALLO_LINEAS] l WHERE l.[escandallolinea_tipolinea] = N'FASE' AND l.[escandallolinea_codigo] = N'MON'
+GO
+INSERT INTO [dbo].[ERP_ESCANDALLO_LINEAS] ([escandallolinea_escandallo_fk], [escandallolinea_fase], [escandallolinea_tipolinea], [escandallolinea_codigo], [escandallolinea_nombre], [escandallolinea_cantidad], [escandallo_idpadre])
+SELECT l.[escandallolinea_escandallo_fk], 0, N'COMPONENTE', N'0002', N'Componente de ejemplo', 2, l.[escandallolinea_id] FROM [dbo].[ERP_ESCANDALLO_LINEAS] l WHERE l.[escandallolinea_tipolinea] = N'PROCESO' AND l.[escandallolinea_codigo] = N'ENS'
 GO

@@ -341,6 +341,50 @@ namespace galriVik.Tests
             Assert.Equal(250m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = 6")));
         }
 
+        // Impuestos > IVA > Venc. Pago Liquidaciones: the VAT amounts typed key by key stay in the
+        // row, which works out the amount to pay from them, and are saved and read back.
+        [Fact]
+        public void A_VAT_due_date_keeps_the_amounts_typed_and_pays_their_difference()
+        {
+            List<TiendaComun.Enumerados.Tipos_Vencimientos> tipo = new List<TiendaComun.Enumerados.Tipos_Vencimientos> { TiendaComun.Enumerados.Tipos_Vencimientos.IVA };
+            using (galriVik.Impuestos.frmListVencimientosImpuestos f = new galriVik.Impuestos.frmListVencimientosImpuestos(tipo))
+            {
+                f.Show();
+                Usuario.Pulsa(f, "bindingNavigatorAddNewItem_Click");
+                Usuario.Teclea(f, "edtfvenci", new DateTime(2026, 4, 20).ToShortDateString());
+                Usuario.Teclea(f, "edtperiodo", "1");
+                Usuario.Teclea(f, "edtejercicio", "2026");
+                foreach (var campo in new[] { Tuple.Create("edtrepercu", "2100"), Tuple.Create("edtsoportado", "1350") })
+                {
+                    Control inner = ((DevExpress.XtraEditors.BaseEdit)f.GetType().GetField(campo.Item1, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).InnerControl;
+                    inner.Text = campo.Item2;
+                    typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.D0) });
+                }
+                Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            Assert.Equal(2100m, Convert.ToDecimal(db.Valor("SELECT IVA_Imp_Repercutido FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
+            Assert.Equal(750m, Convert.ToDecimal(db.Valor("SELECT importe FROM ERP_VENCIMIENTOS_NOMINA WHERE Tipo_Venci = @p0", (int)TiendaComun.Enumerados.Tipos_Vencimientos.IVA)));
+        }
+
+        // Inmovilizados > Resumen Gráfico: each asset's charges are added up by kind.
+        [Fact]
+        public void The_fixed_asset_summary_adds_up_each_assets_charges_by_kind()
+        {
+            db.Valor("INSERT INTO ERP_INMOVILIZADO (descripcion, codigo) VALUES (@p0, 901)", "NAVE INDUSTRIAL");
+            int id = Convert.ToInt32(db.Valor("SELECT id FROM ERP_INMOVILIZADO WHERE codigo = 901"));
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MATERIALES (Descripcion, Cantidad, Precio_Costo, inmo_fk) VALUES (N'Ladrillo', 100, 0.5, @p0)", id);
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MATERIALES (Descripcion, Cantidad, Precio_Costo, inmo_fk) VALUES (N'Cemento', 10, 7, @p0)", id);
+            db.Valor("INSERT INTO ERP_INMO_CARGOS_MANO_OBRA (Nombre, Cantidad, Costo, inmo_fk) VALUES (N'Albañil', 8, 20, @p0)", id);
+            using (galriVik.Inmovilizado.FrmEstadisticasInmovilizado f = new galriVik.Inmovilizado.FrmEstadisticasInmovilizado())
+            {
+                f.Show();
+                var filas = f.Costes.Select("Inmovilizado = 'NAVE INDUSTRIAL'");
+                Assert.Equal(2, filas.Length);
+                Assert.Equal(120m, Convert.ToDecimal(filas.Single(r => (string)r["Tipo"] == "Material")["Importe"]));
+                Assert.Equal(160m, Convert.ToDecimal(filas.Single(r => (string)r["Tipo"] == "Mano de obra")["Importe"]));
+            }
+        }
+
         // Vencimientos de clientes > Nuevo Vencimiento: a due date typed for an invoice is saved
         // with its amount.
         [Fact]
@@ -378,7 +422,7 @@ namespace galriVik.Tests
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList()) { mensajes++; m.Close(); }
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm" || m is ControlFormulario.mbox).ToList()) { mensajes++; m.Close(); }
             };
             t.Start();
             try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }); }

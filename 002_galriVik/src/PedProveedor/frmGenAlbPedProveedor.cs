@@ -49,13 +49,14 @@ namespace galriVik.PedProveedor
             Button btnCancelar = new Button { Text = "Cancelar", Top = 8, Left = 136, Width = 80, DialogResult = DialogResult.Cancel, Name = "btnCancelar" };
             btnGenerar.Click += new EventHandler(btnGenerar_Click);
             botones.Controls.AddRange(new Control[] { btnGenerar, btnCancelar });
-            Controls.Add(dgLineas);
-            Controls.Add(botones);
+            gradientPanel1.Controls.Add(dgLineas);
+            gradientPanel1.Controls.Add(botones);
             CancelButton = btnCancelar;
             ClientSize = new System.Drawing.Size(720, 400);
             StartPosition = FormStartPosition.CenterParent;
             Name = "frmGenAlbPedProveedor";
             Text = "Generar albarán de proveedor";
+            Titulo = Text;
             Load += new EventHandler(frmGenAlbPedProveedor_Load);
         }
 
@@ -116,6 +117,9 @@ namespace galriVik.PedProveedor
             a["AlbProveedor_provrazonSocial"] = (object)ped.PedProveedorProvrazonSocial ?? DBNull.Value;
             a["AlbProveedor_userAlta"] = EmpresaData.Usuario;
             a["AlbProveedor_userMod"] = EmpresaData.Usuario;
+            a["AlbProveedor_porcDcto"] = ped.PedProveedorPorcDcto.GetValueOrDefault();
+            a["AlbProveedor_aplicaRE"] = false;
+            a["AlbProveedor_revisado"] = false;
             ds.ERP_ALBARAN_PROVEEDOR.AddERP_ALBARAN_PROVEEDORRow(a);
             decimal baseImp = 0, iva = 0;
             int orden = 1;
