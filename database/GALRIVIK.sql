@@ -4083,7 +4083,7 @@ CREATE TABLE [dbo].[ERP_INVENTARIO] (
 	[inventario_codigo] nchar(10) NOT NULL,
 	[inventario_CodAlmacen_fk] nvarchar(50) NOT NULL,
 	[inventario_FechaHora] datetime NOT NULL,
-	[inventario_Generado] bit NOT NULL,
+	[inventario_Generado] bit NOT NULL DEFAULT (0),
 	[inventario_responsable] int NULL,
 	[invertario_fecha_generacion] datetime NULL,
 	[inventario_nombre] nvarchar(250) NULL,
@@ -14319,28 +14319,6 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- The seeded family is a main family: it names no parent (NULL, not 0), as the product card's
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
-GO
--- A new stock count is saved before it is generated (frminventario's Guardar leaves inventario_Generado unset,
--- and the form reads it as false until generated): the column defaults to 0 (issue 20).
-DROP TABLE [dbo].[ERP_INVENTARIO]
-GO
-CREATE TABLE [dbo].[ERP_INVENTARIO] (
-	[inventario_codigo] nchar(10) NOT NULL,
-	[inventario_CodAlmacen_fk] nvarchar(50) NOT NULL,
-	[inventario_FechaHora] datetime NOT NULL,
-	[inventario_Generado] bit NOT NULL DEFAULT (0),
-	[inventario_responsable] int NULL,
-	[invertario_fecha_generacion] datetime NULL,
-	[inventario_nombre] nvarchar(250) NULL,
-	[inventario_abiertas] bit NULL,
-	[inventario_fecha_cancelacion] datetime NULL,
-	[inventario_cancelado] bit NULL,
-	[inventario_motivo_cancelacion] nvarchar(250) NULL,
-	[inventario_responsable_cancelacion] int NULL,
-	[inventario_de_traspaso] bit NULL,
-	[inventario_apertura] bit NULL,
-	CONSTRAINT [PK_ERP_INVENTARIO] PRIMARY KEY ([inventario_codigo])
-)
 GO
 -- Stock movement types (Tablas Auxiliares > Tipos de Movimientos de Almacén), one of each kind the type form offers
 -- (tipo_regularizacion_mov 0 Entrada, 1 Salida, 2 Traspaso): the warehouse requests and movements choose among them (issue 20).
