@@ -4083,7 +4083,7 @@ CREATE TABLE [dbo].[ERP_INVENTARIO] (
 	[inventario_codigo] nchar(10) NOT NULL,
 	[inventario_CodAlmacen_fk] nvarchar(50) NOT NULL,
 	[inventario_FechaHora] datetime NOT NULL,
-	[inventario_Generado] bit NOT NULL,
+	[inventario_Generado] bit NOT NULL DEFAULT (0),
 	[inventario_responsable] int NULL,
 	[invertario_fecha_generacion] datetime NULL,
 	[inventario_nombre] nvarchar(250) NULL,
@@ -14320,6 +14320,11 @@ VALUES (3, 3, N'B', CONVERT(nvarchar(4), YEAR(GETDATE())), N'1', N'Cliente conta
 -- family text (FamiliaCN.FamiliaToString) reads it.
 UPDATE [dbo].[ERP_FAMILIA] SET [familia_principal_fk] = NULL WHERE [familia_codigo] = N'01' AND [familia_principal_fk] = 0
 GO
+-- Stock movement types (Tablas Auxiliares > Tipos de Movimientos de Almacén), one of each kind the type form offers
+-- (tipo_regularizacion_mov 0 Entrada, 1 Salida, 2 Traspaso): the warehouse requests and movements choose among them (issue 20).
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'ENT', N'Entrada', 0, 0, 0)
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'SAL', N'Salida', 1, 0, 0)
+INSERT INTO [dbo].[ERP_TIPO_REGULARIZACION] ([tipo_regularizacion_codigo], [tipo_regularizacion_nombre], [tipo_regularizacion_mov], [tipo_regularizacion_inventario], [tipo_regularizacion_apertura]) VALUES (N'TRA', N'Traspaso', 2, 0, 0)
 -- A mail template: the notice-type card (FrmTipoParte) selects the first template of its open and closed
 -- notice combos when it opens.
 INSERT INTO [dbo].[ERP_PLANTILLAS_MAIL] ([Descripcion], [Plantilla], [Aplica_app], [texto_enriquecido])
@@ -14479,4 +14484,14 @@ GO
 -- takes the first series marked for rentals, and a note of a rental series is a rental.
 INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
 VALUES (N'L', N'Alquileres', N'S', N'A', N'01', 0, 1, 0, 0, 0, 0)
+
+-- The works' general parameters (the articles their labour, machinery, expense and third-party
+-- charges are billed under): a service call's or a work's charges are billed only once they are
+-- set (CargoObraCN.DefinidoCodigo); the demo company bills them under its product (issue 26).
+INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
+SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
+GO
+-- The central warehouse takes part in the supply proposal (almacen_pra): Compras / Gastos > Propuesta de Pedidos
+-- (frmGeneraPedidos) closes unless the user's warehouse does, and the product lists show its stock.
+UPDATE [dbo].[ERP_ALMACEN] SET [almacen_pra] = 1 WHERE [almacen_codigo] = N'01'
 GO

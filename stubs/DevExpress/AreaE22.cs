@@ -28,7 +28,9 @@ namespace DevExpress.XtraEditors
                     if (c is DateTimePicker && b.PropertyName == "Value")
                     {
                         DateTimePicker picker = (DateTimePicker)c;
-                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) a.Value = picker.Value; };
+                        b.Format += (s, a) => { if (a.Value == null || a.Value is DBNull) { a.Value = picker.Value;
+                            // a binding that writes on change gives its row the date shown, as .NET's EndEdit would (a new count's date)
+                            if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && picker.IsHandleCreated) picker.BeginInvoke((Action)(() => b.WriteValue())); } };
                     }
                     b.Parse += (s, a) =>
                     {
@@ -37,6 +39,8 @@ namespace DevExpress.XtraEditors
                             a.Value = Convert.ChangeType(a.Value, t);
                         else if (a.Value is string txt && (t ?? a.DesiredType) == typeof(decimal) && decimal.TryParse(txt, System.Globalization.NumberStyles.Any, null, out decimal importe))
                             a.Value = importe; // .NET parses a number's text with NumberStyles.Any ("1,50 €"), Mono's with Number only
+                        else if (a.Value is string vacio && vacio.Trim().Length == 0 && a.DesiredType != null && a.DesiredType.IsValueType)
+                            a.Value = t != null ? null : (object)DBNull.Value; // an emptied number or date box gives the field's null, as on .NET
                     };
                 }
                 ComoEnNet(c);
