@@ -14484,7 +14484,7 @@ GO
 -- takes the first series marked for rentals, and a note of a rental series is a rental.
 INSERT INTO [dbo].[ERP_SERIES] ([serie_codigo], [serie_descripcion], [serie_visible], [serie_facturacion], [serie_cod_almacen], [serie_contado], [serie_alquiler], [serie_idceges], [serie_proforma], [serie_unidad_negocio], [serie_rectificativa])
 VALUES (N'L', N'Alquileres', N'S', N'A', N'01', 0, 1, 0, 0, 0, 0)
-
+GO
 -- The works' general parameters (the articles their labour, machinery, expense and third-party
 -- charges are billed under): a service call's or a work's charges are billed only once they are
 -- set (CargoObraCN.DefinidoCodigo); the demo company bills them under its product (issue 26).
