@@ -15,8 +15,8 @@ namespace galriVik.Genericas
     /// </summary>
     public class frmCopiaPlantillas : ControlFormulario.FormBase
     {
-        private readonly ComboBox cmbOrigen = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 250 };
-        private readonly ComboBox cmbDestino = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 250 };
+        private readonly ComboBox cmbOrigen = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+        private readonly ComboBox cmbDestino = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
         private readonly DataGridView dgvVistas = new DataGridView();
         private ErpConfiguracionRejillaCollection vistas = new ErpConfiguracionRejillaCollection();
 
