@@ -33,7 +33,9 @@ namespace DevExpress.XtraEditors
                     b.Parse += (s, a) =>
                     {
                         Type t = a.DesiredType == null ? null : Nullable.GetUnderlyingType(a.DesiredType);
-                        if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
+                        if (t != null && a.Value is DBNull)
+                            a.Value = null; // a nullable field's null is null on .NET; Mono's DBNull cannot be set on it
+                        else if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
                             a.Value = Convert.ChangeType(a.Value, t);
                         else if (a.Value is string txt && (t ?? a.DesiredType) == typeof(decimal) && decimal.TryParse(txt, System.Globalization.NumberStyles.Any, null, out decimal importe))
                             a.Value = importe; // .NET parses a number's text with NumberStyles.Any ("1,50 €"), Mono's with Number only
