@@ -180,6 +180,9 @@ namespace galriVik.Obras
             // An empty accounting field is filled from the code, which is why the empty-code check
             // must come first.
             if (edtcontable.Text.Trim() == "") edtcontable.Text = DameContable(editcod.Text);
+            // The code shown, set here or when the code was typed, reaches the row through its binding
+            // (Mono's EndEdit does not pull the bound controls as .NET's does).
+            edtcontable.DataBindings["EditValue"].WriteValue();
 
             // Moves the values of the bound controls into the current entity before it is read.
             bindingSource1.EndEdit();
