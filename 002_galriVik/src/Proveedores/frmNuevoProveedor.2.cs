@@ -69,10 +69,9 @@ namespace galriVik.Proveedores
                 {
                     proveedor_descuentoTextBox.Text = "0";
                 }
-                // Values set here by code reach the row through their bindings (Mono's EndEdit does
-                // not pull the bound controls as .NET's does).
+                // The accounting code set here by code reaches the row through its binding (Mono's
+                // EndEdit does not pull the bound controls as .NET's does).
                 proveedor_codigoContableTextBox.DataBindings["Text"].WriteValue();
-                proveedor_descuentoTextBox.DataBindings["Text"].WriteValue();
                 eRP_PROVEEDORBindingSource.EndEdit();
 
                 ProveedorDS.ERP_PROVEEDORRow dr = ((ProveedorDS.ERP_PROVEEDORRow)((DataRowView)eRP_PROVEEDORBindingSource.Current).Row);
@@ -140,10 +139,9 @@ namespace galriVik.Proveedores
                 {
                     proveedor_descuentoTextBox.Text = "0";
                 }
-                // Values set here by code reach the row through their bindings (Mono's EndEdit does
-                // not pull the bound controls as .NET's does).
+                // The accounting code set here by code reaches the row through its binding (Mono's
+                // EndEdit does not pull the bound controls as .NET's does).
                 proveedor_codigoContableTextBox.DataBindings["Text"].WriteValue();
-                proveedor_descuentoTextBox.DataBindings["Text"].WriteValue();
                 eRP_PROVEEDORBindingSource.EndEdit();
 
                 ProveedorDS.ERP_PROVEEDORRow dr=((ProveedorDS.ERP_PROVEEDORRow)((DataRowView)eRP_PROVEEDORBindingSource.Current).Row);
