@@ -33,8 +33,8 @@ namespace DevExpress.XtraEditors
                     b.Parse += (s, a) =>
                     {
                         Type t = a.DesiredType == null ? null : Nullable.GetUnderlyingType(a.DesiredType);
-                        if (t != null && a.Value is DBNull)
-                            a.Value = null; // a nullable field's null is null on .NET; Mono's DBNull cannot be set on it
+                        if (a.Value is DBNull && a.DesiredType != null && (t != null || !a.DesiredType.IsValueType) && !(((Binding)s).BindingManagerBase?.Current is System.Data.DataRowView))
+                            a.Value = null; // an object's nullable or text field takes null on .NET; Mono's DBNull cannot be set on it
                         else if (t != null && a.Value is IConvertible && !(a.Value is string) && !t.IsInstanceOfType(a.Value))
                             a.Value = Convert.ChangeType(a.Value, t);
                         else if (a.Value is string txt && (t ?? a.DesiredType) == typeof(decimal) && decimal.TryParse(txt, System.Globalization.NumberStyles.Any, null, out decimal importe))
