@@ -69,6 +69,9 @@ namespace galriVik.Proveedores
                 {
                     proveedor_descuentoTextBox.Text = "0";
                 }
+                // The accounting code set here by code reaches the row through its binding (Mono's
+                // EndEdit does not pull the bound controls as .NET's does).
+                proveedor_codigoContableTextBox.DataBindings["Text"].WriteValue();
                 eRP_PROVEEDORBindingSource.EndEdit();
 
                 ProveedorDS.ERP_PROVEEDORRow dr = ((ProveedorDS.ERP_PROVEEDORRow)((DataRowView)eRP_PROVEEDORBindingSource.Current).Row);
@@ -136,6 +139,9 @@ namespace galriVik.Proveedores
                 {
                     proveedor_descuentoTextBox.Text = "0";
                 }
+                // The accounting code set here by code reaches the row through its binding (Mono's
+                // EndEdit does not pull the bound controls as .NET's does).
+                proveedor_codigoContableTextBox.DataBindings["Text"].WriteValue();
                 eRP_PROVEEDORBindingSource.EndEdit();
 
                 ProveedorDS.ERP_PROVEEDORRow dr=((ProveedorDS.ERP_PROVEEDORRow)((DataRowView)eRP_PROVEEDORBindingSource.Current).Row);
