@@ -18,10 +18,7 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public new bool Validate()
         {
-            Control c = ActiveControl;
-            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null)
-                c = ((ContainerControl)c).ActiveControl;
-            for (; c != null && c != this; c = c.Parent)
+            for (Control c = ControlActivo(); c != null && c != this; c = c.Parent)
             {
                 if (c is BaseEdit && !((BaseEdit)c).DoValidate()) return false;
                 if (c is DataGridView && ((DataGridView)c).IsCurrentCellInEditMode && !((DataGridView)c).EndEdit()) return false;
@@ -157,23 +154,34 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
         }
 
-        /// <summary>Writes each binding of the active control (and its parents up to the form) whose shown value differs from its row's.</summary>
-        void EscribeActivo()
+        /// <summary>The control that has the focus, inside the containers that hold it.</summary>
+        Control ControlActivo()
         {
             Control c = ActiveControl;
             while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null)
                 c = ((ContainerControl)c).ActiveControl;
-            for (; c != null && c != this; c = c.Parent)
-                foreach (Binding b in c.DataBindings)
-                {
-                    object fila = b.BindingManagerBase == null || b.BindingManagerBase.Count == 0 ? null : b.BindingManagerBase.Current;
-                    PropertyDescriptor campo = fila == null ? null : TypeDescriptor.GetProperties(fila).Find(b.BindingMemberInfo.BindingField, true);
-                    PropertyDescriptor propiedad = TypeDescriptor.GetProperties(c).Find(b.PropertyName, true);
-                    if (campo == null || propiedad == null) continue;
-                    object mostrado = propiedad.GetValue(c), guardado = campo.GetValue(fila);
-                    if (Convert.ToString(mostrado) != Convert.ToString(guardado) && !(mostrado as string == "" && guardado is DBNull))
-                        b.WriteValue();
-                }
+            return c;
+        }
+
+        /// <summary>Writes the bindings of the active control (and of its parents up to the form) whose shown value differs from its row's.</summary>
+        void EscribeActivo()
+        {
+            for (Control c = ControlActivo(); c != null && c != this; c = c.Parent)
+                EscribeSiCambia(c);
+        }
+
+        /// <summary>Writes each binding of the control whose shown value differs from its row's (an empty text and a null are the same).</summary>
+        internal static void EscribeSiCambia(Control c)
+        {
+            foreach (Binding b in c.DataBindings)
+            {
+                object fila = b.BindingManagerBase == null || b.BindingManagerBase.Count == 0 ? null : b.BindingManagerBase.Current;
+                PropertyDescriptor campo = fila == null ? null : TypeDescriptor.GetProperties(fila).Find(b.BindingMemberInfo.BindingField, true);
+                PropertyDescriptor propiedad = TypeDescriptor.GetProperties(c).Find(b.PropertyName, true);
+                if (campo == null || propiedad == null || b.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+                if (Convert.ToString(propiedad.GetValue(c)) != Convert.ToString(campo.GetValue(fila)))
+                    b.WriteValue();
+            }
         }
     }
 }

@@ -7,11 +7,14 @@ namespace DevExpress.XtraEditors
     public partial class XtraForm
     {
         /// <summary>
-        /// Two things .NET's formatting bindings do and Mono's do not, for the form's controls: a
-        /// binding that cannot put its row's null into a DateTimePicker (a new record's empty date)
-        /// leaves the picker's date, where Mono's throws out of the form's Load; and a value read
-        /// back from a control is converted to the underlying type of a nullable field (a double of
-        /// an amount box into a decimal?), where Mono's cast fails.
+        /// What .NET's formatting bindings do and Mono's do not, for the form's controls. Mono's Binding
+        /// constructors drop their formattingEnabled argument, so a binding the designer made with
+        /// formatting on (a null column shown as empty, a bad value reported through BindingComplete
+        /// instead of thrown) would throw out of the form's Load: every binding gets formatting on, as
+        /// .NET builds it. A binding that cannot put its row's null into a DateTimePicker (a new
+        /// record's empty date) leaves the picker's date, where Mono's throws out of the form's Load;
+        /// and a value read back from a control is converted to the underlying type of a nullable
+        /// field (a double of an amount box into a decimal?), where Mono's cast fails.
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -25,6 +28,7 @@ namespace DevExpress.XtraEditors
             {
                 foreach (Binding b in c.DataBindings)
                 {
+                    b.FormattingEnabled = true;
                     if (c is DateTimePicker && b.PropertyName == "Value")
                     {
                         DateTimePicker picker = (DateTimePicker)c;
