@@ -558,14 +558,14 @@ namespace galriVik
                 return;
             }
             Type tipo = typeof(MainNuevoSGI).Assembly.GetType(e.Item.Description);
-            if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || (tipo.GetConstructor(Type.EmptyTypes) == null && !tipo.GetConstructors().Any(c => c.GetParameters().All(p => p.IsOptional))))
+            // A constructor whose parameters are all optional is how the form's other callers open it
+            // (the work form: a new work); else the parameterless one.
+            System.Reflection.ConstructorInfo opcional = tipo?.GetConstructors().FirstOrDefault(c => c.GetParameters().Length > 0 && c.GetParameters().All(p => p.IsOptional));
+            if (tipo == null || !typeof(Form).IsAssignableFrom(tipo) || (tipo.GetConstructor(Type.EmptyTypes) == null && opcional == null))
             {
                 System.Windows.Forms.MessageBox.Show("La opción " + e.Item.Caption + " no está disponible en esta versión (" + e.Item.Description + ")");
                 return;
             }
-            // A constructor whose parameters are all optional is how the form's other callers open it
-            // (the work form: a new work); else the parameterless one.
-            System.Reflection.ConstructorInfo opcional = tipo.GetConstructors().FirstOrDefault(c => c.GetParameters().Length > 0 && c.GetParameters().All(p => p.IsOptional));
             object formulario = opcional != null ? opcional.Invoke(opcional.GetParameters().Select(p => p.DefaultValue).ToArray()) : Activator.CreateInstance(tipo);
             // The alerts list shows the tabs its caller names; from the menu, every one.
             if (formulario is galriVik.Administracion.FrmListadoAlertas)

@@ -18,13 +18,7 @@ namespace galriVik.Buques
         {
             puertos.Query.OrderBy(puertos.Query.Codigo.Ascending);
             puertos.Query.Load();
-            galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, puertos, "Gestión de Puertos");
-            rejilla.ReadOnly = false;
-            ToolStrip botonera = new ToolStrip { Dock = DockStyle.Bottom };
-            botonera.Items.Add("Nuevo", null, (s, e) => { rejilla.EndEdit(); puertos.AddNew(); });
-            botonera.Items.Add("Guardar", null, (s, e) => { rejilla.EndEdit(); puertos.Save(); });
-            this.Controls.Add(botonera);
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); puertos.Save(); };
+            galriVik.Departamentos.FrmControlEjecutado.EditaRejilla(this, rejilla, puertos, "Gestión de Puertos", true);
         }
     }
 }

@@ -17,11 +17,9 @@ namespace galriVik.Departamentos
         public FrmConstantes()
         {
             constantes.LoadAll();
-            FrmControlEjecutado.MuestraRejilla(this, rejilla, constantes, "Constantes Departamentales");
-            rejilla.ReadOnly = false;
+            FrmControlEjecutado.EditaRejilla(this, rejilla, constantes, "Constantes Departamentales");
             rejilla.AllowUserToAddRows = true;
             rejilla.AllowUserToDeleteRows = true;
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); constantes.Save(); };
         }
     }
 }

@@ -72,5 +72,23 @@ namespace galriVik.Departamentos
             formulario.ClientSize = new System.Drawing.Size(900, 500);
             formulario.StartPosition = FormStartPosition.CenterParent;
         }
+
+        /// <summary>
+        /// Fills the form with an editable grid over the rows, under the title, saved when the form
+        /// closes; with botones, a bar whose Nuevo adds a row and whose Guardar saves.
+        /// </summary>
+        internal static void EditaRejilla(Form formulario, DataGridView rejilla, EntitySpaces.Core.esEntityCollection filas, string titulo, bool botones = false)
+        {
+            MuestraRejilla(formulario, rejilla, filas, titulo);
+            rejilla.ReadOnly = false;
+            if (botones)
+            {
+                ToolStrip botonera = new ToolStrip { Dock = DockStyle.Bottom };
+                botonera.Items.Add("Nuevo", null, (s, e) => { rejilla.EndEdit(); ((System.ComponentModel.IBindingList)filas).AddNew(); });
+                botonera.Items.Add("Guardar", null, (s, e) => { rejilla.EndEdit(); filas.Save(); });
+                formulario.Controls.Add(botonera);
+            }
+            formulario.FormClosing += (s, e) => { rejilla.EndEdit(); filas.Save(); };
+        }
     }
 }

@@ -18,11 +18,9 @@ namespace galriVik.Departamentos
         {
             datos.Query.OrderBy(datos.Query.Orden.Ascending);
             datos.Query.Load();
-            FrmControlEjecutado.MuestraRejilla(this, rejilla, datos, "Datos Económicos Departamentales");
-            rejilla.ReadOnly = false;
+            FrmControlEjecutado.EditaRejilla(this, rejilla, datos, "Datos Económicos Departamentales");
             rejilla.AllowUserToAddRows = true;
             rejilla.AllowUserToDeleteRows = true;
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); datos.Save(); };
         }
     }
 }

@@ -20,11 +20,12 @@ namespace galriVik.Departamentos
         {
             TiendaNegocio.Departamentos.recalculacontroldepartamental(Funciones.WorkYear, 0, EmpresaData.DECIMALES);
             control.LoadAll();
-            Serie("Ingresos", "ControldepartamentalIngresos");
-            Serie("Gasto Real", "ControldepartamentalGastoreal");
-            Serie("Gasto Ejecutado", "ControldepartamentalGastoejecutado");
-            Serie("Costes Presupuestados", "ControldepartamentalCostesPresupuestados");
-            Serie("Ingresos Presupuestados", "ControldepartamentalIngresosPresupuestados");
+            grafico.SeriesSerializable = new[] {
+                Serie("Ingresos", "ControldepartamentalIngresos"),
+                Serie("Gasto Real", "ControldepartamentalGastoreal"),
+                Serie("Gasto Ejecutado", "ControldepartamentalGastoejecutado"),
+                Serie("Costes Presupuestados", "ControldepartamentalCostesPresupuestados"),
+                Serie("Ingresos Presupuestados", "ControldepartamentalIngresosPresupuestados") };
             grafico.Dock = DockStyle.Fill;
             grafico.DataSource = control;
             Controls.Add(grafico);
@@ -33,12 +34,12 @@ namespace galriVik.Departamentos
             ClientSize = new System.Drawing.Size(900, 500);
         }
 
-        private void Serie(string nombre, string importe)
+        private static Series Serie(string nombre, string importe)
         {
             Series s = new Series(nombre, ViewType.Bar);
             s.ArgumentDataMember = "ControdepartamentalNombre";
             s.ValueDataMembers.AddRange(new[] { importe });
-            grafico.SeriesSerializable = new System.Collections.Generic.List<Series>(grafico.SeriesSerializable) { s }.ToArray();
+            return s;
         }
     }
 }

@@ -29,9 +29,8 @@ namespace galriVik.Departamentos
                 new[] { "CosteTotal", "Coste Total" }, new[] { "IngresoTotal", "Ingreso Total" },
                 new[] { "PorcCosto", "% Coste" }, new[] { "PorcIngreso", "% Ingreso" }, new[] { "Ejercicio", "Ejercicio" } })
                 rejilla.Columns.Add(new DataGridViewTextBoxColumn { Name = c[0], DataPropertyName = c[0], HeaderText = c[1] });
-            FrmControlEjecutado.MuestraRejilla(this, rejilla, presupuestos, "Contabilidad Presupuestaria " + ejercicio);
+            FrmControlEjecutado.EditaRejilla(this, rejilla, presupuestos, "Contabilidad Presupuestaria " + ejercicio);
             Titulo = Text;
-            rejilla.ReadOnly = false;
             rejilla.Columns["Ejercicio"].ReadOnly = true;
             rejilla.AllowUserToDeleteRows = true;
             ToolStrip barra = new ToolStrip();
@@ -44,7 +43,6 @@ namespace galriVik.Departamentos
             Controls.Add(barra);
             KeyPreview = true;
             KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); presupuestos.Save(); };
         }
     }
 }

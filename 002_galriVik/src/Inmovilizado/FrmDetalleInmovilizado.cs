@@ -35,20 +35,31 @@ namespace galriVik.Inmovilizado
             using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(ConfigSQL.Empresa))
             {
                 System.Data.SqlClient.SqlCommand cmd = cn.CreateCommand();
-                cmd.CommandText =
-                    "SELECT 'Material' AS Tipo, Fecha, Descripcion AS Descripcion, Cantidad, Precio_Costo AS Costo, Cantidad * Precio_Costo AS Importe FROM ERP_INMO_CARGOS_MATERIALES WHERE inmo_fk = @id " +
-                    "UNION ALL SELECT 'Mano de obra', Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_MANO_OBRA WHERE inmo_fk = @id " +
-                    "UNION ALL SELECT 'Maquinaria', Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_MAQUINARIA WHERE inmo_fk = @id " +
-                    "UNION ALL SELECT 'Gasto', Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_GASTOS WHERE inmo_fk = @id " +
-                    "UNION ALL SELECT 'Tercero', Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_TERCERO WHERE inmo_fk = @id " +
-                    "ORDER BY Fecha";
+                cmd.CommandText = "SELECT Tipo, Fecha, Descripcion, Cantidad, Costo, Importe FROM (" + Cargos + ") c WHERE inmo_fk = @id ORDER BY Fecha";
                 cmd.Parameters.AddWithValue("@id", id_inmovilizado);
                 new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(t);
             }
             grid.DataSource = t;
+            lblTotal.Text = CosteTotal(t);
+        }
+
+        /// <summary>
+        /// Every charge of the fixed assets, from the five charge tables (materials, labour, machinery,
+        /// expenses, third parties): its kind, asset (inmo_fk), date, description, quantity, cost and amount.
+        /// </summary>
+        internal const string Cargos =
+            "SELECT 'Material' AS Tipo, inmo_fk, Fecha, Descripcion AS Descripcion, Cantidad, Precio_Costo AS Costo, Cantidad * Precio_Costo AS Importe FROM ERP_INMO_CARGOS_MATERIALES " +
+            "UNION ALL SELECT 'Mano de obra', inmo_fk, Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_MANO_OBRA " +
+            "UNION ALL SELECT 'Maquinaria', inmo_fk, Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_MAQUINARIA " +
+            "UNION ALL SELECT 'Gasto', inmo_fk, Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_GASTOS " +
+            "UNION ALL SELECT 'Tercero', inmo_fk, Fecha, Nombre, Cantidad, Costo, Cantidad * Costo FROM ERP_INMO_CARGOS_TERCERO";
+
+        /// <summary>The footer under a list of charges: the sum of their amounts.</summary>
+        internal static string CosteTotal(DataTable cargos)
+        {
             decimal total = 0;
-            foreach (DataRow r in t.Rows) if (r["Importe"] != DBNull.Value) total += Convert.ToDecimal(r["Importe"]);
-            lblTotal.Text = "Coste total: " + total.ToString("N" + EmpresaData.DECIMALES);
+            foreach (DataRow r in cargos.Rows) if (r["Importe"] != DBNull.Value) total += Convert.ToDecimal(r["Importe"]);
+            return "Coste total: " + total.ToString("N" + EmpresaData.DECIMALES);
         }
     }
 }

@@ -44,20 +44,13 @@ namespace galriVik.Inmovilizado
                 System.Data.SqlClient.SqlCommand cmd = cn.CreateCommand();
                 cmd.CommandText =
                     "SELECT i.descripcion AS Inmovilizado, c.Tipo, SUM(c.Importe) AS Importe FROM ERP_INMOVILIZADO i INNER JOIN (" +
-                    "SELECT 'Material' AS Tipo, inmo_fk, Cantidad * Precio_Costo AS Importe FROM ERP_INMO_CARGOS_MATERIALES " +
-                    "UNION ALL SELECT 'Mano de obra', inmo_fk, Cantidad * Costo FROM ERP_INMO_CARGOS_MANO_OBRA " +
-                    "UNION ALL SELECT 'Maquinaria', inmo_fk, Cantidad * Costo FROM ERP_INMO_CARGOS_MAQUINARIA " +
-                    "UNION ALL SELECT 'Gasto', inmo_fk, Cantidad * Costo FROM ERP_INMO_CARGOS_GASTOS " +
-                    "UNION ALL SELECT 'Tercero', inmo_fk, Cantidad * Costo FROM ERP_INMO_CARGOS_TERCERO) c ON c.inmo_fk = i.id " +
-                    "GROUP BY i.codigo, i.descripcion, c.Tipo ORDER BY i.codigo, c.Tipo";
+                    FrmDetalleInmovilizado.Cargos + ") c ON c.inmo_fk = i.id GROUP BY i.codigo, i.descripcion, c.Tipo ORDER BY i.codigo, c.Tipo";
                 new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(t);
             }
             Costes = t;
             grid.DataSource = t;
             grafico.DataSource = t;
-            decimal total = 0;
-            foreach (DataRow r in t.Rows) if (r["Importe"] != DBNull.Value) total += Convert.ToDecimal(r["Importe"]);
-            lblTotal.Text = "Coste total: " + total.ToString("N" + EmpresaData.DECIMALES);
+            lblTotal.Text = FrmDetalleInmovilizado.CosteTotal(t);
         }
     }
 }

@@ -17,13 +17,7 @@ namespace galriVik.Orden
         public FrmProcesos()
         {
             procesos.LoadAll();
-            galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, procesos, "Procesos");
-            rejilla.ReadOnly = false;
-            ToolStrip botonera = new ToolStrip { Dock = DockStyle.Bottom };
-            botonera.Items.Add("Nuevo", null, (s, e) => { rejilla.EndEdit(); procesos.AddNew(); });
-            botonera.Items.Add("Guardar", null, (s, e) => { rejilla.EndEdit(); procesos.Save(); });
-            this.Controls.Add(botonera);
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); procesos.Save(); };
+            galriVik.Departamentos.FrmControlEjecutado.EditaRejilla(this, rejilla, procesos, "Procesos", true);
         }
     }
 }

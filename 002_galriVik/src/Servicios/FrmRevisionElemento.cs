@@ -18,9 +18,7 @@ namespace galriVik.Servicios
         {
             vencimientos.Query.Where(vencimientos.Query.Id.Equal(id_vencimiento));
             vencimientos.Query.Load();
-            galriVik.Departamentos.FrmControlEjecutado.MuestraRejilla(this, rejilla, vencimientos, "Revisión del Elemento");
-            rejilla.ReadOnly = false;
-            this.FormClosing += (s, e) => { rejilla.EndEdit(); vencimientos.Save(); };
+            galriVik.Departamentos.FrmControlEjecutado.EditaRejilla(this, rejilla, vencimientos, "Revisión del Elemento");
         }
     }
 }
