@@ -14,7 +14,7 @@ using Xunit;
 namespace galriVik.Tests
 {
     /// <summary>The company database on the stand-in, connected as the program's start connects it.</summary>
-    public class Finanzas : TiendaComun.Tests.SqlStandIn
+    public class Finanzas : Arranque
     {
         public Finanzas()
         {
@@ -410,6 +410,55 @@ namespace galriVik.Tests
         }
     }
 
+    /// <summary>The cards of the auxiliary tables, typed in as a user would.</summary>
+    public class KeyCardsTests : IClassFixture<Finanzas>
+    {
+        readonly Finanzas db;
+        public KeyCardsTests(Finanzas f) { db = f; }
+
+        // Tablas Auxiliares > Productos > Familias > Nueva: the code typed is checked on leaving its
+        // box without asking anything, and the family is saved with its name.
+        [Fact]
+        public void A_new_family_typed_in_its_card_is_saved()
+        {
+            using (galriVik.Familias.frmNuevaFamilia f = new galriVik.Familias.frmNuevaFamilia(-1, true))
+            {
+                f.modo_nuevo = true;
+                f.Show();
+                Usuario.Teclea(f, "familia_codigoTextBox", "77");
+                Usuario.Teclea(f, "familia_nombreTextBox", "MENAJE");
+                Assert.Equal(0, Usuario.Pulsa(f, "familia_codigoTextBox_Validating", new System.ComponentModel.CancelEventArgs()));
+                Assert.Equal(0, Usuario.Pulsa(f, "eRP_FAMILIABindingNavigatorSaveItem_Click"));
+            }
+            Assert.Equal("MENAJE", db.Valor("SELECT familia_nombre FROM ERP_FAMILIA WHERE familia_codigo = '77'"));
+        }
+
+        // Tablas Auxiliares > Bancos de la Empresa > Nueva Entrada: an account without its number is
+        // refused; the one typed whole is saved.
+        [Fact]
+        public void A_company_bank_account_is_refused_without_its_number_and_saved_whole()
+        {
+            // its countries come from the common database through the maquina.xml of the program's folder (the runner's)
+            string maquina = System.IO.Path.Combine(Application.StartupPath, "maquina.xml");
+            System.IO.File.Copy(System.IO.Path.Combine(db.Ruta, "maquina.xml"), maquina, true);
+            using (galriVik.Bancos.FrmBancos f = new galriVik.Bancos.FrmBancos())
+            try
+            {
+                f.Show();
+                Usuario.Pulsa(f, "btnentrada_Click");
+                Usuario.Teclea(f, "editNom", "CUENTA OPERACIONES");
+                Usuario.Teclea(f, "editbanco", "2100");
+                Usuario.Teclea(f, "editoficina", "0418");
+                Usuario.Teclea(f, "editdc", "45");
+                Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
+                Usuario.Teclea(f, "editcuenta", "0200051332");
+                Assert.Equal(0, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            finally { System.IO.File.Delete(maquina); }
+            Assert.Equal("0200051332", db.Valor("SELECT codigo_cuenta FROM ERP_BANCOS WHERE nombre = 'CUENTA OPERACIONES'"));
+        }
+    }
+
     /// <summary>What a user does on a form: types in a field and leaves it (its bindings take the
     /// value), presses a button (its handler runs; the message boxes it shows are answered OK and
     /// counted).</summary>
@@ -422,7 +471,7 @@ namespace galriVik.Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
-        public static int Pulsa(Form f, string manejador)
+        public static int Pulsa(Form f, string manejador, EventArgs e = null)
         {
             int mensajes = 0;
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
@@ -431,7 +480,7 @@ namespace galriVik.Tests
                 foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm" || m is ControlFormulario.mbox).ToList()) { mensajes++; m.Close(); }
             };
             t.Start();
-            try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }); }
+            try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, e ?? EventArgs.Empty }); }
             finally { t.Stop(); t.Dispose(); }
             return mensajes;
         }

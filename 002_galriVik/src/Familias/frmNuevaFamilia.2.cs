@@ -429,7 +429,11 @@ namespace galriVik.Familias
             {
                 if (this.eRP_FAMILIABindingSource.Current != null)
                 {
+                    // Committing the added row is no move (.NET raises no PositionChanged for it; Mono
+                    // does, whose handler would ask to save and, declined, drop the row being typed).
+                    this.eRP_FAMILIABindingSource.PositionChanged -= eRP_FAMILIABindingSource_PositionChanged;
                     this.eRP_FAMILIABindingSource.EndEdit();
+                    this.eRP_FAMILIABindingSource.PositionChanged += eRP_FAMILIABindingSource_PositionChanged;
                     FamiliaDS.ERP_FAMILIARow rowFamilia =
                         (FamiliaDS.ERP_FAMILIARow)((DataRowView)eRP_FAMILIABindingSource.Current).Row;
 
