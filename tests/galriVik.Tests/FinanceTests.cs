@@ -459,6 +459,54 @@ namespace galriVik.Tests
         }
     }
 
+    /// <summary>The finance lists of the main menu, each opened as its menu item opens it (by the
+    /// form named in its Description).</summary>
+    public class FinanceListsTests : IClassFixture<Finanzas>
+    {
+        readonly Finanzas db;
+        public FinanceListsTests(Finanzas f) { db = f; }
+
+        // Each list shows the row saved for it (and a treasury list not the rows of the others).
+        [Theory]
+        [InlineData("galriVik.Facturas.frmlistadoresumenfacturas", "INSERT INTO ERP_RESUMEN_FACTURAS (Descripcion, Contabilizado) VALUES ('RESUMEN MARZO', 0)", "RESUMEN MARZO")]
+        [InlineData("galriVik.RecibosEmi.frmListadoRecibosImp", "INSERT INTO ERP_RECIBO (recibo_facturaSerie, recibo_facturaNumero, recibo_facturaEjercicio, recibo_cantidad, recibo_codcli) VALUES ('RL', 4, '2026', 77.5, 1)", "RL")]
+        [InlineData("galriVik.Remesas.frmListaRemesas", "INSERT INTO ERP_REMESAS_COBROS (Cod_Remesa, Importe_Remesa, Pagada_Remesa, NBanco) VALUES (31, 10, 0, 'BANCO COBROS')", "BANCO COBROS")]
+        [InlineData("galriVik.Remesas.frmListaRemesasProveedor", "INSERT INTO ERP_REMESA_PROVEEDOR (total_pago, pagado, n_banco) VALUES (10, 0, 'BANCO PAGOS')", "BANCO PAGOS")]
+        [InlineData("galriVik.Remesas.frmListaRemesasNomina", "INSERT INTO ERP_REMESA_NOMINA (total_pago, pagado, n_banco) VALUES (10, 0, 'BANCO NOMINAS')", "BANCO NOMINAS")]
+        [InlineData("galriVik.Impuestos.frmliquidacionesiva", "INSERT INTO ERP_LIQUIDACIONES_IVA (Periodo, Ejercicio, Imp_Repercutido, Imp_Soportado, Saldo) VALUES (3, 2031, 10, 4, 6)", "2031")]
+        [InlineData("galriVik.Bancos.frmListaPrestamos", "INSERT INTO ERP_PRESTAMOS_CAB (Descripcion, Importe) VALUES ('PRESTAMO NAVE', 5000)", "PRESTAMO NAVE")]
+        [InlineData("galriVik.Ditas.ListadoDitas", "INSERT INTO ERP_DITAS (cliente_codigo_fk, importe, descripcion, estado) VALUES ('1', 15, 'DITA MENSUAL', 0)", "DITA MENSUAL")]
+        [InlineData("galriVik.Bancos.FrmExtractoBanco", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movcaja_Banco_Orig) VALUES ('CARGO BANCO', 5, 1)", "CARGO BANCO")]
+        [InlineData("galriVik.Tesoreria.frmMovimientosTesoreria", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_tipo) VALUES ('APUNTE TESORERIA', 5, 5)", "APUNTE TESORERIA")]
+        [InlineData("galriVik.Tesoreria.frmListadoMovimientosEmpleados", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_Empleado) VALUES ('ANTICIPO EMPLEADO', 5, 1)", "ANTICIPO EMPLEADO")]
+        public void The_list_opened_from_its_menu_shows_its_rows(string formulario, string alta, string valor)
+        {
+            db.Valor(alta);
+            db.Valor("INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_tipo) VALUES ('VENTA CONTADO', 5, 1)");
+            using (Form f = (Form)Activator.CreateInstance(typeof(galriVik.Bancos.FrmBancos).Assembly.GetType(formulario)))
+            {
+                f.Show();
+                Application.DoEvents();
+                DevExpress.XtraGrid.Views.Base.ColumnView vista = Rejilla(f).MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+                List<string> celdas = new List<string>();
+                for (int i = 0; i < vista.RowCount; i++)
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn c in vista.Columns) celdas.Add(Convert.ToString(vista.GetRowCellValue(i, c)));
+                Assert.Contains(valor, celdas);
+                Assert.DoesNotContain("VENTA CONTADO", celdas);
+            }
+        }
+
+        static DevExpress.XtraGrid.GridControl Rejilla(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                DevExpress.XtraGrid.GridControl g = c as DevExpress.XtraGrid.GridControl ?? Rejilla(c);
+                if (g != null) return g;
+            }
+            return null;
+        }
+    }
+
     /// <summary>What a user does on a form: types in a field and leaves it (its bindings take the
     /// value), presses a button (its handler runs; the message boxes it shows are answered OK and
     /// counted).</summary>
