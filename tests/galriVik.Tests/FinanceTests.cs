@@ -496,6 +496,29 @@ namespace galriVik.Tests
             }
         }
 
+        // Inmovilizados > Gestión de Inmovilizados > Insert: the new asset's card proposes the next
+        // code, refuses an asset without its product, and saves the one typed; the list shows it.
+        [Fact]
+        public void A_new_fixed_asset_is_refused_without_its_product_and_saved_and_listed_with_it()
+        {
+            using (galriVik.Inmovilizado.FrmInmovilizado f = new galriVik.Inmovilizado.FrmInmovilizado())
+            {
+                f.Show();
+                Usuario.Teclea(f, "edtidesinmo", "CARRETILLA ELEVADORA");
+                Assert.Equal(1, Usuario.Pulsa(f, "bGuardar_Click"));
+                Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_INMOVILIZADO WHERE descripcion = 'CARRETILLA ELEVADORA'")));
+                Usuario.Teclea(f, "edtprod", "0002");
+                Assert.Equal(1, Usuario.Pulsa(f, "bGuardar_Click"));
+            }
+            Assert.Equal(2, Convert.ToInt32(db.Valor("SELECT producto_fk FROM ERP_INMOVILIZADO WHERE descripcion = 'CARRETILLA ELEVADORA'")));
+            using (galriVik.Inmovilizado.FrmListadoInmovilizado f = new galriVik.Inmovilizado.FrmListadoInmovilizado())
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Base.ColumnView vista = (DevExpress.XtraGrid.Views.Base.ColumnView)Rejilla(f).MainView;
+                Assert.Contains(Enumerable.Range(0, vista.RowCount), i => Convert.ToString(vista.GetRowCellValue(i, "Descripcion")) == "CARRETILLA ELEVADORA");
+            }
+        }
+
         static DevExpress.XtraGrid.GridControl Rejilla(Control padre)
         {
             foreach (Control c in padre.Controls)
