@@ -519,6 +519,38 @@ namespace galriVik.Tests
             }
         }
 
+        // Ventas > Análisis de ventas por semana: "Recalcular" accumulates the delivery notes' lines
+        // (the seeded note A/1 among them) into the statistics that the pivot then loads.
+        [Fact]
+        public void The_weekly_sales_analysis_loads_the_accumulated_note_lines()
+        {
+            EmpresaData.CadenaConexion = ConfigSQL.Empresa;
+            using (galriVik.Analiticas.frmTablaDinamica f = new galriVik.Analiticas.frmTablaDinamica())
+            {
+                BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+                f.GetType().GetMethod("Ejecuta_proc_almacenado", x).Invoke(f, null);
+                f.GetType().GetMethod("cargadatos", x).Invoke(f, null);
+                EstadisticasVentasCollection col = (EstadisticasVentasCollection)f.GetType().GetField("col", x).GetValue(f);
+                Assert.Contains(col, v => v.Serie == "A" && v.Numero == 1);
+            }
+        }
+
+        // Compras / Gastos > Análisis Estadísticos de Compras: the pivot loads the purchase
+        // statistics of the last five years.
+        [Fact]
+        public void The_purchase_analysis_loads_the_recent_purchase_statistics()
+        {
+            db.Valor("INSERT INTO ERP_ESTADISTICAS_COMPRAS (AlbProveedor_Id, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio, APLinea_Total) VALUES (901, 12, 'PC', @p0, 80)", DateTime.Now.Year.ToString());
+            db.Valor("INSERT INTO ERP_ESTADISTICAS_COMPRAS (AlbProveedor_Id, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio, APLinea_Total) VALUES (902, 13, 'PC', '2001', 80)");
+            using (galriVik.Analiticas.frmAnaliticaCompras f = new galriVik.Analiticas.frmAnaliticaCompras())
+            {
+                f.Show();
+                ErpEstadisticasComprasCollection col = (ErpEstadisticasComprasCollection)f.GetType().GetField("erpEstadisticasComprasCollection1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(col, c => c.AlbProveedorNum == 12);
+                Assert.DoesNotContain(col, c => c.AlbProveedorNum == 13);
+            }
+        }
+
         static DevExpress.XtraGrid.GridControl Rejilla(Control padre)
         {
             foreach (Control c in padre.Controls)
