@@ -1,5 +1,7 @@
 // DevExpress stand-in: behaviour the invoice, loan and tax forms need from the form base under Mono.
 using System;
+using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -48,9 +50,40 @@ namespace DevExpress.XtraEditors
                         else if (a.Value is string vacio && vacio.Trim().Length == 0 && a.DesiredType != null && a.DesiredType.IsValueType)
                             a.Value = t != null ? null : (object)DBNull.Value; // an emptied number or date box gives the field's null, as on .NET
                     };
+                    Binding enlace = b; Control caja = c; bool muestraLaFila = false; // the binding's own push of its row's value
+                    b.Format += (s, a) => muestraLaFila = true;
+                    b.BindingComplete += (s, a) => { if (a.BindingCompleteContext == BindingCompleteContext.ControlUpdate) muestraLaFila = false; };
+                    TypeDescriptor.GetEvents(c).Find(b.PropertyName + "Changed", false)?.AddEventHandler(c, (EventHandler)((s, a) => { if (!muestraLaFila) EscribeLoQuePoneElCodigo(caja, enlace); }));
                 }
                 ComoEnNet(c);
             }
+        }
+
+        /// <summary>
+        /// .NET's EndEdit reads every bound control back into its row; Mono's CurrencyManager ends the
+        /// row's edit without reading them, so a value the code puts in a box the user never entered (a
+        /// new document's series, a code worked out from another field) never reached the row. Such a
+        /// value is written as it is set, when it differs from the row's.
+        /// </summary>
+        static void EscribeLoQuePoneElCodigo(Control c, Binding b)
+        {
+            if (c.ContainsFocus || b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || b.BindingManagerBase == null
+                || b.BindingManagerBase.Count == 0 || b.BindingManagerBase.Position < 0) return;
+            object fila = b.BindingManagerBase.Current;
+            PropertyDescriptor campo = TypeDescriptor.GetProperties(fila).Find(b.BindingMemberInfo.BindingField, true);
+            PropertyDescriptor propiedad = TypeDescriptor.GetProperties(c).Find(b.PropertyName, true);
+            if (campo == null || propiedad == null || campo.IsReadOnly) return;
+            object actual = campo.GetValue(fila), mostrado = propiedad.GetValue(c);
+            if (Convert.ToString(mostrado).Trim().Length == 0 && (actual == null || actual is DBNull || actual as string == "")) return;
+            Type tipo = Nullable.GetUnderlyingType(campo.PropertyType) ?? campo.PropertyType;
+            try
+            {
+                object valor = mostrado is string txt && tipo == typeof(decimal) ? decimal.Parse(txt, NumberStyles.Any)
+                    : mostrado is IConvertible && tipo != typeof(object) ? Convert.ChangeType(mostrado, tipo) : mostrado;
+                if (Equals(valor, actual)) return;
+            }
+            catch (Exception) { return; } // text that is not yet a value of the field: .NET's parse would fail and keep the row's
+            b.WriteValue();
         }
     }
 }
