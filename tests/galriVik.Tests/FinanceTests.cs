@@ -434,7 +434,7 @@ namespace galriVik.Tests
         }
 
         // Tablas Auxiliares > Bancos de la Empresa > Nueva Entrada: an account without its number is
-        // refused; the one typed whole is saved.
+        // refused; the one typed whole is saved with the IBAN check digits worked out for it.
         [Fact]
         public void A_company_bank_account_is_refused_without_its_number_and_saved_whole()
         {
@@ -456,6 +456,7 @@ namespace galriVik.Tests
             }
             finally { System.IO.File.Delete(maquina); }
             Assert.Equal("0200051332", db.Valor("SELECT codigo_cuenta FROM ERP_BANCOS WHERE nombre = 'CUENTA OPERACIONES'"));
+            Assert.Equal("ES91", db.Valor("SELECT codigo_iban FROM ERP_BANCOS WHERE nombre = 'CUENTA OPERACIONES'"));
         }
     }
 
