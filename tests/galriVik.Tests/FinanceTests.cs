@@ -30,6 +30,10 @@ namespace galriVik.Tests
             conexion.ProviderMetadataKey = "esDefault";
             esConfigSettings.ConnectionInfo.Connections.Add(conexion);
             esConfigSettings.ConnectionInfo.Default = "Finanzas";
+            // the forms' fonts, as the main window's start sets them
+            ControlFormulario.KeyData.Fuente_Formulario = new System.Drawing.Font("Tahoma", 8.25F);
+            ControlFormulario.KeyData.Fuente_Formulario_bold_8 = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            ControlFormulario.KeyData.Fuente_Formulario_bold = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
         }
 
         public object Valor(string sql, params object[] valores)
@@ -470,6 +474,7 @@ namespace galriVik.Tests
         // Each list shows the row saved for it (and a treasury list not the rows of the others).
         [Theory]
         [InlineData("galriVik.Facturas.frmlistadoresumenfacturas", "INSERT INTO ERP_RESUMEN_FACTURAS (Descripcion, Contabilizado) VALUES ('RESUMEN MARZO', 0)", "RESUMEN MARZO")]
+        [InlineData("galriVik.Facturas.Vencimientos.frmVencimientosEmitidas", "INSERT INTO VENCIMIENTO_EMITIDAS (Cliente, FacturaNum, FacturaSerie, FacturaEjercicio, Importe, Cobrado, Emitido) VALUES ('1', 5, 'VL', '2026', 42, 0, 0)", "VL")]
         [InlineData("galriVik.RecibosEmi.frmListadoRecibosImp", "INSERT INTO ERP_RECIBO (recibo_facturaSerie, recibo_facturaNumero, recibo_facturaEjercicio, recibo_cantidad, recibo_codcli) VALUES ('RL', 4, '2026', 77.5, 1)", "RL")]
         [InlineData("galriVik.Remesas.frmListaRemesas", "INSERT INTO ERP_REMESAS_COBROS (Cod_Remesa, Importe_Remesa, Pagada_Remesa, NBanco) VALUES (31, 10, 0, 'BANCO COBROS')", "BANCO COBROS")]
         [InlineData("galriVik.Remesas.frmListaRemesasProveedor", "INSERT INTO ERP_REMESA_PROVEEDOR (total_pago, pagado, n_banco) VALUES (10, 0, 'BANCO PAGOS')", "BANCO PAGOS")]
