@@ -187,22 +187,6 @@ namespace galriVik.Tests
             Assert.True(EstadoRecibosCN.devolucion(devuelto));
             Assert.False(EstadoRecibosCN.pagado(devuelto));
         }
-            // Tablas Auxiliares > Secciones: a new section saved from the list is found by its name.
-        [Fact]
-        public void A_new_accounting_section_is_saved_and_found()
-        {
-            ContaSecDS ds = new ContaSecDS();
-            ContaSecDS.ERP_CONTASECRow r = ds.ERP_CONTASEC.NewERP_CONTASECRow();
-            r["seccion_codigo"] = "TL";
-            r["seccion_desc"] = "Taller";
-            ds.ERP_CONTASEC.AddERP_CONTASECRow(r);
-            ContaSecCN.ActualizarDatos(ds);
-
-            Assert.True(ContaSecCN.ExisteSeccion("TL"));
-            ContaSecDS leidas = new ContaSecDS();
-            ContaSecCN.CargaTodas(leidas, "Tall");
-            Assert.Equal(1, leidas.ERP_CONTASEC.Count);
-        }
             // Nuevo ejercicio > crear ejercicio: a company without the current year gets its twelve periods, open.
         [Fact]
         public void Creating_the_new_year_opens_its_twelve_periods()
@@ -557,6 +541,28 @@ namespace galriVik.Tests
             }
         }
 
+        // Tablas Auxiliares > Productos > Secciones: the insert key adds a row to type in, which the
+        // save key refuses without its code and saves once typed.
+        [Fact]
+        public void A_new_accounting_section_typed_in_the_list_is_refused_without_its_code_and_saved()
+        {
+            using (galriVik.Contabilidad.frmListadoSecciones f = new galriVik.Contabilidad.frmListadoSecciones())
+            {
+                f.Show();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Rejilla(f), new object[] { new KeyEventArgs(ControlFormulario.KeyData.tinserta) });
+                ContaSecDS secciones = (ContaSecDS)f.GetType().GetField("secciones", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ContaSecDS.ERP_CONTASECRow nueva = secciones.ERP_CONTASEC.FindByseccion_codigo("");
+                nueva.seccion_desc = "Taller";
+                Assert.Equal(1, Usuario.Pulsa(f, "Guardar"));
+                nueva["seccion_codigo"] = "TL";
+                Assert.Equal(0, Usuario.Pulsa(f, "Guardar"));
+            }
+            Assert.True(ContaSecCN.ExisteSeccion("TL"));
+            ContaSecDS leidas = new ContaSecDS();
+            ContaSecCN.CargaTodas(leidas, "Tall");
+            Assert.Equal(1, leidas.ERP_CONTASEC.Count);
+        }
+
         static DevExpress.XtraGrid.GridControl Rejilla(Control padre)
         {
             foreach (Control c in padre.Controls)
@@ -589,7 +595,8 @@ namespace galriVik.Tests
                 foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm" || m is ControlFormulario.mbox).ToList()) { mensajes++; m.Close(); }
             };
             t.Start();
-            try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, e ?? EventArgs.Empty }); }
+            MethodInfo m = f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic);
+            try { m.Invoke(f, m.GetParameters().Length == 0 ? null : new object[] { null, e ?? EventArgs.Empty }); }
             finally { t.Stop(); t.Dispose(); }
             return mensajes;
         }

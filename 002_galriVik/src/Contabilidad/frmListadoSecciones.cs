@@ -48,10 +48,14 @@ namespace galriVik.Contabilidad
             this.Titulo = "Secciones";
         }
 
-        /// <summary>Adds an empty section to the grid, to be typed in.</summary>
+        /// <summary>Adds an empty section to the grid, to be typed in: its code, the table's key, starts
+        /// empty (not null, which the table refuses) and only one such row is added at a time.</summary>
         protected void NuevaFila()
         {
-            this.secciones.ERP_CONTASEC.Rows.Add(this.secciones.ERP_CONTASEC.NewRow());
+            if (this.secciones.ERP_CONTASEC.Select("seccion_codigo = ''").Length > 0) return;
+            System.Data.DataRow fila = this.secciones.ERP_CONTASEC.NewRow();
+            fila["seccion_codigo"] = "";
+            this.secciones.ERP_CONTASEC.Rows.Add(fila);
         }
 
         private void Cargar()
