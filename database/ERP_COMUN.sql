@@ -707,3 +707,7 @@ INSERT INTO [dbo].[ERP_TIPO_PRODUCTO] ([tipoProducto_Codigo], [tipoProducto_nomb
 -- The company's simplified-invoice limit (Spain's 400 EUR): the touch till's cash payment sends a ticket above it to an ordinary invoice, so a null limit (0) refused every ticket (issue 24).
 UPDATE [dbo].[ERP_EMPRESAS] SET [empresa_limite_simpli] = 400 WHERE [empresa_limite_simpli] IS NULL
 GO
+-- A payment condition for ditas (condicion_dita): a new dita's first due date takes its payment method from it (FrmNuevaDita.CreaVencimiento) (issue 22).
+INSERT INTO [dbo].[ERP_CONDICION_PLAZO] ([condicion_nombre], [condicion_numeroplazos], [condicion_diasPrimerPlazo], [condicion_diasEntrePlazo], [condicion_formaPago], [condicion_codigo], [condicion_necesitabanco], [condicion_diafijo], [condicion_servicio], [condicion_a_fecha_registro_prov], [codicion_tipo_mov_fk], [condicion_dita], [codicion_empresa_fk], [Desactivada])
+	VALUES (N'Dita', 1, 0, 0, N'3', N'DIT', 0, 0, 0, 0, 3, 1, 1, 0)
+GO
