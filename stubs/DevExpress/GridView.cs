@@ -30,7 +30,7 @@ namespace DevExpress.XtraGrid.Views.Base
         List<int> rows = new List<int>();
         int focused = GridControl.InvalidRowHandle;
         string filter = "";
-        bool building, layoutDirty = true, inited, initing;
+        bool building, layoutDirty = true, inited;
         readonly Dictionary<string, CriteriaOperator> unboundCache = new Dictionary<string, CriteriaOperator>();
 
         public ColumnView()
@@ -502,7 +502,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- columns on the DataGridView ----
         internal int NextVisibleIndex() { int m = -1; foreach (GridColumn c in Columns) if (c.Visible) m = Math.Max(m, c.VisibleIndex); return m + 1; }
-        internal void OnColumnsChanged() { layoutDirty = true; if (!building && !initing && GridControl != null && inited) SyncGrid(); }
+        internal void OnColumnsChanged() { layoutDirty = true; if (!building && GridControl != null && inited) SyncGrid(); }
         public List<GridColumn> VisibleColumns
         {
             get
@@ -783,8 +783,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void BeginDataUpdate() { }
         public override void EndDataUpdate() { RefreshData(); }
         public override void EndUpdate() { layoutDirty = true; SyncGrid(); }
-        public override void BeginInit() { initing = true; }
-        public override void EndInit() { initing = false; layoutDirty = true; if (GridControl != null) SyncGrid(); }
+        public override void EndInit() { layoutDirty = true; if (GridControl != null) SyncGrid(); }
 
         internal void BestFitColumn(GridColumn c)
         {
