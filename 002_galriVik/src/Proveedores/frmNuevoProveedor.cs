@@ -272,7 +272,7 @@ namespace galriVik.Proveedores
      TiendaDatos.CondPagoDS condPagoDS = new TiendaDatos.CondPagoDS();
      int iCondPagoId = m_iProveedorId;
      TiendaNegocio.CondPagoCN.ObtenerCondicionesPago(condPagoDS);
-     eRPCONDICIONPLAZOBindingSource.DataSource = condPagoDS;
+     eRPCONDICIONPLAZOBindingSource.DataSource = condPagoDS.ERP_CONDICION_PLAZO;
 	  
      recarga_Proveedores();
      // recarga_Proveedores has already attached this handler to the same table, so every column
