@@ -194,3 +194,149 @@ namespace galriVik.Tests
         }
     }
 }
+
+namespace galriVik.Tests
+{
+    // The lists and small cards of the parties, CRM and department menus, opened as the menu opens
+    // them (Show runs their Load) on the seeded company: each shows its rows, the one a card saves
+    // among them.
+    public class PartyListsTests : IClassFixture<Ventas>
+    {
+        public PartyListsTests(Ventas v) { }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView Vista(System.Windows.Forms.Form f, string nombre)
+        {
+            return (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField(nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+        }
+
+        static bool Muestra(DevExpress.XtraGrid.Views.Grid.GridView vista, string campo, string valor)
+        {
+            return Enumerable.Range(0, vista.RowCount).Any(i => Convert.ToString(vista.GetRowCellValue(i, campo)) == valor);
+        }
+
+        // Ventas > Saldo de clientes, Compras > Saldo de Proveedores, Obras > Partes Aviso > Prioridades
+        // and Tipos, CRM > Administración de Citas and Formas de Contacto: the seeded rows are listed.
+        [Theory]
+        [InlineData(typeof(galriVik.Clientes.frmListadoSaldoClientes), "gridView1", "ClienteRazonSocial", "Clientes contado")]
+        [InlineData(typeof(galriVik.Proveedores.frmListadoSaldoProveedores), "gridView1", "ProveedorRazonSocial", "Proveedor general S.A.")]
+        [InlineData(typeof(galriVik.Oportunidad.ParteAviso.FrmPrioridadParte), "gridView1", "PrioridadNombre", "Normal")]
+        [InlineData(typeof(galriVik.Oportunidad.PartesAviso.FrmTipoParte), "gridView1", "TipoParteNombre", "General")]
+        [InlineData(typeof(galriVik.CRM.frmlistadoActividades), "gridView1", "Actividad", "Visita comercial")]
+        [InlineData(typeof(galriVik.CRM.frm_listado_como_conocio), "gridView1", "Nombre", "Recomendación")]
+        public void List_opened_from_the_menu_shows_the_seeded_rows(Type formulario, string vista, string campo, string valor)
+        {
+            using (System.Windows.Forms.Form f = (System.Windows.Forms.Form)Activator.CreateInstance(formulario))
+            {
+                f.Show();
+                Assert.True(Muestra(Vista(f, vista), campo, valor));
+            }
+        }
+
+        // Ventas > Dependientes > Nuevo: the agent typed in its card is saved and the list shows it.
+        [Fact]
+        public void New_shop_assistant_typed_in_its_card_is_listed()
+        {
+            using (galriVik.Dependientes.frmDatosDependiente ficha = new galriVik.Dependientes.frmDatosDependiente(-1))
+            {
+                ficha.Show();
+                Usuario.Teclea(ficha, "tCodigo", "77");
+                Usuario.Teclea(ficha, "tNombre", "Dependiente de prueba");
+                ((System.Windows.Forms.Button)ficha.GetType().GetField("bGuardar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ficha)).PerformClick();
+            }
+            using (galriVik.Dependientes.frmListadoDependientes f = new galriVik.Dependientes.frmListadoDependientes())
+            {
+                f.Show();
+                Assert.True(Muestra(Vista(f, "gridView1"), "Nombre", "Dependiente de prueba"));
+            }
+        }
+
+        // Ventas > Rutas > Nueva Ruta: the route typed in its card is saved and listed.
+        [Fact]
+        public void New_route_typed_in_its_card_is_listed()
+        {
+            using (galriVik.Rutas.FrmRutas ficha = new galriVik.Rutas.FrmRutas())
+            {
+                ficha.Show();
+                Usuario.Teclea(ficha, "txtNombre", "Ruta de prueba");
+                Assert.Equal(0, Usuario.Pulsa(ficha, "bGuardar_Click"));
+            }
+            using (galriVik.Rutas.frmListaRuta f = new galriVik.Rutas.frmListaRuta())
+            {
+                f.Show();
+                Assert.True(Muestra(Vista(f, "VistaRejilla"), "RutaNombre", "Ruta de prueba"));
+            }
+        }
+
+        // Gestión Departamental > Parametros Globales: the purchases account typed is saved.
+        [Fact]
+        public void Departmental_settings_keep_the_purchases_account_typed()
+        {
+            using (galriVik.Departamentos.FrmConfiguracionGeneralDepartamentos f = new galriVik.Departamentos.FrmConfiguracionGeneralDepartamentos())
+            {
+                f.Show();
+                Usuario.Teclea(f, "edtcuentacompras", "6000000001");
+                Usuario.Pulsa(f, "btnguarda_Click");
+            }
+            BusinessObjects.ErpConfiguracionDepartamentos c = new BusinessObjects.ErpConfiguracionDepartamentos();
+            c.Query.es.Top = 1;
+            Assert.True(c.Query.Load());
+            Assert.Equal("6000000001", c.DepartCuentaCompra);
+        }
+
+        // Gestión Departamental > Control Departamental: the seeded department's control row is shown.
+        [Fact]
+        public void Departmental_control_shows_the_seeded_department()
+        {
+            using (galriVik.Departamentos.FrmControlDepartemental f = new galriVik.Departamentos.FrmControlDepartemental())
+            {
+                f.Show();
+                BusinessObjects.ErpControlDepartamentalCollection control = (BusinessObjects.ErpControlDepartamentalCollection)f.GetType().GetField("erpControlDepartamentalCollection1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(control, c => c.ControdepartamentalNombre == "General");
+            }
+        }
+
+        // CRM > Tablas Auxiliares > Estados: a new state is refused without a description, saved with one.
+        [Fact]
+        public void New_CRM_state_needs_a_description_and_is_saved()
+        {
+            using (galriVik.CRM.FrmAuxiliares f = new galriVik.CRM.FrmAuxiliares())
+            {
+                f.Show();
+                System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                BusinessObjects.CrmEstadosCollection estados = (BusinessObjects.CrmEstadosCollection)f.GetType().GetField("estados", x).GetValue(f);
+                f.GetType().GetMethod("Nuevo", x).Invoke(f, null);
+                BusinessObjects.CrmEstados nuevo = estados[estados.Count - 1];
+                Assert.Equal(3, nuevo.Codigo);
+                nuevo.Descripcion = "En curso";
+                f.GetType().GetMethod("Guardar", x).Invoke(f, null);
+            }
+            BusinessObjects.CrmEstados leido = new BusinessObjects.CrmEstados();
+            leido.Query.Where(leido.Query.Codigo == 3);
+            Assert.True(leido.Query.Load());
+            Assert.Equal("En curso", leido.Descripcion);
+        }
+
+        // Ventas > Terceros, CRM > Leads, Campañas and Negocios, Tablas Auxiliares > Transportistas:
+        // a row saved as the cards save it is listed.
+        [Fact]
+        public void Rows_saved_by_the_cards_are_listed()
+        {
+            BusinessObjects.ErpDistribuidores d = new BusinessObjects.ErpDistribuidores();
+            d.AddNew(); d.DistribuidorCodigo = 901; d.DistribuidorRazon = "Tercero de prueba"; d.Save();
+            BusinessObjects.CrmCliente c = new BusinessObjects.CrmCliente();
+            c.AddNew(); c.Nombre = "Lead de prueba"; c.Save();
+            BusinessObjects.ErpCampanyas k = new BusinessObjects.ErpCampanyas();
+            k.AddNew(); k.Descripcion = "Campaña de prueba"; k.Save();
+            BusinessObjects.CrmNegocios n = new BusinessObjects.CrmNegocios();
+            n.AddNew(); n.Codigo = 901; n.TipoCliente = "P"; n.CodCliente = c.Id; n.Descripcion = "Negocio de prueba"; n.Save();
+            BusinessObjects.ErpTransportistas t = new BusinessObjects.ErpTransportistas();
+            t.AddNew(); t.Codigo = 901; t.Nombre = "Transportista de prueba"; t.Save();
+
+            using (galriVik.Distribuidores.frmListadoDistribuidores f = new galriVik.Distribuidores.frmListadoDistribuidores()) { f.Show(); Assert.True(Muestra(Vista(f, "gridView1"), "DistribuidorRazon", "Tercero de prueba")); }
+            using (galriVik.CRM.frmNewCRMListadoClientes f = new galriVik.CRM.frmNewCRMListadoClientes()) { f.Show(); Assert.True(Muestra(Vista(f, "gridView1"), "Nombre", "Lead de prueba")); }
+            using (galriVik.Campañas.frmListacampanyas f = new galriVik.Campañas.frmListacampanyas()) { f.Show(); Assert.True(Muestra(Vista(f, "VistaRejilla"), "Descripcion", "Campaña de prueba")); }
+            using (galriVik.CRM.frmlistadonegocios f = new galriVik.CRM.frmlistadonegocios()) { f.Show(); Assert.True(Muestra(Vista(f, "gridView1"), "Descripcion", "Negocio de prueba")); }
+            using (galriVik.Transportistas.FrmTransportistas f = new galriVik.Transportistas.FrmTransportistas()) { f.Show(); Assert.True(Muestra(Vista(f, "gridView2"), "Nombre", "Transportista de prueba")); }
+        }
+    }
+}

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -74,6 +75,34 @@ namespace galriVik.Tests
             ErpVencimientosNominaCollection despues = new ErpVencimientosNominaCollection();
             despues.Query.Where(despues.Query.NominaFk.Equal(id) & despues.Query.TipoVenci.Equal((int)Tipos.Irpf));
             Assert.False(despues.Query.Load() && despues.Count > 0);
+        }
+        // Empleados > Administración de Nóminas and Vencimientos Nómina: a saved payslip is listed with
+        // its net pay, and the due date its save generates is listed with the payslip's number.
+        [Fact]
+        public void Saved_payslip_and_its_due_date_are_listed()
+        {
+            ErpNomina n = new ErpNomina();
+            n.AddNew();
+            n.EmpleadoNominaFk = 1;
+            n.FechaNomina = new DateTime(2026, 2, 28);
+            n.LiquidoAPagar = 1234;
+            n.Save();
+            Assert.True(NominaCN.GeneraVencimientosNomina(n.IdNomina.Value));
+
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.Nominas.frmListadoNominas f = new galriVik.Nominas.frmListadoNominas())
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView vista = (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField("VistaRejilla", x).GetValue(f);
+                Assert.Contains(Enumerable.Range(0, vista.RowCount), i => Convert.ToInt32(vista.GetRowCellValue(i, "IdNomina")) == n.IdNomina.Value
+                    && Convert.ToDecimal(vista.GetRowCellValue(i, "LiquidoAPagar")) == 1234m);
+            }
+            using (galriVik.Nominas.frmListaVencimientosNominas f = new galriVik.Nominas.frmListaVencimientosNominas())
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView vista = (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField("gridView1", x).GetValue(f);
+                Assert.Contains(Enumerable.Range(0, vista.RowCount), i => Convert.ToInt32(vista.GetRowCellValue(i, "NominaFk")) == n.IdNomina.Value);
+            }
         }
     }
 }

@@ -7,8 +7,10 @@ namespace galriVik.Tests
 {
     // Empleados > Gestión Empleados (galriVik.Obras.FrmEmpleados): the employee card a user types a
     // new employee into. Its layout is written by us; the test holds it to what the job needs.
-    public class StaffTests
+    public class StaffTests : IClassFixture<Ventas>
     {
+        public StaffTests(Ventas v) { }
+
         [Fact]
         public void Employee_card_shows_each_field_after_its_label_and_binds_it_to_an_employee_column()
         {
@@ -37,8 +39,25 @@ namespace galriVik.Tests
                 Assert.Contains(enlaces, b => b.Control.Name == "editcod" && b.BindingMemberInfo.BindingField == "Codigo");
                 Assert.Contains(enlaces, b => b.Control.Name == "editnombre" && b.BindingMemberInfo.BindingField == "Nombre");
                 Assert.Contains(enlaces, b => b.Control.Name == "edtcontable" && b.BindingMemberInfo.BindingField == "CodigoContable");
+
+                // The list shows the employee's own columns and the three rates the form names; the
+                // other rates and totals stay hidden.
+                DevExpress.XtraGrid.Views.Grid.GridView lista = (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField("gridView1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Assert.Equal(17, lista.VisibleColumns.Count);
+                Assert.Equal("Valor2", lista.VisibleColumns[16].FieldName);
             }
             finally { f.Dispose(); }
+        }
+        // Empleados > Listado de Empleados: the list shows the employees, the seeded one among them.
+        [Fact]
+        public void Employee_list_shows_the_seeded_employee()
+        {
+            using (galriVik.Empleados.frmListadoEmpleados f = new galriVik.Empleados.frmListadoEmpleados())
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView vista = (DevExpress.XtraGrid.Views.Grid.GridView)f.GetType().GetField("VistaRejilla", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(Enumerable.Range(0, vista.RowCount), i => System.Convert.ToString(vista.GetRowCellValue(i, "Nombre")) == "Administrador");
+            }
         }
     }
 }
