@@ -14491,3 +14491,8 @@ GO
 INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
 SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
 GO
+
+-- CRM appointment locations: a new appointment takes the first location and is refused without one
+-- (FrmNuevaActividad), so the demo company has its office (issue 18).
+INSERT INTO [dbo].[CRM_UBICACIONES] ([Codigo], [descripcion]) VALUES (1, N'Oficina')
+GO
