@@ -316,6 +316,29 @@ namespace galriVik.Tests
             Assert.Equal("En curso", leido.Descripcion);
         }
 
+        // CRM > Administración de Citas CRM > Nueva Cita: the appointment typed in its card (a customer
+        // of the company, a subject) is saved with the first location and the default state.
+        [Fact]
+        public void New_CRM_appointment_typed_in_its_card_is_saved()
+        {
+            galriVik.MainNuevoSGI.DependActual = 1; // the logged-in user's shop assistant, as the start sets it
+            using (galriVik.CRM.FrmNuevaActividad f = new galriVik.CRM.FrmNuevaActividad(-1, true, -1))
+            {
+                f.Show();
+                Usuario.Teclea(f, "cmbtipo", "R");
+                Usuario.Teclea(f, "edtcli", "1");
+                Usuario.Teclea(f, "edtdescripcion", "Cita de prueba");
+                Assert.Equal(0, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            BusinessObjects.CrmActividades cita = new BusinessObjects.CrmActividades();
+            cita.Query.Where(cita.Query.Actividad == "Cita de prueba");
+            Assert.True(cita.Query.Load());
+            Assert.Equal("R", cita.TipoCli);
+            Assert.Equal(1, cita.CodCli);
+            Assert.Equal(1, cita.IdUbicacion);
+            Assert.Equal(1, cita.IdEstado);
+        }
+
         // Ventas > Terceros, CRM > Leads, Campañas and Negocios, Tablas Auxiliares > Transportistas:
         // a row saved as the cards save it is listed.
         [Fact]
