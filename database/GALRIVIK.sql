@@ -14491,3 +14491,11 @@ GO
 INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
 SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
 GO
+-- The seeded user's assistant (code 1) is the central warehouse's manager, the one Existencias > Inventarios
+-- lets generate a stock count of the warehouse.
+UPDATE [dbo].[ERP_ALMACEN] SET [almacen_encargado] = N'1' WHERE [almacen_codigo] = N'01'
+GO
+-- The central warehouse takes part in the supply proposal (almacen_pra): Compras / Gastos > Propuesta de Pedidos
+-- (frmGeneraPedidos) closes unless the user's warehouse does, and its stock adds up into the all-warehouse totals.
+UPDATE [dbo].[ERP_ALMACEN] SET [almacen_pra] = 1 WHERE [almacen_codigo] = N'01'
+GO

@@ -129,6 +129,7 @@ namespace SqlServer
             }
             if (fmtonly && !(s is SelectStatement)) return;
             var result = Store.Run(conn, sql, ctx.Vars);
+            if (!result.IsQuery && result.Changes >= 0) Wrote();
             if (result.IsQuery)
             {
                 // SQL Server gives no name to an expression without an alias (SQLite names it after its text)

@@ -27,6 +27,14 @@ namespace SqlServer
         public string Database { get; private set; }
         public bool InTransaction => conn != null && raw.sqlite3_get_autocommit(conn.Handle) == 0;
 
+        // SQL Server locks rows, SQLite the whole file: while one session's transaction has written, another
+        // session's write outside a transaction would wait for the file (SQL Server lets it through unless it
+        // touches the same rows), so that session's request runs on the writer's connection, inside its transaction.
+        static readonly Dictionary<SqliteConnection, string> writers = new Dictionary<SqliteConnection, string>();
+        void Wrote() { if (InTransaction) lock (writers) writers[conn] = Database; }
+        void Ended() { lock (writers) writers.Remove(conn); }
+        SqliteConnection Lent() { if (InTransaction) return conn; lock (writers) return writers.FirstOrDefault(k => k.Value == Database && k.Key != conn).Key ?? conn; }
+
         public Session(TcpClient c)
         {
             client = c;
@@ -60,6 +68,7 @@ namespace SqlServer
             catch (Exception e) { Console.Error.WriteLine("session: " + e); }
             finally
             {
+                if (conn != null) Ended();
                 conn?.Dispose();
                 client.Dispose();
             }
@@ -115,7 +124,7 @@ namespace SqlServer
 
         void Reset(bool rollback)
         {
-            if (rollback && InTransaction) Store.Exec(conn, "ROLLBACK");
+            if (rollback && InTransaction) { Store.Exec(conn, "ROLLBACK"); Ended(); }
             nocount = false; fmtonly = false;
             if (!Database.Equals(loginDb, StringComparison.OrdinalIgnoreCase) && !InTransaction)
             {
@@ -202,12 +211,14 @@ namespace SqlServer
             r.SkipAllHeaders();
             string sql = Encoding.Unicode.GetString(body, r.Pos, body.Length - r.Pos);
             var ctx = new ExecContext { InProc = false, Vars = Vars() };
+            var own = conn; conn = Lent();
             try
             {
                 ExecText(sql, ctx);
                 w.Done(0xFD, 0, 0, 0);
             }
             catch (Exception e) { Error(e, 0xFD); }
+            finally { conn = own; }
             w.Flush();
         }
 
@@ -223,8 +234,10 @@ namespace SqlServer
         {
             var r = new BodyReader(body);
             r.SkipAllHeaders();
+            var own = conn; conn = Lent();
             try { RpcCalls(r); }
             catch (Exception e) { Error(e, 0xFE); } // a request the stand-in cannot read
+            finally { conn = own; }
             w.Flush();
         }
 
@@ -309,6 +322,7 @@ namespace SqlServer
         void CommitTran()
         {
             if (InTransaction) Store.Exec(conn, "COMMIT");
+            Ended();
             w.EnvChangeBytes(9, null, tranDesc ?? new byte[8]);
             tranDesc = null;
         }
@@ -316,6 +330,7 @@ namespace SqlServer
         void RollbackTran()
         {
             if (InTransaction) Store.Exec(conn, "ROLLBACK");
+            Ended();
             w.EnvChangeBytes(10, null, tranDesc ?? new byte[8]);
             tranDesc = null;
         }

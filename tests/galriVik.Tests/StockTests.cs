@@ -67,7 +67,7 @@ namespace galriVik.Tests
         public void StockIsReservedForTheOldestPendingOrdersFirst()
         {
             string ejercicio = DateTime.Now.Year.ToString();
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('RES-1', 'Reservable')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('RES-1', 'Reservable', 'P')");
             int idMov;
             AlmacenCN.GenerarEntradaAlmacen(0, "RES-1", "01", "", "", "", "", "", "", 5m, null,
                 TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
@@ -101,7 +101,7 @@ namespace galriVik.Tests
         [Fact]
         public void TheMovementsOfAProductAreListedByDirection()
         {
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('MOV-1', 'Con movimientos')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('MOV-1', 'Con movimientos', 'P')");
             AlmacenClass almacen = new AlmacenClass();
             int entrada = 0, salida = 0;
             almacen.CrearEntradaReal(EmpresaData.Empresa, "MOV-1", "01", 8m, 2m, "", "2033", "05", new DateTime(2033, 5, 2),
@@ -128,7 +128,7 @@ namespace galriVik.Tests
         public void ATransferTakesTheUnitsFromOneWarehouseToTheOther()
         {
             Valor("INSERT INTO ERP_ALMACEN (almacen_codigo, almacen_nombre) VALUES ('T2', 'Almacén de traspasos')");
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('TRA-1', 'Traspasable')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('TRA-1', 'Traspasable', 'P')");
             AlmacenClass almacen = new AlmacenClass();
             string ejercicio = DateTime.Now.Year.ToString();
             int idMov;
@@ -175,7 +175,8 @@ namespace galriVik.Tests
     }
 
     // Existencias > Inventarios: a new stock count (Nuevo, its name typed, Guardar) is saved for the user's
-    // warehouse with today's date, not yet generated. The form is shown, never a message box.
+    // warehouse with today's date, not yet generated; a product typed with its counted units (Añadir) is saved
+    // as a line with the stock it had and the difference. The form is shown, never a message box.
     public class StockCountTests : IClassFixture<Ventas>
     {
         public StockCountTests(Ventas v) { }
@@ -194,6 +195,11 @@ namespace galriVik.Tests
                 System.Windows.Forms.Application.DoEvents();
                 f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
                 codigo = ((System.Windows.Forms.TextBox)f.GetType().GetField("txtInventarioCodigo", x).GetValue(f)).Text.Trim();
+                System.Windows.Forms.Control producto = (System.Windows.Forms.Control)f.GetType().GetField("txtCodigoProducto", x).GetValue(f);
+                producto.Text = "0001";
+                f.GetType().GetMethod("txtCodigoProducto_Validating", x).Invoke(f, new object[] { producto, new System.ComponentModel.CancelEventArgs() });
+                ((System.Windows.Forms.Control)f.GetType().GetField("txtCantidad", x).GetValue(f)).Text = "7";
+                f.GetType().GetMethod("btnAnadir_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
             }
             finally { f.Dispose(); }
 
@@ -203,6 +209,12 @@ namespace galriVik.Tests
             Assert.Equal("Recuento anual", inv.InventarioNombre);
             Assert.Equal(DateTime.Today, inv.InventarioFechaHora.Value.Date);
             Assert.False(inv.InventarioGenerado.Value);
+            BusinessObjects.ErpInventarioLineasCollection lineas = new BusinessObjects.ErpInventarioLineasCollection();
+            lineas.Query.Where(lineas.Query.InventarioLineasInventarioFk == Convert.ToInt32(codigo));
+            lineas.Query.Load();
+            BusinessObjects.ErpInventarioLineas linea = Assert.Single(lineas);
+            Assert.Equal("0001", linea.InventarioLineasCodigo);
+            Assert.Equal(7m - linea.InventarioLineasStock, linea.InventarioLineasDiferencia);
         }
     }
 
