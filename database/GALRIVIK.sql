@@ -14499,3 +14499,7 @@ GO
 -- (frmGeneraPedidos) closes unless the user's warehouse does, and its stock adds up into the all-warehouse totals.
 UPDATE [dbo].[ERP_ALMACEN] SET [almacen_pra] = 1 WHERE [almacen_codigo] = N'01'
 GO
+-- The seeded product is restocked at the central warehouse between 5 and 20 units (its supply settings,
+-- Producto_PRA): Propuesta de Pedidos lists it among the products to order for the warehouse.
+INSERT INTO [dbo].[Producto_PRA] ([Codigo], [Almacen], [StockMinimo], [StockMaximo], [PedirMultiplosDe], [Activa]) VALUES (N'0001', N'01', 5, 20, 1, 1)
+GO

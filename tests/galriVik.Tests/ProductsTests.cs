@@ -191,6 +191,103 @@ namespace galriVik.Tests
         }
     }
 
+    // Tablas Auxiliares > Productos > Formatos de Venta: a format typed in the grid (code and description) is
+    // saved by Guardar and listed again (the form is shown, never a message box: its code is not empty).
+    public class SaleFormatsTests : IClassFixture<Ventas>
+    {
+        public SaleFormatsTests(Ventas v) { }
+
+        [Fact]
+        public void A_format_typed_in_the_grid_is_saved_by_Guardar()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmFormatos f = new galriVik.Productos.frmFormatos();
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("bNuevo_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)f.GetType().GetField("dgDatos", x).GetValue(f);
+                foreach (int col in new[] { 0, 1 })
+                {
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[col];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = col == 0 ? "CJ12" : "Caja de 12";
+                    grid.EndEdit();
+                }
+                f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            ErpFormatoProductoCollection leidos = new ErpFormatoProductoCollection();
+            leidos.LoadAll();
+            Assert.Single(leidos, c => c.FormatoCodigo == "CJ12" && c.FormatoDescripcion == "Caja de 12");
+        }
+    }
+
+    // Existencias > Solicitud de Material: an article typed with its units and asked of another warehouse
+    // (Añadir, Aceptar) is kept in the user's draft of material requests.
+    public class MaterialRequestTests : IClassFixture<Ventas>
+    {
+        public MaterialRequestTests(Ventas v) { }
+
+        [Fact]
+        public void An_article_asked_of_another_warehouse_is_kept_in_the_users_draft()
+        {
+            ErpAlmacen sur = new ErpAlmacen();
+            sur.AddNew();
+            sur.AlmacenCodigo = "S2";
+            sur.AlmacenNombre = "Almacen sur";
+            sur.Save();
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmCestaTemporalSolicitudMaterial f = new galriVik.Productos.frmCestaTemporalSolicitudMaterial(7);
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("Btnadd_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtcodarti", x).GetValue(f)).Text = "0001";
+                ((System.Windows.Forms.NumericUpDown)f.GetType().GetField("edtcant", x).GetValue(f)).Value = 3;
+                System.Windows.Forms.ComboBox almacen = (System.Windows.Forms.ComboBox)f.GetType().GetField("cmbalmacen", x).GetValue(f);
+                almacen.SelectedIndex = almacen.FindString("( S2 )");
+                f.GetType().GetMethod("btnaceptar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            TmpSolicitudesMaterialCollection borrador = new TmpSolicitudesMaterialCollection();
+            borrador.Query.Where(borrador.Query.IdUsuario == 7);
+            borrador.Query.Load();
+            TmpSolicitudesMaterial linea = Assert.Single(borrador);
+            Assert.Equal("0001", linea.CodArticulo);
+            Assert.Equal(3m, linea.Cantidad);
+            Assert.Equal("S2", linea.Almacen);
+        }
+    }
+
+    // Tablas Auxiliares > Características: a characteristic typed with its id and name (the add button) is saved
+    // (the form is shown, never a message box).
+    public class CharacteristicsTests : IClassFixture<Ventas>
+    {
+        public CharacteristicsTests(Ventas v) { }
+
+        [Fact]
+        public void A_characteristic_typed_with_its_id_and_name_is_saved()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmcaracteristicas f = new galriVik.Productos.frmcaracteristicas();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtid", x).GetValue(f)).Text = "5";
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtnombre", x).GetValue(f)).Text = "Talla";
+                f.GetType().GetMethod("btnAnadir_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            ErpCaracteristicas leida = new ErpCaracteristicas();
+            Assert.True(leida.LoadByPrimaryKey(5));
+            Assert.Equal("Talla", leida.Nombre);
+        }
+    }
+
     // Existencias > Productos: a product saved from its card is listed by the list's filter
     // (frmFiltroProductos' dictionary for the user's warehouse) with the product's own columns.
     public class ProductListTests : IClassFixture<Ventas>

@@ -185,6 +185,7 @@ namespace galriVik.Tests
         public void A_new_count_is_saved_for_the_users_warehouse()
         {
             System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            EmpresaData.CadenaConexion = ConfigSQL.Empresa; // as the login sets it (MainNuevoSGI), for the stock at the count's date
             galriVik.Almacenes.frminventario f = new galriVik.Almacenes.frminventario();
             string codigo;
             try

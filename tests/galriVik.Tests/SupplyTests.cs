@@ -53,4 +53,27 @@ namespace galriVik.Tests
             Assert.Equal(origen.ERP_PED_PROV_LINEAS[0].PPLinea_Total, copia.ERP_PEDIDO_PROVEEDOR[0].PedProveedor_BaseImp);
         }
     }
+
+    // Compras / Gastos > Propuesta de Pedidos, Cargar Bajo Mínimos: a product of the warehouse whose stock is
+    // under its minimum is proposed, and no longer once an entry brings it up to the minimum.
+    public class SupplyProposalTests : IClassFixture<Compras>
+    {
+        public SupplyProposalTests(Compras c) { }
+
+        [Fact]
+        public void A_product_under_its_minimum_is_proposed_until_its_stock_reaches_it()
+        {
+            List<string> almacenes = new List<string> { "01" };
+            BusinessObjects.ErpVistaGeneraPedidosCollection bajo = new BusinessObjects.ErpVistaGeneraPedidosCollection();
+            Assert.True(bajo.CustomCargarBajoMinimos(false, almacenes));
+            Assert.Equal(5m, Assert.Single(bajo, v => v.Codigo == "0001").StockMinimo);
+
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "", 5m, null,
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, TiendaNegocioAlmacen.AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            bajo = new BusinessObjects.ErpVistaGeneraPedidosCollection();
+            bajo.CustomCargarBajoMinimos(false, almacenes);
+            Assert.DoesNotContain(bajo, v => v.Codigo == "0001");
+        }
+    }
 }

@@ -148,7 +148,6 @@ namespace galriVik.Productos
             this.col_movimiento_importeEntrada,
             this.col_movimiento_importeSalida,
             this.col_movimiento_comentario});
-            this.dgMovimientos.DataSource = this.bsMovimientos;
             this.dgMovimientos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgMovimientos.Name = "dgMovimientos";
             this.dgMovimientos.ReadOnly = true;
