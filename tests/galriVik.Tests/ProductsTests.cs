@@ -164,6 +164,28 @@ namespace galriVik.Tests
             Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
         }
 
+        // Tablas Auxiliares > Ventas > Tarifas de venta por zona: a zone saved with its price list is found by its
+        // code and by a piece of its name, as the card and the list look it up.
+        [Fact]
+        public void AZoneOfPriceListsIsSavedAndFoundByCodeAndName()
+        {
+            TarifasZonaDS ds = new TarifasZonaDS();
+            TarifasZonaDS.ERP_TARIFAS_ZONASRow zona = ds.ERP_TARIFAS_ZONAS.NewERP_TARIFAS_ZONASRow();
+            zona.tarifa_zona_codigo = "ZN";
+            zona.tarifa_zona_nombre = "Zona norte";
+            zona["tarifa_zona_tarifa_fk"] = "1";
+            ds.ERP_TARIFAS_ZONAS.AddERP_TARIFAS_ZONASRow(zona);
+            TarifasZonasCN.ActualizarDatos(ds);
+
+            string nombre;
+            Assert.True(TarifasZonasCN.ExisteZonasTarifasCodigo("ZN", out nombre));
+            Assert.Equal("Zona norte", nombre);
+            Assert.False(TarifasZonasCN.ExisteZonasTarifasCodigo("ZS", out nombre));
+            TarifasZonaDS leidas = new TarifasZonaDS();
+            TarifasZonasCN.ObtenerZonasFiltro(leidas, "norte");
+            Assert.Equal("1", Assert.Single(leidas.ERP_TARIFAS_ZONAS)["tarifa_zona_tarifa_fk"]);
+        }
+
         // Tablas Auxiliares > Productos > Colores: a colour typed in the form's grid reaches its row and is
         // saved (the form is shown, never a message box: its save is the collection's Save).
         [Fact]

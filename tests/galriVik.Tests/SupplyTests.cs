@@ -76,4 +76,43 @@ namespace galriVik.Tests
             Assert.DoesNotContain(bajo, v => v.Codigo == "0001");
         }
     }
+
+    // Existencias > Gestión de Almacén > Cesta de Compra: the form shows the user's basket of products to buy,
+    // with each product's name and supplier, and not another user's.
+    public class PurchaseBasketTests : IClassFixture<Ventas>
+    {
+        public PurchaseBasketTests(Ventas v) { }
+
+        [Fact]
+        public void The_basket_shows_the_products_the_user_asked_for()
+        {
+            int producto = ProductoCN.Devuelve_CodigoId("0001");
+            foreach (int usuario in new[] { 1, 2 })
+            {
+                BusinessObjects.ErpCestaCompra linea = new BusinessObjects.ErpCestaCompra();
+                linea.AddNew();
+                linea.CestaCompraProdFk = producto;
+                linea.CestaCompraAlm = "01";
+                linea.CestaCompraCantidad = 4m * usuario;
+                linea.CestaCompraUsuario = usuario;
+                linea.CestaCompraGenerado = false;
+                linea.CestaCompraFecha = DateTime.Now;
+                linea.Save();
+            }
+            int dependiente = mainSGI.DependActual;
+            mainSGI.DependActual = 1; // the seeded user's assistant, as the login sets it
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Almacenes.FrmCestaCompra f = new galriVik.Almacenes.FrmCestaCompra();
+            try
+            {
+                f.Show();
+                BusinessObjects.ErpVistaCestaCompraGestionCollection cesta = (BusinessObjects.ErpVistaCestaCompraGestionCollection)f.GetType().GetField("erpVistaCestaCompraGestionCollection1", x).GetValue(f);
+                BusinessObjects.ErpVistaCestaCompraGestion fila = Assert.Single(cesta);
+                Assert.Equal(4m, fila.CestaCompraCantidad);
+                Assert.Equal("Producto de ejemplo", fila.ProductoDescripcion);
+                Assert.Equal("1", fila.ProveedorCodigo);
+            }
+            finally { f.Dispose(); mainSGI.DependActual = dependiente; }
+        }
+    }
 }
