@@ -219,6 +219,43 @@ namespace galriVik.Tests
         }
     }
 
+    // Existencias > Clasificación de Almacén > Configuración: a new class typed in the form (Nueva, code and
+    // description, Guardar the class) is saved with the months of the sample and the warehouse (F3 Guardar).
+    public class StockClassesTests : IClassFixture<Ventas>
+    {
+        public StockClassesTests(Ventas v) { }
+
+        [Fact]
+        public void A_class_typed_in_the_form_is_saved_with_the_sample_and_warehouse()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Almacenes.FrmClasificacionAlmacen f = new galriVik.Almacenes.FrmClasificacionAlmacen();
+            bool guardado;
+            try
+            {
+                f.Show();
+                Action<string, string> escribe = (campo, texto) => ((System.Windows.Forms.Control)f.GetType().GetField(campo, x).GetValue(f)).Text = texto;
+                f.GetType().GetMethod("botonNuevaNota_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                escribe("edtcod", "A");
+                escribe("nomtarea", "Alta rotacion");
+                escribe("textEdit1", "15");
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit1", x).GetValue(f)).Focus(); // the code typed, the user goes on to the days
+                f.GetType().GetMethod("botonAceptarNota_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                escribe("ultraMaskedEdit3", "6");
+                escribe("tCodAlmacen", "01");
+                guardado = (bool)f.GetType().GetMethod("guarda_todo", x).Invoke(f, null);
+            }
+            finally { f.Dispose(); }
+
+            Assert.True(guardado);
+            BusinessObjects.ErpClasificacionAlmacenCollection clases = new BusinessObjects.ErpClasificacionAlmacenCollection();
+            clases.LoadAll();
+            BusinessObjects.ErpClasificacionAlmacen clase = Assert.Single(clases);
+            Assert.Equal("Alta rotacion", clase.ClasAlmDescripcion);
+            Assert.Equal(15, clase.ClasDiasEntrePedido);
+        }
+    }
+
     // Tablas Auxiliares > Tipos de Movimientos de Almacén: the form lists the movement types a warehouse
     // request chooses among (one entry, exit and transfer kind), not the count's own adjustments.
     public class MovementTypesTests : IClassFixture<Ventas>
