@@ -42,7 +42,7 @@ namespace TiendaNegocio
             ErpDetalleAbcCollection det = new ErpDetalleAbcCollection();
             det.Query.Where(det.Query.AbcMaestroFk == id);
             det.Query.OrderBy(det.Query.AbcVentas.Descending);
-            if (!det.Query.Load()) return false;
+            if (!det.Query.Load()) return true; // no sales in the period: nothing to classify
             decimal total = 0;
             foreach (ErpDetalleAbc d in det) total += d.AbcVentas.GetValueOrDefault();
 

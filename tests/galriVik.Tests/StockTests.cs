@@ -150,6 +150,35 @@ namespace galriVik.Tests
             Assert.Contains(delAlmacen.ERP_ACUMULADO, a => a.acumulado_CodProducto == "TRA-1");
         }
 
+        // Existencias > Clasificación de Almacén > Gestión (F3 Crear Clasificación): the products sold in the
+        // warehouse in the period are ranked by sales, each in the class whose share of the sales it falls in.
+        [Fact]
+        public void TheProductsSoldInThePeriodAreRankedIntoTheClassesBySales()
+        {
+            Valor("INSERT INTO ERP_CLASIFICACION_ALMACEN (clas_alm_codigo, clas_alm_descripcion, clas_alm_volumen, clas_alm_orden) VALUES ('A', 'Alta', 80, 1)");
+            Valor("INSERT INTO ERP_CLASIFICACION_ALMACEN (clas_alm_codigo, clas_alm_descripcion, clas_alm_volumen, clas_alm_orden) VALUES ('B', 'Baja', 20, 2)");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('ABC-2', 'Poco vendido', 'P')");
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE (albaranCliente_Fecha, albaranCliente_Periodo) VALUES ('2033-03-10', '3')");
+            int albaran = Convert.ToInt32(Valor("SELECT MAX(albaranCliente_Id) FROM ERP_ALBARAN_CLIENTE"));
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_CodAlmacen, AlbCliLinea_Cantidad, AlbCliLinea_Total) VALUES (" + albaran + ", '0001', '01', 9, 900)");
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_CodAlmacen, AlbCliLinea_Cantidad, AlbCliLinea_Total) VALUES (" + albaran + ", 'ABC-2', '01', 1, 100)");
+            BusinessObjects.ErpMaestroAbc abc = new BusinessObjects.ErpMaestroAbc();
+            abc.AddNew();
+            abc.PeriodoInicialAbc = new DateTime(2033, 3, 1);
+            abc.PeriodoFinalAbc = new DateTime(2033, 3, 31);
+            abc.AlmacenAbc = "01";
+            abc.TipoCostoAbc = 0;
+            abc.Save();
+
+            Assert.True(AlmacenCN.GeneraClasificacion(abc));
+            BusinessObjects.ErpDetalleAbcCollection detalle = new BusinessObjects.ErpDetalleAbcCollection();
+            detalle.Query.Where(detalle.Query.AbcMaestroFk == abc.IdMaestroAbc.Value);
+            detalle.Query.OrderBy(detalle.Query.AbcVentas.Descending);
+            detalle.Query.Load();
+            Assert.Equal(new[] { "A", "B" }, detalle.Select(d => Convert.ToString(Valor("SELECT clas_alm_codigo FROM ERP_CLASIFICACION_ALMACEN WHERE clas_alm_id = " + d.AbcClasificacion))).ToArray());
+            Assert.Equal(90m, detalle.First().AbcPorcVenta);
+        }
+
         private static int Pedido(DateTime fecha, decimal cantidad)
         {
             Valor("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
