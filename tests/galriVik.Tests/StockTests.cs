@@ -179,6 +179,37 @@ namespace galriVik.Tests
             Assert.Equal(90m, detalle.First().AbcPorcVenta);
         }
 
+        // Existencias > Gestión de Movimientos de Almacén > Mis Peticiones / Gestión de Peticiones: a warehouse
+        // request is listed for the assistant who asked for it, with its movement type and warehouse names, and
+        // left out of the open ones once finished (state 3).
+        [Fact]
+        public void AWarehouseRequestIsListedForItsRequesterUntilFinished()
+        {
+            BusinessObjects.ErpPeticionAlmacen peticion = new BusinessObjects.ErpPeticionAlmacen();
+            peticion.AddNew();
+            peticion.PeticionDependienteFk = 1;
+            peticion.PeticionTipoMovFk = Convert.ToInt32(Valor("SELECT tipo_regularizacion_id FROM ERP_TIPO_REGULARIZACION WHERE tipo_regularizacion_codigo = 'TRA'"));
+            peticion.PeticionAlmOrigen = "01";
+            peticion.PeticionFechaDependiente = DateTime.Now;
+            peticion.PeticionEstado = 0;
+            peticion.Save();
+            System.Collections.Generic.List<int> ninguno = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<string> sinAlmacenes = new System.Collections.Generic.List<string>();
+
+            BusinessObjects.ErpPeticionAlmacenCollection mias = new BusinessObjects.ErpPeticionAlmacenCollection();
+            Assert.True(mias.CustomCargarPeticiones(1, 1, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today));
+            BusinessObjects.ErpPeticionAlmacen leida = Assert.Single(mias, m => m.PeticionId == peticion.PeticionId);
+            Assert.Equal("Traspaso", leida.GetColumn("Tipomovimiento"));
+            Assert.Equal("Almacén central", leida.GetColumn("Almacennombre"));
+            Assert.False(new BusinessObjects.ErpPeticionAlmacenCollection().CustomCargarPeticiones(1, 2, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today));
+
+            peticion.PeticionEstado = 3;
+            peticion.Save();
+            BusinessObjects.ErpPeticionAlmacenCollection abiertas = new BusinessObjects.ErpPeticionAlmacenCollection();
+            abiertas.CustomCargarPeticiones(1, 1, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today);
+            Assert.DoesNotContain(abiertas, m => m.PeticionId == peticion.PeticionId);
+        }
+
         private static int Pedido(DateTime fecha, decimal cantidad)
         {
             Valor("INSERT INTO ERP_PEDIDO_CLIENTE (pedidoCliente_Fecha) VALUES ('" + fecha.ToString("yyyyMMdd") + "')");
