@@ -310,6 +310,38 @@ namespace galriVik.Tests
         }
     }
 
+    // Existencias > Gestión de Almacén > Gestión de Paquetes, F10 Nuevo: a package typed with its lot and
+    // location is saved (F3 Guardar) under a new code, closed, and listed.
+    public class PackagesTests : IClassFixture<Ventas>
+    {
+        public PackagesTests(Ventas v) { }
+
+        [Fact]
+        public void A_new_package_typed_in_its_card_is_saved_and_listed()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Paquetes.FrmNuevoPaquete f = new galriVik.Paquetes.FrmNuevoPaquete();
+            int id;
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit1", x).GetValue(f)).Text = "L-77";
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit2", x).GetValue(f)).Text = "A3";
+                f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                id = f.id_p;
+            }
+            finally { f.Dispose(); }
+
+            Assert.True(id > 0);
+            ErpVistaPaquetesCollection lista = new ErpVistaPaquetesCollection();
+            lista.LoadAll();
+            ErpVistaPaquetes paquete = Assert.Single(lista, p => p.IdPaquete == id);
+            Assert.Equal("L-77", paquete.LotePaquete);
+            Assert.Equal("A3", paquete.DescripcionPaquete);
+            Assert.Equal(0, paquete.Estado);
+        }
+    }
+
     // Existencias > Productos: a product saved from its card is listed by the list's filter
     // (frmFiltroProductos' dictionary for the user's warehouse) with the product's own columns.
     public class ProductListTests : IClassFixture<Ventas>
