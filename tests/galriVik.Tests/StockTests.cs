@@ -316,6 +316,34 @@ namespace galriVik.Tests
         }
     }
 
+    // Existencias > Control de Lotes / Series > Buscar movimientos por número de serie: a piece of a serial
+    // number finds the entry that brought it in (the form is shown; it is found, so no message box).
+    public class SerialNumberMovementsTests : IClassFixture<Ventas>
+    {
+        public SerialNumberMovementsTests(Ventas v) { }
+
+        [Fact]
+        public void A_piece_of_a_serial_number_finds_the_entry_that_brought_it()
+        {
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "Con series", 2m, new string[] { "NSQ-71", "NSQ-72" },
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmConsultaNumser f = new galriVik.Productos.frmConsultaNumser();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.ToolStripTextBox)f.GetType().GetField("tNumSerie", x).GetValue(f)).Text = "SQ-72";
+                f.GetType().GetMethod("Buscar", x).Invoke(f, null);
+                System.Data.DataTable filas = (System.Data.DataTable)((System.Windows.Forms.DataGridView)f.GetType().GetField("dgvMovimientos", x).GetValue(f)).DataSource;
+                System.Data.DataRow fila = Assert.Single(filas.Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("NSQ-72", fila["Nº serie"]);
+                Assert.Equal(2m, Convert.ToDecimal(fila["Entrada"]));
+            }
+            finally { f.Dispose(); }
+        }
+    }
+
     // Tablas Auxiliares > Tipos de Movimientos de Almacén: the form lists the movement types a warehouse
     // request chooses among (one entry, exit and transfer kind), not the count's own adjustments.
     public class MovementTypesTests : IClassFixture<Ventas>
