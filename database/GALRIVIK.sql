@@ -14495,4 +14495,15 @@ GO
 -- CRM appointment locations: a new appointment takes the first location and is refused without one
 -- (FrmNuevaActividad), so the demo company has its office (issue 18).
 INSERT INTO [dbo].[CRM_UBICACIONES] ([Codigo], [descripcion]) VALUES (1, N'Oficina')
+-- The seeded user's assistant (code 1) is the central warehouse's manager, the one Existencias > Inventarios
+-- lets generate a stock count of the warehouse.
+UPDATE [dbo].[ERP_ALMACEN] SET [almacen_encargado] = N'1' WHERE [almacen_codigo] = N'01'
+GO
+-- The central warehouse takes part in the supply proposal (almacen_pra): Compras / Gastos > Propuesta de Pedidos
+-- (frmGeneraPedidos) closes unless the user's warehouse does, and its stock adds up into the all-warehouse totals.
+UPDATE [dbo].[ERP_ALMACEN] SET [almacen_pra] = 1 WHERE [almacen_codigo] = N'01'
+GO
+-- The seeded product is restocked at the central warehouse between 5 and 20 units (its supply settings,
+-- Producto_PRA): Propuesta de Pedidos lists it among the products to order for the warehouse.
+INSERT INTO [dbo].[Producto_PRA] ([Codigo], [Almacen], [StockMinimo], [StockMaximo], [PedirMultiplosDe], [Activa]) VALUES (N'0001', N'01', 5, 20, 1, 1)
 GO

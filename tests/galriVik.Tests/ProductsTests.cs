@@ -164,6 +164,28 @@ namespace galriVik.Tests
             Assert.DoesNotContain(resto.ERP_CLIENTE, c => c.cliente_codigo == "1");
         }
 
+        // Tablas Auxiliares > Ventas > Tarifas de venta por zona: a zone saved with its price list is found by its
+        // code and by a piece of its name, as the card and the list look it up.
+        [Fact]
+        public void AZoneOfPriceListsIsSavedAndFoundByCodeAndName()
+        {
+            TarifasZonaDS ds = new TarifasZonaDS();
+            TarifasZonaDS.ERP_TARIFAS_ZONASRow zona = ds.ERP_TARIFAS_ZONAS.NewERP_TARIFAS_ZONASRow();
+            zona.tarifa_zona_codigo = "ZN";
+            zona.tarifa_zona_nombre = "Zona norte";
+            zona["tarifa_zona_tarifa_fk"] = "1";
+            ds.ERP_TARIFAS_ZONAS.AddERP_TARIFAS_ZONASRow(zona);
+            TarifasZonasCN.ActualizarDatos(ds);
+
+            string nombre;
+            Assert.True(TarifasZonasCN.ExisteZonasTarifasCodigo("ZN", out nombre));
+            Assert.Equal("Zona norte", nombre);
+            Assert.False(TarifasZonasCN.ExisteZonasTarifasCodigo("ZS", out nombre));
+            TarifasZonaDS leidas = new TarifasZonaDS();
+            TarifasZonasCN.ObtenerZonasFiltro(leidas, "norte");
+            Assert.Equal("1", Assert.Single(leidas.ERP_TARIFAS_ZONAS)["tarifa_zona_tarifa_fk"]);
+        }
+
         // Tablas Auxiliares > Productos > Colores: a colour typed in the form's grid reaches its row and is
         // saved (the form is shown, never a message box: its save is the collection's Save).
         [Fact]
@@ -188,6 +210,135 @@ namespace galriVik.Tests
             ErpProductoColorCollection leidos = new ErpProductoColorCollection();
             leidos.LoadAll();
             Assert.Single(leidos, c => c.ProductocolorNombre == "Azul marino");
+        }
+    }
+
+    // Tablas Auxiliares > Productos > Formatos de Venta: a format typed in the grid (code and description) is
+    // saved by Guardar and listed again (the form is shown, never a message box: its code is not empty).
+    public class SaleFormatsTests : IClassFixture<Ventas>
+    {
+        public SaleFormatsTests(Ventas v) { }
+
+        [Fact]
+        public void A_format_typed_in_the_grid_is_saved_by_Guardar()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmFormatos f = new galriVik.Productos.frmFormatos();
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("bNuevo_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)f.GetType().GetField("dgDatos", x).GetValue(f);
+                foreach (int col in new[] { 0, 1 })
+                {
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[col];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = col == 0 ? "CJ12" : "Caja de 12";
+                    grid.EndEdit();
+                }
+                f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            ErpFormatoProductoCollection leidos = new ErpFormatoProductoCollection();
+            leidos.LoadAll();
+            Assert.Single(leidos, c => c.FormatoCodigo == "CJ12" && c.FormatoDescripcion == "Caja de 12");
+        }
+    }
+
+    // Existencias > Solicitud de Material: an article typed with its units and asked of another warehouse
+    // (Añadir, Aceptar) is kept in the user's draft of material requests.
+    public class MaterialRequestTests : IClassFixture<Ventas>
+    {
+        public MaterialRequestTests(Ventas v) { }
+
+        [Fact]
+        public void An_article_asked_of_another_warehouse_is_kept_in_the_users_draft()
+        {
+            ErpAlmacen sur = new ErpAlmacen();
+            sur.AddNew();
+            sur.AlmacenCodigo = "S2";
+            sur.AlmacenNombre = "Almacen sur";
+            sur.Save();
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmCestaTemporalSolicitudMaterial f = new galriVik.Productos.frmCestaTemporalSolicitudMaterial(7);
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("Btnadd_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtcodarti", x).GetValue(f)).Text = "0001";
+                ((System.Windows.Forms.NumericUpDown)f.GetType().GetField("edtcant", x).GetValue(f)).Value = 3;
+                System.Windows.Forms.ComboBox almacen = (System.Windows.Forms.ComboBox)f.GetType().GetField("cmbalmacen", x).GetValue(f);
+                almacen.SelectedIndex = almacen.FindString("( S2 )");
+                f.GetType().GetMethod("btnaceptar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            TmpSolicitudesMaterialCollection borrador = new TmpSolicitudesMaterialCollection();
+            borrador.Query.Where(borrador.Query.IdUsuario == 7);
+            borrador.Query.Load();
+            TmpSolicitudesMaterial linea = Assert.Single(borrador);
+            Assert.Equal("0001", linea.CodArticulo);
+            Assert.Equal(3m, linea.Cantidad);
+            Assert.Equal("S2", linea.Almacen);
+        }
+    }
+
+    // Tablas Auxiliares > Características: a characteristic typed with its id and name (the add button) is saved
+    // (the form is shown, never a message box).
+    public class CharacteristicsTests : IClassFixture<Ventas>
+    {
+        public CharacteristicsTests(Ventas v) { }
+
+        [Fact]
+        public void A_characteristic_typed_with_its_id_and_name_is_saved()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmcaracteristicas f = new galriVik.Productos.frmcaracteristicas();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtid", x).GetValue(f)).Text = "5";
+                ((System.Windows.Forms.Control)f.GetType().GetField("edtnombre", x).GetValue(f)).Text = "Talla";
+                f.GetType().GetMethod("btnAnadir_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+
+            ErpCaracteristicas leida = new ErpCaracteristicas();
+            Assert.True(leida.LoadByPrimaryKey(5));
+            Assert.Equal("Talla", leida.Nombre);
+        }
+    }
+
+    // Existencias > Gestión de Almacén > Gestión de Paquetes, F10 Nuevo: a package typed with its lot and
+    // location is saved (F3 Guardar) under a new code, closed, and listed.
+    public class PackagesTests : IClassFixture<Ventas>
+    {
+        public PackagesTests(Ventas v) { }
+
+        [Fact]
+        public void A_new_package_typed_in_its_card_is_saved_and_listed()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Paquetes.FrmNuevoPaquete f = new galriVik.Paquetes.FrmNuevoPaquete();
+            int id;
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit1", x).GetValue(f)).Text = "L-77";
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit2", x).GetValue(f)).Text = "A3";
+                f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                id = f.id_p;
+            }
+            finally { f.Dispose(); }
+
+            Assert.True(id > 0);
+            ErpVistaPaquetesCollection lista = new ErpVistaPaquetesCollection();
+            lista.LoadAll();
+            ErpVistaPaquetes paquete = Assert.Single(lista, p => p.IdPaquete == id);
+            Assert.Equal("L-77", paquete.LotePaquete);
+            Assert.Equal("A3", paquete.DescripcionPaquete);
+            Assert.Equal(0, paquete.Estado);
         }
     }
 

@@ -67,7 +67,7 @@ namespace galriVik.Tests
         public void StockIsReservedForTheOldestPendingOrdersFirst()
         {
             string ejercicio = DateTime.Now.Year.ToString();
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('RES-1', 'Reservable')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('RES-1', 'Reservable', 'P')");
             int idMov;
             AlmacenCN.GenerarEntradaAlmacen(0, "RES-1", "01", "", "", "", "", "", "", 5m, null,
                 TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "1", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
@@ -101,7 +101,7 @@ namespace galriVik.Tests
         [Fact]
         public void TheMovementsOfAProductAreListedByDirection()
         {
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('MOV-1', 'Con movimientos')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('MOV-1', 'Con movimientos', 'P')");
             AlmacenClass almacen = new AlmacenClass();
             int entrada = 0, salida = 0;
             almacen.CrearEntradaReal(EmpresaData.Empresa, "MOV-1", "01", 8m, 2m, "", "2033", "05", new DateTime(2033, 5, 2),
@@ -128,7 +128,7 @@ namespace galriVik.Tests
         public void ATransferTakesTheUnitsFromOneWarehouseToTheOther()
         {
             Valor("INSERT INTO ERP_ALMACEN (almacen_codigo, almacen_nombre) VALUES ('T2', 'Almacén de traspasos')");
-            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion) VALUES ('TRA-1', 'Traspasable')");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('TRA-1', 'Traspasable', 'P')");
             AlmacenClass almacen = new AlmacenClass();
             string ejercicio = DateTime.Now.Year.ToString();
             int idMov;
@@ -148,6 +148,66 @@ namespace galriVik.Tests
             TiendaDatos.AcumuladoDS delAlmacen = new TiendaDatos.AcumuladoDS();
             AcumuladoCN.obtenerAcumuladoAlmacen(delAlmacen, "T2", ejercicio, TiendaComun.Funciones.PERIODO_99);
             Assert.Contains(delAlmacen.ERP_ACUMULADO, a => a.acumulado_CodProducto == "TRA-1");
+        }
+
+        // Existencias > Clasificación de Almacén > Gestión (F3 Crear Clasificación): the products sold in the
+        // warehouse in the period are ranked by sales, each in the class whose share of the sales it falls in.
+        [Fact]
+        public void TheProductsSoldInThePeriodAreRankedIntoTheClassesBySales()
+        {
+            Valor("INSERT INTO ERP_CLASIFICACION_ALMACEN (clas_alm_codigo, clas_alm_descripcion, clas_alm_volumen, clas_alm_orden) VALUES ('A', 'Alta', 80, 1)");
+            Valor("INSERT INTO ERP_CLASIFICACION_ALMACEN (clas_alm_codigo, clas_alm_descripcion, clas_alm_volumen, clas_alm_orden) VALUES ('B', 'Baja', 20, 2)");
+            Valor("INSERT INTO ERP_PRODUCTO (producto_codigo, producto_descripcion, producto_codTipo) VALUES ('ABC-2', 'Poco vendido', 'P')");
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE (albaranCliente_Fecha, albaranCliente_Periodo) VALUES ('2033-03-10', '3')");
+            int albaran = Convert.ToInt32(Valor("SELECT MAX(albaranCliente_Id) FROM ERP_ALBARAN_CLIENTE"));
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_CodAlmacen, AlbCliLinea_Cantidad, AlbCliLinea_Total) VALUES (" + albaran + ", '0001', '01', 9, 900)");
+            Valor("INSERT INTO ERP_ALBARAN_CLIENTE_LINEAS (AlbCliLinea_albaran_fk, AlbCliLinea_CodArticulo, AlbCliLinea_CodAlmacen, AlbCliLinea_Cantidad, AlbCliLinea_Total) VALUES (" + albaran + ", 'ABC-2', '01', 1, 100)");
+            BusinessObjects.ErpMaestroAbc abc = new BusinessObjects.ErpMaestroAbc();
+            abc.AddNew();
+            abc.PeriodoInicialAbc = new DateTime(2033, 3, 1);
+            abc.PeriodoFinalAbc = new DateTime(2033, 3, 31);
+            abc.AlmacenAbc = "01";
+            abc.TipoCostoAbc = 0;
+            abc.Save();
+
+            Assert.True(AlmacenCN.GeneraClasificacion(abc));
+            BusinessObjects.ErpDetalleAbcCollection detalle = new BusinessObjects.ErpDetalleAbcCollection();
+            detalle.Query.Where(detalle.Query.AbcMaestroFk == abc.IdMaestroAbc.Value);
+            detalle.Query.OrderBy(detalle.Query.AbcVentas.Descending);
+            detalle.Query.Load();
+            Assert.Equal(new[] { "A", "B" }, detalle.Select(d => Convert.ToString(Valor("SELECT clas_alm_codigo FROM ERP_CLASIFICACION_ALMACEN WHERE clas_alm_id = " + d.AbcClasificacion))).ToArray());
+            Assert.Equal(90m, detalle.First().AbcPorcVenta);
+        }
+
+        // Existencias > Gestión de Movimientos de Almacén > Mis Peticiones / Gestión de Peticiones: a warehouse
+        // request is listed for the assistant who asked for it, with its movement type and warehouse names, and
+        // left out of the open ones once finished (state 3).
+        [Fact]
+        public void AWarehouseRequestIsListedForItsRequesterUntilFinished()
+        {
+            BusinessObjects.ErpPeticionAlmacen peticion = new BusinessObjects.ErpPeticionAlmacen();
+            peticion.AddNew();
+            peticion.PeticionDependienteFk = 1;
+            peticion.PeticionTipoMovFk = Convert.ToInt32(Valor("SELECT tipo_regularizacion_id FROM ERP_TIPO_REGULARIZACION WHERE tipo_regularizacion_codigo = 'TRA'"));
+            peticion.PeticionAlmOrigen = "01";
+            peticion.PeticionFechaDependiente = DateTime.Now;
+            peticion.PeticionEstado = 0;
+            peticion.Save();
+            System.Collections.Generic.List<int> ninguno = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<string> sinAlmacenes = new System.Collections.Generic.List<string>();
+
+            BusinessObjects.ErpPeticionAlmacenCollection mias = new BusinessObjects.ErpPeticionAlmacenCollection();
+            Assert.True(mias.CustomCargarPeticiones(1, 1, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today));
+            BusinessObjects.ErpPeticionAlmacen leida = Assert.Single(mias, m => m.PeticionId == peticion.PeticionId);
+            Assert.Equal("Traspaso", leida.GetColumn("Tipomovimiento"));
+            Assert.Equal("Almacén central", leida.GetColumn("Almacennombre"));
+            Assert.False(new BusinessObjects.ErpPeticionAlmacenCollection().CustomCargarPeticiones(1, 2, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today));
+
+            peticion.PeticionEstado = 3;
+            peticion.Save();
+            BusinessObjects.ErpPeticionAlmacenCollection abiertas = new BusinessObjects.ErpPeticionAlmacenCollection();
+            abiertas.CustomCargarPeticiones(1, 1, ninguno, sinAlmacenes, true, 0, DateTime.Today, DateTime.Today);
+            Assert.DoesNotContain(abiertas, m => m.PeticionId == peticion.PeticionId);
         }
 
         private static int Pedido(DateTime fecha, decimal cantidad)
@@ -175,7 +235,8 @@ namespace galriVik.Tests
     }
 
     // Existencias > Inventarios: a new stock count (Nuevo, its name typed, Guardar) is saved for the user's
-    // warehouse with today's date, not yet generated. The form is shown, never a message box.
+    // warehouse with today's date, not yet generated; a product typed with its counted units (Añadir) is saved
+    // as a line with the stock it had and the difference. The form is shown, never a message box.
     public class StockCountTests : IClassFixture<Ventas>
     {
         public StockCountTests(Ventas v) { }
@@ -184,6 +245,7 @@ namespace galriVik.Tests
         public void A_new_count_is_saved_for_the_users_warehouse()
         {
             System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            EmpresaData.CadenaConexion = ConfigSQL.Empresa; // as the login sets it (MainNuevoSGI), for the stock at the count's date
             galriVik.Almacenes.frminventario f = new galriVik.Almacenes.frminventario();
             string codigo;
             try
@@ -194,6 +256,11 @@ namespace galriVik.Tests
                 System.Windows.Forms.Application.DoEvents();
                 f.GetType().GetMethod("bGuardar_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
                 codigo = ((System.Windows.Forms.TextBox)f.GetType().GetField("txtInventarioCodigo", x).GetValue(f)).Text.Trim();
+                System.Windows.Forms.Control producto = (System.Windows.Forms.Control)f.GetType().GetField("txtCodigoProducto", x).GetValue(f);
+                producto.Text = "0001";
+                f.GetType().GetMethod("txtCodigoProducto_Validating", x).Invoke(f, new object[] { producto, new System.ComponentModel.CancelEventArgs() });
+                ((System.Windows.Forms.Control)f.GetType().GetField("txtCantidad", x).GetValue(f)).Text = "7";
+                f.GetType().GetMethod("btnAnadir_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
             }
             finally { f.Dispose(); }
 
@@ -203,6 +270,77 @@ namespace galriVik.Tests
             Assert.Equal("Recuento anual", inv.InventarioNombre);
             Assert.Equal(DateTime.Today, inv.InventarioFechaHora.Value.Date);
             Assert.False(inv.InventarioGenerado.Value);
+            BusinessObjects.ErpInventarioLineasCollection lineas = new BusinessObjects.ErpInventarioLineasCollection();
+            lineas.Query.Where(lineas.Query.InventarioLineasInventarioFk == Convert.ToInt32(codigo));
+            lineas.Query.Load();
+            BusinessObjects.ErpInventarioLineas linea = Assert.Single(lineas);
+            Assert.Equal("0001", linea.InventarioLineasCodigo);
+            Assert.Equal(7m - linea.InventarioLineasStock, linea.InventarioLineasDiferencia);
+        }
+    }
+
+    // Existencias > Clasificación de Almacén > Configuración: a new class typed in the form (Nueva, code and
+    // description, Guardar the class) is saved with the months of the sample and the warehouse (F3 Guardar).
+    public class StockClassesTests : IClassFixture<Ventas>
+    {
+        public StockClassesTests(Ventas v) { }
+
+        [Fact]
+        public void A_class_typed_in_the_form_is_saved_with_the_sample_and_warehouse()
+        {
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Almacenes.FrmClasificacionAlmacen f = new galriVik.Almacenes.FrmClasificacionAlmacen();
+            bool guardado;
+            try
+            {
+                f.Show();
+                Action<string, string> escribe = (campo, texto) => ((System.Windows.Forms.Control)f.GetType().GetField(campo, x).GetValue(f)).Text = texto;
+                f.GetType().GetMethod("botonNuevaNota_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                escribe("edtcod", "A");
+                escribe("nomtarea", "Alta rotacion");
+                escribe("textEdit1", "15");
+                ((System.Windows.Forms.Control)f.GetType().GetField("textEdit1", x).GetValue(f)).Focus(); // the code typed, the user goes on to the days
+                f.GetType().GetMethod("botonAceptarNota_Click", x).Invoke(f, new object[] { null, EventArgs.Empty });
+                escribe("ultraMaskedEdit3", "6");
+                escribe("tCodAlmacen", "01");
+                guardado = (bool)f.GetType().GetMethod("guarda_todo", x).Invoke(f, null);
+            }
+            finally { f.Dispose(); }
+
+            Assert.True(guardado);
+            BusinessObjects.ErpClasificacionAlmacenCollection clases = new BusinessObjects.ErpClasificacionAlmacenCollection();
+            clases.LoadAll();
+            BusinessObjects.ErpClasificacionAlmacen clase = Assert.Single(clases);
+            Assert.Equal("Alta rotacion", clase.ClasAlmDescripcion);
+            Assert.Equal(15, clase.ClasDiasEntrePedido);
+        }
+    }
+
+    // Existencias > Control de Lotes / Series > Buscar movimientos por número de serie: a piece of a serial
+    // number finds the entry that brought it in (the form is shown; it is found, so no message box).
+    public class SerialNumberMovementsTests : IClassFixture<Ventas>
+    {
+        public SerialNumberMovementsTests(Ventas v) { }
+
+        [Fact]
+        public void A_piece_of_a_serial_number_finds_the_entry_that_brought_it()
+        {
+            int idMov;
+            AlmacenCN.GenerarEntradaAlmacen(0, "0001", "01", "", "", "", "", "", "Con series", 2m, new string[] { "NSQ-71", "NSQ-72" },
+                TiendaComun.Enumerados.TiposPrecioMvto.CosteMedio, DateTime.MinValue, "5", DateTime.Now, out idMov, AlmacenClass.enuOrigenMovimiento.enuEntrada, "ENTRADA");
+            System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            galriVik.Productos.frmConsultaNumser f = new galriVik.Productos.frmConsultaNumser();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.ToolStripTextBox)f.GetType().GetField("tNumSerie", x).GetValue(f)).Text = "SQ-72";
+                f.GetType().GetMethod("Buscar", x).Invoke(f, null);
+                System.Data.DataTable filas = (System.Data.DataTable)((System.Windows.Forms.DataGridView)f.GetType().GetField("dgvMovimientos", x).GetValue(f)).DataSource;
+                System.Data.DataRow fila = Assert.Single(filas.Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("NSQ-72", fila["Nº serie"]);
+                Assert.Equal(2m, Convert.ToDecimal(fila["Entrada"]));
+            }
+            finally { f.Dispose(); }
         }
     }
 
