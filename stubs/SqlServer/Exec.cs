@@ -194,7 +194,8 @@ namespace SqlServer
                 if (c.ComputedColumnExpression != null) { parts.Add(col + "GENERATED ALWAYS AS (" + rw.Render(c.ComputedColumnExpression) + ") VIRTUAL"); continue; }
                 if (c == identity) { parts.Add(col + "INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
                 string type = Rewriter.TypeText(c.DataType, true);
-                col += type;
+                // exact numerics get SQLite's REAL affinity, so that a stored 10.00 * 21 / 100 is 2.1 as in SQL Server, not the integer 2
+                col += (System.Text.RegularExpressions.Regex.IsMatch(type, @"^(decimal|numeric|money|smallmoney)\b") ? "real " : "") + type;
                 foreach (var k in c.Constraints)
                 {
                     if (k is NullableConstraintDefinition n) col += n.Nullable ? " NULL" : " NOT NULL";

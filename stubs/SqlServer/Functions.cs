@@ -159,7 +159,7 @@ namespace SqlServer
             return Values.ToText(a) + Values.ToText(b);
         }
 
-        static readonly Regex TypeRx = new Regex(@"^\s*\[?(\w+)\]?\s*(?:\(\s*(\w+)\s*(?:,\s*(\d+)\s*)?\))?", RegexOptions.Compiled);
+        static readonly Regex TypeRx = new Regex(@"^\s*(?:real\s+)?\[?(\w+)\]?\s*(?:\(\s*(\w+)\s*(?:,\s*(\d+)\s*)?\))?", RegexOptions.Compiled);
 
         /// <summary>Part of a T-SQL type name: 0 the name, 1 its length in characters, 2 precision, 3 scale.</summary>
         public static object TypePart(string t, int part)

@@ -7,7 +7,7 @@ namespace SqlServer
 {
     static class Typing
     {
-        static readonly Regex Decl = new Regex(@"^\s*\[?(\w+)\]?\s*(?:\(\s*(\w+)\s*(?:,\s*(\d+)\s*)?\))?", RegexOptions.Compiled);
+        static readonly Regex Decl = new Regex(@"^\s*(?:real\s+)?\[?(\w+)\]?\s*(?:\(\s*(\w+)\s*(?:,\s*(\d+)\s*)?\))?", RegexOptions.Compiled);
 
         public static TdsType For(string decl, List<object[]> rows, int col)
         {

@@ -267,6 +267,38 @@ namespace galriVik.Tests
             Assert.Equal(0m, re);
         }
 
+        // A line of 10 at 21 % saved from the line card: the card's completion stores its VAT 2.10
+        // and the note's header VAT and amount 2.10 and 12.10, as its amount to collect.
+        [Fact]
+        public void Saved_delivery_note_line_stores_the_VAT_cents_on_line_and_note()
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.AddNew();
+            a.AlbaranClienteSerie = "A";
+            a.AlbaranClienteEjercicio = Ejercicio;
+            a.AlbaranClienteNum = 950;
+            a.AlbaranClienteFecha = DateTime.Today;
+            a.AlbaranClientePeriodo = DateTime.Today.Month.ToString("00");
+            a.AlbaranClienteCodCliente = "1";
+            a.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = a.AlbaranClienteId;
+            l.AlbCliLineaCodArticulo = "0001";
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = 10;
+            l.AlbCliLineaTotal = 10;
+            l.AlbCliLineaPorcIVA = 21;
+            l.Save();
+            AlbaranClienteCN.Rellena_Nuevos_Datos_Linea_Albaran_Nueva(l.AlbCliLineaId.Value, a.AlbaranClienteId.Value, "0001", 0, 0, 0, "01", 0, -1, 1, 0);
+            l.LoadByPrimaryKey(l.AlbCliLineaId.Value);
+            a.LoadByPrimaryKey(a.AlbaranClienteId.Value);
+            Assert.Equal(2.10m, l.AlbCliLineaCuotaIvaTotal.Value);
+            Assert.Equal(12.10m, l.AlbCliLineaTotalIva.Value);
+            Assert.Equal(2.10m, a.AlbaranClienteIVA.Value);
+            Assert.Equal(12.10m, a.AlbaranClienteImporte.Value);
+        }
+
         // Deleting the last quote of a series gives its number back; a number in use is skipped.
         [Fact]
         public void Quote_numbers_move_on_and_step_back_when_the_last_quote_goes()
