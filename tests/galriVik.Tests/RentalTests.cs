@@ -65,6 +65,31 @@ namespace galriVik.Tests
             Assert.DoesNotContain(Pendientes().Cast<ErpVistaAlquiler>(), r => r.Id == alquiler.AlbaranClienteId || r.Id == devolucion.AlbaranClienteId);
         }
 
+        // Tablas Auxiliares > Documentos > Estados Alquiler > Nueva Entrada: the code and name typed
+        // are saved as a new rental state when accepted.
+        [Fact]
+        public void New_rental_state_typed_in_its_form_is_saved()
+        {
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.Alquiler.FrmEstadoAlquiler f = new galriVik.Alquiler.FrmEstadoAlquiler())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                foreach (string[] campo in new[] { new[] { "editcod", "17" }, new[] { "editnombre", "Entregado al cliente" } })
+                {
+                    DevExpress.XtraEditors.BaseEdit e = (DevExpress.XtraEditors.BaseEdit)t.GetField(campo[0], x).GetValue(f);
+                    e.Text = campo[1];
+                    Assert.True(e.DoValidate());
+                }
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpEstadosAlquiler estado = new ErpEstadosAlquiler();
+            estado.Query.Where(estado.Query.EstadoAlquilerCodigo == "17");
+            Assert.True(estado.Query.Load());
+            Assert.Equal("Entregado al cliente", estado.EstadoAlquilerDescripcion);
+        }
+
         static ErpVistaAlquilerCollection Pendientes()
         {
             ErpVistaAlquilerCollection c = new ErpVistaAlquilerCollection();

@@ -398,6 +398,29 @@ namespace galriVik.Tests
             Assert.Equal(10m, linea.PresLinea_Precio);
         }
 
+        // Tablas Auxiliares > Documentos > Estados Pedido Cliente > Nueva Entrada: the name typed is
+        // saved as a new order status (not the default one) when accepted.
+        [Fact]
+        public void New_customer_order_status_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.PedCliente.FrmEstadosPedidoCliente f = new galriVik.PedCliente.FrmEstadosPedidoCliente())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit nombre = (DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f);
+                nombre.Text = "En preparación";
+                Assert.True(nombre.DoValidate());
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpVistaPedidosCliente estado = new ErpVistaPedidosCliente();
+            estado.Query.Where(estado.Query.EstcliDesc == "En preparación");
+            Assert.True(estado.Query.Load());
+            Assert.True(estado.EstcliId > 0);
+            Assert.False(estado.EstcliDefecto.GetValueOrDefault());
+        }
+
         private static void Nota(string ejercicio, int numero, DateTime fecha)
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
