@@ -10240,7 +10240,7 @@ SELECT
 	cp.[cesta_cantidad],
 	cp.[cesta_generado],
 	cp.[cesta_usuario],
-	p.[producto_descripcion],
+	ISNULL(cp.[cesta_descripcion], p.[producto_descripcion]) AS [producto_descripcion],
 	s.[seccion_desc],
 	p.[producto_referenciaweb],
 	f.[familia_nombre],

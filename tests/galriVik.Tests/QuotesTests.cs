@@ -116,5 +116,33 @@ namespace galriVik.Tests
             lp.LoadByPrimaryKey(lineas[0].PresLineaId.Value);
             Assert.Equal(0m, lp.PreslineaEjecutado.GetValueOrDefault());
         }
+
+        // Existencias > Gestión de Almacén > Cesta de Presupuestos: the basket lists the line put
+        // in it, and the quantity changed in the grid is saved (guarda_todo, after the question).
+        [Fact]
+        public void Quote_basket_lists_its_line_and_saves_the_changed_quantity()
+        {
+            ErpCestaPresupuesto cesta = new ErpCestaPresupuesto();
+            cesta.AddNew();
+            cesta.CestaAlm = "01";
+            cesta.CestaCantidad = 2;
+            cesta.CestaGenerado = false;
+            cesta.CestaProdFk = 1;
+            cesta.CestaFecha = DateTime.Now;
+            cesta.CestaDescripcion = "LINEA DE CESTA";
+            cesta.Save();
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.Presupuestos.FrmCestaPresupuesto f = new galriVik.Presupuestos.FrmCestaPresupuesto())
+            {
+                f.Show();
+                ErpVistaCestaPresupuestoCollection lineas = (ErpVistaCestaPresupuestoCollection)f.GetType().GetField("erpVistaCestaPresupuestoCollection1", x).GetValue(f);
+                ErpVistaCestaPresupuesto linea = lineas.Cast<ErpVistaCestaPresupuesto>().Single(l => l.CestaId == cesta.CestaId);
+                Assert.Equal("LINEA DE CESTA", linea.ProductoDescripcion);
+                linea.CestaCantidad = 5;
+                f.GetType().GetMethod("guarda_todo", x).Invoke(f, null);
+            }
+            cesta.LoadByPrimaryKey(cesta.CestaId.Value);
+            Assert.Equal(5m, cesta.CestaCantidad.Value);
+        }
     }
 }
