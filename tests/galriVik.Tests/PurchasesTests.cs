@@ -253,4 +253,40 @@ namespace galriVik.Tests
             Assert.Null(albaran.AlbProveedorFactProveedor);
         }
     }
+
+    // The purchases forms, on the company the program's start leaves loaded.
+    public class PurchaseFormsTests : IClassFixture<Ventas>
+    {
+        public PurchaseFormsTests(Ventas v) { }
+
+        // Compras / Gastos > Vencimientos Recibidos > Nuevo: the supplier, due date and amount typed
+        // are saved as a new due item of that supplier, with the supplier's name.
+        [Fact]
+        public void New_received_due_item_typed_in_its_form_is_saved()
+        {
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            DateTime vence = new DateTime(2026, 7, 15);
+            using (galriVik.FacturasProv.Vencimientos.frmNuevoVenciRecibidas f = new galriVik.FacturasProv.Vencimientos.frmNuevoVenciRecibidas())
+            {
+                f.Show();
+                Type t = f.GetType();
+                DevExpress.XtraEditors.BaseEdit proveedor = (DevExpress.XtraEditors.BaseEdit)t.GetField("edtprov", x).GetValue(f);
+                proveedor.Text = "1";
+                Assert.True(proveedor.DoValidate());
+                DevExpress.XtraEditors.BaseEdit fecha = (DevExpress.XtraEditors.BaseEdit)t.GetField("dateEdit1", x).GetValue(f);
+                fecha.EditValue = vence;
+                Assert.True(fecha.DoValidate());
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit importe = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)t.GetField("BI1", x).GetValue(f);
+                importe.Value = 150m;
+                foreach (System.Windows.Forms.Binding b in importe.DataBindings) b.WriteValue();
+                t.GetMethod("btnelimina_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            VencimientoRecibidasCollection vencimientos = new VencimientoRecibidasCollection();
+            vencimientos.Query.Where(vencimientos.Query.Proveedor == "1" & vencimientos.Query.Fecha == vence);
+            Assert.True(vencimientos.Query.Load());
+            VencimientoRecibidas v = vencimientos.Cast<VencimientoRecibidas>().Single();
+            Assert.Equal(150m, v.Importe.Value);
+            Assert.Equal(ProveedorCN.ProveedorToString("1"), v.RazonSocial);
+        }
+    }
 }
