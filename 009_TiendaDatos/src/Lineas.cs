@@ -193,6 +193,9 @@ namespace TiendaDatos
     {
         public partial class ERP_PEDIDO_CLIENTE_LINEASRow
         {
+            /// <summary>The line's VAT amount, which the order line card shows (bound by this name).</summary>
+            public decimal PedCliLinea_CuotaIvaTotal { get { return ((decimal)(this["PedCliLinea_CuotaIvaTotal"])); } set { this["PedCliLinea_CuotaIvaTotal"] = value; } }
+
             /// <summary>Recalculates the order line; a rental line counts its quantity times the rental units.</summary>
             public void RecalculaLinea(bool alquiler, decimal unidadesAlquiler)
             {
