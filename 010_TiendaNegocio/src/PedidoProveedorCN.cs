@@ -19,6 +19,7 @@ namespace TiendaNegocio
 
         public static void CargarLineasPedido(PedProveedorDS pedido, int iIdPedido)
         {
+            pedido.ERP_PED_PROV_LINEAS.Clear();
             ConsultaCN.Rellenar(pedido.ERP_PED_PROV_LINEAS, ConfigSQL.Empresa, "SELECT * FROM ERP_PED_PROV_LINEAS WHERE PPLinea_PEDProveedor_fk = @p0 ORDER BY PPLinea_Id", iIdPedido);
         }
 

@@ -72,6 +72,33 @@ namespace galriVik.Tests
             Assert.Contains(lista.ERP_PEDIDO_PROVEEDOR, p => p.PedProveedor_Id == id);
         }
 
+        // Pedidos > order card > Nueva Línea cancelled: the card reloads the order's lines, which
+        // drops the blank line it had added, so saving the order stores no empty line.
+        [Fact]
+        public void A_cancelled_new_line_of_a_supplier_order_is_not_saved()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 3, 3);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            Linea(ds, r.PedProveedor_Id, 2, 10m, 21m);
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+            PedProveedorDS.ERP_PED_PROV_LINEASRow nueva = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
+            nueva.PPLinea_PEDProveedor_fk = r.PedProveedor_Id;
+            nueva.PPLinea_CodAlmacen = "01";
+            ds.ERP_PED_PROV_LINEAS.AddERP_PED_PROV_LINEASRow(nueva);
+
+            PedidoProveedorCN.CargarLineasPedido(ds, r.PedProveedor_Id);
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+
+            PedProveedorDS leido = new PedProveedorDS();
+            PedidoProveedorCN.CargarLineasPedido(leido, r.PedProveedor_Id);
+            Assert.Equal("0001", leido.ERP_PED_PROV_LINEAS.Single().PPLinea_CodArticulo);
+        }
+
         static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
         {
             PedProveedorDS.ERP_PED_PROV_LINEASRow l = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
