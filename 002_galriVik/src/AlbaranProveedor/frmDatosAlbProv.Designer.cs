@@ -781,6 +781,16 @@
             this.btncarpetapersonal.Click += new System.EventHandler(this.btncarpetapersonal_Click);
             this.btnFac.Click += new System.EventHandler(this.btnFac_Click);
             this.albProveedor_CodProveedorTextBox.Validated += new System.EventHandler(this.albProveedor_CodProveedorTextBox_Validated);
+            this.albProveedor_CodProveedorTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.albProveedor_CodProveedorTextBox_Validating);
+            this.albProveedor_FechaDateTimePicker.Validating += new System.ComponentModel.CancelEventHandler(this.albProveedor_FechaDateTimePicker_Validating);
+            this.bGeneraAlbaran.Click += new System.EventHandler(this.bGeneraAlbaran_Click);
+            this.bRecepcion.Click += new System.EventHandler(this.bRecepcion_Click);
+            this.bHuecos.Click += new System.EventHandler(this.bHuecos_Click);
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btnGestDoc.Click += new System.EventHandler(this.btnGestDoc_Click);
+            this.imprimirEtiquetasDeProductosToolStripMenuItem.Click += new System.EventHandler(this.imprimirEtiquetasDeProductosToolStripMenuItem_Click);
+            this.ConfirCabecera.Click += new System.EventHandler(this.ConfirCabecera_Click);
+            this.Edtabrirfactura.Click += new System.EventHandler(this.Edtabrirfactura_Click);
             this.cmbTablaIVA.SelectedIndexChanged += new System.EventHandler(this.cmbTablaIVA_SelectedIndexChanged);
             this.cmbTablaIVA.Enter += new System.EventHandler(this.cmbTablaIVA_Enter);
             this.eRP_ALB_PROV_LINEASDataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.eRP_ALB_PROV_LINEASDataGridView_CellDoubleClick);
