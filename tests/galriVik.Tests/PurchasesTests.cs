@@ -315,5 +315,32 @@ namespace galriVik.Tests
             Assert.Equal(150m, v.Importe.Value);
             Assert.Equal(ProveedorCN.ProveedorToString("1"), v.RazonSocial);
         }
+
+        // Tablas Auxiliares > Productos > Familias: the tree lists every family, and the Filtrar
+        // text (by name) keeps only the families whose name holds it.
+        [Fact]
+        public void Families_list_shows_every_family_and_filters_by_name()
+        {
+            ErpFamilia otra = new ErpFamilia();
+            otra.AddNew();
+            otra.FamiliaCodigo = "FER";
+            otra.FamiliaNombre = "Ferretería";
+            otra.Save();
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.FacturasProv.Familias.FrmListadoFamiliaNew f = new galriVik.FacturasProv.Familias.FrmListadoFamiliaNew())
+            {
+                f.Show();
+                Type t = f.GetType();
+                ErpFamiliaCollection familias = (ErpFamiliaCollection)t.GetField("erpFamiliaCollection1", x).GetValue(f);
+                ErpFamiliaCollection todas = new ErpFamiliaCollection();
+                todas.LoadAll();
+                Assert.Equal(todas.Count, familias.Count);
+                Assert.Contains(familias.Cast<ErpFamilia>(), g => g.FamiliaCodigo == "FER");
+                ((System.Windows.Forms.ToolStripComboBox)t.GetField("comboboxtipo", x).GetValue(f)).SelectedIndex = 0;
+                t.GetField("filtro", x).SetValue(f, "rret");
+                t.GetMethod("FrmListadoFamiliaNew_Load", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Assert.Equal("FER", familias.Cast<ErpFamilia>().Single().FamiliaCodigo);
+            }
+        }
     }
 }
