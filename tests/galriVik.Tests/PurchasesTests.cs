@@ -314,6 +314,13 @@ namespace galriVik.Tests
             VencimientoRecibidas v = vencimientos.Cast<VencimientoRecibidas>().Single();
             Assert.Equal(150m, v.Importe.Value);
             Assert.Equal(ProveedorCN.ProveedorToString("1"), v.RazonSocial);
+            // Vencimientos Recibidos (frmListaVencimientosRecibidas) lists it.
+            using (galriVik.FacturasProv.Vencimientos.frmListaVencimientosRecibidas lista = new galriVik.FacturasProv.Vencimientos.frmListaVencimientosRecibidas())
+            {
+                lista.Show();
+                VencimientoRecibidasCollection filas = (VencimientoRecibidasCollection)lista.GetType().GetField("vRecibidasCol", x).GetValue(lista);
+                Assert.Contains(filas.Cast<VencimientoRecibidas>(), r => r.NumVto == v.NumVto && r.Importe == 150m);
+            }
         }
 
         // Tablas Auxiliares > Productos > Familias: the tree lists every family, and the Filtrar
