@@ -349,5 +349,39 @@ namespace galriVik.Tests
                 Assert.Equal("FER", familias.Cast<ErpFamilia>().Single().FamiliaCodigo);
             }
         }
+
+        // Existencias > Servir Mercancía Pendiente Con Stock Disponible (FrmMercanciaServir): an
+        // order with 4 units pending at 10 is listed, with 40 still to serve stored on it.
+        [Fact]
+        public void Goods_pending_to_serve_list_the_order_with_its_amount_to_serve()
+        {
+            ErpPedidoCliente pedido = new ErpPedidoCliente();
+            pedido.AddNew();
+            pedido.PedidoClienteSerie = "A";
+            pedido.PedidoClienteEjercicio = Funciones.WorkYear;
+            pedido.PedidoClienteNum = 870;
+            pedido.PedidoClienteFecha = DateTime.Today;
+            pedido.PedidoClienteCodCliente = "1";
+            pedido.PedidoClienteEstadoFk = 1;
+            pedido.Save();
+            ErpPedidoClienteLineas linea = new ErpPedidoClienteLineas();
+            linea.AddNew();
+            linea.PedCliLineaPedidoFk = pedido.PedidoClienteId;
+            linea.PedCliLineaCodArticulo = "0001";
+            linea.PedCliLineaCodAlmacen = "01";
+            linea.PedCliLineaCantidad = 4;
+            linea.PedCliLineaPdteRecibir = 4;
+            linea.PedCliLineaTotal = 40;
+            linea.Save();
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.AlbaranProveedor.FrmMercanciaServir f = new galriVik.AlbaranProveedor.FrmMercanciaServir())
+            {
+                f.Show();
+                PedClienteDS ds = (PedClienteDS)f.GetType().GetField("pedClienteDS", x).GetValue(f);
+                Assert.Contains(ds.ERP_PEDIDO_CLIENTE.Cast<PedClienteDS.ERP_PEDIDO_CLIENTERow>(), r => r.pedidoCliente_Id == pedido.PedidoClienteId);
+            }
+            pedido.LoadByPrimaryKey(pedido.PedidoClienteId.Value);
+            Assert.Equal(40m, pedido.PedidoclienteImpservir.Value);
+        }
     }
 }
