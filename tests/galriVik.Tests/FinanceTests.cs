@@ -14,7 +14,7 @@ using Xunit;
 namespace galriVik.Tests
 {
     /// <summary>The company database on the stand-in, connected as the program's start connects it.</summary>
-    public class Finanzas : TiendaComun.Tests.SqlStandIn
+    public class Finanzas : Arranque
     {
         public Finanzas()
         {
@@ -30,6 +30,10 @@ namespace galriVik.Tests
             conexion.ProviderMetadataKey = "esDefault";
             esConfigSettings.ConnectionInfo.Connections.Add(conexion);
             esConfigSettings.ConnectionInfo.Default = "Finanzas";
+            // the forms' fonts, as the main window's start sets them
+            ControlFormulario.KeyData.Fuente_Formulario = new System.Drawing.Font("Tahoma", 8.25F);
+            ControlFormulario.KeyData.Fuente_Formulario_bold_8 = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            ControlFormulario.KeyData.Fuente_Formulario_bold = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
         }
 
         public object Valor(string sql, params object[] valores)
@@ -182,22 +186,6 @@ namespace galriVik.Tests
             Assert.False(EstadoRecibosCN.SePuedePagar(new EstadoReciboDS(), devuelto));
             Assert.True(EstadoRecibosCN.devolucion(devuelto));
             Assert.False(EstadoRecibosCN.pagado(devuelto));
-        }
-            // Tablas Auxiliares > Secciones: a new section saved from the list is found by its name.
-        [Fact]
-        public void A_new_accounting_section_is_saved_and_found()
-        {
-            ContaSecDS ds = new ContaSecDS();
-            ContaSecDS.ERP_CONTASECRow r = ds.ERP_CONTASEC.NewERP_CONTASECRow();
-            r["seccion_codigo"] = "TL";
-            r["seccion_desc"] = "Taller";
-            ds.ERP_CONTASEC.AddERP_CONTASECRow(r);
-            ContaSecCN.ActualizarDatos(ds);
-
-            Assert.True(ContaSecCN.ExisteSeccion("TL"));
-            ContaSecDS leidas = new ContaSecDS();
-            ContaSecCN.CargaTodas(leidas, "Tall");
-            Assert.Equal(1, leidas.ERP_CONTASEC.Count);
         }
             // Nuevo ejercicio > crear ejercicio: a company without the current year gets its twelve periods, open.
         [Fact]
@@ -410,6 +398,182 @@ namespace galriVik.Tests
         }
     }
 
+    /// <summary>The cards of the auxiliary tables, typed in as a user would.</summary>
+    public class KeyCardsTests : IClassFixture<Finanzas>
+    {
+        readonly Finanzas db;
+        public KeyCardsTests(Finanzas f) { db = f; }
+
+        // Tablas Auxiliares > Productos > Familias > Nueva: the code typed is checked on leaving its
+        // box without asking anything, and the family is saved with its name.
+        [Fact]
+        public void A_new_family_typed_in_its_card_is_saved()
+        {
+            using (galriVik.Familias.frmNuevaFamilia f = new galriVik.Familias.frmNuevaFamilia(-1, true))
+            {
+                f.modo_nuevo = true;
+                f.Show();
+                Usuario.Teclea(f, "familia_codigoTextBox", "77");
+                Usuario.Teclea(f, "familia_nombreTextBox", "MENAJE");
+                Assert.Equal(0, Usuario.Pulsa(f, "familia_codigoTextBox_Validating", new System.ComponentModel.CancelEventArgs()));
+                Assert.Equal(0, Usuario.Pulsa(f, "eRP_FAMILIABindingNavigatorSaveItem_Click"));
+            }
+            Assert.Equal("MENAJE", db.Valor("SELECT familia_nombre FROM ERP_FAMILIA WHERE familia_codigo = '77'"));
+        }
+
+        // Tablas Auxiliares > Bancos de la Empresa > Nueva Entrada: an account without its number is
+        // refused; the one typed whole is saved with the IBAN check digits worked out for it.
+        [Fact]
+        public void A_company_bank_account_is_refused_without_its_number_and_saved_whole()
+        {
+            // its countries come from the common database through the maquina.xml of the program's folder (the runner's)
+            string maquina = System.IO.Path.Combine(Application.StartupPath, "maquina.xml");
+            System.IO.File.Copy(System.IO.Path.Combine(db.Ruta, "maquina.xml"), maquina, true);
+            using (galriVik.Bancos.FrmBancos f = new galriVik.Bancos.FrmBancos())
+            try
+            {
+                f.Show();
+                Usuario.Pulsa(f, "btnentrada_Click");
+                Usuario.Teclea(f, "editNom", "CUENTA OPERACIONES");
+                Usuario.Teclea(f, "editbanco", "2100");
+                Usuario.Teclea(f, "editoficina", "0418");
+                Usuario.Teclea(f, "editdc", "45");
+                Assert.Equal(1, Usuario.Pulsa(f, "btnacepta_Click"));
+                Usuario.Teclea(f, "editcuenta", "0200051332");
+                Assert.Equal(0, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            finally { System.IO.File.Delete(maquina); }
+            Assert.Equal("0200051332", db.Valor("SELECT codigo_cuenta FROM ERP_BANCOS WHERE nombre = 'CUENTA OPERACIONES'"));
+            Assert.Equal("ES91", db.Valor("SELECT codigo_iban FROM ERP_BANCOS WHERE nombre = 'CUENTA OPERACIONES'"));
+        }
+    }
+
+    /// <summary>The finance lists of the main menu, each opened as its menu item opens it (by the
+    /// form named in its Description).</summary>
+    public class FinanceListsTests : IClassFixture<Finanzas>
+    {
+        readonly Finanzas db;
+        public FinanceListsTests(Finanzas f) { db = f; }
+
+        // Each list shows the row saved for it (and a treasury list not the rows of the others).
+        [Theory]
+        [InlineData("galriVik.Facturas.frmlistadoresumenfacturas", "INSERT INTO ERP_RESUMEN_FACTURAS (Descripcion, Contabilizado) VALUES ('RESUMEN MARZO', 0)", "RESUMEN MARZO")]
+        [InlineData("galriVik.Facturas.Vencimientos.frmVencimientosEmitidas", "INSERT INTO VENCIMIENTO_EMITIDAS (Cliente, FacturaNum, FacturaSerie, FacturaEjercicio, Importe, Cobrado, Emitido) VALUES ('1', 5, 'VL', '2026', 42, 0, 0)", "VL")]
+        [InlineData("galriVik.RecibosEmi.frmListadoRecibosImp", "INSERT INTO ERP_RECIBO (recibo_facturaSerie, recibo_facturaNumero, recibo_facturaEjercicio, recibo_cantidad, recibo_codcli) VALUES ('RL', 4, '2026', 77.5, 1)", "RL")]
+        [InlineData("galriVik.Remesas.frmListaRemesas", "INSERT INTO ERP_REMESAS_COBROS (Cod_Remesa, Importe_Remesa, Pagada_Remesa, NBanco) VALUES (31, 10, 0, 'BANCO COBROS')", "BANCO COBROS")]
+        [InlineData("galriVik.Remesas.frmListaRemesasProveedor", "INSERT INTO ERP_REMESA_PROVEEDOR (total_pago, pagado, n_banco) VALUES (10, 0, 'BANCO PAGOS')", "BANCO PAGOS")]
+        [InlineData("galriVik.Remesas.frmListaRemesasNomina", "INSERT INTO ERP_REMESA_NOMINA (total_pago, pagado, n_banco) VALUES (10, 0, 'BANCO NOMINAS')", "BANCO NOMINAS")]
+        [InlineData("galriVik.Impuestos.frmliquidacionesiva", "INSERT INTO ERP_LIQUIDACIONES_IVA (Periodo, Ejercicio, Imp_Repercutido, Imp_Soportado, Saldo) VALUES (3, 2031, 10, 4, 6)", "2031")]
+        [InlineData("galriVik.Bancos.frmListaPrestamos", "INSERT INTO ERP_PRESTAMOS_CAB (Descripcion, Importe) VALUES ('PRESTAMO NAVE', 5000)", "PRESTAMO NAVE")]
+        [InlineData("galriVik.Ditas.ListadoDitas", "INSERT INTO ERP_DITAS (cliente_codigo_fk, importe, descripcion, estado) VALUES ('1', 15, 'DITA MENSUAL', 0)", "DITA MENSUAL")]
+        [InlineData("galriVik.Bancos.FrmExtractoBanco", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movcaja_Banco_Orig) VALUES ('CARGO BANCO', 5, 1)", "CARGO BANCO")]
+        [InlineData("galriVik.Tesoreria.frmMovimientosTesoreria", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_tipo) VALUES ('APUNTE TESORERIA', 5, 5)", "APUNTE TESORERIA")]
+        [InlineData("galriVik.Tesoreria.frmListadoMovimientosEmpleados", "INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_Empleado) VALUES ('ANTICIPO EMPLEADO', 5, 1)", "ANTICIPO EMPLEADO")]
+        public void The_list_opened_from_its_menu_shows_its_rows(string formulario, string alta, string valor)
+        {
+            db.Valor(alta);
+            db.Valor("INSERT INTO ERP_MOVIMIENTO_CAJA (movCaja_observacion, movCaja_cantidad, movCaja_tipo) VALUES ('VENTA CONTADO', 5, 1)");
+            using (Form f = (Form)Activator.CreateInstance(typeof(galriVik.Bancos.FrmBancos).Assembly.GetType(formulario)))
+            {
+                f.Show();
+                Application.DoEvents();
+                DevExpress.XtraGrid.Views.Base.ColumnView vista = Rejilla(f).MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+                List<string> celdas = new List<string>();
+                for (int i = 0; i < vista.RowCount; i++)
+                    foreach (DevExpress.XtraGrid.Columns.GridColumn c in vista.Columns) celdas.Add(Convert.ToString(vista.GetRowCellValue(i, c)));
+                Assert.Contains(valor, celdas);
+                Assert.DoesNotContain("VENTA CONTADO", celdas);
+            }
+        }
+
+        // Inmovilizados > Gestión de Inmovilizados > Insert: the new asset's card proposes the next
+        // code, refuses an asset without its product, and saves the one typed; the list shows it.
+        [Fact]
+        public void A_new_fixed_asset_is_refused_without_its_product_and_saved_and_listed_with_it()
+        {
+            using (galriVik.Inmovilizado.FrmInmovilizado f = new galriVik.Inmovilizado.FrmInmovilizado())
+            {
+                f.Show();
+                Usuario.Teclea(f, "edtidesinmo", "CARRETILLA ELEVADORA");
+                Assert.Equal(1, Usuario.Pulsa(f, "bGuardar_Click"));
+                Assert.Equal(0, Convert.ToInt32(db.Valor("SELECT COUNT(*) FROM ERP_INMOVILIZADO WHERE descripcion = 'CARRETILLA ELEVADORA'")));
+                Usuario.Teclea(f, "edtprod", "0002");
+                Assert.Equal(1, Usuario.Pulsa(f, "bGuardar_Click"));
+            }
+            Assert.Equal(2, Convert.ToInt32(db.Valor("SELECT producto_fk FROM ERP_INMOVILIZADO WHERE descripcion = 'CARRETILLA ELEVADORA'")));
+            using (galriVik.Inmovilizado.FrmListadoInmovilizado f = new galriVik.Inmovilizado.FrmListadoInmovilizado())
+            {
+                f.Show();
+                DevExpress.XtraGrid.Views.Base.ColumnView vista = (DevExpress.XtraGrid.Views.Base.ColumnView)Rejilla(f).MainView;
+                Assert.Contains(Enumerable.Range(0, vista.RowCount), i => Convert.ToString(vista.GetRowCellValue(i, "Descripcion")) == "CARRETILLA ELEVADORA");
+            }
+        }
+
+        // Ventas > Análisis de ventas por semana: "Recalcular" accumulates the delivery notes' lines
+        // (the seeded note A/1 among them) into the statistics that the pivot then loads.
+        [Fact]
+        public void The_weekly_sales_analysis_loads_the_accumulated_note_lines()
+        {
+            EmpresaData.CadenaConexion = ConfigSQL.Empresa;
+            using (galriVik.Analiticas.frmTablaDinamica f = new galriVik.Analiticas.frmTablaDinamica())
+            {
+                BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+                f.GetType().GetMethod("Ejecuta_proc_almacenado", x).Invoke(f, null);
+                f.GetType().GetMethod("cargadatos", x).Invoke(f, null);
+                EstadisticasVentasCollection col = (EstadisticasVentasCollection)f.GetType().GetField("col", x).GetValue(f);
+                Assert.Contains(col, v => v.Serie == "A" && v.Numero == 1);
+            }
+        }
+
+        // Compras / Gastos > Análisis Estadísticos de Compras: the pivot loads the purchase
+        // statistics of the last five years.
+        [Fact]
+        public void The_purchase_analysis_loads_the_recent_purchase_statistics()
+        {
+            db.Valor("INSERT INTO ERP_ESTADISTICAS_COMPRAS (AlbProveedor_Id, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio, APLinea_Total) VALUES (901, 12, 'PC', @p0, 80)", DateTime.Now.Year.ToString());
+            db.Valor("INSERT INTO ERP_ESTADISTICAS_COMPRAS (AlbProveedor_Id, AlbProveedor_Num, AlbProveedor_Serie, AlbProveedor_Ejercicio, APLinea_Total) VALUES (902, 13, 'PC', '2001', 80)");
+            using (galriVik.Analiticas.frmAnaliticaCompras f = new galriVik.Analiticas.frmAnaliticaCompras())
+            {
+                f.Show();
+                ErpEstadisticasComprasCollection col = (ErpEstadisticasComprasCollection)f.GetType().GetField("erpEstadisticasComprasCollection1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(col, c => c.AlbProveedorNum == 12);
+                Assert.DoesNotContain(col, c => c.AlbProveedorNum == 13);
+            }
+        }
+
+        // Tablas Auxiliares > Productos > Secciones: the insert key adds a row to type in, which the
+        // save key refuses without its code and saves once typed.
+        [Fact]
+        public void A_new_accounting_section_typed_in_the_list_is_refused_without_its_code_and_saved()
+        {
+            using (galriVik.Contabilidad.frmListadoSecciones f = new galriVik.Contabilidad.frmListadoSecciones())
+            {
+                f.Show();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Rejilla(f), new object[] { new KeyEventArgs(ControlFormulario.KeyData.tinserta) });
+                ContaSecDS secciones = (ContaSecDS)f.GetType().GetField("secciones", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ContaSecDS.ERP_CONTASECRow nueva = secciones.ERP_CONTASEC.FindByseccion_codigo("");
+                nueva.seccion_desc = "Taller";
+                Assert.Equal(1, Usuario.Pulsa(f, "Guardar"));
+                nueva["seccion_codigo"] = "TL";
+                Assert.Equal(0, Usuario.Pulsa(f, "Guardar"));
+            }
+            Assert.True(ContaSecCN.ExisteSeccion("TL"));
+            ContaSecDS leidas = new ContaSecDS();
+            ContaSecCN.CargaTodas(leidas, "Tall");
+            Assert.Equal(1, leidas.ERP_CONTASEC.Count);
+        }
+
+        static DevExpress.XtraGrid.GridControl Rejilla(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                DevExpress.XtraGrid.GridControl g = c as DevExpress.XtraGrid.GridControl ?? Rejilla(c);
+                if (g != null) return g;
+            }
+            return null;
+        }
+    }
+
     /// <summary>What a user does on a form: types in a field and leaves it (its bindings take the
     /// value), presses a button (its handler runs; the message boxes it shows are answered OK and
     /// counted).</summary>
@@ -422,7 +586,7 @@ namespace galriVik.Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
-        public static int Pulsa(Form f, string manejador)
+        public static int Pulsa(Form f, string manejador, EventArgs e = null)
         {
             int mensajes = 0;
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
@@ -431,7 +595,8 @@ namespace galriVik.Tests
                 foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm" || m is ControlFormulario.mbox).ToList()) { mensajes++; m.Close(); }
             };
             t.Start();
-            try { f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }); }
+            MethodInfo m = f.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic);
+            try { m.Invoke(f, m.GetParameters().Length == 0 ? null : new object[] { null, e ?? EventArgs.Empty }); }
             finally { t.Stop(); t.Dispose(); }
             return mensajes;
         }
