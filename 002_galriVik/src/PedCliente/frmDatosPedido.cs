@@ -160,6 +160,8 @@ namespace galriVik.PedCliente
             _pedido.pedidoCliente_clirazonSocial = txtRazonSocial.Text;
             _pedido.pedidoCliente_FMod = DateTime.Now;
             _pedido.pedidoCliente_userMod = EmpresaData.Usuario;
+            if (nuevo && !_pedido.IsNull("pedidoCliente_estado_fk"))
+                _pedido.pedidoCliente_estado_desc = EstadoPedClienteCN.EstadoToString(_pedido.pedidoCliente_estado_fk);
             if (nuevo && _pedido.IsNull("pedidoCliente_Num"))
                 _pedido.pedidoCliente_Num = ErpContadorCollection.siguienteNumero(BusinessObjects.Enumerados.TipoContador.PedidoCliente, _pedido.pedidoCliente_Ejercicio, _pedido.pedidoCliente_Serie);
             if (_pedido.RowState == DataRowState.Detached)
