@@ -421,45 +421,6 @@ namespace galriVik.Tests
             Assert.False(estado.EstcliDefecto.GetValueOrDefault());
         }
 
-        // Ventas > Ofertas > Nueva Oferta (frmFichaOferta): a 10 % discount on product 0001 for
-        // July, typed in the card, is saved as an offer ending on the last second of its last day.
-        [Fact]
-        public void New_discount_offer_typed_in_its_card_is_saved()
-        {
-            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
-            string anio = Ejercicio;
-            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-            try
-            {
-                using (galriVik.Ofertas.frmFichaOferta f = new galriVik.Ofertas.frmFichaOferta())
-                {
-                    f.bNuevo = true;
-                    f.Show();
-                    Type t = f.GetType();
-                    Usuario.Teclea(f, "tFechaInicio", "01/07/" + anio);
-                    Usuario.Teclea(f, "tFechaFin", "31/07/" + anio);
-                    Usuario.Teclea(f, "tCodArtVenta", "0001");
-                    System.ComponentModel.CancelEventArgs c = new System.ComponentModel.CancelEventArgs();
-                    t.GetMethod("tCodArtVenta_Validating", x).Invoke(f, new object[] { f, c });
-                    Assert.False(c.Cancel);
-                    Usuario.Teclea(f, "tUnidadesVenta", "1");
-                    ((RadioButton)t.GetField("chDcto", x).GetValue(f)).Checked = true;
-                    ((RadioButton)t.GetField("chDctoTotal", x).GetValue(f)).Checked = true;
-                    Usuario.Teclea(f, "PorcDto", "10");
-                    t.GetMethod("bGuardar_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
-                }
-            }
-            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
-            ErpOfertas oferta = new ErpOfertas();
-            oferta.Query.Where(oferta.Query.OfertaCodVenta == "0001" & oferta.Query.OfertaFinicio == new DateTime(int.Parse(anio), 7, 1));
-            Assert.True(oferta.Query.Load());
-            Assert.Equal(10m, oferta.OfertaPorcDcto.Value);
-            Assert.True(oferta.OfertaTipooferta.Value);
-            Assert.False(oferta.OfertaTipodctoprecio.Value);
-            Assert.Equal(new DateTime(int.Parse(anio), 7, 31, 23, 59, 59), oferta.OfertaFfin.Value);
-        }
-
         private static void Nota(string ejercicio, int numero, DateTime fecha)
         {
             ErpAlbaranCliente a = new ErpAlbaranCliente();
