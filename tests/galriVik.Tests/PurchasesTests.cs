@@ -72,6 +72,33 @@ namespace galriVik.Tests
             Assert.Contains(lista.ERP_PEDIDO_PROVEEDOR, p => p.PedProveedor_Id == id);
         }
 
+        // Pedidos > order card > Nueva Línea cancelled: the card reloads the order's lines, which
+        // drops the blank line it had added, so saving the order stores no empty line.
+        [Fact]
+        public void A_cancelled_new_line_of_a_supplier_order_is_not_saved()
+        {
+            PedProveedorDS ds = new PedProveedorDS();
+            PedProveedorDS.ERP_PEDIDO_PROVEEDORRow r = ds.ERP_PEDIDO_PROVEEDOR.NewERP_PEDIDO_PROVEEDORRow();
+            r.PedProveedor_Serie = "P";
+            r.PedProveedor_Ejercicio = "2026";
+            r.PedProveedor_Fecha = new DateTime(2026, 3, 3);
+            r.PedProveedor_CodProveedor = "1";
+            ds.ERP_PEDIDO_PROVEEDOR.AddERP_PEDIDO_PROVEEDORRow(r);
+            Linea(ds, r.PedProveedor_Id, 2, 10m, 21m);
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+            PedProveedorDS.ERP_PED_PROV_LINEASRow nueva = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
+            nueva.PPLinea_PEDProveedor_fk = r.PedProveedor_Id;
+            nueva.PPLinea_CodAlmacen = "01";
+            ds.ERP_PED_PROV_LINEAS.AddERP_PED_PROV_LINEASRow(nueva);
+
+            PedidoProveedorCN.CargarLineasPedido(ds, r.PedProveedor_Id);
+            PedidoProveedorCN.ActualizarDatos(ds, true);
+
+            PedProveedorDS leido = new PedProveedorDS();
+            PedidoProveedorCN.CargarLineasPedido(leido, r.PedProveedor_Id);
+            Assert.Equal("0001", leido.ERP_PED_PROV_LINEAS.Single().PPLinea_CodArticulo);
+        }
+
         static void Linea(PedProveedorDS ds, int idPedido, decimal cantidad, decimal precio, decimal iva)
         {
             PedProveedorDS.ERP_PED_PROV_LINEASRow l = ds.ERP_PED_PROV_LINEAS.NewERP_PED_PROV_LINEASRow();
@@ -251,6 +278,110 @@ namespace galriVik.Tests
             albaran = new ErpAlbaranProveedor();
             albaran.LoadByPrimaryKey(ids[1]);
             Assert.Null(albaran.AlbProveedorFactProveedor);
+        }
+    }
+
+    // The purchases forms, on the company the program's start leaves loaded.
+    public class PurchaseFormsTests : IClassFixture<Ventas>
+    {
+        public PurchaseFormsTests(Ventas v) { }
+
+        // Compras / Gastos > Vencimientos Recibidos > Nuevo: the supplier, due date and amount typed
+        // are saved as a new due item of that supplier, with the supplier's name.
+        [Fact]
+        public void New_received_due_item_typed_in_its_form_is_saved()
+        {
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            DateTime vence = new DateTime(2026, 7, 15);
+            using (galriVik.FacturasProv.Vencimientos.frmNuevoVenciRecibidas f = new galriVik.FacturasProv.Vencimientos.frmNuevoVenciRecibidas())
+            {
+                f.Show();
+                Type t = f.GetType();
+                DevExpress.XtraEditors.BaseEdit proveedor = (DevExpress.XtraEditors.BaseEdit)t.GetField("edtprov", x).GetValue(f);
+                proveedor.Text = "1";
+                Assert.True(proveedor.DoValidate());
+                DevExpress.XtraEditors.BaseEdit fecha = (DevExpress.XtraEditors.BaseEdit)t.GetField("dateEdit1", x).GetValue(f);
+                fecha.EditValue = vence;
+                Assert.True(fecha.DoValidate());
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit importe = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)t.GetField("BI1", x).GetValue(f);
+                importe.Value = 150m;
+                foreach (System.Windows.Forms.Binding b in importe.DataBindings) b.WriteValue();
+                t.GetMethod("btnelimina_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            VencimientoRecibidasCollection vencimientos = new VencimientoRecibidasCollection();
+            vencimientos.Query.Where(vencimientos.Query.Proveedor == "1" & vencimientos.Query.Fecha == vence);
+            Assert.True(vencimientos.Query.Load());
+            VencimientoRecibidas v = vencimientos.Cast<VencimientoRecibidas>().Single();
+            Assert.Equal(150m, v.Importe.Value);
+            Assert.Equal(ProveedorCN.ProveedorToString("1"), v.RazonSocial);
+            // Vencimientos Recibidos (frmListaVencimientosRecibidas) lists it.
+            using (galriVik.FacturasProv.Vencimientos.frmListaVencimientosRecibidas lista = new galriVik.FacturasProv.Vencimientos.frmListaVencimientosRecibidas())
+            {
+                lista.Show();
+                VencimientoRecibidasCollection filas = (VencimientoRecibidasCollection)lista.GetType().GetField("vRecibidasCol", x).GetValue(lista);
+                Assert.Contains(filas.Cast<VencimientoRecibidas>(), r => r.NumVto == v.NumVto && r.Importe == 150m);
+            }
+        }
+
+        // Tablas Auxiliares > Productos > Familias: the tree lists every family, and the Filtrar
+        // text (by name) keeps only the families whose name holds it.
+        [Fact]
+        public void Families_list_shows_every_family_and_filters_by_name()
+        {
+            ErpFamilia otra = new ErpFamilia();
+            otra.AddNew();
+            otra.FamiliaCodigo = "FER";
+            otra.FamiliaNombre = "Ferretería";
+            otra.Save();
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.FacturasProv.Familias.FrmListadoFamiliaNew f = new galriVik.FacturasProv.Familias.FrmListadoFamiliaNew())
+            {
+                f.Show();
+                Type t = f.GetType();
+                ErpFamiliaCollection familias = (ErpFamiliaCollection)t.GetField("erpFamiliaCollection1", x).GetValue(f);
+                ErpFamiliaCollection todas = new ErpFamiliaCollection();
+                todas.LoadAll();
+                Assert.Equal(todas.Count, familias.Count);
+                Assert.Contains(familias.Cast<ErpFamilia>(), g => g.FamiliaCodigo == "FER");
+                ((System.Windows.Forms.ToolStripComboBox)t.GetField("comboboxtipo", x).GetValue(f)).SelectedIndex = 0;
+                t.GetField("filtro", x).SetValue(f, "rret");
+                t.GetMethod("FrmListadoFamiliaNew_Load", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Assert.Equal("FER", familias.Cast<ErpFamilia>().Single().FamiliaCodigo);
+            }
+        }
+
+        // Existencias > Servir Mercancía Pendiente Con Stock Disponible (FrmMercanciaServir): an
+        // order with 4 units pending at 10 is listed, with 40 still to serve stored on it.
+        [Fact]
+        public void Goods_pending_to_serve_list_the_order_with_its_amount_to_serve()
+        {
+            ErpPedidoCliente pedido = new ErpPedidoCliente();
+            pedido.AddNew();
+            pedido.PedidoClienteSerie = "A";
+            pedido.PedidoClienteEjercicio = Funciones.WorkYear;
+            pedido.PedidoClienteNum = 870;
+            pedido.PedidoClienteFecha = DateTime.Today;
+            pedido.PedidoClienteCodCliente = "1";
+            pedido.PedidoClienteEstadoFk = 1;
+            pedido.Save();
+            ErpPedidoClienteLineas linea = new ErpPedidoClienteLineas();
+            linea.AddNew();
+            linea.PedCliLineaPedidoFk = pedido.PedidoClienteId;
+            linea.PedCliLineaCodArticulo = "0001";
+            linea.PedCliLineaCodAlmacen = "01";
+            linea.PedCliLineaCantidad = 4;
+            linea.PedCliLineaPdteRecibir = 4;
+            linea.PedCliLineaTotal = 40;
+            linea.Save();
+            const System.Reflection.BindingFlags x = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (galriVik.AlbaranProveedor.FrmMercanciaServir f = new galriVik.AlbaranProveedor.FrmMercanciaServir())
+            {
+                f.Show();
+                PedClienteDS ds = (PedClienteDS)f.GetType().GetField("pedClienteDS", x).GetValue(f);
+                Assert.Contains(ds.ERP_PEDIDO_CLIENTE.Cast<PedClienteDS.ERP_PEDIDO_CLIENTERow>(), r => r.pedidoCliente_Id == pedido.PedidoClienteId);
+            }
+            pedido.LoadByPrimaryKey(pedido.PedidoClienteId.Value);
+            Assert.Equal(40m, pedido.PedidoclienteImpservir.Value);
         }
     }
 }

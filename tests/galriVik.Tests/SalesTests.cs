@@ -267,6 +267,38 @@ namespace galriVik.Tests
             Assert.Equal(0m, re);
         }
 
+        // A line of 10 at 21 % saved from the line card: the card's completion stores its VAT 2.10
+        // and the note's header VAT and amount 2.10 and 12.10, as its amount to collect.
+        [Fact]
+        public void Saved_delivery_note_line_stores_the_VAT_cents_on_line_and_note()
+        {
+            ErpAlbaranCliente a = new ErpAlbaranCliente();
+            a.AddNew();
+            a.AlbaranClienteSerie = "A";
+            a.AlbaranClienteEjercicio = Ejercicio;
+            a.AlbaranClienteNum = 950;
+            a.AlbaranClienteFecha = DateTime.Today;
+            a.AlbaranClientePeriodo = DateTime.Today.Month.ToString("00");
+            a.AlbaranClienteCodCliente = "1";
+            a.Save();
+            ErpAlbaranClienteLineas l = new ErpAlbaranClienteLineas();
+            l.AddNew();
+            l.AlbCliLineaAlbaranFk = a.AlbaranClienteId;
+            l.AlbCliLineaCodArticulo = "0001";
+            l.AlbCliLineaCantidad = 1;
+            l.AlbCliLineaPrecio = 10;
+            l.AlbCliLineaTotal = 10;
+            l.AlbCliLineaPorcIVA = 21;
+            l.Save();
+            AlbaranClienteCN.Rellena_Nuevos_Datos_Linea_Albaran_Nueva(l.AlbCliLineaId.Value, a.AlbaranClienteId.Value, "0001", 0, 0, 0, "01", 0, -1, 1, 0);
+            l.LoadByPrimaryKey(l.AlbCliLineaId.Value);
+            a.LoadByPrimaryKey(a.AlbaranClienteId.Value);
+            Assert.Equal(2.10m, l.AlbCliLineaCuotaIvaTotal.Value);
+            Assert.Equal(12.10m, l.AlbCliLineaTotalIva.Value);
+            Assert.Equal(2.10m, a.AlbaranClienteIVA.Value);
+            Assert.Equal(12.10m, a.AlbaranClienteImporte.Value);
+        }
+
         // Deleting the last quote of a series gives its number back; a number in use is skipped.
         [Fact]
         public void Quote_numbers_move_on_and_step_back_when_the_last_quote_goes()
@@ -364,6 +396,29 @@ namespace galriVik.Tests
             Assert.Equal("Producto de ejemplo", linea["preslinea_prodDescripcion"]);
             Assert.Equal(21m, linea.PresLinea_PorcIVA);
             Assert.Equal(10m, linea.PresLinea_Precio);
+        }
+
+        // Tablas Auxiliares > Documentos > Estados Pedido Cliente > Nueva Entrada: the name typed is
+        // saved as a new order status (not the default one) when accepted.
+        [Fact]
+        public void New_customer_order_status_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.PedCliente.FrmEstadosPedidoCliente f = new galriVik.PedCliente.FrmEstadosPedidoCliente())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                DevExpress.XtraEditors.BaseEdit nombre = (DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f);
+                nombre.Text = "En preparación";
+                Assert.True(nombre.DoValidate());
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpVistaPedidosCliente estado = new ErpVistaPedidosCliente();
+            estado.Query.Where(estado.Query.EstcliDesc == "En preparación");
+            Assert.True(estado.Query.Load());
+            Assert.True(estado.EstcliId > 0);
+            Assert.False(estado.EstcliDefecto.GetValueOrDefault());
         }
 
         private static void Nota(string ejercicio, int numero, DateTime fecha)
