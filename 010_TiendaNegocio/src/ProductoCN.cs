@@ -977,7 +977,7 @@ namespace TiendaNegocio
             /// <summary>
         /// Fills a till line from the product typed: code, description, VAT, cost, and the price
         /// with and without VAT and the discount of the customer's price list (sCodTarifa, in the
-        /// way modo asks for), a quantity of one when it has none; bRecalcula works out the line's
+        /// way modo asks for), a quantity of one and a flat discount of nought when it has none; bRecalcula works out the line's
         /// totals afterwards.
         /// </summary>
         public static void InsertaDatosEnAlbaranClienteTPV(string sCodProducto, TiendaDatos.AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea, string sCodCliente, string sCodTarifa, TarifasCN.ModoTarifa modo, bool bRecalcula)
@@ -997,6 +997,7 @@ namespace TiendaNegocio
             linea["AlbCliLinea_PorcDto"] = dto;
             linea["AlbCliLinea_ProdCaracteristica2Nombre"] = dto != 0 ? "0,00|" + dto.ToString() : "0,00";
             if (linea.IsNull("AlbCliLinea_Cantidad") || (decimal)linea["AlbCliLinea_Cantidad"] == 0) linea["AlbCliLinea_Cantidad"] = 1m;
+            if (linea.IsNull("AlbCliLinea_DctoLineal")) linea["AlbCliLinea_DctoLineal"] = 0m;
             if (bRecalcula) linea.RecalculaLinea();
         }
 

@@ -47,16 +47,18 @@ namespace galriVik.Tests
             cab.albaranCliente_Serie = "T";
             cab.albaranCliente_Ejercicio = DateTime.Now.Year.ToString();
             cab.albaranCliente_Fecha = DateTime.Now;
-            cab.albaranCliente_CodCliente = "1";
+            // the till's cash customer, as frmGenTicket2 starts each ticket on it
+            CajaDS cajas = new CajaDS();
+            CajaCN.CargarCaja(cajas, 1);
+            cab.albaranCliente_CodCliente = cajas.ERP_CAJA[0].caja_codclientecontado;
             cab["albaranCliente_cajeroAlta"] = "1";
-            ClienteCN.InsertarDatosClienteAlbaran("1", cab);
+            ClienteCN.InsertarDatosClienteAlbaran(cab.albaranCliente_CodCliente, cab);
             albaran.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(cab);
 
             AlbaranClienteDS.ERP_ALBARAN_CLIENTE_LINEASRow linea = albaran.ERP_ALBARAN_CLIENTE_LINEAS.NewERP_ALBARAN_CLIENTE_LINEASRow();
             linea["AlbCliLinea_albaran_fk"] = cab.albaranCliente_Id;
             linea.AlbCliLinea_CodAlmacen = "01";
             linea.AlbCliLinea_Cantidad = 2;
-            linea.AlbCliLinea_DctoLineal = 0;
             albaran.ERP_ALBARAN_CLIENTE_LINEAS.AddERP_ALBARAN_CLIENTE_LINEASRow(linea);
             // the code typed in the grid: the product's data and its price-list price fill the line
             ProductoCN.InsertaDatosEnAlbaranClienteTPV("0001", linea, "1", "", TarifasCN.ModoTarifa.NORMAL, true);
@@ -92,6 +94,8 @@ namespace galriVik.Tests
             MovCajaDS mov;
             Venta(out albaran, out mov);
             AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
+            // F5 takes the payment of a cash sale only while it carries no tax id (else it asks for a new customer)
+            Assert.True(cab.IsalbaranCliente_cliidentificacionFiscalNull() || cab.albaranCliente_cliidentificacionFiscal.Trim() == "");
 
             int id = MovimientoCajaCN.ProcesarEntregaTicket(albaran, mov, EmpresaData.Empresa);
 
