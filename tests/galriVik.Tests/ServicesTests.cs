@@ -51,7 +51,7 @@ namespace galriVik.Tests
             tipo.Save();
             ErpMaestroServicios maestro = new ErpMaestroServicios();
             maestro.AddNew();
-            maestro.Codigo = "MANUAL";
+            maestro.Codigo = "90";
             maestro.Descripcion = "Mantenimiento";
             maestro.ProductoFk = producto.ProductoId;
             maestro.TipoServicioFk = tipo.Id;
@@ -175,6 +175,77 @@ namespace galriVik.Tests
             leido.LoadByPrimaryKey(cargo.Id.GetValueOrDefault());
             Assert.True(leido.Facturado.GetValueOrDefault());
             Assert.False(CargoObraCN.ExisteNoFacturadosParte(id, datos));
+        }
+
+        // A table form of Gestión de Servicios > Menú Servicios as a user works it: shown, "Nuevo"
+        // (btnentrada), the name typed, "Aceptar" (btnacepta) with no message.
+        static void Alta(System.Windows.Forms.Form f, params string[] campos)
+        {
+            try
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Usuario.Pulsa(f, "btnentrada_Click");
+                for (int i = 0; i < campos.Length; i += 2) Usuario.Teclea(f, campos[i], campos[i + 1]);
+                Assert.Equal(0, Usuario.Pulsa(f, "btnacepta_Click"));
+            }
+            finally { f.Dispose(); }
+        }
+
+        // Menú Servicios > Tipos de Servicios: a new type takes the next code the form proposes.
+        [Fact]
+        public void A_new_service_type_is_saved_under_the_proposed_code()
+        {
+            Alta(new galriVik.Servicios.FrmTipoServicio(), "editnombre", "Revisión de calderas");
+            ErpTipoServiciosCollection tipos = new ErpTipoServiciosCollection();
+            tipos.Query.Where(tipos.Query.Nombre == "Revisión de calderas");
+            Assert.True(tipos.Query.Load());
+            Assert.True(tipos[0].Codigo > 0);
+        }
+
+        // Menú Servicios > SubTipos de Servicios: a new subtype under the first service type.
+        [Fact]
+        public void A_new_service_subtype_is_saved_under_the_proposed_code()
+        {
+            Alta(new galriVik.Servicios.FrmSubTipoServicios(), "editnombre", "Caldera de gas");
+            ErpSubtipoServiciosCollection subtipos = new ErpSubtipoServiciosCollection();
+            subtipos.Query.Where(subtipos.Query.Nombre == "Caldera de gas");
+            Assert.True(subtipos.Query.Load());
+            Assert.True(subtipos[0].Codigo > 0);
+        }
+
+        // Menú Servicios > Estados de Contratos: a new contract state with its code and name.
+        [Fact]
+        public void A_new_contract_state_is_saved_with_its_code_and_name()
+        {
+            Alta(new galriVik.Servicios.FrmEstadoServicios(), "editcod", "AC", "editnombre", "Activo");
+            ErpEstadoServiciosCollection estados = new ErpEstadoServiciosCollection();
+            estados.Query.Where(estados.Query.Codigo == "AC");
+            Assert.True(estados.Query.Load());
+            Assert.Equal("Activo", estados[0].Nombre);
+        }
+
+        // Tablas Auxiliares > Adm. Retenciones: a new withholding with its name and rate.
+        [Fact]
+        public void A_new_withholding_is_saved_with_its_rate()
+        {
+            Alta(new galriVik.Servicios.FrmRetencion(), "editnombre", "IRPF profesionales", "edittipo", "15");
+            ErpRetencionCollection retenciones = new ErpRetencionCollection();
+            retenciones.Query.Where(retenciones.Query.Nombre == "IRPF profesionales");
+            Assert.True(retenciones.Query.Load());
+            Assert.Equal(15m, Convert.ToDecimal(retenciones[0].Tipo));
+        }
+
+        // Menú Servicios > Maestro de Servicios: a new service billed under the seeded product.
+        [Fact]
+        public void A_new_service_is_saved_with_its_article_and_price()
+        {
+            Alta(new galriVik.Servicios.FrmMaestroServicio(), "textEditcodart", "0001", "editdes", "Mantenimiento de caldera", "Editprecio", "60");
+            ErpMaestroServiciosCollection maestros = new ErpMaestroServiciosCollection();
+            maestros.Query.Where(maestros.Query.Descripcion == "Mantenimiento de caldera");
+            Assert.True(maestros.Query.Load());
+            Assert.Equal(60m, maestros[0].Precio);
+            Assert.False(string.IsNullOrEmpty(maestros[0].Codigo));
         }
 
         // Gestión de Servicios, Soporte > Avisos, the service-call items of Obras and the tables:

@@ -122,6 +122,7 @@ namespace galriVik.Tests
             AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
             Assert.True(id > 0);
             Assert.True(cab.albaranCliente_numeroFactura > 0);
+            Assert.Equal("1", cab.albaranCliente_factCondPago_fk); // the customer's terms, read by frmPagar2.GeneraRecibo
             Assert.Equal(cab.albaranCliente_numeroFactura, Convert.ToInt32(caja.Valor("SELECT albaranCliente_numeroFactura FROM ERP_ALBARAN_CLIENTE WHERE albaranCliente_Id = " + id)));
             string factura = cab.albaranCliente_serieFactura + "\\" + cab.albaranCliente_numeroFactura + "\\" + cab.albaranCliente_facturaEjercicio;
             Assert.Equal(24.2m, Convert.ToDecimal(caja.Valor("SELECT movCaja_cantidad FROM ERP_MOVIMIENTO_CAJA WHERE movCaja_TipoDoc = 3 AND movCaja_Doc = '" + factura + "'")));
