@@ -76,7 +76,7 @@ namespace SqlServer
             public override void Visit(SelectSetVariable n) => r.Add(n);
             public override void Visit(QualifiedJoin n) => r.OnClause(n);
             // a dd/MM/yyyy literal compared with a date column is a date, as SQL Server converts it
-            public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); }
+            public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); r.NumberOperand(n.FirstExpression, n.SecondExpression); r.NumberOperand(n.SecondExpression, n.FirstExpression); }
             public override void Visit(BooleanTernaryExpression n) { r.DateOperand(n.SecondExpression, n.FirstExpression); r.DateOperand(n.ThirdExpression, n.FirstExpression); }
             public override void Visit(AssignmentSetClause n)
             {
@@ -119,6 +119,15 @@ namespace SqlServer
         void DateOperand(ScalarExpression literal, ScalarExpression other)
         {
             if (literal is StringLiteral && IsDate(other)) { dateLiterals.Add(literal); Add(literal); }
+        }
+
+        // a text parameter or literal compared with a number cast is that number, as SQL Server converts it
+        // (SQLite puts every number before every text)
+        readonly Dictionary<TSqlFragment, string> numberOperands = new Dictionary<TSqlFragment, string>();
+        void NumberOperand(ScalarExpression text, ScalarExpression other)
+        {
+            string t = other is CastCall c ? TypeText(c.DataType) : other is ConvertCall v ? TypeText(v.DataType) : "";
+            if ((text is VariableReference || text is StringLiteral) && (t.EndsWith("int") || t.StartsWith("decimal") || t.StartsWith("numeric"))) { numberOperands[text] = t; Add(text); }
         }
 
         bool IsDate(ScalarExpression e)
@@ -195,6 +204,7 @@ namespace SqlServer
         {
             switch (n)
             {
+                case ScalarExpression e when numberOperands.ContainsKey(e): return "tsql_convert('" + numberOperands[e] + "', " + Default(e) + ", NULL)";
                 case SchemaObjectName s: return TableName(s);
                 case StringLiteral lit:
                     {

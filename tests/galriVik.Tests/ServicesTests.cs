@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BusinessObjects;
 using EntitySpaces.Interfaces;
 using TiendaComun;
@@ -34,13 +35,13 @@ namespace galriVik.Tests
             esConfigSettings.ConnectionInfo.Default = "SQL";
         }
 
-        [Fact]
-        public void Yearly_cash_contract_lays_out_one_instalment_and_bills_its_due_date_on_a_delivery_note()
+        // A yearly maintenance contract of the seeded customer for the seeded product (code 90).
+        static ErpServicios Contrato(out ErpCliente cliente)
         {
             ErpProducto producto = new ErpProducto();
             producto.Query.Where(producto.Query.ProductoCodigo == "0001");
             Assert.True(producto.Query.Load());
-            ErpCliente cliente = new ErpCliente();
+            cliente = new ErpCliente();
             cliente.Query.Where(cliente.Query.ClienteCodigo == "1");
             Assert.True(cliente.Query.Load());
 
@@ -74,7 +75,16 @@ namespace galriVik.Tests
             servicio.PrecioFac = 100;
             servicio.Descuento = 0;
             servicio.SerieFk = "A";
+            servicio.EstadoServiciosFk = 1;
             servicio.Save();
+            return servicio;
+        }
+
+        [Fact]
+        public void Yearly_cash_contract_lays_out_one_instalment_and_bills_its_due_date_on_a_delivery_note()
+        {
+            ErpCliente cliente;
+            ErpServicios servicio = Contrato(out cliente);
             int id = servicio.Id.GetValueOrDefault();
 
             ServiciosCN.generar_vencimientos_aux(id, "");
@@ -175,6 +185,28 @@ namespace galriVik.Tests
             leido.LoadByPrimaryKey(cargo.Id.GetValueOrDefault());
             Assert.True(leido.Facturado.GetValueOrDefault());
             Assert.False(CargoObraCN.ExisteNoFacturadosParte(id, datos));
+        }
+
+        // Gestión de Servicios > Servicios Contratados: "Todas" the dates and "F4 Filtrar" open the
+        // contracted services beside the filter, the customer's contract listed.
+        [Fact]
+        public void Contracted_services_of_all_dates_list_the_customer_contract()
+        {
+            ErpCliente cliente;
+            int id = Contrato(out cliente).Id.GetValueOrDefault();
+            galriVik.Servicios.FrmFiltroServicios filtro = new galriVik.Servicios.FrmFiltroServicios();
+            System.Windows.Forms.Form lista = null;
+            try
+            {
+                filtro.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ((System.Windows.Forms.CheckBox)filtro.Controls.Find("cbFechas", true)[0]).Checked = true;
+                Assert.Equal(0, Usuario.Pulsa(filtro, "bAceptar_Click"));
+                lista = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().First(f => f is galriVik.Servicios.FrmServiciosContratados);
+                ErpServiciosCollection servicios = (ErpServiciosCollection)lista.GetType().GetField("erpServiciosCollection1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(lista);
+                Assert.Contains(servicios, s => s.Id == id);
+            }
+            finally { if (lista != null) lista.Dispose(); filtro.Dispose(); }
         }
 
         // A table form of Gestión de Servicios > Menú Servicios as a user works it: shown, "Nuevo"
