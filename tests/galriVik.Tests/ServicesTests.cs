@@ -120,11 +120,8 @@ namespace galriVik.Tests
             leido.LoadByPrimaryKey(vencimiento.Id.GetValueOrDefault());
             Assert.Equal(albaran, leido.AlbaranFk);
         }
-        // Obras > Nuevo Parte de Aviso: a call for the seeded customer, assigned to the staff member,
-        // a billable material charged on it (FrmCargosAviso), finished as "Finalizar" does and
-        // invoiced as "Facturar" does (CargoObraCN.FacturarParte with FrmObtenerDatosFactura's data).
-        [Fact]
-        public void A_service_call_assigned_charged_and_finished_is_invoiced_to_its_customer()
+        // A service call of the seeded customer, assigned to the staff member.
+        static ErpPartesAviso Parte()
         {
             ErpPartesAviso parte = new ErpPartesAviso();
             parte.AddNew();
@@ -137,6 +134,49 @@ namespace galriVik.Tests
             parte.PartePrioridadFk = 1;
             parte.ParteUsuarioRealizaId = EmpleadosCN.Devuelve_Id_Empleado(1);
             parte.Save();
+            return parte;
+        }
+
+        // Soporte > Avisos: the list loads the calls as its filter's defaults ask (all dates, all
+        // customers, finished ones too), the new call among them.
+        [Fact]
+        public void The_service_call_list_shows_a_new_call()
+        {
+            int id = Parte().ParteId.GetValueOrDefault();
+            ErpPartesAvisoCollection partes = new ErpPartesAvisoCollection();
+
+            Assert.True(partes.CustomCargarPartesAvisosSinconversion(false, false, 0, DateTime.Today.AddDays(-7), DateTime.Today, true, "0", "99999999"));
+
+            Assert.Contains(partes, p => p.ParteId == id);
+        }
+
+        // Obras > Menú Partes Aviso > Estados Parte de Aviso, "Nuevo": the state card in new mode,
+        // its description typed, saved (and closed) with no message.
+        [Fact]
+        public void A_new_service_call_state_is_saved_with_its_description()
+        {
+            galriVik.PartesAviso.frmEstadoAviso f = new galriVik.PartesAviso.frmEstadoAviso();
+            try
+            {
+                f.modo_nuevo = true;
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Usuario.Teclea(f, "estado_obra_desc", "Pendiente de material");
+                Assert.Equal(0, Usuario.Pulsa(f, "eRP_EstadoPresupuestoBindingNavigatorSaveItem_Click"));
+            }
+            finally { f.Dispose(); }
+            EstadoPartesAvisoDS estados = new EstadoPartesAvisoDS();
+            EstadoPartesAvisoCN.cargarTodos(estados);
+            Assert.Contains(estados.ERP_ESTADO_PARTESAVISO, e => e["estado_descripcion"].Equals("Pendiente de material"));
+        }
+
+        // Obras > Nuevo Parte de Aviso: a call for the seeded customer, assigned to the staff member,
+        // a billable material charged on it (FrmCargosAviso), finished as "Finalizar" does and
+        // invoiced as "Facturar" does (CargoObraCN.FacturarParte with FrmObtenerDatosFactura's data).
+        [Fact]
+        public void A_service_call_assigned_charged_and_finished_is_invoiced_to_its_customer()
+        {
+            ErpPartesAviso parte = Parte();
             int id = parte.ParteId.GetValueOrDefault();
             Assert.True(parte.ParteUsuarioRealizaId > 0);
 
