@@ -249,6 +249,60 @@ namespace galriVik.Tests
             finally { if (lista != null) lista.Dispose(); filtro.Dispose(); }
         }
 
+        // Menú Servicios > Hojas de Instalación: the list of installation sheets, a new sheet of the
+        // seeded customer among its rows.
+        [Fact]
+        public void The_installation_sheet_list_shows_a_new_sheet()
+        {
+            ErpCliente cliente = new ErpCliente();
+            cliente.Query.Where(cliente.Query.ClienteCodigo == "1");
+            Assert.True(cliente.Query.Load());
+            ErpSubtipoServicios programa = new ErpSubtipoServicios();
+            programa.AddNew();
+            programa.Codigo = 70;
+            programa.Nombre = "Programa de gestión";
+            programa.Save();
+            ErpHojasInstalacion hoja = new ErpHojasInstalacion();
+            hoja.AddNew();
+            hoja.Numero = 501;
+            hoja.ProgramaFk = programa.Id;
+            hoja.ClientefacFk = cliente.ClienteId;
+            hoja.FechaInstalacion = DateTime.Today;
+            hoja.Save();
+            galriVik.Servicios.FrmListadoHojaInstalacion f = new galriVik.Servicios.FrmListadoHojaInstalacion();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ErpHojasInstalacionCollection hojas = (ErpHojasInstalacionCollection)f.GetType().GetField("erpHojasInstalacionCollection1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(hojas, h => h.Numero == 501);
+            }
+            finally { f.Dispose(); }
+        }
+
+        // Existencias > ... > Consultar existencias por número de serie: every serial in stock of the
+        // default warehouse, a new serial of the seeded product among them.
+        [Fact]
+        public void The_stock_by_serial_number_lists_a_new_serial()
+        {
+            ErpProductoSerie serie = new ErpProductoSerie();
+            serie.AddNew();
+            serie.ProdSerieCodProducto = "0001";
+            serie.ProdSerieNumSerie = "SN-4711";
+            serie.ProdSerieCodAlmacen = "01";
+            serie.ProdSerieEstado = 1;
+            serie.Save();
+            galriVik.Servicios.FrmSeleccionarSerie f = new galriVik.Servicios.FrmSeleccionarSerie();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ErpProductoSerieCollection series = (ErpProductoSerieCollection)f.GetType().GetField("erpProductoSerieCollection1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Assert.Contains(series, x => x.ProdSerieNumSerie == "SN-4711");
+            }
+            finally { f.Dispose(); }
+        }
+
         // A table form of Gestión de Servicios > Menú Servicios as a user works it: shown, "Nuevo"
         // (btnentrada), the name typed, "Aceptar" (btnacepta) with no message.
         static void Alta(System.Windows.Forms.Form f, params string[] campos)
