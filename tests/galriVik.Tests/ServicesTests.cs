@@ -303,6 +303,36 @@ namespace galriVik.Tests
             finally { f.Dispose(); }
         }
 
+        // Gestión de Servicios > Cuotas de Servicios: "Todas" the dates and "F4 Filtrar" open the
+        // contracts' due instalments, the customer's new one listed.
+        [Fact]
+        public void Service_dues_of_all_dates_list_the_contract_due()
+        {
+            ErpCliente cliente;
+            ErpServicios servicio = Contrato(out cliente);
+            ErpVencimientosServicios vencimiento = new ErpVencimientosServicios();
+            vencimiento.AddNew();
+            vencimiento.ServicioCltFk = servicio.Id;
+            vencimiento.CltFk = cliente.ClienteId;
+            vencimiento.FechaVencimiento = DateTime.Today;
+            vencimiento.Precio = 100;
+            vencimiento.Cantidad = 1;
+            vencimiento.Descuento = 0;
+            vencimiento.Facturado = false;
+            vencimiento.Save();
+            galriVik.Servicios.FrmFiltroCuotas filtro = new galriVik.Servicios.FrmFiltroCuotas();
+            try
+            {
+                filtro.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ((System.Windows.Forms.CheckBox)filtro.Controls.Find("cbFechas", true)[0]).Checked = true;
+                Assert.Equal(0, Usuario.Pulsa(filtro, "bAceptar_Click"));
+                ErpVencimientosServiciosCollection cuotas = (ErpVencimientosServiciosCollection)filtro.FrmVen.GetType().GetField("erpVencimientosServiciosCollection1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(filtro.FrmVen);
+                Assert.Contains(cuotas, c => c.Id == vencimiento.Id);
+            }
+            finally { if (filtro.FrmVen != null) filtro.FrmVen.Dispose(); filtro.Dispose(); }
+        }
+
         // A table form of Gestión de Servicios > Menú Servicios as a user works it: shown, "Nuevo"
         // (btnentrada), the name typed, "Aceptar" (btnacepta) with no message.
         static void Alta(System.Windows.Forms.Form f, params string[] campos)
