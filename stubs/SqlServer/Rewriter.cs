@@ -160,11 +160,18 @@ namespace SqlServer
                     TSqlFragment best = null;
                     foreach (var n in l)
                         if (!active.Contains(n) && n.LastTokenIndex <= b && (best == null || n.LastTokenIndex > best.LastTokenIndex)) best = n;
-                    if (best != null) { sb.Append(Apply(best)); i = best.LastTokenIndex; continue; }
+                    if (best != null) { Join(sb, Apply(best)); i = best.LastTokenIndex; continue; }
                 }
-                sb.Append(Token(i));
+                Join(sb, Token(i));
             }
             return sb.ToString();
+        }
+
+        // two tokens SQL Server reads apart with nothing between them ("cliente_id=1and") stay apart
+        static void Join(StringBuilder sb, string piece)
+        {
+            if (sb.Length > 0 && piece.Length > 0 && (char.IsLetterOrDigit(sb[sb.Length - 1]) || sb[sb.Length - 1] == '_') && (char.IsLetterOrDigit(piece[0]) || piece[0] == '_')) sb.Append(' ');
+            sb.Append(piece);
         }
 
         string Token(int i)

@@ -333,6 +333,30 @@ namespace galriVik.Tests
             finally { if (filtro.FrmVen != null) filtro.FrmVen.Dispose(); filtro.Dispose(); }
         }
 
+        // Gestión de Servicios > Revisiones: the serial typed finds its contract, whose pending
+        // revisions as FrmListadoRevisionesNormal loads them for FrmRevisionOperador (the customer's, no work).
+        [Fact]
+        public void The_revisions_of_a_serial_list_its_pending_revision()
+        {
+            ErpCliente cliente;
+            ErpServicios servicio = Contrato(out cliente);
+            servicio.NumSerie = "EXT-1";
+            servicio.Save();
+            ErpVencimientosServicios revision = new ErpVencimientosServicios();
+            revision.AddNew();
+            revision.ServicioCltFk = servicio.Id;
+            revision.CltFk = cliente.ClienteId;
+            revision.FechaVencimiento = DateTime.Today;
+            revision.Resuelto = false;
+            revision.Actual = true;
+            revision.Save();
+            ErpVencimientosServiciosCollection revisiones = new ErpVencimientosServiciosCollection();
+
+            Assert.True(revisiones.CustomCargarVencimientosRevisiones(cliente.ClienteId.Value, -1, -1));
+
+            Assert.Contains(revisiones, r => r.Id == revision.Id);
+        }
+
         // A table form of Gestión de Servicios > Menú Servicios as a user works it: shown, "Nuevo"
         // (btnentrada), the name typed, "Aceptar" (btnacepta) with no message.
         static void Alta(System.Windows.Forms.Form f, params string[] campos)
