@@ -405,6 +405,17 @@ namespace galriVik.Tests
             Assert.Equal("Activo", estados[0].Nombre);
         }
 
+        // Menú Servicios > Adm. Periodos: a new billing period with its code, name and days.
+        [Fact]
+        public void A_new_billing_period_is_saved_with_its_days()
+        {
+            Alta(new galriVik.Servicios.FrmPeriodo(), "editcod", "TRI", "editnombre", "Trimestral", "editdias", "90");
+            ErpPeriodoCollection periodos = new ErpPeriodoCollection();
+            periodos.Query.Where(periodos.Query.Codigo == "TRI");
+            Assert.True(periodos.Query.Load());
+            Assert.Equal(90, periodos[0].Dias);
+        }
+
         // Tablas Auxiliares > Adm. Retenciones: a new withholding with its name and rate.
         [Fact]
         public void A_new_withholding_is_saved_with_its_rate()
