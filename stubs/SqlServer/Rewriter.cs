@@ -76,7 +76,7 @@ namespace SqlServer
             public override void Visit(SelectSetVariable n) => r.Add(n);
             public override void Visit(QualifiedJoin n) => r.OnClause(n);
             // a dd/MM/yyyy literal compared with a date column is a date, as SQL Server converts it
-            public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); }
+            public override void Visit(BooleanComparisonExpression n) { r.DateOperand(n.FirstExpression, n.SecondExpression); r.DateOperand(n.SecondExpression, n.FirstExpression); r.NumberOperand(n.FirstExpression, n.SecondExpression); r.NumberOperand(n.SecondExpression, n.FirstExpression); }
             public override void Visit(BooleanTernaryExpression n) { r.DateOperand(n.SecondExpression, n.FirstExpression); r.DateOperand(n.ThirdExpression, n.FirstExpression); }
             public override void Visit(AssignmentSetClause n)
             {
@@ -121,6 +121,15 @@ namespace SqlServer
             if (literal is StringLiteral && IsDate(other)) { dateLiterals.Add(literal); Add(literal); }
         }
 
+        // a text parameter or literal compared with a number cast is that number, as SQL Server converts it
+        // (SQLite puts every number before every text)
+        readonly Dictionary<TSqlFragment, string> numberOperands = new Dictionary<TSqlFragment, string>();
+        void NumberOperand(ScalarExpression text, ScalarExpression other)
+        {
+            string t = other is CastCall c ? TypeText(c.DataType) : other is ConvertCall v ? TypeText(v.DataType) : "";
+            if ((text is VariableReference || text is StringLiteral) && (t.EndsWith("int") || t.StartsWith("decimal") || t.StartsWith("numeric"))) { numberOperands[text] = t; Add(text); }
+        }
+
         bool IsDate(ScalarExpression e)
         {
             switch (e)
@@ -151,11 +160,18 @@ namespace SqlServer
                     TSqlFragment best = null;
                     foreach (var n in l)
                         if (!active.Contains(n) && n.LastTokenIndex <= b && (best == null || n.LastTokenIndex > best.LastTokenIndex)) best = n;
-                    if (best != null) { sb.Append(Apply(best)); i = best.LastTokenIndex; continue; }
+                    if (best != null) { Join(sb, Apply(best)); i = best.LastTokenIndex; continue; }
                 }
-                sb.Append(Token(i));
+                Join(sb, Token(i));
             }
             return sb.ToString();
+        }
+
+        // two tokens SQL Server reads apart with nothing between them ("cliente_id=1and") stay apart
+        static void Join(StringBuilder sb, string piece)
+        {
+            if (sb.Length > 0 && piece.Length > 0 && (char.IsLetterOrDigit(sb[sb.Length - 1]) || sb[sb.Length - 1] == '_') && (char.IsLetterOrDigit(piece[0]) || piece[0] == '_')) sb.Append(' ');
+            sb.Append(piece);
         }
 
         string Token(int i)
@@ -195,6 +211,7 @@ namespace SqlServer
         {
             switch (n)
             {
+                case ScalarExpression e when numberOperands.ContainsKey(e): return "tsql_convert('" + numberOperands[e] + "', " + Default(e) + ", NULL)";
                 case SchemaObjectName s: return TableName(s);
                 case StringLiteral lit:
                     {
