@@ -14491,3 +14491,45 @@ GO
 INSERT INTO [dbo].[ERP_CONFIGURACION_OBRAS] ([art_maquinaria], [art_empleado], [art_gastos], [art_tercero])
 SELECT [producto_id], [producto_id], [producto_id], [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
 GO
+-- The work-order incidents (Obras > Incidencias): an incident is reported on a series of a job's
+-- section (ERP_APARTADO_SERIES, which names the job), and it is closed when its work report is in a
+-- finished state; the open list (Final = 0) then shows every incident whose report is not.
+ALTER VIEW [dbo].[ERP_VISTA_INCIDENCIAS_PARTES]
+AS
+SELECT 
+	i.incidencia_id AS [Numero],
+	i.incidencia_descripcion AS [Descripcion],
+	i.incidencia_fecha AS [Fecha],
+	i.[incidencia_serie_fk],
+	i.incidencia_parte_fk AS [Parte],
+	s.apartado_serie_numero AS [Serie],
+	s.apartado_serie_descripcion AS [Serienombre],
+	o.[obra_Codigo],
+	o.[obra_nombre],
+	o.[obra_codCliente],
+	o.[obra_clirazonSocial],
+	o.[obra_clinombre],
+	o.[obra_ejercicio],
+	o.[obra_id],
+	o.[obra_numero],
+	CAST(NULL AS nvarchar(250)) AS [Provobrenv],
+	CAST(NULL AS nvarchar(500)) AS [Locobrenv],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrenv],
+	CAST(NULL AS nvarchar(250)) AS [Provobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Locobrfac],
+	CAST(NULL AS nvarchar(50)) AS [Cpobrfac],
+	CAST(NULL AS nvarchar(500)) AS [Apartado],
+	CAST(ISNULL(e.estado_finalizado, 0) AS int) AS [Final],
+	CAST(e.estado_descripcion AS varchar(13)) AS [Estado],
+	CAST(NULL AS nvarchar(250)) AS [Calleenv],
+	CAST(NULL AS nvarchar(250)) AS [Callefac],
+	i.[contacto],
+	i.[telefono],
+	i.[visto_cod_empleado],
+	i.[visto_razon_social]
+FROM dbo.[ERP_INCIDENCIAS_PARTE] i
+LEFT JOIN dbo.[ERP_APARTADO_SERIES] s ON s.apartado_serie_id = i.incidencia_serie_fk
+LEFT JOIN dbo.[ERP_PARTES_AVISO] pa ON pa.parte_id = i.incidencia_parte_fk
+LEFT JOIN ERP_COMUN.dbo.[ERP_ESTADO_PARTESAVISO] e ON e.estado_id = pa.parte_estado_id
+LEFT JOIN dbo.[ERP_OBRAS] o ON o.obra_id = ISNULL(s.apartado_serie_obrafk, pa.parte_obra_id)
+GO

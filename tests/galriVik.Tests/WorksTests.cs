@@ -373,6 +373,194 @@ namespace galriVik.Tests
             Assert.Equal("Encofrado", tarea.TipoTareaDescripcion);
         }
 
+        // Obras > Menú Obras > Estados Obra > Nueva Entrada: the code and name typed are saved as a new job
+        // state when accepted, with its flags false.
+        [Fact]
+        public void New_job_state_typed_in_its_form_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmEstadoObraNueva f = new galriVik.Obras.FrmEstadoObraNueva())
+            {
+                f.Show();
+                Type t = f.GetType();
+                t.GetMethod("btnentrada_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editcod", x).GetValue(f), "S");
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("editnombre", x).GetValue(f), "Suspendida");
+                t.GetMethod("btnacepta_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpEstadosObra estado = new ErpEstadosObra();
+            estado.Query.Where(estado.Query.EstadoObraCodigo == "S");
+            Assert.True(estado.Query.Load());
+            Assert.Equal("Suspendida", estado.EstadoObraDescripcion);
+            Assert.False(estado.EstadoObraFinalizado.Value);
+        }
+
+        // Obras > Menú Obras > Parámetros Globales > Guardar: the product code typed as the labour article
+        // is stored by its id in the one configuration row.
+        [Fact]
+        public void Labour_article_typed_in_the_global_parameters_is_saved()
+        {
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.FrmConfiguracionGeneralObras f = new galriVik.Obras.FrmConfiguracionGeneralObras())
+            {
+                f.Show();
+                Type t = f.GetType();
+                Teclea((DevExpress.XtraEditors.BaseEdit)t.GetField("edtCodArtEmp", x).GetValue(f), "0002");
+                t.GetMethod("btnguarda_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            ErpProducto producto = new ErpProducto();
+            producto.Query.Where(producto.Query.ProductoCodigo == "0002");
+            Assert.True(producto.Query.Load());
+            ErpConfiguracionObrasCollection conf = new ErpConfiguracionObrasCollection();
+            conf.LoadAll();
+            Assert.Equal(1, conf.Count);
+            Assert.Equal(producto.ProductoId, conf[0].ArtEmpleado);
+        }
+
+        // Obras > Gestión de Obras: the list (all years, all customers) shows a job saved for the seeded
+        // customer.
+        [Fact]
+        public void Job_list_shows_a_saved_job()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            ErpCliente cliente = new ErpCliente();
+            cliente.AddNew();
+            cliente.ClienteCodigo = "9105";
+            cliente.ClienteNombre = "Cliente de obras";
+            cliente.Save();
+            obra.ObraCodigo = 9105;
+            obra.ObraNombre = "Obra listada";
+            obra.ObraCodCliente = "9105";
+            obra.Save();
+            using (galriVik.Obras.frmListadoObras f = new galriVik.Obras.frmListadoObras())
+            {
+                f.GetType().GetMethod("Recarga", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                ErpObrasCollection filas = (ErpObrasCollection)((BindingSource)f.GetType().GetField("bindingSource1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DataSource;
+                Assert.Contains(filas, o => o.ObraNombre == "Obra listada");
+            }
+        }
+
+        // Obras > Validación de Cargos de Obra: the pending labour charge is listed, and validating it books
+        // it as the job's charge and adds it to the job's realised labour.
+        [Fact]
+        public void Pending_labour_charge_is_listed_and_validated_into_its_job()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            obra.ObraCodigo = 9106;
+            obra.ObraNombre = "Obra con cargos";
+            obra.ObraCodCliente = "9106";
+            obra.ObraTipoAcumularCargo = "T";
+            obra.ObraTipoAcumularPrecio = "P";
+            obra.Save();
+            ErpTmpObrCargosManoObra tmp = new ErpTmpObrCargosManoObra();
+            tmp.AddNew();
+            tmp.Obra = obra.ObraId;
+            tmp.Fase = -1;
+            tmp.Cliente = 9106;
+            tmp.CodEmp = 1;
+            tmp.Cantidad = 2;
+            tmp.Precio = 15;
+            tmp.Facturar = true;
+            tmp.Validado = false;
+            tmp.Save();
+            galriVik.MainNuevoSGI.UsuarioActual = 1;   // as the login leaves it
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (galriVik.Obras.frmCargosManoObraTemporales f = new galriVik.Obras.frmCargosManoObraTemporales())
+            {
+                f.Show();
+                ErpTmpObrCargosManoObraCollection filas = (ErpTmpObrCargosManoObraCollection)f.GetType().GetField("erpTmpObrCargosManoObraCollection1", x).GetValue(f);
+                ErpTmpObrCargosManoObra pendiente = null;
+                foreach (ErpTmpObrCargosManoObra c in filas) if (c.Id == tmp.Id) pendiente = c;
+                Assert.NotNull(pendiente);
+                f.GetType().GetMethod("inserta_Cargo_Validado", x).Invoke(f, new object[] { pendiente });
+            }
+            ErpObrCargosManoObra cargo = new ErpObrCargosManoObra();
+            cargo.Query.Where(cargo.Query.Obra == obra.ObraId.Value);
+            Assert.True(cargo.Query.Load());
+            Assert.Equal(2m, cargo.Cantidad.Value);
+            ErpObras leida = new ErpObras();
+            leida.LoadByPrimaryKey(obra.ObraId.Value);
+            Assert.Equal(30m, leida.ObraTotalManoObraRealizado.Value);
+        }
+
+        // Obras > Planning: the planning of a job shows its tasks, and a description changed in its grid
+        // is saved when it closes.
+        [Fact]
+        public void Job_planning_shows_its_tasks_and_saves_an_edit_on_closing()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            obra.ObraCodigo = 9107;
+            obra.ObraNombre = "Obra planificada";
+            obra.ObraCodCliente = "9107";
+            obra.Save();
+            foreach (string d in new[] { "Replanteo", "Cimentación" })
+            {
+                ErpTareasObras tarea = new ErpTareasObras();
+                tarea.AddNew();
+                tarea.ObraFk = obra.ObraId;
+                tarea.Descripcion = d;
+                tarea.FechaInicio = d == "Replanteo" ? new DateTime(2026, 12, 1) : new DateTime(2026, 12, 5);
+                tarea.Save();
+            }
+            using (galriVik.Obras.Frmplaning f = new galriVik.Obras.Frmplaning(obra.ObraId.Value))
+            {
+                f.Show();
+                DataGridView rejilla = (DataGridView)f.GetType().GetField("rejilla", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Assert.Equal(2, rejilla.Rows.Count);
+                Assert.Equal("Replanteo", rejilla.Rows[0].Cells["Descripcion"].Value);
+                rejilla.Rows[1].Cells["Descripcion"].Value = "Cimentación y saneamiento";
+                f.Close();
+            }
+            ErpTareasObrasCollection tareas = new ErpTareasObrasCollection();
+            tareas.Query.Where(tareas.Query.Descripcion == "Cimentación y saneamiento");
+            Assert.True(tareas.Query.Load());
+        }
+
+        // Obras > Incidencias: an incident reported on a series of a job's section is listed while open,
+        // and its work report is made for the job's customer and linked to it.
+        [Fact]
+        public void Incident_on_a_job_series_is_listed_and_gets_its_work_report()
+        {
+            ErpObras obra = new ErpObras();
+            obra.AddNew();
+            obra.ObraCodigo = 9108;
+            obra.ObraNombre = "Obra con incidencia";
+            obra.ObraCodCliente = "9108";
+            obra.Save();
+            ErpApartadoSeries serie = new ErpApartadoSeries();
+            serie.AddNew();
+            serie.ApartadoSerieNumero = "S-1";
+            serie.ApartadoSerieObrafk = obra.ObraId;
+            serie.Save();
+            ErpIncidenciasParte inc = new ErpIncidenciasParte();
+            inc.AddNew();
+            inc.IncidenciaDescripcion = "Fuga en planta 2";
+            inc.IncidenciaFecha = DateTime.Now;
+            inc.IncidenciaSerieFk = serie.ApartadoSerieId;
+            inc.Save();
+            ErpVistaIncidenciasPartes vista = null;
+            using (galriVik.Obras.frmListaIncidencias f = new galriVik.Obras.frmListaIncidencias())
+            {
+                f.Show();
+                foreach (ErpVistaIncidenciasPartes v in (ErpVistaIncidenciasPartesCollection)f.GetType().GetField("erpVistaIncidenciasPartesCollection1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
+                    if (v.Numero == inc.IncidenciaId) vista = v;
+            }
+            Assert.NotNull(vista);
+            Assert.Equal("Obra con incidencia", vista.ObraNombre);
+            int parte = PartesAvisoCN.CraPartesdeIncidencia(vista, "Fuga en planta 2<br>");
+            Assert.NotEqual(-1, parte);
+            ErpPartesAviso aviso = new ErpPartesAviso();
+            Assert.True(aviso.LoadByPrimaryKey(parte));
+            Assert.Equal(obra.ObraId, aviso.ParteObraId);
+            Assert.Equal(9108, aviso.ParteClienteCodigo);
+            inc = new ErpIncidenciasParte();
+            inc.LoadByPrimaryKey(vista.Numero.Value);
+            Assert.Equal(parte, inc.IncidenciaParteFk);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
