@@ -561,6 +561,46 @@ namespace galriVik.Tests
             Assert.Equal(parte, inc.IncidenciaParteFk);
         }
 
+        // Ventas > Importar Presupuesto > Importar: a FIEBDC-3 budget file becomes the user's draft tree,
+        // the chapter under the root and the item under the chapter, with its quantity, price and
+        // extended text.
+        [Fact]
+        public void Bc3_budget_file_imports_into_the_users_draft_tree()
+        {
+            string archivo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(archivo, string.Join("\r\n", new[] {
+                "~V|PRUEBA|FIEBDC-3/2016|galriVik|",
+                "~C|OBRA##||Presupuesto de prueba|0|151226|0|",
+                "~D|OBRA##|CAP1\\1\\1\\|",
+                "~C|CAP1#||Pavimentos|0|151226|0|",
+                "~D|CAP1#|SOL1\\1\\12.5\\|",
+                "~C|SOL1|m2|Solado de gres|18.40|151226|0|",
+                "~T|SOL1|Solado de gres porcelanico recibido con mortero|",
+                "" }), System.Text.Encoding.GetEncoding("iso-8859-15"));
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
+            Bc3TmpImportaPreCollection filas;
+            using (galriVik.BC3.frmImportarPresupuesto f = new galriVik.BC3.frmImportarPresupuesto())
+            {
+                f.Show();
+                ((Control)f.GetType().GetField("tRutaarchivo", x).GetValue(f)).Text = archivo;
+                f.GetType().GetMethod("button1_Click", x).Invoke(f, new object[] { f, EventArgs.Empty });
+                filas = (Bc3TmpImportaPreCollection)f.GetType().GetField("bc3TmpImportaPreCollection1", x).GetValue(f);
+            }
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            Bc3TmpImportaPre raiz = null, capitulo = null, partida = null;
+            foreach (Bc3TmpImportaPre l in filas)
+                if (l.Codigo == "OBRA") raiz = l; else if (l.Codigo == "CAP1") capitulo = l; else if (l.Codigo == "SOL1") partida = l;
+            Assert.Equal(3, filas.Count);
+            Assert.True(capitulo.EsCapitulo.Value);
+            Assert.Equal(raiz.IdLinea, capitulo.IdPadre);
+            Assert.Equal(capitulo.IdLinea, partida.IdPadre);
+            Assert.Equal(12.5m, partida.Cantidad.Value);
+            Assert.Equal(18.40m, partida.Precio.Value);
+            Assert.Equal("Solado de gres porcelanico recibido con mortero", partida.DescAmpliada);
+        }
+
         // What typing in a field and leaving it does: its Validating handlers and bindings run.
         static void Teclea(DevExpress.XtraEditors.BaseEdit campo, string texto)
         {
