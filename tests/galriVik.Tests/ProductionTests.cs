@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using TiendaNegocio;
 using Xunit;
 
@@ -236,6 +237,149 @@ namespace galriVik.Tests
             }
             finally { f.Dispose(); }
             Assert.True(Convert.ToBoolean(caja.Valor("SELECT Aplica_app FROM ERP_PLANTILLAS_MAIL WHERE Id_Plantilla = " + correo.IdPlantilla)));
+        }
+    
+        const System.Reflection.BindingFlags Privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        // Tablas Auxiliares > Gestión de Puertos: Nuevo adds a row to the grid, the code and name typed
+        // in it are saved by Guardar.
+        [Fact]
+        public void New_port_typed_in_the_grid_is_saved()
+        {
+            galriVik.Buques.FrmPuertos f = new galriVik.Buques.FrmPuertos();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.ToolStrip barra = null;
+                foreach (System.Windows.Forms.Control c in f.Controls) if (c is System.Windows.Forms.ToolStrip) barra = (System.Windows.Forms.ToolStrip)c;
+                System.Windows.Forms.DataGridView rejilla = (System.Windows.Forms.DataGridView)f.GetType().GetField("rejilla", Privado).GetValue(f);
+                barra.Items[0].PerformClick();
+                System.Windows.Forms.DataGridViewRow fila = rejilla.Rows[rejilla.Rows.Count - 1];
+                fila.Cells["Codigo"].Value = 9101;
+                fila.Cells["Nombre"].Value = "Puerto de Vigo";
+                barra.Items[1].PerformClick();
+            }
+            finally { f.Dispose(); }
+            Assert.Equal("Puerto de Vigo", Convert.ToString(caja.Valor("SELECT nombre FROM ERP_PUERTOS WHERE codigo = 9101")));
+        }
+
+        // Tablas Auxiliares > Productos > Calendarios: a calendar is listed, and its card's calculation
+        // saves each week's harvest week (sowing week plus whole weeks of growth, wrapped at 53) and
+        // the average growth days.
+        [Fact]
+        public void Growth_calendar_is_listed_and_its_calculation_saves_harvest_weeks_and_default_days()
+        {
+            BusinessObjects.ErpCalendarioCrecimiento cal = new BusinessObjects.ErpCalendarioCrecimiento();
+            cal.AddNew();
+            cal.CalendariocrecimientoCodigo = "TOM";
+            cal.CalendariocrecimientoDescripcion = "Tomate";
+            cal.CalendariocrecimientoActivo = true;
+            cal.Save();
+            foreach (int[] l in new[] { new[] { 10, 35 }, new[] { 50, 28 } })
+            {
+                BusinessObjects.ErpCalendarioCrecimientoLineas linea = new BusinessObjects.ErpCalendarioCrecimientoLineas();
+                linea.AddNew();
+                linea.CalendariocrecimientolineaCalendarioFk = "TOM";
+                linea.CalendariocrecimientolineaSemana = l[0];
+                linea.CalendariocrecimientolineaDias = l[1];
+                linea.Save();
+            }
+            galriVik.Fabricacion.frmListaCalendario lista = new galriVik.Fabricacion.frmListaCalendario();
+            try
+            {
+                lista.Show();
+                Assert.Contains("TOM", ((System.Collections.IEnumerable)((System.Windows.Forms.BindingSource)lista.GetType().GetField("bindingSource1", Privado).GetValue(lista)).DataSource)
+                    .Cast<BusinessObjects.ErpCalendarioCrecimiento>().Select(c => c.CalendariocrecimientoCodigo));
+            }
+            finally { lista.Dispose(); }
+            galriVik.Fabricacion.frmCalendarioProduccion f = new galriVik.Fabricacion.frmCalendarioProduccion("TOM");
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("toolStripButton1_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            Assert.Equal(15, Convert.ToInt32(caja.Valor("SELECT calendariocrecimientolinea_semanarecogida FROM ERP_CALENDARIO_CRECIMIENTO_LINEAS WHERE calendariocrecimientolinea_calendario_fk = 'TOM' AND calendariocrecimientolinea_semana = 10")));
+            Assert.Equal(1, Convert.ToInt32(caja.Valor("SELECT calendariocrecimientolinea_semanarecogida FROM ERP_CALENDARIO_CRECIMIENTO_LINEAS WHERE calendariocrecimientolinea_calendario_fk = 'TOM' AND calendariocrecimientolinea_semana = 50")));
+            Assert.Equal(31, Convert.ToInt32(caja.Valor("SELECT calendariocrecimiento_diasdefecto FROM ERP_CALENDARIO_CRECIMIENTO WHERE calendariocrecimiento_codigo = 'TOM'")));
+        }
+
+        // Tablas Auxiliares > Productos > Embalajes: a new packaging (the navigator's add) typed with its
+        // code, name and sizes is saved.
+        [Fact]
+        public void New_packaging_typed_in_its_form_is_saved()
+        {
+            galriVik.Fabricacion.frmEmbalajes f = new galriVik.Fabricacion.frmEmbalajes();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.BindingSource)f.GetType().GetField("erpEmbalajeCollectionBindingSource", Privado).GetValue(f)).AddNew();
+                foreach (string[] c in new[] { new[] { "embalajeCodigoTextBox", "940" }, new[] { "embalajeNombreTextBox", "Caja de 40" }, new[] { "embalajeAnchoTextBox", "40" } })
+                {
+                    System.Windows.Forms.TextBox caja_texto = (System.Windows.Forms.TextBox)f.GetType().GetField(c[0], Privado).GetValue(f);
+                    caja_texto.Text = c[1];
+                    caja_texto.DataBindings[0].WriteValue();
+                }
+                f.GetType().GetMethod("erpEmbalajeCollectionBindingNavigatorSaveItem_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            Assert.Equal("Caja de 40", Convert.ToString(caja.Valor("SELECT embalaje_nombre FROM ERP_EMBALAJE WHERE embalaje_codigo = 940")));
+            Assert.Equal(40m, Convert.ToDecimal(caja.Valor("SELECT embalaje_ancho FROM ERP_EMBALAJE WHERE embalaje_codigo = 940")));
+        }
+
+        // Tablas Auxiliares > Administración de Normas ISO > Nuevo: the norm typed in its card is saved
+        // and the list shows it.
+        [Fact]
+        public void New_iso_norm_typed_in_its_card_is_listed()
+        {
+            galriVik.NormasISO.FrmNormasISO f = new galriVik.NormasISO.FrmNormasISO();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.TextBox)f.GetType().GetField("txtCodigo", Privado).GetValue(f)).Text = "ISO9001";
+                ((System.Windows.Forms.TextBox)f.GetType().GetField("txtNombre", Privado).GetValue(f)).Text = "Gestión de la calidad";
+                f.GetType().GetMethod("bGuardar_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            galriVik.NormasISO.frmListaNormasISO lista = new galriVik.NormasISO.frmListaNormasISO();
+            try
+            {
+                lista.Show();
+                BusinessObjects.ErpReglasCalidadCollection reglas = (BusinessObjects.ErpReglasCalidadCollection)lista.GetType().GetField("erpReglasCalidadCollection1", Privado).GetValue(lista);
+                Assert.Contains("Gestión de la calidad", reglas.Cast<BusinessObjects.ErpReglasCalidad>().Where(r => r.ReglaCodigo == "ISO9001").Select(r => r.ReglaNombre));
+            }
+            finally { lista.Dispose(); }
+        }
+
+        // Existencias > ... > Entradas y Salidas de Armas > Nueva: the entry typed for a new firearm (serial,
+        // make) is saved under the year's next entry number, and the list shows the firearm.
+        [Fact]
+        public void New_firearm_entry_typed_in_its_card_is_listed()
+        {
+            galriVik.Armas.frmDatosArma f = new galriVik.Armas.frmDatosArma("@_NEW_ARMA_@");
+            try
+            {
+                f.Show();
+                f.GetType().GetMethod("btnentrada_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                foreach (string[] c in new[] { new[] { "edtnumserie", "SN-9101" }, new[] { "textEdit4", "Beretta" } })
+                {
+                    DevExpress.XtraEditors.BaseEdit campo = (DevExpress.XtraEditors.BaseEdit)f.GetType().GetField(c[0], Privado).GetValue(f);
+                    campo.Text = c[1];
+                    Assert.True(campo.DoValidate());
+                }
+                f.GetType().GetMethod("btnacepta_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            Assert.Equal("Beretta", Convert.ToString(caja.Valor("SELECT Marca FROM ERP_ARMAS WHERE Num_Serie = 'SN-9101'")));
+            Assert.Equal(DateTime.Now.Year, Convert.ToInt32(caja.Valor("SELECT Ejercicio FROM ERP_ARMAS WHERE Num_Serie = 'SN-9101'")));
+            galriVik.Armas.frmListadoArmas lista = new galriVik.Armas.frmListadoArmas();
+            try
+            {
+                lista.Show();
+                BusinessObjects.ErpArmasCollection armas = (BusinessObjects.ErpArmasCollection)lista.GetType().GetField("erpArmasCollection1", Privado).GetValue(lista);
+                Assert.Contains("SN-9101", armas.Cast<BusinessObjects.ErpArmas>().Select(a => a.NumSerie));
+            }
+            finally { lista.Dispose(); }
         }
     }
 }
