@@ -80,6 +80,89 @@ namespace galriVik.Tests
             Assert.Equal("Banco Sabadell", leido.ERP_BANCO[0]["banco_nombre"]);
             Assert.Equal("Nota", leido.ERP_BANCO[0]["banco_comentario"]);
         }
+
+        // Tablas Auxiliares > Tipos de IVA (frmListadoTipoIva / frmNuevoTipoIva): a new VAT type is saved, its
+        // code is then taken, the list shows it and its code gives its percentage.
+        [Fact]
+        public void New_vat_type_is_listed_and_gives_its_percentage()
+        {
+            TipoIvaDS nuevo = new TipoIvaDS();
+            TipoIvaDS.ERP_TIPO_IVARow fila = nuevo.ERP_TIPO_IVA.NewERP_TIPO_IVARow();
+            fila["tipoIva_codigo"] = "SR";
+            fila["tipoIva_nombre"] = "Superreducido";
+            fila["tipoIva_porcIva"] = 4m;
+            fila["tipoIva_porcRe"] = 0.5m;
+            nuevo.ERP_TIPO_IVA.AddERP_TIPO_IVARow(fila);
+            Assert.True(TipoIvaCN.CodigoCorrecto(-1, "SR"));
+            TipoIvaCN.ActualizarDatos(nuevo);
+
+            Assert.False(TipoIvaCN.CodigoCorrecto(-1, "SR"));
+            TipoIvaDS lista = new TipoIvaDS();
+            TipoIvaCN.ObtenerTodosTiposIva(lista);
+            Assert.Contains(lista.ERP_TIPO_IVA, t => t["tipoIva_nombre"].Equals("Superreducido"));
+            Assert.Equal(4m, TipoIvaCN.ObtenerPorcentajeIva("SR"));
+        }
+
+        // Tablas Auxiliares > Productos > Marcas (frmListadoMarcas / frmNuevaMarca): a new brand typed with its
+        // discount is saved, its code is then taken, the list shows it and its discount is the brand's.
+        [Fact]
+        public void New_brand_is_listed_with_its_discount()
+        {
+            MarcaDS nueva = new MarcaDS();
+            MarcaDS.ERP_MARCASRow fila = nueva.ERP_MARCAS.NewERP_MARCASRow();
+            fila["marca_codigo"] = "ACM";
+            fila["marca_nombre"] = "Acme";
+            fila["marca_dto"] = 7.5m;
+            nueva.ERP_MARCAS.AddERP_MARCASRow(fila);
+            Assert.True(MarcaCN.CodigoCorrecto(-1, "ACM"));
+            MarcaCN.ActualizarDatos(nueva);
+
+            Assert.False(MarcaCN.CodigoCorrecto(-1, "ACM"));
+            MarcaDS lista = new MarcaDS();
+            MarcaCN.ObtenerTodosMarcas(lista);
+            Assert.Contains(lista.ERP_MARCAS, m => m["marca_nombre"].Equals("Acme"));
+            Assert.Equal("Acme", MarcaCN.MarcaToString("ACM"));
+            Assert.Equal(7.5m, MarcaCN.devuelve_descuento_marca("ACM"));
+        }
+
+        // Tablas Auxiliares > Ventas > Grupos de clientes (frmListadoGrupCliente / frmNuevoGrupCliente): a new
+        // customer group is saved, its code is then taken and the list shows it.
+        [Fact]
+        public void New_customer_group_is_listed()
+        {
+            GrupoClienteDS nuevo = new GrupoClienteDS();
+            GrupoClienteDS.ERP_GRUPO_CLIENTERow fila = nuevo.ERP_GRUPO_CLIENTE.NewERP_GRUPO_CLIENTERow();
+            fila["grupoCliente_codigo"] = "MAY";
+            fila["grupoCliente_Nombre"] = "Mayoristas";
+            fila["grupocliente_descuento"] = 10m;
+            nuevo.ERP_GRUPO_CLIENTE.AddERP_GRUPO_CLIENTERow(fila);
+            Assert.True(GrupoClienteCN.CodigoCorrecto(-1, "MAY"));
+            GrupoClienteCN.ActualizarDatos(nuevo);
+
+            Assert.False(GrupoClienteCN.CodigoCorrecto(-1, "MAY"));
+            GrupoClienteDS lista = new GrupoClienteDS();
+            GrupoClienteCN.ObtenerTodosGrupoClientes(lista);
+            Assert.Contains(lista.ERP_GRUPO_CLIENTE, g => g["grupoCliente_Nombre"].Equals("Mayoristas"));
+            Assert.Equal("Mayoristas", GrupoClienteCN.GrupoClienteToString("MAY"));
+        }
+
+        // Tablas Auxiliares > Paises (frmListadoPaises / frmNuevoPais): a new country is saved and found by the
+        // list's filter and by its id.
+        [Fact]
+        public void New_country_is_found_by_the_lists_filter()
+        {
+            PaisDS nuevo = new PaisDS();
+            PaisDS.ERP_PAISRow fila = nuevo.ERP_PAIS.NewERP_PAISRow();
+            fila["pais_nombre"] = "Kiribati";
+            fila["pais_idioma"] = "en";
+            nuevo.ERP_PAIS.AddERP_PAISRow(fila);
+            PaisCN.ActualizarDatos(nuevo);
+
+            PaisDS lista = new PaisDS();
+            PaisCN.ObtenerPaisFiltro(lista, "ribat");
+            Assert.Equal(1, lista.ERP_PAIS.Count);
+            Assert.Equal("Kiribati", PaisCN.PaisToString((int)lista.ERP_PAIS[0]["pais_id"]));
+        }
     }
 
     // Administration jobs on the company's database, after the start's login and company load.
