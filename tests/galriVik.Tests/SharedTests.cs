@@ -1,3 +1,4 @@
+using System.Linq;
 using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
@@ -241,6 +242,90 @@ namespace galriVik.Tests
             CajaDS borrada = new CajaDS();
             CajaCN.CargarCaja(borrada, "77");
             Assert.Empty(borrada.ERP_CAJA);
+        }
+
+        const System.Reflection.BindingFlags Privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        // What typing in a field and leaving it does: its Validating handlers and bindings run.
+        static void Teclea(object formulario, string campo, string texto)
+        {
+            DevExpress.XtraEditors.BaseEdit c = (DevExpress.XtraEditors.BaseEdit)formulario.GetType().GetField(campo, Privado).GetValue(formulario);
+            c.Text = texto ?? c.Text;
+            Assert.True(c.DoValidate());
+        }
+
+        static void Pulsa(object formulario, string metodo)
+        {
+            formulario.GetType().GetMethod(metodo, Privado).Invoke(formulario, new object[] { formulario, System.EventArgs.Empty });
+        }
+
+        // Gestión de Servicios > Tablas Auxiliares Extintores > Agentes Externos, Fabricantes, Tipos de Eficacia,
+        // Tipos de Reparación, and Tablas Auxiliares > Tipos de Naves (FrmTablasAuxiliares 1 to 5): Nueva Entrada
+        // proposes the next code, the name typed is saved under it when accepted, and the table lists it.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(4)]
+        [InlineData(5)]
+        public void New_entry_of_an_auxiliary_table_is_saved_and_listed(int tabla)
+        {
+            using (galriVik.Administracion.FrmTablasAuxiliares f = new galriVik.Administracion.FrmTablasAuxiliares(tabla))
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "editcod", null);
+                Teclea(f, "editnombre", "Entrada " + tabla);
+                Pulsa(f, "btnacepta_Click");
+            }
+            using (galriVik.Administracion.FrmTablasAuxiliares f = new galriVik.Administracion.FrmTablasAuxiliares(tabla))
+            {
+                f.Show();
+                System.Windows.Forms.BindingSource filas = (System.Windows.Forms.BindingSource)f.GetType().GetField("bindingSource1", Privado).GetValue(f);
+                Assert.Contains("Entrada " + tabla, filas.Cast<object>().Select(o => System.ComponentModel.TypeDescriptor.GetProperties(o)["Descripcion"].GetValue(o)));
+            }
+        }
+
+        // Tablas Auxiliares > Ventas > Claves de Cuenta de Cobro > Nueva Entrada: the key, description and
+        // account typed are saved when accepted.
+        [Fact]
+        public void New_collection_account_key_typed_in_its_form_is_saved()
+        {
+            using (galriVik.Administracion.frmClaveCuentaCobro f = new galriVik.Administracion.frmClaveCuentaCobro())
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "edtclave", "T");
+                Teclea(f, "editnombre", "Transferencia");
+                Teclea(f, "edittipo", "5720001");
+                Pulsa(f, "btnacepta_Click");
+            }
+            BusinessObjects.ErpClavesCuentaCobro clave = new BusinessObjects.ErpClavesCuentaCobro();
+            clave.Query.Where(clave.Query.Clave == "T");
+            Assert.True(clave.Query.Load());
+            Assert.Equal("Transferencia", clave.Descripcion);
+            Assert.Equal("5720001", clave.Cuenta);
+        }
+
+        // Tablas Auxiliares > Idiomas > Nuevo: a language typed with its code and name is saved by Guardar and
+        // listed.
+        [Fact]
+        public void New_language_is_saved_and_listed()
+        {
+            using (galriVik.Auxiliares.frmIdiomas f = new galriVik.Auxiliares.frmIdiomas())
+            {
+                f.Show();
+                System.Windows.Forms.DataGridView rejilla = (System.Windows.Forms.DataGridView)f.GetType().GetField("dgvIdiomas", Privado).GetValue(f);
+                System.Windows.Forms.ToolStrip barra = rejilla.Parent.Controls.OfType<System.Windows.Forms.ToolStrip>().First();
+                barra.Items[0].PerformClick();
+                rejilla.Rows[rejilla.Rows.Count - 1].Cells[0].Value = 9;
+                rejilla.Rows[rejilla.Rows.Count - 1].Cells[1].Value = "Euskera";
+                barra.Items[1].PerformClick();
+            }
+            BusinessObjects.ErpIdiomas idioma = new BusinessObjects.ErpIdiomas();
+            idioma.Query.Where(idioma.Query.CodIdioma == 9);
+            Assert.True(idioma.Query.Load());
+            Assert.Equal("Euskera", idioma.Descripcion);
         }
     }
 }

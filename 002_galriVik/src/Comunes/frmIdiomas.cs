@@ -19,15 +19,19 @@ namespace galriVik.Auxiliares
             Width = 500;
             Height = 420;
             ToolStrip barra = new ToolStrip { Dock = DockStyle.Top };
+            // A new language is added by Nuevo, not in the grid's own new row (which Mono's grid loses).
+            ToolStripButton bNuevo = new ToolStripButton("Nuevo");
+            bNuevo.Click += delegate { dgvIdiomas.EndEdit(); idiomas.AddNew(); };
             ToolStripButton bGuardar = new ToolStripButton("Guardar");
             ToolStripButton bEliminar = new ToolStripButton("Eliminar");
             ToolStripButton bSalir = new ToolStripButton("Salir");
             bGuardar.Click += bGuardar_Click;
             bEliminar.Click += bEliminar_Click;
             bSalir.Click += delegate { Close(); };
-            barra.Items.AddRange(new ToolStripItem[] { bGuardar, bEliminar, bSalir });
+            barra.Items.AddRange(new ToolStripItem[] { bNuevo, bGuardar, bEliminar, bSalir });
             dgvIdiomas.Dock = DockStyle.Fill;
             dgvIdiomas.AutoGenerateColumns = false;
+            dgvIdiomas.AllowUserToAddRows = false;
             dgvIdiomas.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dgvIdiomas.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "CodIdioma", HeaderText = "Código", FillWeight = 25 });
             dgvIdiomas.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Descripcion", HeaderText = "Idioma", FillWeight = 75 });
