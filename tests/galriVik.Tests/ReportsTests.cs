@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -37,6 +38,42 @@ namespace galriVik.Tests
             Assert.Single(cuadros);
             Assert.Equal(1, cuadros[0].Formperlinea);
         }
+        // Informes > Cuadros de Mando > Generación (frmConfCuadros' Generar): each line of the dashboard becomes a
+        // tab whose chart draws the rows of its query.
+        [Fact]
+        public void Generated_dashboard_shows_a_chart_of_its_query_per_line()
+        {
+            ErpCuadrosMandosCab cuadro = new ErpCuadrosMandosCab();
+            cuadro.AddNew();
+            cuadro.Descripcion = "Clientes";
+            cuadro.Tipo = 0;
+            cuadro.Save();
+            MemoryStream formato = new MemoryStream();
+            new DevExpress.XtraCharts.ChartControl().SaveToStream(formato);
+            ErpCuadrosMandosDet linea = new ErpCuadrosMandosDet();
+            linea.AddNew();
+            linea.IdCabeceraFk = cuadro.Id;
+            linea.Descripcion = "Clientes por código";
+            linea.ConsultaSql = "SELECT cliente_codigo, cliente_nombre FROM ERP_CLIENTE";
+            linea.Formato = formato.ToArray();
+            linea.Orden = 1;
+            linea.Save();
+            TiendaComun.EmpresaData.CadenaConexion = TiendaComun.ConfigSQL.Empresa;
+
+            galriVik.Cuadros_de_Mando.frmGeneracionCuadro f = new galriVik.Cuadros_de_Mando.frmGeneracionCuadro(cuadro.Id.Value, cuadro.Descripcion, 0);
+            try
+            {
+                f.Show();
+                Application.DoEvents();
+                galriVik.Cuadros_de_Mando.ControlGrafico grafico = (galriVik.Cuadros_de_Mando.ControlGrafico)f.Controls.Find("Formato_" + linea.Id, true)[0];
+                Application.DoEvents();
+                DevExpress.XtraCharts.ChartControl chart = (DevExpress.XtraCharts.ChartControl)grafico.GetType().GetField("graf", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grafico);
+                System.Data.DataTable filas = (System.Data.DataTable)chart.DataSource;
+                Assert.Contains(filas.Rows.Cast<System.Data.DataRow>(), r => r["cliente_nombre"].Equals("Clientes contado"));
+            }
+            finally { f.Dispose(); }
+        }
+
             // Ventas > Albaranes > Imprimir (frmDatosAlbaran.9: the delivery-note report over the note loaded
         // with its lines), past ImprimirInforme's evaluation check, which stays: the PDF option of
         // Opcion_Impresion builds the document and exports it; the file holds the note's line.
