@@ -327,5 +327,26 @@ namespace galriVik.Tests
             Assert.True(idioma.Query.Load());
             Assert.Equal("Euskera", idioma.Descripcion);
         }
+
+        // Tablas Auxiliares > Tipos de Movimientos > Nueva Entrada: the payment kind typed with "Transferencia"
+        // chosen is saved for the company with that flag alone.
+        [Fact]
+        public void New_payment_kind_typed_in_its_form_is_saved_with_its_flag()
+        {
+            using (galriVik.Administracion.FrmTipoOperacion f = new galriVik.Administracion.FrmTipoOperacion())
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "editnombre", "Transferencia SEPA");
+                ((System.Windows.Forms.RadioButton)f.GetType().GetField("rbtranfer", Privado).GetValue(f)).Checked = true;
+                Pulsa(f, "btnacepta_Click");
+            }
+            BusinessObjects.ErpVistaFormaPago forma = new BusinessObjects.ErpVistaFormaPago();
+            forma.Query.Where(forma.Query.FpagoDescripcion == "Transferencia SEPA");
+            Assert.True(forma.Query.Load());
+            Assert.True(forma.Tranferencia.Value);
+            Assert.False(forma.Efectivo.Value);
+            Assert.Equal(TiendaComun.EmpresaData.Empresa, forma.EmpresaFk);
+        }
     }
 }
