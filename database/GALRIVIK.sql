@@ -14533,3 +14533,57 @@ LEFT JOIN dbo.[ERP_PARTES_AVISO] pa ON pa.parte_id = i.incidencia_parte_fk
 LEFT JOIN ERP_COMUN.dbo.[ERP_ESTADO_PARTESAVISO] e ON e.estado_id = pa.parte_estado_id
 LEFT JOIN dbo.[ERP_OBRAS] o ON o.obra_id = ISNULL(s.apartado_serie_obrafk, pa.parte_obra_id)
 GO
+-- The lots that came in (ERP_ALB_PROV_LINEA_LOTES, by a supplier note's line or a manufacturing
+-- entry's movement) with what is left of each after the exits that name it as their entry
+-- (ERP_ALB_CLI_LINEA_LOTES.LineaLote_IdEntrada): the lot pickers and Vida de un Lote read them.
+CREATE VIEW [dbo].[ERP_VISTA_STOCK_LOTES]
+AS
+SELECT m.[movimiento_codigoProducto] AS [Articulo],
+	e.[LineaLote_Cantidad] - ISNULL(s.[Salida], 0) AS [Cantidad],
+	e.[LineaLote_NumLote] AS [NumLote],
+	e.[LineaLote_FechaCaducidad] AS [FechaCad],
+	m.[movimiento_codAlmacen] AS [Almacen],
+	e.[LineaLote_Ubicacion] AS [Ubicacion],
+	e.[LineaLote_Cajas] AS [Cajas],
+	e.[LineaLoteId] AS [IDEntrada],
+	e.[LineaLote_Cantidad] AS [Entrada],
+	ISNULL(s.[Salida], 0) AS [Salida],
+	e.[LineaLote_FEntrada] AS [FEntrada]
+FROM [dbo].[ERP_ALB_PROV_LINEA_LOTES] e
+LEFT JOIN [dbo].[ERP_ALB_PROV_LINEAS] l ON l.[APLinea_Id] = e.[LineaLote_IdLinea]
+LEFT JOIN [dbo].[ERP_MOVIMIENTO] m ON m.[movimiento_id] = ISNULL(e.[LineaLote_IdMovimiento], l.[APLinea_Movimiento_fk])
+LEFT JOIN (SELECT [LineaLote_IdEntrada], SUM([LineaLote_Cantidad]) AS [Salida] FROM [dbo].[ERP_ALB_CLI_LINEA_LOTES] GROUP BY [LineaLote_IdEntrada]) s ON s.[LineaLote_IdEntrada] = e.[LineaLoteId]
+GO
+-- The life of a lot (Existencias > ... > Vida de un Lote / Serie): its entry and each exit that
+-- names it, with the stock movement of each (T_Movi '1' a supplier note, '2' a delivery note;
+-- documento "number/series" as the movements hold it).
+CREATE VIEW [dbo].[ERP_VISTA_VIDA_LOTE]
+AS
+SELECT e.[LineaLote_NumLote] AS [Num_Lote], e.[LineaLote_Cantidad] AS [Cant_Lote], e.[LineaLote_Ubicacion] AS [Ubicacion],
+	e.[LineaLote_Cajas] AS [Cajas], e.[LineaLote_FechaCaducidad] AS [Fec_Cad], e.[LineaLote_IdLinea] AS [Id_Alb],
+	m.[movimiento_unidadEntrada] AS [Cant_linea], m.[movimiento_codigoProducto] AS [Articulo], p.[producto_descripcion] AS [Descripcion],
+	m.[movimiento_id] AS [MovId], m.[movimiento_codAlmacen] AS [Almacen], ISNULL(e.[LineaLote_FEntrada], m.[movimiento_fechaEntrada]) AS [Fec_Mov],
+	m.[movimiento_fechaEntrada] AS [Fec_Entrada], m.[movimiento_unidadEntrada] AS [Cant_Entrada],
+	m.[movimiento_fechaSalida] AS [Fec_Salida], m.[movimiento_unidadSalida] AS [Cant_Salida],
+	m.[movimiento_tipoMovimiento] AS [T_Movi], m.[movimiento_destino] AS [Destino], m.[movimiento_origen] AS [Origen],
+	m.[movimiento_comentario] AS [Comentario], m.[movimiento_documento] AS [documento], m.[movimiento_ejercicio] AS [Ejercicio],
+	e.[LineaLoteId] AS [IdEntrada]
+FROM [dbo].[ERP_ALB_PROV_LINEA_LOTES] e
+LEFT JOIN [dbo].[ERP_ALB_PROV_LINEAS] l ON l.[APLinea_Id] = e.[LineaLote_IdLinea]
+JOIN [dbo].[ERP_MOVIMIENTO] m ON m.[movimiento_id] = ISNULL(e.[LineaLote_IdMovimiento], l.[APLinea_Movimiento_fk])
+LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = m.[movimiento_codigoProducto]
+UNION ALL
+SELECT s.[LineaLote_NumLote], s.[LineaLote_Cantidad], s.[LineaLote_Ubicacion],
+	s.[LineaLote_Cajas], s.[LineaLote_FechaCaducidad], s.[LineaLote_IdLinea],
+	m.[movimiento_unidadSalida], m.[movimiento_codigoProducto], p.[producto_descripcion],
+	m.[movimiento_id], m.[movimiento_codAlmacen], ISNULL(s.[LineaLote_FSalida], m.[movimiento_fechaSalida]),
+	m.[movimiento_fechaEntrada], m.[movimiento_unidadEntrada],
+	m.[movimiento_fechaSalida], m.[movimiento_unidadSalida],
+	m.[movimiento_tipoMovimiento], m.[movimiento_destino], m.[movimiento_origen],
+	m.[movimiento_comentario], m.[movimiento_documento], m.[movimiento_ejercicio],
+	s.[LineaLote_IdEntrada]
+FROM [dbo].[ERP_ALB_CLI_LINEA_LOTES] s
+LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l ON l.[AlbCliLinea_Id] = s.[LineaLote_IdLinea]
+JOIN [dbo].[ERP_MOVIMIENTO] m ON m.[movimiento_id] = ISNULL(s.[LineaLote_IdMovimiento], l.[AlbCliLinea_movimiento_fk])
+LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = m.[movimiento_codigoProducto]
+GO

@@ -381,5 +381,53 @@ namespace galriVik.Tests
             }
             finally { lista.Dispose(); }
         }
+
+        // Existencias > Gestión de Almacén > Control de Lotes / Series > Vida de un Lote / Serie: the lot number
+        // typed finds its entry, and the search lists the entry and the exit that took from it, by date;
+        // the lot's stock is what is left.
+        [Fact]
+        public void Life_of_a_lot_lists_its_entry_and_its_exit()
+        {
+            BusinessObjects.ErpMovimiento entrada = new BusinessObjects.ErpMovimiento();
+            entrada.AddNew();
+            entrada.MovimientoCodigoProducto = "0001";
+            entrada.MovimientoCodAlmacen = "01";
+            entrada.MovimientoEjercicio = DateTime.Today.Year.ToString();
+            entrada.MovimientoUnidadEntrada = 10;
+            entrada.MovimientoFechaEntrada = DateTime.Today.AddDays(-3);
+            entrada.MovimientoTipo = 0;
+            entrada.MovimientoEstadoFk = 0;
+            entrada.MovimientoTipoMovimiento = "1";
+            entrada.MovimientoDocumento = "5/A";
+            entrada.Save();
+            Lotes.Inserta_Lote_desde_fabricacion(entrada.MovimientoId.Value, "VL-9101", 10m, DateTime.Today.AddDays(-3), DateTime.Today.AddMonths(6), "", 0);
+            BusinessObjects.ErpMovimiento salida = new BusinessObjects.ErpMovimiento();
+            salida.AddNew();
+            salida.MovimientoCodigoProducto = "0001";
+            salida.MovimientoCodAlmacen = "01";
+            salida.MovimientoEjercicio = DateTime.Today.Year.ToString();
+            salida.MovimientoUnidadSalida = 4;
+            salida.MovimientoFechaSalida = DateTime.Today;
+            salida.MovimientoTipo = 0;
+            salida.MovimientoEstadoFk = 1;
+            salida.MovimientoTipoMovimiento = "2";
+            salida.MovimientoDocumento = "7/A";
+            salida.Save();
+            object id_entrada = caja.Valor("SELECT LineaLoteId FROM ERP_ALB_PROV_LINEA_LOTES WHERE LineaLote_NumLote = 'VL-9101'");
+            caja.Valor("INSERT INTO ERP_ALB_CLI_LINEA_LOTES (LineaLote_IdLinea, LineaLote_NumLote, LineaLote_Cantidad, LineaLote_IdMovimiento, LineaLote_IdEntrada) VALUES (0, 'VL-9101', 4, " + salida.MovimientoId + ", " + id_entrada + ")");
+
+            galriVik.Fabricacion.frmVidadeLote f = new galriVik.Fabricacion.frmVidadeLote();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.TextBox)f.GetType().GetField("edtlote", Privado).GetValue(f)).Text = "VL-9101";
+                f.GetType().GetMethod("button1_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                BusinessObjects.ErpVistaVidaLoteCollection vida = (BusinessObjects.ErpVistaVidaLoteCollection)f.GetType().GetField("erpVistaVidaLoteCollection1", Privado).GetValue(f);
+                Assert.Equal(new[] { "1", "2" }, vida.Cast<BusinessObjects.ErpVistaVidaLote>().Select(v => v.TMovi).ToArray());
+                Assert.Equal(new[] { 10m, 4m }, vida.Cast<BusinessObjects.ErpVistaVidaLote>().Select(v => v.CantLote.Value).ToArray());
+            }
+            finally { f.Dispose(); }
+            Assert.Equal(6m, Convert.ToDecimal(caja.Valor("SELECT Cantidad FROM ERP_VISTA_STOCK_LOTES WHERE NumLote = 'VL-9101'")));
+        }
     }
 }
