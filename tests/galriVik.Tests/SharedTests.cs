@@ -1,3 +1,4 @@
+using System.Linq;
 using TiendaDatos;
 using TiendaNegocio;
 using Xunit;
@@ -80,6 +81,89 @@ namespace galriVik.Tests
             Assert.Equal("Banco Sabadell", leido.ERP_BANCO[0]["banco_nombre"]);
             Assert.Equal("Nota", leido.ERP_BANCO[0]["banco_comentario"]);
         }
+
+        // Tablas Auxiliares > Tipos de IVA (frmListadoTipoIva / frmNuevoTipoIva): a new VAT type is saved, its
+        // code is then taken, the list shows it and its code gives its percentage.
+        [Fact]
+        public void New_vat_type_is_listed_and_gives_its_percentage()
+        {
+            TipoIvaDS nuevo = new TipoIvaDS();
+            TipoIvaDS.ERP_TIPO_IVARow fila = nuevo.ERP_TIPO_IVA.NewERP_TIPO_IVARow();
+            fila["tipoIva_codigo"] = "SR";
+            fila["tipoIva_nombre"] = "Superreducido";
+            fila["tipoIva_porcIva"] = 4m;
+            fila["tipoIva_porcRe"] = 0.5m;
+            nuevo.ERP_TIPO_IVA.AddERP_TIPO_IVARow(fila);
+            Assert.True(TipoIvaCN.CodigoCorrecto(-1, "SR"));
+            TipoIvaCN.ActualizarDatos(nuevo);
+
+            Assert.False(TipoIvaCN.CodigoCorrecto(-1, "SR"));
+            TipoIvaDS lista = new TipoIvaDS();
+            TipoIvaCN.ObtenerTodosTiposIva(lista);
+            Assert.Contains(lista.ERP_TIPO_IVA, t => t["tipoIva_nombre"].Equals("Superreducido"));
+            Assert.Equal(4m, TipoIvaCN.ObtenerPorcentajeIva("SR"));
+        }
+
+        // Tablas Auxiliares > Productos > Marcas (frmListadoMarcas / frmNuevaMarca): a new brand typed with its
+        // discount is saved, its code is then taken, the list shows it and its discount is the brand's.
+        [Fact]
+        public void New_brand_is_listed_with_its_discount()
+        {
+            MarcaDS nueva = new MarcaDS();
+            MarcaDS.ERP_MARCASRow fila = nueva.ERP_MARCAS.NewERP_MARCASRow();
+            fila["marca_codigo"] = "ACM";
+            fila["marca_nombre"] = "Acme";
+            fila["marca_dto"] = 7.5m;
+            nueva.ERP_MARCAS.AddERP_MARCASRow(fila);
+            Assert.True(MarcaCN.CodigoCorrecto(-1, "ACM"));
+            MarcaCN.ActualizarDatos(nueva);
+
+            Assert.False(MarcaCN.CodigoCorrecto(-1, "ACM"));
+            MarcaDS lista = new MarcaDS();
+            MarcaCN.ObtenerTodosMarcas(lista);
+            Assert.Contains(lista.ERP_MARCAS, m => m["marca_nombre"].Equals("Acme"));
+            Assert.Equal("Acme", MarcaCN.MarcaToString("ACM"));
+            Assert.Equal(7.5m, MarcaCN.devuelve_descuento_marca("ACM"));
+        }
+
+        // Tablas Auxiliares > Ventas > Grupos de clientes (frmListadoGrupCliente / frmNuevoGrupCliente): a new
+        // customer group is saved, its code is then taken and the list shows it.
+        [Fact]
+        public void New_customer_group_is_listed()
+        {
+            GrupoClienteDS nuevo = new GrupoClienteDS();
+            GrupoClienteDS.ERP_GRUPO_CLIENTERow fila = nuevo.ERP_GRUPO_CLIENTE.NewERP_GRUPO_CLIENTERow();
+            fila["grupoCliente_codigo"] = "MAY";
+            fila["grupoCliente_Nombre"] = "Mayoristas";
+            fila["grupocliente_descuento"] = 10m;
+            nuevo.ERP_GRUPO_CLIENTE.AddERP_GRUPO_CLIENTERow(fila);
+            Assert.True(GrupoClienteCN.CodigoCorrecto(-1, "MAY"));
+            GrupoClienteCN.ActualizarDatos(nuevo);
+
+            Assert.False(GrupoClienteCN.CodigoCorrecto(-1, "MAY"));
+            GrupoClienteDS lista = new GrupoClienteDS();
+            GrupoClienteCN.ObtenerTodosGrupoClientes(lista);
+            Assert.Contains(lista.ERP_GRUPO_CLIENTE, g => g["grupoCliente_Nombre"].Equals("Mayoristas"));
+            Assert.Equal("Mayoristas", GrupoClienteCN.GrupoClienteToString("MAY"));
+        }
+
+        // Tablas Auxiliares > Paises (frmListadoPaises / frmNuevoPais): a new country is saved and found by the
+        // list's filter and by its id.
+        [Fact]
+        public void New_country_is_found_by_the_lists_filter()
+        {
+            PaisDS nuevo = new PaisDS();
+            PaisDS.ERP_PAISRow fila = nuevo.ERP_PAIS.NewERP_PAISRow();
+            fila["pais_nombre"] = "Kiribati";
+            fila["pais_idioma"] = "en";
+            nuevo.ERP_PAIS.AddERP_PAISRow(fila);
+            PaisCN.ActualizarDatos(nuevo);
+
+            PaisDS lista = new PaisDS();
+            PaisCN.ObtenerPaisFiltro(lista, "ribat");
+            Assert.Equal(1, lista.ERP_PAIS.Count);
+            Assert.Equal("Kiribati", PaisCN.PaisToString((int)lista.ERP_PAIS[0]["pais_id"]));
+        }
     }
 
     // Administration jobs on the company's database, after the start's login and company load.
@@ -158,6 +242,111 @@ namespace galriVik.Tests
             CajaDS borrada = new CajaDS();
             CajaCN.CargarCaja(borrada, "77");
             Assert.Empty(borrada.ERP_CAJA);
+        }
+
+        const System.Reflection.BindingFlags Privado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        // What typing in a field and leaving it does: its Validating handlers and bindings run.
+        static void Teclea(object formulario, string campo, string texto)
+        {
+            DevExpress.XtraEditors.BaseEdit c = (DevExpress.XtraEditors.BaseEdit)formulario.GetType().GetField(campo, Privado).GetValue(formulario);
+            c.Text = texto ?? c.Text;
+            Assert.True(c.DoValidate());
+        }
+
+        static void Pulsa(object formulario, string metodo)
+        {
+            formulario.GetType().GetMethod(metodo, Privado).Invoke(formulario, new object[] { formulario, System.EventArgs.Empty });
+        }
+
+        // Gestión de Servicios > Tablas Auxiliares Extintores > Agentes Externos, Fabricantes, Tipos de Eficacia,
+        // Tipos de Reparación, and Tablas Auxiliares > Tipos de Naves (FrmTablasAuxiliares 1 to 5): Nueva Entrada
+        // proposes the next code, the name typed is saved under it when accepted, and the table lists it.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(4)]
+        [InlineData(5)]
+        public void New_entry_of_an_auxiliary_table_is_saved_and_listed(int tabla)
+        {
+            using (galriVik.Administracion.FrmTablasAuxiliares f = new galriVik.Administracion.FrmTablasAuxiliares(tabla))
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "editcod", null);
+                Teclea(f, "editnombre", "Entrada " + tabla);
+                Pulsa(f, "btnacepta_Click");
+            }
+            using (galriVik.Administracion.FrmTablasAuxiliares f = new galriVik.Administracion.FrmTablasAuxiliares(tabla))
+            {
+                f.Show();
+                System.Windows.Forms.BindingSource filas = (System.Windows.Forms.BindingSource)f.GetType().GetField("bindingSource1", Privado).GetValue(f);
+                Assert.Contains("Entrada " + tabla, filas.Cast<object>().Select(o => System.ComponentModel.TypeDescriptor.GetProperties(o)["Descripcion"].GetValue(o)));
+            }
+        }
+
+        // Tablas Auxiliares > Ventas > Claves de Cuenta de Cobro > Nueva Entrada: the key, description and
+        // account typed are saved when accepted.
+        [Fact]
+        public void New_collection_account_key_typed_in_its_form_is_saved()
+        {
+            using (galriVik.Administracion.frmClaveCuentaCobro f = new galriVik.Administracion.frmClaveCuentaCobro())
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "edtclave", "T");
+                Teclea(f, "editnombre", "Transferencia");
+                Teclea(f, "edittipo", "5720001");
+                Pulsa(f, "btnacepta_Click");
+            }
+            BusinessObjects.ErpClavesCuentaCobro clave = new BusinessObjects.ErpClavesCuentaCobro();
+            clave.Query.Where(clave.Query.Clave == "T");
+            Assert.True(clave.Query.Load());
+            Assert.Equal("Transferencia", clave.Descripcion);
+            Assert.Equal("5720001", clave.Cuenta);
+        }
+
+        // Tablas Auxiliares > Idiomas > Nuevo: a language typed with its code and name is saved by Guardar and
+        // listed.
+        [Fact]
+        public void New_language_is_saved_and_listed()
+        {
+            using (galriVik.Auxiliares.frmIdiomas f = new galriVik.Auxiliares.frmIdiomas())
+            {
+                f.Show();
+                System.Windows.Forms.DataGridView rejilla = (System.Windows.Forms.DataGridView)f.GetType().GetField("dgvIdiomas", Privado).GetValue(f);
+                System.Windows.Forms.ToolStrip barra = rejilla.Parent.Controls.OfType<System.Windows.Forms.ToolStrip>().First();
+                barra.Items[0].PerformClick();
+                rejilla.Rows[rejilla.Rows.Count - 1].Cells[0].Value = 9;
+                rejilla.Rows[rejilla.Rows.Count - 1].Cells[1].Value = "Euskera";
+                barra.Items[1].PerformClick();
+            }
+            BusinessObjects.ErpIdiomas idioma = new BusinessObjects.ErpIdiomas();
+            idioma.Query.Where(idioma.Query.CodIdioma == 9);
+            Assert.True(idioma.Query.Load());
+            Assert.Equal("Euskera", idioma.Descripcion);
+        }
+
+        // Tablas Auxiliares > Tipos de Movimientos > Nueva Entrada: the payment kind typed with "Transferencia"
+        // chosen is saved for the company with that flag alone.
+        [Fact]
+        public void New_payment_kind_typed_in_its_form_is_saved_with_its_flag()
+        {
+            using (galriVik.Administracion.FrmTipoOperacion f = new galriVik.Administracion.FrmTipoOperacion())
+            {
+                f.Show();
+                Pulsa(f, "btnentrada_Click");
+                Teclea(f, "editnombre", "Transferencia SEPA");
+                ((System.Windows.Forms.RadioButton)f.GetType().GetField("rbtranfer", Privado).GetValue(f)).Checked = true;
+                Pulsa(f, "btnacepta_Click");
+            }
+            BusinessObjects.ErpVistaFormaPago forma = new BusinessObjects.ErpVistaFormaPago();
+            forma.Query.Where(forma.Query.FpagoDescripcion == "Transferencia SEPA");
+            Assert.True(forma.Query.Load());
+            Assert.True(forma.Tranferencia.Value);
+            Assert.False(forma.Efectivo.Value);
+            Assert.Equal(TiendaComun.EmpresaData.Empresa, forma.EmpresaFk);
         }
     }
 }
