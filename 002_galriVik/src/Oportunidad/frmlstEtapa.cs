@@ -174,7 +174,11 @@ namespace galriVik.Oportunidad
             // visibility doubles as the "can save" check.
             if (eRP_OPORTUNIDAD_ETAPABindingNavigatorSaveItem.Visible)
             {
+                // Committing the added row is no move (.NET raises no PositionChanged for it; Mono
+                // does, whose handler would ask to save and, declined, drop the row being saved).
+                eRP_OPORTUNIDAD_ETAPABindingSource.PositionChanged -= eRP_ESTADO_TAREABindingSource_PositionChanged;
                 eRP_OPORTUNIDAD_ETAPABindingSource.EndEdit();
+                eRP_OPORTUNIDAD_ETAPABindingSource.PositionChanged += eRP_ESTADO_TAREABindingSource_PositionChanged;
                 OportunidadEtapaCN.guardarEtapa(etapaOportunidadDS);
                 Focus();
                 _bCambioEstado = false;
