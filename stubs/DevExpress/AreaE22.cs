@@ -53,7 +53,8 @@ namespace DevExpress.XtraEditors
                     Binding enlace = b; Control caja = c; bool muestraLaFila = false; // the binding's own push of its row's value
                     b.Format += (s, a) => muestraLaFila = true;
                     b.BindingComplete += (s, a) => { if (a.BindingCompleteContext == BindingCompleteContext.ControlUpdate) muestraLaFila = false; };
-                    TypeDescriptor.GetEvents(c).Find(b.PropertyName + "Changed", false)?.AddEventHandler(c, (EventHandler)((s, a) => { if (!muestraLaFila) EscribeLoQuePoneElCodigo(caja, enlace); }));
+                    TypeDescriptor.GetEvents(c).Find(b.PropertyName + "Changed", false)?.AddEventHandler(c, (EventHandler)((s, a) => { if (!muestraLaFila && !caja.ContainsFocus) EscribeLoQuePoneElCodigo(caja, enlace); }));
+                    c.Validated += (s, a) => EscribeLoQuePoneElCodigo(caja, enlace); // what the box's own Validating put in it
                 }
                 ComoEnNet(c);
             }
@@ -62,12 +63,13 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// .NET's EndEdit reads every bound control back into its row; Mono's CurrencyManager ends the
         /// row's edit without reading them, so a value the code puts in a box the user never entered (a
-        /// new document's series, a code worked out from another field) never reached the row. Such a
-        /// value is written as it is set, when it differs from the row's.
+        /// new document's series, a code worked out from another field) or that a box's own Validating puts in
+        /// it (a code trimmed) never reached the row. Such a value is written as it is set, or when the box
+        /// is left, when it differs from the row's.
         /// </summary>
         static void EscribeLoQuePoneElCodigo(Control c, Binding b)
         {
-            if (c.ContainsFocus || b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || b.BindingManagerBase == null
+            if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || b.BindingManagerBase == null
                 || b.BindingManagerBase.Count == 0 || b.BindingManagerBase.Position < 0) return;
             object fila = b.BindingManagerBase.Current;
             PropertyDescriptor campo = TypeDescriptor.GetProperties(fila).Find(b.BindingMemberInfo.BindingField, true);
