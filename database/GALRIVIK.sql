@@ -14514,6 +14514,7 @@ SELECT N'0', [cliente_nombre], [cliente_razonSocial], GETDATE(), [cliente_userAl
 FROM [dbo].[ERP_CLIENTE] WHERE [cliente_codigo] = N'1'
 GO
 UPDATE [dbo].[ERP_CAJA] SET [caja_codclientecontado] = N'0' WHERE [caja_codigo] = N'1'
+GO
 -- The work-order incidents (Obras > Incidencias): an incident is reported on a series of a job's
 -- section (ERP_APARTADO_SERIES, which names the job), and it is closed when its work report is in a
 -- finished state; the open list (Final = 0) then shows every incident whose report is not.

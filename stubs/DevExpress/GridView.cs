@@ -502,7 +502,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- columns on the DataGridView ----
         internal int NextVisibleIndex() { int m = -1; foreach (GridColumn c in Columns) if (c.Visible) m = Math.Max(m, c.VisibleIndex); return m + 1; }
-        internal void OnColumnsChanged() { layoutDirty = true; if (!building && GridControl != null && inited) SyncGrid(); }
+        internal void OnColumnsChanged() { layoutDirty = true; if (!building && !iniciando && GridControl != null && inited) SyncGrid(); }
         public List<GridColumn> VisibleColumns
         {
             get

@@ -20,15 +20,19 @@ namespace galriVik.Tags
             Width = 420;
             Height = 480;
             ToolStrip barra = new ToolStrip { Dock = DockStyle.Top };
+            // A new tag is added by Nuevo, not in the grid's own new row (which Mono's grid loses).
+            ToolStripButton bNuevo = new ToolStripButton("Nuevo");
+            bNuevo.Click += delegate { dgvTags.EndEdit(); tags.AddNew(); };
             ToolStripButton bGuardar = new ToolStripButton("Guardar");
             ToolStripButton bEliminar = new ToolStripButton("Eliminar");
             ToolStripButton bSalir = new ToolStripButton("Salir");
             bGuardar.Click += bGuardar_Click;
             bEliminar.Click += bEliminar_Click;
             bSalir.Click += delegate { Close(); };
-            barra.Items.AddRange(new ToolStripItem[] { bGuardar, bEliminar, bSalir });
+            barra.Items.AddRange(new ToolStripItem[] { bNuevo, bGuardar, bEliminar, bSalir });
             dgvTags.Dock = DockStyle.Fill;
             dgvTags.AutoGenerateColumns = false;
+            dgvTags.AllowUserToAddRows = false;
             dgvTags.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dgvTags.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Tag", HeaderText = "Etiqueta" });
             gradientPanel1.Controls.Add(dgvTags);
