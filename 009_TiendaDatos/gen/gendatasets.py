@@ -256,7 +256,7 @@ def complemento(t, R):
     L = [f'        public partial class {tn}DataTable {{']
     for c in cols:
         L.append(f'            private global::System.Data.DataColumn column{c};')
-    # new rows number their identity -1, -2… as the generator writes it, so they never take an id the database hands out
+    # new rows number their identity 0, -1, -2…: a document's first new row is 0 as the forms expect, and no new row takes an id the database hands out
     L.append(f'            public {tn}DataTable() {{ this.TableName = "{tn}"; this.BeginInit(); this.InitClass(); this.EndInit(); global::TiendaDatos.TableAdapterComun.IdentidadNegativa(this); }}')
     L.append(f'            internal {tn}DataTable(global::System.Data.DataTable table) {{ this.TableName = table.TableName; }}')
     for c in cols:

@@ -158,13 +158,17 @@ namespace TiendaDatos
             return a;
         }
 
-        /// <summary>The identity columns of the table number new rows -1, -2…</summary>
+        /// <summary>
+        /// The identity columns of the table number new rows 0, -1, -2…: a new document's first row is 0,
+        /// as the forms' "not saved yet" checks (Id != 0) expect, and further new rows never take an id
+        /// the database hands out.
+        /// </summary>
         public static void IdentidadNegativa(DataTable tabla)
         {
             foreach (DataColumn c in tabla.Columns)
                 if (c.AutoIncrement)
                 {
-                    c.AutoIncrementSeed = -1;
+                    c.AutoIncrementSeed = 0;
                     c.AutoIncrementStep = -1;
                 }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using TiendaComun;
@@ -89,6 +90,8 @@ namespace TiendaDatos.Tests
                 albaran.albaranCliente_FechaFactura = new DateTime(2026, 3, 1);
                 albaranes.ERP_ALBARAN_CLIENTE.AddERP_ALBARAN_CLIENTERow(albaran);
             }
+            // a new note's first row is 0, as the delivery-note card's "not saved yet" check reads it; the next is not
+            Assert.Equal(new[] { 0, -1 }, albaranes.ERP_ALBARAN_CLIENTE.Rows.Cast<AlbaranClienteDS.ERP_ALBARAN_CLIENTERow>().Select(a => a.albaranCliente_Id));
             new TiendaDatos.AlbaranClienteDSTableAdapters.AlbaranClienteDA().Update(albaranes.ERP_ALBARAN_CLIENTE);
 
             FacturaDS facturas = new FacturaDS();
