@@ -14611,11 +14611,11 @@ LEFT JOIN [dbo].[ERP_ALBARAN_CLIENTE_LINEAS] l ON l.[AlbCliLinea_Id] = s.[LineaL
 JOIN [dbo].[ERP_MOVIMIENTO] m ON m.[movimiento_id] = ISNULL(s.[LineaLote_IdMovimiento], l.[AlbCliLinea_movimiento_fk])
 LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = m.[movimiento_codigoProducto]
 GO
--- Saldo Cliente (frmSaldoCliente): customer 7391 with a 121 invoice and a delivery note of 50 still to invoice, on a credit of 200
+-- Saldo Cliente (frmSaldoCliente): customer 39 with a 121 invoice and a delivery note of 50 still to invoice, on a credit of 200
 INSERT INTO [dbo].[ERP_CLIENTE] ([cliente_codigo], [cliente_nombre], [cliente_razonSocial], [cliente_fechaAlta], [cliente_userAlta], [cliente_credito], [cliente_saldoinicial])
-VALUES (N'7391', N'Cliente saldo', N'Cliente saldo', GETDATE(), N'admin', 200, 0)
+VALUES (N'39', N'Cliente saldo', N'Cliente saldo', GETDATE(), N'admin', 200, 0)
 INSERT INTO [dbo].[ERP_FACTURAS_EMITIDAS] ([Serie_Factura], [Numero_Factura], [Fecha_Factura], [Ejercicio_Factura], [Cli_Razon_Social], [Cod_Cliente], [Cobrado], [Total_Cobrar])
-VALUES (N'A', 7391, GETDATE(), YEAR(GETDATE()), N'Cliente saldo', 7391, 0, 121)
+VALUES (N'A', 7391, GETDATE(), YEAR(GETDATE()), N'Cliente saldo', 39, 0, 121)
 INSERT INTO [dbo].[ERP_ALBARAN_CLIENTE] ([albaranCliente_Num], [albaranCliente_Fecha], [albaranCliente_Serie], [albaranCliente_Importe], [albaranCliente_totalCobrar], [albaranCliente_Ejercicio], [albaranCliente_Periodo], [albaranCliente_CodCliente], [albaranCliente_clirazonSocial], [albaranCliente_traspasado])
-VALUES (7391, GETDATE(), N'A', 50, 50, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'7391', N'Cliente saldo', 0)
+VALUES (7391, GETDATE(), N'A', 50, 50, CONVERT(nvarchar(4), YEAR(GETDATE())), RIGHT(N'0' + CONVERT(nvarchar(2), MONTH(GETDATE())), 2), N'39', N'Cliente saldo', 0)
 GO

@@ -15,7 +15,10 @@ namespace galriVik.Tests
     {
         const BindingFlags x = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        public MoreSalesTests(Ventas v) { }
+        // The login sets EmpresaData.CadenaConexion beside ConfigSQL.Empresa (MainNuevoSGI.CargaEmpresa):
+        // the product lookups of ProductosDA past its first query read it, so it must name this class's
+        // stand-in, not the one an earlier class left there.
+        public MoreSalesTests(Ventas v) { EmpresaData.CadenaConexion = ConfigSQL.Empresa; }
 
         // Ventas > Ofertas > Nueva Oferta (frmFichaOferta): a 10 % discount on product 0001 for
         // July, typed in the card, is saved as an offer ending on the last second of its last day.
@@ -53,7 +56,7 @@ namespace galriVik.Tests
             Assert.Equal(new DateTime(int.Parse(anio), 7, 31, 23, 59, 59), oferta.OfertaFfin.Value);
         }
 
-        // Saldo Cliente (frmSaldoCliente) opened on the seeded customer 7391: its 121 invoice is its
+        // Saldo Cliente (frmSaldoCliente) opened on the seeded customer 39: its 121 invoice is its
         // sales; that invoice and its 50 delivery note still to invoice are its pending balance,
         // 85,5 % of its 200 credit.
         [Fact]
@@ -61,7 +64,7 @@ namespace galriVik.Tests
         {
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
-            galriVik.Clientes.frmSaldoCliente f = new galriVik.Clientes.frmSaldoCliente("7391");
+            galriVik.Clientes.frmSaldoCliente f = new galriVik.Clientes.frmSaldoCliente("39");
             try
             {
                 f.Show();
