@@ -14612,12 +14612,12 @@ JOIN [dbo].[ERP_MOVIMIENTO] m ON m.[movimiento_id] = ISNULL(s.[LineaLote_IdMovim
 LEFT JOIN [dbo].[ERP_PRODUCTO] p ON p.[producto_codigo] = m.[movimiento_codigoProducto]
 GO
 
--- An extinguisher under contract with the first customer, with one movement done and one pending
+-- An extinguisher under contract with the cash customer, with one movement done and one pending
 -- (Gestión de Servicios > Movimientos de Extintores / Movimientos de Extintores Pendientes).
 INSERT INTO [dbo].[ERP_MAESTRO_SERVICIOS] ([codigo], [descripcion], [producto_fk])
-SELECT N'EXT6', N'Extintor polvo 6 kg', [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
+SELECT N'906', N'Extintor polvo 6 kg', [producto_id] FROM [dbo].[ERP_PRODUCTO] WHERE [producto_codigo] = N'0001'
 INSERT INTO [dbo].[ERP_SERVICIOS] ([servicio_fk], [cliente_fk], [num_serie], [fecha_contrato])
-SELECT m.[id], c.[cliente_id], N'EXT-0001', GETDATE() FROM [dbo].[ERP_MAESTRO_SERVICIOS] m JOIN [dbo].[ERP_CLIENTE] c ON c.[cliente_codigo] = N'1' WHERE m.[codigo] = N'EXT6'
+SELECT m.[id], c.[cliente_id], N'EXT-0001', GETDATE() FROM [dbo].[ERP_MAESTRO_SERVICIOS] m JOIN [dbo].[ERP_CLIENTE] c ON c.[cliente_codigo] = N'0' WHERE m.[codigo] = N'906'
 INSERT INTO [dbo].[ERP_MOVIMIENTOS_EXTINTORES] ([tipo], [cliente_fk], [comentarios], [fecha_movimiento], [contrato_fk], [codalmacen], [Pendiente])
 SELECT 0, [cliente_fk], N'Retirado a revisión', GETDATE(), [id], N'01', 0 FROM [dbo].[ERP_SERVICIOS] WHERE [num_serie] = N'EXT-0001'
 INSERT INTO [dbo].[ERP_MOVIMIENTOS_EXTINTORES] ([tipo], [cliente_fk], [comentarios], [fecha_movimiento], [contrato_fk], [codalmacen], [Pendiente])
