@@ -11695,7 +11695,7 @@ SELECT
 	[usuario_regula],
 	[nombre_usuario_regula],
 	[seleccionado],
-	CAST(NULL AS bit) AS [Descarte],
+	[descartada] AS [Descarte],
 	[observa_descarte],
 	CAST(NULL AS int) AS [Movimientoentrada],
 	CAST(NULL AS int) AS [Peticionsalidaregularizacion]
