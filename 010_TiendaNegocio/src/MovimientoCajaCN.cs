@@ -22,8 +22,11 @@ namespace TiendaNegocio
         {
             AlbaranClienteDS.ERP_ALBARAN_CLIENTERow cab = albaran.ERP_ALBARAN_CLIENTE[0];
             // the invoice takes the customer's payment terms when the sale names none, as invoicing a note does
-            int condicion = ClienteCN.ClienteCondicionPago(cab.albaranCliente_CodCliente);
-            if (cab.IsalbaranCliente_factCondPago_fkNull() && condicion != -1) cab.albaranCliente_factCondPago_fk = condicion.ToString();
+            if (cab.IsalbaranCliente_factCondPago_fkNull())
+            {
+                int condicion = ClienteCN.ClienteCondicionPago(cab.albaranCliente_CodCliente);
+                if (condicion != -1) cab.albaranCliente_factCondPago_fk = condicion.ToString();
+            }
             int id = ProcesarEntregaTicket(albaran, movimientos, iEmpresaId);
             if (id <= 0) return id;
             string serie = cab.IsNull("albaranCliente_serieFactura") ? "" : cab.albaranCliente_serieFactura.Trim();

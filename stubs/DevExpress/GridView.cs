@@ -95,7 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is IBindingList ibl) { ibl.ListChanged -= OnListChanged; ibl.ListChanged += OnListChanged; }
             if (GridControl.Grid != null) { GridControl.Grid.Paint -= RevisaAlPintar; GridControl.Grid.Paint += RevisaAlPintar; }
             AttachCurrency();
-            if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns && !iniciando) PopulateColumns();
+            if (!iniciando) ColumnasPorCampo();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             RefreshData();
         }
@@ -783,7 +783,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void BeginDataUpdate() { }
         public override void EndDataUpdate() { RefreshData(); }
         public override void EndUpdate() { layoutDirty = true; SyncGrid(); }
-        public override void EndInit() { iniciando = false; if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns(); layoutDirty = true; if (GridControl != null) SyncGrid(); }
+        public override void EndInit() { iniciando = false; ColumnasPorCampo(); layoutDirty = true; if (GridControl != null) SyncGrid(); }
+        /// <summary>A view bound to a source and left without columns gets one per field.</summary>
+        void ColumnasPorCampo() { if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns(); }
 
         internal void BestFitColumn(GridColumn c)
         {
